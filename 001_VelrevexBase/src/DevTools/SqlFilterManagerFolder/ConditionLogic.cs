@@ -1,0 +1,16 @@
+namespace Velrevex.Base.DevTools.SqlFilterManagerFolder
+{
+	/// <summary>
+	/// Starts at 1; numeric values are part of the contract, so append new kinds at the end.
+	/// </summary>
+	public enum ConditionLogic
+	{
+		Equal = 1,
+		GreaterThan,
+		LessThan,
+		LessThanOrEqual,
+		GreaterThanOrEqual,
+		Like,
+		NotEqual
+	}
+}

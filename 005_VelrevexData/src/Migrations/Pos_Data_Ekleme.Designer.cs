@@ -1,0 +1,27 @@
+namespace Velrevex.Data.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.4.0")]
+    public sealed partial class Pos_Data_Ekleme : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(Pos_Data_Ekleme));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202104011127126_Pos_Data_Ekleme"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace Velrevex.Data.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.4.4")]
+    public sealed partial class _20221005stokindexefatal : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(_20221005stokindexefatal));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202210051655433_20221005stokindexefatal"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.CodeDom.Compiler;
+using System.Data.Entity.Migrations;
+using System.Data.Entity.Migrations.Infrastructure;
+using System.Resources;
+
+namespace Velrevex.Data.Migrations
+{
+    [GeneratedCode("EntityFramework.Migrations", "6.4.0")]
+    public sealed partial class genel_duzenleme_12_08 : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(genel_duzenleme_12_08));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202108121606287_genel_duzenleme_12_08"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

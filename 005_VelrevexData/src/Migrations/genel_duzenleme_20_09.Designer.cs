@@ -1,0 +1,28 @@
+namespace Velrevex.Data.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.4.0")]
+    public sealed partial class genel_duzenleme_20_09 : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(genel_duzenleme_20_09));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202109200929258_genel_duzenleme_20_09"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace Velrevex.Data.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.4.4")]
+    public sealed partial class genel_duzenlemeler_14_09_2022_15_11 : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(genel_duzenlemeler_14_09_2022_15_11));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202209141211518_genel_duzenlemeler_14_09_2022_15_11"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

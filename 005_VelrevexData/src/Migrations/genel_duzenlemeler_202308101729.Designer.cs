@@ -1,0 +1,25 @@
+namespace Velrevex.Data.Migrations
+{
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    public sealed partial class genel_duzenlemeler_202308101729 : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(genel_duzenlemeler_202308101729));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202308101429364_genel_duzenlemeler_202308101729"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Data.Entity.Migrations;
+using System.Data.Entity.Migrations.Infrastructure;
+ 
+namespace Velrevex.Data.Migrations
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EntityFramework.Migrations", "6.4.4")]
+    public sealed class genel_duzenlemeler_24_01_2022_15_13 : DbMigration, IMigrationMetadata
+    {
+        private readonly System.Resources.ResourceManager Resources = new global::System.Resources.ResourceManager(typeof(genel_duzenlemeler_24_01_2022_15_13));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202201241213509_genel_duzenlemeler_24_01_2022_15_13"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+        
+        public override void Up()
+        {
+            AddColumn("public.kullanici", "upgradesifre", (c) => c.String());
+        }
+        
+        public override void Down()
+        {
+            DropColumn("public.kullanici", "upgradesifre");
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Data.Entity.Migrations;
+using System.Data.Entity.Migrations.Infrastructure;
+ 
+namespace Velrevex.Data.Migrations
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EntityFramework.Migrations", "6.4.4")]
+    public sealed class genel_duzenlemeler_24_01_2022_20_40 : DbMigration, IMigrationMetadata
+    {
+        private readonly System.Resources.ResourceManager Resources = new global::System.Resources.ResourceManager(typeof(genel_duzenlemeler_24_01_2022_20_40));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202201241741283_genel_duzenlemeler_24_01_2022_20_40"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+        
+        public override void Up()
+        {
+            AddColumn("public.acenta", "mingeceleme", (c) => c.Int());
+        }
+        
+        public override void Down()
+        {
+            DropColumn("public.acenta", "mingeceleme");
+        }
+    }
+}

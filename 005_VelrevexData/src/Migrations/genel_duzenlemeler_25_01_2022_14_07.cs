@@ -1,0 +1,39 @@
+using System;
+using System.Data.Entity.Migrations;
+using System.Data.Entity.Migrations.Infrastructure;
+ 
+namespace Velrevex.Data.Migrations
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EntityFramework.Migrations", "6.4.4")]
+    public sealed class genel_duzenlemeler_25_01_2022_14_07 : DbMigration, IMigrationMetadata
+    {
+        private readonly System.Resources.ResourceManager Resources = new global::System.Resources.ResourceManager(typeof(genel_duzenlemeler_25_01_2022_14_07));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202201251108228_genel_duzenlemeler_25_01_2022_14_07"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+        
+        public override void Up()
+        {
+            AddColumn("public.islemyetki", "sifre", (c) => c.String());
+            AddColumn("public.menuyetki", "sifre", (c) => c.String());
+        }
+        
+        public override void Down()
+        {
+            DropColumn("public.menuyetki", "sifre");
+            DropColumn("public.islemyetki", "sifre");
+        }
+    }
+}

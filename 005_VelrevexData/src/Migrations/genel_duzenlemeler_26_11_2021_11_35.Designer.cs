@@ -1,0 +1,30 @@
+namespace Velrevex.Data.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Builders;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Data.Entity.Migrations.Model;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.4.4")]
+    public sealed partial class genel_duzenlemeler_26_11_2021_11_35 : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(genel_duzenlemeler_26_11_2021_11_35));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202111260840332_genel_duzenlemeler_26_11_2021_11_35"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Velrevex.Data.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    public sealed partial class ilk_Versiyon : DbMigration, IMigrationMetadata
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace Velrevex.Data.Model.EntegrasyonlarClass.Hotel2Sejour
+{
+    /// <summary>
+    /// SecimYok is 0, so an unset field reads as no selection.
+    /// </summary>
+    public enum secimdurumu
+    {
+        SecimYok,
+        Konfirme,
+        NotKonfirme
+    }
+}

@@ -1,0 +1,9 @@
+namespace Velrevex.Data.Model.EntegrasyonlarClass.JandarmaKbs.RoomChange
+{
+    /// <summary>
+    /// Empty placeholder class.
+    /// </summary>
+    class RoomChangeForeign
+    {
+    }
+}

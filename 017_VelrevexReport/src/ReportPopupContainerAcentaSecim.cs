@@ -1,0 +1,52 @@
+using System;
+using Velrevex.Base;
+using Velrevex.Base.Components.RepositoryItemPopupContainerAcentaSecim;
+using Velrevex.Data;
+using Velrevex.Data.Model;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Extensions;
+using Velrevex.Interface;
+using DevExpress.Data.Db;
+using DevExpress.Data.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace Velrevex.Report
+{
+   /// <summary>
+   /// Agency picker for a stored filter; it always allows multiple selection.
+   /// </summary>
+   public class ReportPopupContainerAcentaSecim
+    {
+
+        public Velrevex.Base.Components.RepositoryItemPopupContainerAcentaSecim.PopupContainerAcentaSecim ilkKontrol;
+        public TipFiltreKaynak Kaynak;
+        public int id;
+        public string fieldName = null;
+        public LinqServerModeSource dt = null;
+
+        /// <summary>
+        /// Returns the selection list from the agency search component rather than the editor
+        /// value.
+        /// </summary>
+        public object IlkDegerAl()
+        {
+            return ilkKontrol.Properties.AcentaArama.SeciliListe(); ;
+        }
+        public ReportPopupContainerAcentaSecim(MemFiltreler gel)
+        {
+            gel.sinif = this;
+            var filtr = gel.raporFiltre;
+            fieldName = filtr.AlanAdi;
+            id = filtr.Id;
+            // A missing display field list becomes empty so Split cannot throw; the resulting list
+            // is not used further here.
+            if (filtr.GosterilecekAlanAdlari == null) filtr.GosterilecekAlanAdlari = "";
+            var alanlar = filtr.GosterilecekAlanAdlari.Split(',');
+            gel.ilkKontrolAdi = Diger.FiltreScriptAdi(filtr.Id, filtr.AlanAdi, Diger.FiltreIsimTipi.Name, true);
+            ilkKontrol = new PopupContainerAcentaSecim();
+            // Multiple selection is always on, so IlkDegerAl can return several agencies.
+            ilkKontrol.Properties.CokluSecim = true;
+        }
+    }
+}

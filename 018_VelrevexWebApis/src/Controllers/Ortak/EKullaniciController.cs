@@ -1,0 +1,26 @@
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Mvc;
+using System.Linq;
+
+namespace Velrevex.WebApis.Controllers.Ortak
+{
+    [Route("api/[controller]")]
+    [ApiController]
+    [Authorize]
+    public class EKullaniciController : ControllerBase
+    {
+        [HttpGet]
+        public ServisDonus Islem([FromQuery] string TcknVkn, [FromQuery] string MuhasebeSirketi)
+        {
+            string xbishost = Data.ReadRam<OnbParam>(s => (int)s.Parametre == (int)ParamSabitleri.XBisIP).FirstOrDefault().Deger;
+            string xbishostport = Data.ReadRam<OnbParam>(s => (int)s.Parametre == (int)ParamSabitleri.XBisIPPORT).FirstOrDefault().Deger;
+            var VelreVex = new RenvivelCobol.AcuWsCall();
+
+            return VelreVex.EKullaniciSorgula(TcknVkn, "http://" + xbishost + ":" + xbishostport + "/renvivel2web/asyav2toasya.srf", MuhasebeSirketi);
+        }
+
+    }
+}

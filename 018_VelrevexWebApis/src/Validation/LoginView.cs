@@ -1,0 +1,9 @@
+namespace Velrevex.WebApis.Validation
+{
+    public class LoginView
+    {
+        public string UserName { get; set; }
+
+        public string Password { get; set; }
+    }
+}

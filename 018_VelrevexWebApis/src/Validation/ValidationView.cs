@@ -1,0 +1,6 @@
+namespace Velrevex.WebApis.Validation
+{
+    public class ValidationView
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace Velrevex.Interface
+{
+    /// <summary>
+    /// Values start at 1, so a value of 0 is not a named member.
+    /// </summary>
+    public enum DepKodMailGonderimZamani
+    {
+        Hemen = 1,
+        Havuzla = 2
+    }
+}

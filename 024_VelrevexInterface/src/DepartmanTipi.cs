@@ -1,0 +1,34 @@
+using System.ComponentModel;
+
+namespace Velrevex.Interface
+{
+    /// <summary>
+    /// Department kind for postings; values 1 to 10 are explicit, so new kinds should take fresh
+    /// numbers rather than renumbering existing ones, which would change the meaning of stored
+    /// values.
+    /// </summary>
+    public enum DepartmanTipi
+    {
+        [Description("Oda")]
+        Oda=1,
+        [Description("Extra")]
+        Extra=2,
+        [Description("Nakit")]
+        Nakit=3,
+        [Description("Kredi")]
+        Kredi=4,
+        [Description("KrediKarti")]
+        KrediKarti=5,
+        [Description("Havale")]
+        Havale=6,
+        [Description("Correction")]
+        Correction=7,
+        [Description("GuestRefund")]
+        GuestRefund=8,
+        [Description("Genel")]
+        Genel=9,
+        [Description("Kambiyo")]
+        Kambiyo=10
+    }
+
+}

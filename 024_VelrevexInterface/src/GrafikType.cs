@@ -1,0 +1,14 @@
+namespace Velrevex.Interface
+{
+    /// <summary>
+    /// Chart type numbered from 1: Bar 1 through FullStackedBar 5.
+    /// </summary>
+    public enum GrafikType
+    {
+        Bar=1,
+        StackedBar,
+        Pie,
+        Line,
+        FullStackedBar
+    }
+}

@@ -1,0 +1,12 @@
+namespace Velrevex.Interface
+{
+    /// <summary>
+    /// Exchange rate source: daily, average or check-in rate, numbered 1 to 3.
+    /// </summary>
+    public enum HrkKurTipi
+    {
+      GunlukKur=1,
+      OrtalamaKur,
+      CinKuru
+    }
+}

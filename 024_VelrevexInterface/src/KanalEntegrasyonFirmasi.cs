@@ -1,0 +1,7 @@
+namespace Velrevex.Interface
+{
+    /// <summary>
+    /// Channel provider codes are persisted, so add new providers with new numbers.
+    /// </summary>
+    public enum KanalEntegrasyonFirmasi { Hotel2Sejour = 1, HotelRunner = 2, Booklogic = 3, Sedna = 4}
+}

@@ -1,0 +1,10 @@
+namespace Velrevex.Interface
+{
+    public enum MarketUrunFiyatTipiEnum
+    {
+        BirinciFiyat = 1,
+        IkinciFiyat = 2,
+        UcuncuFiyat = 3,
+        DorduncuFiyat = 4
+    }
+}

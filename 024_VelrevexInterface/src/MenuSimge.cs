@@ -1,0 +1,7 @@
+namespace Velrevex.Interface
+{
+    /// <summary>
+    /// Small is 1, large is 2.
+    /// </summary>
+    public enum MenuSimge { Kucuk=1,Buyuk}
+}

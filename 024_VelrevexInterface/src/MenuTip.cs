@@ -1,0 +1,7 @@
+namespace Velrevex.Interface
+{
+    /// <summary>
+    /// Menu item kinds numbered 1 to 4 by position.
+    /// </summary>
+    public enum MenuTip { Sayfa = 1, Kategori, AltMenu, Buton }
+}

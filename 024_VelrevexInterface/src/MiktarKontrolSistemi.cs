@@ -1,0 +1,7 @@
+namespace Velrevex.Interface
+{
+  /// <summary>
+  /// Historical quantity is 2.
+  /// </summary>
+  public enum MiktarKontrolSistemi { SadeceNetMiktar = 1, TarihselMiktar }
+}

@@ -1,0 +1,83 @@
+using Velrevex.Base.Forms;
+using Velrevex.Data;
+using Velrevex.Data.Extension;
+using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.DesktopUtil;
+using Velrevex.Extensions;
+using Velrevex.Report;
+using Velrevex.Report.DataSetReports;
+using Velrevex.Report.DataSetReports.Ortak;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using Paydas.Code;
+using System;
+using System.Data.Entity;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+
+namespace Velrevex.Onburo
+{
+    public partial class GrupRezForm : BaseTanimFormOzel
+    {
+        /// <summary>
+        /// Detach and stop the timer, then drain pending tick work before the base close runs.
+        /// </summary>
+        protected override async void OnFormClosed(FormClosedEventArgs e)
+        {
+            RamTimer.Tick -= RamTimer_Tick;
+
+            Task RamTimerIslemler_Task = null;
+
+            lock (RumTimerIslemlerLock)
+            {
+                Kapaniyor = true;
+
+                // Stop runs on the UI thread via Invoke, which blocks while the lock is held.
+                Invoke((MethodInvoker)delegate ()
+                {
+                    RamTimer.Stop();
+                });
+
+                // Captured under the lock so tick code cannot swap the task between the flag and
+                // the read.
+                RamTimerIslemler_Task = RamTimer_TickIslemlerTask;
+            }
+            if (RamTimerIslemler_Task != null)
+                await RamTimerIslemler_Task;
+
+            bool IcerdeKaldi = true;
+            while (IcerdeKaldi)
+            {
+                lock (RumTimerIslemlerLock)
+                {
+                    // The tick task may have been replaced while the previous await was pending,
+                    // so keep awaiting until two reads under the lock return the same task.
+                    if (RamTimerIslemler_Task != RamTimer_TickIslemlerTask)
+                        RamTimerIslemler_Task = RamTimer_TickIslemlerTask;
+                    else
+                        RamTimerIslemler_Task = null;
+                }
+
+                if (RamTimerIslemler_Task != null)
+                    await RamTimerIslemler_Task;
+                else
+                    IcerdeKaldi = false;
+            }
+
+            // Runs last, only after no tick task remains.
+            base.OnFormClosed(e);
+        }
+
+        protected override async void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+        }
+    }
+
+}
