@@ -1,0 +1,29 @@
+#!/usr/bin/env bash
+# Builds the solution and runs every test: the net48 tests under Mono (xunit.runner.console),
+# the net10.0 tests with dotnet test, against a throwaway PostgreSQL cluster (scripts/db.sh).
+# Ends with a line "N passed, N failed".
+set -uo pipefail
+top=$(cd "$(dirname "$0")/.." && pwd); cd "$top"
+export MONO_IOMAP=all
+dotnet build Velrevex.sln -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 failed"; exit 1; }
+bash scripts/db.sh start || { echo "0 passed, 1 failed"; exit 1; }
+export VELREVEX_TEST_DB="Host=127.0.0.1;Port=${VELREVEX_PGPORT:-55432};Username=postgres;Database=${VELREVEX_DB:-velrevex}"
+out=$(mktemp -d)
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+xvfb-run -a mono "$runner" tests/Velrevex.Tests/bin/Debug/net48/Velrevex.Tests.dll -noshadow -xml "$out/net48.xml"
+dotnet test tests/Velrevex.WebApis.Tests --no-build -nologo --logger "trx;LogFileName=$out/net10.trx"
+python3 - "$out" <<'PY'
+import sys, glob, re
+p = f = 0
+for x in glob.glob(sys.argv[1] + "/*.xml"):
+    for a in re.finditer(r'<assembly [^>]*?total="(\d+)" passed="(\d+)" failed="(\d+)"[^>]*?errors="(\d+)"', open(x, encoding="utf-8-sig").read()):
+        p += int(a[2]); f += int(a[3]) + int(a[4])
+trx = glob.glob(sys.argv[1] + "/*.trx")
+if not trx: f += 1
+for x in trx:
+    c = re.search(r'<Counters total="(\d+)" executed="\d+" passed="(\d+)" failed="(\d+)" error="(\d+)"', open(x, encoding="utf-8-sig").read())
+    p += int(c[2]); f += int(c[3]) + int(c[4])
+if not glob.glob(sys.argv[1] + "/*.xml"): f += 1
+print(f"{p} passed, {f} failed")
+sys.exit(1 if f else 0)
+PY
