@@ -8,6 +8,9 @@ namespace Velrevex.Interface
         TalepEdilenMiktar = 1,
         FarkMiktari = 2,
         SatinalmaMiktari = 3,
-        OnaylananMiktar = 4
+        OnaylananMiktar = 4,
+        KismiMiktar = 5,
+        OnaylanmisMiktar = 6,
+        TalepMiktar = 7,
     }
 }

@@ -1,4 +1,3 @@
-using Velrevex.ORM;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -6,6 +6,8 @@ namespace Velrevex.Interface
     public enum CrmAlRezFolyoUcretTipi
     {
         KisiBazli = 1,
-        RestoranBazli = 2
+        RestoranBazli = 2,
+        SadeceHarcama = 3,
+        Uretli = 4,
     }
 }

@@ -11,6 +11,8 @@ namespace Velrevex.Interface
         [Description("Açık")]
         Acik = 1,
         [Description("Kapalı")]
-        Kapali = 2
+        Kapali = 2,
+        Acildi = 3,
+        TumKonaklamaKapandi = 4,
     }
 }

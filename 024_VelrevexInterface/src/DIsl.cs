@@ -10,7 +10,7 @@ namespace Velrevex.Interface
         public Type DefIslem;
         public Type DefModel;
         public string DefSecenek;
-        public DIsl(Type DefIslem, Type DefModel, string DefSecenek)
+        public DIsl(Type DefIslem, Type DefModel = null, string DefSecenek = null)
         {
             this.DefIslem = DefIslem;
             this.DefModel = DefModel;

@@ -15,7 +15,8 @@ namespace Velrevex.Interface
         [Description("Ödenmez")]
         Odenmez=3,
         [Description("Diğer")]
-        Diger=4
+        Diger=4,
+        Telefon = 5,
     }
 
 }

@@ -21,6 +21,13 @@ namespace Velrevex.Interface
             return liste;
         }
         /// <summary>
+        /// Every cached row of T.
+        /// </summary>
+        public static List<T> ReadRam<T>() where T : EnBaseModel
+        {
+            return ReadRam<T>(s => true);
+        }
+        /// <summary>
         /// Reaches the generic cache read through reflection, so a Type known only at run time can
         /// be used. The method is found by its name string, so renaming ReadRamBasitGeneric breaks
         /// this call.

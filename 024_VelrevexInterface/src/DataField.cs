@@ -1,4 +1,3 @@
-using Velrevex.ORM;
 
 namespace Velrevex.Interface
 {

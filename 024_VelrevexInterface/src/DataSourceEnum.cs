@@ -20,7 +20,15 @@ namespace Velrevex.Interface
         [Description("GridTopluData")]
         GridTopluData=4,
         [Description("UpdateList")]
-        UpdateList=5
-
+        UpdateList=5,
+        BindingList = 6,
+        BindingSource = 7,
+        DefaultView = 8,
+        IList = 9,
+        RamData = 10,
+        RamViewModel = 11,
+        View = 12,
+        ViewAndLazy = 13,
+        ViewModel = 14,
     }
 }

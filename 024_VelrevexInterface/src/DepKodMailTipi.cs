@@ -7,6 +7,9 @@ namespace Velrevex.Interface
     {
         Giris = 1,
         Silme = 2,
-        Duzeltme = 3
+        Duzeltme = 3,
+        GeldiToplam = 4,
+        VarGeldi = 5,
+        Varyok = 6,
     }
 }

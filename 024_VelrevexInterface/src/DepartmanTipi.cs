@@ -28,7 +28,16 @@ namespace Velrevex.Interface
         [Description("Genel")]
         Genel=9,
         [Description("Kambiyo")]
-        Kambiyo=10
+        Kambiyo=10,
+        DEPO = 11,
+        Gelir = 12,
+        Kafe = 13,
+        Kahvalti = 14,
+        KonaklamaVergisi = 15,
+        Pansiyon = 16,
+        Restorant = 17,
+        SATIS = 18,
+        SEVIDEPO = 19,
     }
 
 }

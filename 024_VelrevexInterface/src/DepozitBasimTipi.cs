@@ -6,6 +6,7 @@ namespace Velrevex.Interface
     public enum DepozitBasimTipi
     {
         Gunluk = 1,
-        Toplam = 2
+        Toplam = 2,
+        Gecelik = 3,
     }
 }

@@ -10,6 +10,7 @@ namespace Velrevex.Interface
         [Description("Ücretli")]
         Ucretli=1,
         [Description("Ücretsiz")]
-        Ucretsiz=2
+        Ucretsiz=2,
+        Depozitli = 3,
     }
 }

@@ -24,5 +24,8 @@ namespace Velrevex.Interface
         Yes = 6,
         [Description("No")]
         No = 7,
+        Evet = Yes,
+        Tamam = OK,
+        YES = Yes,
     }
 }

@@ -12,6 +12,12 @@ namespace Velrevex.Interface
         [Description("Boş")]
         Bos = 2,
         [Description("Short")]
-        Short = 3
+        Short = 3,
+        Acik = 4,
+        DoluOda = 5,
+        HazirDoluOda = 6,
+        HazirOda = 7,
+        Over = 8,
+        PazarKontenjan = 9,
     }
 }

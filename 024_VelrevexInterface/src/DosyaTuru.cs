@@ -8,6 +8,9 @@ namespace Velrevex.Interface
         Txt=1,
         Xml=2,
         Json=3,
-        Yok=4
+        Yok=4,
+        ApiJson = 5,
+        ApiTxtFile = 6,
+        ApiXml = 7,
     }
 }

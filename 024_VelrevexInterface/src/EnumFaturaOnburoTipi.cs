@@ -12,6 +12,8 @@ namespace Velrevex.Interface
         [Description("AcentaFaturasi")]
         AcentaFaturasi = 1,
         [Description("FolioFaturasi")]
-        FolioFaturasi = 2
+        FolioFaturasi = 2,
+        FaturaToplu = 3,
+        Online = 4,
     }
 }

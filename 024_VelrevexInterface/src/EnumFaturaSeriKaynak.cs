@@ -14,6 +14,8 @@ namespace Velrevex.Interface
         [Description("Eirsaliye")]
         Eirsaliye = 2,
         [Description("Kagit")]
-        Kagit = 3
+        Kagit = 3,
+        Earsiv = 4,
+        Tanimlardan = 5,
     }
 }

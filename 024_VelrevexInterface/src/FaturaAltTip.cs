@@ -22,6 +22,7 @@ namespace Velrevex.Interface
         [Description("İadeFaturasi")]
         İadeFaturasi=5,
         [Description("IstisnaFaturasi")]
-        IstisnaFaturasi=6
+        IstisnaFaturasi=6,
+        SatisFaturasi = 7,
     }
 }

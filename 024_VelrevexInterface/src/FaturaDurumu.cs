@@ -12,6 +12,9 @@ namespace Velrevex.Interface
         [Description("Dolu")]
         Dolu = 2,
         [Description("İptal")]
-        Iptal = 3
+        Iptal = 3,
+        Hazirlik = 4,
+        Odemeli = 5,
+        Odenmemis = 6,
     }
 }

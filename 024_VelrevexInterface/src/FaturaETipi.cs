@@ -15,6 +15,19 @@ namespace Velrevex.Interface
         [Description("Efatura")]
         Efatura = 2,
         [Description("Hata")]
-        Hata=99
+        Hata=99,
+        Deaktif = 100,
+        EArchieve = 101,
+        EArsiv = 102,
+        EFatura = 103,
+        E_Arsiv = 104,
+        E_Fatura = 105,
+        Error = 106,
+        FakFatura = 107,
+        Unknown = 108,
+        belirsiz = 109,
+        earsiv = 110,
+        efatura = 111,
+        hata = 112,
     }
 }

@@ -8,6 +8,11 @@ namespace Velrevex.Interface
         FolioFaturasi = 1,
         AcentaFaturasi,
         StokFaturasi,
-        ManuelFatura
+        ManuelFatura,
+        BakimOnarim = 5,
+        CityLedger = 6,
+        Ekle = 7,
+        Folio = 8,
+        Gelir = 9,
     }
 }

@@ -21,6 +21,7 @@ namespace Velrevex.Interface
         [Description("AlisProforma")]
         AlisProforma=5,
         [Description("SatisProforma")]
-        SatisProforma=6
+        SatisProforma=6,
+        OdaServis = 7,
     }
 }

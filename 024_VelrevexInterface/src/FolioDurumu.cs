@@ -12,6 +12,13 @@ namespace Velrevex.Interface
         [Description("Kapalı")]
         Kapali=2,
         [Description("AçıkHesap")]
-        AcikHesap=3
+        AcikHesap=3,
+        Acik_Hesap = 4,
+        Açık = 5,
+        C = 6,
+        Hesap_Kapandi = 7,
+        Iptal = 8,
+        Kapalı = 9,
+        SevkiyataHazir = 10,
     }
 }

@@ -7,6 +7,7 @@ namespace Velrevex.Interface
     {
         Genel = 0,
         IcFiltre,
-        Genel_IcFiltre
+        Genel_IcFiltre,
+        Baslangic = 3,
     }
 }

@@ -6,7 +6,8 @@ namespace Velrevex.Interface
     public enum OutOfDurum
     {
         SatisaKapali = 1,
-        SatisaAcik
+        SatisaAcik,
+        InOrder = 3,
     }
 
     /// <summary>
@@ -35,6 +36,18 @@ namespace Velrevex.Interface
         Geciken,
         Okundu,
         Iptal,
-        GecikerekTamamlanan
+        GecikerekTamamlanan,
+        ErkenTamamlanan = 8,
+        ErkenTamamlandi = 9,
+        GecPlanlandi = 10,
+        GecTamamlandi = 11,
+        GecikmisOnaylandi = 12,
+        GecikmisTamamlanan = 13,
+        Olustu = 14,
+        Onaylandi = 15,
+        Planlandi = 16,
+        Planlaniyor = 17,
+        Tamamlanan = 18,
+        Tamamlandı = 19,
     }
 }

@@ -8,6 +8,10 @@ namespace Velrevex.Interface
         ilk = 0,
         onceki ,
         sonraki,
-        son
+        son,
+        Ilk = 4,
+        Onceki = 5,
+        Son = 6,
+        Sonraki = 7,
     }
 }

@@ -10,6 +10,8 @@ namespace Velrevex.Interface
         [Description("Cin")]
         Cin = 1,
         [Description("Cout")]
-        Cout=2
+        Cout=2,
+        Cik = 3,
+        Gir = 4,
     }
 }

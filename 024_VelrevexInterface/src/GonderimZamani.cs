@@ -10,6 +10,8 @@ namespace Velrevex.Interface
         [Description("Once")]
         Once=1,
         [Description("Sonra")]
-        Sonra=2
+        Sonra=2,
+        SeferAyindaBaslangic = 3,
+        SeferAyindaSon = 4,
     }
 }

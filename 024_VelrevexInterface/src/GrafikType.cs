@@ -9,6 +9,11 @@ namespace Velrevex.Interface
         StackedBar,
         Pie,
         Line,
-        FullStackedBar
+        FullStackedBar,
+        BarGrafik = 6,
+        PieGrafik = 7,
+        SplineGrafik = 8,
+        Stacked100BarGrafik = 9,
+        StackedBarGrafik = 10,
     }
 }

@@ -12,6 +12,7 @@ namespace Velrevex.Interface
         [Description("AksamYemegi")] AksamYemegi,
         [Description("KahveArasi")] KahveArasi,
         [Description("Diğer")] Diger,
-        [Description("Oda")] Oda
+        [Description("Oda")] Oda,
+        Tolerans = 7,
     }
 }

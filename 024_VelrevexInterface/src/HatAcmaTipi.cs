@@ -7,6 +7,8 @@ namespace Velrevex.Interface
     {
         Beklemede = 0,
         Cin = 1,
-        Cout = 2
+        Cout = 2,
+        CHECKOUT = 3,
+        INHOUSE = 4,
     }
 }

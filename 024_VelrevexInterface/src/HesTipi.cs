@@ -9,6 +9,10 @@ namespace Velrevex.Interface
         SabitPerPax = 1,
         OranToplamFiyattan,
         OranKalanFiyattan,
-        Tutar
+        Tutar,
+        Isimli = 5,
+        Sabit = 6,
+        Seviye = 7,
+        Yuzde = 8,
     }
 }

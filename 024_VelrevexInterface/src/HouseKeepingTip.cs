@@ -10,6 +10,11 @@ namespace Velrevex.Interface
         [Description("Arıza")]
         Ariza = 1,
         [Description("Istek")]
-        Istek
+        Istek,
+        Arizadan = 3,
+        HouseKeeping = 4,
+        ProblemliOdalar = 5,
+        Rutin = 6,
+        Teknik = 7,
     }
 }

@@ -7,6 +7,10 @@ namespace Velrevex.Interface
     {
       GunlukKur=1,
       OrtalamaKur,
-      CinKuru
+      CinKuru,
+      DovizKuru = 4,
+      OnBuro_CheckIn = 5,
+      OnBuro_Gunluk = 6,
+      OnBuro_Ortalama = 7,
     }
 }

@@ -1,4 +1,3 @@
-using DevExpress.XtraGrid.Views.Grid;
 
 namespace Velrevex.Interface
 { 

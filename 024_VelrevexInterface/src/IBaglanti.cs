@@ -12,6 +12,10 @@ namespace Velrevex.Interface
 	{
 		NpgsqlConnection GetNpgsqlConnection();
 		DataSet DataSetAl(String sql);
+		/// <summary>
+		/// The same query on a connection of its own.
+		/// </summary>
+		DataSet DataSetAlExternalConnect(String sql);
 
 		int Exec(String sql);
 

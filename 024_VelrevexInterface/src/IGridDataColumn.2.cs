@@ -5,7 +5,7 @@ namespace Velrevex.Interface
   /// <summary>
   /// Describes a single column in bulk grid data.
   /// </summary>
-  public  interface IGridDataColumn
+  public  partial interface IGridDataColumn
     {
       string Propname { get; set; }
       string Usercontrolname { get; set; }

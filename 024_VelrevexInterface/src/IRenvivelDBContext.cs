@@ -23,6 +23,14 @@ namespace Velrevex.Interface
         void NotDbSeti(IBaseModel model);
         int SaveChanges();
         /// <summary>
+        /// Saves and tells how it went (saved, nothing changed, failed with the message).
+        /// </summary>
+        ContextComplete SaveChangesDetailReturn();
+        /// <summary>
+        /// The web user the changes are recorded under.
+        /// </summary>
+        int WebUserId { get; set; }
+        /// <summary>
         /// Returns another context; changes tracked in this context are not saved by it.
         /// </summary>
         IRenvivelDBContext YeniContext();

@@ -1,5 +1,3 @@
-using DevExpress.Utils.Animation;
-using DevExpress.XtraCharts;
 
 namespace Velrevex.Interface
 {

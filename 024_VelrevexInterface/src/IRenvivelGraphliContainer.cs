@@ -1,5 +1,3 @@
-using DevExpress.Utils.Animation;
-using DevExpress.XtraCharts;
 using System;
 using System.Collections.Generic;
 

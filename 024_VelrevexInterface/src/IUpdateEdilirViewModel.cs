@@ -4,7 +4,7 @@ using System.Linq.Expressions;
 
 namespace Velrevex.Interface
 {
-  public  interface IUpdateEdilirViewModel :IViewModel
+  public  partial interface IUpdateEdilirViewModel :IViewModel
     {
       /// <summary>
       /// Generic list fetch constrained to EnBaseModel sources and updatable view models.

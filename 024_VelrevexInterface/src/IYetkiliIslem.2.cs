@@ -73,6 +73,9 @@ namespace Velrevex.Interface
         public enum ToplamBilbSatKal
         {
             Yok = 0, Bilb = 1, Sat = 2, Kal = 3,
+            Ayrilan = 4,
+            Kalan = 5,
+            Satilan = 6,
         }
 
         /// <summary>
@@ -99,7 +102,14 @@ namespace Velrevex.Interface
         /// <summary>
         /// NoChange has no explicit value, so it takes 3, the next value after False.
         /// </summary>
-        NoChange
+        NoChange,
+        Error = 4,
+        FailForValidation = 5,
+        Failed = 6,
+        NoChangesInValueSkippedSave = 7,
+        NoDataChanged = 8,
+        SuccesfullyUpdated = 9,
+        Suceed = 10,
     }
 
     /// <summary>
@@ -137,11 +147,11 @@ namespace Velrevex.Interface
         public Type _ModelType;
         public Type _InterfaceType;
         public string _Operation;
-        public PopupMenuProperties(Type ModelType, Type InterfaceType, string Operation)
+        public PopupMenuProperties(Type _ModelType, Type _InterfaceType, string _MethodType)
         {
-            _ModelType = ModelType;
-            _InterfaceType = InterfaceType;
-            _Operation = Operation;
+            this._ModelType = _ModelType;
+            this._InterfaceType = _InterfaceType;
+            _Operation = _MethodType;
         }
 
     }
@@ -157,7 +167,8 @@ namespace Velrevex.Interface
     public enum Gonderildi
     {
         Gonderildi = 1,
-        Gonderilemedi = 2
+        Gonderilemedi = 2,
+        KayitYapilmis = 3,
     }
 
     public enum GonderimDosyaTuru
@@ -174,6 +185,10 @@ namespace Velrevex.Interface
         ReferansNumarasiVeUrunGrubu = 4,
         ReferansNumarasiVeGrupKodu = 5,
         StandartGruplama = 6,
+        Fis = 7,
+        FisVeGrupKodu = 8,
+        FisVeUrunGrubu = 9,
+        Hepsi = 10,
     }
 
     /// <summary>
@@ -213,15 +228,42 @@ namespace Velrevex.Interface
 
     #region Stok
 
-    public enum EslestirmeAlani { Aciklama = 1, Adi = 2, Not = 3, Barkod = 4 }
-    public enum EslestirmeKayitTipi { Stok = 0, Muhasebe = 1 }
-    public enum EFinansSorguTipi { Fatura = 1, Irsaliye = 2 }
-    public enum EFaturaEntegratorTipi { EFinans = 1, EDM = 2 }
-    public enum EirsaliyeEntegreDurumu { Edilmis = 1, Edilmemis = 2 }
+    public enum EslestirmeAlani { Aciklama = 1, Adi = 2, Not = 3, Barkod = 4,
+        Adı = 5,
+        AsGibReferansNo = 6,
+        Açıklama = 7,
+        Barkodu = 8,
+        Belirsiz = 9,
+        Notu = 10,
+        Satir = 11,
+        TamSayiliID = 12,
+ }
+    public enum EslestirmeKayitTipi { Stok = 0, Muhasebe = 1,
+        Hesap = 2,
+        Urun = 3,
+ }
+    public enum EFinansSorguTipi { Fatura = 1, Irsaliye = 2,
+        EFatura_ETTNNO = 3,
+        EFatura_TXML = 4,
+ }
+    public enum EFaturaEntegratorTipi { EFinans = 1, EDM = 2,
+        UyumSoft = 3,
+ }
+    public enum EirsaliyeEntegreDurumu { Edilmis = 1, Edilmemis = 2,
+        ENTEGRE_EDILDI = 3,
+        ENTEGRE_EDILMEDI = 4,
+ }
     public enum NoktaVurusluTipi { RAW = 1, XPS_PASS = 2 }
     /// <summary>
     /// BILINMIYOR = 0 is the default, so a value that was never set reads as this member.
     /// </summary>
-    public enum EFaturaXMLBelgeTipi { BILINMIYOR = 0, SATIS = 1, IADE = 2, ISTISNA = 3, OZELMATRAH = 4, TEVKIFAT = 5, IRSALIYE = 6 }
+    public enum EFaturaXMLBelgeTipi { BILINMIYOR = 0, SATIS = 1, IADE = 2, ISTISNA = 3, OZELMATRAH = 4, TEVKIFAT = 5, IRSALIYE = 6,
+        Bilinmiyor = 7,
+        Satış = 8,
+        Sevk = 9,
+        İade = 10,
+        İhrac = 11,
+        İstisna = 12,
+ }
     #endregion
 }

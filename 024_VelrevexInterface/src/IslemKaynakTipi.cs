@@ -6,6 +6,11 @@ namespace Velrevex.Interface
         /// Stored code; keep numbers fixed when adding sources.
         /// </summary>
         Normal=1,
-        OdaPosting=2
+        OdaPosting=2,
+        Cekgir = 3,
+        Folio = 4,
+        GeceRun = 5,
+        OdaSatis = 6,
+        Rezervasyon = 7,
     }
 }

@@ -9,6 +9,10 @@ namespace Velrevex.Interface
     {
         OtelOder = 0,
         AcentaOder = 1,
-        MisafirOder = 2
+        MisafirOder = 2,
+        Baska_Durumlar = 3,
+        KDVDahil = 4,
+        KDVHaric = 5,
+        MasrafSerbest = 6,
     }
 }

@@ -12,5 +12,6 @@ namespace Velrevex.Interface
         public int Chi { get; set; }
         public int FiyatKonumId { get; set; }
         public int PaketId { get; set; }
+        public int AcentaId { get; set; }
     }
 }

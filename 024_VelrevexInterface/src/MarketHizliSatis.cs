@@ -8,6 +8,7 @@ namespace Velrevex.Interface
     public enum MarketHizliSatis
     {
         Normal = 1,
-        Hizli = 2
+        Hizli = 2,
+        Hayir = 3,
     }
 }

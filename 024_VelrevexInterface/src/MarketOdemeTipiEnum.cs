@@ -15,6 +15,7 @@ namespace Velrevex.Interface
         Veresiye = 6,
         Ticket = 7,
         Multinet = 8,
-        Sodexo = 9
+        Sodexo = 9,
+        Degisik = 10,
     }
 }

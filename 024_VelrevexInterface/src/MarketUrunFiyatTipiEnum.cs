@@ -5,6 +5,8 @@ namespace Velrevex.Interface
         BirinciFiyat = 1,
         IkinciFiyat = 2,
         UcuncuFiyat = 3,
-        DorduncuFiyat = 4
+        DorduncuFiyat = 4,
+        Peşin = 5,
+        Standart = 6,
     }
 }

@@ -12,6 +12,8 @@ namespace Velrevex.Interface
         [DefaultValue(typeof(EFaturaEntegratorTipi), null)]
         [Display(GroupName = "GENEL", Description = "E-Fatura Entegratör Tipi")]
         MUHASEBE_ENTEGRATOR_TIPI = 1,
-
+        EFaturaEntegratorTipi = 2,
+        EntegrasyonTipi = 3,
+        FaturaEntegratorTipi = 4,
     }
 }

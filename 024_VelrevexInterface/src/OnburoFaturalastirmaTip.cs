@@ -10,6 +10,10 @@ namespace Velrevex.Interface
         /// </summary>
         Dep = 1,
         Deptipi,
-        Ozet
+        Ozet,
+        Gastro = 4,
+        KagidaBas = 5,
+        Normal = 6,
+        Otel = 7,
     }
 }

@@ -17,5 +17,10 @@ namespace Velrevex.Interface
         AcentaKontrol,
         Doviz,
         OdemeTakip,
+        Alacak = 9,
+        CIKISFATURASI = 10,
+        Mus = 11,
+        Satis = 12,
+        YokSayilsin = 13,
     }
 }

@@ -8,5 +8,7 @@ namespace Velrevex.Interface
         FaturaListesi = 0,
         FolioKdvDagilim = 1,
         FolioDepkodDagilim = 2,
+        GunSonu = 3,
+        OzetFatura = 4,
     }
 }

@@ -9,6 +9,7 @@ namespace Velrevex.Interface
     {
         Hazirlandi = 1,
         Hazirlanmadi = 2,
-        Iptal = 3
+        Iptal = 3,
+        Onayda = 4,
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Velrevex.ORM;
 using System.Threading.Tasks;
 
 namespace Velrevex.Interface

@@ -385,7 +385,7 @@ namespace Velrevex.Interface
 
                             foreach (var item in updatebekliosnlarlist)
                             {
-                                item.cacheTable.ControlleriUpdateEt(item.ramtekler);
+                                ((IVelrevexCacheTable)item.cacheTable).ControlleriUpdateEt(item.ramtekler);
                             }
 
 

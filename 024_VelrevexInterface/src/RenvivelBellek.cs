@@ -1,4 +1,3 @@
-using Velrevex.Data;
 using Velrevex.Extensions;
 using System;
 using System.Collections.Concurrent;
@@ -85,7 +84,7 @@ namespace Velrevex.Interface
             this.merged = merged;
         }
 
-        public static List<RamKolInfo> CreKolInfoList(String[] sler)
+        public static List<RamKolInfo> CreKolInfoList(params String[] sler)
         {
             List<RamKolInfo> RamKols = new List<RamKolInfo>();
 
@@ -640,14 +639,20 @@ namespace Velrevex.Interface
         [Description("Yer")]
         Yer = 2,
         [Description("Oda")]
-        Oda = 3
+        Oda = 3,
+        AnaKirilim = 4,
+        Boot = 5,
+        Genel = 6,
     }
 
     public enum AliciTip
     {
         CC = 1,
         BCC = 2,
-        To = 3
+        To = 3,
+        Bilgi = 4,
+        GizliKopya = 5,
+        Kopya = 6,
     }
 
     public interface AraDoyaEklenebilir
@@ -747,6 +752,12 @@ namespace Velrevex.Interface
         AcentaKontenjan = 2,
         [Description("Grup")]
         Grup = 3,
+        Acenta = 4,
+        KAcenta = 5,
+        OnRez = 6,
+        OzelKontenjan = 7,
+        Rez = 8,
+        RezervasyonYeri = 9,
     }
 
     public enum Cinsiyet
@@ -779,7 +790,8 @@ namespace Velrevex.Interface
         [Description("Envanter")]
         Envanter = 3,
         [Description("Ürün")]
-        Urun = 4
+        Urun = 4,
+        Boş = 5,
     }
     public enum BaglantiKaynak
     {
@@ -797,14 +809,18 @@ namespace Velrevex.Interface
         [Description("|")]
         Pipe = 3,
         [Description("-")]
-        TirenYolu = 4
+        TirenYolu = 4,
+        Diyezli = 5,
+        Noktali = 6,
+        Pipeli = 7,
     }
     public enum CiktiFormati
     {
         [Description("Xml")]
         Xml = 1,
         [Description("Csv")]
-        Csv = 2
+        Csv = 2,
+        csv = 3,
     }
 
     public enum Anketsorutipi
@@ -813,6 +829,7 @@ namespace Velrevex.Interface
         Departman = 1,
         [Description("Berlirli Soruya Göre")]
         Soru = 2,
+        AnketSorusu = 3,
         
     }
     public enum AnaUpgrTipi
@@ -846,7 +863,8 @@ namespace Velrevex.Interface
         // Summary:
         //     Üst-Downgrade
         [Description("Supr-Downgrade")]
-        SupDownGrade = 6
+        SupDownGrade = 6,
+        FiyatGun = 7,
     }
     public enum BorcAlacak
     {
@@ -856,6 +874,10 @@ namespace Velrevex.Interface
         // Alacak
         [Description("Alacak")]
         Alacak = 2,
+        Alacaklandirma = 3,
+        Alacakli = 4,
+        Borclandirma = 5,
+        Sifir = 6,
     }
 
     public enum CekgirIslemTipi
@@ -872,6 +894,11 @@ namespace Velrevex.Interface
         KrediDuzeltme = 5,
         [Description("Hesap Kapatma")]
         HesapKapatma = 6,
+        Bölme = 7,
+        CekGir = 8,
+        Duzeltme = 9,
+        Düzelt = 10,
+        Güncelleme = 11,
     }
 
     public enum CekIsleHrkTip
@@ -881,7 +908,11 @@ namespace Velrevex.Interface
         [Description("Değiştirme")]
         Update = 2,
         [Description("Silme")]
-        Delete = 3,       
+        Delete = 3,
+        Kaydet = 4,
+        ProformaHrk = 5,
+        normal = 6,
+       
     }
     public enum CekNoTipi
     {
@@ -918,14 +949,22 @@ namespace Velrevex.Interface
         [Description("Özel - Rapor (Window Eklenecek)")]
         Ozel = 2,
         [Description("LookUp")]
-        LookUp = 3
+        LookUp = 3,
+        Buton = 4,
+        Iptal = 5,
+        SecimliKutucuk = 6,
+        Tarayici = 7,
+        Tek = 8,
     }
     public enum ButonYerlesim
     {
         [Description("Form")]
         Form = 1,
         [Description("Rapor")]
-        Rapor = 2
+        Rapor = 2,
+        Alt = 3,
+        Bar = 4,
+        Duzenle = 5,
     }
 
 
@@ -954,7 +993,10 @@ namespace Velrevex.Interface
         //
         // Summary:
         //     The message box displays Retry and Cancel buttons.
-        RetryCancel = 5
+        RetryCancel = 5,
+        Ok = OK,
+        Tamam = OK,
+        ok = OK,
     }
 
 
@@ -987,19 +1029,6 @@ namespace Velrevex.Interface
         Button3 = 512
     }
 
-    /// <summary>
-    /// Manual takes the next value, 3.
-    /// </summary>
-    public enum DockStyleRenvivel
-    {
-        [Description("Form")]
-        Form = 1,
-        [Description("Panel")]
-        Panel = 2,
-        [Description("Manual")]
-        Manual,
-    }
-
     public enum CrmAlacarteAyniGunBirRez
     {
         [Description("Bir rezervasyon ile iptal ve yeni rezervasyon kaydı atar")]
@@ -1014,6 +1043,7 @@ namespace Velrevex.Interface
         Girebilir = 1,
         [Description("Girilemez")]
         Giremez = 2,
+        Hayır = 3,
     }
 
     public enum CrmAlacarteCocukYasSiniriniKontrolEt
@@ -1042,7 +1072,11 @@ namespace Velrevex.Interface
         [Description("Hak kişi x gün de bir restoran için y adet olarak kullanır")]
         HakkiKisiXGundeBirRestoranIcinYAdetOlarakKullanir = 7,
         [Description("Hak oda x gün de bir restoran için y adet olarak kullanır")]
-        HakkiOdaXGundeBirRestoranIcinYAdetOlarakKullanir = 8
+        HakkiOdaXGundeBirRestoranIcinYAdetOlarakKullanir = 8,
+        KisiBazliGelisHakki = 9,
+        KisiBazliRezHakki = 10,
+        KisisiMiMisafirKisisiMi = 11,
+        OdaBazliRezHakki = 12,
     }
 
     public enum CrmAlacarteMasaKapasitesiAsilamaz
@@ -1051,6 +1085,7 @@ namespace Velrevex.Interface
         Asilamaz = 1,
         [Description("Aşılabilir")]
         Asilabilir = 2,
+        Aktif = 3,
     }
 
     public enum CrmAlacarteRestoranInfoGoster
@@ -1079,6 +1114,8 @@ namespace Velrevex.Interface
         Evet = 1,
         [Description("Göster")]
         Hayir = 2,
+        Açıklayın = 3,
+        Sor = 4,
     }
 
     /// <summary>
@@ -1098,6 +1135,7 @@ namespace Velrevex.Interface
         Girilemez = 1,
         [Description("Rezervasyon yapılabilir")]
         Girilebilir = 2,
+        Acik = 3,
     }
 
     public enum CrmAlacarteUcretliRez
@@ -1106,6 +1144,8 @@ namespace Velrevex.Interface
         Evet = 1,
         [Description("Gösterme")]
         Hayir = 2,
+        Onemli = 3,
+        Onemsiz = 4,
     }
     public enum CrmAnketGecmisTariheAnketGirisi
     {
@@ -1138,6 +1178,9 @@ namespace Velrevex.Interface
         Bolum = 2,
         [Description("Hizmet Bölümü")]
         Hizmet = 3,
+        EnUst = 4,
+        SecimAlt = 5,
+        Ust = 6,
     }
 
     public enum CrmHareketTipleri
@@ -1160,5 +1203,6 @@ namespace Velrevex.Interface
         Evet = 1,
         [Description("Kiosktan rezervasyon giremez")]
         Hayir = 2,
+        Hayır = 3,
     }
 }

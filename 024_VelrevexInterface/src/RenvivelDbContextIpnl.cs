@@ -2,7 +2,6 @@ using Npgsql;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.Entity;
-using Velrevex.ORM;
 
 namespace Velrevex.Interface
 {
@@ -17,7 +16,7 @@ namespace Velrevex.Interface
         List<DataField> Fieldlar { get; set; }
         void YeniEkle(EnBaseModel model);
     }
-    public interface IUpdateEdilirViewModel
+    public partial interface IUpdateEdilirViewModel
     {
         IUpdateEdilirViewModelLink UpdateEdilirViewModelLink { get; set; }
         void LinkUpdate(object param);

@@ -7,6 +7,7 @@ namespace Velrevex.Interface
     {
         Genel = 1,
         Siparis = 2,
-        Teklif = 3
+        Teklif = 3,
+        FiyatTeklifi = 4,
     }
 }

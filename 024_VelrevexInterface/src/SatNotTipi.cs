@@ -13,6 +13,9 @@ namespace Velrevex.Interface
 
         Genel = 3,
 
-        Otomatik = 4
+        Otomatik = 4,
+        ONCEKI_ONAYA_ALIM_FORMU_RET_NEDENI = 5,
+        Red = 6,
+        SatinAlma = 7,
     }
 }

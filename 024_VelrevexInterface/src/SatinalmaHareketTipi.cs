@@ -6,6 +6,12 @@ namespace Velrevex.Interface
     public enum SatinalmaHareketTipi
     {
         Talep = 1,
-        SatinalmaSureci = 2
+        SatinalmaSureci = 2,
+        SatinAlma = 3,
+        SatinalmaDesteginde = 4,
+        SatinalmaDisi = 5,
+        SatinalmaTalebi = 6,
+        Siparis = 7,
+        Surec = 8,
     }
 }

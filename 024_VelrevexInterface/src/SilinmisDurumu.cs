@@ -10,6 +10,9 @@ namespace Velrevex.Interface
         FisSilme = 1,
         SatirSilme = 2,
         FisBirlestirme = 3,
-        FisCozme = 4
+        FisCozme = 4,
+        AktarildiMaasa = 5,
+        AktarildiMaser = 6,
+        SilinenVeri = 7,
     }
 }

@@ -6,6 +6,9 @@ namespace Velrevex.Interface
     public enum SipHrkAnaFisDurum
     {
         Acik = 1,
-        Kapali = 2
+        Kapali = 2,
+        DuzenleniyorOlustu = 3,
+        Kapalı = 4,
+        YayinlandiOnaylandi = 5,
     }
 }

@@ -8,6 +8,15 @@ namespace Velrevex.Interface
         GercekOnay = 1,
         OnOnay = 2,
         KesinOnay = 3,
-        Ret = 4
+        Ret = 4,
+        Bekliyor = 5,
+        ONAY_BEKLIYOR = 6,
+        OnaylandiYolda = 7,
+        Onlandi = 8,
+        Reddedildi = 9,
+        YolaCikarildi = 10,
+        bekliyor = 11,
+        onaylandi = 12,
+        reddedildi = 13,
     }
 }

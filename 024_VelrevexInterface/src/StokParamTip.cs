@@ -46,5 +46,18 @@ namespace Velrevex.Interface
         [Display(Description = "E-Irsaliye Sistemi Devrede", GroupName = "Stok Parametreleri")]
         [DefaultValue(typeof(bool))]
         EIRSALIYE_SISTEMI_DEVREDE = 13,
+        CalismaTarihi = 14,
+        DefaultDoviz = 15,
+        DolayliParametreler = 16,
+        DovizId = 17,
+        ENVANTER_HAREKETLERINI_KONTROL_ET = 18,
+        FATURADAKI_URUN_FIYAT_YERINE_KOYULACAK_FARK_ORANI_MAKSIMUM = 19,
+        GenelParamDovizTL = 20,
+        GetDefaultValue = 21,
+        HistoryKayitControl = 22,
+        KayitControl = 23,
+        MIKTARI_ASILAN_TALEPLERI_FISE_AKTAR = 24,
+        Market_Tarih = 25,
+        SiparisHarketDetay_DefaultAsama = 26,
     }
 }

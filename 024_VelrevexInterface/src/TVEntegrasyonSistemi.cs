@@ -8,5 +8,7 @@ namespace Velrevex.Interface
         Yok = 1,
         Arcelik_Televes = 2,
         ALCADIPTv = 3,
+        ALCATIP = 4,
+        Arcelik = 5,
     }
 }

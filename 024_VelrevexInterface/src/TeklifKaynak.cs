@@ -10,5 +10,8 @@ namespace Velrevex.Interface
         [Display(Name = "Anlaşma")] Anlasma = 1,
         [Display(Name = "Manuel")] Manuel = 2,
         [Display(Name = "Ürün Grubu")] UrunGrubu = 3,
+        GonderilenTalebeAitSatinalmaSozlesmeleri = 4,
+        Grup = 5,
+        UrunGrubuVeyaAlimKalemi = 6,
     }
 }

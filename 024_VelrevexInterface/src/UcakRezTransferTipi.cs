@@ -8,5 +8,7 @@ namespace Velrevex.Interface
         CiftYon = 0,
         TekYonGelis = 1,
         TekYonGidis = 2,
+        BirYonDonus = 3,
+        BirYonGelis = 4,
     }
 }

@@ -1,4 +1,3 @@
-using Velrevex.ORM;
 using System;
 using System.Collections.Generic;
 
@@ -7,7 +6,10 @@ namespace Velrevex.Interface
     [Serializable]
     public class ServiceOperationResult<T> : OperationResult where T : new()
     {
-        public ServiceOperationResult(bool _OperationResultStatus, bool _AutoSave, object _Data = null , List<string> _OperationResultMessages = null) : base(_OperationResultStatus, _AutoSave, _Data, _OperationResultMessages)
+        public ServiceOperationResult(bool operationResultStatus, bool isPendingProcessMessage = false, object data = null, List<string> messages = null, List<ValidationRowView> rowValidations = null) : base(operationResultStatus, isPendingProcessMessage, data, messages, rowValidations)
+        {
+        }
+        public ServiceOperationResult(bool operationResultStatus, object objectData, List<string> errorList = null) : base(operationResultStatus, objectData, errorList)
         {
         }
         public T GetData()
@@ -28,12 +30,20 @@ namespace Velrevex.Interface
         {
             OperationResultMessages = new List<string>();
         }
-        public OperationResult(bool _OperationResultStatus, bool _AutoSave, object _Data = null, List<string> _OperationResultMessages=null)
+        public OperationResult(bool operationResultStatus, bool isPendingProcessMessage = false, object data = null, List<string> messages = null, List<ValidationRowView> rowValidations = null)
         {
-            OperationResultStatus = _OperationResultStatus;
-            AutoSave = _AutoSave;
-            OperationResultMessages = _OperationResultMessages;
-            Data = _Data;
+            OperationResultStatus = operationResultStatus;
+            AutoSave = isPendingProcessMessage;
+            OperationResultMessages = messages;
+            Data = data;
+            ValidationRowViewList = rowValidations;
+        }
+        /// <summary>
+        /// The status with the data and the error messages.
+        /// </summary>
+        public OperationResult(bool operationResultStatus, object objectData, List<string> errorList = null)
+            : this(operationResultStatus, false, objectData, errorList)
+        {
         }
 
         /// <summary>
@@ -101,5 +111,9 @@ namespace Velrevex.Interface
         /// </summary>
         /// <returns>Operasyonun sonucu</returns>
         public object Data { get; set; }
+        /// <summary>
+        /// Row-level validation results of the operation.
+        /// </summary>
+        public List<ValidationRowView> ValidationRowViewList { get; set; }
     }
 }

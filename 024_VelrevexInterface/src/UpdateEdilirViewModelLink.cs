@@ -1,4 +1,3 @@
-using Velrevex.ORM;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -28,6 +27,10 @@ namespace Velrevex.Interface
             ((DbContext)Context).Set<T>().Add(newobj);
         }
         public IList Liste { get; set; }
+        /// <summary>
+        /// The model types whose changes update the list.
+        /// </summary>
+        public System.Type[] DataTipler { get; set; }
         public List<DataField> Fieldlar { get; set; }
     }
 }

@@ -7,5 +7,6 @@ namespace Velrevex.Interface
     {
         Error      = 1,
         Warning    = 2,
+        Success = 3,
     }
 }

@@ -85,6 +85,10 @@ namespace Velrevex.Interface
         /// Starts at DateTime.MinValue, like OnburoTarihi.
         /// </summary>
         public static DateTime PosTarihi = new DateTime(0);
+        /// <summary>
+        /// The first day of the period a screen lists (starts like OnburoTarihi).
+        /// </summary>
+        public static DateTime IlkTarih = new DateTime(0);
     }
     public class FormValidate : BaseModelResult, IValidate
     {

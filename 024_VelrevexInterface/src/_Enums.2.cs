@@ -101,7 +101,10 @@ namespace Velrevex.Interface
     [Display( Description = "Cocuk3" ), DefaultValue( typeof( int ), "4" )]
     Cocuk3,
     [Display( Description = "Bebek" ), DefaultValue( typeof( int ), "5" )]
-    Bebek
+    Bebek,
+    BebekSiniri = 6,
+    Child = 7,
+    Free = 8,
   }
 
   public enum YasKisiTipi
@@ -111,13 +114,19 @@ namespace Velrevex.Interface
     [Display( Description = "Double" ), DefaultValue( typeof( int ), "2" )]
     Double,
     [Display( Description = "Triple" ), DefaultValue( typeof( int ), "3" )]
-    Triple
+    Triple,
+    BabyCot = 4,
+    Child = 5,
+    Pax = 6,
   }
   #endregion
 
   public enum SipHrkAnaDurum
   {
-    Sablon = 1, GercekKayit
+    Sablon = 1, GercekKayit,
+    Bekliyor = 3,
+    Havuz = 4,
+    Kismi = 5,
   }
   public enum SatAnlasmaDurum
   {
@@ -186,7 +195,12 @@ namespace Velrevex.Interface
   public enum ReportExportType
   {
     Xls,
-    Pdf
+    Pdf,
+    Disabled = 2,
+    Excel = 3,
+    PDF = 4,
+    XLS = 5,
+    pdf = 6,
   }
 
   public enum EniyiEFFicks

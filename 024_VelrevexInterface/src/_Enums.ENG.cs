@@ -5,7 +5,8 @@ namespace Velrevex.Interface
     public enum RezervasyondaMasaKapasitesiFazlaligiKontrolEdilsin
     {
         Evet = 1,
-        Hayir = 2
+        Hayir = 2,
+        Aktif = 3,
     }
 
     public enum IstekDurum

@@ -112,7 +112,23 @@ namespace Velrevex.Interface
     [DefaultValue(typeof(bool), "false"),Display(Description = "Sabit Kur Seçeneğini İşaretleyemez",GroupName = "Onburo")]
     SABIT_KUR_ISARETLEYEMEZ,
     [DefaultValue(typeof(bool), "false"),Display(Description = "HK Uyuşmazlık Raporunda Önbüro Kişi Sayılarını Göremez",GroupName = "Onburo")]
-    UYUSMAZLIK_ONBURO_MISAFIR_SAYISINI_GOREMEZ
+    UYUSMAZLIK_ONBURO_MISAFIR_SAYISINI_GOREMEZ,
+    BaglantiSecimiDegistirebilir = 32,
+    BaglantiSecimiVarsayilanDeger = 33,
+    CrmKapakSaatiGecirilsinmi = 34,
+    CrmRezervasyonSilmeKuralıDegistirilsinmi = 35,
+    DashboardMiktarGoster = 36,
+    Fisi_Iptal_Et = 37,
+    Fiyat_Degistir = 38,
+    GunSonuGeriAlma = 39,
+    Indirim_Yap = 40,
+    KVKKMaskleme = 41,
+    KullaniciHouseKeepingSilebilir = 42,
+    KullaniciOnmuhasebeYazilamSifirlanabilir = 43,
+    Pos_adisyon_iptal = 44,
+    RezervasyonAlacarte = 45,
+    SabitFiyatiSecebilirMi = 46,
+    Urun_Sil = 47,
   }
   
   
@@ -173,7 +189,10 @@ namespace Velrevex.Interface
     RusumluFatura,
     Odenmez,
     Ikram,
-    Musteri
+    Musteri,
+    F = 10,
+    Z = 11,
+    İrsaliye = 12,
   }
   
   public enum CostFilter
@@ -200,7 +219,8 @@ namespace Velrevex.Interface
   public enum SqlFormatRuleSecim
   {
     Hucre,
-    Satir
+    Satir,
+    Tümü = 2,
   }
   
   public enum SqlSummaryType
@@ -211,7 +231,8 @@ namespace Velrevex.Interface
     Count,
     Average,
     Custom,
-    None
+    None,
+    TextYapilamaz = 7,
   }
   
   public enum SqlUnboundExpressionMode
@@ -246,14 +267,21 @@ namespace Velrevex.Interface
     Grid = 1,
     PivotGrid,
     Grafik,
-    WhitePage
+    WhitePage,
+    Liste = 5,
+    Pivot = 6,
   }
 
   public enum WhitePageIslem
   {
     Default,
     Dizayn,
-    OnIzleme
+    OnIzleme,
+    Edit = 3,
+    Listele = 4,
+    Preview = 5,
+    Saydir = 6,
+    Yazdir = 7,
   }
 
   public enum WhitePageTip
@@ -261,7 +289,12 @@ namespace Velrevex.Interface
     Diger,
     DataTableRaporSql,
     FaturaDizayn,
-    RaporDizayn
+    RaporDizayn,
+    Basic = 4,
+    DesignClik = 5,
+    DesignOld = 6,
+    Fdy_Generic = 7,
+    Rapor = 8,
   }
   
   public enum DialogReturnResult
@@ -289,7 +322,14 @@ namespace Velrevex.Interface
     Veresiye,
     Ticket,
     Multinet,
-    Sodexo
+    Sodexo,
+    FastKart = 10,
+    FastNakit = 11,
+    Kredi = 12,
+    NoPost = 13,
+    Oda = 14,
+    YiyecekIcecekIkram = 15,
+    YiyecekIcecekIskonto = 16,
   }
 
   public enum PosOdemeHedefi
@@ -299,12 +339,17 @@ namespace Velrevex.Interface
 
   public enum PosAdisyonTuru
   {
-    Seri = 1, Manuel
+    Seri = 1, Manuel,
+    Adisyon = 3,
+    FisAdisyonu = 4,
   }
 
   public enum PosDepDurum
   {
-    Acik = 1, Kapali
+    Acik = 1, Kapali,
+    A_Cik = 3,
+    AcikYokOnaylanmamis = 4,
+    Hesaplasildi = 5,
   }
 
   public enum PosDizaynTipi
@@ -319,7 +364,10 @@ namespace Velrevex.Interface
 
   public enum PosIndirimTipi
   {
-    Normal = 1, Sabit, Derecelendirme
+    Normal = 1, Sabit, Derecelendirme,
+    Derece = 4,
+    PansiyonIndirimi = 5,
+    SabitIndirim = 6,
   }
 
   public enum PosIptalTipi
@@ -329,7 +377,11 @@ namespace Velrevex.Interface
 
   public enum PosKartTip
   {
-    Odenmez = 1, Ikram, Musteri
+    Odenmez = 1, Ikram, Musteri,
+    IkramHesabı = 4,
+    Misafir = 5,
+    OdenmezHesap = 6,
+    PersonelYiyecegi = 7,
   }
 
   public enum PosKategoriTip
@@ -339,22 +391,45 @@ namespace Velrevex.Interface
 
   public enum PosMutfakDurum
   {
-    Gonderildi = 1, Gonderilmedi
+    Gonderildi = 1, Gonderilmedi,
+    Bitti = 3,
+    Iptal = 4,
+    Mutfaga_Gidecek_Urun = 5,
+    Mutfaga_Gonderilmis_Urun = 6,
+    Mutfagidecek = 7,
+    Siparis = 8,
+    YeniSiparis = 9,
   }
 
   public enum PosSipAnaDurum
   {
-    Acik = 1, Kapali
+    Acik = 1, Kapali,
+    Hesabi_Acik = 3,
+    Hesabi_Kapali = 4,
+    Kapandı = 5,
+    cikistan = 6,
   }
 
   public enum PosSipDetayFiyTip
   {
-    AnaFiyat = 1, FiyatDegisim, DepBazliFiyatDegisim
+    AnaFiyat = 1, FiyatDegisim, DepBazliFiyatDegisim,
+    Duzenleme = 4,
+    NormalSatis = 5,
+    Satis = 6,
   }
 
   public enum PosSipDetayTip
   {
-    Normal = 1, Iptal, Ikram
+    Normal = 1, Iptal, Ikram,
+    Canceled = 4,
+    Dİğer = 5,
+    GarsonMsg = 6,
+    IptalEdildi = 7,
+    Iptal_Edildi = 8,
+    New = 9,
+    Satis = 10,
+    Urun = 11,
+    Yemek = 12,
   }
 
   public enum PosYaziciTipi
@@ -364,14 +439,21 @@ namespace Velrevex.Interface
 
   public enum PostingTuru
   {
-    HayaliPosting = 1, GunPosting, GunPostingIptal
+    HayaliPosting = 1, GunPosting, GunPostingIptal,
+    Elle = 4,
+    Iptal = 5,
+    Rez = 6,
+    RoomNight = 7,
+    iptal = 8,
+    normal = 9,
   }
 
   public enum SantralMarka
   {
     Karel_DS200 = 1,
     Samsung,
-    Diğer = 99
+    Diğer = 99,
+    PCTEL = 100,
   }
 
   public enum HotelAgrReleaseLocation
@@ -406,7 +488,28 @@ namespace Velrevex.Interface
     siparisgonderimbekleniyor,
     siparisgonderildi,
     siparisteslimedildi,
-    depogirisiyapildi
+    depogirisiyapildi,
+    AktarildiMaasa = 12,
+    AktarildiMaser = 13,
+    AlimKontroluneGonderildi = 14,
+    ApproveSatinAlmaDone = 15,
+    Basılacak = 16,
+    Bekliyor = 17,
+    Draft = 18,
+    FiyatlandirmaAsamasi = 19,
+    Iptal = 20,
+    Islemde = 21,
+    OnayAsamaindaKabulEdildi = 22,
+    OnayAsamasinaGonderildi = 23,
+    Onay_Bekleniyor = 24,
+    Onayda = 25,
+    Reddedildi = 26,
+    SatTamamlandi = 27,
+    SatinalmaFiyatTeklifiAsamasi = 28,
+    SatinalmaSiparisiVerildi = 29,
+    Siparisleniyor = 30,
+    TeklifiReddedildi = 31,
+    YeniKayit = 32,
   }
 
   public enum FantasiAllParamType
@@ -421,7 +524,10 @@ namespace Velrevex.Interface
   public enum StopSaleDurumu
   {
     Acik = 1,
-    Kapali
+    Kapali,
+    KAPALI = 3,
+    OdaSatışKapalı = 4,
+    STOP = 5,
   }
 
   public enum StokMahsupTip
@@ -465,7 +571,13 @@ namespace Velrevex.Interface
     [Display(Description = "WebIndirim")]
     WebIndirim = 14,
     [Display(Description = "Gala")]
-    Gala = 15
+    Gala = 15,
+    Indirim = 16,
+    Kpp = 17,
+    Ofis_Havale_13 = 18,
+    YuzdeTutar = 19,
+    fiximkonaklama = 20,
+    yuzdeimkonaklama = 21,
   }
 
   public enum TurboBonusIndirimTipi
@@ -483,7 +595,10 @@ namespace Velrevex.Interface
   public enum UpgrCarpan
   {
     Oda = 1,
-    Kisi
+    Kisi,
+    Fark = 3,
+    Person = 4,
+    Room = 5,
   }
 
   public enum ParamModul
@@ -495,7 +610,9 @@ namespace Velrevex.Interface
   public enum YazKisSaatUygulamasi
   {
     Tümü = 1,
-    Yaz, Kis
+    Yaz, Kis,
+    Hepsi = 4,
+    X = 5,
   }
 
   public enum PerOgrenimDurumu
@@ -564,7 +681,9 @@ namespace Velrevex.Interface
   {
     Restoran = 1,
     Bolum,
-    Masa
+    Masa,
+    Kosegen = 4,
+    Restaurant = 5,
   }
 
   public enum ReceteBaglantiTipi
@@ -572,7 +691,8 @@ namespace Velrevex.Interface
     [Display(Name = "Varsayılan")]
     Varsayilan = 1,
     [Display(Name = "Özel")]
-    Ozel = 2
+    Ozel = 2,
+    Mali = 3,
   }
 
   public enum ReceteHareketTipi
@@ -580,7 +700,8 @@ namespace Velrevex.Interface
     [Display(Name = "Yarı Mamül")]
     YariMamul = 1,
     [Display(Name = "Ürün")]
-    Urun = 2
+    Urun = 2,
+    MamulRecetesi = 3,
   }
 
   public enum UrunSatisFiltre
@@ -601,7 +722,16 @@ namespace Velrevex.Interface
     TcKimlikNo,
     PasaportNo,
     YabanciVergiNo,
-    Diger = 50
+    Diger = 50,
+    Avukatlik = 51,
+    Sahis = 52,
+    TCKimlikNo = 53,
+    TCNo = 54,
+    TicariUnvan = 55,
+    VKNo = 56,
+    Yabanci = 57,
+    Ykblsiz = 58,
+    Ykblstsz = 59,
   }
 
   public enum AsyaatisDepoVeriAktarimSekli
@@ -688,13 +818,29 @@ namespace Velrevex.Interface
     OdaDegisim,
     RezGeriAlma,
     BlokajKilit,
-    BlokajKilitCozuldu
+    BlokajKilitCozuldu,
+    BLOKAJIPTALI = 15,
+    CINOUTIPTALI = 16,
+    COUTIPTALI = 17,
+    Iptal = 18,
+    IptalGeriAlma = 19,
   }
 
   public enum RezTuru
   {
     Oda = 1,
-    Extra
+    Extra,
+    Casfolios = 3,
+    HOTEL = 4,
+    Konaklama = 5,
+    Normal = 6,
+    OdaHizmeti = 7,
+    Ontanimli = 8,
+    Reservation = 9,
+    Rez = 10,
+    Rezervasyon = 11,
+    Room = 12,
+    Cash = 13,
   }
 
   public enum AnketTip
@@ -737,7 +883,8 @@ namespace Velrevex.Interface
   {
     Serviste = 1,
     ServisDisi,
-    Islemde
+    Islemde,
+    Temizlendi = 4,
   }
 
   public enum TipOdaTemiz
@@ -750,7 +897,19 @@ namespace Velrevex.Interface
     KullanimDisi,
     TemizlikIstemiyor,
     SleepOut,
-    Dolu
+    Dolu,
+    Clean = 10,
+    CoutOda = 11,
+    Dirty = 12,
+    DolularaGit = 13,
+    EngineerStudyMode = 14,
+    KİRLİ = 15,
+    MisafireAcik = 16,
+    Sarfiyat = 17,
+    TEMİZ = 18,
+    TOUCH = 19,
+    TouchUpRequired = 20,
+    İŞLEMDE = 21,
   }
 
   public enum TipOdaOK
@@ -771,19 +930,90 @@ namespace Velrevex.Interface
     Cin,
     Cout,
     Iptal,
+    Arrival = 10,
+    Artirillmisrez = 11,
+    AsilIptal = 12,
+    BlokajluRez = 13,
+    CHECKIN = Cin,
+    COut = Cout,
+    Cancel = Iptal,
+    Canceled = Iptal,
+    CekIn = Cin,
+    CheckIn = Cin,
+    CheckOut = Cout,
+    Check_In = Cin,
+    Check_Out = Cout,
+    CheckedIn = Cin,
+    CheckedOut = Cout,
+    Checked_Out = Cout,
+    Checkedin = Cin,
+    Checkin = Cin,
+    Checkout = Cout,
+    Cikis = Cout,
+    Cikis_yapmis = Cout,
+    Cikti = Cout,
+    Confirm = Confirmed,
+    DayUse = 14,
+    Giris = Cin,
+    Giristen_acik = 15,
+    Guaranteed = 16,
+    INHOUSE = Cin,
+    INOUT = 17,
+    IPTAL = Iptal,
+    IciRez = 18,
+    In = Cin,
+    InHouse = Cin,
+    In_House = Cin,
+    Inhouse = Cin,
+    KESINLEŞMİŞ = Definite,
+    Konaklayan = Cin,
+    Konfirme = Confirmed,
+    MsOnline = 19,
+    MsOnlineCikti = 20,
+    NoShow = 21,
+    No_Show = NoShow,
+    OUT = Cout,
+    OdaAtandi = 22,
+    OdaKonaklamaDurumu = 23,
+    OdaSec = 24,
+    OnaylandiKesinlesti = 25,
+    Onaylandı = Confirmed,
+    Onayli = Confirmed,
+    OnayyBekler = NotConfirmed,
+    Opsiyon = Optional,
+    Out = Cout,
+    OutRez = 26,
+    PreReservation = 27,
+    Provisional = Optional,
+    REZERVE = 28,
+    RezChangeRequestIptal = 29,
+    RezForecast = 30,
+    RezStatus_Cikis = Cout,
+    Rez_Sahibi_Henuz_Gelmedi = 31,
+    Rez_Sahibi_Konakliyor = 32,
+    Rezervasyon = 33,
+    RezervasyonKontrol = 34,
+    Show = 35,
+    Stop_sell = 36,
   }
 
   public enum SantralBaglanti
   {
     Ip = 1,
     Com,
-    Tellog
+    Tellog,
+    ComPort = Com,
+    ComPortReconnect = 4,
+    TCP = Ip,
   }
 
   public enum SantralIslemeTipi
   {
     Saniye = 1,
-    Kontor
+    Kontor,
+    KontorHesabı = 3,
+    SureHesabı = 4,
+    Time = 5,
   }
 
   public enum ServisKategori
@@ -796,7 +1026,8 @@ namespace Velrevex.Interface
   {
     Hotspot = 1,
     HotelRunner,
-    BookLogic
+    BookLogic,
+    DosyaHazirla = 4,
   }
 
   public enum TipRezTipi
@@ -804,7 +1035,20 @@ namespace Velrevex.Interface
     Allotment = 1,
     It,
     Grup,
-    WalkIn
+    WalkIn,
+    Acenta = 5,
+    BAG = 6,
+    DI = 7,
+    Deneme = 8,
+    Etkinlik = 9,
+    Hayali = 10,
+    I = 11,
+    KamuyaDolu = 12,
+    Opsiyon = 13,
+    PROVISIONAL = 14,
+    RezervasyonRezisi = 15,
+    Servis = 16,
+    Sozlesmeli = 17,
   }
 
   public enum TipKalisGun
@@ -820,7 +1064,10 @@ namespace Velrevex.Interface
     Kredi,
     Comp,
     FullComp,
-    HouseUse
+    HouseUse,
+    Cikis = 6,
+    Iptal = 7,
+    NoShow = 8,
   }
   
   public enum TipOzellikDosya
@@ -847,7 +1094,26 @@ namespace Velrevex.Interface
 
   public enum ReferansNereden
   {
-    SecimYok =0, Konum=1, Oda=2
+    SecimYok =0, Konum=1, Oda=2,
+    Aksam = 3,
+    Bolgesel = 4,
+    Cikis = 5,
+    Crm = 6,
+    FrontDesk = 7,
+    Kapali = 8,
+    MisafirOncelikli = 9,
+    OdaTipi = 10,
+    Olustur = 11,
+    Onb = 12,
+    Onburo = 13,
+    Ortak = 14,
+    Otel = 15,
+    RestApi = 16,
+    RezGenel = 17,
+    RezRef = 18,
+    StandardReferans = 19,
+    Yok = 20,
+    nereden = 21,
   }
 
   public enum TipZorunlu
@@ -859,7 +1125,8 @@ namespace Velrevex.Interface
   public enum PerGunTipi
   {
     SigortaGunu = 1,
-    ShiftGunu
+    ShiftGunu,
+    CalismaGunu = 3,
   }
   public enum PerHakedisTipi
   {
@@ -867,6 +1134,11 @@ namespace Velrevex.Interface
     FazlaMesai,
     IlaveKazanc,
     Kesinti,
+    EkKazanc = 5,
+    GunSaatSabitUcret = 6,
+    Ilave = 7,
+    Puantaj = 8,
+    Ucret = 9,
   }
   public enum PerUcretHesTipi
   {
@@ -879,7 +1151,8 @@ namespace Velrevex.Interface
     Sigorta = 1,
     Issizlik,
     Damga,
-    GelirVergisi
+    GelirVergisi,
+    SSK = 5,
   }
 
   public enum ResponseType
@@ -892,7 +1165,8 @@ namespace Velrevex.Interface
   public enum PerUcretTipi
   {
     Brut=1,
-    Net
+    Net,
+    Ocak_Ocak = 3,
   }
   
   public enum PerZimmetTipi

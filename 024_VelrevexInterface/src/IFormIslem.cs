@@ -1,0 +1,9 @@
+namespace Velrevex.Interface
+{
+    /// <summary>
+    /// Marks an action offered on edit forms.
+    /// </summary>
+    public interface IFormIslem
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Velrevex.Interface
+{
+    /// <summary>
+    /// A splitter between layout items.
+    /// </summary>
+    public interface ISplitterItemRenvivel
+    {
+    }
+}

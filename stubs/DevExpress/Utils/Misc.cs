@@ -1,0 +1,56 @@
+// Stand-in for the DevExpress WinForms suite (DevExpress.Utils helpers: image lists, mouse and collection event arguments).
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public class ImageCollection : Component, ISupportInitialize
+    {
+        public ImageCollection() { }
+        public ImageCollection(IContainer container) { container?.Add(this); }
+        public ImageCollectionImages Images { get; } = new ImageCollectionImages();
+        public Size ImageSize { get; set; } = new Size(16, 16);
+        public ImageCollectionStreamer ImageStream { get; set; }
+        public void AddImage(Image image) { Images.Add(image); }
+        public void AddImage(Image image, string name) { Images.Add(image, name); }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class ImageCollectionImages : List<Image>
+    {
+        private readonly Dictionary<string, Image> named = new Dictionary<string, Image>();
+        public void Add(Image image, string name) { Add(image); if (name != null) named[name] = image; }
+        public Image this[string name] => named.TryGetValue(name, out var i) ? i : null;
+        public void SetKeyName(int index, string name) { if (index >= 0 && index < Count) named[name] = this[index]; }
+    }
+
+    public class ImageCollectionStreamer
+    {
+        public ImageCollectionStreamer(IComponent owner) { }
+    }
+
+    public class DXMouseEventArgs : MouseEventArgs
+    {
+        public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta) : base(buttons, clicks, x, y, delta) { }
+        public bool Handled { get; set; }
+        public static DXMouseEventArgs GetMouseArgs(MouseEventArgs e) => e as DXMouseEventArgs ?? new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
+        public static DXMouseEventArgs GetMouseArgs(Control control, EventArgs e)
+        {
+            if (e is MouseEventArgs m) return GetMouseArgs(m);
+            var p = control.PointToClient(Control.MousePosition);
+            return new DXMouseEventArgs(Control.MouseButtons, 1, p.X, p.Y, 0);
+        }
+    }
+
+    public class CollectionChangedEventArgs : EventArgs
+    {
+        public CollectionChangedEventArgs(CollectionChangeAction action, object element) { Action = action; Element = element; }
+        public CollectionChangeAction Action { get; }
+        public object Element { get; }
+    }
+    public delegate void CollectionChangedEventHandler(object sender, CollectionChangedEventArgs e);
+}

@@ -1,0 +1,271 @@
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraBars.Docking): dock panels are WinForms panels docked on the manager's form;
+// Visibility shows and hides them (Hidden hides, Visible and AutoHide show); AddPanel/RemovePanel add and take them away.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars.Docking
+{
+    public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
+    public enum DockVisibility { Visible, Hidden, AutoHide }
+    public enum DocumentDockMode { Default, Inplace, Mdi }
+
+    public class DockPanelCancelEventArgs : CancelEventArgs
+    {
+        public DockPanelCancelEventArgs(DockPanel panel) { Panel = panel; }
+        public DockPanel Panel { get; }
+    }
+    public delegate void DockPanelCancelEventHandler(object sender, DockPanelCancelEventArgs e);
+
+    public class DockPanelEventArgs : EventArgs
+    {
+        public DockPanelEventArgs(DockPanel panel) { Panel = panel; }
+        public DockPanel Panel { get; }
+    }
+    public delegate void DockPanelEventHandler(object sender, DockPanelEventArgs e);
+
+    public class VisibilityChangedEventArgs : DockPanelEventArgs
+    {
+        public VisibilityChangedEventArgs(DockPanel panel, DockVisibility visibility, DockVisibility oldVisibility) : base(panel) { Visibility = visibility; OldVisibility = oldVisibility; }
+        public DockVisibility Visibility { get; }
+        public DockVisibility OldVisibility { get; }
+    }
+    public delegate void VisibilityChangedEventHandler(object sender, VisibilityChangedEventArgs e);
+
+    public class DockPanelOptions
+    {
+        public bool ShowAutoHideButton { get; set; } = true;
+        public bool ShowCloseButton { get; set; } = true;
+        public bool ShowMaximizeButton { get; set; } = true;
+        public bool AllowFloating { get; set; } = true;
+        public bool AllowDockFill { get; set; } = true;
+        public bool AllowDockAsTabbedDocument { get; set; } = true;
+        public bool AllowDockBottom { get; set; } = true;
+        public bool AllowDockTop { get; set; } = true;
+        public bool AllowDockLeft { get; set; } = true;
+        public bool AllowDockRight { get; set; } = true;
+        public bool FloatOnDblClick { get; set; } = true;
+    }
+
+    public class DockingOptions
+    {
+        public bool ShowCaptionImage { get; set; }
+        public bool ShowCloseButton { get; set; } = true;
+        public bool ShowAutoHideButton { get; set; } = true;
+        public bool ShowMaximizeButton { get; set; } = true;
+        public bool HideImmediatelyOnAutoHide { get; set; }
+        public bool FloatOnDblClick { get; set; } = true;
+        public DocumentDockMode DocumentDockMode { get; set; }
+        public bool CloseActiveTabOnly { get; set; } = true;
+    }
+
+    public class DockPanelImageOptions
+    {
+        public Image Image { get; set; }
+        public Utils.Svg.SvgImage SvgImage { get; set; }
+        public int ImageIndex { get; set; } = -1;
+    }
+
+    public class ControlContainer : Panel
+    {
+        public ControlContainer() { Dock = DockStyle.Fill; }
+        public DockPanel Panel => Parent as DockPanel;
+        public bool UseCompatibleTextRendering { get; set; }
+    }
+
+    public class DockPanel : Panel, ISupportInitialize
+    {
+        private DockVisibility visibility = DockVisibility.Visible;
+        private DockingStyle dock = DockingStyle.Float;
+
+        public DockPanel() { }
+        public DockPanel(DockManager manager) { DockManager = manager; }
+
+        public DockManager DockManager { get; internal set; }
+        public DockPanelOptions Options { get; } = new DockPanelOptions();
+        public DockPanelImageOptions ImageOptions { get; } = new DockPanelImageOptions();
+        public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
+        public Guid ID { get; set; } = Guid.NewGuid();
+        public Size OriginalSize { get; set; }
+        public Size FloatSize { get; set; }
+        public Point FloatLocation { get; set; }
+        public DockingStyle SavedDock { get; set; }
+        public int SavedIndex { get; set; }
+        public DockPanel SavedParent { get; set; }
+        public bool SavedTabbed { get; set; }
+        public string TabText { get; set; }
+        public string Hint { get; set; }
+        public string Header { get; set; }
+        public bool Tabbed { get; set; }
+        public bool DockedAsTabbedDocument { get; set; }
+        public bool IsMdiDocument { get; private set; }
+        public int Index => Parent?.Controls.GetChildIndex(this) ?? -1;
+        public new int Count => Controls.OfType<DockPanel>().Count();
+        public ControlContainer ControlContainer => Controls.OfType<ControlContainer>().FirstOrDefault();
+        public DockPanel ActiveChild { get; set; }
+        public DockPanel RootPanel => this;
+        public Utils.AppearanceObject Appearance { get; } = new Utils.AppearanceObject();
+
+        /// <summary>Where the panel is docked on its form; Fill, Top... map to the WinForms DockStyle.</summary>
+        public new DockingStyle Dock
+        {
+            get => dock;
+            set
+            {
+                dock = value;
+                switch (value)
+                {
+                    case DockingStyle.Top: base.Dock = DockStyle.Top; break;
+                    case DockingStyle.Bottom: base.Dock = DockStyle.Bottom; break;
+                    case DockingStyle.Left: base.Dock = DockStyle.Left; break;
+                    case DockingStyle.Right: base.Dock = DockStyle.Right; break;
+                    case DockingStyle.Fill: base.Dock = DockStyle.Fill; break;
+                    default: base.Dock = DockStyle.None; break;
+                }
+            }
+        }
+
+        public DockVisibility Visibility
+        {
+            get => visibility;
+            set
+            {
+                if (visibility == value) return;
+                var old = visibility;
+                visibility = value;
+                base.Visible = value != DockVisibility.Hidden;
+                VisibilityChanged?.Invoke(this, new VisibilityChangedEventArgs(this, value, old));
+                DockManager?.RaiseVisibilityChanged(this, value, old);
+            }
+        }
+
+        public new void Show() { Visibility = DockVisibility.Visible; }
+        public new void Hide() { Visibility = DockVisibility.Hidden; }
+        public void HideImmediately() => Hide();
+        public void ShowSliding() => Show();
+        public void HideSliding() => Hide();
+
+        /// <summary>Closing hides the panel unless a ClosingPanel handler cancels.</summary>
+        public void Close()
+        {
+            var e = new DockPanelCancelEventArgs(this);
+            ClosingPanel?.Invoke(this, e);
+            DockManager?.RaiseClosingPanel(e);
+            if (e.Cancel) return;
+            Hide();
+            ClosedPanel?.Invoke(this, new DockPanelEventArgs(this));
+        }
+
+        public void DockTo(DockingStyle style) { Dock = style; }
+        public void DockTo(DockingStyle style, int index) { Dock = style; }
+        public void DockTo(DockPanel panel) { panel?.Controls.Add(this); Dock = DockingStyle.Fill; }
+        public void DockAsMdiDocument() { IsMdiDocument = true; Dock = DockingStyle.Fill; }
+        public void MakeFloat() { Dock = DockingStyle.Float; }
+        public void Restore() { Dock = SavedDock; }
+        public DockPanel AddPanel() { var p = new DockPanel(DockManager) { Dock = DockingStyle.Fill }; p.Controls.Add(new ControlContainer()); Controls.Add(p); return p; }
+
+        public event VisibilityChangedEventHandler VisibilityChanged;
+        public event DockPanelCancelEventHandler ClosingPanel;
+        public event DockPanelEventHandler ClosedPanel;
+        public event DockPanelCancelEventHandler Collapsing;
+        public event DockPanelEventHandler Collapsed;
+        public event DockPanelCancelEventHandler Expanding;
+        public event DockPanelEventHandler Expanded;
+        public event DockPanelEventHandler Docked;
+        public event DockPanelEventHandler Undock;
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class DockPanelCollection : Collection<DockPanel>
+    {
+        public void AddRange(DockPanel[] panels) { foreach (var p in panels) if (!Contains(p)) Add(p); }
+        public DockPanel this[string name] { get { foreach (var p in this) if (p.Name == name) return p; return null; } }
+        public DockPanel this[Guid id] { get { foreach (var p in this) if (p.ID == id) return p; return null; } }
+    }
+
+    public class DockManager : Component, ISupportInitialize
+    {
+        private ContainerControl form;
+        private int initCount;
+
+        public DockManager() { }
+        public DockManager(IContainer container) { container?.Add(this); }
+
+        /// <summary>The form the panels are docked on; setting it puts the root panels on it.</summary>
+        public ContainerControl Form { get => form; set { form = value; PlacePanels(); } }
+        public DockPanelCollection Panels { get; } = new DockPanelCollection();
+        public DockPanelCollection RootPanels { get; } = new DockPanelCollection();
+        public DockPanelCollection HiddenPanels { get; } = new DockPanelCollection();
+        public List<string> TopZIndexControls { get; } = new List<string>();
+        public DockingOptions DockingOptions { get; } = new DockingOptions();
+        public Docking2010.Views.DockingViewStyle Style { get; set; }
+        public object MenuManager { get; set; }
+        public object Images { get; set; }
+        public DockPanel ActivePanel { get; set; }
+        public object Controller => this;
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+
+        public DockPanel AddPanel(DockingStyle dock) => AddPanel(dock, null);
+        public DockPanel AddPanel(Point floatLocation) { var p = AddPanel(DockingStyle.Float, null); p.FloatLocation = floatLocation; return p; }
+        public DockPanel AddPanel(DockingStyle dock, Control content)
+        {
+            var panel = new DockPanel(this) { Dock = dock, Text = "" };
+            var container = new ControlContainer();
+            panel.Controls.Add(container);
+            if (content != null) container.Controls.Add(content);
+            Panels.Add(panel);
+            RootPanels.Add(panel);
+            if (form != null && initCount == 0) Attach(panel);
+            return panel;
+        }
+
+        public void RemovePanel(DockPanel panel)
+        {
+            if (panel == null) return;
+            Panels.Remove(panel); RootPanels.Remove(panel); HiddenPanels.Remove(panel);
+            panel.Parent?.Controls.Remove(panel);
+        }
+
+        public DockPanel this[string name] => Panels[name];
+
+        private void Attach(DockPanel panel)
+        {
+            panel.DockManager = this;
+            if (!Panels.Contains(panel)) Panels.Add(panel);
+            if (panel.Parent == null) { form.Controls.Add(panel); panel.BringToFront(); }
+        }
+
+        private void PlacePanels()
+        {
+            if (form == null || initCount > 0) return;
+            foreach (var p in RootPanels.Concat(HiddenPanels).ToList()) Attach(p);
+            foreach (var p in HiddenPanels) p.Visibility = DockVisibility.Hidden;
+        }
+
+        internal void RaiseVisibilityChanged(DockPanel p, DockVisibility v, DockVisibility old) { VisibilityChanged?.Invoke(this, new VisibilityChangedEventArgs(p, v, old)); }
+        internal void RaiseClosingPanel(DockPanelCancelEventArgs e) { ClosingPanel?.Invoke(this, e); }
+
+        public event VisibilityChangedEventHandler VisibilityChanged;
+        public event DockPanelCancelEventHandler ClosingPanel;
+        public event DockPanelEventHandler ClosedPanel;
+        public event DockPanelCancelEventHandler StartDocking;
+        public event DockPanelEventHandler EndDocking;
+        public event DockPanelEventHandler ActivePanelChanged;
+
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+        public void BeginInit() { initCount++; }
+        public void EndInit() { if (initCount > 0 && --initCount == 0) PlacePanels(); }
+        public void ForceInitialize() { initCount = 0; PlacePanels(); }
+        public void SaveLayoutToXml(string path) { }
+        public void RestoreLayoutFromXml(string path) { }
+        public void SaveLayoutToStream(System.IO.Stream stream) { }
+        public void RestoreLayoutFromStream(System.IO.Stream stream) { }
+    }
+}

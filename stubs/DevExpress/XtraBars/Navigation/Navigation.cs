@@ -1,0 +1,299 @@
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraBars.Navigation): page containers show the selected page
+// (SelectedPageChanged); nav buttons and accordion elements raise ElementClick when clicked (PerformClick).
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraBars.Navigation
+{
+    public enum ItemShowMode { Default, Image, Text, ImageAndText }
+    public enum NavigationPaneState { Default, Expanded, Collapsed, Regular }
+    public enum NavButtonAlignment { Default, Left, Right }
+    public enum ElementStyle { Group, Item }
+
+    public class NavElementImageOptions
+    {
+        public Image Image { get; set; }
+        public Utils.Svg.SvgImage SvgImage { get; set; }
+        public int ImageIndex { get; set; } = -1;
+    }
+
+    public class NavElement
+    {
+        public string Caption { get; set; } = "";
+        public string Name { get; set; } = "";
+        public object Tag { get; set; }
+        public bool Enabled { get; set; } = true;
+        public bool Visible { get; set; } = true;
+        public NavElementImageOptions ImageOptions { get; } = new NavElementImageOptions();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public NavButtonAlignment Alignment { get; set; }
+        public event NavElementClickEventHandler ElementClick;
+        internal void RaiseClick(object sender, NavElementEventArgs e) { ElementClick?.Invoke(sender, e); }
+    }
+
+    public class NavButton : NavElement
+    {
+        public bool IsMain { get; set; }
+    }
+
+    public class TileNavElement : NavElement
+    {
+        public string TileText { get; set; } = "";
+    }
+
+    public class TileNavItem : TileNavElement
+    {
+        public TileNavSubItemCollection SubItems { get; } = new TileNavSubItemCollection();
+    }
+
+    public class TileNavSubItem : TileNavElement { }
+    public class TileNavSubItemCollection : Collection<TileNavSubItem> { public void AddRange(TileNavSubItem[] items) { foreach (var i in items) Add(i); } }
+
+    public class TileNavCategory : TileNavElement
+    {
+        public Collection<TileNavItem> Items { get; } = new Collection<TileNavItem>();
+    }
+
+    public class NavElementEventArgs : EventArgs
+    {
+        public NavElementEventArgs(NavElement element) { Element = element; }
+        public NavElement Element { get; }
+    }
+    public delegate void NavElementClickEventHandler(object sender, NavElementEventArgs e);
+
+    public class NavButtonCollection : Collection<NavElement>
+    {
+        public void AddRange(NavElement[] items) { foreach (var i in items) Add(i); }
+    }
+
+    public class TileNavCategoryCollection : Collection<TileNavCategory>
+    {
+        public void AddRange(TileNavCategory[] items) { foreach (var i in items) Add(i); }
+    }
+
+    public class TileNavPaneDropDownOptions
+    {
+        public DefaultBoolean ShowItemShadow { get; set; }
+        public int Height { get; set; }
+    }
+
+    /// <summary>A bar of buttons; a click (PerformClick) raises the element's and the pane's ElementClick.</summary>
+    public class TileNavPane : Control
+    {
+        private readonly FlowLayoutPanel flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
+        public TileNavPane()
+        {
+            Height = 40; Controls.Add(flow);
+        }
+        public NavButtonCollection Buttons { get; } = new NavButtonCollection();
+        public TileNavCategoryCollection Categories { get; } = new TileNavCategoryCollection();
+        public TileNavCategory DefaultCategory { get; } = new TileNavCategory();
+        public bool AllowGlyphSkinning { get; set; }
+        public bool ContinuousNavigation { get; set; }
+        public TileNavPaneDropDownOptions OptionsPrimaryDropDown { get; } = new TileNavPaneDropDownOptions();
+        public TileNavPaneDropDownOptions OptionsSecondaryDropDown { get; } = new TileNavPaneDropDownOptions();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public TileNavElement SelectedElement { get; set; }
+        public event NavElementClickEventHandler ElementClick;
+
+        public void PerformClick(NavElement element)
+        {
+            if (element == null || !element.Enabled) return;
+            var e = new NavElementEventArgs(element);
+            element.RaiseClick(this, e);
+            ElementClick?.Invoke(this, e);
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            flow.Controls.Clear();
+            foreach (var b in Buttons.Where(x => x.Visible))
+            {
+                var btn = new Button { Text = b.Caption, AutoSize = true, Enabled = b.Enabled };
+                var el = b;
+                btn.Click += (s, a) => PerformClick(el);
+                flow.Controls.Add(btn);
+            }
+        }
+    }
+
+    public class NavigationPageProperties
+    {
+        public DefaultBoolean ShowCollapseButton { get; set; }
+        public DefaultBoolean ShowExpandButton { get; set; }
+        public ItemShowMode ShowMode { get; set; }
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+    }
+
+    public class NavigationPageBase : Panel
+    {
+        public string Caption { get; set; } = "";
+        public NavElementImageOptions ImageOptions { get; } = new NavElementImageOptions();
+        public NavigationPageProperties Properties { get; } = new NavigationPageProperties();
+        public string PageText { get => Caption; set => Caption = value; }
+    }
+
+    public class NavigationPage : NavigationPageBase
+    {
+        public NavigationPage() { Dock = DockStyle.Fill; }
+    }
+
+    public class TabNavigationPage : NavigationPage { }
+
+    public class SelectedPageChangedEventArgs : EventArgs
+    {
+        public SelectedPageChangedEventArgs(NavigationPageBase oldPage, NavigationPageBase page) { OldPage = oldPage; Page = page; }
+        public NavigationPageBase OldPage { get; }
+        public NavigationPageBase Page { get; }
+    }
+    public delegate void SelectedPageChangedEventHandler(object sender, SelectedPageChangedEventArgs e);
+
+    public class SelectedPageChangingEventArgs : CancelEventArgs
+    {
+        public SelectedPageChangingEventArgs(NavigationPageBase oldPage, NavigationPageBase page) { OldPage = oldPage; Page = page; }
+        public NavigationPageBase OldPage { get; }
+        public NavigationPageBase Page { get; }
+    }
+    public delegate void SelectedPageChangingEventHandler(object sender, SelectedPageChangingEventArgs e);
+
+    public class StateChangingEventArgs : CancelEventArgs
+    {
+        public StateChangingEventArgs(NavigationPaneState oldState, NavigationPaneState state) { OldState = oldState; State = state; }
+        public NavigationPaneState OldState { get; }
+        public NavigationPaneState State { get; }
+    }
+    public delegate void StateChangingEventHandler(object sender, StateChangingEventArgs e);
+
+    public class NavigationPageCollection : Collection<NavigationPageBase>
+    {
+        private readonly NavigationFrameBase owner;
+        internal NavigationPageCollection(NavigationFrameBase owner) { this.owner = owner; }
+        public void AddRange(NavigationPageBase[] pages) { foreach (var p in pages) Add(p); }
+        protected override void InsertItem(int index, NavigationPageBase item) { base.InsertItem(index, item); owner.OnPageAdded(item); }
+    }
+
+    /// <summary>Holds pages; only the selected one is visible.</summary>
+    public class NavigationFrameBase : Panel
+    {
+        private NavigationPageBase selected;
+        public NavigationFrameBase() { Pages = new NavigationPageCollection(this); }
+        public NavigationPageCollection Pages { get; }
+        public NavigationPageBase SelectedPage
+        {
+            get => selected;
+            set
+            {
+                if (selected == value) return;
+                var e = new SelectedPageChangingEventArgs(selected, value);
+                SelectedPageChanging?.Invoke(this, e);
+                if (e.Cancel) return;
+                var old = selected;
+                selected = value;
+                foreach (var p in Pages) p.Visible = p == value;
+                SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(old, value));
+            }
+        }
+        public int SelectedPageIndex { get => Pages.IndexOf(selected); set => SelectedPage = value >= 0 && value < Pages.Count ? Pages[value] : null; }
+        public event SelectedPageChangedEventHandler SelectedPageChanged;
+        public event SelectedPageChangingEventHandler SelectedPageChanging;
+        internal void OnPageAdded(NavigationPageBase page)
+        {
+            if (page.Parent != this) Controls.Add(page);
+            page.Visible = selected == null || selected == page;
+            if (selected == null) selected = page;
+        }
+    }
+
+    public class NavigationPane : NavigationFrameBase
+    {
+        private NavigationPaneState state = NavigationPaneState.Default;
+        public Size RegularSize { get; set; }
+        public NavigationPaneState State
+        {
+            get => state;
+            set
+            {
+                if (state == value) return;
+                var e = new StateChangingEventArgs(state, value);
+                StateChanging?.Invoke(this, e);
+                if (e.Cancel) return;
+                state = value;
+                if (value == NavigationPaneState.Regular && !RegularSize.IsEmpty) Size = RegularSize;
+            }
+        }
+        public event StateChangingEventHandler StateChanging;
+    }
+
+    public class TabPane : NavigationFrameBase
+    {
+    }
+
+    public class NavigationFrame : NavigationFrameBase { }
+
+    public class AccordionControlElementCollection : Collection<AccordionControlElement>
+    {
+        public void AddRange(AccordionControlElement[] items) { foreach (var i in items) Add(i); }
+    }
+
+    public class AccordionControlElement : Component
+    {
+        public AccordionControlElement() { }
+        public AccordionControlElement(ElementStyle style) { Style = style; }
+        public string Text { get; set; } = "";
+        public string Name { get; set; } = "";
+        public object Tag { get; set; }
+        public bool Expanded { get; set; }
+        public bool Visible { get; set; } = true;
+        public bool Enabled { get; set; } = true;
+        public ElementStyle Style { get; set; }
+        public int Height { get; set; }
+        public AccordionContentContainer ContentContainer { get; set; }
+        public AccordionControlElementCollection Elements { get; } = new AccordionControlElementCollection();
+        public NavElementImageOptions ImageOptions { get; } = new NavElementImageOptions();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public event EventHandler Click;
+        internal void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
+    }
+
+    public class AccordionControlSeparator : AccordionControlElement { }
+
+    public class AccordionContentContainer : Panel { }
+
+    public class AccordionControlElementEventArgs : EventArgs
+    {
+        public AccordionControlElementEventArgs(AccordionControlElement element) { Element = element; }
+        public AccordionControlElement Element { get; }
+    }
+
+    /// <summary>Groups of elements; an element's content container is shown while the element is expanded.</summary>
+    public class AccordionControl : Panel, ISupportInitialize
+    {
+        public AccordionControlElementCollection Elements { get; } = new AccordionControlElementCollection();
+        public bool AllowItemSelection { get; set; }
+        public AccordionControlElement SelectedElement { get; set; }
+        public ExpandElementMode ExpandElementMode { get; set; }
+        public AccordionControlScrollBarMode ScrollBarMode { get; set; }
+        public event EventHandler<AccordionControlElementEventArgs> ElementClick;
+        public void PerformClick(AccordionControlElement element)
+        {
+            SelectedElement = element;
+            element.Expanded = !element.Expanded;
+            if (element.ContentContainer != null) element.ContentContainer.Visible = element.Expanded;
+            element.RaiseClick();
+            ElementClick?.Invoke(this, new AccordionControlElementEventArgs(element));
+        }
+        public void ExpandAll() { foreach (var e in Elements) { e.Expanded = true; if (e.ContentContainer != null) e.ContentContainer.Visible = true; } }
+        public void CollapseAll() { foreach (var e in Elements) { e.Expanded = false; if (e.ContentContainer != null) e.ContentContainer.Visible = false; } }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+    public enum ExpandElementMode { Single, Multiple }
+    public enum AccordionControlScrollBarMode { Default, Auto, Touch, Fluent, Hidden }
+}

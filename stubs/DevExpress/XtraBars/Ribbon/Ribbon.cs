@@ -1,0 +1,377 @@
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraBars.Ribbon): the ribbon keeps pages, groups and item links and shows them
+// as tabs of buttons; a button click clicks its bar item (ItemClick). Galleries keep their groups and items.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraBars.Ribbon
+{
+    [Flags] public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
+    public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
+    public enum RibbonControlStyle { Default, Office2007, Office2010, Office2013, MacOffice, TabletOffice, OfficeUniversal, Office2019 }
+    public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
+    public enum RibbonControlColorScheme { Default, Blue, Yellow, Green, Orange, Purple }
+
+    public class RibbonBarManager : BarManager
+    {
+        internal RibbonBarManager(RibbonControl ribbon) { Ribbon = ribbon; }
+        public RibbonControl Ribbon { get; }
+    }
+
+    public class RibbonPageGroup : Component
+    {
+        public RibbonPageGroup() { ItemLinks.CollectionChanged += (s, e) => Page?.Ribbon?.Rebuild(); }
+        public RibbonPageGroup(string text) : this() { Text = text; }
+        public string Text { get; set; } = "";
+        public string Name { get; set; } = "";
+        public object Tag { get; set; }
+        public bool Visible { get; set; } = true;
+        public bool ShowCaptionButton { get; set; } = true;
+        public bool AllowTextClipping { get; set; } = true;
+        public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        public RibbonPage Page { get; internal set; }
+        public event EventHandler CaptionButtonClick;
+    }
+
+    public class RibbonPageGroupCollection : Collection<RibbonPageGroup>
+    {
+        private readonly RibbonPage page;
+        internal RibbonPageGroupCollection(RibbonPage page) { this.page = page; }
+        public void AddRange(RibbonPageGroup[] groups) { foreach (var g in groups) Add(g); }
+        public RibbonPageGroup this[string text] { get { foreach (var g in this) if (g.Text == text || g.Name == text) return g; return null; } }
+        protected override void InsertItem(int index, RibbonPageGroup item) { item.Page = page; base.InsertItem(index, item); page.Ribbon?.Rebuild(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); page.Ribbon?.Rebuild(); }
+        protected override void ClearItems() { base.ClearItems(); page.Ribbon?.Rebuild(); }
+    }
+
+    public class RibbonPage : Component
+    {
+        public RibbonPage() { Groups = new RibbonPageGroupCollection(this); }
+        public RibbonPage(string text) : this() { Text = text; }
+        public string Text { get; set; } = "";
+        public string Name { get; set; } = "";
+        public object Tag { get; set; }
+        public bool Visible { get; set; } = true;
+        public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
+        public RibbonPageGroupCollection Groups { get; }
+        public RibbonControl Ribbon { get; internal set; }
+    }
+
+    public class RibbonPageCollection : Collection<RibbonPage>
+    {
+        private readonly RibbonControl ribbon;
+        internal RibbonPageCollection(RibbonControl ribbon) { this.ribbon = ribbon; }
+        public void AddRange(RibbonPage[] pages) { foreach (var p in pages) Add(p); }
+        public RibbonPage this[string text] { get { foreach (var p in this) if (p.Text == text || p.Name == text) return p; return null; } }
+        protected override void InsertItem(int index, RibbonPage item) { item.Ribbon = ribbon; base.InsertItem(index, item); ribbon.Rebuild(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); ribbon.Rebuild(); }
+        protected override void ClearItems() { base.ClearItems(); ribbon.Rebuild(); }
+    }
+
+    public class RibbonPageCategory : Component
+    {
+        public string Text { get; set; } = "";
+        public Collection<RibbonPage> Pages { get; } = new Collection<RibbonPage>();
+        public bool Visible { get; set; } = true;
+    }
+
+    public class RibbonPageCategoryCollection : Collection<RibbonPageCategory>
+    {
+        public void AddRange(RibbonPageCategory[] items) { foreach (var i in items) Add(i); }
+    }
+
+    public class RibbonQuickAccessToolbar
+    {
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        public bool ShowCustomizeItem { get; set; } = true;
+    }
+
+    public class RibbonSearchMenuEventArgs : EventArgs
+    {
+        public RibbonSearchMenuEventArgs(PopupMenu menu, string searchString) { Menu = menu; SearchString = searchString; }
+        public PopupMenu Menu { get; }
+        public string SearchString { get; }
+    }
+    public delegate void RibbonSearchMenuEventHandler(object sender, RibbonSearchMenuEventArgs e);
+
+    public class RibbonPageChangingEventArgs : CancelEventArgs
+    {
+        public RibbonPageChangingEventArgs(RibbonPage page) { Page = page; }
+        public RibbonPage Page { get; }
+    }
+
+    /// <summary>The ribbon: one tab per visible page, a button per visible item link of its groups.</summary>
+    public class RibbonControl : Control, ISupportInitialize
+    {
+        private readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
+        private bool rebuildPending;
+        private int initCount;
+
+        public RibbonControl()
+        {
+            Manager = new RibbonBarManager(this);
+            Pages = new RibbonPageCollection(this);
+            Dock = DockStyle.Top;
+            Height = 96;
+            Controls.Add(tabs);
+            tabs.SelectedIndexChanged += (s, e) => SelectedPageChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        public RibbonBarManager Manager { get; }
+        public BarItems Items => Manager.Items;
+        public RibbonPageCollection Pages { get; }
+        public RibbonPageCategoryCollection PageCategories { get; } = new RibbonPageCategoryCollection();
+        public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
+        public BarItemLinkCollection QuickToolbarItemLinks => Toolbar.ItemLinks;
+        public RibbonStatusBar StatusBar { get; set; }
+        public int MaxItemId { get; set; }
+        public object Images { get; set; }
+        public object LargeImages { get; set; }
+        public object ApplicationButtonDropDownControl { get; set; }
+        public string ApplicationButtonText { get; set; }
+        public DefaultBoolean ShowApplicationButton { get; set; }
+        public bool ShowSearchItem { get; set; }
+        public bool Minimized { get; set; }
+        public BarShortcut SearchItemShortcut { get; set; }
+        public bool ShowToolbarCustomizeItem { get; set; }
+        public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
+        public RibbonControlStyle RibbonStyle { get; set; }
+        public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
+        public DefaultBoolean ShowExpandCollapseButton { get; set; }
+        public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
+        public bool ShowCategoryInCaption { get; set; } = true;
+        public DefaultBoolean ShowQatLocationSelector { get; set; }
+        public bool AllowMinimizeRibbon { get; set; } = true;
+        public bool AllowKeyTips { get; set; } = true;
+        public bool AllowCustomization { get; set; }
+        public RibbonControlColorScheme ColorScheme { get; set; }
+        public BarButtonItem ExpandCollapseItem { get; } = new BarButtonItem();
+        public BarEditItem SearchEditItem { get; } = new BarEditItem();
+        public object ViewInfo => null;
+        public object Controller => null;
+
+        public RibbonPage SelectedPage
+        {
+            get { int i = tabs.SelectedIndex; var visible = Pages.Where(p => p.Visible).ToList(); return i >= 0 && i < visible.Count ? visible[i] : visible.FirstOrDefault(); }
+            set { var visible = Pages.Where(p => p.Visible).ToList(); int i = visible.IndexOf(value); if (i >= 0 && i < tabs.TabCount) tabs.SelectedIndex = i; }
+        }
+
+        public event EventHandler SelectedPageChanged;
+        public event RibbonSearchMenuEventHandler CustomizeSearchMenu;
+        public event ItemClickEventHandler ItemClick { add => Manager.ItemClick += value; remove => Manager.ItemClick -= value; }
+
+        /// <summary>Raises CustomizeSearchMenu for a search text (what typing in the search box does).</summary>
+        public PopupMenu Search(string text)
+        {
+            var menu = new PopupMenu(Manager);
+            CustomizeSearchMenu?.Invoke(this, new RibbonSearchMenuEventArgs(menu, text));
+            return menu;
+        }
+
+        public void BeginInit() { initCount++; }
+        public void EndInit() { if (initCount > 0) initCount--; Rebuild(); }
+        public void ForceInitialize() { RebuildNow(); }
+        public override void Refresh() { RebuildNow(); base.Refresh(); }
+
+        internal void Rebuild()
+        {
+            if (initCount > 0 || rebuildPending) return;
+            if (!IsHandleCreated) return;
+            rebuildPending = true;
+            BeginInvoke((MethodInvoker)RebuildNow);
+        }
+
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); RebuildNow(); }
+
+        private void RebuildNow()
+        {
+            rebuildPending = false;
+            int selected = tabs.SelectedIndex;
+            tabs.TabPages.Clear();
+            foreach (var page in Pages.Where(p => p.Visible))
+            {
+                var tab = new TabPage(page.Text) { Tag = page };
+                var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
+                foreach (var group in page.Groups.Where(g => g.Visible))
+                {
+                    var box = new GroupBox { Text = group.Text, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Tag = group };
+                    var inner = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, WrapContents = false };
+                    foreach (var link in group.ItemLinks.Where(l => l.Visible && l.Item.IsVisible))
+                    {
+                        var item = link.Item;
+                        var b = new Button { Text = item.Caption, AutoSize = true, Enabled = item.Enabled, Tag = item, Image = item.ImageOptions.Image, TextImageRelation = TextImageRelation.ImageAboveText };
+                        b.Click += (s, e) => OnItemButton(item, b);
+                        inner.Controls.Add(b);
+                    }
+                    box.Controls.Add(inner);
+                    flow.Controls.Add(box);
+                }
+                tab.Controls.Add(flow);
+                tabs.TabPages.Add(tab);
+            }
+            if (selected >= 0 && selected < tabs.TabCount) tabs.SelectedIndex = selected;
+        }
+
+        private static void OnItemButton(BarItem item, Control button)
+        {
+            if (item is BarCustomContainerItem container)
+            {
+                var menu = new ContextMenuStrip();
+                foreach (var link in container.AllLinks()) menu.Items.Add(link.Item.CreateMenuItem());
+                menu.Show(button, new Point(0, button.Height));
+                return;
+            }
+            item.PerformClick();
+        }
+    }
+
+    public class RibbonStatusBar : Control
+    {
+        private readonly StatusStrip strip = new StatusStrip { Dock = DockStyle.Fill };
+        public RibbonStatusBar()
+        {
+            Dock = DockStyle.Bottom; Height = 24; Controls.Add(strip);
+            ItemLinks.CollectionChanged += (s, e) => BuildStrip();
+        }
+        public RibbonControl Ribbon { get; set; }
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        private void BuildStrip()
+        {
+            strip.Items.Clear();
+            foreach (var link in ItemLinks) strip.Items.Add(new ToolStripStatusLabel(link.Item.Caption) { Tag = link.Item });
+        }
+        public void RefreshCaptions() { for (int i = 0; i < strip.Items.Count && i < ItemLinks.Count; i++) strip.Items[i].Text = ItemLinks[i].Item.Caption; }
+    }
+
+    public class RibbonForm : Form
+    {
+        public RibbonControl Ribbon { get; set; }
+        public RibbonStatusBar StatusBar { get; set; }
+        public XtraEditors.BaseFormIconOptions IconOptions { get; } = new XtraEditors.BaseFormIconOptions();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public bool AllowFormSkin { get; set; } = true;
+        public RibbonVisibility RibbonVisibility { get; set; }
+    }
+    public enum RibbonVisibility { Auto, Visible, Hidden }
+
+    public class GalleryItem
+    {
+        public GalleryItem() { }
+        public GalleryItem(Image image, string caption, string description) { Image = image; Caption = caption; Description = description; }
+        public GalleryItem(Image image, Image hoverImage, string caption, string description, int imageIndex, int hoverImageIndex, object tag, string hint)
+            : this(image, caption, description) { HoverImage = hoverImage; ImageIndex = imageIndex; Tag = tag; Hint = hint; }
+        public string Caption { get; set; } = "";
+        public string Description { get; set; } = "";
+        public string Hint { get; set; } = "";
+        public Image Image { get; set; }
+        public Image HoverImage { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public object Value { get; set; }
+        public object Tag { get; set; }
+        public bool Visible { get; set; } = true;
+        public bool Checked { get; set; }
+        public bool Enabled { get; set; } = true;
+        public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
+    }
+
+    public class GalleryItemCollection : Collection<GalleryItem>
+    {
+        public void AddRange(GalleryItem[] items) { foreach (var i in items) Add(i); }
+    }
+
+    public class GalleryItemGroup
+    {
+        public GalleryItemGroup() { }
+        public string Caption { get; set; } = "";
+        public bool Visible { get; set; } = true;
+        public object Tag { get; set; }
+        public GalleryItemCollection Items { get; } = new GalleryItemCollection();
+    }
+
+    public class GalleryItemGroupCollection : Collection<GalleryItemGroup>
+    {
+        public void AddRange(GalleryItemGroup[] groups) { foreach (var g in groups) Add(g); }
+        public GalleryItemGroup this[string caption] { get { foreach (var g in this) if (g.Caption == caption) return g; return null; } }
+    }
+
+    public class GalleryItemClickEventArgs : EventArgs
+    {
+        public GalleryItemClickEventArgs(object gallery, GalleryItem item) { Gallery = gallery; Item = item; }
+        public object Gallery { get; }
+        public GalleryItem Item { get; }
+    }
+    public delegate void GalleryItemClickEventHandler(object sender, GalleryItemClickEventArgs e);
+
+    /// <summary>A gallery: groups of items; clicking an item (PerformItemClick) checks it and raises ItemClick.</summary>
+    public class BaseGallery
+    {
+        public GalleryItemGroupCollection Groups { get; } = new GalleryItemGroupCollection();
+        public Size ImageSize { get; set; } = new Size(32, 32);
+        public Gallery.ItemCheckMode ItemCheckMode { get; set; }
+        public bool AllowHoverImages { get; set; }
+        public bool FixedHoverImageSize { get; set; } = true;
+        public bool ShowItemText { get; set; }
+        public bool ShowGroupCaption { get; set; } = true;
+        public int ColumnCount { get; set; }
+        public int RowCount { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public event GalleryItemClickEventHandler ItemClick;
+        public event GalleryItemClickEventHandler ItemCheckedChanged;
+        public IEnumerable<GalleryItem> GetAllItems() => Groups.SelectMany(g => g.Items);
+        public List<GalleryItem> GetCheckedItems() => GetAllItems().Where(i => i.Checked).ToList();
+        public GalleryItem GetCheckedItem() => GetAllItems().FirstOrDefault(i => i.Checked);
+        public void PerformItemClick(GalleryItem item)
+        {
+            if (ItemCheckMode == Gallery.ItemCheckMode.SingleCheck || ItemCheckMode == Gallery.ItemCheckMode.SingleRadio)
+                foreach (var i in GetAllItems()) if (i != item && i.Checked) { i.Checked = false; ItemCheckedChanged?.Invoke(this, new GalleryItemClickEventArgs(this, i)); }
+            if (ItemCheckMode != Gallery.ItemCheckMode.None) { item.Checked = ItemCheckMode == Gallery.ItemCheckMode.SingleRadio || !item.Checked; ItemCheckedChanged?.Invoke(this, new GalleryItemClickEventArgs(this, item)); }
+            ItemClick?.Invoke(this, new GalleryItemClickEventArgs(this, item));
+        }
+        public void SetItemCheck(GalleryItem item, bool value) { item.Checked = value; }
+    }
+
+    public class RibbonGalleryBarItemGallery : BaseGallery { }
+    public class InRibbonGallery : BaseGallery { }
+
+    public class RibbonGalleryBarItem : BarItem
+    {
+        public RibbonGalleryBarItemGallery Gallery { get; } = new RibbonGalleryBarItemGallery();
+        public event GalleryItemClickEventHandler GalleryItemClick { add => Gallery.ItemClick += value; remove => Gallery.ItemClick -= value; }
+    }
+
+    public class GalleryDropDown : PopupMenu
+    {
+        public RibbonGalleryBarItemGallery Gallery { get; } = new RibbonGalleryBarItemGallery();
+    }
+
+    public class BackstageViewControl : Control { }
+}
+
+namespace DevExpress.XtraBars.Ribbon.Gallery
+{
+    public enum ItemCheckMode { None, SingleCheck, Multiple, SingleRadio, Single, SingleCheckInGroup, SingleRadioInGroup }
+}
+
+namespace DevExpress.XtraBars.Helpers
+{
+    public static class SkinHelper
+    {
+        /// <summary>Fills a gallery with the one skin there is; picking it sets the default look.</summary>
+        public static void InitSkinGallery(Ribbon.RibbonGalleryBarItem galleryItem, bool useDefaultCustomization)
+        {
+            var group = galleryItem.Gallery.Groups.FirstOrDefault() ?? new Ribbon.GalleryItemGroup { Caption = "Standard" };
+            if (!galleryItem.Gallery.Groups.Contains(group)) galleryItem.Gallery.Groups.Add(group);
+            group.Items.Add(new Ribbon.GalleryItem(null, LookAndFeel.UserLookAndFeel.Default.SkinName, "") { Value = LookAndFeel.UserLookAndFeel.Default.SkinName, Checked = true });
+            galleryItem.Gallery.ItemClick += (s, e) => LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(e.Item.Value?.ToString());
+        }
+        public static void InitSkinGallery(Ribbon.RibbonGalleryBarItem galleryItem) => InitSkinGallery(galleryItem, false);
+        public static void InitSkinPopupMenu(PopupMenu menu) { }
+    }
+}

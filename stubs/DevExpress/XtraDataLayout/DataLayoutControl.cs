@@ -1,0 +1,91 @@
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraDataLayout): a layout control with a data source. RetrieveFields makes an
+// item per field of the source, with the editor the ControlsManager suggests bound to the field's value.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraLayout;
+
+namespace DevExpress.XtraDataLayout
+{
+    public class ControlsManager
+    {
+        public virtual Type GetSuggestedControl(Type dataType)
+        {
+            var t = Nullable.GetUnderlyingType(dataType) ?? dataType;
+            if (t == typeof(bool)) return typeof(XtraEditors.CheckEdit);
+            if (t == typeof(DateTime)) return typeof(XtraEditors.DateEdit);
+            if (t.IsEnum) return typeof(XtraEditors.ComboBoxEdit);
+            return typeof(XtraEditors.TextEdit);
+        }
+        public virtual Type[] GetSuggestedControls(Type dataType) => new[] { GetSuggestedControl(dataType) };
+    }
+
+    public class LayoutElementBindingInfo
+    {
+        public LayoutElementBindingInfo(string dataMember, Type dataType, Type editorType) { DataMember = dataMember; DataType = dataType; EditorType = editorType; }
+        public string DataMember { get; set; }
+        public Type DataType { get; set; }
+        public Type EditorType { get; set; }
+        public string PropertyName { get; set; } = "EditValue";
+        public string Caption { get; set; }
+        public bool Visible { get; set; } = true;
+    }
+
+    public class LayoutControlInternalException : Exception
+    {
+        public LayoutControlInternalException(string message) : base(message) { }
+    }
+
+    public class LayoutCreator
+    {
+        protected DataLayoutControl dataLayoutControl;
+        public LayoutCreator(DataLayoutControl control) { dataLayoutControl = control; }
+        protected virtual Control CreateBindableControlDesignTime(LayoutElementBindingInfo elementBi) => CreateBindableControlRunTime(elementBi);
+        protected virtual Control CreateBindableControlRunTime(LayoutElementBindingInfo elementBi)
+        {
+            var control = (Control)Activator.CreateInstance(elementBi.EditorType);
+            SetControlProperties(control, elementBi);
+            return control;
+        }
+        /// <summary>Binds the editor's value to the field of the control's data source.</summary>
+        protected virtual void SetControlProperties(Control control, LayoutElementBindingInfo elementBi)
+        {
+            control.Name = elementBi.DataMember + elementBi.EditorType.Name;
+            if (dataLayoutControl.DataSource != null && control.GetType().GetProperty(elementBi.PropertyName) != null)
+                control.DataBindings.Add(new Binding(elementBi.PropertyName, dataLayoutControl.DataSource, elementBi.DataMember, true));
+        }
+        internal Control Create(LayoutElementBindingInfo info) => CreateBindableControlRunTime(info);
+    }
+
+    public class DataLayoutControl : LayoutControl
+    {
+        private ControlsManager controlsManager;
+        public object DataSource { get; set; }
+        public string DataMember { get; set; } = "";
+        public bool AllowGeneratingNestedGroups { get; set; }
+        public bool AllowGeneratingCollectionProperties { get; set; }
+        public bool AutoUpdateControlsDataSources { get; set; } = true;
+        public bool AutoRetrieveFields { get; set; }
+        public ControlsManager ControlsManager => controlsManager ?? (controlsManager = CreateControlsManager());
+        protected virtual ControlsManager CreateControlsManager() => new ControlsManager();
+        public virtual LayoutCreator CreateLayoutCreator() => new LayoutCreator(this);
+
+        /// <summary>Adds an item per bindable field of the source, holding the suggested editor bound to that field.</summary>
+        public void RetrieveFields()
+        {
+            var creator = CreateLayoutCreator();
+            foreach (PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(DataSource, DataMember, null))
+            {
+                if (!pd.IsBrowsable) continue;
+                if (!AllowGeneratingCollectionProperties && pd.PropertyType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(pd.PropertyType)) continue;
+                var editor = ControlsManager.GetSuggestedControl(pd.PropertyType);
+                if (editor == null) continue;
+                var control = creator.Create(new LayoutElementBindingInfo(pd.Name, pd.PropertyType, editor));
+                var item = Root.AddItem(pd.DisplayName, control);
+                item.Name = "ItemFor" + pd.Name;
+            }
+        }
+    }
+}

@@ -1,0 +1,387 @@
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraEditors.BaseEdit, TextEdit, MemoEdit, ButtonEdit, SpinEdit, TimeEdit, HyperLinkEdit):
+// text-box editors whose EditValue is kept apart from the text shown, with its changing/changed events and the settings of a repository item.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraEditors.Registrator;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>What supplies a shared look to editors (layout controls, StyleController).</summary>
+    public interface IStyleController
+    {
+    }
+
+    public class StyleController : Component, IStyleController
+    {
+        public StyleController() { }
+        public StyleController(IContainer container) { container?.Add(this); }
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject AppearanceFocused { get; } = new DevExpress.Utils.AppearanceObject();
+        public BorderStyles BorderStyle { get; set; }
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+    }
+
+    public class BaseEdit : TextBox, ISupportInitialize
+    {
+        private RepositoryItem properties;
+        private object editValue;
+        private bool settingText;
+        private string shownText = "";
+        private int initCount;
+
+        public BaseEdit() { }
+
+        public virtual string EditorTypeName => "BaseEdit";
+        protected virtual RepositoryItem CreateDefaultRepositoryItem() => new RepositoryItemTextEdit();
+
+        /// <summary>The editor's settings: an item of the kind registered under EditorTypeName, else the editor's own kind.</summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItem Properties
+        {
+            get
+            {
+                if (properties == null)
+                {
+                    var info = EditorRegistrationInfo.Default.Editors[EditorTypeName];
+                    properties = info != null ? info.CreateRepositoryItem() : CreateDefaultRepositoryItem();
+                    properties.SetOwnerEdit(this);
+                }
+                return properties;
+            }
+        }
+
+        [Bindable(true)]
+        public virtual object EditValue
+        {
+            get => editValue;
+            set => SetEditValue(value, true);
+        }
+
+        public object OldEditValue { get; private set; }
+        public bool IsModified { get; set; }
+        public bool EnterMoveNextControl { get; set; }
+        public IStyleController StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+        public object SuperTip { get; set; }
+        public bool ShowToolTips { get; set; } = true;
+        public Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public string ErrorText { get; set; }
+        public ErrorIconAlignment ErrorIconAlignment { get; set; }
+        public bool IsDesignMode => DesignMode;
+        public bool InplaceType => false;
+        public bool IsEditorActive => Focused;
+        public bool IsLoading => initCount > 0;
+        public virtual string DisplayText => GetDisplayText(EditValue);
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+
+        public new bool ReadOnly
+        {
+            get => Properties.ReadOnly;
+            set => Properties.ReadOnly = value;
+        }
+
+        public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
+        public event ChangingEventHandler EditValueChanging { add => Properties.EditValueChanging += value; remove => Properties.EditValueChanging -= value; }
+        public event CustomDisplayTextEventHandler CustomDisplayText { add => Properties.CustomDisplayText += value; remove => Properties.CustomDisplayText -= value; }
+        public event ConvertEditValueEventHandler FormatEditValue { add => Properties.FormatEditValue += value; remove => Properties.FormatEditValue -= value; }
+        public event ConvertEditValueEventHandler ParseEditValue { add => Properties.ParseEditValue += value; remove => Properties.ParseEditValue -= value; }
+
+        /// <summary>Sets the value; a cancelled EditValueChanging keeps the old one.</summary>
+        protected void SetEditValue(object value, bool updateText)
+        {
+            if (Equals(editValue, value)) { if (updateText) UpdateDisplayText(); return; }
+            var args = new ChangingEventArgs(editValue, value);
+            Properties.RaiseEditValueChanging(args);
+            if (args.Cancel) { UpdateDisplayText(); return; }
+            OldEditValue = editValue;
+            editValue = args.NewValue;
+            if (updateText) UpdateDisplayText();
+            OnEditValueChanged();
+        }
+
+        protected virtual void OnEditValueChanged()
+        {
+            IsModified = true;
+            Properties.RaiseEditValueChanged(EventArgs.Empty);
+        }
+
+        /// <summary>The text shown for a value, after the item's format and the display-text events.</summary>
+        protected virtual string GetDisplayText(object value) => Properties.GetDisplayText(value);
+
+        public void UpdateDisplayText()
+        {
+            string text = GetDisplayText(EditValue) ?? "";
+            settingText = true;
+            try { shownText = text; base.Text = text; }
+            finally { settingText = false; }
+        }
+
+        /// <summary>The value typed text stands for; ParseEditValue handlers may supply it.</summary>
+        protected virtual object ParseText(string text) => text;
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (!settingText && initCount == 0 && base.Text != shownText)
+            {
+                shownText = base.Text;
+                object value = Properties.RaiseParseEditValue(base.Text, out bool handled);
+                SetEditValue(handled ? value : ParseText(base.Text), false);
+            }
+            base.OnTextChanged(e);
+        }
+
+        protected internal virtual void OnPropertiesChanged()
+        {
+            base.ReadOnly = Properties.ReadOnly || IsTextEditorHidden;
+            UpdateDisplayText();
+        }
+
+        protected virtual bool IsTextEditorHidden => false;
+
+        public override void Refresh() { UpdateDisplayText(); base.Refresh(); }
+        public virtual void Reset() { EditValue = null; }
+        public void SendKey(Keys key) { OnKeyDown(new KeyEventArgs(key)); }
+
+        /// <summary>Runs the validation a focus change would run (and so writes bound values back).</summary>
+        public virtual bool DoValidate()
+        {
+            var e = new CancelEventArgs();
+            OnValidating(e);
+            if (e.Cancel) return false;
+            OnValidated(EventArgs.Empty);
+            return true;
+        }
+
+        public void BeginInit() { initCount++; Properties.BeginInit(); }
+        public void EndInit() { if (initCount > 0) initCount--; Properties.EndInit(); }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            Properties.RaiseKeyDown(e);
+            if (!e.Handled && e.KeyCode == Keys.Enter && EnterMoveNextControl)
+            {
+                e.Handled = true;
+                (Parent ?? (Control)FindForm())?.SelectNextControl(this, !e.Shift, true, true, true);
+            }
+        }
+        protected override void OnKeyUp(KeyEventArgs e) { base.OnKeyUp(e); Properties.RaiseKeyUp(e); }
+        protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); Properties.RaiseKeyPress(e); }
+        protected override void OnClick(EventArgs e) { base.OnClick(e); Properties.RaiseClick(e); }
+        protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); Properties.RaiseDoubleClick(e); }
+        protected override void OnEnter(EventArgs e) { base.OnEnter(e); Properties.RaiseEnter(e); }
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); Properties.RaiseLeave(e); }
+        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); Properties.RaiseMouseDown(e); }
+        protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); Properties.RaiseMouseUp(e); }
+        protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); Properties.RaiseValidating(e); }
+        protected override void OnValidated(EventArgs e) { base.OnValidated(e); UpdateDisplayText(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnPropertiesChanged(); }
+    }
+
+    public class TextEdit : BaseEdit
+    {
+        public override string EditorTypeName => "TextEdit";
+        protected override RepositoryItem CreateDefaultRepositoryItem() => new RepositoryItemTextEdit();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
+        public TextBox MaskBox => this;
+        public event SpinEventHandler Spin { add => Properties.Spin += value; remove => Properties.Spin -= value; }
+
+        protected internal override void OnPropertiesChanged()
+        {
+            var p = Properties;
+            if (p.MaxLength > 0) MaxLength = p.MaxLength;
+            CharacterCasing = p.CharacterCasing;
+            if (p.PasswordChar != '\0') PasswordChar = p.PasswordChar;
+            UseSystemPasswordChar = p.UseSystemPasswordChar;
+            base.OnPropertiesChanged();
+        }
+
+        /// <summary>With a Numeric mask the value is a number (of the type the value had), with a DateTime mask a date; else the text.</summary>
+        protected override object ParseText(string text)
+        {
+            var mask = Properties.Mask.MaskType;
+            if (mask == MaskType.Numeric)
+            {
+                if (string.IsNullOrWhiteSpace(text)) return EditValue is string ? (object)"" : null;
+                if (decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out var d))
+                {
+                    var t = EditValue?.GetType();
+                    if (t != null && t != typeof(string) && EditValueHelper.IsNumber(EditValue))
+                        try { return Convert.ChangeType(d, t); } catch (OverflowException) { }
+                    return d;
+                }
+                return EditValue;
+            }
+            if (mask == MaskType.DateTime || mask == MaskType.DateTimeAdvancingCaret)
+            {
+                if (string.IsNullOrWhiteSpace(text)) return null;
+                return DateTime.TryParse(text, out var dt) ? (object)dt : EditValue;
+            }
+            return text;
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)
+            {
+                var s = new SpinEventArgs(e.KeyCode == Keys.Up);
+                Properties.RaiseSpin(s);
+                if (s.Handled) { e.Handled = true; return; }
+            }
+            base.OnKeyDown(e);
+        }
+    }
+
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit() { Multiline = true; ScrollBars = ScrollBars.Vertical; AcceptsReturn = true; }
+        public override string EditorTypeName => "MemoEdit";
+        protected override RepositoryItem CreateDefaultRepositoryItem() => new RepositoryItemMemoEdit();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
+        protected internal override void OnPropertiesChanged()
+        {
+            ScrollBars = Properties.ScrollBars; WordWrap = Properties.WordWrap; AcceptsTab = Properties.AcceptsTab;
+            base.OnPropertiesChanged();
+        }
+    }
+
+    /// <summary>A text editor with buttons inside it; a button click raises ButtonPressed and ButtonClick.</summary>
+    public class ButtonEdit : TextEdit
+    {
+        private Panel buttonPanel;
+        public override string EditorTypeName => "ButtonEdit";
+        protected override RepositoryItem CreateDefaultRepositoryItem() => new RepositoryItemButtonEdit();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
+        public event ButtonPressedEventHandler ButtonClick { add => Properties.ButtonClick += value; remove => Properties.ButtonClick -= value; }
+        public event ButtonPressedEventHandler ButtonPressed { add => Properties.ButtonPressed += value; remove => Properties.ButtonPressed -= value; }
+        protected override bool IsTextEditorHidden => Properties.TextEditStyle != TextEditStyles.Standard;
+
+        public void PerformClick(EditorButton button)
+        {
+            if (button == null || !button.Enabled) return;
+            var e = new ButtonPressedEventArgs(button);
+            Properties.RaiseButtonPressed(e);
+            OnClickButton(button);
+        }
+
+        protected virtual void OnClickButton(EditorButton button)
+        {
+            button.RaiseClick(this);
+            Properties.RaiseButtonClick(new ButtonPressedEventArgs(button));
+        }
+
+        protected internal override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            if (IsHandleCreated) BuildButtons();
+        }
+
+        private void BuildButtons()
+        {
+            if (buttonPanel == null) { buttonPanel = new Panel { Dock = DockStyle.Right, Width = 0 }; Controls.Add(buttonPanel); }
+            buttonPanel.Controls.Clear();
+            int width = 0;
+            foreach (var b in Properties.Buttons)
+            {
+                if (!b.Visible) continue;
+                var btn = new Button { Text = ButtonText(b), Dock = DockStyle.Right, Width = b.Width > 0 ? b.Width : 18, Enabled = b.Enabled, TabStop = false, Tag = b, FlatStyle = FlatStyle.Flat };
+                btn.FlatAppearance.BorderSize = 0;
+                var captured = b;
+                btn.Click += (s, e) => PerformClick(captured);
+                buttonPanel.Controls.Add(btn);
+                width += btn.Width;
+            }
+            buttonPanel.Width = width;
+        }
+
+        private static string ButtonText(EditorButton b)
+        {
+            if (!string.IsNullOrEmpty(b.Caption)) return b.Caption;
+            switch (b.Kind)
+            {
+                case ButtonPredefines.Combo: case ButtonPredefines.Down: case ButtonPredefines.DropDown: return "v";
+                case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "x";
+                case ButtonPredefines.Plus: return "+";
+                case ButtonPredefines.Minus: return "-";
+                case ButtonPredefines.Search: return "?";
+                case ButtonPredefines.SpinUp: return "^";
+                case ButtonPredefines.OK: return "ok";
+                default: return "...";
+            }
+        }
+    }
+
+    public class HyperLinkEdit : ButtonEdit
+    {
+        public override string EditorTypeName => "HyperLinkEdit";
+        protected override RepositoryItem CreateDefaultRepositoryItem() => new RepositoryItemHyperLinkEdit();
+        public new RepositoryItemHyperLinkEdit Properties => (RepositoryItemHyperLinkEdit)base.Properties;
+        public event OpenLinkEventHandler OpenLink { add => Properties.OpenLink += value; remove => Properties.OpenLink -= value; }
+        public void ShowBrowser() { Properties.RaiseOpenLink(new OpenLinkEventArgs(EditValue)); }
+    }
+
+    /// <summary>A number editor: Value is a decimal, Up/Down keys and the button step it by Increment.</summary>
+    public class SpinEdit : ButtonEdit
+    {
+        public override string EditorTypeName => "SpinEdit";
+        protected override RepositoryItem CreateDefaultRepositoryItem() => new RepositoryItemSpinEdit();
+        public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
+        public decimal Value
+        {
+            get { try { return EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue); } catch (FormatException) { return 0m; } }
+            set => EditValue = Clamp(value);
+        }
+        private decimal Clamp(decimal v)
+        {
+            if (Properties.MaxValue > Properties.MinValue) v = Math.Max(Properties.MinValue, Math.Min(Properties.MaxValue, v));
+            return v;
+        }
+        protected override object ParseText(string text)
+            => decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out var d) ? (object)Clamp(d) : EditValue;
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Up) { Value += Properties.Increment; e.Handled = true; return; }
+            if (e.KeyCode == Keys.Down) { Value -= Properties.Increment; e.Handled = true; return; }
+            base.OnKeyDown(e);
+        }
+        protected override void OnClickButton(EditorButton button)
+        {
+            if (button.Kind == ButtonPredefines.SpinUp) Value += Properties.Increment;
+            base.OnClickButton(button);
+        }
+    }
+
+    /// <summary>A time-of-day editor: Time is the value as a DateTime.</summary>
+    public class TimeEdit : ButtonEdit
+    {
+        public override string EditorTypeName => "TimeEdit";
+        protected override RepositoryItem CreateDefaultRepositoryItem() => new RepositoryItemTimeEdit();
+        public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
+        public DateTime Time
+        {
+            get => EditValue is DateTime d ? d : (EditValue is TimeSpan t ? DateTime.MinValue + t : DateTime.MinValue);
+            set => EditValue = value;
+        }
+        protected override string GetDisplayText(object value)
+        {
+            if (value is DateTime d && string.IsNullOrEmpty(Properties.DisplayFormat.FormatString)) return Properties.RaiseCustomDisplayText(value, d.ToString("T"));
+            return base.GetDisplayText(value);
+        }
+        protected override object ParseText(string text) => DateTime.TryParse(text, out var d) ? (object)d : EditValue;
+    }
+}
+
+namespace DevExpress.Utils
+{
+    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
+}

@@ -1,0 +1,633 @@
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraEditors controls built on the nearest WinForms control:
+// CheckEdit on CheckBox, RadioGroup on Panel, LabelControl on Label, SimpleButton on Button, GroupControl/PanelControl on Panel,
+// XtraForm on Form, ListBoxControl on ListBox...). Values and events work; looks are kept as plain settings.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        private string caption = "";
+        public override string EditorTypeName => "CheckEdit";
+        public string Caption { get => caption; set { caption = value ?? ""; OnPropertiesChanged(); } }
+        public bool AllowGrayed { get; set; }
+        public object ValueChecked { get; set; } = true;
+        public object ValueUnchecked { get; set; } = false;
+        public object ValueGrayed { get; set; }
+        public CheckStyles CheckStyle { get; set; }
+        public HorzAlignment GlyphAlignment { get; set; }
+        public HorzAlignment GlyphVAlignment { get; set; }
+        public int RadioGroupIndex { get; set; } = -1;
+        public bool FullFocusRect { get; set; }
+        public event EventHandler CheckedChanged;
+        public event EventHandler CheckStateChanged;
+        internal void RaiseCheckedChanged(object sender) { CheckedChanged?.Invoke(sender, EventArgs.Empty); }
+        internal void RaiseCheckStateChanged(object sender) { CheckStateChanged?.Invoke(sender, EventArgs.Empty); }
+        protected override string FormatValue(FormatInfo format, object editValue)
+            => EditValueHelper.ValuesEqual(editValue, ValueChecked) ? "Checked" : EditValueHelper.ValuesEqual(editValue, ValueUnchecked) ? "Unchecked" : "";
+    }
+
+    /// <summary>A check box whose EditValue is ValueChecked / ValueUnchecked (true/false by default).</summary>
+    public class CheckEdit : CheckBox, ISupportInitialize
+    {
+        private RepositoryItemCheckEdit properties;
+        private bool applying;
+
+        public virtual string EditorTypeName => "CheckEdit";
+        protected virtual RepositoryItemCheckEdit CreateDefaultRepositoryItem() => new RepositoryItemCheckEdit();
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemCheckEdit Properties
+        {
+            get
+            {
+                if (properties == null)
+                {
+                    var info = Registrator.EditorRegistrationInfo.Default.Editors[EditorTypeName];
+                    properties = (info?.CreateRepositoryItem() as RepositoryItemCheckEdit) ?? CreateDefaultRepositoryItem();
+                    properties.PropertiesChanged += (s, e) => { ThreeState = properties.AllowGrayed; if (!string.IsNullOrEmpty(properties.Caption)) base.Text = properties.Caption; AutoCheck = !properties.ReadOnly; };
+                }
+                return properties;
+            }
+        }
+
+        public override string Text { get => base.Text; set { base.Text = value; if (properties != null || !string.IsNullOrEmpty(value)) Properties.Caption = value ?? ""; } }
+
+        [Bindable(true)]
+        public object EditValue
+        {
+            get
+            {
+                switch (CheckState)
+                {
+                    case CheckState.Checked: return Properties.ValueChecked;
+                    case CheckState.Unchecked: return Properties.ValueUnchecked;
+                    default: return Properties.ValueGrayed;
+                }
+            }
+            set
+            {
+                CheckState state;
+                if (EditValueHelper.ValuesEqual(value, Properties.ValueChecked)) state = CheckState.Checked;
+                else if (EditValueHelper.ValuesEqual(value, Properties.ValueUnchecked)) state = CheckState.Unchecked;
+                else state = Properties.AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked;
+                SetState(state);
+            }
+        }
+
+        public object OldEditValue { get; private set; }
+        public bool IsModified { get; set; }
+        public bool EnterMoveNextControl { get; set; }
+        public IStyleController StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public bool ReadOnly { get => Properties.ReadOnly; set { Properties.ReadOnly = value; AutoCheck = !value; } }
+        public bool IsDesignMode => DesignMode;
+
+        public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
+        public event ChangingEventHandler EditValueChanging { add => Properties.EditValueChanging += value; remove => Properties.EditValueChanging -= value; }
+
+        private void SetState(CheckState state)
+        {
+            if (state == CheckState) return;
+            var args = new ChangingEventArgs(EditValue, StateValue(state));
+            Properties.RaiseEditValueChanging(args);
+            if (args.Cancel) return;
+            OldEditValue = EditValue;
+            applying = true;
+            try { CheckState = state; } finally { applying = false; }
+        }
+
+        private object StateValue(CheckState s) => s == CheckState.Checked ? Properties.ValueChecked : s == CheckState.Unchecked ? Properties.ValueUnchecked : Properties.ValueGrayed;
+
+        protected override void OnClick(EventArgs e)
+        {
+            if (Properties.ReadOnly) return;
+            CheckState next = CheckState == CheckState.Unchecked ? CheckState.Checked
+                : CheckState == CheckState.Checked && Properties.AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked;
+            bool auto = AutoCheck;
+            AutoCheck = false;
+            try { SetState(next); base.OnClick(e); } finally { AutoCheck = auto; }
+            Properties.RaiseClick(e);
+        }
+
+        protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); Properties.RaiseCheckedChanged(this); }
+
+        protected override void OnCheckStateChanged(EventArgs e)
+        {
+            base.OnCheckStateChanged(e);
+            Properties.RaiseCheckStateChanged(this);
+            IsModified = true;
+            Properties.RaiseEditValueChanged(EventArgs.Empty);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            Properties.RaiseKeyDown(e);
+            if (!e.Handled && e.KeyCode == Keys.Enter && EnterMoveNextControl) { e.Handled = true; Parent?.SelectNextControl(this, true, true, true, true); }
+        }
+        protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); Properties.RaiseValidating(e); }
+        public void BeginInit() { Properties.BeginInit(); }
+        public void EndInit() { Properties.EndInit(); }
+    }
+
+    public class RepositoryItemToggleSwitch : RepositoryItemCheckEdit
+    {
+        public override string EditorTypeName => "ToggleSwitch";
+        public string OnText { get; set; } = "On";
+        public string OffText { get; set; } = "Off";
+        public bool ShowText { get; set; } = true;
+    }
+
+    public class ToggleSwitch : CheckEdit
+    {
+        public override string EditorTypeName => "ToggleSwitch";
+        protected override RepositoryItemCheckEdit CreateDefaultRepositoryItem() => new RepositoryItemToggleSwitch();
+        public new RepositoryItemToggleSwitch Properties => (RepositoryItemToggleSwitch)base.Properties;
+        public bool IsOn { get => Checked; set => Checked = value; }
+        public event EventHandler Toggled { add => CheckedChanged += value; remove => CheckedChanged -= value; }
+    }
+
+    public class RepositoryItemRadioGroup : RepositoryItem
+    {
+        public RepositoryItemRadioGroup() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
+        public override string EditorTypeName => "RadioGroup";
+        public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
+        public int Columns { get; set; }
+        public bool EnableFocusRect { get; set; }
+        public HorzAlignment GlyphAlignment { get; set; }
+        public RadioGroupItemsLayout ItemsLayout { get; set; }
+        public event EventHandler SelectedIndexChanged;
+        internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); }
+        protected override string FormatValue(FormatInfo format, object editValue)
+        {
+            int i = Items.GetItemIndexByValue(editValue);
+            return i >= 0 ? Items[i].Description : base.FormatValue(format, editValue);
+        }
+    }
+    public enum RadioGroupItemsLayout { Default, Column, Flow }
+
+    /// <summary>A group of radio buttons, one per item; EditValue is the chosen item's value.</summary>
+    public class RadioGroup : Panel, ISupportInitialize
+    {
+        private RepositoryItemRadioGroup properties;
+        private object editValue;
+        private bool building;
+
+        public RadioGroup() { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemRadioGroup Properties
+        {
+            get
+            {
+                if (properties == null)
+                {
+                    properties = new RepositoryItemRadioGroup();
+                    properties.PropertiesChanged += (s, e) => BuildButtons();
+                }
+                return properties;
+            }
+        }
+
+        [Bindable(true)]
+        public object EditValue
+        {
+            get => editValue;
+            set
+            {
+                if (Equals(editValue, value)) return;
+                var args = new ChangingEventArgs(editValue, value);
+                Properties.RaiseEditValueChanging(args);
+                if (args.Cancel) { SyncButtons(); return; }
+                int oldIndex = SelectedIndex;
+                editValue = args.NewValue;
+                SyncButtons();
+                Properties.RaiseEditValueChanged(EventArgs.Empty);
+                if (SelectedIndex != oldIndex) Properties.RaiseSelectedIndexChanged(this);
+            }
+        }
+
+        public int SelectedIndex
+        {
+            get => Properties.Items.GetItemIndexByValue(editValue);
+            set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
+        }
+
+        public IStyleController StyleController { get; set; }
+        public bool EnterMoveNextControl { get; set; }
+        public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
+        public event ChangingEventHandler EditValueChanging { add => Properties.EditValueChanging += value; remove => Properties.EditValueChanging -= value; }
+        public event EventHandler SelectedIndexChanged { add => Properties.SelectedIndexChanged += value; remove => Properties.SelectedIndexChanged -= value; }
+
+        private void BuildButtons()
+        {
+            building = true;
+            try
+            {
+                Controls.Clear();
+                int columns = Properties.Columns > 0 ? Properties.Columns : Math.Max(1, Properties.Items.Count);
+                int width = Math.Max(40, (ClientSize.Width - 4) / columns), height = 20;
+                for (int i = 0; i < Properties.Items.Count; i++)
+                {
+                    var item = Properties.Items[i];
+                    var rb = new RadioButton { Text = item.Description, Enabled = item.Enabled, Tag = item, AutoSize = false, Width = width, Height = height };
+                    rb.Location = new Point(2 + (i % columns) * width, 2 + (i / columns) * height);
+                    rb.CheckedChanged += (s, e) => { if (!building && ((RadioButton)s).Checked) EditValue = ((RadioGroupItem)((RadioButton)s).Tag).Value; };
+                    Controls.Add(rb);
+                }
+                SyncButtons();
+            }
+            finally { building = false; }
+        }
+
+        private void SyncButtons()
+        {
+            bool was = building;
+            building = true;
+            int index = SelectedIndex;
+            for (int i = 0; i < Controls.Count; i++) if (Controls[i] is RadioButton rb) rb.Checked = i == index;
+            building = was;
+        }
+
+        public void BeginInit() { Properties.BeginInit(); }
+        public void EndInit() { Properties.EndInit(); }
+    }
+
+    public class RepositoryItemPictureEdit : RepositoryItem
+    {
+        public override string EditorTypeName => "PictureEdit";
+        public PictureSizeMode SizeMode { get; set; }
+        public bool ShowMenu { get; set; } = true;
+        public PictureStoreMode PictureStoreMode { get; set; }
+        public bool ShowZoomSubMenu { get; set; }
+        public HorzAlignment PictureAlignment { get; set; }
+    }
+    public enum PictureStoreMode { Default, Image, ByteArray }
+
+    /// <summary>A picture box whose EditValue is an Image or the bytes of one.</summary>
+    public class PictureEdit : PictureBox, ISupportInitialize
+    {
+        private object editValue;
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
+        [Bindable(true)]
+        public object EditValue
+        {
+            get => editValue;
+            set
+            {
+                editValue = value;
+                if (value is Image img) base.Image = img;
+                else if (value is byte[] bytes && bytes.Length > 0) { try { base.Image = Image.FromStream(new System.IO.MemoryStream(bytes)); } catch (ArgumentException) { base.Image = null; } }
+                else base.Image = null;
+                Properties.RaiseEditValueChanged(EventArgs.Empty);
+            }
+        }
+        public new Image Image { get => base.Image; set => EditValue = value; }
+        public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
+        public IStyleController StyleController { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class ImageEdit : PopupBaseEdit
+    {
+        public override string EditorTypeName => "ImageEdit";
+    }
+
+    public class RepositoryItemProgressBar : RepositoryItem
+    {
+        public override string EditorTypeName => "ProgressBar";
+        public int Minimum { get; set; }
+        public int Maximum { get; set; } = 100;
+        public int Step { get; set; } = 10;
+        public bool ShowTitle { get; set; }
+        public bool PercentView { get; set; } = true;
+        public ProgressViewStyle ProgressViewStyle { get; set; }
+        public Color StartColor { get; set; }
+        public Color EndColor { get; set; }
+        public ProgressKind ProgressKind { get; set; }
+    }
+    public enum ProgressKind { Horizontal, Vertical }
+
+    public class ProgressBarControl : ProgressBar, ISupportInitialize
+    {
+        private RepositoryItemProgressBar properties;
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemProgressBar Properties
+        {
+            get
+            {
+                if (properties == null)
+                {
+                    properties = new RepositoryItemProgressBar();
+                    properties.PropertiesChanged += (s, e) => Apply();
+                }
+                return properties;
+            }
+        }
+        private void Apply()
+        {
+            Minimum = Properties.Minimum;
+            Maximum = Math.Max(Properties.Minimum, Properties.Maximum);
+            Step = Properties.Step;
+        }
+        public int Position { get { Apply(); return Value; } set { Apply(); Value = Math.Max(Minimum, Math.Min(Maximum, value)); Properties.RaiseEditValueChanged(EventArgs.Empty); } }
+        public object EditValue { get => Position; set => Position = Convert.ToInt32(value ?? 0); }
+        public new void PerformStep() { Apply(); Position = Value + Step; }
+        public new void Increment(int value) { Position = Value + value; }
+        public event EventHandler PositionChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
+        public void BeginInit() { }
+        public void EndInit() { Apply(); }
+    }
+
+    public class RepositoryItemMarqueeProgressBar : RepositoryItem
+    {
+        public override string EditorTypeName => "MarqueeProgressBar";
+        public bool ShowTitle { get; set; }
+        public int MarqueeAnimationSpeed { get; set; } = 100;
+        public bool Stopped { get; set; }
+    }
+
+    public class MarqueeProgressBarControl : ProgressBar, ISupportInitialize
+    {
+        public MarqueeProgressBarControl() { Style = ProgressBarStyle.Marquee; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemMarqueeProgressBar Properties { get; } = new RepositoryItemMarqueeProgressBar();
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class LabelControlImageOptions
+    {
+        public Image Image { get; set; }
+        public Utils.Svg.SvgImage SvgImage { get; set; }
+        public ImageAlignToText ImageAlignToText { get; set; }
+        public int ImageIndex { get; set; } = -1;
+    }
+
+    public class LabelControlAppearance : AppearanceObject
+    {
+        public LabelControlAppearance() { }
+    }
+
+    public class LabelControl : Label
+    {
+        public LabelControl() { AutoSize = true; }
+        public LabelControlAppearance Appearance { get; } = new LabelControlAppearance();
+        public LabelControlAppearance AppearanceDisabled { get; } = new LabelControlAppearance();
+        public LabelControlAppearance AppearanceHovered { get; } = new LabelControlAppearance();
+        public LabelControlImageOptions ImageOptions { get; } = new LabelControlImageOptions();
+        public ImageAlignToText ImageAlignToText { get => ImageOptions.ImageAlignToText; set => ImageOptions.ImageAlignToText = value; }
+        public LabelAutoSizeMode AutoSizeMode { get => AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; set => AutoSize = value != LabelAutoSizeMode.None; }
+        public bool AllowHtmlString { get; set; }
+        public Controls.BorderStyles BorderStyle { get; set; }
+        public LineOrientation LineOrientation { get; set; }
+        public bool LineVisible { get; set; }
+        public IStyleController StyleController { get; set; }
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public new Image Image { get => base.Image; set { base.Image = value; ImageOptions.Image = value; } }
+        public event HyperlinkClickEventHandler HyperlinkClick;
+    }
+    public enum LineOrientation { Default, Horizontal, Vertical }
+    public class HyperlinkClickEventArgs : EventArgs { public string Link { get; set; } public string Text { get; set; } }
+    public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
+
+    public class SimpleButtonImageOptions
+    {
+        public Image Image { get; set; }
+        public Utils.Svg.SvgImage SvgImage { get; set; }
+        public ImageAlignToText ImageToTextAlignment { get; set; }
+        public ImageLocation Location { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public object ImageList { get; set; }
+        public Size SvgImageSize { get; set; }
+        public int ImageToTextIndent { get; set; }
+    }
+
+    public class SimpleButton : Button
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
+        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
+        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
+        public new Image Image { get => ImageOptions.Image; set { ImageOptions.Image = value; base.Image = value; } }
+        public bool AllowHtmlDraw { get; set; }
+        public bool AllowFocus { get; set; } = true;
+        public bool AutoWidthInLayoutControl { get; set; }
+        public IStyleController StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public object SuperTip { get; set; }
+        public Controls.BorderStyles ButtonStyle { get; set; }
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public PaintStyles PaintStyle { get; set; }
+        public Size CalcBestSize() => GetPreferredSize(Size.Empty);
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+    public enum PaintStyles { Default, Light }
+
+    public class DropDownButton : SimpleButton
+    {
+        public object DropDownControl { get; set; }
+        public DropDownArrowStyle DropDownArrowStyle { get; set; }
+        public bool ActAsDropDown { get; set; }
+        public event EventHandler ArrowButtonClick;
+        public event EventHandler ShowDropDownControl;
+        /// <summary>Shows the attached popup menu (a bar PopupMenu or a context menu) under the button.</summary>
+        public void ShowDropDown()
+        {
+            ShowDropDownControl?.Invoke(this, EventArgs.Empty);
+            if (DropDownControl is XtraBars.PopupMenu pm) pm.ShowPopup(PointToScreen(new Point(0, Height)));
+            else if (DropDownControl is ContextMenuStrip cms) cms.Show(this, new Point(0, Height));
+        }
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            if (ActAsDropDown || DropDownArrowStyle == DropDownArrowStyle.Default && DropDownControl != null && ActAsDropDown) ShowDropDown();
+        }
+        public void PerformArrowClick() { ArrowButtonClick?.Invoke(this, EventArgs.Empty); ShowDropDown(); }
+    }
+
+    public class GroupControl : Panel, ISupportInitialize
+    {
+        private string caption = "";
+        public GroupControl() { Padding = new Padding(2, 22, 2, 2); }
+        public override string Text { get => caption; set { caption = value ?? ""; Invalidate(); } }
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public ButtonsPanelControl.BaseButtonCollection CustomHeaderButtons { get; } = new ButtonsPanelControl.BaseButtonCollection();
+        public GroupElementLocation CustomHeaderButtonsLocation { get; set; }
+        public bool ShowCaption { get; set; } = true;
+        public GroupStyle GroupStyle { get; set; }
+        public Locations CaptionLocation { get; set; }
+        public new Controls.BorderStyles BorderStyle { get; set; }
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public GroupCaptionImageOptions CaptionImageOptions { get; } = new GroupCaptionImageOptions();
+        public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
+        public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonChecked;
+        public void PerformCustomButtonClick(ButtonPanel.IBaseButton button) { CustomButtonClick?.Invoke(this, new XtraBars.Docking2010.BaseButtonEventArgs(button)); }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (ShowCaption && caption.Length > 0) TextRenderer.DrawText(e.Graphics, caption, Font, new Point(4, 4), ForeColor);
+        }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class GroupCaptionImageOptions
+    {
+        public Image Image { get; set; }
+        public Utils.Svg.SvgImage SvgImage { get; set; }
+    }
+
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public new Controls.BorderStyles BorderStyle { get; set; }
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class SeparatorControl : Control
+    {
+        public int LineThickness { get; set; } = 1;
+        public Orientation LineOrientation { get; set; }
+    }
+
+    public class BaseFormIconOptions
+    {
+        public Icon Icon { get; set; }
+        public Image Image { get; set; }
+        public Utils.Svg.SvgImage SvgImage { get; set; }
+        public bool ShowIcon { get; set; } = true;
+    }
+
+    public class XtraForm : Form
+    {
+        public XtraForm() { }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public BaseFormIconOptions IconOptions { get; } = new BaseFormIconOptions();
+        public FormBorderEffect FormBorderEffect { get; set; }
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public bool AllowFormSkin { get; set; } = true;
+        public DefaultBoolean AllowMdiBar { get; set; }
+        public bool ShowMdiChildCaptionInParentTitle { get; set; }
+    }
+
+    public class XtraUserControl : UserControl
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+    }
+
+    public class XtraScrollableControl : ScrollableControl
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+    }
+
+    public class XtraScrollEventArgs : EventArgs
+    {
+        public XtraScrollEventArgs(ScrollEventType type, int newValue) { Type = type; NewValue = newValue; }
+        public ScrollEventType Type { get; }
+        public int NewValue { get; set; }
+        public int OldValue { get; set; }
+    }
+    public delegate void XtraScrollEventHandler(object sender, XtraScrollEventArgs e);
+
+    public class SplitGroupPanel : Panel
+    {
+        public bool ShowCaption { get; set; }
+    }
+
+    public class SplitContainerControl : SplitContainer, ISupportInitialize
+    {
+        public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
+        public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
+        public SplitContainerControl() { base.Panel1.Controls.Add(Panel1); base.Panel2.Controls.Add(Panel2); }
+        public bool Horizontal { get => Orientation == Orientation.Vertical; set => Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
+        public int SplitterPosition { get => SplitterDistance; set { if (value > 0) try { SplitterDistance = value; } catch (InvalidOperationException) { } } }
+        public SplitFixedPanel FixedPanel2 { get; set; }
+        public new SplitFixedPanel FixedPanel { get; set; }
+        public SplitPanelVisibility PanelVisibility { get => Panel1Collapsed ? SplitPanelVisibility.Panel2 : Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both; set { Panel1Collapsed = value == SplitPanelVisibility.Panel2; Panel2Collapsed = value == SplitPanelVisibility.Panel1; } }
+        public bool IsSplitterFixed2 { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class ListBoxControl : ListBox, ISupportInitialize
+    {
+        public int ItemCount => Items.Count;
+        public object GetItem(int index) => index >= 0 && index < Items.Count ? Items[index] : null;
+        public object GetItemValue(int index) { var item = GetItem(index); return string.IsNullOrEmpty(ValueMember) ? item : EditValueHelper.GetValue(item, ValueMember); }
+        public string GetItemText(int index) => GetItemText(GetItem(index));
+        public object GetDisplayItemValue(int index) => GetItemText(index);
+        public new Controls.BorderStyles BorderStyle { get; set; }
+        public IStyleController StyleController { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public DefaultBoolean HotTrackItems { get; set; }
+        public bool HighlightedItemStyle { get; set; }
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class BaseCheckedListBoxControl : CheckedListBox, ISupportInitialize
+    {
+        private string checkMember = "";
+        public int ItemCount => Items.Count;
+        public string CheckMember { get => checkMember; set { checkMember = value ?? ""; ApplyCheckMember(); } }
+        public object GetItem(int index) => index >= 0 && index < Items.Count ? Items[index] : null;
+        public object GetItemValue(int index) { var item = GetItem(index); return string.IsNullOrEmpty(ValueMember) ? item : EditValueHelper.GetValue(item, ValueMember); }
+        public new void SetItemChecked(int index, bool value) => base.SetItemChecked(index, value);
+        public new void SetItemCheckState(int index, CheckState state) => base.SetItemCheckState(index, state);
+        public void CheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, true); }
+        public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
+        public List<object> CheckedItemsValues { get { var r = new List<object>(); foreach (int i in CheckedIndices) r.Add(GetItemValue(i)); return r; } }
+        public void ForceInitialize() { ApplyCheckMember(); }
+        public new Controls.BorderStyles BorderStyle { get; set; }
+        public IStyleController StyleController { get; set; }
+
+        protected override void OnDataSourceChanged(EventArgs e) { base.OnDataSourceChanged(e); ApplyCheckMember(); }
+
+        /// <summary>Sets each box from the row's CheckMember field; checking a box writes the field back.</summary>
+        private void ApplyCheckMember()
+        {
+            if (string.IsNullOrEmpty(checkMember)) return;
+            for (int i = 0; i < Items.Count; i++)
+            {
+                var v = EditValueHelper.GetValue(Items[i], checkMember);
+                base.SetItemChecked(i, v is bool b && b);
+            }
+        }
+
+        protected override void OnItemCheck(ItemCheckEventArgs ice)
+        {
+            base.OnItemCheck(ice);
+            if (!string.IsNullOrEmpty(checkMember) && ice.Index < Items.Count) EditValueHelper.SetValue(Items[ice.Index], checkMember, ice.NewValue == CheckState.Checked);
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { ApplyCheckMember(); }
+    }
+
+    public class CheckedListBoxControl : BaseCheckedListBoxControl
+    {
+    }
+
+    public class ImageListBoxControl : ListBoxControl { }
+}

@@ -1,0 +1,66 @@
+// Stand-in for the DevExpress WinForms suite (conditional formatting rules of grids): the rules keep their settings; nothing is painted.
+using System;
+using System.Drawing;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors
+{
+    public class FormatConditionRuleBase
+    {
+        public bool AllowAnimation { get; set; }
+    }
+
+    public class FormatConditionRuleAppearanceBase : FormatConditionRuleBase
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public string PredefinedName { get; set; } = "";
+    }
+
+    public class FormatConditionRuleExpression : FormatConditionRuleAppearanceBase
+    {
+        public string Expression { get; set; } = "";
+    }
+
+    public class FormatConditionRuleValue : FormatConditionRuleAppearanceBase
+    {
+        public FormatCondition Condition { get; set; }
+        public object Value1 { get; set; }
+        public object Value2 { get; set; }
+        public string Expression { get; set; } = "";
+    }
+    public enum FormatCondition { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+
+    public class FormatConditionRuleDataBar : FormatConditionRuleBase
+    {
+        public string PredefinedName { get; set; } = "";
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceNegative { get; } = new AppearanceObject();
+        public object Minimum { get; set; }
+        public object Maximum { get; set; }
+        public FormatConditionValueType MinimumType { get; set; }
+        public FormatConditionValueType MaximumType { get; set; }
+        public bool DrawAxis { get; set; } = true;
+        public Color AxisColor { get; set; }
+    }
+    public enum FormatConditionValueType { Automatic, Number, Percent }
+
+    public class FormatConditionRuleDataUpdate : FormatConditionRuleAppearanceBase
+    {
+        public FormatConditionDataUpdateTrigger Trigger { get; set; }
+        public int HighlightTime { get; set; } = 400;
+        public FormatConditionRuleIconSet IconSet { get; set; }
+    }
+    public enum FormatConditionDataUpdateTrigger { ValueChanged, ValueIncreased, ValueDecreased, Custom }
+
+    public class FormatConditionRuleIconSet : FormatConditionRuleBase { }
+}
+
+namespace DevExpress.XtraEditors.Helpers
+{
+    public static class FormatPredefinedAppearances
+    {
+        public static System.Collections.Generic.Dictionary<string, AppearanceDefault> Custom { get; } = new System.Collections.Generic.Dictionary<string, AppearanceDefault>();
+        public static void AddCustomFormatAppearance(string name, string description, AppearanceDefault appearance) { Custom[name] = appearance; }
+        public static void AddCustomFormatAppearance(string name, AppearanceDefault appearance) { Custom[name] = appearance; }
+    }
+}

@@ -1,0 +1,246 @@
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraEditors.Popup): the drop-down windows of popup editors.
+// Each form shows its content under the editor and yields the value the editor takes when it closes with acceptance.
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors.Popup
+{
+    public class PopupBaseForm : Form
+    {
+        public PopupBaseForm(PopupBaseEdit ownerEdit)
+        {
+            OwnerEdit = ownerEdit;
+            FormBorderStyle = FormBorderStyle.SizableToolWindow;
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.Manual;
+            KeyPreview = true;
+            ControlBox = false;
+            Text = "";
+        }
+
+        public PopupBaseEdit OwnerEdit { get; }
+        public RepositoryItemPopupBase Properties => OwnerEdit.Properties;
+        public virtual object ResultValue => OwnerEdit.EditValue;
+        public bool IsPopupVisible => Visible;
+
+        /// <summary>Places the form under its editor and shows it.</summary>
+        public virtual void ShowPopupForm()
+        {
+            var size = Properties.PopupFormSize;
+            if (size.Width <= 0) size.Width = Math.Max(OwnerEdit.Width, Properties.PopupFormMinSize.Width > 0 ? Properties.PopupFormMinSize.Width : 150);
+            if (size.Height <= 0) size.Height = Math.Max(DefaultPopupHeight, Properties.PopupFormMinSize.Height);
+            ClientSize = size;
+            try { Location = OwnerEdit.PointToScreen(new Point(0, OwnerEdit.Height)); } catch (Exception) { }
+            var owner = OwnerEdit.FindForm();
+            if (owner != null && owner != this && owner.Visible) Show(owner); else Show();
+            FocusFormControl(ActiveControl);
+        }
+
+        protected virtual int DefaultPopupHeight => 200;
+        public virtual void HidePopupForm() { Hide(); }
+        public virtual void FocusFormControl(Control control) { control?.Focus(); }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.Handled) return;
+            if (e.KeyCode == Keys.Escape) { e.Handled = true; OwnerEdit.CancelPopup(); }
+            else if (e.KeyCode == Keys.Enter) { e.Handled = true; OwnerEdit.ClosePopup(); }
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            // Closing the window only hides it: the editor keeps and reuses its popup.
+            if (e.CloseReason == CloseReason.UserClosing) { e.Cancel = true; OwnerEdit.CancelPopup(); }
+            base.OnFormClosing(e);
+        }
+    }
+
+    /// <summary>Shows the editor's PopupContainerControl; the result comes from QueryResultValue.</summary>
+    public class PopupContainerForm : PopupBaseForm
+    {
+        private Control oldParent;
+        public PopupContainerForm(PopupContainerEdit ownerEdit) : base(ownerEdit) { }
+        public new PopupContainerEdit OwnerEdit => (PopupContainerEdit)base.OwnerEdit;
+        public new RepositoryItemPopupContainerEdit Properties => OwnerEdit.Properties;
+
+        public override object ResultValue
+        {
+            get
+            {
+                var e = new QueryResultValueEventArgs(OwnerEdit.EditValue);
+                Properties.RaiseQueryResultValue(e);
+                return e.Value;
+            }
+        }
+
+        public override void ShowPopupForm()
+        {
+            var content = Properties.PopupControl;
+            if (content != null)
+            {
+                if (content.Parent != this) { oldParent = content.Parent; Controls.Add(content); }
+                content.OwnerEdit = OwnerEdit;
+                content.Location = Point.Empty;
+                if (Properties.PopupFormSize.IsEmpty) Properties.PopupFormSize = content.Size;
+                content.Dock = DockStyle.Fill;
+                content.Visible = true;
+            }
+            base.ShowPopupForm();
+        }
+
+        public override void HidePopupForm()
+        {
+            var content = Properties.PopupControl;
+            base.HidePopupForm();
+            if (content != null && content.Parent == this)
+            {
+                content.Visible = false;
+                content.Dock = DockStyle.None;
+                if (oldParent != null && !oldParent.IsDisposed) oldParent.Controls.Add(content); else Controls.Remove(content);
+            }
+        }
+    }
+
+    /// <summary>Lists rows or items; double click or Enter closes with the chosen one.</summary>
+    public class PopupListForm : PopupBaseForm
+    {
+        protected readonly ListBox List = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
+        private IList rows = new object[0];
+        public PopupListForm(PopupBaseEdit ownerEdit) : base(ownerEdit)
+        {
+            Controls.Add(List);
+            List.DoubleClick += (s, e) => OwnerEdit.ClosePopup();
+        }
+        protected virtual IList GetRows() => new object[0];
+        protected virtual string GetRowText(object row) => row?.ToString() ?? "";
+        protected virtual object GetRowValue(object row) => row;
+        protected virtual bool IsCurrent(object row) => EditValueHelper.ValuesEqual(GetRowValue(row), OwnerEdit.EditValue);
+        public object SelectedRow => List.SelectedIndex >= 0 && List.SelectedIndex < rows.Count ? rows[List.SelectedIndex] : null;
+        public override object ResultValue => List.SelectedIndex >= 0 ? GetRowValue(SelectedRow) : OwnerEdit.EditValue;
+
+        public override void ShowPopupForm()
+        {
+            rows = GetRows();
+            List.BeginUpdate();
+            List.Items.Clear();
+            int current = -1;
+            for (int i = 0; i < rows.Count; i++) { List.Items.Add(GetRowText(rows[i])); if (current < 0 && IsCurrent(rows[i])) current = i; }
+            List.EndUpdate();
+            List.SelectedIndex = current;
+            ActiveControl = List;
+            base.ShowPopupForm();
+        }
+    }
+
+    public class PopupLookUpEditForm : PopupListForm
+    {
+        public PopupLookUpEditForm(LookUpEditBase ownerEdit) : base(ownerEdit) { }
+        public new LookUpEditBase OwnerEdit => (LookUpEditBase)base.OwnerEdit;
+        protected override IList GetRows() => OwnerEdit.GetPopupRows();
+        protected override string GetRowText(object row) => OwnerEdit.Properties.GetRowDisplayText(row);
+        protected override object GetRowValue(object row) => OwnerEdit.Properties.GetRowValue(row);
+    }
+
+    public class PopupGridLookUpEditForm : PopupLookUpEditForm
+    {
+        public PopupGridLookUpEditForm(GridLookUpEditBase ownerEdit) : base(ownerEdit) { }
+    }
+
+    public class PopupSearchLookUpEditForm : PopupGridLookUpEditForm
+    {
+        public PopupSearchLookUpEditForm(SearchLookUpEdit ownerEdit) : base(ownerEdit) { }
+    }
+
+    public class TreeListLookUpEditPopupForm : PopupLookUpEditForm
+    {
+        public TreeListLookUpEditPopupForm(TreeListLookUpEdit ownerEdit) : base(ownerEdit) { }
+    }
+
+    public class PopupListBoxForm : PopupListForm
+    {
+        public PopupListBoxForm(ComboBoxEdit ownerEdit) : base(ownerEdit) { }
+        public new ComboBoxEdit OwnerEdit => (ComboBoxEdit)base.OwnerEdit;
+        protected override IList GetRows() => OwnerEdit.GetItems();
+        protected override string GetRowText(object row) => OwnerEdit.Properties.GetDisplayText(row);
+    }
+
+    /// <summary>Check boxes for the items of a CheckedComboBoxEdit; the result is the checked values joined.</summary>
+    public class CheckedPopupContainerForm : PopupBaseForm
+    {
+        private readonly CheckedListBox list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false };
+        public CheckedPopupContainerForm(CheckedComboBoxEdit ownerEdit) : base(ownerEdit) { Controls.Add(list); }
+        public new CheckedComboBoxEdit OwnerEdit => (CheckedComboBoxEdit)base.OwnerEdit;
+        public override void ShowPopupForm()
+        {
+            var p = OwnerEdit.Properties;
+            p.CheckByEditValue(OwnerEdit.EditValue);
+            list.Items.Clear();
+            foreach (var i in p.Items) list.Items.Add(i.ToString(), i.CheckState == CheckState.Checked);
+            ActiveControl = list;
+            base.ShowPopupForm();
+        }
+        public override object ResultValue
+        {
+            get
+            {
+                var p = OwnerEdit.Properties;
+                for (int i = 0; i < p.Items.Count && i < list.Items.Count; i++) p.Items[i].CheckState = list.GetItemChecked(i) ? CheckState.Checked : CheckState.Unchecked;
+                return p.GetCheckedValuesText();
+            }
+        }
+    }
+
+    public class PopupDateEditForm : PopupBaseForm
+    {
+        private readonly MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1 };
+        public PopupDateEditForm(DateEdit ownerEdit) : base(ownerEdit)
+        {
+            Controls.Add(calendar);
+            calendar.DateSelected += (s, e) => OwnerEdit.ClosePopup();
+        }
+        protected override int DefaultPopupHeight => calendar.Height;
+        public override void ShowPopupForm()
+        {
+            if (OwnerEdit.EditValue is DateTime d && d >= calendar.MinDate && d <= calendar.MaxDate) calendar.SetDate(d);
+            Properties.PopupFormSize = calendar.Size;
+            base.ShowPopupForm();
+        }
+        public override object ResultValue
+        {
+            get
+            {
+                var picked = calendar.SelectionStart.Date;
+                return OwnerEdit.EditValue is DateTime old ? picked + old.TimeOfDay : picked;
+            }
+        }
+    }
+
+    public class TimeSpanEditDropDownForm : PopupBaseForm
+    {
+        public TimeSpanEditDropDownForm(TimeSpanEdit ownerEdit) : base(ownerEdit) { }
+    }
+
+    public class PopupGalleryEditForm : PopupBaseForm
+    {
+        public PopupGalleryEditForm(PopupGalleryEdit ownerEdit) : base(ownerEdit) { }
+    }
+
+    public class BlobBasePopupForm : PopupBaseForm
+    {
+        public BlobBasePopupForm(BlobBaseEdit ownerEdit) : base(ownerEdit) { }
+    }
+
+    public class PopupMemoExForm : BlobBasePopupForm
+    {
+        private readonly TextBox memo = new TextBox { Multiline = true, Dock = DockStyle.Fill, ScrollBars = ScrollBars.Vertical };
+        public PopupMemoExForm(MemoExEdit ownerEdit) : base(ownerEdit) { Controls.Add(memo); }
+        public override void ShowPopupForm() { memo.Text = OwnerEdit.EditValue?.ToString() ?? ""; ActiveControl = memo; base.ShowPopupForm(); }
+        public override object ResultValue => memo.Text;
+    }
+}

@@ -1,0 +1,349 @@
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraGrid.GridControl): holds the data source and the views; its MainView is shown
+// in a DataGridView in virtual mode (cells read and written through the view), whose current row, clicks and keys go back to the view.
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid
+{
+    public class ViewRepositoryCollection : Collection<BaseView>
+    {
+        private readonly GridControl grid;
+        internal ViewRepositoryCollection(GridControl grid) { this.grid = grid; }
+        public void AddRange(BaseView[] views) { foreach (var v in views) if (!Contains(v)) Add(v); }
+        protected override void InsertItem(int index, BaseView item) { base.InsertItem(index, item); if (item.GridControl == null) item.GridControl = grid; }
+    }
+
+    public class GridControlNavigator : ControlNavigator
+    {
+    }
+
+    public class GridControl : Control, ISupportInitialize
+    {
+        public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
+        public const int AutoFilterRowHandle = int.MinValue + 2;
+
+        private readonly DataGridView display;
+        private object dataSource;
+        private string dataMember = "";
+        private BaseView mainView;
+        private BindingContext ownContext;
+        private int initCount, updateCount;
+        private bool syncingCell, updatingDisplay;
+
+        public GridControl()
+        {
+            ViewCollection = new ViewRepositoryCollection(this);
+            display = new DataGridView
+            {
+                Dock = DockStyle.Fill, VirtualMode = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+                AutoGenerateColumns = false, RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                MultiSelect = false, ReadOnly = true, BackgroundColor = SystemColors.Window
+            };
+            display.CellValueNeeded += OnCellValueNeeded;
+            display.CellValuePushed += OnCellValuePushed;
+            display.CurrentCellChanged += OnCurrentCellChanged;
+            display.CellMouseClick += (s, e) => OnCellMouse(e, false);
+            display.CellMouseDoubleClick += (s, e) => OnCellMouse(e, true);
+            display.DataError += (s, e) => e.ThrowException = false;
+            display.MouseDown += (s, e) => { (mainView as BaseView)?.RaiseMouseDown(e); OnMouseDown(e); };
+            display.MouseUp += (s, e) => { mainView?.RaiseMouseUp(e); OnMouseUp(e); };
+            display.MouseMove += (s, e) => { mainView?.RaiseMouseMove(e); OnMouseMove(e); };
+            display.MouseClick += (s, e) => OnMouseClick(e);
+            display.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
+            display.KeyDown += (s, e) => { mainView?.RaiseKeyDown(e); if (!e.Handled) OnKeyDown(e); };
+            display.KeyUp += (s, e) => { mainView?.RaiseKeyUp(e); if (!e.Handled) OnKeyUp(e); };
+            display.KeyPress += (s, e) => { mainView?.RaiseKeyPress(e); if (!e.Handled) OnKeyPress(e); };
+            display.GotFocus += (s, e) => mainView?.RaiseGotFocus();
+            display.LostFocus += (s, e) => mainView?.RaiseLostFocus();
+            Controls.Add(display);
+            Size = new Size(400, 200);
+        }
+
+        [AttributeProvider(typeof(IListSource))]
+        public virtual object DataSource
+        {
+            get => dataSource;
+            set { dataSource = value; BindViews(); }
+        }
+
+        public string DataMember { get => dataMember; set { dataMember = value ?? ""; BindViews(); } }
+
+        /// <summary>The view shown; a GridView is made when none was given.</summary>
+        public BaseView MainView
+        {
+            get
+            {
+                if (mainView == null && !DesignMode)
+                {
+                    mainView = CreateDefaultView();
+                    if (!ViewCollection.Contains(mainView)) ViewCollection.Add(mainView);
+                    mainView.GridControl = this;
+                }
+                return mainView;
+            }
+            set
+            {
+                if (mainView == value) return;
+                mainView = value;
+                if (value != null)
+                {
+                    if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
+                    if (value.GridControl != this) value.GridControl = this; else (value as ColumnView)?.BindToGrid();
+                }
+                UpdateDisplay();
+            }
+        }
+
+        protected virtual BaseView CreateDefaultView() => new GridView();
+        public BaseView DefaultView => MainView;
+        public BaseView FocusedView { get => MainView; set { } }
+        public ViewRepositoryCollection ViewCollection { get; }
+        public ViewRepositoryCollection Views => ViewCollection;
+        public GridLevelTree LevelTree { get; } = new GridLevelTree();
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public PersistentRepository ExternalRepository { get; set; }
+        public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
+        public bool UseEmbeddedNavigator { get; set; }
+        public bool ShowOnlyPredefinedDetails { get; set; }
+        public bool UseDisabledStatePainter { get; set; } = true;
+        public bool IsPrintingAvailable => false;
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public Registrator.InfoCollection AvailableViews { get; } = new Registrator.InfoCollection();
+        public Utils.DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
+        public bool IsLoading => initCount > 0;
+        public bool IsDesignMode => DesignMode;
+
+        /// <summary>The BindingContext the views take the source's rows from (the form's, else one of the grid's own).</summary>
+        internal BindingContext GetBindingContext() => BindingContext ?? (ownContext ?? (ownContext = new BindingContext()));
+
+        protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); BindViews(); }
+
+        private void BindViews()
+        {
+            if (initCount > 0) return;
+            foreach (var v in ViewCollection.OfType<ColumnView>().ToList()) if (v == mainView || mainView == null) v.BindToGrid();
+            if (mainView == null && dataSource != null) (MainView as ColumnView)?.BindToGrid();
+            UpdateDisplay();
+        }
+
+        /// <summary>Reads the source again (for lists that do not report their changes).</summary>
+        public void RefreshDataSource()
+        {
+            foreach (var v in ViewCollection.OfType<ColumnView>())
+            {
+                var cm = v.DataController.CurrencyManager;
+                if (cm != null) cm.Refresh(); else v.BindToGrid();
+                v.RefreshData();
+            }
+            UpdateDisplay();
+        }
+
+        public void ForceInitialize() { initCount = 0; BindViews(); }
+        public void BeginInit() { initCount++; }
+        public void EndInit() { if (initCount > 0 && --initCount == 0) BindViews(); }
+        public void BeginUpdate() { updateCount++; }
+        public void EndUpdate() { if (updateCount > 0 && --updateCount == 0) UpdateDisplay(); }
+        public BaseView GetViewAt(Point pt) => MainView;
+        public void ShowPrintPreview() { }
+        public void ShowRibbonPrintPreview() { }
+        public void Print() { }
+        public void ExportToXlsx(string path) { }
+        public void ExportToXls(string path) { }
+        public void ExportToPdf(string path) { }
+
+        /// <summary>Writes the shown rows and columns as tab-separated text.</summary>
+        public void ExportToText(string path)
+        {
+            if (!(MainView is ColumnView v)) return;
+            var cols = v.VisibleColumns.ToList();
+            using (var w = new StreamWriter(path))
+            {
+                w.WriteLine(string.Join("\t", cols.Select(c => c.GetCaption())));
+                for (int h = 0; h < v.RowCount; h++) w.WriteLine(string.Join("\t", cols.Select(c => v.GetRowCellDisplayText(h, c))));
+            }
+        }
+        public void ExportToCsv(string path) => ExportToText(path);
+
+        public new void Focus() { display.Focus(); }
+        public new bool Focused => display.Focused;
+
+        /// <summary>Shows the MainView's visible columns and rows.</summary>
+        internal void UpdateDisplay()
+        {
+            if (updatingDisplay || updateCount > 0 || initCount > 0) return;
+            updatingDisplay = true;
+            try
+            {
+                var view = mainView as ColumnView;
+                var cols = view?.VisibleColumns.ToList() ?? new System.Collections.Generic.List<GridColumn>();
+                bool same = display.Columns.Count == cols.Count;
+                for (int i = 0; same && i < cols.Count; i++) same = display.Columns[i].Tag == cols[i];
+                if (!same)
+                {
+                    display.RowCount = 0;
+                    display.Columns.Clear();
+                    foreach (var c in cols)
+                        display.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = c.GetCaption(), Name = c.FieldName, Width = Math.Max(20, c.Width), Tag = c, SortMode = DataGridViewColumnSortMode.NotSortable });
+                }
+                for (int i = 0; i < cols.Count; i++)
+                {
+                    display.Columns[i].HeaderText = cols[i].GetCaption();
+                    display.Columns[i].ReadOnly = !cols[i].OptionsColumn.AllowEdit || cols[i].OptionsColumn.ReadOnly;
+                }
+                display.ReadOnly = view == null || !view.Editable;
+                int rows = cols.Count == 0 || view == null ? 0 : view.RowCount;
+                if (display.RowCount != rows) display.RowCount = rows;
+                display.Invalidate();
+                if (view != null) SyncCurrentCell(view);
+            }
+            finally { updatingDisplay = false; }
+        }
+
+        internal void InvalidateRow(int rowHandle) { if (rowHandle >= 0 && rowHandle < display.RowCount) display.InvalidateRow(rowHandle); }
+
+        internal void MakeRowVisible(int rowHandle)
+        {
+            if (rowHandle < 0 || rowHandle >= display.RowCount) return;
+            try { display.FirstDisplayedScrollingRowIndex = rowHandle; } catch (InvalidOperationException) { }
+        }
+
+        internal void OnViewFocusedRowChanged(ColumnView view) { if (view == mainView && !updatingDisplay) SyncCurrentCell(view); }
+
+        private void SyncCurrentCell(ColumnView view)
+        {
+            if (syncingCell) return;
+            int row = view.FocusedRowHandle;
+            syncingCell = true;
+            try
+            {
+                if (row >= 0 && row < display.RowCount && display.ColumnCount > 0)
+                {
+                    int col = display.CurrentCell?.ColumnIndex ?? 0;
+                    if (display.CurrentCell == null || display.CurrentCell.RowIndex != row) display.CurrentCell = display[Math.Max(0, col), row];
+                }
+            }
+            catch (InvalidOperationException) { }
+            finally { syncingCell = false; }
+        }
+
+        private void OnCurrentCellChanged(object sender, EventArgs e)
+        {
+            if (syncingCell || updatingDisplay || !(mainView is ColumnView view) || display.CurrentCell == null) return;
+            syncingCell = true;
+            try
+            {
+                view.FocusedRowHandle = display.CurrentCell.RowIndex;
+                view.FocusedColumn = display.Columns[display.CurrentCell.ColumnIndex].Tag as GridColumn;
+            }
+            finally { syncingCell = false; }
+            if (view.FocusedRowHandle != display.CurrentCell.RowIndex) SyncCurrentCell(view);
+        }
+
+        private void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            if (mainView is ColumnView view && display.Columns[e.ColumnIndex].Tag is GridColumn c)
+                e.Value = view.GetRowCellDisplayText(e.RowIndex, c);
+        }
+
+        private void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
+        {
+            if (!(mainView is ColumnView view) || !(display.Columns[e.ColumnIndex].Tag is GridColumn c)) return;
+            object value = e.Value;
+            var lookup = c.ColumnEdit as RepositoryItemLookUpEditBase;
+            if (lookup != null && value is string text) value = lookup.GetKeyValueByDisplayText(text);
+            else try { value = EditValueHelper.ConvertTo(value, c.ColumnType); } catch (Exception) { }
+            view.SetRowCellValue(e.RowIndex, c, value);
+        }
+
+        private void OnCellMouse(DataGridViewCellMouseEventArgs e, bool doubleClick)
+        {
+            if (!(mainView is ColumnView view) || e.RowIndex < 0) return;
+            var column = e.ColumnIndex >= 0 ? display.Columns[e.ColumnIndex].Tag as GridColumn : null;
+            var rect = display.GetCellDisplayRectangle(Math.Max(0, e.ColumnIndex), e.RowIndex, false);
+            var me = new MouseEventArgs(e.Button, e.Clicks, rect.X + e.X, rect.Y + e.Y, e.Delta);
+            if (e.Button == MouseButtons.Right && !doubleClick) view.OnRowRightClick(e.RowIndex, column, me);
+            else view.OnRowClick(e.RowIndex, column, me, doubleClick);
+        }
+
+        internal int RowAt(Point pt)
+        {
+            var hit = display.HitTest(pt.X, pt.Y);
+            return hit.RowIndex >= 0 ? hit.RowIndex : InvalidRowHandle;
+        }
+
+        /// <summary>What is under a point of the display: a cell, a row or a column header.</summary>
+        internal GridHitInfo CalcGridHitInfo(GridView view, Point pt)
+        {
+            var hit = display.HitTest(pt.X, pt.Y);
+            var info = new GridHitInfo { View = view, HitPoint = pt, IsValid = true };
+            var column = hit.ColumnIndex >= 0 ? display.Columns[hit.ColumnIndex].Tag as GridColumn : null;
+            switch (hit.Type)
+            {
+                case DataGridViewHitTestType.Cell: info.HitTest = GridHitTest.RowCell; info.RowHandle = hit.RowIndex; info.Column = column; break;
+                case DataGridViewHitTestType.RowHeader: info.HitTest = GridHitTest.RowIndicator; info.RowHandle = hit.RowIndex; break;
+                case DataGridViewHitTestType.ColumnHeader: info.HitTest = GridHitTest.Column; info.Column = column; break;
+                default: info.HitTest = GridHitTest.None; break;
+            }
+            return info;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) foreach (var v in ViewCollection.ToList()) v.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Registrator
+{
+    public class BaseInfoRegistrator
+    {
+        public virtual string ViewName => "BaseView";
+        public virtual BaseView CreateView(GridControl grid) => null;
+        public virtual Views.Base.ViewInfo.BaseViewInfo CreateViewInfo(BaseView view) => new Views.Base.ViewInfo.BaseViewInfo(view);
+        public virtual Views.Base.Handler.BaseViewHandler CreateHandler(BaseView view) => new Views.Base.Handler.BaseViewHandler(view);
+    }
+
+    public class GridInfoRegistrator : BaseInfoRegistrator
+    {
+        public override string ViewName => "GridView";
+        public override BaseView CreateView(GridControl grid) => new GridView(grid);
+    }
+
+    public class TileViewInfoRegistrator : BaseInfoRegistrator
+    {
+        public override string ViewName => "TileView";
+        public override BaseView CreateView(GridControl grid) => new Views.Tile.TileView(grid);
+    }
+
+    public class InfoCollection : Collection<BaseInfoRegistrator>
+    {
+        public BaseInfoRegistrator this[string viewName] { get { foreach (var r in this) if (r.ViewName == viewName) return r; return null; } }
+    }
+}
+
+namespace DevExpress.XtraGrid
+{
+    public class EditForm : Panel
+    {
+    }
+
+    public class GridSplitContainer : SplitContainer
+    {
+        public GridControl Grid { get; set; }
+        public void Initialize() { }
+    }
+}

@@ -1,0 +1,113 @@
+// Stand-in for the DevExpress WinForms suite (grid summaries and format rules): a summary computes its value over the view's rows.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using DevExpress.Data;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid
+{
+    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+
+    public class GridSummaryItem
+    {
+        public GridSummaryItem() { }
+        public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) { SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat; }
+        public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
+        public string FieldName { get; set; } = "";
+        public string DisplayFormat { get; set; } = "";
+        public object Tag { get; set; }
+        public SummaryMode Mode { get; set; }
+        internal GridColumn Column { get; set; }
+        internal Views.Base.ColumnView View => Column?.View;
+
+        /// <summary>The summary over the view's rows: Sum, Count, Min, Max or Average of the field.</summary>
+        public object SummaryValue
+        {
+            get
+            {
+                var view = View;
+                if (view == null) return null;
+                string field = string.IsNullOrEmpty(FieldName) ? Column?.FieldName : FieldName;
+                var values = new List<object>();
+                for (int h = 0; h < view.RowCount; h++) values.Add(view.GetRowCellValue(h, field));
+                switch (SummaryType)
+                {
+                    case SummaryItemType.Count: return values.Count;
+                    case SummaryItemType.Sum: return values.Where(v => v != null && !(v is DBNull)).Sum(v => Convert.ToDecimal(v));
+                    case SummaryItemType.Average: var nums = values.Where(v => v != null && !(v is DBNull)).Select(v => Convert.ToDecimal(v)).ToList(); return nums.Count == 0 ? (object)null : nums.Average();
+                    case SummaryItemType.Min: return values.Where(v => v != null && !(v is DBNull)).OrderBy(v => v).FirstOrDefault();
+                    case SummaryItemType.Max: return values.Where(v => v != null && !(v is DBNull)).OrderByDescending(v => v).FirstOrDefault();
+                    default: return null;
+                }
+            }
+        }
+
+        public string GetDisplayText(object value) => string.IsNullOrEmpty(DisplayFormat) ? value?.ToString() ?? "" : string.Format(DisplayFormat, value);
+    }
+
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
+        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
+        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat, object tag) : base(summaryType, fieldName, displayFormat) { Tag = tag; }
+    }
+
+    public class GridColumnSummaryItemCollection : Collection<GridColumnSummaryItem>
+    {
+        public void AddRange(GridColumnSummaryItem[] items) { foreach (var i in items) Add(i); }
+        public GridColumnSummaryItem Add(SummaryItemType type, string fieldName, string displayFormat) { var i = new GridColumnSummaryItem(type, fieldName, displayFormat); Add(i); return i; }
+    }
+
+    public class GridGroupSummaryItem : GridSummaryItem
+    {
+        public GridGroupSummaryItem() { }
+        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat) : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
+        public GridColumn ShowInGroupColumnFooter { get; set; }
+    }
+
+    public class GridGroupSummaryItemCollection : Collection<GridGroupSummaryItem>
+    {
+        internal Views.Base.ColumnView View;
+        public void AddRange(GridGroupSummaryItem[] items) { foreach (var i in items) Add(i); }
+        public GridGroupSummaryItem Add(SummaryItemType type, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
+        { var i = new GridGroupSummaryItem(type, fieldName, showInGroupColumnFooter, displayFormat); Add(i); return i; }
+        public GridGroupSummaryItem Add(SummaryItemType type, string fieldName, GridColumn showInGroupColumnFooter) => Add(type, fieldName, showInGroupColumnFooter, "");
+        protected override void InsertItem(int index, GridGroupSummaryItem item) { if (View != null) item.Column = View.Columns.ColumnByFieldName(item.FieldName); base.InsertItem(index, item); }
+    }
+
+    public class GridFormatRule
+    {
+        public string Name { get; set; } = "";
+        public GridColumn Column { get; set; }
+        public GridColumn ColumnApplyTo { get; set; }
+        public bool ApplyToRow { get; set; }
+        public bool Enabled { get; set; } = true;
+        public bool StopIfTrue { get; set; }
+        public object Tag { get; set; }
+        public XtraEditors.FormatConditionRuleBase Rule { get; set; }
+    }
+
+    public class GridFormatRuleCollection : Collection<GridFormatRule>
+    {
+        public void AddRange(GridFormatRule[] rules) { foreach (var r in rules) Add(r); }
+        public GridFormatRule this[string name] { get { foreach (var r in this) if (r.Name == name) return r; return null; } }
+    }
+
+    public class GridLevelNode
+    {
+        public string RelationName { get; set; } = "";
+        public Views.Base.BaseView LevelTemplate { get; set; }
+        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
+    }
+
+    public class GridLevelNodeCollection : Collection<GridLevelNode>
+    {
+        public void AddRange(GridLevelNode[] nodes) { foreach (var n in nodes) Add(n); }
+        public GridLevelNode Add(string relationName, Views.Base.BaseView template) { var n = new GridLevelNode { RelationName = relationName, LevelTemplate = template }; Add(n); return n; }
+    }
+
+    public class GridLevelTree : GridLevelNode { }
+}

@@ -1,0 +1,786 @@
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraGrid.Views.Base.BaseView and ColumnView): a view over the rows of its grid's
+// data source. Row handles, the focused row (kept with the CurrencyManager position), cell reading and writing, new rows, selection,
+// filter and sort, and the events raised along the way work; drawing is left to the grid's display.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Data.Filtering;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class BaseView : Component, ISupportInitialize
+    {
+        private GridControl gridControl;
+        private int lockUpdate;
+
+        public BaseView() { }
+
+        public GridControl GridControl
+        {
+            get => gridControl;
+            set { if (gridControl == value) return; gridControl = value; OnGridControlChanged(); }
+        }
+
+        protected virtual void OnGridControlChanged() { }
+        protected virtual string ViewName => "BaseView";
+        public string BaseInfoName => ViewName;
+        public string Name { get; set; } = "";
+        public object Tag { get; set; }
+        public string ViewCaption { get; set; } = "";
+        public bool IsDetailView => false;
+        public BaseView ParentView => null;
+        public object SourceRow => null;
+        public int SourceRowHandle => GridControl.InvalidRowHandle;
+        public bool IsLockUpdate => lockUpdate > 0;
+        public bool IsLoading { get; private set; }
+        public virtual object DataSource => GridControl?.DataSource;
+        public virtual bool Editable => false;
+        public bool IsFocusedView => GridControl?.FocusedView == this;
+        public LookAndFeel.UserLookAndFeel LookAndFeel => GridControl?.LookAndFeel;
+        public virtual bool IsEditing => false;
+
+        public event EventHandler Click;
+        public event EventHandler DoubleClick;
+        public event KeyEventHandler KeyDown;
+        public event KeyEventHandler KeyUp;
+        public event KeyPressEventHandler KeyPress;
+        public event MouseEventHandler MouseDown;
+        public event MouseEventHandler MouseUp;
+        public event MouseEventHandler MouseMove;
+        public event EventHandler MouseEnter;
+        public event EventHandler MouseLeave;
+        public event EventHandler GotFocus;
+        public event EventHandler LostFocus;
+        public event EventHandler DataSourceChanged;
+        public event EventHandler Layout;
+
+        internal protected void RaiseClick(EventArgs e) { Click?.Invoke(this, e); }
+        internal protected void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
+        internal protected void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
+        internal protected void RaiseKeyUp(KeyEventArgs e) { KeyUp?.Invoke(this, e); }
+        internal protected void RaiseKeyPress(KeyPressEventArgs e) { KeyPress?.Invoke(this, e); }
+        internal protected void RaiseMouseDown(MouseEventArgs e) { MouseDown?.Invoke(this, e); }
+        internal protected void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, e); }
+        internal protected void RaiseMouseMove(MouseEventArgs e) { MouseMove?.Invoke(this, e); }
+        internal protected void RaiseGotFocus() { GotFocus?.Invoke(this, EventArgs.Empty); }
+        internal protected void RaiseLostFocus() { LostFocus?.Invoke(this, EventArgs.Empty); }
+        protected void RaiseDataSourceChanged() { DataSourceChanged?.Invoke(this, EventArgs.Empty); }
+        protected void RaiseLayout() { Layout?.Invoke(this, EventArgs.Empty); }
+
+        public virtual void BeginUpdate() { lockUpdate++; }
+        public virtual void EndUpdate() { if (--lockUpdate <= 0) { lockUpdate = 0; LayoutChanged(); } }
+        public void CancelUpdate() { if (lockUpdate > 0) lockUpdate--; }
+        public virtual void BeginDataUpdate() { BeginUpdate(); }
+        public virtual void EndDataUpdate() { EndUpdate(); }
+        public virtual void BeginInit() { IsLoading = true; }
+        public virtual void EndInit() { IsLoading = false; }
+        public virtual void BeginSort() { BeginUpdate(); }
+        public virtual void EndSort() { EndUpdate(); }
+        public virtual void LayoutChanged() { if (lockUpdate == 0) GridControl?.UpdateDisplay(); }
+        public virtual void RefreshData() { LayoutChanged(); }
+        public virtual void Invalidate() { GridControl?.Invalidate(); }
+        public void Focus() { GridControl?.Focus(); }
+        public virtual object GetRow(int rowHandle) => null;
+        public virtual BaseHitInfo CalcHitInfo(Point pt) => new BaseHitInfo();
+        public virtual void ShowEditor() { }
+        public virtual void HideEditor() { }
+        public virtual void CloseEditor() { }
+        public virtual bool PostEditor() => true;
+        public virtual bool ValidateEditor() => true;
+        public virtual void ShowPrintPreview() { }
+        public virtual void ShowRibbonPrintPreview() { }
+        public virtual void Print() { }
+        public virtual void ExportToXlsx(string path) { }
+        public virtual void ExportToXls(string path) { }
+        public virtual void ExportToPdf(string path) { }
+        public virtual void ExportToCsv(string path) { }
+
+        /// <summary>Layout saving keeps no state; restoring from a stream leaves the view as it is.</summary>
+        public virtual void SaveLayoutToXml(string path) { }
+        public virtual void RestoreLayoutFromXml(string path) { }
+        public virtual void SaveLayoutToStream(Stream stream) { }
+        public virtual void RestoreLayoutFromStream(Stream stream) { }
+        public virtual void SaveLayoutToRegistry(string path) { }
+        public virtual void RestoreLayoutFromRegistry(string path) { }
+        public void SaveLayoutToXml(string path, OptionsLayoutBase options) { }
+        public void RestoreLayoutFromXml(string path, OptionsLayoutBase options) { }
+        public void SaveLayoutToStream(Stream stream, OptionsLayoutBase options) { }
+        public void RestoreLayoutFromStream(Stream stream, OptionsLayoutBase options) { }
+
+        public ViewInfo.BaseViewInfo GetViewInfo() => CreateViewInfoCore();
+        protected virtual ViewInfo.BaseViewInfo CreateViewInfoCore() => new ViewInfo.BaseViewInfo(this);
+        protected virtual Handler.BaseViewHandler CreateHandler() => new Handler.BaseViewHandler(this);
+    }
+
+    public class OptionsLayoutBase { }
+    public class OptionsLayoutGrid : OptionsLayoutBase
+    {
+        public bool StoreAllOptions { get; set; }
+        public bool StoreAppearance { get; set; }
+        public bool StoreDataSettings { get; set; } = true;
+        public bool StoreVisualOptions { get; set; } = true;
+        public OptionsColumnLayout Columns { get; } = new OptionsColumnLayout();
+    }
+    public class OptionsColumnLayout
+    {
+        public bool StoreAllOptions { get; set; }
+        public bool AddNewColumns { get; set; } = true;
+        public bool RemoveOldColumns { get; set; } = true;
+        public bool StoreLayout { get; set; } = true;
+    }
+
+    public class BaseHitInfo
+    {
+        public Point HitPoint { get; set; }
+        public bool IsValid { get; set; }
+    }
+
+    public class ColumnViewOptionsBehavior
+    {
+        public bool Editable { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AutoPopulateColumns { get; set; } = true;
+        public bool AutoSelectAllInEditor { get; set; } = true;
+        public bool FocusLeaveOnTab { get; set; }
+        public bool KeepFocusedRowOnUpdate { get; set; } = true;
+        public bool ImmediateUpdateRowPosition { get; set; } = true;
+        public bool CacheValuesOnRowUpdating { get; set; }
+        public EditorShowMode EditorShowMode { get; set; }
+        public bool AllowIncrementalSearch { get; set; }
+        public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
+        public DefaultBoolean AllowDeleteRows { get; set; }
+        public DefaultBoolean AllowAddRows { get; set; }
+        public bool AutoUpdateTotalSummary { get; set; } = true;
+    }
+
+    public class ColumnViewOptionsSelection
+    {
+        public bool MultiSelect { get; set; }
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+        public bool EnableAppearanceFocusedRow { get; set; } = true;
+        public bool EnableAppearanceHideSelection { get; set; } = true;
+        public bool InvertSelection { get; set; }
+    }
+
+    public class ColumnViewOptionsView
+    {
+        public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+        public bool ShowViewCaption { get; set; }
+        public bool EnableAppearanceEvenRow { get; set; }
+        public bool EnableAppearanceOddRow { get; set; }
+    }
+
+    public class ColumnViewOptionsFind
+    {
+        public bool AlwaysVisible { get; set; }
+        public bool AllowFindPanel { get; set; } = true;
+        public bool ShowCloseButton { get; set; } = true;
+        public bool ShowFindButton { get; set; } = true;
+        public bool ShowClearButton { get; set; } = true;
+        public int FindDelay { get; set; } = 1000;
+        public string FindNullPrompt { get; set; }
+        public FindMode FindMode { get; set; }
+        public FindPanelBehavior Behavior { get; set; }
+        public FilterCondition Condition { get; set; }
+        public bool HighlightFindResults { get; set; } = true;
+        public string FindFilterColumns { get; set; } = "*";
+        public bool ClearFindOnClose { get; set; } = true;
+    }
+    public enum FindMode { Default, Always, FindClick }
+    public enum FindPanelBehavior { Default, Filter, Search }
+    public enum FilterCondition { Default, Contains, StartsWith, Like, Equals }
+
+    public class ColumnViewOptionsFilter
+    {
+        public bool AllowFilterEditor { get; set; } = true;
+        public bool AllowColumnMRUFilterList { get; set; } = true;
+        public bool AllowMRUFilterList { get; set; } = true;
+        public bool UseNewCustomFilterDialog { get; set; }
+        public DefaultBoolean AllowFilterIncrementalSearch { get; set; }
+        public int ColumnFilterPopupRowCount { get; set; } = 20;
+    }
+
+    public class ColumnView : BaseView
+    {
+        private BaseGridController controller;
+        private int focusedRowHandle = GridControl.InvalidRowHandle;
+        private GridColumn focusedColumn;
+        private readonly SortedSet<int> selectedRows = new SortedSet<int>();
+        private readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
+        private readonly Dictionary<GridColumn, object> autoFilterValues = new Dictionary<GridColumn, object>();
+        private string activeFilterString = "";
+        private string findFilterText = "";
+        private bool activeFilterEnabled = true;
+        private bool rowModified;
+        private bool syncingPosition;
+        private int lastRowCount = -1;
+
+        public ColumnView()
+        {
+            Columns = new GridColumnCollection(this);
+            SortInfo = new GridColumnSortInfoCollection { View = this };
+        }
+        public ColumnView(GridControl grid) : this() { GridControl = grid; }
+
+        protected override string ViewName => "ColumnView";
+        public GridColumnCollection Columns { get; }
+        public GridColumnSortInfoCollection SortInfo { get; }
+        public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
+        public ColumnViewOptionsBehavior OptionsBehavior => OptionsBehaviorCore;
+        protected virtual ColumnViewOptionsBehavior OptionsBehaviorCore { get; } = new ColumnViewOptionsBehavior();
+        public ColumnViewOptionsSelection OptionsSelection => OptionsSelectionCore;
+        protected virtual ColumnViewOptionsSelection OptionsSelectionCore { get; } = new ColumnViewOptionsSelection();
+        public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
+        public ColumnViewOptionsFilter OptionsFilter { get; } = new ColumnViewOptionsFilter();
+        public OptionsLayoutGrid OptionsLayout { get; } = new OptionsLayoutGrid();
+        public AppearanceObject PaintAppearance { get; } = new AppearanceObject();
+
+        /// <summary>The rows of the grid's data source; made by CreateDataController.</summary>
+        public BaseGridController DataController
+        {
+            get
+            {
+                if (controller == null)
+                {
+                    controller = CreateDataController();
+                    controller.RowFilter = FitRow;
+                    controller.DataSourceChanged += (s, e) => OnDataController_DataSourceChanged(s, e);
+                    controller.ListChanged += OnControllerListChanged;
+                    controller.PositionChanged += (s, e) => { if (!syncingPosition) OnCurrentControllerRowChanged(new CurrentRowEventArgs(focusedRowHandle, controller.GetControllerRowHandle(controller.CurrentListSourceIndex))); };
+                }
+                return controller;
+            }
+        }
+
+        protected virtual BaseGridController CreateDataController() => new CurrencyDataController();
+
+        protected override void OnGridControlChanged() { BindToGrid(); }
+
+        internal void BindToGrid()
+        {
+            var grid = GridControl;
+            if (grid == null) { DataController.SetDataSource(null, null, null); return; }
+            if (grid.MainView != this && grid.MainView != null && !grid.ViewCollection.Contains(this)) return;
+            DataController.SetDataSource(grid.GetBindingContext(), grid.DataSource, grid.DataMember);
+        }
+
+        /// <summary>Runs when the grid's data source changes: columns are made if there are none, the first row is focused.</summary>
+        protected virtual void OnDataController_DataSourceChanged(object sender, EventArgs e)
+        {
+            if (OptionsBehavior.AutoPopulateColumns && Columns.Count == 0 && DataController.IsReady) PopulateColumns();
+            ApplySort();
+            RaiseDataSourceChanged();
+            lastRowCount = RowCount;
+            int position = DataController.GetControllerRowHandle(DataController.CurrentListSourceIndex);
+            SetFocusedRowHandleCore(RowCount == 0 ? GridControl.InvalidRowHandle : (position >= 0 ? position : 0));
+            LayoutChanged();
+        }
+
+        /// <summary>Runs when the source's current row moves (a BindingSource's Position...): that row gets the focus.</summary>
+        protected virtual void OnCurrentControllerRowChanged(CurrentRowEventArgs e)
+        {
+            if (e.NewRow >= 0) SetFocusedRowHandleCore(e.NewRow);
+        }
+
+        private void OnControllerListChanged(object sender, EventArgs e)
+        {
+            if (RowCount != lastRowCount) { lastRowCount = RowCount; OnRowCountChanged(); }
+            if (focusedRowHandle >= RowCount) SetFocusedRowHandleCore(RowCount - 1 >= 0 ? RowCount - 1 : GridControl.InvalidRowHandle);
+            else if (focusedRowHandle == GridControl.InvalidRowHandle && RowCount > 0) SetFocusedRowHandleCore(0);
+            LayoutChanged();
+        }
+
+        protected virtual void OnRowCountChanged() { RowCountChanged?.Invoke(this, EventArgs.Empty); }
+
+        public override object DataSource => DataController.DataSource;
+        public int RowCount => DataController.VisibleCount;
+        public int DataRowCount => DataController.VisibleCount;
+        public override bool Editable => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
+
+        public int FocusedRowHandle
+        {
+            get => focusedRowHandle;
+            set
+            {
+                if (value == GridControl.InvalidRowHandle || value == GridControl.NewItemRowHandle || value == GridControl.AutoFilterRowHandle) { SetFocusedRowHandleCore(value); return; }
+                if (RowCount == 0) { SetFocusedRowHandleCore(GridControl.InvalidRowHandle); return; }
+                SetFocusedRowHandleCore(Math.Max(0, Math.Min(RowCount - 1, value)));
+            }
+        }
+
+        /// <summary>Moves the focus; leaving a changed row validates it first (ValidateRow, RowUpdated).</summary>
+        protected void SetFocusedRowHandleCore(int value)
+        {
+            if (value == focusedRowHandle) return;
+            if (rowModified && IsValidRowHandle(focusedRowHandle) && !UpdateCurrentRow()) return;
+            int prev = focusedRowHandle;
+            focusedRowHandle = value;
+            if (!OptionsSelection.MultiSelect) { selectedRows.Clear(); if (value >= 0) selectedRows.Add(value); }
+            if (value >= 0)
+            {
+                syncingPosition = true;
+                try { DataController.CurrentListSourceIndex = DataController.GetListSourceRowIndex(value); }
+                finally { syncingPosition = false; }
+            }
+            OnFocusedRowChanged(prev, value);
+        }
+
+        protected virtual void OnFocusedRowChanged(int prev, int focused)
+        {
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
+            FocusedRowObjectChanged?.Invoke(this, new FocusedRowObjectChangedEventArgs(focused, GetRow(focused)));
+            GridControl?.OnViewFocusedRowChanged(this);
+        }
+
+        public GridColumn FocusedColumn
+        {
+            get => focusedColumn ?? VisibleColumns.FirstOrDefault();
+            set
+            {
+                if (focusedColumn == value) return;
+                var prev = focusedColumn;
+                focusedColumn = value;
+                FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, value));
+            }
+        }
+
+        public IEnumerable<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex);
+        public GridColumn GetVisibleColumn(int visibleIndex) => VisibleColumns.ElementAtOrDefault(visibleIndex);
+
+        public bool IsValidRowHandle(int rowHandle) => DataController.IsValidControllerRowHandle(rowHandle);
+        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
+        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
+        public bool IsFilterRow(int rowHandle) => rowHandle == GridControl.AutoFilterRowHandle;
+        public virtual bool IsGroupRow(int rowHandle) => DataController.IsGroupRowHandle(rowHandle);
+        public int GetVisibleIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? rowHandle : -1;
+        public int GetVisibleRowHandle(int visibleIndex) => IsValidRowHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle;
+        public int GetDataSourceRowIndex(int rowHandle) => DataController.GetListSourceRowIndex(rowHandle);
+        public int GetRowHandle(int dataSourceRowIndex) => DataController.GetControllerRowHandle(dataSourceRowIndex);
+        public int GetFocusedDataSourceRowIndex() => GetDataSourceRowIndex(FocusedRowHandle);
+
+        public override object GetRow(int rowHandle) => DataController.GetRow(rowHandle);
+        public object GetFocusedRow() => GetRow(FocusedRowHandle);
+        public System.Data.DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as System.Data.DataRowView)?.Row;
+        public System.Data.DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
+
+        public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValueCore(rowHandle, column, column.FieldName);
+        public object GetRowCellValue(int rowHandle, string fieldName) => GetRowCellValueCore(rowHandle, Columns.ColumnByFieldName(fieldName), fieldName);
+        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
+        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
+        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) => EditValueHelperGet(DataController.GetListSourceRow(listSourceRowIndex), fieldName);
+        public object GetListSourceRowCellValue(int listSourceRowIndex, GridColumn column) => GetListSourceRowCellValue(listSourceRowIndex, column?.FieldName);
+
+        private static object EditValueHelperGet(object row, string field) => XtraEditors.EditValueHelper.GetValue(row, field);
+
+        private object GetRowCellValueCore(int rowHandle, GridColumn column, string fieldName)
+        {
+            if (rowHandle == GridControl.AutoFilterRowHandle) return column != null && autoFilterValues.TryGetValue(column, out var f) ? f : null;
+            var row = GetRow(rowHandle);
+            if (row == null) return null;
+            if (column != null && column.IsUnbound) return GetUnboundValue(rowHandle, row, column);
+            return EditValueHelperGet(row, fieldName);
+        }
+
+        /// <summary>An unbound column's value: its expression (fields joined by +) or the CustomUnboundColumnData handlers.</summary>
+        private object GetUnboundValue(int rowHandle, object row, GridColumn column)
+        {
+            object value = null;
+            if (!string.IsNullOrEmpty(column.UnboundExpression))
+            {
+                decimal sum = 0;
+                foreach (var part in column.UnboundExpression.Split('+'))
+                {
+                    var name = part.Trim().Trim('[', ']');
+                    var v = GetRowCellValue(rowHandle, name);
+                    if (v != null && !(v is DBNull)) sum += Convert.ToDecimal(v);
+                }
+                value = sum;
+            }
+            var e = new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), row, value, true);
+            CustomUnboundColumnData?.Invoke(this, e);
+            value = e.Value;
+            try { return value == null ? null : XtraEditors.EditValueHelper.ConvertTo(value, column.ColumnType); } catch (Exception) { return value; }
+        }
+
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValueCore(rowHandle, column, column.FieldName, value); }
+        public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValueCore(rowHandle, Columns.ColumnByFieldName(fieldName), fieldName, value);
+        public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(FocusedRowHandle, column, value);
+        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
+        public void SetFocusedValue(object value) => SetRowCellValue(FocusedRowHandle, FocusedColumn, value);
+        public object GetFocusedValue() => GetRowCellValue(FocusedRowHandle, FocusedColumn);
+        public object FocusedValue => GetFocusedValue();
+        public object EditingValue { get => GetFocusedValue(); set => SetFocusedValue(value); }
+
+        /// <summary>Writes a cell (CellValueChanging, then CellValueChanged); on the auto-filter row it filters the column.</summary>
+        private void SetRowCellValueCore(int rowHandle, GridColumn column, string fieldName, object value)
+        {
+            if (rowHandle == GridControl.AutoFilterRowHandle)
+            {
+                if (column == null) return;
+                if (value == null || value is DBNull || value.ToString().Length == 0) autoFilterValues.Remove(column); else autoFilterValues[column] = value;
+                RefreshData();
+                return;
+            }
+            if (!IsValidRowHandle(rowHandle)) return;
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            if (column != null && column.IsUnbound)
+            {
+                var e = new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), GetRow(rowHandle), value, false);
+                CustomUnboundColumnData?.Invoke(this, e);
+            }
+            else DataController.SetRowValue(rowHandle, fieldName, value);
+            if (rowHandle == focusedRowHandle) rowModified = true;
+            OnCellValueChanged(new CellValueChangedEventArgs(rowHandle, column, value));
+        }
+
+        protected virtual void OnCellValueChanged(CellValueChangedEventArgs e)
+        {
+            CellValueChanged?.Invoke(this, e);
+            GridControl?.InvalidateRow(e.RowHandle);
+        }
+
+        /// <summary>Ends the focused row's edit: ValidateRow, then RowUpdated; an invalid row raises InvalidRowException and stays.</summary>
+        public virtual bool UpdateCurrentRow()
+        {
+            if (!IsValidRowHandle(focusedRowHandle)) { rowModified = false; return true; }
+            var row = GetRow(focusedRowHandle);
+            var v = new ValidateRowEventArgs(focusedRowHandle, row);
+            ValidateRow?.Invoke(this, v);
+            if (!v.Valid)
+            {
+                var ex = new InvalidRowExceptionEventArgs(v.ErrorText, null, focusedRowHandle, row);
+                InvalidRowException?.Invoke(this, ex);
+                if (ex.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(ex.ErrorText, ex.WindowCaption);
+                else if (ex.ExceptionMode == ExceptionMode.ThrowException) throw new WarningException(ex.ErrorText);
+                if (ex.ExceptionMode != ExceptionMode.Ignore) return false;
+            }
+            rowModified = false;
+            DataController.EndCurrentEdit();
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(focusedRowHandle, row));
+            return true;
+        }
+
+        public void CancelUpdateCurrentRow() { rowModified = false; DataController.CancelCurrentEdit(); RefreshRow(focusedRowHandle); }
+
+        /// <summary>Adds a row to the source, focuses it and raises InitNewRow for it.</summary>
+        public virtual void AddNewRow()
+        {
+            if (rowModified && !UpdateCurrentRow()) return;
+            int index = DataController.AddNewRow();
+            if (index < 0) return;
+            int handle = GetRowHandle(index);
+            lastRowCount = RowCount;
+            syncingPosition = true;
+            try { SetFocusedRowHandleCore(handle); } finally { syncingPosition = false; }
+            rowModified = true;
+            OnInitNewRow(handle);
+            LayoutChanged();
+        }
+
+        protected virtual void OnInitNewRow(int rowHandle) { InitNewRow?.Invoke(this, new Grid.InitNewRowEventArgs(rowHandle)); }
+
+        public virtual void DeleteRow(int rowHandle)
+        {
+            if (!IsValidRowHandle(rowHandle)) return;
+            var row = GetRow(rowHandle);
+            if (rowHandle == focusedRowHandle) rowModified = false;
+            DataController.DeleteRow(rowHandle);
+            selectedRows.Remove(rowHandle);
+            RowDeleted?.Invoke(this, new RowDeletedEventArgs(rowHandle, row));
+            lastRowCount = RowCount;
+            if (focusedRowHandle >= RowCount) { focusedRowHandle = GridControl.InvalidRowHandle; FocusedRowHandle = RowCount - 1; }
+            LayoutChanged();
+        }
+
+        public void DeleteSelectedRows() { foreach (var h in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(h); }
+
+        public void MoveFirst() => FocusedRowHandle = 0;
+        public void MoveLast() => FocusedRowHandle = RowCount - 1;
+        public void MoveNext() { if (focusedRowHandle < RowCount - 1) FocusedRowHandle = focusedRowHandle + 1; }
+        public void MovePrev() { if (focusedRowHandle > 0) FocusedRowHandle = focusedRowHandle - 1; }
+        public void MoveBy(int delta) => FocusedRowHandle = focusedRowHandle + delta;
+        public void MoveNextPage() => MoveBy(10);
+        public void MovePrevPage() => MoveBy(-10);
+        public bool IsFirstRow => focusedRowHandle == 0;
+        public bool IsLastRow => focusedRowHandle == RowCount - 1;
+
+        public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle) && selectedRows.Add(rowHandle)) RaiseSelectionChanged(CollectionChangeAction.Add, rowHandle); }
+        public void UnselectRow(int rowHandle) { if (selectedRows.Remove(rowHandle)) RaiseSelectionChanged(CollectionChangeAction.Remove, rowHandle); }
+        public void SelectRange(int startRowHandle, int endRowHandle) { for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++) SelectRow(h); }
+        public void SelectRows(int startRowHandle, int endRowHandle) => SelectRange(startRowHandle, endRowHandle);
+        public void SelectAll() { for (int h = 0; h < RowCount; h++) selectedRows.Add(h); RaiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle); }
+        public void ClearSelection() { selectedRows.Clear(); RaiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle); }
+        public bool IsRowSelected(int rowHandle) => OptionsSelection.MultiSelect ? selectedRows.Contains(rowHandle) : rowHandle == focusedRowHandle;
+        public int[] GetSelectedRows() => OptionsSelection.MultiSelect ? selectedRows.Where(IsValidRowHandle).ToArray() : (IsValidRowHandle(focusedRowHandle) ? new[] { focusedRowHandle } : new int[0]);
+        public int SelectedRowsCount => GetSelectedRows().Length;
+        private void RaiseSelectionChanged(CollectionChangeAction action, int rowHandle) { SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(action, rowHandle)); }
+
+        public void RefreshRow(int rowHandle) { GridControl?.InvalidateRow(rowHandle); }
+
+        /// <summary>Re-reads the source: the filter and sort are applied again and the display redrawn.</summary>
+        public override void RefreshData()
+        {
+            DataController.RebuildVisibleIndexes();
+            if (RowCount != lastRowCount) { lastRowCount = RowCount; OnRowCountChanged(); }
+            if (focusedRowHandle >= RowCount || (focusedRowHandle < 0 && focusedRowHandle != GridControl.NewItemRowHandle && RowCount > 0))
+            {
+                int keep = focusedRowHandle; focusedRowHandle = GridControl.InvalidRowHandle;
+                SetFocusedRowHandleCore(RowCount == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(RowCount - 1, keep < 0 ? 0 : keep)));
+            }
+            base.RefreshData();
+        }
+
+        /// <summary>Makes one column per field of the rows (list-typed fields are left out).</summary>
+        public virtual void PopulateColumns()
+        {
+            BeginUpdate();
+            try
+            {
+                Columns.Clear();
+                int i = 0;
+                foreach (PropertyDescriptor pd in DataController.GetItemProperties())
+                {
+                    if (!pd.IsBrowsable) continue;
+                    if (pd.PropertyType != typeof(string) && pd.PropertyType != typeof(byte[]) && typeof(IEnumerable).IsAssignableFrom(pd.PropertyType)) continue;
+                    Columns.Add(new GridColumn { FieldName = pd.Name, Caption = pd.DisplayName, Name = "col" + pd.Name, VisibleIndex = i++ });
+                }
+            }
+            finally { EndUpdate(); }
+        }
+        public void PopulateColumns(object dataSource) { PopulateColumns(); }
+        public virtual void BestFitColumns() { }
+        public void BestFitColumns(bool fast) { }
+
+        internal void OnColumnsChanged() { if (!IsLoading) LayoutChanged(); }
+        internal void OnSortChanged() { ApplySort(); RefreshData(); }
+
+        public void ClearSorting() { foreach (var c in Columns) { c.SortIndexRaw = -1; c.SortOrderRaw = ColumnSortOrder.None; } SortInfo.Clear(); OnSortChanged(); }
+        public void ClearGrouping() { foreach (var c in Columns) c.GroupIndex = -1; }
+
+        /// <summary>Sorts the rows by the columns with a SortOrder, in SortIndex order (CustomColumnSort may decide).</summary>
+        private void ApplySort()
+        {
+            var sorted = Columns.Where(c => c.SortOrderRaw != ColumnSortOrder.None && OptionsCustomizationAllowSort(c)).OrderBy(c => c.SortIndexRaw).ToList();
+            if (sorted.Count == 0) { DataController.RowComparer = null; return; }
+            DataController.RowComparer = (a, b) =>
+            {
+                foreach (var c in sorted)
+                {
+                    object va = GetListSourceRowCellValue(a, c), vb = GetListSourceRowCellValue(b, c);
+                    int r;
+                    var e = new CustomColumnSortEventArgs(c, va, vb, a, b, c.SortOrderRaw);
+                    if (c.SortMode == ColumnSortMode.Custom && CustomColumnSort != null) { CustomColumnSort(this, e); }
+                    if (e.Handled) r = e.Result;
+                    else r = CriteriaCompare(va, vb);
+                    if (c.SortOrderRaw == ColumnSortOrder.Descending && !e.Handled) r = -r;
+                    if (r != 0) return r;
+                }
+                return 0;
+            };
+        }
+
+        private static bool OptionsCustomizationAllowSort(GridColumn c) => true;
+        private static int CriteriaCompare(object a, object b)
+        {
+            if (a is DBNull) a = null; if (b is DBNull) b = null;
+            if (a == null || b == null) return a == null ? (b == null ? 0 : -1) : 1;
+            if (a is IComparable ca && a.GetType() == b.GetType()) return ca.CompareTo(b);
+            return string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCulture);
+        }
+
+        public string ActiveFilterString { get => activeFilterString; set { activeFilterString = value ?? ""; RefreshData(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); } }
+        public ViewFilter ActiveFilter => new ViewFilter(this);
+        public CriteriaOperator ActiveFilterCriteria { get => CriteriaOperator.TryParse(activeFilterString); set { activeFilterString = value?.ToString() ?? ""; RefreshData(); } }
+        public bool ActiveFilterEnabled { get => activeFilterEnabled; set { activeFilterEnabled = value; RefreshData(); } }
+        public string FindFilterText { get => findFilterText; set { findFilterText = value ?? ""; RefreshData(); } }
+        public void ApplyFindFilter(string text) { FindFilterText = text; }
+        public void ShowFindPanel() { }
+        public void HideFindPanel() { }
+        public void ClearColumnsFilter() { autoFilterValues.Clear(); foreach (var c in Columns) c.FilterInfo = new ColumnFilterInfo(); activeFilterString = ""; RefreshData(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
+        public void ClearFindFilter() { FindFilterText = ""; }
+
+        /// <summary>Whether a source row passes the active filter, the columns' filters, the find text and CustomRowFilter.</summary>
+        private bool FitRow(int listSourceRow)
+        {
+            var row = DataController.GetListSourceRow(listSourceRow);
+            if (CustomRowFilter != null)
+            {
+                var e = new RowFilterEventArgs(listSourceRow);
+                CustomRowFilter(this, e);
+                if (e.Handled) return e.Visible;
+            }
+            if (activeFilterEnabled && activeFilterString.Length > 0)
+            {
+                var criteria = CriteriaOperator.TryParse(activeFilterString);
+                if (!ReferenceEquals(criteria, null) && !criteria.Fit(row)) return false;
+            }
+            foreach (var c in Columns)
+            {
+                if (!string.IsNullOrEmpty(c.FilterInfo?.FilterString))
+                {
+                    var criteria = CriteriaOperator.TryParse(c.FilterInfo.FilterString);
+                    if (!ReferenceEquals(criteria, null) && !criteria.Fit(row)) return false;
+                }
+            }
+            foreach (var pair in autoFilterValues)
+            {
+                var text = GetDisplayText(pair.Key, EditValueHelperGet(row, pair.Key.FieldName), listSourceRow);
+                if (text.IndexOf(pair.Value.ToString(), StringComparison.CurrentCultureIgnoreCase) < 0) return false;
+            }
+            if (findFilterText.Length > 0)
+            {
+                bool found = false;
+                foreach (var c in VisibleColumns)
+                    if (GetDisplayText(c, EditValueHelperGet(row, c.FieldName), listSourceRow).IndexOf(findFilterText, StringComparison.CurrentCultureIgnoreCase) >= 0) { found = true; break; }
+                if (!found) return false;
+            }
+            return true;
+        }
+
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => column == null ? "" : GetDisplayText(column, GetRowCellValue(rowHandle, column), GetDataSourceRowIndex(rowHandle));
+        public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName });
+        public string GetFocusedDisplayText() => GetRowCellDisplayText(FocusedRowHandle, FocusedColumn);
+        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(FocusedRowHandle, column);
+        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(FocusedRowHandle, fieldName);
+
+        /// <summary>A cell's text: the column's editor or display format, then CustomColumnDisplayText.</summary>
+        protected internal string GetDisplayText(GridColumn column, object value, int listSourceRowIndex)
+        {
+            string text;
+            if (column.ColumnEdit != null) text = column.ColumnEdit.GetDisplayText(value);
+            else if (value == null || value is DBNull) text = "";
+            else if (!string.IsNullOrEmpty(column.DisplayFormat.FormatString)) text = column.DisplayFormat.GetDisplayText(value);
+            else text = value.ToString();
+            if (CustomColumnDisplayText != null)
+            {
+                var e = new CustomColumnDisplayTextEventArgs(column, value, text, listSourceRowIndex, 0);
+                CustomColumnDisplayText(this, e);
+                text = e.DisplayText;
+            }
+            return text ?? "";
+        }
+
+        public bool LocateByValue(string fieldName, object value, out int rowHandle)
+        {
+            for (int h = 0; h < RowCount; h++) if (XtraEditors.EditValueHelper.ValuesEqual(GetRowCellValue(h, fieldName), value)) { rowHandle = h; return true; }
+            rowHandle = GridControl.InvalidRowHandle; return false;
+        }
+        public int LocateByValue(string fieldName, object value) { LocateByValue(fieldName, value, out int h); return h; }
+        public int LocateByValue(int startRowHandle, GridColumn column, object value)
+        {
+            for (int h = Math.Max(0, startRowHandle); h < RowCount; h++) if (XtraEditors.EditValueHelper.ValuesEqual(GetRowCellValue(h, column), value)) return h;
+            return GridControl.InvalidRowHandle;
+        }
+        public int LocateByDisplayText(int startRowHandle, GridColumn column, string text)
+        {
+            for (int h = Math.Max(0, startRowHandle); h < RowCount; h++) if (GetRowCellDisplayText(h, column) == text) return h;
+            return GridControl.InvalidRowHandle;
+        }
+
+        public void SetColumnError(GridColumn column, string errorText) { SetColumnError(column, errorText, ErrorType.Default); }
+        public void SetColumnError(GridColumn column, string errorText, ErrorType errorType)
+        {
+            var key = column ?? new GridColumn();
+            if (string.IsNullOrEmpty(errorText)) columnErrors.Remove(key); else columnErrors[key] = errorText;
+        }
+        public string GetColumnError(GridColumn column) => column != null && columnErrors.TryGetValue(column, out var t) ? t : null;
+        public bool HasColumnErrors => columnErrors.Count > 0;
+        public void ClearColumnErrors() => columnErrors.Clear();
+
+        public override void ShowEditor() { ShowingEditor?.Invoke(this, new CancelEventArgs()); }
+        public override void CloseEditor() { }
+        public override bool PostEditor() => true;
+        public RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column) => column?.ColumnEdit;
+        public XtraEditors.BaseEdit ActiveEditor => null;
+        public void MakeRowVisible(int rowHandle) { GridControl?.MakeRowVisible(rowHandle); }
+        public void MakeRowVisible(int rowHandle, bool invalidate) => MakeRowVisible(rowHandle);
+        public void MakeColumnVisible(GridColumn column) { }
+        public void SynchronizeClones() { }
+        public void ShowFilterEditor(GridColumn column) { }
+        public void ShowCustomization() { }
+        public void HideCustomization() { }
+        public void CopyToClipboard()
+        {
+            var lines = GetSelectedRows().Select(h => string.Join("\t", VisibleColumns.Select(c => GetRowCellDisplayText(h, c))));
+            try { Clipboard.SetText(string.Join(Environment.NewLine, lines)); } catch (Exception) { }
+        }
+
+        /// <summary>Handles a click or double click on a row of the display.</summary>
+        protected internal virtual void OnRowClick(int rowHandle, GridColumn column, MouseEventArgs e, bool doubleClick) { }
+        protected internal virtual void OnRowRightClick(int rowHandle, GridColumn column, MouseEventArgs e) { }
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event FocusedRowObjectChangedEventHandler FocusedRowObjectChanged;
+        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event Grid.InitNewRowEventHandler InitNewRow;
+        public event ValidateRowEventHandler ValidateRow;
+        public event InvalidRowExceptionEventHandler InvalidRowException;
+        public event RowObjectEventHandler RowUpdated;
+        public event RowDeletedEventHandler RowDeleted;
+        public event CancelEventHandler ShowingEditor;
+        public event EventHandler ShownEditor;
+        public event EventHandler HiddenEditor;
+        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event InvalidValueExceptionEventHandler InvalidValueException;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event RowFilterEventHandler CustomRowFilter;
+        public event CustomColumnSortEventHandler CustomColumnSort;
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
+        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
+        public event EventHandler RowCountChanged;
+        public event EventHandler ColumnFilterChanged;
+        public event EventHandler ColumnPositionChanged;
+        public event EventHandler EndSorting;
+        public event EventHandler StartSorting;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) controller?.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+
+    public enum ErrorType { Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9, None }
+
+    public class ViewFilter
+    {
+        private readonly ColumnView view;
+        internal ViewFilter(ColumnView view) { this.view = view; }
+        public int Count => string.IsNullOrEmpty(view.ActiveFilterString) ? 0 : 1;
+        public void Clear() { view.ActiveFilterString = ""; }
+        public override string ToString() => view.ActiveFilterString;
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base.ViewInfo
+{
+    public class BaseViewInfo
+    {
+        public BaseViewInfo(BaseView view) { View = view; }
+        public BaseView View { get; }
+        public System.Drawing.Rectangle Bounds { get; set; }
+        public virtual bool IsReady => true;
+        public virtual void Calc(System.Drawing.Graphics g, System.Drawing.Rectangle bounds) { Bounds = bounds; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base.Handler
+{
+    public class BaseViewHandler
+    {
+        public BaseViewHandler(BaseView view) { View = view; }
+        public BaseView View { get; }
+    }
+}

@@ -1,0 +1,287 @@
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraGrid.Views.Grid event arguments and handlers, hit and view info).
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class InitNewRowEventArgs : EventArgs
+    {
+        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+    }
+    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
+
+    public class RowClickEventArgs : DXMouseEventArgs
+    {
+        public RowClickEventArgs(MouseEventArgs me, int rowHandle) : base(me.Button, me.Clicks, me.X, me.Y, me.Delta) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+        public GridHitInfo HitInfo { get; set; }
+    }
+    public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
+
+    public class RowCellClickEventArgs : DXMouseEventArgs
+    {
+        public RowCellClickEventArgs(MouseEventArgs me, int rowHandle, GridColumn column, object cellValue) : base(me.Button, me.Clicks, me.X, me.Y, me.Delta) { RowHandle = rowHandle; Column = column; CellValue = cellValue; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object CellValue { get; }
+    }
+    public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
+
+    public class RowStyleEventArgs : EventArgs
+    {
+        public RowStyleEventArgs(int rowHandle, AppearanceObject appearance, GridRowCellState state) { RowHandle = rowHandle; Appearance = appearance; State = state; }
+        public int RowHandle { get; }
+        public AppearanceObject Appearance { get; }
+        public GridRowCellState State { get; }
+        public bool HighPriority { get; set; }
+    }
+    public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
+
+    public class RowCellStyleEventArgs : EventArgs
+    {
+        public RowCellStyleEventArgs(int rowHandle, GridColumn column, object cellValue, AppearanceObject appearance, GridRowCellState state) { RowHandle = rowHandle; Column = column; CellValue = cellValue; Appearance = appearance; State = state; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object CellValue { get; }
+        public AppearanceObject Appearance { get; }
+        public GridRowCellState State { get; }
+    }
+    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
+
+    public class PopupMenuShowingEventArgs : EventArgs
+    {
+        public PopupMenuShowingEventArgs(Menu.GridViewMenu menu, GridHitInfo hitInfo, Point point, GridMenuType menuType) { Menu = menu; HitInfo = hitInfo; Point = point; MenuType = menuType; }
+        public Menu.GridViewMenu Menu { get; set; }
+        public GridHitInfo HitInfo { get; }
+        public Point Point { get; }
+        public GridMenuType MenuType { get; }
+        public bool Allow { get; set; } = true;
+    }
+    public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
+
+    public class CustomRowCellEditEventArgs : EventArgs
+    {
+        public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, RepositoryItem item, object cellValue) { RowHandle = rowHandle; Column = column; RepositoryItem = item; CellValue = cellValue; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public RepositoryItem RepositoryItem { get; set; }
+        public object CellValue { get; }
+    }
+    public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
+
+    public class EditFormPreparedEventArgs : EventArgs
+    {
+        public EditFormPreparedEventArgs(Control panel) { Panel = panel; }
+        public Control Panel { get; }
+        public Dictionary<GridColumn, Control> BindableControls { get; } = new Dictionary<GridColumn, Control>();
+    }
+    public delegate void EditFormPreparedEventHandler(object sender, EditFormPreparedEventArgs e);
+
+    public class ShowingPopupEditFormEventArgs : CancelEventArgs
+    {
+        public ShowingPopupEditFormEventArgs(Form editForm) { EditForm = editForm; }
+        public Form EditForm { get; }
+    }
+    public delegate void ShowingPopupEditFormEventHandler(object sender, ShowingPopupEditFormEventArgs e);
+
+    public class CellMergeEventArgs : EventArgs
+    {
+        public CellMergeEventArgs(int rowHandle1, int rowHandle2, GridColumn column, object cellValue1, object cellValue2) { RowHandle1 = rowHandle1; RowHandle2 = rowHandle2; Column = column; CellValue1 = cellValue1; CellValue2 = cellValue2; }
+        public int RowHandle1 { get; }
+        public int RowHandle2 { get; }
+        public GridColumn Column { get; }
+        public object CellValue1 { get; }
+        public object CellValue2 { get; }
+        public bool Merge { get; set; }
+        public bool Handled { get; set; }
+    }
+    public delegate void CellMergeEventHandler(object sender, CellMergeEventArgs e);
+
+    public class RowObjectCustomDrawEventArgs : CustomDrawEventArgs
+    {
+        public RowObjectCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, int rowHandle) : base(cache, bounds, appearance) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+        public object Info { get; set; }
+    }
+    public delegate void RowObjectCustomDrawEventHandler(object sender, RowObjectCustomDrawEventArgs e);
+
+    public class RowIndicatorCustomDrawEventArgs : CustomDrawEventArgs
+    {
+        public RowIndicatorCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, int rowHandle) : base(cache, bounds, appearance) { RowHandle = rowHandle; Info = new IndicatorObjectInfoArgs(); }
+        public int RowHandle { get; }
+        public IndicatorObjectInfoArgs Info { get; }
+    }
+    public class IndicatorObjectInfoArgs { public string DisplayText { get; set; } public int ImageIndex { get; set; } = -1; }
+    public delegate void RowIndicatorCustomDrawEventHandler(object sender, RowIndicatorCustomDrawEventArgs e);
+
+    public class ColumnHeaderCustomDrawEventArgs : CustomDrawEventArgs
+    {
+        public ColumnHeaderCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, GridColumn column) : base(cache, bounds, appearance) { Column = column; }
+        public GridColumn Column { get; }
+    }
+    public delegate void ColumnHeaderCustomDrawEventHandler(object sender, ColumnHeaderCustomDrawEventArgs e);
+
+    public class FooterCellCustomDrawEventArgs : CustomDrawEventArgs
+    {
+        public FooterCellCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, GridColumn column, int rowHandle) : base(cache, bounds, appearance) { Column = column; RowHandle = rowHandle; }
+        public GridColumn Column { get; }
+        public int RowHandle { get; }
+    }
+    public delegate void FooterCellCustomDrawEventHandler(object sender, FooterCellCustomDrawEventArgs e);
+    public delegate void CustomDrawEventHandler(object sender, CustomDrawEventArgs e);
+
+    public class RowHeightEventArgs : EventArgs
+    {
+        public RowHeightEventArgs(int rowHandle, int rowHeight) { RowHandle = rowHandle; RowHeight = rowHeight; }
+        public int RowHandle { get; }
+        public int RowHeight { get; set; }
+    }
+    public delegate void CalcRowHeightEventHandler(object sender, RowHeightEventArgs e);
+
+    public class MasterRowEmptyEventArgs : EventArgs
+    {
+        public MasterRowEmptyEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
+        public int RowHandle { get; }
+        public int RelationIndex { get; }
+        public bool IsEmpty { get; set; }
+    }
+    public delegate void MasterRowEmptyEventHandler(object sender, MasterRowEmptyEventArgs e);
+
+    public class MasterRowGetChildListEventArgs : EventArgs
+    {
+        public MasterRowGetChildListEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
+        public int RowHandle { get; }
+        public int RelationIndex { get; }
+        public System.Collections.IList ChildList { get; set; }
+    }
+    public delegate void MasterRowGetChildListEventHandler(object sender, MasterRowGetChildListEventArgs e);
+
+    public class MasterRowGetRelationCountEventArgs : EventArgs
+    {
+        public MasterRowGetRelationCountEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+        public int RelationCount { get; set; }
+    }
+    public delegate void MasterRowGetRelationCountEventHandler(object sender, MasterRowGetRelationCountEventArgs e);
+
+    public class MasterRowGetRelationNameEventArgs : EventArgs
+    {
+        public MasterRowGetRelationNameEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
+        public int RowHandle { get; }
+        public int RelationIndex { get; }
+        public string RelationName { get; set; }
+    }
+    public delegate void MasterRowGetRelationNameEventHandler(object sender, MasterRowGetRelationNameEventArgs e);
+
+    public class RowEventArgs : EventArgs
+    {
+        public RowEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+    }
+    public delegate void RowEventHandler(object sender, RowEventArgs e);
+
+    public class RowAllowEventArgs : RowEventArgs
+    {
+        public RowAllowEventArgs(int rowHandle, bool allow) : base(rowHandle) { Allow = allow; }
+        public bool Allow { get; set; }
+    }
+    public delegate void RowAllowEventHandler(object sender, RowAllowEventArgs e);
+
+    public class ColumnEventArgs : EventArgs
+    {
+        public ColumnEventArgs(GridColumn column) { Column = column; }
+        public GridColumn Column { get; }
+    }
+    public delegate void ColumnEventHandler(object sender, ColumnEventArgs e);
+
+    public class CustomFilterDialogEventArgs : EventArgs
+    {
+        public GridColumn Column { get; set; }
+        public bool Handled { get; set; }
+    }
+    public delegate void CustomFilterDialogEventHandler(object sender, CustomFilterDialogEventArgs e);
+
+    public class FormatRuleGridDataUpdateTriggerEventArgs : EventArgs
+    {
+        public FormatRuleGridDataUpdateTriggerEventArgs(GridFormatRule rule, int rowHandle, GridColumn column, object oldValue, object newValue) { Rule = rule; RowHandle = rowHandle; Column = column; OldValue = oldValue; NewValue = newValue; }
+        public GridFormatRule Rule { get; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object OldValue { get; }
+        public object NewValue { get; }
+        public bool Trigger { get; set; }
+    }
+    public delegate void FormatRuleGridDataUpdateTriggerEventHandler(object sender, FormatRuleGridDataUpdateTriggerEventArgs e);
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    public enum GridHitTest { None, Row, RowCell, RowIndicator, Column, ColumnButton, GroupPanel, Footer, FilterPanel, EmptyRow, RowEdge, GroupPanelColumn, VScrollBar, HScrollBar }
+
+    public class GridHitInfo : BaseHitInfo
+    {
+        public GridHitTest HitTest { get; set; }
+        public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
+        public GridColumn Column { get; set; }
+        public GridView View { get; set; }
+        public bool InRow => HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator;
+        public bool InRowCell => HitTest == GridHitTest.RowCell;
+        public bool InDataRow => InRow && RowHandle >= 0;
+        public bool InGroupRow => InRow && RowHandle < 0 && RowHandle > -1000000;
+        public bool InColumn => HitTest == GridHitTest.Column;
+        public bool InColumnPanel => HitTest == GridHitTest.Column;
+        public bool InGroupPanel => HitTest == GridHitTest.GroupPanel;
+        public bool InFooter => HitTest == GridHitTest.Footer;
+        public bool InFilterPanel => HitTest == GridHitTest.FilterPanel;
+        public int VisibleIndex => View?.GetVisibleIndex(RowHandle) ?? -1;
+    }
+
+    public class GridRowInfo
+    {
+        public int RowHandle { get; set; }
+        public Rectangle Bounds { get; set; }
+        public bool IsGroupRow => false;
+    }
+
+    public class GridRowInfoCollection : List<GridRowInfo> { }
+
+    public class GridViewInfo : Base.ViewInfo.BaseViewInfo
+    {
+        public GridViewInfo(GridView view) : base(view)
+        {
+            // The rows listed are the filter row (when shown) and the data rows, as the display has them.
+            if (view.OptionsView.ShowAutoFilterRow) RowsInfo.Add(new GridRowInfo { RowHandle = GridControl.AutoFilterRowHandle });
+            for (int h = 0; h < view.RowCount; h++) RowsInfo.Add(new GridRowInfo { RowHandle = h });
+        }
+        public new GridView View => (GridView)base.View;
+        public GridRowInfoCollection RowsInfo { get; } = new GridRowInfoCollection();
+        public GridRowInfo GetGridRowInfo(int rowHandle) => RowsInfo.Find(r => r.RowHandle == rowHandle);
+        public GridHitInfo CalcHitInfo(Point pt) => View.CalcHitInfo(pt);
+    }
+}
+
+namespace DevExpress.XtraGrid.Menu
+{
+    public class GridViewMenu : Utils.Menu.DXPopupMenu
+    {
+        public GridViewMenu(Views.Grid.GridView view) { View = view; }
+        public Views.Grid.GridView View { get; }
+        public virtual void Init(object info) { }
+    }
+
+    public class GridViewColumnMenu : GridViewMenu
+    {
+        public GridViewColumnMenu(Views.Grid.GridView view) : base(view) { }
+        public GridColumn Column { get; set; }
+    }
+}

@@ -1,0 +1,451 @@
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraLayout items): layout items and groups kept in a tree under the
+// LayoutControl's Root group; each item has a Location and Size in its group and may hold a control; Visibility hides it.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraLayout.Utils;
+using Padding = DevExpress.XtraLayout.Utils.Padding;
+
+namespace DevExpress.XtraLayout
+{
+    public enum SizeConstraintsType { Default, Custom, SupportHorzAlignment, SupportVertAlignment }
+    public enum TextAlignModeItem { UseParentOptions, AlignInGroups, AlignInGroupsAndTabs, AlignInLayoutControl, CustomSize, AutoSize, AlignWithControl }
+    public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize }
+    public enum LayoutMode { Regular, Table, Flow }
+
+    public class BaseLayoutItemOptionsToolTip
+    {
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+        public ToolTipIconType ToolTipIconType { get; set; }
+    }
+
+    public class LayoutAppearanceCollection
+    {
+        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
+    }
+
+    public class OptionsTableLayoutItem
+    {
+        public int RowIndex { get; set; }
+        public int ColumnIndex { get; set; }
+        public int RowSpan { get; set; } = 1;
+        public int ColumnSpan { get; set; } = 1;
+    }
+
+    public class BaseLayoutItemImageOptions
+    {
+        public Image Image { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+        public int ImageIndex { get; set; } = -1;
+    }
+
+    public abstract class BaseLayoutItem : Component, ISupportInitialize
+    {
+        private LayoutVisibility visibility;
+        private Point location;
+        private Size size;
+        private string text = "";
+        private bool textVisible = true;
+
+        public string Name { get; set; } = "";
+        public string Text { get => text; set { text = value ?? ""; Changed(); } }
+        public string CustomizationFormText { get; set; } = "";
+        public object Tag { get; set; }
+        public LayoutControlGroup Parent { get; internal set; }
+        public LayoutControl Owner => Parent?.Owner ?? ownerAsRoot;
+        internal LayoutControl ownerAsRoot;
+        public Point Location { get => location; set { location = value; placed = true; Changed(); } }
+        public Size Size { get => size; set { size = value; placed = !value.IsEmpty || placed; Changed(); } }
+        public int X { get => location.X; set => Location = new Point(value, location.Y); }
+        public int Y { get => location.Y; set => Location = new Point(location.X, value); }
+        public int Width { get => size.Width; set => Size = new Size(value, size.Height); }
+        public int Height { get => size.Height; set => Size = new Size(size.Width, value); }
+        public Rectangle Bounds => new Rectangle(location, size);
+        internal bool placed;
+        public LayoutVisibility Visibility { get => visibility; set { if (visibility == value) return; visibility = value; Changed(); } }
+        public bool IsHidden => !IsVisibleInRuntime;
+        public bool TextVisible { get => textVisible; set { textVisible = value; Changed(); } }
+        public Size TextSize { get; set; }
+        public Locations TextLocation { get; set; }
+        public TextAlignModeItem TextAlignMode { get; set; }
+        public int TextToControlDistance { get; set; } = 5;
+        public Size MinSize { get; set; }
+        public Size MaxSize { get; set; }
+        public SizeConstraintsType SizeConstraintsType { get; set; }
+        public Padding Padding { get; set; } = new Padding(2);
+        public Padding Spacing { get; set; }
+        public bool StartNewLine { get; set; }
+        public double BestFitWeight { get; set; } = 100;
+        public bool AllowHotTrack { get; set; } = true;
+        public bool AllowHtmlStringInCaption { get; set; }
+        public bool ShowInCustomizationForm { get; set; } = true;
+        public bool Enabled { get; set; } = true;
+        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceItemCaptionDisabled { get; } = new AppearanceObject();
+        public BaseLayoutItemOptionsToolTip OptionsToolTip { get; } = new BaseLayoutItemOptionsToolTip();
+        public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
+        public BaseLayoutItemImageOptions ImageOptions { get; } = new BaseLayoutItemImageOptions();
+        public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
+
+        /// <summary>Shown at run time: Visibility Always or OnlyInRuntime, its group shown, not among the hidden items.</summary>
+        public bool IsVisibleInRuntime
+        {
+            get
+            {
+                if (visibility == LayoutVisibility.Never || visibility == LayoutVisibility.OnlyInCustomization) return false;
+                if (Owner != null && Owner.HiddenItems.Contains(this)) return false;
+                if (Parent == null) return true;
+                if (Parent.ParentTabbedGroup != null && Parent.ParentTabbedGroup.SelectedTabPage != Parent) return false;
+                return Parent.IsVisibleInRuntime;
+            }
+        }
+        public bool Visible => IsVisibleInRuntime;
+
+        protected void Changed() { if (!loading) Owner?.Relayout(); }
+        private bool loading;
+        public virtual void BeginInit() { loading = true; }
+        public virtual void EndInit() { loading = false; Changed(); }
+        public void BestFit() { }
+        public virtual void RestoreFromCustomization() { Visibility = LayoutVisibility.Always; Owner?.HiddenItems.Remove(this); }
+        public virtual void HideToCustomization() { Owner?.HiddenItems.Add(this); }
+
+        /// <summary>Places this item beside another one (InsertType), sharing that item's space; it joins the other item's group.</summary>
+        public virtual BaseLayoutItem Move(BaseLayoutItem baseItem, InsertType insertType)
+        {
+            if (baseItem == null || baseItem == this) return this;
+            Parent?.RemoveCore(this);
+            var group = baseItem.Parent ?? baseItem as LayoutControlGroup;
+            group?.InsertBeside(this, baseItem, insertType);
+            return this;
+        }
+        public BaseLayoutItem Move(BaseLayoutItem baseItem, InsertType insertType, MoveType moveType) => Move(baseItem, insertType);
+        public bool Move(LayoutItemDragController controller)
+        {
+            if (controller?.TargetItem == null) return false;
+            Move(controller.TargetItem, controller.LayoutType == LayoutType.Horizontal ? (controller.InsertLocation == InsertLocation.After ? InsertType.Right : InsertType.Left) : (controller.InsertLocation == InsertLocation.After ? InsertType.Bottom : InsertType.Top));
+            return true;
+        }
+
+        internal Rectangle LastBounds;
+        internal void SetPlacement(Rectangle r) { location = r.Location; size = r.Size; placed = true; }
+        internal virtual void ArrangeContent(Rectangle rect, bool visible) { }
+        internal virtual int PreferredHeight => size.Height > 0 ? size.Height : 24;
+    }
+
+    public class LayoutItemDragController
+    {
+        public LayoutItemDragController(BaseLayoutItem dragItem, BaseLayoutItem targetItem, MoveType moveType, InsertLocation insertLocation, LayoutType layoutType)
+        { DragItem = dragItem; TargetItem = targetItem; MoveType = moveType; InsertLocation = insertLocation; LayoutType = layoutType; }
+        public LayoutItemDragController(BaseLayoutItem dragItem, BaseLayoutItem targetItem, InsertLocation insertLocation, LayoutType layoutType)
+            : this(dragItem, targetItem, MoveType.Outside, insertLocation, layoutType) { }
+        public BaseLayoutItem DragItem { get; }
+        public BaseLayoutItem TargetItem { get; }
+        public MoveType MoveType { get; }
+        public InsertLocation InsertLocation { get; }
+        public LayoutType LayoutType { get; }
+    }
+
+    public class LayoutItem : BaseLayoutItem { }
+
+    /// <summary>An item holding a control: the control gets the item's space, after its caption.</summary>
+    public class LayoutControlItem : LayoutItem
+    {
+        private Control control;
+        private bool? lastVisible;
+        public LayoutControlItem() { }
+        public LayoutControlItem(LayoutControl owner, Control control) { owner?.Root.Add(this); Control = control; }
+        public Control Control { get => control; set { control = value; lastVisible = null; Changed(); } }
+        public Size ControlMinSize { get; set; }
+        public Size ControlMaxSize { get; set; }
+        public ContentAlignment ControlAlignment { get; set; }
+        public bool ContentVisible { get; set; } = true;
+        public bool FillControlToClientArea { get; set; } = true;
+        internal Rectangle TextBounds { get; private set; }
+        internal override int PreferredHeight => Size.Height > 0 ? Size.Height : Math.Max(control?.Height ?? 20, 20) + 4;
+
+        internal override void ArrangeContent(Rectangle rect, bool visible)
+        {
+            TextBounds = Rectangle.Empty;
+            if (control == null) return;
+            var owner = Owner;
+            if (owner != null && control.Parent != owner && !(control.Parent is Form)) owner.Controls.Add(control);
+            // A control is shown or hidden when its item's visibility changes, so code that hides a control itself is not undone.
+            bool show = visible && ContentVisible;
+            if (lastVisible != show) { if (!show || lastVisible.HasValue) control.Visible = show; lastVisible = show; }
+            if (!show) return;
+            rect = new Rectangle(rect.X + Padding.Left, rect.Y + Padding.Top, Math.Max(0, rect.Width - Padding.Width), Math.Max(0, rect.Height - Padding.Height));
+            if (TextVisible && Text.Length > 0)
+            {
+                var ts = TextSize.Width > 0 ? TextSize : TextRenderer.MeasureText(Text, AppearanceItemCaption.Font);
+                if (TextLocation == Locations.Top)
+                {
+                    TextBounds = new Rectangle(rect.X, rect.Y, rect.Width, ts.Height);
+                    int dy = ts.Height + 2;
+                    rect = new Rectangle(rect.X, rect.Y + dy, rect.Width, Math.Max(0, rect.Height - dy));
+                }
+                else
+                {
+                    TextBounds = new Rectangle(rect.X, rect.Y + Math.Max(0, (Math.Min(rect.Height, 24) - ts.Height) / 2), ts.Width, ts.Height);
+                    int dx = ts.Width + TextToControlDistance;
+                    rect = new Rectangle(rect.X + dx, rect.Y, Math.Max(0, rect.Width - dx), rect.Height);
+                }
+            }
+            if (ControlMaxSize.Width > 0) rect.Width = Math.Min(rect.Width, ControlMaxSize.Width);
+            if (ControlMaxSize.Height > 0) rect.Height = Math.Min(rect.Height, ControlMaxSize.Height);
+            control.Bounds = rect;
+        }
+    }
+
+    public class EmptySpaceItem : BaseLayoutItem
+    {
+        public EmptySpaceItem() { TextVisible = false; }
+        public EmptySpaceItem(LayoutControlGroup parent) : this() { parent?.Add(this); }
+    }
+
+    public class SimpleSeparator : BaseLayoutItem { public SimpleSeparator() { TextVisible = false; } }
+    public class SimpleLabelItem : BaseLayoutItem { }
+
+    public class SplitterItem : BaseLayoutItem
+    {
+        public SplitterItem() { TextVisible = false; }
+        public DefaultBoolean IsCollapsible { get; set; }
+        public bool IsCollapsed { get; set; }
+        public SplitterItemFixedStyles FixedStyle { get; set; }
+    }
+    public enum SplitterItemFixedStyles { None, LeftTop, RightBottom }
+
+    public class BaseItemCollection : Collection<BaseLayoutItem>
+    {
+        private readonly LayoutControlGroup group;
+        internal BaseItemCollection(LayoutControlGroup group) { this.group = group; }
+        public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) Add(i); }
+        public BaseLayoutItem FindByName(string name) => this.FirstOrDefault(i => i.Name == name);
+        public BaseLayoutItem this[string name] => FindByName(name);
+        protected override void InsertItem(int index, BaseLayoutItem item)
+        {
+            if (item.Parent != null && item.Parent != group) item.Parent.RemoveCore(item);
+            if (Contains(item)) return;
+            item.Parent = group;
+            base.InsertItem(index, item);
+            group.Owner?.Relayout();
+        }
+        protected override void RemoveItem(int index) { this[index].Parent = null; base.RemoveItem(index); group.Owner?.Relayout(); }
+        protected override void ClearItems() { foreach (var i in this) i.Parent = null; base.ClearItems(); group.Owner?.Relayout(); }
+    }
+
+    public class OptionsItemText
+    {
+        public TextAlignModeGroup TextAlignMode { get; set; }
+        public int TextToControlDistance { get; set; } = 5;
+    }
+
+    public class LayoutGroupCustomHeaderButtons : XtraEditors.ButtonsPanelControl.BaseButtonCollection { }
+
+    public class LayoutGroup : BaseLayoutItem
+    {
+    }
+
+    /// <summary>A group of items; its items are placed inside it (Location relative to the group's inside).</summary>
+    public class LayoutControlGroup : LayoutGroup
+    {
+        private bool groupBordersVisible = true;
+        public LayoutControlGroup() { Items = new BaseItemCollection(this); }
+        public LayoutControlGroup(LayoutControl owner) : this() { }
+        public BaseItemCollection Items { get; }
+        public bool GroupBordersVisible { get => groupBordersVisible; set { groupBordersVisible = value; Changed(); } }
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+        public bool AllowDrawBackground { get; set; } = true;
+        public bool ExpandButtonVisible { get; set; }
+        public bool Expanded { get; set; } = true;
+        public bool ExpandOnDoubleClick { get; set; }
+        public GroupStyle GroupStyle { get; set; }
+        public LayoutMode LayoutMode { get; set; }
+        public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
+        public BaseLayoutItemImageOptions CaptionImageOptions { get; } = new BaseLayoutItemImageOptions();
+        public LayoutGroupCustomHeaderButtons CustomHeaderButtons { get; } = new LayoutGroupCustomHeaderButtons();
+        public GroupElementLocation HeaderButtonsLocation { get; set; }
+        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
+        public TabbedControlGroup ParentTabbedGroup { get; internal set; }
+        public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
+        public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonChecked;
+        public void PerformCustomButtonClick(XtraEditors.ButtonPanel.IBaseButton button) { CustomButtonClick?.Invoke(this, new XtraBars.Docking2010.BaseButtonEventArgs(button)); }
+        public int Count => Items.Count;
+
+        public void Add(BaseLayoutItem item) => Items.Add(item);
+        public void AddRange(BaseLayoutItem[] items) => Items.AddRange(items);
+        public void Remove(BaseLayoutItem item) => Items.Remove(item);
+        internal void RemoveCore(BaseLayoutItem item) => Items.Remove(item);
+        public void Clear() => Items.Clear();
+
+        public LayoutControlItem AddItem() { var i = new LayoutControlItem(); Items.Add(i); return i; }
+        public LayoutControlItem AddItem(string text) { var i = AddItem(); i.Text = text; return i; }
+        public LayoutControlItem AddItem(string text, Control control) { var i = AddItem(text); i.Control = control; return i; }
+        public BaseLayoutItem AddItem(BaseLayoutItem item) { Items.Add(item); return item; }
+        public LayoutControlItem AddItem(BaseLayoutItem baseItem, InsertType insertType) { var i = new LayoutControlItem(); InsertBeside(i, baseItem, insertType); return i; }
+        public BaseLayoutItem AddItem(BaseLayoutItem newItem, BaseLayoutItem baseItem, InsertType insertType) { InsertBeside(newItem, baseItem, insertType); return newItem; }
+        public LayoutControlGroup AddGroup() { var g = new LayoutControlGroup(); Items.Add(g); return g; }
+        public LayoutControlGroup AddGroup(string text) { var g = AddGroup(); g.Text = text; return g; }
+        public LayoutControlGroup AddGroup(LayoutControlGroup group) { Items.Add(group); return group; }
+        public LayoutControlGroup AddGroup(BaseLayoutItem baseItem, InsertType insertType) { var g = new LayoutControlGroup(); InsertBeside(g, baseItem, insertType); return g; }
+        public TabbedControlGroup AddTabbedGroup() { var t = new TabbedControlGroup(); Items.Add(t); return t; }
+        public EmptySpaceItem AddEmptySpaceItem() { var e = new EmptySpaceItem(); Items.Add(e); return e; }
+
+        /// <summary>Puts an item beside a placed one: left or right halves its width, top or bottom halves its height.</summary>
+        internal void InsertBeside(BaseLayoutItem item, BaseLayoutItem baseItem, InsertType type)
+        {
+            if (baseItem == null || baseItem.Parent != this) { Items.Add(item); return; }
+            Items.Add(item);
+            if (!baseItem.placed) { Owner?.Relayout(); return; }
+            var b = baseItem.Bounds;
+            switch (type)
+            {
+                case InsertType.Left: baseItem.SetPlacement(new Rectangle(b.X + b.Width / 2, b.Y, b.Width - b.Width / 2, b.Height)); item.SetPlacement(new Rectangle(b.X, b.Y, b.Width / 2, b.Height)); break;
+                case InsertType.Right: baseItem.SetPlacement(new Rectangle(b.X, b.Y, b.Width / 2, b.Height)); item.SetPlacement(new Rectangle(b.X + b.Width / 2, b.Y, b.Width - b.Width / 2, b.Height)); break;
+                case InsertType.Top: item.SetPlacement(new Rectangle(b.X, b.Y, b.Width, item.PreferredHeight)); ShiftDown(b.Y, item.PreferredHeight, item); break;
+                default: item.SetPlacement(new Rectangle(b.X, b.Bottom, b.Width, item.PreferredHeight)); ShiftDown(b.Bottom, item.PreferredHeight, item); break;
+            }
+            Owner?.Relayout();
+        }
+
+        private void ShiftDown(int fromY, int dy, BaseLayoutItem except)
+        {
+            foreach (var i in Items) if (i != except && i.placed && i.Location.Y >= fromY) i.SetPlacement(new Rectangle(i.Location.X, i.Location.Y + dy, i.Size.Width, i.Size.Height));
+        }
+
+        internal Rectangle ContentRect(Rectangle rect)
+        {
+            if (ParentTabbedGroup != null) return rect;
+            if (Parent == null && Owner != null) return Rectangle.Inflate(rect, -10, -10);
+            if (!groupBordersVisible) return rect;
+            int caption = TextVisible ? 22 : 2;
+            return new Rectangle(rect.X + 2, rect.Y + caption, Math.Max(0, rect.Width - 4), Math.Max(0, rect.Height - caption - 2));
+        }
+
+        internal override int PreferredHeight
+        {
+            get
+            {
+                if (Size.Height > 0) return Size.Height;
+                int h = 0;
+                foreach (var i in Items) h = Math.Max(h, (i.placed ? i.Location.Y : 0) + i.PreferredHeight);
+                return h + (groupBordersVisible ? 26 : 4);
+            }
+        }
+
+        /// <summary>Places the items inside: designed positions scale with the group's width; items with no position stack below the rest.</summary>
+        internal override void ArrangeContent(Rectangle rect, bool visible)
+        {
+            var content = ContentRect(rect);
+            int designedWidth = Size.Width > 0 ? ContentRect(new Rectangle(Point.Empty, Size)).Width : 0;
+            double scale = designedWidth > 0 && content.Width > 0 ? (double)content.Width / designedWidth : 1.0;
+            int bottom = 0;
+            foreach (var i in Items) if (i.placed && !i.Size.IsEmpty) bottom = Math.Max(bottom, i.Location.Y + i.Size.Height);
+            foreach (var item in Items)
+            {
+                if (!item.placed || item.Size.IsEmpty)
+                {
+                    int h = item.PreferredHeight;
+                    item.SetPlacement(new Rectangle(0, bottom, designedWidth > 0 ? designedWidth : content.Width, h));
+                    bottom += h;
+                }
+                var b = item.Bounds;
+                var r = new Rectangle(content.X + (int)Math.Round(b.X * scale), content.Y + b.Y, (int)Math.Round(b.Width * scale), b.Height);
+                if (item.SizeConstraintsType == SizeConstraintsType.Custom)
+                {
+                    if (item.MaxSize.Width > 0) r.Width = Math.Min(r.Width, item.MaxSize.Width);
+                    if (item.MaxSize.Height > 0) r.Height = Math.Min(r.Height, item.MaxSize.Height);
+                    if (item.MinSize.Width > 0) r.Width = Math.Max(r.Width, item.MinSize.Width);
+                    if (item.MinSize.Height > 0) r.Height = Math.Max(r.Height, item.MinSize.Height);
+                }
+                item.ArrangeContent(r, visible && item.IsVisibleInRuntime);
+                item.LastBounds = r;
+            }
+        }
+    }
+
+    public class LayoutGroupCollection : Collection<LayoutControlGroup>
+    {
+        private readonly TabbedControlGroup owner;
+        internal LayoutGroupCollection(TabbedControlGroup owner) { this.owner = owner; }
+        public void AddRange(LayoutControlGroup[] groups) { foreach (var g in groups) Add(g); }
+        public LayoutControlGroup Add() { var g = new LayoutControlGroup(); Add(g); return g; }
+        public LayoutControlGroup this[string name] { get { foreach (var g in this) if (g.Name == name || g.Text == name) return g; return null; } }
+        protected override void InsertItem(int index, LayoutControlGroup item)
+        {
+            item.ParentTabbedGroup = owner;
+            item.Parent = owner.InnerGroup;
+            base.InsertItem(index, item);
+            if (owner.SelectedTabPage == null) owner.SelectedTabPageIndex = 0;
+            owner.Owner?.Relayout();
+        }
+    }
+
+    public class LayoutTabPageChangingEventArgs : CancelEventArgs
+    {
+        public LayoutTabPageChangingEventArgs(LayoutGroup prevPage, LayoutGroup page) { PrevPage = prevPage; Page = page; }
+        public LayoutGroup PrevPage { get; }
+        public LayoutGroup Page { get; }
+    }
+    public delegate void LayoutTabPageChangingEventHandler(object sender, LayoutTabPageChangingEventArgs e);
+
+    public class LayoutTabPageChangedEventArgs : EventArgs
+    {
+        public LayoutTabPageChangedEventArgs(LayoutGroup prevPage, LayoutGroup page) { PrevPage = prevPage; Page = page; }
+        public LayoutGroup PrevPage { get; }
+        public LayoutGroup Page { get; }
+    }
+    public delegate void LayoutTabPageChangedEventHandler(object sender, LayoutTabPageChangedEventArgs e);
+
+    /// <summary>Tab pages (groups); only the selected page's items are shown. A click on a tab header selects it.</summary>
+    public class TabbedControlGroup : LayoutGroup
+    {
+        private LayoutControlGroup selected;
+        public TabbedControlGroup() { TabPages = new LayoutGroupCollection(this); InnerGroup = new LayoutControlGroup(); }
+        internal LayoutControlGroup InnerGroup { get; }
+        public LayoutGroupCollection TabPages { get; }
+        public LayoutControlGroup SelectedTabPage
+        {
+            get => selected;
+            set
+            {
+                if (selected == value) return;
+                var e = new LayoutTabPageChangingEventArgs(selected, value);
+                SelectedPageChanging?.Invoke(this, e);
+                if (e.Cancel) return;
+                var prev = selected;
+                selected = value;
+                SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(prev, value));
+                Changed();
+            }
+        }
+        public int SelectedTabPageIndex { get => selected == null ? -1 : TabPages.IndexOf(selected); set => SelectedTabPage = value >= 0 && value < TabPages.Count ? TabPages[value] : null; }
+        public DefaultBoolean ShowTabHeader { get; set; }
+        public event LayoutTabPageChangedEventHandler SelectedPageChanged;
+        public event LayoutTabPageChangingEventHandler SelectedPageChanging;
+        internal List<Rectangle> HeaderBounds { get; } = new List<Rectangle>();
+
+        internal override void ArrangeContent(Rectangle rect, bool visible)
+        {
+            InnerGroup.Parent = Parent;
+            HeaderBounds.Clear();
+            int x = rect.X;
+            foreach (var p in TabPages)
+            {
+                int w = TextRenderer.MeasureText(p.Text ?? "", SystemFonts.DefaultFont).Width + 16;
+                HeaderBounds.Add(new Rectangle(x, rect.Y, w, 22));
+                x += w;
+            }
+            var pageRect = new Rectangle(rect.X + 2, rect.Y + 24, Math.Max(0, rect.Width - 4), Math.Max(0, rect.Height - 26));
+            foreach (var p in TabPages) { p.ArrangeContent(pageRect, visible && p == selected && p.IsVisibleInRuntime); p.LastBounds = pageRect; }
+        }
+
+        internal override int PreferredHeight => Size.Height > 0 ? Size.Height : TabPages.Select(p => p.PreferredHeight).DefaultIfEmpty(24).Max() + 26;
+    }
+
+}

@@ -1,0 +1,100 @@
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraTab): XtraTabControl on the WinForms TabControl, pages on TabPage;
+// selecting a page raises SelectedPageChanging/SelectedPageChanged.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraTab
+{
+    public enum ClosePageButtonShowMode { Default, InTabControlHeader, InAllTabPageHeaders, InActivePageHeader, InActiveTabPageHeader, InActiveTabPageHeaderAndOnMouseHover, InAllTabPagesAndTabControlHeader, InActiveTabPageAndTabControlHeader }
+    public enum TabHeaderLocation { Top, Bottom, Left, Right }
+    public enum TabButtonShowMode { Default, Always, WhenNeeded, Never }
+
+    public class TabPageImageOptions
+    {
+        public Image Image { get; set; }
+        public Utils.Svg.SvgImage SvgImage { get; set; }
+        public int ImageIndex { get; set; } = -1;
+    }
+
+    public class XtraTabPage : TabPage
+    {
+        public XtraTabPage() { }
+        public XtraTabPage(string text) : base(text) { }
+        public TabPageImageOptions ImageOptions { get; } = new TabPageImageOptions();
+        public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
+        public DefaultBoolean ShowCloseButton { get; set; }
+        public bool PageVisible { get => Parent != null; set { } }
+        public bool PageEnabled { get => Enabled; set => Enabled = value; }
+        public string Tooltip { get; set; }
+        public XtraTabControl TabControl => Parent as XtraTabControl;
+    }
+
+    public class TabPageChangedEventArgs : EventArgs
+    {
+        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
+        public XtraTabPage PrevPage { get; }
+        public XtraTabPage Page { get; }
+    }
+    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
+
+    public class TabPageChangingEventArgs : TabPageChangedEventArgs
+    {
+        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) : base(prevPage, page) { }
+        public bool Cancel { get; set; }
+    }
+    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
+
+
+    public class XtraTabControl : TabControl, ISupportInitialize
+    {
+        private XtraTabPage current;
+        public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
+        public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
+        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
+        public TabHeaderLocation HeaderLocation { get; set; }
+        public TabButtonShowMode HeaderButtonsShowMode { get; set; }
+        public DefaultBoolean ShowTabHeader { get; set; }
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public object Images { get; set; }
+        public event TabPageChangedEventHandler SelectedPageChanged;
+        public event TabPageChangingEventHandler SelectedPageChanging;
+        public event EventHandler CloseButtonClick;
+
+        protected override void OnSelecting(TabControlCancelEventArgs e)
+        {
+            base.OnSelecting(e);
+            var args = new TabPageChangingEventArgs(current, e.TabPage as XtraTabPage);
+            SelectedPageChanging?.Invoke(this, args);
+            if (args.Cancel) e.Cancel = true;
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            var prev = current;
+            current = SelectedTab as XtraTabPage;
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, current));
+        }
+
+        /// <summary>What a click on a page's close button does: raises CloseButtonClick with that page.</summary>
+        public void PerformCloseButtonClick(XtraTabPage page) { CloseButtonClick?.Invoke(this, new ViewInfo.ClosePageButtonEventArgs(current, page)); }
+
+        public void BeginInit() { }
+        public void EndInit() { current = SelectedTab as XtraTabPage; }
+    }
+}
+
+namespace DevExpress.XtraTab.ViewInfo
+{
+    public class ClosePageButtonEventArgs : System.EventArgs
+    {
+        public ClosePageButtonEventArgs(XtraTab.XtraTabPage prevPage, XtraTab.XtraTabPage page) { PrevPage = prevPage; Page = page; }
+        public XtraTab.XtraTabPage PrevPage { get; }
+        public XtraTab.XtraTabPage Page { get; }
+    }
+}

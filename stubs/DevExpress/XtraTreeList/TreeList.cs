@@ -1,0 +1,587 @@
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraTreeList): a tree bound to a list through KeyFieldName/ParentFieldName.
+// Nodes are made from the rows, shown in a WinForms TreeView; the focused and checked nodes and their events work; no cell editing.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
+
+namespace DevExpress.XtraTreeList
+{
+    public enum DragNodesMode { None, Single, Multiple, Standard }
+    public enum NodeCheckBoxStyle { Default, Check, Radio }
+    public enum HitInfoType { None, Cell, Button, StateImage, SelectImage, Column, Row, RowIndicator, Empty, NodeCheckBox }
+    public enum ScrollVisibility { Auto, Always, Never }
+
+    public class TreeListOptionsBehavior
+    {
+        public bool Editable { get; set; } = true;
+        public bool EnableFiltering { get; set; }
+        public bool PopulateServiceColumns { get; set; }
+        public bool ReadOnly { get; set; }
+        public bool AutoPopulateColumns { get; set; } = true;
+        public bool AllowIndeterminateCheckState { get; set; }
+        public bool AllowRecursiveNodeChecking { get; set; }
+        public bool ImmediateEditor { get; set; } = true;
+        public bool ExpandNodesOnIncrementalSearch { get; set; }
+        public bool AllowIncrementalSearch { get; set; }
+        public bool CloseEditorOnLostFocus { get; set; } = true;
+    }
+
+    public class TreeListOptionsView
+    {
+        public NodeCheckBoxStyle CheckBoxStyle { get; set; }
+        public bool ShowCheckBoxes { get; set; }
+        public bool ShowColumns { get; set; } = true;
+        public bool ShowIndicator { get; set; } = true;
+        public bool ShowHorzLines { get; set; } = true;
+        public bool ShowVertLines { get; set; } = true;
+        public bool ShowAutoFilterRow { get; set; }
+        public bool AutoWidth { get; set; } = true;
+        public bool ShowSummaryFooter { get; set; }
+        public bool ShowRoot { get; set; } = true;
+        public bool ShowButtons { get; set; } = true;
+        public bool EnableAppearanceEvenRow { get; set; }
+        public bool EnableAppearanceOddRow { get; set; }
+        public bool ShowFirstLines { get; set; } = true;
+        public DefaultBoolean ShowTreeLines { get; set; }
+    }
+
+    public class TreeListOptionsSelection
+    {
+        public bool MultiSelect { get; set; }
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+        public bool EnableAppearanceFocusedRow { get; set; } = true;
+        public bool SelectNodesOnRightClick { get; set; }
+        public bool InvertSelection { get; set; }
+    }
+
+    public class TreeListOptionsDragAndDrop { public DragNodesMode DragNodesMode { get; set; } public bool AcceptOuterNodes { get; set; } }
+    public class TreeListOptionsFind { public bool AlwaysVisible { get; set; } public bool AllowFindPanel { get; set; } = true; }
+
+    public class TreeListHitInfo
+    {
+        public TreeListNode Node { get; set; }
+        public TreeListColumn Column { get; set; }
+        public HitInfoType HitInfoType { get; set; }
+        public Point MousePoint { get; set; }
+        public bool InRow => Node != null;
+        public bool InRowCell => Node != null;
+    }
+
+    public class NodeEventArgs : EventArgs
+    {
+        public NodeEventArgs(TreeListNode node) { Node = node; }
+        public TreeListNode Node { get; }
+    }
+    public delegate void NodeEventHandler(object sender, NodeEventArgs e);
+
+    public class FocusedNodeChangedEventArgs : NodeEventArgs
+    {
+        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) : base(node) { OldNode = oldNode; }
+        public TreeListNode OldNode { get; }
+    }
+    public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
+
+    public class BeforeFocusNodeEventArgs : NodeEventArgs
+    {
+        public BeforeFocusNodeEventArgs(TreeListNode oldNode, TreeListNode node) : base(node) { OldNode = oldNode; }
+        public TreeListNode OldNode { get; }
+        public bool CanFocus { get; set; } = true;
+    }
+    public delegate void BeforeFocusNodeEventHandler(object sender, BeforeFocusNodeEventArgs e);
+
+    public class CheckNodeEventArgs : NodeEventArgs
+    {
+        public CheckNodeEventArgs(TreeListNode node, CheckState prevState, CheckState state) : base(node) { PrevState = prevState; State = state; }
+        public CheckState PrevState { get; }
+        public CheckState State { get; set; }
+        public bool CanCheck { get; set; } = true;
+    }
+    public delegate void CheckNodeEventHandler(object sender, CheckNodeEventArgs e);
+
+    public class GetCustomNodeCellStyleEventArgs : NodeEventArgs
+    {
+        public GetCustomNodeCellStyleEventArgs(TreeListColumn column, TreeListNode node, AppearanceObject appearance) : base(node) { Column = column; Appearance = appearance; }
+        public TreeListColumn Column { get; }
+        public AppearanceObject Appearance { get; }
+    }
+    public delegate void GetCustomNodeCellStyleEventHandler(object sender, GetCustomNodeCellStyleEventArgs e);
+
+    public class GetStateImageEventArgs : NodeEventArgs
+    {
+        public GetStateImageEventArgs(TreeListNode node) : base(node) { }
+        public int NodeImageIndex { get; set; } = -1;
+    }
+    public delegate void GetStateImageEventHandler(object sender, GetStateImageEventArgs e);
+
+    public class RowCellClickEventArgs : MouseEventArgs
+    {
+        public RowCellClickEventArgs(MouseEventArgs e, TreeListNode node, TreeListColumn column) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { Node = node; Column = column; }
+        public TreeListNode Node { get; }
+        public TreeListColumn Column { get; }
+        public int RowHandle => Node?.Id ?? -1;
+        public object CellValue => Node?.GetValue(Column);
+    }
+    public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
+
+    public class RowClickEventArgs : MouseEventArgs
+    {
+        public RowClickEventArgs(MouseEventArgs e, TreeListNode node) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { Node = node; }
+        public TreeListNode Node { get; }
+        public int RowHandle => Node?.Id ?? -1;
+    }
+    public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
+
+    public class CellValueChangedEventArgs : NodeEventArgs
+    {
+        public CellValueChangedEventArgs(TreeListColumn column, TreeListNode node, object value) : base(node) { Column = column; Value = value; }
+        public TreeListColumn Column { get; }
+        public object Value { get; }
+    }
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+
+    public class CustomColumnDisplayTextEventArgs : EventArgs
+    {
+        public CustomColumnDisplayTextEventArgs(TreeListNode node, TreeListColumn column, object value, string displayText) { Node = node; Column = column; Value = value; DisplayText = displayText; }
+        public TreeListNode Node { get; }
+        public TreeListColumn Column { get; }
+        public object Value { get; }
+        public string DisplayText { get; set; }
+    }
+    public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
+
+    public class PopupMenuShowingEventArgs : EventArgs
+    {
+        public PopupMenuShowingEventArgs(Menu.TreeListMenu menu, Point point) { Menu = menu; Point = point; }
+        public Menu.TreeListMenu Menu { get; }
+        public Point Point { get; }
+        public bool Allow { get; set; } = true;
+        public TreeListHitInfo HitInfo { get; set; }
+    }
+    public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
+
+    /// <summary>The tree: nodes made from the DataSource rows (KeyFieldName, ParentFieldName), shown in a TreeView.</summary>
+    public class TreeList : Control, ISupportInitialize
+    {
+        private readonly TreeView display = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
+        private object dataSource;
+        private TreeListNode focusedNode;
+        private bool syncing;
+        private int nextId;
+
+        public TreeList()
+        {
+            Nodes = new TreeListNodes(this, null);
+            Columns = new TreeListColumnCollection(this);
+            Controls.Add(display);
+            display.AfterSelect += (s, e) => { if (!syncing) FocusedNode = e.Node?.Tag as TreeListNode; };
+            display.AfterCheck += (s, e) => { if (!syncing && e.Node.Tag is TreeListNode n) SetNodeCheckState(n, e.Node.Checked ? CheckState.Checked : CheckState.Unchecked); };
+            display.NodeMouseClick += (s, e) => OnNodeMouse(e, false);
+            display.NodeMouseDoubleClick += (s, e) => OnNodeMouse(e, true);
+            display.KeyDown += (s, e) => OnKeyDown(e);
+            display.MouseDown += (s, e) => OnMouseDown(e);
+            display.DoubleClick += (s, e) => OnDoubleClick(e);
+            Size = new Size(200, 200);
+        }
+
+        public TreeListNodes Nodes { get; }
+        public TreeListColumnCollection Columns { get; }
+        public string KeyFieldName { get; set; } = "ID";
+        public string ParentFieldName { get; set; } = "ParentID";
+        public object RootValue { get; set; } = 0;
+        public string DataMember { get; set; } = "";
+        public object DataSource { get => dataSource; set { dataSource = value; RefreshDataSource(); } }
+        public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
+        public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
+        public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
+        public TreeListOptionsDragAndDrop OptionsDragAndDrop { get; } = new TreeListOptionsDragAndDrop();
+        public TreeListOptionsFind OptionsFind { get; } = new TreeListOptionsFind();
+        public ScrollVisibility HorzScrollVisibility { get; set; }
+        public ScrollVisibility VertScrollVisibility { get; set; }
+        public object StateImageList { get; set; }
+        public object SelectImageList { get; set; }
+        public int TreeLevelWidth { get; set; } = 18;
+        public TreeListColumn FocusedColumn { get; set; }
+        public bool HasFocus => display.Focused;
+        public object ViewInfo => null;
+        public int AllNodesCount => GetNodeList().Count;
+        public XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new XtraEditors.Repository.RepositoryItemCollection();
+
+        /// <summary>Rebuilds the nodes from the source rows: a row whose parent key is no row's key is a root.</summary>
+        public void RefreshDataSource()
+        {
+            Nodes.ClearCore();
+            var rows = EditValueHelper.GetList(dataSource);
+            var byKey = new Dictionary<object, TreeListNode>();
+            var all = new List<(TreeListNode node, object parent)>();
+            nextId = 0;
+            foreach (var row in rows)
+            {
+                var node = new TreeListNode(nextId++, this) { DataRecord = row };
+                var key = EditValueHelper.GetValue(row, KeyFieldName);
+                if (key != null && !byKey.ContainsKey(key)) byKey[key] = node;
+                all.Add((node, EditValueHelper.GetValue(row, ParentFieldName)));
+            }
+            foreach (var (node, parent) in all)
+            {
+                TreeListNode parentNode = null;
+                if (parent != null) byKey.TryGetValue(parent, out parentNode);
+                if (parentNode == null || parentNode == node) Nodes.AddCore(node); else parentNode.Nodes.AddCore(node);
+            }
+            if (OptionsBehavior.AutoPopulateColumns && Columns.Count == 0) PopulateColumns();
+            RebuildDisplay();
+            var old = focusedNode;
+            focusedNode = null;
+            FocusedNode = Nodes.FirstNode;
+            if (old != null && FocusedNode == null) FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, null));
+        }
+
+        public void PopulateColumns()
+        {
+            Columns.Clear();
+            foreach (PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(dataSource))
+            {
+                if (!OptionsBehavior.PopulateServiceColumns && (pd.Name == KeyFieldName || pd.Name == ParentFieldName)) continue;
+                Columns.Add(new TreeListColumn { FieldName = pd.Name, Caption = pd.DisplayName, Visible = true });
+            }
+        }
+
+        public TreeListNode FocusedNode
+        {
+            get => focusedNode;
+            set
+            {
+                if (focusedNode == value) return;
+                var before = new BeforeFocusNodeEventArgs(focusedNode, value);
+                BeforeFocusNode?.Invoke(this, before);
+                if (!before.CanFocus) { SyncSelection(); return; }
+                var old = focusedNode;
+                focusedNode = value;
+                SyncSelection();
+                FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, value));
+                AfterFocusNode?.Invoke(this, new NodeEventArgs(value));
+            }
+        }
+
+        public object GetDataRecordByNode(TreeListNode node) => node?.DataRecord;
+        public object GetRow(int nodeId) => FindNodeByID(nodeId)?.DataRecord;
+        public object GetFocusedRow() => focusedNode?.DataRecord;
+        public object GetFocusedRowCellValue(string fieldName) => focusedNode?.GetValue(fieldName);
+        public object GetFocusedRowCellValue(TreeListColumn column) => focusedNode?.GetValue(column);
+        public void SetFocusedNode(TreeListNode node) => FocusedNode = node;
+        public List<TreeListNode> GetNodeList() { var r = new List<TreeListNode>(); foreach (var n in Nodes) n.Collect(r); return r; }
+        public TreeListNode FindNodeByID(int id) => GetNodeList().FirstOrDefault(n => n.Id == id);
+        public TreeListNode FindNodeByKeyID(object key) => GetNodeList().FirstOrDefault(n => EditValueHelper.ValuesEqual(n.GetValue(KeyFieldName), key));
+        public TreeListNode FindNodeByFieldValue(string fieldName, object value) => GetNodeList().FirstOrDefault(n => EditValueHelper.ValuesEqual(n.GetValue(fieldName), value));
+        public TreeListNode FindNode(Predicate<TreeListNode> match) => GetNodeList().FirstOrDefault(n => match(n));
+        public List<TreeListNode> GetAllCheckedNodes() => GetNodeList().Where(n => n.Checked).ToList();
+        public int GetNodeIndex(TreeListNode node) => (node?.ParentNode?.Nodes ?? Nodes).IndexOf(node);
+        public void SetNodeIndex(TreeListNode node, int index)
+        {
+            var owner = node?.ParentNode?.Nodes ?? Nodes;
+            if (!owner.Contains(node)) return;
+            owner.RemoveCore(node);
+            owner.InsertCore(Math.Max(0, Math.Min(index, owner.Count)), node);
+            RebuildDisplay();
+        }
+        public void ExpandAll() { foreach (var n in GetNodeList()) n.Expanded = true; display.ExpandAll(); }
+        public void CollapseAll() { foreach (var n in GetNodeList()) n.Expanded = false; display.CollapseAll(); }
+        public void CheckAll() { foreach (var n in GetNodeList()) SetNodeCheckState(n, CheckState.Checked); }
+        public void UncheckAll() { foreach (var n in GetNodeList()) SetNodeCheckState(n, CheckState.Unchecked); }
+        public void BestFitColumns() { }
+        public void BeginSort() { }
+        public void EndSort() { }
+        public void BeginUpdate() { }
+        public void EndUpdate() { RebuildDisplay(); }
+        public void BeginUnboundLoad() { }
+        public void EndUnboundLoad() { RebuildDisplay(); }
+        public void ShowEditor() { }
+        public void CloseEditor() { }
+        public void PostEditor() { }
+        public void ShowFindPanel() { }
+        public void ShowRibbonPrintPreview() { }
+        public void ShowPrintPreview() { }
+        public void ForceInitialize() { }
+        public new void Refresh() { RebuildDisplay(); base.Refresh(); }
+        public void RefreshNode(TreeListNode node) { RebuildDisplay(); }
+        public void ClearNodes() { Nodes.ClearCore(); RebuildDisplay(); }
+
+        /// <summary>Adds a node for values given in column order (unbound use).</summary>
+        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
+        {
+            var node = new TreeListNode(nextId++, this) { DataRecord = nodeData };
+            (parentNode?.Nodes ?? Nodes).AddCore(node);
+            RebuildDisplay();
+            return node;
+        }
+        public TreeListNode AppendNode(object nodeData, int parentNodeId) => AppendNode(nodeData, FindNodeByID(parentNodeId));
+        public void DeleteNode(TreeListNode node) { (node?.ParentNode?.Nodes ?? Nodes).RemoveCore(node); if (focusedNode == node) FocusedNode = Nodes.FirstNode; RebuildDisplay(); }
+
+        public TreeListHitInfo CalcHitInfo(Point pt)
+        {
+            var tn = display.GetNodeAt(pt);
+            return new TreeListHitInfo { Node = tn?.Tag as TreeListNode, HitInfoType = tn == null ? HitInfoType.Empty : HitInfoType.Cell, MousePoint = pt, Column = Columns.VisibleColumns.FirstOrDefault() };
+        }
+
+        internal void SetNodeCheckState(TreeListNode node, CheckState state)
+        {
+            if (node.CheckStateCore == state) return;
+            var e = new CheckNodeEventArgs(node, node.CheckStateCore, state);
+            BeforeCheckNode?.Invoke(this, e);
+            if (!e.CanCheck) { SyncSelection(); return; }
+            node.CheckStateCore = e.State;
+            SyncSelection();
+            AfterCheckNode?.Invoke(this, new NodeEventArgs(node));
+        }
+
+        internal void SetCellValue(TreeListNode node, TreeListColumn column, string field, object value)
+        {
+            EditValueHelper.SetValue(node.DataRecord, field, value);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(column, node, value));
+            RebuildDisplay();
+        }
+
+        internal string GetNodeText(TreeListNode node)
+        {
+            var column = Columns.VisibleColumns.FirstOrDefault();
+            var value = column != null ? node.GetValue(column) : node.DataRecord;
+            string text = value?.ToString() ?? "";
+            if (CustomColumnDisplayText != null)
+            {
+                var e = new CustomColumnDisplayTextEventArgs(node, column, value, text);
+                CustomColumnDisplayText(this, e);
+                text = e.DisplayText;
+            }
+            return text;
+        }
+
+        private void RebuildDisplay()
+        {
+            syncing = true;
+            try
+            {
+                display.CheckBoxes = OptionsView.ShowCheckBoxes;
+                display.BeginUpdate();
+                display.Nodes.Clear();
+                foreach (var n in Nodes) display.Nodes.Add(n.CreateTreeNode());
+                display.EndUpdate();
+            }
+            finally { syncing = false; }
+            SyncSelection();
+        }
+
+        private void SyncSelection()
+        {
+            syncing = true;
+            try
+            {
+                foreach (var tn in AllTreeNodes(display.Nodes))
+                {
+                    var n = (TreeListNode)tn.Tag;
+                    if (tn.Checked != n.Checked) tn.Checked = n.Checked;
+                    if (n == focusedNode && display.SelectedNode != tn) display.SelectedNode = tn;
+                }
+            }
+            finally { syncing = false; }
+        }
+
+        private static IEnumerable<TreeNode> AllTreeNodes(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode n in nodes) { yield return n; foreach (var c in AllTreeNodes(n.Nodes)) yield return c; }
+        }
+
+        private void OnNodeMouse(TreeNodeMouseClickEventArgs e, bool doubleClick)
+        {
+            var node = e.Node?.Tag as TreeListNode;
+            if (node == null) return;
+            if (e.Button == MouseButtons.Right)
+            {
+                var menu = new Menu.TreeListMenu(this);
+                var args = new PopupMenuShowingEventArgs(menu, e.Location) { HitInfo = CalcHitInfo(e.Location) };
+                PopupMenuShowing?.Invoke(this, args);
+                if (args.Allow && menu.Items.Count > 0) menu.ShowPopup(this, e.Location);
+                return;
+            }
+            FocusedNode = node;
+            RowClick?.Invoke(this, new RowClickEventArgs(e, node));
+            RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, node, Columns.VisibleColumns.FirstOrDefault()));
+        }
+
+        protected virtual void OnLoaded() { }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnLoaded(); }
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        public event FocusedNodeChangedEventHandler FocusedNodeChanged;
+        public event BeforeFocusNodeEventHandler BeforeFocusNode;
+        public event NodeEventHandler AfterFocusNode;
+        public event CheckNodeEventHandler BeforeCheckNode;
+        public event NodeEventHandler AfterCheckNode;
+        public event GetCustomNodeCellStyleEventHandler NodeCellStyle;
+        public event GetStateImageEventHandler GetStateImage;
+        public event GetStateImageEventHandler GetSelectImage;
+        public event RowClickEventHandler RowClick;
+        public event RowCellClickEventHandler RowCellClick;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+        public event Views.BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event KeyEventHandler EditorKeyDown;
+        public event EventHandler ShownEditor;
+        public event CancelEventHandler ShowingEditor;
+    }
+}
+
+namespace DevExpress.XtraTreeList.Views
+{
+    public class BaseContainerValidateEditorEventArgs : CancelEventArgs
+    {
+        public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
+        public object Value { get; set; }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; } = "";
+    }
+    public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
+}
+
+namespace DevExpress.XtraTreeList.Menu
+{
+    public class TreeListMenu : Utils.Menu.DXPopupMenu
+    {
+        public TreeListMenu(TreeList treeList) { TreeList = treeList; }
+        public TreeList TreeList { get; }
+    }
+}
+
+namespace DevExpress.XtraTreeList.Nodes
+{
+    public class TreeListNodes : Collection<TreeListNode>
+    {
+        internal TreeListNodes(TreeList treeList, TreeListNode parent) { TreeList = treeList; ParentNode = parent; }
+        public TreeList TreeList { get; }
+        public TreeListNode ParentNode { get; }
+        public TreeListNode FirstNode => Count > 0 ? this[0] : null;
+        public TreeListNode LastNode => Count > 0 ? this[Count - 1] : null;
+        public TreeListNode Add(object nodeData) => TreeList.AppendNode(nodeData, ParentNode);
+        internal void AddCore(TreeListNode node) { node.ParentNode = ParentNode; node.Owner = this; base.InsertItem(Count, node); }
+        internal void InsertCore(int index, TreeListNode node) { node.ParentNode = ParentNode; node.Owner = this; base.InsertItem(index, node); }
+        internal void RemoveCore(TreeListNode node) { int i = IndexOf(node); if (i >= 0) base.RemoveItem(i); }
+        internal void ClearCore() { base.ClearItems(); }
+        public new void Remove(TreeListNode node) { TreeList.DeleteNode(node); }
+    }
+
+    public class TreeListNode
+    {
+        internal CheckState CheckStateCore;
+        public TreeListNode() : this(-1, null) { }
+        internal TreeListNode(int id, TreeList treeList) { Id = id; TreeList = treeList; Nodes = new TreeListNodes(treeList, this); }
+        public int Id { get; }
+        public TreeList TreeList { get; }
+        public TreeListNodes Nodes { get; }
+        internal TreeListNodes Owner { get; set; }
+        public TreeListNode ParentNode { get; internal set; }
+        public TreeListNode RootNode => ParentNode?.RootNode ?? this;
+        public object DataRecord { get; internal set; }
+        public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
+        public bool HasChildren => Nodes.Count > 0;
+        public bool Expanded { get; set; }
+        public bool Visible { get; set; } = true;
+        public bool Selected { get => TreeList?.FocusedNode == this; set { if (value && TreeList != null) TreeList.FocusedNode = this; } }
+        public bool Focused => Selected;
+        public object Tag { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public int SelectImageIndex { get; set; } = -1;
+        public int StateImageIndex { get; set; } = -1;
+        public CheckState CheckState { get => CheckStateCore; set { if (TreeList != null) TreeList.SetNodeCheckState(this, value); else CheckStateCore = value; } }
+        public bool Checked { get => CheckStateCore == CheckState.Checked; set => CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
+        public TreeListNode PrevNode { get { var o = Owner; int i = o?.IndexOf(this) ?? -1; return i > 0 ? o[i - 1] : null; } }
+        public TreeListNode NextNode { get { var o = Owner; int i = o?.IndexOf(this) ?? -1; return i >= 0 && i < o.Count - 1 ? o[i + 1] : null; } }
+        public TreeListNode FirstNode => Nodes.FirstNode;
+        public TreeListNode LastNode => Nodes.LastNode;
+
+        public object GetValue(string fieldName) => EditValueHelper.GetValue(DataRecord, fieldName);
+        public object GetValue(TreeListColumn column) => column == null ? null : GetValue(column.FieldName);
+        public object GetValue(int columnIndex) => TreeList != null && columnIndex >= 0 && columnIndex < TreeList.Columns.Count ? GetValue(TreeList.Columns[columnIndex]) : null;
+        public string GetDisplayText(string fieldName) => GetValue(fieldName)?.ToString() ?? "";
+        public string GetDisplayText(TreeListColumn column) => GetValue(column)?.ToString() ?? "";
+        public void SetValue(string fieldName, object value) => TreeList?.SetCellValue(this, TreeList.Columns.ColumnByFieldName(fieldName), fieldName, value);
+        public void SetValue(TreeListColumn column, object value) => TreeList?.SetCellValue(this, column, column.FieldName, value);
+        public void ExpandAll() { Expanded = true; foreach (var n in Nodes) n.ExpandAll(); }
+        public void CollapseAll() { Expanded = false; foreach (var n in Nodes) n.CollapseAll(); }
+        public bool HasAsParent(TreeListNode node) => ParentNode != null && (ParentNode == node || ParentNode.HasAsParent(node));
+
+        internal void Collect(List<TreeListNode> list) { list.Add(this); foreach (var n in Nodes) n.Collect(list); }
+        internal TreeNode CreateTreeNode()
+        {
+            var tn = new TreeNode(TreeList.GetNodeText(this)) { Tag = this, Checked = Checked };
+            foreach (var n in Nodes) tn.Nodes.Add(n.CreateTreeNode());
+            if (Expanded) tn.Expand();
+            return tn;
+        }
+    }
+}
+
+namespace DevExpress.XtraTreeList.Columns
+{
+    public class TreeListOptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool AllowSort { get; set; } = true;
+        public bool AllowFocus { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool FixedWidth { get; set; }
+        public bool ShowInCustomizationForm { get; set; } = true;
+        public bool AllowMove { get; set; } = true;
+        public bool AllowSize { get; set; } = true;
+    }
+
+    public class TreeListColumn
+    {
+        private int visibleIndex = -1;
+        public string Name { get; set; } = "";
+        public string FieldName { get; set; } = "";
+        public string Caption { get; set; } = "";
+        public bool Visible { get => visibleIndex >= 0; set { if (value == Visible) return; visibleIndex = value ? (Collection?.Where(c => c != this).Select(c => c.VisibleIndex).DefaultIfEmpty(-1).Max() + 1 ?? 0) : -1; } }
+        public int VisibleIndex { get => visibleIndex; set => visibleIndex = value; }
+        public int Width { get; set; } = 75;
+        public int MinWidth { get; set; } = 20;
+        public int AbsoluteIndex => Collection?.IndexOf(this) ?? -1;
+        public object Tag { get; set; }
+        public XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
+        public FormatInfo Format { get; } = new FormatInfo();
+        public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public Data.ColumnSortOrder SortOrder { get; set; }
+        public int SortIndex { get; set; } = -1;
+        public Data.UnboundColumnType UnboundType { get; set; }
+        public Type ColumnType { get; set; } = typeof(object);
+        internal TreeListColumnCollection Collection { get; set; }
+        public TreeList TreeList => Collection?.TreeList;
+        public void BestFit() { }
+        public override string ToString() => string.IsNullOrEmpty(Caption) ? FieldName : Caption;
+    }
+
+    public class TreeListColumnCollection : Collection<TreeListColumn>
+    {
+        internal TreeListColumnCollection(TreeList treeList) { TreeList = treeList; }
+        public TreeList TreeList { get; }
+        public TreeListColumn this[string fieldName] => ColumnByFieldName(fieldName);
+        public TreeListColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => c.FieldName == fieldName);
+        public TreeListColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
+        public IEnumerable<TreeListColumn> VisibleColumns => this.Where(c => c.Visible).OrderBy(c => c.VisibleIndex);
+        public void AddRange(TreeListColumn[] columns) { foreach (var c in columns) Add(c); }
+        public TreeListColumn AddField(string fieldName) { var c = new TreeListColumn { FieldName = fieldName, Caption = fieldName }; Add(c); return c; }
+        public TreeListColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
+        protected override void InsertItem(int index, TreeListColumn item) { item.Collection = this; base.InsertItem(index, item); }
+    }
+}
