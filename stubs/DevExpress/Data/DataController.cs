@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -40,19 +41,43 @@ namespace DevExpress.Data
         public event EventHandler ListChanged;
         public event EventHandler PositionChanged;
 
+        private BindingContext boundContext;
+        private string boundMember;
+
+        /// <summary>Binds to a source; DataSourceChanged is raised only when the source (or its context) really changes.</summary>
         public void SetDataSource(BindingContext context, object source, string member)
         {
+            if (ReferenceEquals(source, dataSource) && ReferenceEquals(context, boundContext) && (member ?? "") == (boundMember ?? "")) return;
+            boundContext = context;
+            boundMember = member;
             if (manager != null) { manager.ListChanged -= OnManagerListChanged; manager.PositionChanged -= OnManagerPositionChanged; }
             dataSource = source;
             manager = null;
             if (source != null && context != null)
             {
-                try { manager = context[source, member ?? ""] as CurrencyManager; }
+                try { manager = context[AsList(source), member ?? ""] as CurrencyManager; }
                 catch (ArgumentException) { manager = null; }
             }
             if (manager != null) { manager.ListChanged += OnManagerListChanged; manager.PositionChanged += OnManagerPositionChanged; }
             RebuildVisibleIndexes();
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        private readonly Dictionary<object, IList> materialized = new Dictionary<object, IList>();
+
+        /// <summary>A sequence that is neither a list nor a list source (a LINQ query...) is read once into a typed list.</summary>
+        private object AsList(object source)
+        {
+            if (source is IList || source is IListSource || !(source is IEnumerable sequence) || source is string) return source;
+            if (materialized.TryGetValue(source, out var known)) return known;
+            var itemType = source.GetType().GetInterfaces().Concat(new[] { source.GetType() })
+                .Where(t => t.IsGenericType && t.GetGenericTypeDefinition() == typeof(IEnumerable<>))
+                .Select(t => t.GetGenericArguments()[0]).FirstOrDefault() ?? typeof(object);
+            var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
+            foreach (var item in sequence) list.Add(item);
+            materialized.Clear();
+            materialized[source] = list;
+            return list;
         }
 
         private void OnManagerListChanged(object sender, ListChangedEventArgs e)
@@ -102,13 +127,13 @@ namespace DevExpress.Data
 
         public PropertyDescriptorCollection GetItemProperties() => manager?.GetItemProperties() ?? new PropertyDescriptorCollection(new PropertyDescriptor[0]);
 
-        public object GetRowValue(int rowHandle, string fieldName) => XtraEditors.EditValueHelper.GetValue(GetRow(rowHandle), fieldName);
+        public object GetRowValue(int rowHandle, string fieldName) => DevExpress.XtraEditors.EditValueHelper.GetValue(GetRow(rowHandle), fieldName);
 
         public void SetRowValue(int rowHandle, string fieldName, object value)
         {
             var row = GetRow(rowHandle);
             if (row == null) return;
-            XtraEditors.EditValueHelper.SetValue(row, fieldName, value);
+            DevExpress.XtraEditors.EditValueHelper.SetValue(row, fieldName, value);
         }
 
         /// <summary>The source position of the focused row (the CurrencyManager's Position).</summary>

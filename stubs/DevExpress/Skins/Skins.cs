@@ -28,7 +28,7 @@ namespace DevExpress.Skins
         public const string SkinCriticalColor = "Critical";
         public const string SkinWarningColor = "Warning";
         private static readonly Skin skin = new Skin();
-        public static Skin GetSkin(LookAndFeel.UserLookAndFeel lookAndFeel) => skin;
+        public static Skin GetSkin(DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel) => skin;
         public static Skin GetSkin(object provider) => skin;
     }
 

@@ -7,6 +7,13 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
+    /// <summary>Thrown to stop an operation (hiding an editor whose value is not accepted) without showing an error.</summary>
+    public class HideException : Exception
+    {
+        public HideException() { }
+        public HideException(string message) : base(message) { }
+    }
+
     public class ImageCollection : Component, ISupportInitialize
     {
         public ImageCollection() { }
@@ -46,11 +53,12 @@ namespace DevExpress.Utils
         }
     }
 
-    public class CollectionChangedEventArgs : EventArgs
+    public enum CollectionChangedAction { Add, Remove, Changed, Clear, EndBatchUpdate }
+    public class CollectionChangedEventArgs<T> : EventArgs
     {
-        public CollectionChangedEventArgs(CollectionChangeAction action, object element) { Action = action; Element = element; }
-        public CollectionChangeAction Action { get; }
-        public object Element { get; }
+        public CollectionChangedEventArgs(CollectionChangedAction action, T element) { Action = action; Element = element; }
+        public CollectionChangedAction Action { get; }
+        public T Element { get; }
     }
-    public delegate void CollectionChangedEventHandler(object sender, CollectionChangedEventArgs e);
+    public delegate void CollectionChangedEventHandler<T>(object sender, CollectionChangedEventArgs<T> e);
 }

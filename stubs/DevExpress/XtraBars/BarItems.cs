@@ -37,7 +37,7 @@ namespace DevExpress.XtraBars
     {
         public Image Image { get; set; }
         public Image LargeImage { get; set; }
-        public Utils.Svg.SvgImage SvgImage { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public Size SvgImageSize { get; set; }
         public int ImageIndex { get; set; } = -1;
         public int LargeImageIndex { get; set; } = -1;
@@ -51,6 +51,14 @@ namespace DevExpress.XtraBars
         public AppearanceObject Pressed { get; } = new AppearanceObject();
         public AppearanceObject Disabled { get; } = new AppearanceObject();
     }
+
+    public class ShortcutItemClickEventArgs : CancelEventArgs
+    {
+        public ShortcutItemClickEventArgs(BarItem item, BarShortcut shortcut) { Item = item; Shortcut = shortcut; }
+        public BarItem Item { get; }
+        public BarShortcut Shortcut { get; }
+    }
+    public delegate void ShortcutItemClickEventHandler(object sender, ShortcutItemClickEventArgs e);
 
     public class ItemClickEventArgs : EventArgs
     {
@@ -186,8 +194,8 @@ namespace DevExpress.XtraBars
     {
         private object editValue;
         public BarEditItem() { }
-        public BarEditItem(BarManager manager, XtraEditors.Repository.RepositoryItem edit) { Manager = manager; Edit = edit; }
-        public XtraEditors.Repository.RepositoryItem Edit { get; set; }
+        public BarEditItem(BarManager manager, DevExpress.XtraEditors.Repository.RepositoryItem edit) { Manager = manager; Edit = edit; }
+        public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
         public object EditValue { get => editValue; set { if (Equals(editValue, value)) return; editValue = value; EditValueChanged?.Invoke(this, EventArgs.Empty); } }
         public int EditWidth { get; set; }
         public int EditHeight { get; set; }
@@ -326,7 +334,31 @@ namespace DevExpress.XtraBars
         public BarManager(IContainer container) : this() { container?.Add(this); }
         public BarItems Items { get; }
         public Bars Bars { get; } = new Bars();
-        public Control Form { get; set; }
+        private Control form;
+        /// <summary>The form whose keys the manager watches: a key that is an item's ItemShortcut clicks that item.</summary>
+        public Control Form
+        {
+            get => form;
+            set
+            {
+                if (form == value) return;
+                if (form != null) form.KeyDown -= OnFormKeyDown;
+                form = value;
+                if (form is System.Windows.Forms.Form f) f.KeyPreview = true;
+                if (form != null) form.KeyDown += OnFormKeyDown;
+            }
+        }
+        public event ShortcutItemClickEventHandler ShortcutItemClick;
+        private void OnFormKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Handled || e.KeyData == Keys.None) return;
+            var item = Items.FirstOrDefault(i => i.ItemShortcut != null && i.ItemShortcut.Key == e.KeyData && i.Enabled && i.IsVisible);
+            if (item == null) return;
+            var args = new ShortcutItemClickEventArgs(item, item.ItemShortcut);
+            ShortcutItemClick?.Invoke(this, args);
+            e.Handled = true;
+            if (!args.Cancel) item.PerformClick();
+        }
         public object Images { get; set; }
         public object LargeImages { get; set; }
         public int MaxItemId { get; set; }
@@ -369,9 +401,12 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; set; }
     }
 
-    public class PopupMenuBase : Component
+    public class PopupMenuBase : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private ContextMenuStrip shown;
+        public string Name { get; set; } = "";
         public PopupMenuBase() { }
         public PopupMenuBase(IContainer container) { container?.Add(this); }
         public BarManager Manager { get; set; }

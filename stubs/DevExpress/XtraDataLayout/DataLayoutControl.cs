@@ -14,10 +14,10 @@ namespace DevExpress.XtraDataLayout
         public virtual Type GetSuggestedControl(Type dataType)
         {
             var t = Nullable.GetUnderlyingType(dataType) ?? dataType;
-            if (t == typeof(bool)) return typeof(XtraEditors.CheckEdit);
-            if (t == typeof(DateTime)) return typeof(XtraEditors.DateEdit);
-            if (t.IsEnum) return typeof(XtraEditors.ComboBoxEdit);
-            return typeof(XtraEditors.TextEdit);
+            if (t == typeof(bool)) return typeof(DevExpress.XtraEditors.CheckEdit);
+            if (t == typeof(DateTime)) return typeof(DevExpress.XtraEditors.DateEdit);
+            if (t.IsEnum) return typeof(DevExpress.XtraEditors.ComboBoxEdit);
+            return typeof(DevExpress.XtraEditors.TextEdit);
         }
         public virtual Type[] GetSuggestedControls(Type dataType) => new[] { GetSuggestedControl(dataType) };
     }
@@ -64,8 +64,8 @@ namespace DevExpress.XtraDataLayout
         private ControlsManager controlsManager;
         public object DataSource { get; set; }
         public string DataMember { get; set; } = "";
-        public bool AllowGeneratingNestedGroups { get; set; }
-        public bool AllowGeneratingCollectionProperties { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowGeneratingNestedGroups { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowGeneratingCollectionProperties { get; set; }
         public bool AutoUpdateControlsDataSources { get; set; } = true;
         public bool AutoRetrieveFields { get; set; }
         public ControlsManager ControlsManager => controlsManager ?? (controlsManager = CreateControlsManager());
@@ -79,7 +79,7 @@ namespace DevExpress.XtraDataLayout
             foreach (PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(DataSource, DataMember, null))
             {
                 if (!pd.IsBrowsable) continue;
-                if (!AllowGeneratingCollectionProperties && pd.PropertyType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(pd.PropertyType)) continue;
+                if (AllowGeneratingCollectionProperties != DevExpress.Utils.DefaultBoolean.True && pd.PropertyType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(pd.PropertyType)) continue;
                 var editor = ControlsManager.GetSuggestedControl(pd.PropertyType);
                 if (editor == null) continue;
                 var control = creator.Create(new LayoutElementBindingInfo(pd.Name, pd.PropertyType, editor));

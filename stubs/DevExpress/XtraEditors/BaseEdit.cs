@@ -24,7 +24,7 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject AppearanceFocused { get; } = new DevExpress.Utils.AppearanceObject();
         public BorderStyles BorderStyle { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 
     public class BaseEdit : TextBox, ISupportInitialize
@@ -71,7 +71,7 @@ namespace DevExpress.XtraEditors
         public string ToolTipTitle { get; set; }
         public object SuperTip { get; set; }
         public bool ShowToolTips { get; set; } = true;
-        public Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public string ErrorText { get; set; }
         public ErrorIconAlignment ErrorIconAlignment { get; set; }
         public bool IsDesignMode => DesignMode;
@@ -79,7 +79,15 @@ namespace DevExpress.XtraEditors
         public bool IsEditorActive => Focused;
         public bool IsLoading => initCount > 0;
         public virtual string DisplayText => GetDisplayText(EditValue);
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+
+        /// <summary>The editor's border; NoBorder shows none.</summary>
+        public new BorderStyles BorderStyle
+        {
+            get => base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : Properties.BorderStyle;
+            set { Properties.BorderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.Fixed3D; }
+        }
+        public void ForceInitialize() { OnPropertiesChanged(); }
 
         public new bool ReadOnly
         {
@@ -362,8 +370,9 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A time-of-day editor: Time is the value as a DateTime.</summary>
-    public class TimeEdit : ButtonEdit
+    public class TimeEdit : PopupBaseEdit
     {
+        protected override DevExpress.XtraEditors.Popup.PopupBaseForm CreatePopupForm() => new DevExpress.XtraEditors.Popup.TouchPopupTimeEditForm(this);
         public override string EditorTypeName => "TimeEdit";
         protected override RepositoryItem CreateDefaultRepositoryItem() => new RepositoryItemTimeEdit();
         public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;

@@ -31,6 +31,7 @@ namespace DevExpress.XtraEditors.ButtonPanel
         public bool Visible { get; set; } = true;
         public bool Checked { get; set; }
         public bool UseCaption { get; set; } = true;
+        public bool UseImage { get; set; } = true;
         public string ToolTip { get; set; } = "";
         public ButtonStyle Style { get; set; }
         public int GroupIndex { get; set; } = -1;
@@ -46,8 +47,14 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
     public class ButtonImageOptions
     {
         public Image Image { get; set; }
-        public Utils.Svg.SvgImage SvgImage { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public int ImageIndex { get; set; } = -1;
+    }
+
+    public class ButtonControl : ButtonPanel.BaseButton
+    {
+        public ButtonControl() { }
+        public ButtonControl(string caption) : base(caption) { }
     }
 
     public class GroupBoxButton : ButtonPanel.BaseButton

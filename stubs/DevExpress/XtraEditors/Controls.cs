@@ -13,28 +13,6 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class RepositoryItemCheckEdit : RepositoryItem
-    {
-        private string caption = "";
-        public override string EditorTypeName => "CheckEdit";
-        public string Caption { get => caption; set { caption = value ?? ""; OnPropertiesChanged(); } }
-        public bool AllowGrayed { get; set; }
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
-        public CheckStyles CheckStyle { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
-        public HorzAlignment GlyphVAlignment { get; set; }
-        public int RadioGroupIndex { get; set; } = -1;
-        public bool FullFocusRect { get; set; }
-        public event EventHandler CheckedChanged;
-        public event EventHandler CheckStateChanged;
-        internal void RaiseCheckedChanged(object sender) { CheckedChanged?.Invoke(sender, EventArgs.Empty); }
-        internal void RaiseCheckStateChanged(object sender) { CheckStateChanged?.Invoke(sender, EventArgs.Empty); }
-        protected override string FormatValue(FormatInfo format, object editValue)
-            => EditValueHelper.ValuesEqual(editValue, ValueChecked) ? "Checked" : EditValueHelper.ValuesEqual(editValue, ValueUnchecked) ? "Unchecked" : "";
-    }
-
     /// <summary>A check box whose EditValue is ValueChecked / ValueUnchecked (true/false by default).</summary>
     public class CheckEdit : CheckBox, ISupportInitialize
     {
@@ -88,7 +66,7 @@ namespace DevExpress.XtraEditors
         public bool EnterMoveNextControl { get; set; }
         public IStyleController StyleController { get; set; }
         public string ToolTip { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public bool ReadOnly { get => Properties.ReadOnly; set { Properties.ReadOnly = value; AutoCheck = !value; } }
         public bool IsDesignMode => DesignMode;
 
@@ -140,14 +118,6 @@ namespace DevExpress.XtraEditors
         public void EndInit() { Properties.EndInit(); }
     }
 
-    public class RepositoryItemToggleSwitch : RepositoryItemCheckEdit
-    {
-        public override string EditorTypeName => "ToggleSwitch";
-        public string OnText { get; set; } = "On";
-        public string OffText { get; set; } = "Off";
-        public bool ShowText { get; set; } = true;
-    }
-
     public class ToggleSwitch : CheckEdit
     {
         public override string EditorTypeName => "ToggleSwitch";
@@ -156,25 +126,6 @@ namespace DevExpress.XtraEditors
         public bool IsOn { get => Checked; set => Checked = value; }
         public event EventHandler Toggled { add => CheckedChanged += value; remove => CheckedChanged -= value; }
     }
-
-    public class RepositoryItemRadioGroup : RepositoryItem
-    {
-        public RepositoryItemRadioGroup() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
-        public override string EditorTypeName => "RadioGroup";
-        public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
-        public int Columns { get; set; }
-        public bool EnableFocusRect { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
-        public RadioGroupItemsLayout ItemsLayout { get; set; }
-        public event EventHandler SelectedIndexChanged;
-        internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); }
-        protected override string FormatValue(FormatInfo format, object editValue)
-        {
-            int i = Items.GetItemIndexByValue(editValue);
-            return i >= 0 ? Items[i].Description : base.FormatValue(format, editValue);
-        }
-    }
-    public enum RadioGroupItemsLayout { Default, Column, Flow }
 
     /// <summary>A group of radio buttons, one per item; EditValue is the chosen item's value.</summary>
     public class RadioGroup : Panel, ISupportInitialize
@@ -263,17 +214,6 @@ namespace DevExpress.XtraEditors
         public void EndInit() { Properties.EndInit(); }
     }
 
-    public class RepositoryItemPictureEdit : RepositoryItem
-    {
-        public override string EditorTypeName => "PictureEdit";
-        public PictureSizeMode SizeMode { get; set; }
-        public bool ShowMenu { get; set; } = true;
-        public PictureStoreMode PictureStoreMode { get; set; }
-        public bool ShowZoomSubMenu { get; set; }
-        public HorzAlignment PictureAlignment { get; set; }
-    }
-    public enum PictureStoreMode { Default, Image, ByteArray }
-
     /// <summary>A picture box whose EditValue is an Image or the bytes of one.</summary>
     public class PictureEdit : PictureBox, ISupportInitialize
     {
@@ -304,21 +244,6 @@ namespace DevExpress.XtraEditors
     {
         public override string EditorTypeName => "ImageEdit";
     }
-
-    public class RepositoryItemProgressBar : RepositoryItem
-    {
-        public override string EditorTypeName => "ProgressBar";
-        public int Minimum { get; set; }
-        public int Maximum { get; set; } = 100;
-        public int Step { get; set; } = 10;
-        public bool ShowTitle { get; set; }
-        public bool PercentView { get; set; } = true;
-        public ProgressViewStyle ProgressViewStyle { get; set; }
-        public Color StartColor { get; set; }
-        public Color EndColor { get; set; }
-        public ProgressKind ProgressKind { get; set; }
-    }
-    public enum ProgressKind { Horizontal, Vertical }
 
     public class ProgressBarControl : ProgressBar, ISupportInitialize
     {
@@ -351,14 +276,6 @@ namespace DevExpress.XtraEditors
         public void EndInit() { Apply(); }
     }
 
-    public class RepositoryItemMarqueeProgressBar : RepositoryItem
-    {
-        public override string EditorTypeName => "MarqueeProgressBar";
-        public bool ShowTitle { get; set; }
-        public int MarqueeAnimationSpeed { get; set; } = 100;
-        public bool Stopped { get; set; }
-    }
-
     public class MarqueeProgressBarControl : ProgressBar, ISupportInitialize
     {
         public MarqueeProgressBarControl() { Style = ProgressBarStyle.Marquee; }
@@ -371,8 +288,9 @@ namespace DevExpress.XtraEditors
     public class LabelControlImageOptions
     {
         public Image Image { get; set; }
-        public Utils.Svg.SvgImage SvgImage { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public ImageAlignToText ImageAlignToText { get; set; }
+        public ContentAlignment Alignment { get; set; }
         public int ImageIndex { get; set; } = -1;
     }
 
@@ -395,7 +313,7 @@ namespace DevExpress.XtraEditors
         public LineOrientation LineOrientation { get; set; }
         public bool LineVisible { get; set; }
         public IStyleController StyleController { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public new Image Image { get => base.Image; set { base.Image = value; ImageOptions.Image = value; } }
         public event HyperlinkClickEventHandler HyperlinkClick;
     }
@@ -406,14 +324,17 @@ namespace DevExpress.XtraEditors
     public class SimpleButtonImageOptions
     {
         public Image Image { get; set; }
-        public Utils.Svg.SvgImage SvgImage { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public ImageLocation Location { get; set; }
         public int ImageIndex { get; set; } = -1;
         public object ImageList { get; set; }
         public Size SvgImageSize { get; set; }
         public int ImageToTextIndent { get; set; }
+        public DxImageUri ImageUri { get; } = new DxImageUri();
     }
+
+    public class DxImageUri { public string Uri { get; set; } = ""; }
 
     public class SimpleButton : Button
     {
@@ -423,14 +344,14 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public new Image Image { get => ImageOptions.Image; set { ImageOptions.Image = value; base.Image = value; } }
-        public bool AllowHtmlDraw { get; set; }
+        public DefaultBoolean AllowHtmlDraw { get; set; }
         public bool AllowFocus { get; set; } = true;
         public bool AutoWidthInLayoutControl { get; set; }
         public IStyleController StyleController { get; set; }
         public string ToolTip { get; set; }
         public object SuperTip { get; set; }
         public Controls.BorderStyles ButtonStyle { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public PaintStyles PaintStyle { get; set; }
         public Size CalcBestSize() => GetPreferredSize(Size.Empty);
         public void BeginInit() { }
@@ -449,7 +370,7 @@ namespace DevExpress.XtraEditors
         public void ShowDropDown()
         {
             ShowDropDownControl?.Invoke(this, EventArgs.Empty);
-            if (DropDownControl is XtraBars.PopupMenu pm) pm.ShowPopup(PointToScreen(new Point(0, Height)));
+            if (DropDownControl is DevExpress.XtraBars.PopupMenu pm) pm.ShowPopup(PointToScreen(new Point(0, Height)));
             else if (DropDownControl is ContextMenuStrip cms) cms.Show(this, new Point(0, Height));
         }
         protected override void OnClick(EventArgs e)
@@ -473,11 +394,14 @@ namespace DevExpress.XtraEditors
         public GroupStyle GroupStyle { get; set; }
         public Locations CaptionLocation { get; set; }
         public new Controls.BorderStyles BorderStyle { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public GroupCaptionImageOptions CaptionImageOptions { get; } = new GroupCaptionImageOptions();
-        public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
-        public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonChecked;
-        public void PerformCustomButtonClick(ButtonPanel.IBaseButton button) { CustomButtonClick?.Invoke(this, new XtraBars.Docking2010.BaseButtonEventArgs(button)); }
+        public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
+        public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonChecked;
+        /// <summary>Scrolling the group's content (AutoScroll).</summary>
+        public new event XtraScrollEventHandler Scroll;
+        protected override void OnScroll(ScrollEventArgs se) { base.OnScroll(se); Scroll?.Invoke(this, new XtraScrollEventArgs(se.Type, se.NewValue) { OldValue = se.OldValue }); }
+        public void PerformCustomButtonClick(ButtonPanel.IBaseButton button) { CustomButtonClick?.Invoke(this, new DevExpress.XtraBars.Docking2010.BaseButtonEventArgs(button)); }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
@@ -490,14 +414,14 @@ namespace DevExpress.XtraEditors
     public class GroupCaptionImageOptions
     {
         public Image Image { get; set; }
-        public Utils.Svg.SvgImage SvgImage { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
     }
 
     public class PanelControl : Panel, ISupportInitialize
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new Controls.BorderStyles BorderStyle { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -512,7 +436,7 @@ namespace DevExpress.XtraEditors
     {
         public Icon Icon { get; set; }
         public Image Image { get; set; }
-        public Utils.Svg.SvgImage SvgImage { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public bool ShowIcon { get; set; } = true;
     }
 
@@ -522,7 +446,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public BaseFormIconOptions IconOptions { get; } = new BaseFormIconOptions();
         public FormBorderEffect FormBorderEffect { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public bool AllowFormSkin { get; set; } = true;
         public DefaultBoolean AllowMdiBar { get; set; }
         public bool ShowMdiChildCaptionInParentTitle { get; set; }
@@ -531,13 +455,13 @@ namespace DevExpress.XtraEditors
     public class XtraUserControl : UserControl
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 
     public class XtraScrollableControl : ScrollableControl
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 
     public class XtraScrollEventArgs : EventArgs
@@ -581,7 +505,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DefaultBoolean HotTrackItems { get; set; }
         public bool HighlightedItemStyle { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
     }

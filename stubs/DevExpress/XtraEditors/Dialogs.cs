@@ -1,6 +1,8 @@
 // Stand-in for the DevExpress WinForms suite (XtraMessageBox, XtraInputBox, XtraDialog): XtraMessageBox is the WinForms MessageBox;
 // the input box and the dialog are small modal forms with a text box or a given control and their buttons.
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -25,19 +27,24 @@ namespace DevExpress.XtraEditors
         public Icon Icon { get; set; }
         public int DefaultButtonIndex { get; set; }
         public MessageBoxAutoCloseOptions AutoCloseOptions { get; } = new MessageBoxAutoCloseOptions();
-        public event EventHandler<XtraMessageShowArgs> Showing;
+        public event EventHandler<XtraMessageShowingArgs> Showing;
     }
 
-    public class XtraMessageShowArgs : EventArgs
+    public class XtraMessageShowingArgs : EventArgs
     {
-        public XtraMessageShowArgs(Form form, SimpleButton[] buttons) { Form = form; Buttons = buttons; }
+        public XtraMessageShowingArgs(Form form, IEnumerable<SimpleButton> buttons)
+        {
+            Form = form;
+            foreach (var b in buttons) Buttons[b.DialogResult] = b;
+        }
         public Form Form { get; }
-        public SimpleButton[] Buttons { get; }
+        /// <summary>The dialog's buttons by the result each one gives.</summary>
+        public Dictionary<DialogResult, SimpleButton> Buttons { get; } = new Dictionary<DialogResult, SimpleButton>();
     }
 
     public static class XtraMessageBox
     {
-        public static Utils.DefaultBoolean AllowHtmlText { get; set; }
+        public static bool AllowHtmlText { get; set; }
         public static bool SmartTextWrap { get; set; }
         public static DialogResult Show(string text) => MessageBox.Show(text);
         public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
@@ -49,7 +56,7 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(owner, text, caption, buttons);
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(owner, text, caption, buttons, icon);
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => MessageBox.Show(owner, text, caption, buttons, icon, defaultButton);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, Utils.DefaultBoolean allowHtml) => MessageBox.Show(text, caption, buttons, icon);
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, DevExpress.Utils.DefaultBoolean allowHtml) => MessageBox.Show(text, caption, buttons, icon);
         public static DialogResult Show(XtraMessageBoxArgs args)
         {
             var b = args.Buttons ?? new[] { DialogResult.OK };
@@ -119,8 +126,8 @@ namespace DevExpress.XtraEditors
         public string Caption { get; set; }
         public DialogResult[] Buttons { get; set; } = { DialogResult.OK };
         public int DefaultButtonIndex { get; set; }
-        public event EventHandler<XtraMessageShowArgs> Showing;
-        internal void RaiseShowing(XtraMessageShowArgs e) { Showing?.Invoke(this, e); }
+        public event EventHandler<XtraMessageShowingArgs> Showing;
+        internal void RaiseShowing(XtraMessageShowingArgs e) { Showing?.Invoke(this, e); }
     }
 
     public static class XtraDialog
@@ -149,10 +156,30 @@ namespace DevExpress.XtraEditors
                 }
                 form.Controls.Add(panel);
                 if (buttons.Length > 0) form.AcceptButton = buttons[Math.Max(0, Math.Min(args.DefaultButtonIndex, buttons.Length - 1))];
-                args.RaiseShowing(new XtraMessageShowArgs(form, buttons));
+                args.RaiseShowing(new XtraMessageShowingArgs(form, buttons));
                 try { return args.Owner != null ? form.ShowDialog(args.Owner) : form.ShowDialog(); }
                 finally { if (content != null) form.Controls.Remove(content); }
             }
         }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>The file-open dialog: the WinForms OpenFileDialog.</summary>
+    public class XtraOpenFileDialog : Component
+    {
+        private readonly OpenFileDialog dialog = new OpenFileDialog();
+        public XtraOpenFileDialog() { }
+        public XtraOpenFileDialog(IContainer container) { container?.Add(this); }
+        public string FileName { get => dialog.FileName; set => dialog.FileName = value; }
+        public string[] FileNames => dialog.FileNames;
+        public bool Multiselect { get => dialog.Multiselect; set => dialog.Multiselect = value; }
+        public bool SupportMultiDottedExtensions { get => dialog.SupportMultiDottedExtensions; set => dialog.SupportMultiDottedExtensions = value; }
+        public string Filter { get => dialog.Filter; set => dialog.Filter = value; }
+        public string Title { get => dialog.Title; set => dialog.Title = value; }
+        public DialogResult ShowDialog() => dialog.ShowDialog();
+        public DialogResult ShowDialog(IWin32Window owner) => dialog.ShowDialog(owner);
+        protected override void Dispose(bool disposing) { if (disposing) dialog.Dispose(); base.Dispose(disposing); }
     }
 }

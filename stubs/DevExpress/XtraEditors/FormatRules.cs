@@ -7,7 +7,7 @@ namespace DevExpress.XtraEditors
 {
     public class FormatConditionRuleBase
     {
-        public bool AllowAnimation { get; set; }
+        public DefaultBoolean AllowAnimation { get; set; }
     }
 
     public class FormatConditionRuleAppearanceBase : FormatConditionRuleBase
@@ -48,11 +48,13 @@ namespace DevExpress.XtraEditors
     {
         public FormatConditionDataUpdateTrigger Trigger { get; set; }
         public int HighlightTime { get; set; } = 400;
+        public FormatConditionIconSetIcon Icon { get; } = new FormatConditionIconSetIcon();
         public FormatConditionRuleIconSet IconSet { get; set; }
     }
     public enum FormatConditionDataUpdateTrigger { ValueChanged, ValueIncreased, ValueDecreased, Custom }
 
     public class FormatConditionRuleIconSet : FormatConditionRuleBase { }
+    public class FormatConditionIconSetIcon { public string PredefinedName { get; set; } = ""; public System.Drawing.Image Icon { get; set; } }
 }
 
 namespace DevExpress.XtraEditors.Helpers
@@ -62,5 +64,6 @@ namespace DevExpress.XtraEditors.Helpers
         public static System.Collections.Generic.Dictionary<string, AppearanceDefault> Custom { get; } = new System.Collections.Generic.Dictionary<string, AppearanceDefault>();
         public static void AddCustomFormatAppearance(string name, string description, AppearanceDefault appearance) { Custom[name] = appearance; }
         public static void AddCustomFormatAppearance(string name, AppearanceDefault appearance) { Custom[name] = appearance; }
+        public static void AddCustomFormatAppearance(string name, string description, AppearanceDefault appearance, bool isDefault) { Custom[name] = appearance; }
     }
 }

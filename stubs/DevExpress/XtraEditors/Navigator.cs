@@ -58,15 +58,18 @@ namespace DevExpress.XtraEditors
     }
     public delegate void NavigatorButtonClickEventHandler(object sender, NavigatorButtonClickEventArgs e);
 
-    public class NavigatorBase : Panel
+    public class NavigatorBase : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         internal NavigatorBase() { Height = 24; }
         public NavigatorButtonsTextLocation TextLocation { get; set; }
         public string TextStringFormat { get; set; } = "{0} / {1}";
         public bool ShowToolTips { get; set; }
         public Controls.BorderStyles ButtonStyle { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
-        public Utils.AppearanceObject Appearance { get; } = new Utils.AppearanceObject();
+        public new Controls.BorderStyles BorderStyle { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public event NavigatorButtonClickEventHandler ButtonClick;
 
         /// <summary>Raises ButtonClick and, unless handled, does what the button stands for.</summary>
@@ -153,14 +156,24 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A search box: its text becomes the find filter of the grid it serves (Client).</summary>
+    public class RepositoryItemSearchControl : Repository.RepositoryItemButtonEdit
+    {
+        public override string EditorTypeName => "SearchControl";
+        public object Client { get; set; }
+        public bool ShowClearButton { get; set; } = true;
+        public bool ShowSearchButton { get; set; } = true;
+    }
+
     public class SearchControl : ButtonEdit
     {
-        public object Client { get; set; }
+        public object Client { get => Properties.Client; set => Properties.Client = value; }
         public override string EditorTypeName => "SearchControl";
+        protected override Repository.RepositoryItem CreateDefaultRepositoryItem() => new RepositoryItemSearchControl();
+        public new RepositoryItemSearchControl Properties => (RepositoryItemSearchControl)base.Properties;
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
-            if (Client is XtraGrid.GridControl g && g.MainView is XtraGrid.Views.Base.ColumnView v) v.FindFilterText = EditValue?.ToString() ?? "";
+            if (Client is DevExpress.XtraGrid.GridControl g && g.MainView is DevExpress.XtraGrid.Views.Base.ColumnView v) v.FindFilterText = EditValue?.ToString() ?? "";
         }
     }
 }

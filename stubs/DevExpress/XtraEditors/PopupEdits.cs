@@ -36,6 +36,7 @@ namespace DevExpress.XtraEditors
         public virtual void ShowPopup()
         {
             if (IsPopupOpen || Properties.ReadOnly) return;
+            Properties.RaiseBeforePopup(EventArgs.Empty);
             var q = new CancelEventArgs();
             Properties.RaiseQueryPopUp(q);
             if (q.Cancel) return;
@@ -347,7 +348,7 @@ namespace DevExpress.XtraEditors
         public override string EditorTypeName => "PopupGalleryEdit";
         protected override RepositoryItem CreateDefaultRepositoryItem() => new RepositoryItemPopupGalleryEdit();
         public new RepositoryItemPopupGalleryEdit Properties => (RepositoryItemPopupGalleryEdit)base.Properties;
-        protected override PopupBaseForm CreatePopupForm() => new PopupGalleryEditForm(this);
+        protected override PopupBaseForm CreatePopupForm() => new PopupGalleryForm(this);
     }
 
     /// <summary>A duration editor: EditValue is a TimeSpan.</summary>

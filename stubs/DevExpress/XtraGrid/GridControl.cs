@@ -45,6 +45,7 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             ViewCollection = new ViewRepositoryCollection(this);
+            RegisterAvailableViewsCore(AvailableViews);
             display = new DataGridView
             {
                 Dock = DockStyle.Fill, VirtualMode = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
@@ -62,8 +63,8 @@ namespace DevExpress.XtraGrid
             display.MouseMove += (s, e) => { mainView?.RaiseMouseMove(e); OnMouseMove(e); };
             display.MouseClick += (s, e) => OnMouseClick(e);
             display.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
-            display.KeyDown += (s, e) => { mainView?.RaiseKeyDown(e); if (!e.Handled) OnKeyDown(e); };
-            display.KeyUp += (s, e) => { mainView?.RaiseKeyUp(e); if (!e.Handled) OnKeyUp(e); };
+            display.KeyDown += (s, e) => { ProcessGridKey?.Invoke(this, e); if (!e.Handled) mainView?.Handler.ProcessKeyDown(e); if (!e.Handled) OnKeyDown(e); };
+            display.KeyUp += (s, e) => { mainView?.Handler.ProcessKeyUp(e); if (!e.Handled) OnKeyUp(e); };
             display.KeyPress += (s, e) => { mainView?.RaiseKeyPress(e); if (!e.Handled) OnKeyPress(e); };
             display.GotFocus += (s, e) => mainView?.RaiseGotFocus();
             display.LostFocus += (s, e) => mainView?.RaiseLostFocus();
@@ -106,7 +107,20 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        protected virtual BaseView CreateDefaultView() => new GridView();
+        internal BaseView MainViewCore => mainView;
+        protected virtual BaseView CreateDefaultView() => CreateView("GridView");
+        /// <summary>Registers the kinds of view the grid can make (CreateView by name).</summary>
+        protected virtual void RegisterAvailableViewsCore(Registrator.InfoCollection collection)
+        {
+            collection.Add(new Registrator.GridInfoRegistrator());
+            collection.Add(new Registrator.TileViewInfoRegistrator());
+        }
+        public BaseView CreateView(string viewName)
+        {
+            var view = AvailableViews[viewName]?.CreateView(this) ?? new GridView();
+            if (view.GridControl == null) view.GridControl = this;
+            return view;
+        }
         public BaseView DefaultView => MainView;
         public BaseView FocusedView { get => MainView; set { } }
         public ViewRepositoryCollection ViewCollection { get; }
@@ -119,10 +133,16 @@ namespace DevExpress.XtraGrid
         public bool ShowOnlyPredefinedDetails { get; set; }
         public bool UseDisabledStatePainter { get; set; } = true;
         public bool IsPrintingAvailable => false;
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public Registrator.InfoCollection AvailableViews { get; } = new Registrator.InfoCollection();
-        public Utils.DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
         public bool IsLoading => initCount > 0;
+        public int BestFitMaxRowCount { get; set; } = -1;
+        /// <summary>Raised before the grid handles a key; Handled stops it.</summary>
+        public event KeyEventHandler ProcessGridKey;
+        /// <summary>Raised once, when the grid is first created on screen.</summary>
+        public event EventHandler Load;
+        protected override void OnCreateControl() { base.OnCreateControl(); Load?.Invoke(this, EventArgs.Empty); }
         public bool IsDesignMode => DesignMode;
 
         /// <summary>The BindingContext the views take the source's rows from (the form's, else one of the grid's own).</summary>
@@ -160,6 +180,11 @@ namespace DevExpress.XtraGrid
         public void ShowRibbonPrintPreview() { }
         public void Print() { }
         public void ExportToXlsx(string path) { }
+        public void ExportToXlsx(string path, XtraPrinting.XlsxExportOptions options) { }
+        public void ExportToXls(string path, XtraPrinting.XlsExportOptions options) { }
+        public void ExportToPdf(string path, XtraPrinting.PdfExportOptions options) { }
+        public void ExportToDocx(string path) { }
+        public event XtraPrinting.PrintInitializeEventHandler PrintInitialize;
         public void ExportToXls(string path) { }
         public void ExportToPdf(string path) { }
 
@@ -337,10 +362,6 @@ namespace DevExpress.XtraGrid.Registrator
 
 namespace DevExpress.XtraGrid
 {
-    public class EditForm : Panel
-    {
-    }
-
     public class GridSplitContainer : SplitContainer
     {
         public GridControl Grid { get; set; }

@@ -58,6 +58,7 @@ namespace DevExpress.XtraGrid
     public class GridColumnSummaryItemCollection : Collection<GridColumnSummaryItem>
     {
         public void AddRange(GridColumnSummaryItem[] items) { foreach (var i in items) Add(i); }
+        public void AddRange(GridSummaryItem[] items) { foreach (var i in items) Add(i as GridColumnSummaryItem ?? new GridColumnSummaryItem(i.SummaryType, i.FieldName, i.DisplayFormat, i.Tag)); }
         public GridColumnSummaryItem Add(SummaryItemType type, string fieldName, string displayFormat) { var i = new GridColumnSummaryItem(type, fieldName, displayFormat); Add(i); return i; }
     }
 
@@ -87,7 +88,7 @@ namespace DevExpress.XtraGrid
         public bool Enabled { get; set; } = true;
         public bool StopIfTrue { get; set; }
         public object Tag { get; set; }
-        public XtraEditors.FormatConditionRuleBase Rule { get; set; }
+        public DevExpress.XtraEditors.FormatConditionRuleBase Rule { get; set; }
     }
 
     public class GridFormatRuleCollection : Collection<GridFormatRule>

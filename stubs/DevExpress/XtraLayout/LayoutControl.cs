@@ -58,7 +58,7 @@ namespace DevExpress.XtraLayout
         public TextAlignModeGroup TextAlignMode { get; set; }
     }
 
-    public class LayoutControl : Panel, XtraEditors.IStyleController, ISupportInitialize
+    public class LayoutControl : Panel, DevExpress.XtraEditors.IStyleController, ISupportInitialize
     {
         private LayoutControlGroup root;
         private bool arranging;
@@ -90,7 +90,7 @@ namespace DevExpress.XtraLayout
         public OptionsItemTextLayout OptionsItemText { get; } = new OptionsItemTextLayout();
         public bool AllowCustomization { get; set; }
         public bool AllowCustomizationMenu { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public bool IsUpdateLocked => updateCount > 0;
 
         /// <summary>Every item under Root (groups, tab pages and their items).</summary>
@@ -178,7 +178,21 @@ namespace DevExpress.XtraLayout
                 else if (item is LayoutControlGroup g && g.Parent != null && g.GroupBordersVisible && g.ParentTabbedGroup == null && !g.LastBounds.IsEmpty)
                 {
                     ControlPaint.DrawBorder(e.Graphics, g.LastBounds, SystemColors.ControlDark, ButtonBorderStyle.Solid);
-                    if (g.TextVisible) TextRenderer.DrawText(e.Graphics, g.Text, Font, new Point(g.LastBounds.X + 4, g.LastBounds.Y + 3), ForeColor);
+                    int x = g.LastBounds.X + 4;
+                    if (g.TextVisible) { TextRenderer.DrawText(e.Graphics, g.Text, Font, new Point(x, g.LastBounds.Y + 3), ForeColor); x += TextRenderer.MeasureText(g.Text, Font).Width + 6; }
+                    // Custom header buttons follow the caption; a click on one raises the group's CustomButtonClick.
+                    g.HeaderButtonBounds.Clear();
+                    foreach (var b in g.CustomHeaderButtons)
+                    {
+                        var p = b.Properties;
+                        if (p == null || !p.Visible) continue;
+                        var text = string.IsNullOrEmpty(p.Caption) ? "..." : p.Caption;
+                        var r = new Rectangle(x, g.LastBounds.Y + 1, TextRenderer.MeasureText(text, Font).Width + 8, 18);
+                        ControlPaint.DrawButton(e.Graphics, r, p.Enabled ? (p.Checked ? ButtonState.Pushed : ButtonState.Normal) : ButtonState.Inactive);
+                        TextRenderer.DrawText(e.Graphics, text, Font, r, p.Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                        g.HeaderButtonBounds.Add(new KeyValuePair<DevExpress.XtraEditors.ButtonPanel.IBaseButton, Rectangle>(b, r));
+                        x = r.Right + 4;
+                    }
                 }
                 else if (item is TabbedControlGroup t)
                     for (int i = 0; i < t.HeaderBounds.Count && i < t.TabPages.Count; i++)
@@ -192,6 +206,9 @@ namespace DevExpress.XtraLayout
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
+            foreach (var g in Items.OfType<LayoutControlGroup>().Where(x => x.IsVisibleInRuntime))
+                foreach (var hb in g.HeaderButtonBounds.ToList())
+                    if (hb.Value.Contains(e.Location) && hb.Key.Properties.Enabled) { g.PerformCustomButtonClick(hb.Key); return; }
             foreach (var t in Items.OfType<TabbedControlGroup>().Where(x => x.IsVisibleInRuntime))
                 for (int i = 0; i < t.HeaderBounds.Count && i < t.TabPages.Count; i++)
                     if (t.HeaderBounds[i].Contains(e.Location)) { t.SelectedTabPage = t.TabPages[i]; return; }

@@ -45,8 +45,36 @@ namespace DevExpress.XtraLayout
         public int ImageIndex { get; set; } = -1;
     }
 
-    public abstract class BaseLayoutItem : Component, ISupportInitialize
+    public abstract class BaseLayoutItem : Component, ISupportInitialize, IBindableComponent
     {
+        private ControlBindingsCollection dataBindings;
+        private BindingContext bindingContext;
+        private bool bindingsAttached;
+        private bool? shownBefore;
+        /// <summary>Bindings of the item's own properties (Text, CustomizationFormText...); they start once the layout control gives a BindingContext.</summary>
+        public ControlBindingsCollection DataBindings => dataBindings ?? (dataBindings = new ControlBindingsCollection(this));
+        public BindingContext BindingContext { get => bindingContext ?? Owner?.BindingContext; set { bindingContext = value; bindingsAttached = false; AttachBindings(); } }
+        internal void AttachBindings()
+        {
+            var context = BindingContext;
+            if (bindingsAttached || context == null || dataBindings == null || dataBindings.Count == 0) return;
+            bindingsAttached = true;
+            foreach (Binding b in dataBindings) System.Windows.Forms.BindingContext.UpdateBinding(context, b);
+        }
+        public event EventHandler Showing;
+        public event EventHandler Shown;
+        public event EventHandler Hiding;
+        public event EventHandler Hidden;
+        /// <summary>Raises Showing/Shown or Hiding/Hidden when the item's visibility changes between layouts.</summary>
+        internal void NotifyShown(bool shown)
+        {
+            if (shownBefore == shown) return;
+            bool first = shownBefore == null;
+            shownBefore = shown;
+            if (first && !shown) return;
+            if (shown) { Showing?.Invoke(this, EventArgs.Empty); Shown?.Invoke(this, EventArgs.Empty); }
+            else { Hiding?.Invoke(this, EventArgs.Empty); Hidden?.Invoke(this, EventArgs.Empty); }
+        }
         private LayoutVisibility visibility;
         private Point location;
         private Size size;
@@ -245,7 +273,7 @@ namespace DevExpress.XtraLayout
         public int TextToControlDistance { get; set; } = 5;
     }
 
-    public class LayoutGroupCustomHeaderButtons : XtraEditors.ButtonsPanelControl.BaseButtonCollection { }
+    public class LayoutGroupCustomHeaderButtons : DevExpress.XtraEditors.ButtonsPanelControl.BaseButtonCollection { }
 
     public class LayoutGroup : BaseLayoutItem
     {
@@ -269,13 +297,15 @@ namespace DevExpress.XtraLayout
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public BaseLayoutItemImageOptions CaptionImageOptions { get; } = new BaseLayoutItemImageOptions();
         public LayoutGroupCustomHeaderButtons CustomHeaderButtons { get; } = new LayoutGroupCustomHeaderButtons();
+        internal List<KeyValuePair<DevExpress.XtraEditors.ButtonPanel.IBaseButton, Rectangle>> HeaderButtonBounds { get; } = new List<KeyValuePair<DevExpress.XtraEditors.ButtonPanel.IBaseButton, Rectangle>>();
         public GroupElementLocation HeaderButtonsLocation { get; set; }
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public TabbedControlGroup ParentTabbedGroup { get; internal set; }
-        public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
-        public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonChecked;
-        public void PerformCustomButtonClick(XtraEditors.ButtonPanel.IBaseButton button) { CustomButtonClick?.Invoke(this, new XtraBars.Docking2010.BaseButtonEventArgs(button)); }
+        public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
+        public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonChecked;
+        public void PerformCustomButtonClick(DevExpress.XtraEditors.ButtonPanel.IBaseButton button) { CustomButtonClick?.Invoke(this, new DevExpress.XtraBars.Docking2010.BaseButtonEventArgs(button)); }
         public int Count => Items.Count;
+        public BaseLayoutItem this[int index] => Items[index];
 
         public void Add(BaseLayoutItem item) => Items.Add(item);
         public void AddRange(BaseLayoutItem[] items) => Items.AddRange(items);
@@ -292,6 +322,7 @@ namespace DevExpress.XtraLayout
         public LayoutControlGroup AddGroup() { var g = new LayoutControlGroup(); Items.Add(g); return g; }
         public LayoutControlGroup AddGroup(string text) { var g = AddGroup(); g.Text = text; return g; }
         public LayoutControlGroup AddGroup(LayoutControlGroup group) { Items.Add(group); return group; }
+        public LayoutControlGroup AddGroup(LayoutControlGroup newGroup, BaseLayoutItem baseItem, InsertType insertType) { InsertBeside(newGroup, baseItem, insertType); return newGroup; }
         public LayoutControlGroup AddGroup(BaseLayoutItem baseItem, InsertType insertType) { var g = new LayoutControlGroup(); InsertBeside(g, baseItem, insertType); return g; }
         public TabbedControlGroup AddTabbedGroup() { var t = new TabbedControlGroup(); Items.Add(t); return t; }
         public EmptySpaceItem AddEmptySpaceItem() { var e = new EmptySpaceItem(); Items.Add(e); return e; }
@@ -365,6 +396,8 @@ namespace DevExpress.XtraLayout
                 }
                 item.ArrangeContent(r, visible && item.IsVisibleInRuntime);
                 item.LastBounds = r;
+                item.AttachBindings();
+                item.NotifyShown(visible && item.IsVisibleInRuntime);
             }
         }
     }
@@ -374,6 +407,7 @@ namespace DevExpress.XtraLayout
         private readonly TabbedControlGroup owner;
         internal LayoutGroupCollection(TabbedControlGroup owner) { this.owner = owner; }
         public void AddRange(LayoutControlGroup[] groups) { foreach (var g in groups) Add(g); }
+        public void AddRange(BaseLayoutItem[] groups) { foreach (var g in groups) Add((LayoutControlGroup)g); }
         public LayoutControlGroup Add() { var g = new LayoutControlGroup(); Add(g); return g; }
         public LayoutControlGroup this[string name] { get { foreach (var g in this) if (g.Name == name || g.Text == name) return g; return null; } }
         protected override void InsertItem(int index, LayoutControlGroup item)
@@ -448,4 +482,38 @@ namespace DevExpress.XtraLayout
         internal override int PreferredHeight => Size.Height > 0 ? Size.Height : TabPages.Select(p => p.PreferredHeight).DefaultIfEmpty(24).Max() + 26;
     }
 
+}
+
+namespace DevExpress.XtraLayout
+{
+    /// <summary>An item that makes its own editor from a repository item (Edit); EditValue (which can be bound) is the editor's value.</summary>
+    public class LayoutEditItem : LayoutControlItem
+    {
+        private XtraEditors.Repository.RepositoryItem edit;
+        private XtraEditors.BaseEdit editor;
+        private object pendingValue;
+
+        public XtraEditors.Repository.RepositoryItem Edit
+        {
+            get => edit;
+            set
+            {
+                edit = value;
+                editor = value?.CreateEditor();
+                if (editor != null)
+                {
+                    editor.EditValue = pendingValue;
+                    editor.EditValueChanged += (s, e) => EditValueChanged?.Invoke(this, EventArgs.Empty);
+                }
+                Control = editor;
+            }
+        }
+
+        public object EditValue
+        {
+            get => editor != null ? editor.EditValue : pendingValue;
+            set { pendingValue = value; if (editor != null) editor.EditValue = value; else EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        }
+        public event EventHandler EditValueChanged;
+    }
 }

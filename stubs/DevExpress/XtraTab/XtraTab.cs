@@ -17,7 +17,7 @@ namespace DevExpress.XtraTab
     public class TabPageImageOptions
     {
         public Image Image { get; set; }
-        public Utils.Svg.SvgImage SvgImage { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public int ImageIndex { get; set; } = -1;
     }
 
@@ -32,6 +32,16 @@ namespace DevExpress.XtraTab
         public bool PageEnabled { get => Enabled; set => Enabled = value; }
         public string Tooltip { get; set; }
         public XtraTabControl TabControl => Parent as XtraTabControl;
+        public PageAppearance Appearance { get; } = new PageAppearance();
+    }
+
+    public class PageAppearance
+    {
+        public AppearanceObject Header { get; } = new AppearanceObject();
+        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
+        public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
+        public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
+        public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
 
     public class TabPageChangedEventArgs : EventArgs
@@ -59,7 +69,7 @@ namespace DevExpress.XtraTab
         public TabHeaderLocation HeaderLocation { get; set; }
         public TabButtonShowMode HeaderButtonsShowMode { get; set; }
         public DefaultBoolean ShowTabHeader { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public object Images { get; set; }
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event TabPageChangingEventHandler SelectedPageChanging;

@@ -51,6 +51,7 @@ namespace DevExpress.XtraTreeList
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
         public bool ShowFirstLines { get; set; } = true;
+        public bool ShowIndentAsRowStyle { get; set; }
         public DefaultBoolean ShowTreeLines { get; set; }
     }
 
@@ -209,11 +210,13 @@ namespace DevExpress.XtraTreeList
         public object StateImageList { get; set; }
         public object SelectImageList { get; set; }
         public int TreeLevelWidth { get; set; } = 18;
+        public int MinWidth { get; set; }
         public TreeListColumn FocusedColumn { get; set; }
         public bool HasFocus => display.Focused;
-        public object ViewInfo => null;
+        /// <summary>The rows on display (nodes whose parents are all expanded) and their cells.</summary>
+        public ViewInfo.TreeListViewInfo ViewInfo => new ViewInfo.TreeListViewInfo(this);
         public int AllNodesCount => GetNodeList().Count;
-        public XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new XtraEditors.Repository.RepositoryItemCollection();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
 
         /// <summary>Rebuilds the nodes from the source rows: a row whose parent key is no row's key is a root.</summary>
         public void RefreshDataSource()
@@ -404,7 +407,7 @@ namespace DevExpress.XtraTreeList
             if (node == null) return;
             if (e.Button == MouseButtons.Right)
             {
-                var menu = new Menu.TreeListMenu(this);
+                var menu = new Menu.TreeListNodeMenu(this) { Node = node };
                 var args = new PopupMenuShowingEventArgs(menu, e.Location) { HitInfo = CalcHitInfo(e.Location) };
                 PopupMenuShowing?.Invoke(this, args);
                 if (args.Allow && menu.Items.Count > 0) menu.ShowPopup(this, e.Location);
@@ -434,31 +437,26 @@ namespace DevExpress.XtraTreeList
         public event CellValueChangedEventHandler CellValueChanging;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
-        public event Views.BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event KeyEventHandler EditorKeyDown;
         public event EventHandler ShownEditor;
         public event CancelEventHandler ShowingEditor;
     }
 }
 
-namespace DevExpress.XtraTreeList.Views
-{
-    public class BaseContainerValidateEditorEventArgs : CancelEventArgs
-    {
-        public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
-        public object Value { get; set; }
-        public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; } = "";
-    }
-    public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
-}
-
 namespace DevExpress.XtraTreeList.Menu
 {
-    public class TreeListMenu : Utils.Menu.DXPopupMenu
+    public class TreeListMenu : DevExpress.Utils.Menu.DXPopupMenu
     {
         public TreeListMenu(TreeList treeList) { TreeList = treeList; }
         public TreeList TreeList { get; }
+        public void Show(System.Drawing.Point pt) { ShowPopup(TreeList, pt); }
+    }
+
+    public class TreeListNodeMenu : TreeListMenu
+    {
+        public TreeListNodeMenu(TreeList treeList) : base(treeList) { }
+        public Nodes.TreeListNode Node { get; set; }
     }
 }
 
@@ -506,6 +504,16 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNode PrevNode { get { var o = Owner; int i = o?.IndexOf(this) ?? -1; return i > 0 ? o[i - 1] : null; } }
         public TreeListNode NextNode { get { var o = Owner; int i = o?.IndexOf(this) ?? -1; return i >= 0 && i < o.Count - 1 ? o[i + 1] : null; } }
         public TreeListNode FirstNode => Nodes.FirstNode;
+        /// <summary>The node below this one in the expanded tree: its first child when expanded, else the next node here or up the tree.</summary>
+        public TreeListNode NextVisibleNode
+        {
+            get
+            {
+                if (Expanded && HasChildren) return Nodes.FirstNode;
+                for (var n = this; n != null; n = n.ParentNode) if (n.NextNode != null) return n.NextNode;
+                return null;
+            }
+        }
         public TreeListNode LastNode => Nodes.LastNode;
 
         public object GetValue(string fieldName) => EditValueHelper.GetValue(DataRecord, fieldName);
@@ -556,14 +564,14 @@ namespace DevExpress.XtraTreeList.Columns
         public int MinWidth { get; set; } = 20;
         public int AbsoluteIndex => Collection?.IndexOf(this) ?? -1;
         public object Tag { get; set; }
-        public XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
+        public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
         public FormatInfo Format { get; } = new FormatInfo();
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public Data.ColumnSortOrder SortOrder { get; set; }
+        public SortOrder SortOrder { get; set; }
         public int SortIndex { get; set; } = -1;
-        public Data.UnboundColumnType UnboundType { get; set; }
+        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
         public Type ColumnType { get; set; } = typeof(object);
         internal TreeListColumnCollection Collection { get; set; }
         public TreeList TreeList => Collection?.TreeList;
@@ -583,5 +591,51 @@ namespace DevExpress.XtraTreeList.Columns
         public TreeListColumn AddField(string fieldName) { var c = new TreeListColumn { FieldName = fieldName, Caption = fieldName }; Add(c); return c; }
         public TreeListColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
         protected override void InsertItem(int index, TreeListColumn item) { item.Collection = this; base.InsertItem(index, item); }
+    }
+}
+
+namespace DevExpress.XtraTreeList.ViewInfo
+{
+    public class CellInfo
+    {
+        internal CellInfo(TreeListColumn column, object value) { Column = column; Value = value; }
+        public TreeListColumn Column { get; }
+        public object Value { get; }
+    }
+
+    public class RowInfo
+    {
+        internal RowInfo(TreeListNode node)
+        {
+            Node = node;
+            var columns = node.TreeList?.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex) ?? Enumerable.Empty<TreeListColumn>();
+            foreach (var c in columns) Cells.Add(new CellInfo(c, node.GetValue(c)));
+        }
+        public TreeListNode Node { get; }
+        public int Level => Node.Level;
+        public List<CellInfo> Cells { get; } = new List<CellInfo>();
+    }
+
+    public class RowsInfo
+    {
+        private readonly TreeList treeList;
+        internal RowsInfo(TreeList treeList) { this.treeList = treeList; }
+        /// <summary>The row of a node on display; null for a node that is hidden or inside a collapsed parent.</summary>
+        public RowInfo this[TreeListNode node]
+        {
+            get
+            {
+                if (node == null || node.TreeList != treeList || !node.Visible) return null;
+                for (var p = node.ParentNode; p != null; p = p.ParentNode) if (!p.Expanded || !p.Visible) return null;
+                return new RowInfo(node);
+            }
+        }
+    }
+
+    public class TreeListViewInfo
+    {
+        public TreeListViewInfo(TreeList treeList) { TreeList = treeList; RowsInfo = new RowsInfo(treeList); }
+        public TreeList TreeList { get; }
+        public RowsInfo RowsInfo { get; }
     }
 }

@@ -10,8 +10,10 @@ namespace DevExpress.Utils.Behaviors
         public object Target { get; internal set; }
     }
 
-    public class BehaviorManager : Component
+    public class BehaviorManager : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly List<Behavior> behaviors = new List<Behavior>();
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }

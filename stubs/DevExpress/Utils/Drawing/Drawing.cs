@@ -51,7 +51,7 @@ namespace DevExpress.Utils.Drawing
 
     public static class BorderHelper
     {
-        public static BorderPainter GetPainter(XtraEditors.Controls.BorderStyles style) => new BorderPainter();
+        public static BorderPainter GetPainter(DevExpress.XtraEditors.Controls.BorderStyles style) => new BorderPainter();
     }
 }
 

@@ -43,6 +43,13 @@ namespace DevExpress.Utils.Menu
         }
     }
 
+    /// <summary>A menu item that holds an editor; in the stand-in it is an ordinary item.</summary>
+    public class DXEditMenuItem : DXMenuItem
+    {
+        public DXEditMenuItem() { }
+        public DXEditMenuItem(string caption) : base(caption) { }
+    }
+
     public class DXMenuCheckItem : DXMenuItem
     {
         public DXMenuCheckItem() { }

@@ -66,7 +66,7 @@ namespace DevExpress.XtraBars.Docking
     public class DockPanelImageOptions
     {
         public Image Image { get; set; }
-        public Utils.Svg.SvgImage SvgImage { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public int ImageIndex { get; set; } = -1;
     }
 
@@ -104,11 +104,11 @@ namespace DevExpress.XtraBars.Docking
         public bool DockedAsTabbedDocument { get; set; }
         public bool IsMdiDocument { get; private set; }
         public int Index => Parent?.Controls.GetChildIndex(this) ?? -1;
-        public new int Count => Controls.OfType<DockPanel>().Count();
+        public int Count => Controls.OfType<DockPanel>().Count();
         public ControlContainer ControlContainer => Controls.OfType<ControlContainer>().FirstOrDefault();
         public DockPanel ActiveChild { get; set; }
         public DockPanel RootPanel => this;
-        public Utils.AppearanceObject Appearance { get; } = new Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
 
         /// <summary>Where the panel is docked on its form; Fill, Top... map to the WinForms DockStyle.</summary>
         public new DockingStyle Dock
@@ -166,14 +166,32 @@ namespace DevExpress.XtraBars.Docking
         public void DockAsMdiDocument() { IsMdiDocument = true; Dock = DockingStyle.Fill; }
         public void MakeFloat() { Dock = DockingStyle.Float; }
         public void Restore() { Dock = SavedDock; }
-        public DockPanel AddPanel() { var p = new DockPanel(DockManager) { Dock = DockingStyle.Fill }; p.Controls.Add(new ControlContainer()); Controls.Add(p); return p; }
+        public DockPanel ParentPanel => Parent as DockPanel;
+
+        /// <summary>Adds a panel beside this one: a lone panel and the new one go into a new container panel that takes its place.</summary>
+        public DockPanel AddPanel()
+        {
+            var p = new DockPanel(DockManager) { Dock = DockingStyle.Fill };
+            p.Controls.Add(new ControlContainer());
+            DockManager?.Panels.Add(p);
+            if (Count > 0 || Tabbed) { Controls.Add(p); p.BringToFront(); return p; }
+            var host = Parent;
+            var container = new DockPanel(DockManager) { Dock = dock, Size = Size };
+            DockManager?.Panels.Add(container);
+            if (host != null) { int i = host.Controls.GetChildIndex(this); host.Controls.Add(container); host.Controls.SetChildIndex(container, i); }
+            container.Controls.Add(this);
+            Dock = DockingStyle.Fill;
+            container.Controls.Add(p);
+            p.BringToFront();
+            return p;
+        }
 
         public event VisibilityChangedEventHandler VisibilityChanged;
         public event DockPanelCancelEventHandler ClosingPanel;
         public event DockPanelEventHandler ClosedPanel;
-        public event DockPanelCancelEventHandler Collapsing;
+        public event DockPanelEventHandler Collapsing;
         public event DockPanelEventHandler Collapsed;
-        public event DockPanelCancelEventHandler Expanding;
+        public event DockPanelEventHandler Expanding;
         public event DockPanelEventHandler Expanded;
         public event DockPanelEventHandler Docked;
         public event DockPanelEventHandler Undock;
@@ -209,7 +227,7 @@ namespace DevExpress.XtraBars.Docking
         public object Images { get; set; }
         public DockPanel ActivePanel { get; set; }
         public object Controller => this;
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
 
         public DockPanel AddPanel(DockingStyle dock) => AddPanel(dock, null);
         public DockPanel AddPanel(Point floatLocation) { var p = AddPanel(DockingStyle.Float, null); p.FloatLocation = floatLocation; return p; }

@@ -104,8 +104,10 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public bool UseFormIconAsDocumentImage { get; set; }
     }
 
-    public class BaseDocument : Component
+    public class BaseDocument : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private Control control;
         private string caption = "";
         public BaseDocument() { }
@@ -257,8 +259,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public Document(IContainer container) : base(container) { }
         public bool IsSelected => View?.ActiveDocument == this;
         public bool Pinned { get; set; }
-        public event EventHandler IsSelectedChanged;
-        internal void RaiseIsSelectedChanged() { IsSelectedChanged?.Invoke(this, EventArgs.Empty); }
+        public event DocumentEventHandler IsSelectedChanged;
+        internal void RaiseIsSelectedChanged() { IsSelectedChanged?.Invoke(this, new DocumentEventArgs(this)); }
         public DocumentGroup Parent { get; internal set; }
     }
 
@@ -267,8 +269,10 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public void AddRange(Document[] documents) { foreach (var d in documents) Add(d); }
     }
 
-    public class DocumentGroup : Component
+    public class DocumentGroup : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DocumentGroup() { }
         public DocumentGroup(IContainer container) { container?.Add(this); }
         public DocumentCollection Items { get; } = new DocumentCollection();
@@ -455,6 +459,6 @@ namespace DevExpress.XtraBars.Docking2010.Customization
                 : action.Commands.Any(c => c.Result == DialogResult.Yes) ? MessageBoxButtons.YesNo : MessageBoxButtons.OKCancel;
             return owner != null ? MessageBox.Show(owner, action.Description, action.Caption, buttons) : MessageBox.Show(action.Description, action.Caption, buttons);
         }
-        public static DialogResult Show(Form owner, Control content) => XtraEditors.XtraDialog.Show(content, owner?.Text ?? "");
+        public static DialogResult Show(Form owner, Control content) => DevExpress.XtraEditors.XtraDialog.Show(content, owner?.Text ?? "");
     }
 }

@@ -19,7 +19,7 @@ namespace DevExpress.XtraBars.Navigation
     public class NavElementImageOptions
     {
         public Image Image { get; set; }
-        public Utils.Svg.SvgImage SvgImage { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public int ImageIndex { get; set; } = -1;
     }
 
@@ -55,8 +55,12 @@ namespace DevExpress.XtraBars.Navigation
     public class TileNavSubItem : TileNavElement { }
     public class TileNavSubItemCollection : Collection<TileNavSubItem> { public void AddRange(TileNavSubItem[] items) { foreach (var i in items) Add(i); } }
 
+    public class TileNavTileDropDownOptions { public Color BeakColor { get; set; } public int Height { get; set; } }
+    public class TileNavTile { public TileNavTileDropDownOptions DropDownOptions { get; } = new TileNavTileDropDownOptions(); public string Text { get; set; } }
+
     public class TileNavCategory : TileNavElement
     {
+        public TileNavTile Tile { get; } = new TileNavTile();
         public Collection<TileNavItem> Items { get; } = new Collection<TileNavItem>();
     }
 
@@ -84,8 +88,10 @@ namespace DevExpress.XtraBars.Navigation
     }
 
     /// <summary>A bar of buttons; a click (PerformClick) raises the element's and the pane's ElementClick.</summary>
-    public class TileNavPane : Control
+    public class TileNavPane : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly FlowLayoutPanel flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
         public TileNavPane()
         {
@@ -145,7 +151,7 @@ namespace DevExpress.XtraBars.Navigation
         public NavigationPage() { Dock = DockStyle.Fill; }
     }
 
-    public class TabNavigationPage : NavigationPage { }
+    public class TabNavigationPage : NavigationPage { public ItemShowMode ItemShowMode { get; set; } }
 
     public class SelectedPageChangedEventArgs : EventArgs
     {
@@ -180,8 +186,10 @@ namespace DevExpress.XtraBars.Navigation
     }
 
     /// <summary>Holds pages; only the selected one is visible.</summary>
-    public class NavigationFrameBase : Panel
+    public class NavigationFrameBase : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private NavigationPageBase selected;
         public NavigationFrameBase() { Pages = new NavigationPageCollection(this); }
         public NavigationPageCollection Pages { get; }
@@ -233,6 +241,8 @@ namespace DevExpress.XtraBars.Navigation
 
     public class TabPane : NavigationFrameBase
     {
+        public Size RegularSize { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 
     public class NavigationFrame : NavigationFrameBase { }

@@ -127,6 +127,7 @@ namespace DevExpress.XtraBars.Ribbon
         public BarItems Items => Manager.Items;
         public RibbonPageCollection Pages { get; }
         public RibbonPageCategoryCollection PageCategories { get; } = new RibbonPageCategoryCollection();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
         public BarItemLinkCollection QuickToolbarItemLinks => Toolbar.ItemLinks;
         public RibbonStatusBar StatusBar { get; set; }
@@ -263,56 +264,95 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class GalleryItem
     {
+        private string caption = "";
+        private bool visible = true, isChecked;
+        private Image image;
         public GalleryItem() { }
-        public GalleryItem(Image image, string caption, string description) { Image = image; Caption = caption; Description = description; }
+        public GalleryItem(Image image, string caption, string description) { this.image = image; this.caption = caption ?? ""; Description = description; }
         public GalleryItem(Image image, Image hoverImage, string caption, string description, int imageIndex, int hoverImageIndex, object tag, string hint)
             : this(image, caption, description) { HoverImage = hoverImage; ImageIndex = imageIndex; Tag = tag; Hint = hint; }
-        public string Caption { get; set; } = "";
+        public string Caption { get => caption; set { caption = value ?? ""; Changed(); } }
         public string Description { get; set; } = "";
         public string Hint { get; set; } = "";
-        public Image Image { get; set; }
+        public Image Image { get => image; set { image = value; Changed(); } }
         public Image HoverImage { get; set; }
         public int ImageIndex { get; set; } = -1;
         public object Value { get; set; }
         public object Tag { get; set; }
-        public bool Visible { get; set; } = true;
-        public bool Checked { get; set; }
+        public bool Visible { get => visible; set { if (visible == value) return; visible = value; Changed(); } }
+        public bool Checked { get => isChecked; set { if (isChecked == value) return; isChecked = value; Changed(); } }
         public bool Enabled { get; set; } = true;
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
+        /// <summary>The group that holds the item.</summary>
+        public GalleryItemGroup GalleryGroup { get; internal set; }
+        public BaseGallery Gallery => GalleryGroup?.Gallery;
+        private void Changed() => Gallery?.OnChanged();
     }
 
     public class GalleryItemCollection : Collection<GalleryItem>
     {
+        private readonly GalleryItemGroup group;
+        public GalleryItemCollection() { }
+        internal GalleryItemCollection(GalleryItemGroup group) { this.group = group; }
         public void AddRange(GalleryItem[] items) { foreach (var i in items) Add(i); }
+        protected override void InsertItem(int index, GalleryItem item) { base.InsertItem(index, item); if (group != null) item.GalleryGroup = group; group?.Gallery?.OnChanged(); }
+        protected override void RemoveItem(int index) { if (this[index].GalleryGroup == group) this[index].GalleryGroup = null; base.RemoveItem(index); group?.Gallery?.OnChanged(); }
+        protected override void ClearItems() { base.ClearItems(); group?.Gallery?.OnChanged(); }
     }
 
     public class GalleryItemGroup
     {
-        public GalleryItemGroup() { }
-        public string Caption { get; set; } = "";
-        public bool Visible { get; set; } = true;
+        private string caption = "";
+        private bool visible = true;
+        public GalleryItemGroup() { Items = new GalleryItemCollection(this); }
+        public string Caption { get => caption; set { caption = value ?? ""; Gallery?.OnChanged(); } }
+        public bool Visible { get => visible; set { visible = value; Gallery?.OnChanged(); } }
         public object Tag { get; set; }
-        public GalleryItemCollection Items { get; } = new GalleryItemCollection();
+        public GalleryItemCollection Items { get; }
+        /// <summary>The gallery the group belongs to (the last one it was added to).</summary>
+        public BaseGallery Gallery { get; internal set; }
     }
 
     public class GalleryItemGroupCollection : Collection<GalleryItemGroup>
     {
+        private readonly BaseGallery gallery;
+        public GalleryItemGroupCollection() { }
+        internal GalleryItemGroupCollection(BaseGallery gallery) { this.gallery = gallery; }
         public void AddRange(GalleryItemGroup[] groups) { foreach (var g in groups) Add(g); }
         public GalleryItemGroup this[string caption] { get { foreach (var g in this) if (g.Caption == caption) return g; return null; } }
+        protected override void InsertItem(int index, GalleryItemGroup item)
+        {
+            base.InsertItem(index, item);
+            if (gallery == null) return;
+            item.Gallery = gallery;
+            foreach (var i in item.Items) i.GalleryGroup = item;
+            gallery.OnChanged();
+        }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); gallery?.OnChanged(); }
+        protected override void ClearItems() { base.ClearItems(); gallery?.OnChanged(); }
     }
 
-    public class GalleryItemClickEventArgs : EventArgs
+    public class GalleryItemEventArgs : EventArgs
     {
-        public GalleryItemClickEventArgs(object gallery, GalleryItem item) { Gallery = gallery; Item = item; }
-        public object Gallery { get; }
+        public GalleryItemEventArgs(BaseGallery gallery, GalleryItem item) { Gallery = gallery; Item = item; }
+        public BaseGallery Gallery { get; }
         public GalleryItem Item { get; }
+    }
+    public delegate void GalleryItemEventHandler(object sender, GalleryItemEventArgs e);
+
+    public class GalleryItemClickEventArgs : GalleryItemEventArgs
+    {
+        public GalleryItemClickEventArgs(BaseGallery gallery, GalleryItem item) : base(gallery, item) { }
     }
     public delegate void GalleryItemClickEventHandler(object sender, GalleryItemClickEventArgs e);
 
-    /// <summary>A gallery: groups of items; clicking an item (PerformItemClick) checks it and raises ItemClick.</summary>
+    /// <summary>A gallery: groups of items; clicking an item (PerformItemClick) checks it as ItemCheckMode says and raises ItemClick.</summary>
     public class BaseGallery
     {
-        public GalleryItemGroupCollection Groups { get; } = new GalleryItemGroupCollection();
+        private int updateCount;
+        private bool changedWhileLocked;
+        public BaseGallery() { Groups = new GalleryItemGroupCollection(this); }
+        public GalleryItemGroupCollection Groups { get; }
         public Size ImageSize { get; set; } = new Size(32, 32);
         public Gallery.ItemCheckMode ItemCheckMode { get; set; }
         public bool AllowHoverImages { get; set; }
@@ -323,18 +363,140 @@ namespace DevExpress.XtraBars.Ribbon
         public int RowCount { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public event GalleryItemClickEventHandler ItemClick;
-        public event GalleryItemClickEventHandler ItemCheckedChanged;
+        public event GalleryItemEventHandler ItemCheckedChanged;
+        /// <summary>Raised when groups or items change (once, at EndUpdate, while updating); the controls showing the gallery redraw.</summary>
+        internal event EventHandler Changed;
         public IEnumerable<GalleryItem> GetAllItems() => Groups.SelectMany(g => g.Items);
         public List<GalleryItem> GetCheckedItems() => GetAllItems().Where(i => i.Checked).ToList();
         public GalleryItem GetCheckedItem() => GetAllItems().FirstOrDefault(i => i.Checked);
+        public void BeginUpdate() { updateCount++; }
+        public void EndUpdate() { if (updateCount > 0 && --updateCount == 0 && changedWhileLocked) { changedWhileLocked = false; Changed?.Invoke(this, EventArgs.Empty); } }
+        internal void OnChanged() { if (updateCount > 0) changedWhileLocked = true; else Changed?.Invoke(this, EventArgs.Empty); }
+
+        private bool SingleMode => ItemCheckMode == Gallery.ItemCheckMode.SingleCheck || ItemCheckMode == Gallery.ItemCheckMode.SingleRadio || ItemCheckMode == Gallery.ItemCheckMode.Single
+            || ItemCheckMode == Gallery.ItemCheckMode.SingleCheckInGroup || ItemCheckMode == Gallery.ItemCheckMode.SingleRadioInGroup;
+        private bool RadioMode => ItemCheckMode == Gallery.ItemCheckMode.SingleRadio || ItemCheckMode == Gallery.ItemCheckMode.SingleRadioInGroup;
+
         public void PerformItemClick(GalleryItem item)
         {
-            if (ItemCheckMode == Gallery.ItemCheckMode.SingleCheck || ItemCheckMode == Gallery.ItemCheckMode.SingleRadio)
-                foreach (var i in GetAllItems()) if (i != item && i.Checked) { i.Checked = false; ItemCheckedChanged?.Invoke(this, new GalleryItemClickEventArgs(this, i)); }
-            if (ItemCheckMode != Gallery.ItemCheckMode.None) { item.Checked = ItemCheckMode == Gallery.ItemCheckMode.SingleRadio || !item.Checked; ItemCheckedChanged?.Invoke(this, new GalleryItemClickEventArgs(this, item)); }
+            if (item == null || !item.Enabled) return;
+            if (ItemCheckMode != Gallery.ItemCheckMode.None) SetItemCheck(item, RadioMode || !item.Checked);
             ItemClick?.Invoke(this, new GalleryItemClickEventArgs(this, item));
         }
-        public void SetItemCheck(GalleryItem item, bool value) { item.Checked = value; }
+
+        /// <summary>Checks or unchecks an item; in the single modes checking one unchecks the others (of its group, for the InGroup modes).</summary>
+        public void SetItemCheck(GalleryItem item, bool value)
+        {
+            if (item == null) return;
+            if (value && SingleMode)
+            {
+                bool inGroup = ItemCheckMode == Gallery.ItemCheckMode.SingleCheckInGroup || ItemCheckMode == Gallery.ItemCheckMode.SingleRadioInGroup;
+                foreach (var i in (inGroup && item.GalleryGroup != null ? item.GalleryGroup.Items : GetAllItems()).ToList())
+                    if (i != item && i.Checked) { i.Checked = false; ItemCheckedChanged?.Invoke(this, new GalleryItemEventArgs(this, i)); }
+            }
+            if (item.Checked == value) return;
+            item.Checked = value;
+            ItemCheckedChanged?.Invoke(this, new GalleryItemEventArgs(this, item));
+        }
+    }
+
+    public class GalleryControlGallery : BaseGallery { }
+
+    /// <summary>A gallery shown as a control: its items are check buttons (with their image, and caption when ShowItemText);
+    /// clicking one clicks the item.</summary>
+    public class GalleryControl : Control
+    {
+        private readonly GalleryItemsPanel panel;
+        public GalleryControl() : this(new GalleryControlGallery()) { }
+        internal GalleryControl(BaseGallery gallery)
+        {
+            GalleryCore = gallery;
+            panel = new GalleryItemsPanel(gallery) { Dock = DockStyle.Fill };
+            Controls.Add(panel);
+        }
+        internal BaseGallery GalleryCore { get; }
+        public GalleryControlGallery Gallery => GalleryCore as GalleryControlGallery;
+    }
+
+    /// <summary>Draws a gallery's visible groups and items as buttons in rows, brought up to date after the gallery changes.</summary>
+    internal class GalleryItemsPanel : FlowLayoutPanel
+    {
+        private readonly BaseGallery gallery;
+        private bool pending;
+        internal GalleryItemsPanel(BaseGallery gallery)
+        {
+            this.gallery = gallery;
+            AutoScroll = true;
+            WrapContents = true;
+            gallery.Changed += (s, e) => Schedule();
+        }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Rebuild(); }
+        private void Schedule()
+        {
+            if (!IsHandleCreated) return;
+            if (pending) return;
+            pending = true;
+            BeginInvoke((MethodInvoker)(() => { pending = false; Rebuild(); }));
+        }
+
+        private List<object> shape = new List<object>();
+
+        /// <summary>What the panel shows: the visible groups and items, in order, and the text settings.</summary>
+        private List<object> CurrentShape()
+        {
+            var result = new List<object> { gallery.ShowGroupCaption, gallery.ShowItemText, gallery.ImageSize };
+            foreach (var g in gallery.Groups.Where(x => x.Visible))
+            {
+                result.Add(g); result.Add(g.Caption);
+                foreach (var item in g.Items.Where(x => x.Visible)) { result.Add(item); result.Add(item.Caption); result.Add(item.Image); }
+            }
+            return result;
+        }
+
+        /// <summary>Updates the check states when the same items are shown; otherwise makes the buttons again.</summary>
+        internal void Rebuild()
+        {
+            if (IsDisposed) return;
+            var current = CurrentShape();
+            if (current.SequenceEqual(shape))
+            {
+                foreach (var b in Controls.OfType<CheckBox>()) if (b.Tag is GalleryItem item) { b.Checked = item.Checked; b.Enabled = item.Enabled; }
+                return;
+            }
+            shape = current;
+            SuspendLayout();
+            try
+            {
+                foreach (Control c in Controls.Cast<Control>().ToList()) c.Dispose();
+                Controls.Clear();
+                var size = gallery.ImageSize.IsEmpty ? new Size(32, 32) : gallery.ImageSize;
+                foreach (var g in gallery.Groups.Where(x => x.Visible))
+                {
+                    if (gallery.ShowGroupCaption && g.Caption.Length > 0)
+                    {
+                        var caption = new Label { Text = g.Caption, AutoSize = true, Font = new Font(Font, FontStyle.Bold) };
+                        Controls.Add(caption);
+                        SetFlowBreak(caption, true);
+                    }
+                    Control last = null;
+                    foreach (var item in g.Items.Where(x => x.Visible))
+                    {
+                        var b = new CheckBox
+                        {
+                            Appearance = Appearance.Button, AutoCheck = false, Checked = item.Checked, Enabled = item.Enabled,
+                            Image = item.Image ?? item.ImageOptions.Image, Text = gallery.ShowItemText ? item.Caption : "",
+                            TextImageRelation = TextImageRelation.ImageAboveText, Tag = item,
+                            Size = new Size(Math.Max(size.Width + 8, gallery.ShowItemText ? 72 : 0), size.Height + (gallery.ShowItemText ? 24 : 8))
+                        };
+                        b.Click += (s, e) => { gallery.PerformItemClick(item); b.Checked = item.Checked; };
+                        Controls.Add(b);
+                        last = b;
+                    }
+                    if (last != null) SetFlowBreak(last, true);
+                }
+            }
+            finally { ResumeLayout(); }
+        }
     }
 
     public class RibbonGalleryBarItemGallery : BaseGallery { }
@@ -368,8 +530,8 @@ namespace DevExpress.XtraBars.Helpers
         {
             var group = galleryItem.Gallery.Groups.FirstOrDefault() ?? new Ribbon.GalleryItemGroup { Caption = "Standard" };
             if (!galleryItem.Gallery.Groups.Contains(group)) galleryItem.Gallery.Groups.Add(group);
-            group.Items.Add(new Ribbon.GalleryItem(null, LookAndFeel.UserLookAndFeel.Default.SkinName, "") { Value = LookAndFeel.UserLookAndFeel.Default.SkinName, Checked = true });
-            galleryItem.Gallery.ItemClick += (s, e) => LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(e.Item.Value?.ToString());
+            group.Items.Add(new Ribbon.GalleryItem(null, DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName, "") { Value = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName, Checked = true });
+            galleryItem.Gallery.ItemClick += (s, e) => DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(e.Item.Value?.ToString());
         }
         public static void InitSkinGallery(Ribbon.RibbonGalleryBarItem galleryItem) => InitSkinGallery(galleryItem, false);
         public static void InitSkinPopupMenu(PopupMenu menu) { }

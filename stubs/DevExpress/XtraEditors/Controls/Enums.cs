@@ -5,7 +5,7 @@ namespace DevExpress.XtraEditors.Controls
     public enum ButtonPredefines { Glyph, Ellipsis, Down, Up, Left, Right, Combo, SpinUp, SpinDown, SpinRight, SpinLeft, Close, OK, Delete, Undo, Redo, Plus, Minus, DropDown, Search, Clear, Separator }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum ExceptionMode { Default, DisplayError, ThrowException, NoAction, Ignore }
-    public enum SearchMode { Default, AutoComplete, AutoFilter, OnlyInPopup, AutoSearch }
+    public enum SearchMode { Default, AutoComplete, AutoFilter, OnlyInPopup, AutoSearch, AutoSuggest }
     public enum EditValueChangedFiringMode { Default, Buffered }
     public enum BestFitMode { None, BestFit, BestFitResizePopup }
     public enum ShowDropDown { SingleClick, DoubleClick, Never }

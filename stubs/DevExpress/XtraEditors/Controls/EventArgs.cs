@@ -90,7 +90,14 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void BeforeShowMenuEventHandler(object sender, BeforeShowMenuEventArgs e);
 
-    public class ListChangedEventArgs2 : EventArgs { }
+    public class BaseContainerValidateEditorEventArgs : CancelEventArgs
+    {
+        public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
+        public object Value { get; set; }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; } = "";
+    }
+    public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
 
     public class GetNotInListValueEventArgs : EventArgs
     {

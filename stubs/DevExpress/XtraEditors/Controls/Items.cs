@@ -23,7 +23,7 @@ namespace DevExpress.XtraEditors.Controls
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
         public HorzAlignment Alignment { get; set; }
-        public Data.ColumnSortOrder SortOrder { get; set; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
     }
 
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
@@ -73,7 +73,7 @@ namespace DevExpress.XtraEditors.Controls
         public void AddRange(ImageComboBoxItem[] items) { foreach (var i in items) Add(i); }
         public void Add(object value) { Add(new ImageComboBoxItem(value)); }
         public void AddEnum(Type enumType) { foreach (var v in Enum.GetValues(enumType)) Add(new ImageComboBoxItem(v.ToString(), v)); }
-        public ImageComboBoxItem GetItem(object value) { foreach (var i in this) if (XtraEditors.EditValueHelper.ValuesEqual(i.Value, value)) return i; return null; }
+        public ImageComboBoxItem GetItem(object value) { foreach (var i in this) if (DevExpress.XtraEditors.EditValueHelper.ValuesEqual(i.Value, value)) return i; return null; }
         public void BeginUpdate() { }
         public void EndUpdate() { }
     }
@@ -93,7 +93,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         public event EventHandler CollectionChanged;
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) Add(i); }
-        public int GetItemIndexByValue(object value) { for (int i = 0; i < Count; i++) if (XtraEditors.EditValueHelper.ValuesEqual(this[i].Value, value)) return i; return -1; }
+        public int GetItemIndexByValue(object value) { for (int i = 0; i < Count; i++) if (DevExpress.XtraEditors.EditValueHelper.ValuesEqual(this[i].Value, value)) return i; return -1; }
         public void BeginUpdate() { }
         public void EndUpdate() { }
         protected override void InsertItem(int index, RadioGroupItem item) { base.InsertItem(index, item); CollectionChanged?.Invoke(this, EventArgs.Empty); }
@@ -133,7 +133,7 @@ namespace DevExpress.XtraEditors.Controls
         public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
         public void Add(object value, string description, CheckState state, bool enabled) { Add(new CheckedListBoxItem(value, description, state, enabled)); }
         public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) Add(i); }
-        public CheckedListBoxItem this[object value] { get { foreach (var i in this) if (XtraEditors.EditValueHelper.ValuesEqual(i.Value, value)) return i; return null; } }
+        public CheckedListBoxItem this[object value] { get { foreach (var i in this) if (DevExpress.XtraEditors.EditValueHelper.ValuesEqual(i.Value, value)) return i; return null; } }
         public List<object> GetCheckedValues() { var r = new List<object>(); foreach (var i in this) if (i.CheckState == CheckState.Checked) r.Add(i.Value); return r; }
         public void BeginUpdate() { }
         public void EndUpdate() { CollectionChanged?.Invoke(this, EventArgs.Empty); }

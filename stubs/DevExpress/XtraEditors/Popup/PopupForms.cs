@@ -43,7 +43,7 @@ namespace DevExpress.XtraEditors.Popup
 
         protected virtual int DefaultPopupHeight => 200;
         public virtual void HidePopupForm() { Hide(); }
-        public virtual void FocusFormControl(Control control) { control?.Focus(); }
+        protected internal virtual void FocusFormControl(Control control) { control?.Focus(); }
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
@@ -221,14 +221,89 @@ namespace DevExpress.XtraEditors.Popup
         }
     }
 
+    /// <summary>A time picker: the hours and minutes chosen become the time of the editor's value.</summary>
+    public class TouchPopupTimeEditForm : PopupBaseForm
+    {
+        private readonly DateTimePicker picker = new DateTimePicker { Format = DateTimePickerFormat.Time, ShowUpDown = true, Dock = DockStyle.Top };
+        public TouchPopupTimeEditForm(TimeEdit ownerEdit) : base(ownerEdit) { Controls.Add(picker); }
+        protected override int DefaultPopupHeight => picker.Height + 8;
+        public override void ShowPopupForm() { picker.Value = OwnerEdit.EditValue is DateTime d && d >= picker.MinDate ? d : DateTime.Today; ActiveControl = picker; base.ShowPopupForm(); }
+        public override object ResultValue => picker.Value;
+    }
+
     public class TimeSpanEditDropDownForm : PopupBaseForm
     {
         public TimeSpanEditDropDownForm(TimeSpanEdit ownerEdit) : base(ownerEdit) { }
     }
 
-    public class PopupGalleryEditForm : PopupBaseForm
+    /// <summary>The gallery inside a PopupGalleryEdit's drop-down: the editor's own gallery.</summary>
+    public class PopupGalleryEditControl : Control
     {
-        public PopupGalleryEditForm(PopupGalleryEdit ownerEdit) : base(ownerEdit) { }
+        public PopupGalleryEditControl(PopupGalleryEditGallery gallery)
+        {
+            Gallery = gallery;
+            Controls.Add(new DevExpress.XtraBars.Ribbon.GalleryItemsPanel(gallery) { Dock = DockStyle.Fill });
+        }
+        public PopupGalleryEditGallery Gallery { get; }
+    }
+
+    /// <summary>The drop-down of a PopupGalleryEdit: its gallery over a bottom bar (Controls[0]) with OK / Cancel when ShowButtons.
+    /// The result is the Value of the checked item, or the checked items' values joined by SeparatorChar.
+    /// Controls added to the form later are placed in front.</summary>
+    public class PopupGalleryForm : PopupBaseForm
+    {
+        private readonly Panel bottomBar = new Panel { Dock = DockStyle.Bottom, Height = 26 };
+        private readonly Button ok = new Button { Text = "OK", Size = new Size(60, 22), Anchor = AnchorStyles.Right | AnchorStyles.Bottom };
+        private readonly Button cancel = new Button { Text = "Cancel", Size = new Size(60, 22), Anchor = AnchorStyles.Right | AnchorStyles.Bottom };
+        private readonly bool built;
+
+        public PopupGalleryForm(PopupGalleryEdit ownerEdit) : base(ownerEdit)
+        {
+            ClientSize = new Size(300, 250);
+            ok.Location = new Point(bottomBar.Width - 130, 2);
+            cancel.Location = new Point(bottomBar.Width - 65, 2);
+            ok.Click += (s, e) => OwnerEdit.ClosePopup();
+            cancel.Click += (s, e) => OwnerEdit.CancelPopup();
+            bottomBar.Controls.Add(ok);
+            bottomBar.Controls.Add(cancel);
+            GalleryControl = new PopupGalleryEditControl(ownerEdit.Properties.Gallery)
+            {
+                Bounds = new Rectangle(0, 0, ClientSize.Width, ClientSize.Height - bottomBar.Height),
+                Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right
+            };
+            Controls.Add(bottomBar);
+            Controls.Add(GalleryControl);
+            ownerEdit.Properties.Gallery.ItemClick += OnItemClick;
+            built = true;
+        }
+
+        public new PopupGalleryEdit OwnerEdit => (PopupGalleryEdit)base.OwnerEdit;
+        public PopupGalleryEditControl GalleryControl { get; }
+
+        protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); if (built) e.Control.BringToFront(); }
+
+        private void OnItemClick(object sender, DevExpress.XtraBars.Ribbon.GalleryItemClickEventArgs e)
+        {
+            // Without buttons, picking an item in a single-choice gallery accepts it.
+            var mode = OwnerEdit.Properties.Gallery.ItemCheckMode;
+            if (Visible && !OwnerEdit.Properties.ShowButtons && mode != DevExpress.XtraBars.Ribbon.Gallery.ItemCheckMode.Multiple && mode != DevExpress.XtraBars.Ribbon.Gallery.ItemCheckMode.None)
+                OwnerEdit.ClosePopup();
+        }
+
+        public override void ShowPopupForm()
+        {
+            ok.Visible = cancel.Visible = OwnerEdit.Properties.ShowButtons;
+            var gallery = OwnerEdit.Properties.Gallery;
+            var values = OwnerEdit.Properties.SplitValues(OwnerEdit.EditValue);
+            gallery.BeginUpdate();
+            try { foreach (var item in gallery.GetAllItems()) item.Checked = values.Any(v => EditValueHelper.ValuesEqual(v, item.Value) || (item.Value != null && Equals(v, item.Value.ToString()))); }
+            finally { gallery.EndUpdate(); }
+            base.ShowPopupForm();
+        }
+
+        protected override int DefaultPopupHeight => 250;
+
+        public override object ResultValue => OwnerEdit.Properties.JoinValues(OwnerEdit.Properties.Gallery.GetCheckedItems().Select(i => i.Value));
     }
 
     public class BlobBasePopupForm : PopupBaseForm

@@ -23,21 +23,24 @@ namespace DevExpress.XtraEditors.Repository
         public bool CloseOnOuterMouseClick { get; set; } = true;
         public bool CloseOnLostFocus { get; set; } = true;
         public ShowDropDown ShowDropDown { get; set; }
-        public DefaultBoolean ImmediatePopup { get; set; }
+        public bool ImmediatePopup { get; set; }
         public KeyShortcut CloseUpKey { get; set; } = new KeyShortcut(Keys.F4);
         public PopupBorderStyles PopupBorderStyle { get; set; }
         public int ActionButtonIndex { get; set; }
         public ResizeMode PopupResizeMode { get; set; }
+        public new PopupBaseEdit OwnerEdit => (PopupBaseEdit)base.OwnerEdit;
+        public event EventHandler BeforePopup;
+        internal void RaiseBeforePopup(EventArgs e) { BeforePopup?.Invoke(OwnerEdit ?? (object)this, e); }
         public event CancelEventHandler QueryPopUp;
         public event EventHandler Popup;
         public event CancelEventHandler QueryCloseUp;
         public event CloseUpEventHandler CloseUp;
         public event ClosedEventHandler Closed;
-        internal void RaiseQueryPopUp(CancelEventArgs e) { QueryPopUp?.Invoke(OwnerEdit ?? (object)this, e); }
-        internal void RaisePopup(EventArgs e) { Popup?.Invoke(OwnerEdit ?? (object)this, e); }
-        internal void RaiseQueryCloseUp(CancelEventArgs e) { QueryCloseUp?.Invoke(OwnerEdit ?? (object)this, e); }
+        public void RaiseQueryPopUp(CancelEventArgs e) { QueryPopUp?.Invoke(OwnerEdit ?? (object)this, e); }
+        public void RaisePopup(EventArgs e) { Popup?.Invoke(OwnerEdit ?? (object)this, e); }
+        public void RaiseQueryCloseUp(CancelEventArgs e) { QueryCloseUp?.Invoke(OwnerEdit ?? (object)this, e); }
         public void RaiseCloseUp(CloseUpEventArgs e) { CloseUp?.Invoke(OwnerEdit ?? (object)this, e); }
-        internal void RaiseClosed(ClosedEventArgs e) { Closed?.Invoke(OwnerEdit ?? (object)this, e); }
+        public void RaiseClosed(ClosedEventArgs e) { Closed?.Invoke(OwnerEdit ?? (object)this, e); }
         public void RaisePopup() { RaisePopup(EventArgs.Empty); }
 
         public override void Assign(RepositoryItem item)
@@ -63,11 +66,16 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime MaxValue { get; set; }
         public DateTime NullDate { get; set; } = DateTime.MinValue;
         public DateOnError DateOnError { get; set; }
+        /// <summary>The date format typed and shown (the mask's EditMask).</summary>
+        public string EditMask { get => Mask.EditMask; set { Mask.EditMask = value ?? ""; if (!string.IsNullOrEmpty(value)) { DisplayFormat.FormatString = value; EditFormat.FormatString = value; } } }
         public bool ShowToday { get; set; } = true;
         public bool ShowClear { get; set; } = true;
         public DefaultBoolean CalendarTimeEditing { get; set; }
         public Mask.MaskProperties EditMaskProperties => Mask;
     }
+    public class ContextItem { public string Name { get; set; } public string Caption { get; set; } public bool Visible { get; set; } = true; public object Tag { get; set; } }
+    public class ContextItemCollection : System.Collections.ObjectModel.Collection<ContextItem> { public void AddRange(ContextItem[] items) { foreach (var i in items) Add(i); } }
+
     public enum CalendarView { Default, Classic, Vista, TouchUI, Fluent }
 
     /// <summary>A lookup's source: rows of DataSource, their ValueMember (the edit value) and DisplayMember (the text shown).</summary>
@@ -169,6 +177,9 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseCtrlScroll { get; set; }
         public bool ShowDropDownOnClick { get; set; }
         public event PopupFilterEventHandler PopupFilter;
+        public int BestFitRowCount { get; set; }
+        public ContextItemCollection ContextButtons { get; } = new ContextItemCollection();
+        public new LookUpEdit OwnerEdit => base.OwnerEdit as LookUpEdit;
 
         /// <summary>Makes one visible column per field of the source's rows.</summary>
         public void PopulateColumns()
@@ -201,15 +212,19 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
     {
-        private XtraGrid.Views.Grid.GridView view;
+        private DevExpress.XtraGrid.Views.Grid.GridView view;
         public override string EditorTypeName => "GridLookUpEditBase";
-        public XtraGrid.Views.Grid.GridView View { get => view ?? (view = new XtraGrid.Views.Grid.GridView()); set => view = value; }
-        public XtraGrid.Views.Base.ColumnView PopupView { get => View; set => View = value as XtraGrid.Views.Grid.GridView; }
+        public DevExpress.XtraGrid.Views.Grid.GridView View { get => view ?? (view = new DevExpress.XtraGrid.Views.Grid.GridView()); set => view = value; }
+        public DevExpress.XtraGrid.Views.Base.ColumnView PopupView { get => View; set => View = value as DevExpress.XtraGrid.Views.Grid.GridView; }
         public bool ShowClearButton { get; set; } = true;
-        public bool SelectFirstRowOnEnterKey { get; set; }
+        public DefaultBoolean SelectFirstRowOnEnterKey { get; set; }
         public PopupFilterMode PopupFilterMode { get; set; }
         public bool AutoComplete { get; set; }
         public event PopupFilterEventHandler PopupFilter;
+        public string KeyMember { get; set; } = "";
+        public object GetRowByKeyValue(object keyValue) => GetDataSourceRowByKeyValue(keyValue);
+        /// <summary>Makes the popup view's columns from the source's fields.</summary>
+        public void PopulateViewColumns() { if (View.GridControl == null) View.GridControl = new DevExpress.XtraGrid.GridControl { DataSource = DataSource }; View.PopulateColumns(); }
         public IList GetFilteredRows(string searchText)
         {
             var rows = GetRows();
@@ -236,14 +251,16 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName => "SearchLookUpEdit";
         public bool ShowAddNewButton { get; set; }
+        public new SearchLookUpEdit OwnerEdit => base.OwnerEdit as SearchLookUpEdit;
         public event EventHandler AddNewValue;
     }
 
     public class RepositoryItemTreeListLookUpEdit : RepositoryItemLookUpEditBase
     {
-        private XtraTreeList.TreeList treeList;
+        private DevExpress.XtraTreeList.TreeList treeList;
         public override string EditorTypeName => "TreeListLookUpEdit";
-        public XtraTreeList.TreeList TreeList { get => treeList ?? (treeList = new XtraTreeList.TreeList()); set => treeList = value; }
+        public DevExpress.XtraTreeList.TreeList TreeList { get => treeList ?? (treeList = new DevExpress.XtraTreeList.TreeList()); set => treeList = value; }
+        public new TreeListLookUpEdit OwnerEdit => base.OwnerEdit as TreeListLookUpEdit;
         public bool AutoExpandAllNodes { get; set; }
         public TextEditStyles TextEditStyle2 { get; set; }
     }
@@ -289,6 +306,7 @@ namespace DevExpress.XtraEditors.Repository
         private PopupContainerControl popupControl;
         public override string EditorTypeName => "PopupContainerEdit";
         public PopupContainerControl PopupControl { get => popupControl; set { popupControl = value; if (value != null) value.Visible = false; } }
+        public new PopupContainerEdit OwnerEdit => base.OwnerEdit as PopupContainerEdit;
         public event QueryResultValueEventHandler QueryResultValue;
         public event QueryDisplayTextEventHandler QueryDisplayText;
         internal void RaiseQueryResultValue(QueryResultValueEventArgs e) { QueryResultValue?.Invoke(OwnerEdit ?? (object)this, e); }
@@ -395,6 +413,24 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName => "PopupGalleryEdit";
         public PopupGalleryEditGallery Gallery { get; } = new PopupGalleryEditGallery();
+        public bool ShowButtons { get; set; }
+        public char SeparatorChar { get; set; } = ',';
+        /// <summary>The values in an edit value: one value, or several joined by SeparatorChar.</summary>
+        internal List<object> SplitValues(object editValue)
+        {
+            if (editValue == null || editValue is DBNull) return new List<object>();
+            if (editValue is string text && Gallery.ItemCheckMode == DevExpress.XtraBars.Ribbon.Gallery.ItemCheckMode.Multiple)
+                return text.Split(SeparatorChar).Select(t => (object)t.Trim()).Where(t => ((string)t).Length > 0).ToList();
+            return new List<object> { editValue };
+        }
+        /// <summary>The edit value for the checked items: null, the one value, or the values joined by SeparatorChar.</summary>
+        internal object JoinValues(IEnumerable<object> values)
+        {
+            var list = values.ToList();
+            if (list.Count == 0) return null;
+            if (list.Count == 1) return list[0];
+            return string.Join(SeparatorChar + " ", list.Select(v => v?.ToString() ?? ""));
+        }
     }
 
     public class RepositoryItemTokenEdit : RepositoryItemTextEdit
@@ -406,21 +442,15 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get; set; }
         public object DataSource { get; set; }
         public TokenEditMode EditMode { get; set; }
+        public int MaxExpandLines { get; set; }
+        public DevExpress.XtraEditors.TokenEditAutoHeightMode AutoHeightMode { get; set; }
         public EditValueTypeCollection EditValueType { get; set; }
     }
     public enum TokenEditMode { Default, Manual, TokenList }
-    public class TokenEditToken
+    public class TokenEditTokenCollection : System.Collections.ObjectModel.Collection<DevExpress.XtraEditors.TokenEditToken>
     {
-        public TokenEditToken() { }
-        public TokenEditToken(object value) { Value = value; Description = value?.ToString(); }
-        public TokenEditToken(string description, object value) { Description = description; Value = value; }
-        public string Description { get; set; }
-        public object Value { get; set; }
-    }
-    public class TokenEditTokenCollection : System.Collections.ObjectModel.Collection<TokenEditToken>
-    {
-        public void AddRange(IEnumerable<TokenEditToken> tokens) { foreach (var t in tokens) Add(t); }
-        public void AddToken(object value) { Add(new TokenEditToken(value)); }
+        public void AddRange(IEnumerable<DevExpress.XtraEditors.TokenEditToken> tokens) { foreach (var t in tokens) Add(t); }
+        public void AddToken(object value) { Add(new DevExpress.XtraEditors.TokenEditToken(value)); }
     }
 }
 
@@ -430,7 +460,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         public PopupFilterEventArgs(string searchText) { SearchText = searchText ?? ""; }
         public string SearchText { get; }
-        public Data.Filtering.CriteriaOperator Criteria { get; set; }
+        public DevExpress.Data.Filtering.CriteriaOperator Criteria { get; set; }
         public bool Handled { get; set; }
     }
     public delegate void PopupFilterEventHandler(object sender, PopupFilterEventArgs e);
@@ -439,4 +469,14 @@ namespace DevExpress.XtraEditors.Controls
 namespace DevExpress.XtraEditors
 {
     public enum PopupFilterMode { Default, StartsWith, Contains }
+    public enum TokenEditAutoHeightMode { Default, Expand, RestrictedExpand }
+    public class TokenEditToken
+    {
+        public TokenEditToken() { }
+        public TokenEditToken(object value) { Value = value; Description = value?.ToString(); }
+        public TokenEditToken(string description, object value) { Description = description; Value = value; }
+        public string Description { get; set; }
+        public object Value { get; set; }
+    }
+
 }

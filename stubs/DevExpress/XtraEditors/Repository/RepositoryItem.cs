@@ -38,6 +38,8 @@ namespace DevExpress.XtraEditors.Repository
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public ExportMode ExportMode { get; set; }
         public string AccessibleName { get; set; }
+        public string AccessibleDescription { get; set; }
+        public DefaultBoolean AllowHtmlDraw { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
@@ -45,7 +47,7 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public bool IsLoading => loading;
         public bool IsLockUpdate => updateCount > 0;
         public bool IsDesignMode => DesignMode;

@@ -22,6 +22,7 @@ namespace DevExpress.XtraEditors.Repository
         public HorzAlignment TextAlignment { get; set; }
         public DefaultBoolean ShowNullValuePromptWhenFocused { get; set; }
         public event SpinEventHandler Spin;
+        public event BeforeShowMenuEventHandler BeforeShowMenu;
         internal void RaiseSpin(SpinEventArgs e) { Spin?.Invoke(OwnerEdit ?? (object)this, e); }
 
         public override void Assign(RepositoryItem item)
@@ -118,10 +119,9 @@ namespace DevExpress.XtraEditors.Repository
         public SpinStyles SpinStyle { get; set; }
     }
 
-    public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
+    public class RepositoryItemTimeEdit : RepositoryItemPopupBase
     {
         public override string EditorTypeName => "TimeEdit";
-        protected override ButtonPredefines DefaultButtonKind => ButtonPredefines.SpinUp;
         public TimeEditStyle TimeEditStyle { get; set; }
         public bool ShowMeridian { get; set; }
         public TouchUIMode TouchUIMode { get; set; }
@@ -136,6 +136,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowEditHours { get; set; } = true;
         public bool AllowEditMinutes { get; set; } = true;
         public bool AllowEditSeconds { get; set; } = true;
+        public int SpinButtonIndex { get; set; }
         public TimeSpan MinValue { get; set; }
         public TimeSpan MaxValue { get; set; }
     }

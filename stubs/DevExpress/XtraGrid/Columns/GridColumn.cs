@@ -17,9 +17,9 @@ namespace DevExpress.XtraGrid.Columns
     public class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; }
         public DefaultBoolean AllowSortGroup { get; set; }
-        public bool AllowGroup { get; set; } = true;
+        public DefaultBoolean AllowGroup { get; set; }
         public bool AllowFocus { get; set; } = true;
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
@@ -33,6 +33,18 @@ namespace DevExpress.XtraGrid.Columns
         public DefaultBoolean AllowMerge { get; set; }
         public DefaultBoolean Printable { get; set; }
         public bool ShowInExpressionEditor { get; set; } = true;
+    }
+
+    public class GridColumnOptionsEditForm
+    {
+        public string Caption { get; set; }
+        public int VisibleIndex { get; set; }
+        public int ColumnSpan { get; set; } = 1;
+        public int RowSpan { get; set; } = 1;
+        public bool StartNewRow { get; set; }
+        public DefaultBoolean Visible { get; set; }
+        public DefaultBoolean UseEditorColRowSpan { get; set; }
+        public Locations CaptionLocation { get; set; }
     }
 
     public class OptionsColumnFilter
@@ -59,7 +71,7 @@ namespace DevExpress.XtraGrid.Columns
         public string DisplayText { get; set; } = "";
         public object Value { get; set; }
         public ColumnFilterType Type { get; set; }
-        public Data.Filtering.CriteriaOperator FilterCriteria => Data.Filtering.CriteriaOperator.TryParse(FilterString);
+        public DevExpress.Data.Filtering.CriteriaOperator FilterCriteria => DevExpress.Data.Filtering.CriteriaOperator.TryParse(FilterString);
         public static ColumnFilterInfo Empty => new ColumnFilterInfo();
     }
     public enum ColumnFilterType { None, Value, AutoFilter, Custom }
@@ -126,7 +138,21 @@ namespace DevExpress.XtraGrid.Columns
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; } = 20;
         public int MaxWidth { get; set; }
-        public int AbsoluteIndex => ViewInternal?.Columns.IndexOf(this) ?? -1;
+        /// <summary>The column's place in the view's Columns; setting it moves the column there.</summary>
+        public int AbsoluteIndex
+        {
+            get => ViewInternal?.Columns.IndexOf(this) ?? -1;
+            set
+            {
+                var cols = ViewInternal?.Columns;
+                if (cols == null || value < 0 || value >= cols.Count || cols.IndexOf(this) == value) return;
+                cols.MoveColumn(this, value);
+            }
+        }
+        public GridColumnOptionsEditForm OptionsEditForm { get; } = new GridColumnOptionsEditForm();
+        /// <summary>Groups the view by this column (after the columns already grouped); UnGroup takes it out.</summary>
+        public void Group() { if (GroupIndex < 0) GroupIndex = ViewInternal?.Columns.Count(c => c.GroupIndex >= 0) ?? 0; }
+        public void UnGroup() { GroupIndex = -1; }
         public int ColumnHandle => AbsoluteIndex;
         public RepositoryItem ColumnEdit { get; set; }
         public RepositoryItem RealColumnEdit => ColumnEdit;
@@ -136,7 +162,8 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public FixedStyle Fixed { get; set; }
-        public int GroupIndex { get; set; } = -1;
+        private int groupIndex = -1;
+        public int GroupIndex { get => groupIndex; set { if (groupIndex == value) return; groupIndex = value; ViewInternal?.OnGroupingChanged(); } }
         public string GroupFormat { get; set; }
         public ColumnGroupInterval GroupInterval { get; set; }
         public bool ReadOnly { get => OptionsColumn.ReadOnly; set => OptionsColumn.ReadOnly = value; }
@@ -215,12 +242,13 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn this[string fieldName] => ColumnByFieldName(fieldName) ?? ColumnByName(fieldName);
         public GridColumn ColumnByFieldName(string fieldName) { foreach (var c in this) if (string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) return c; return null; }
         public GridColumn ColumnByName(string name) { foreach (var c in this) if (c.Name == name) return c; return null; }
-        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName, Caption = fieldName }; Add(c); return c; }
+        public GridColumn AddField(string fieldName) { var c = view?.CreateColumn() ?? new GridColumn(); c.FieldName = fieldName; c.Caption = fieldName; Add(c); return c; }
         public GridColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
         public GridColumn AddVisible(string fieldName, string caption) { var c = AddVisible(fieldName); c.Caption = caption; return c; }
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
         protected override void InsertItem(int index, GridColumn item) { item.ViewInternal = view; base.InsertItem(index, item); view?.OnColumnsChanged(); }
         protected override void RemoveItem(int index) { this[index].ViewInternal = null; base.RemoveItem(index); view?.OnColumnsChanged(); }
+        internal void MoveColumn(GridColumn column, int index) { base.RemoveItem(IndexOf(column)); base.InsertItem(index, column); view?.OnColumnsChanged(); }
         protected override void ClearItems() { foreach (var c in this) c.ViewInternal = null; base.ClearItems(); view?.OnColumnsChanged(); }
     }
 }

@@ -46,7 +46,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual object DataSource => GridControl?.DataSource;
         public virtual bool Editable => false;
         public bool IsFocusedView => GridControl?.FocusedView == this;
-        public LookAndFeel.UserLookAndFeel LookAndFeel => GridControl?.LookAndFeel;
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel => GridControl?.LookAndFeel;
         public virtual bool IsEditing => false;
 
         public event EventHandler Click;
@@ -91,6 +91,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void Invalidate() { GridControl?.Invalidate(); }
         public void Focus() { GridControl?.Focus(); }
         public virtual object GetRow(int rowHandle) => null;
+        public virtual int DataRowCount => 0;
+        public virtual int RowCount => 0;
+        public virtual void PopulateColumns() { }
+        private Handler.BaseViewHandler handler;
+        /// <summary>Takes the keys of the grid's display (through the registrator's handler when the view has one).</summary>
+        public Handler.BaseViewHandler Handler => handler ?? (handler = GridControl?.AvailableViews[ViewName]?.CreateHandler(this) ?? CreateHandler());
         public virtual BaseHitInfo CalcHitInfo(Point pt) => new BaseHitInfo();
         public virtual void ShowEditor() { }
         public virtual void HideEditor() { }
@@ -191,14 +197,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public string FindNullPrompt { get; set; }
         public FindMode FindMode { get; set; }
         public FindPanelBehavior Behavior { get; set; }
-        public FilterCondition Condition { get; set; }
+        public DevExpress.Data.Filtering.FilterCondition Condition { get; set; }
         public bool HighlightFindResults { get; set; } = true;
         public string FindFilterColumns { get; set; } = "*";
         public bool ClearFindOnClose { get; set; } = true;
     }
     public enum FindMode { Default, Always, FindClick }
     public enum FindPanelBehavior { Default, Filter, Search }
-    public enum FilterCondition { Default, Contains, StartsWith, Like, Equals }
 
     public class ColumnViewOptionsFilter
     {
@@ -206,7 +211,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowColumnMRUFilterList { get; set; } = true;
         public bool AllowMRUFilterList { get; set; } = true;
         public bool UseNewCustomFilterDialog { get; set; }
-        public DefaultBoolean AllowFilterIncrementalSearch { get; set; }
+        public bool AllowFilterIncrementalSearch { get; set; } = true;
         public int ColumnFilterPopupRowCount { get; set; } = 20;
     }
 
@@ -263,14 +268,19 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         protected virtual BaseGridController CreateDataController() => new CurrencyDataController();
+        /// <summary>Makes the columns of this kind of view (used by PopulateColumns and Columns.AddField / AddVisible).</summary>
+        public virtual GridColumn CreateColumn() => new GridColumn();
+        public override void EndInit() { base.EndInit(); BindToGrid(); }
 
         protected override void OnGridControlChanged() { BindToGrid(); }
 
+        /// <summary>Takes the grid's data source; while the view or the grid is being initialized this waits for EndInit.</summary>
         internal void BindToGrid()
         {
             var grid = GridControl;
+            if (IsLoading || (grid != null && grid.IsLoading)) return;
             if (grid == null) { DataController.SetDataSource(null, null, null); return; }
-            if (grid.MainView != this && grid.MainView != null && !grid.ViewCollection.Contains(this)) return;
+            if (grid.MainViewCore != this && grid.MainViewCore != null && !grid.ViewCollection.Contains(this)) return;
             DataController.SetDataSource(grid.GetBindingContext(), grid.DataSource, grid.DataMember);
         }
 
@@ -303,8 +313,8 @@ namespace DevExpress.XtraGrid.Views.Base
         protected virtual void OnRowCountChanged() { RowCountChanged?.Invoke(this, EventArgs.Empty); }
 
         public override object DataSource => DataController.DataSource;
-        public int RowCount => DataController.VisibleCount;
-        public int DataRowCount => DataController.VisibleCount;
+        public override int RowCount => DataController.VisibleCount;
+        public override int DataRowCount => DataController.VisibleCount;
         public override bool Editable => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
 
         public int FocusedRowHandle
@@ -380,7 +390,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) => EditValueHelperGet(DataController.GetListSourceRow(listSourceRowIndex), fieldName);
         public object GetListSourceRowCellValue(int listSourceRowIndex, GridColumn column) => GetListSourceRowCellValue(listSourceRowIndex, column?.FieldName);
 
-        private static object EditValueHelperGet(object row, string field) => XtraEditors.EditValueHelper.GetValue(row, field);
+        private static object EditValueHelperGet(object row, string field) => DevExpress.XtraEditors.EditValueHelper.GetValue(row, field);
 
         private object GetRowCellValueCore(int rowHandle, GridColumn column, string fieldName)
         {
@@ -409,7 +419,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var e = new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), row, value, true);
             CustomUnboundColumnData?.Invoke(this, e);
             value = e.Value;
-            try { return value == null ? null : XtraEditors.EditValueHelper.ConvertTo(value, column.ColumnType); } catch (Exception) { return value; }
+            try { return value == null ? null : DevExpress.XtraEditors.EditValueHelper.ConvertTo(value, column.ColumnType); } catch (Exception) { return value; }
         }
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValueCore(rowHandle, column, column.FieldName, value); }
@@ -541,7 +551,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>Makes one column per field of the rows (list-typed fields are left out).</summary>
-        public virtual void PopulateColumns()
+        public override void PopulateColumns()
         {
             BeginUpdate();
             try
@@ -552,7 +562,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     if (!pd.IsBrowsable) continue;
                     if (pd.PropertyType != typeof(string) && pd.PropertyType != typeof(byte[]) && typeof(IEnumerable).IsAssignableFrom(pd.PropertyType)) continue;
-                    Columns.Add(new GridColumn { FieldName = pd.Name, Caption = pd.DisplayName, Name = "col" + pd.Name, VisibleIndex = i++ });
+                    var column = CreateColumn();
+                    column.FieldName = pd.Name; column.Caption = pd.DisplayName; column.Name = "col" + pd.Name; column.VisibleIndex = i++;
+                    Columns.Add(column);
                 }
             }
             finally { EndUpdate(); }
@@ -563,6 +575,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void OnColumnsChanged() { if (!IsLoading) LayoutChanged(); }
         internal void OnSortChanged() { ApplySort(); RefreshData(); }
+        internal void OnGroupingChanged() { if (IsLoading) return; StartGrouping?.Invoke(this, EventArgs.Empty); RefreshData(); EndGrouping?.Invoke(this, EventArgs.Empty); }
+        public event EventHandler StartGrouping;
+        public event EventHandler EndGrouping;
 
         public void ClearSorting() { foreach (var c in Columns) { c.SortIndexRaw = -1; c.SortOrderRaw = ColumnSortOrder.None; } SortInfo.Clear(); OnSortChanged(); }
         public void ClearGrouping() { foreach (var c in Columns) c.GroupIndex = -1; }
@@ -603,6 +618,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public CriteriaOperator ActiveFilterCriteria { get => CriteriaOperator.TryParse(activeFilterString); set { activeFilterString = value?.ToString() ?? ""; RefreshData(); } }
         public bool ActiveFilterEnabled { get => activeFilterEnabled; set { activeFilterEnabled = value; RefreshData(); } }
         public string FindFilterText { get => findFilterText; set { findFilterText = value ?? ""; RefreshData(); } }
+        private string nonColumnFilter = "";
+        internal string NonColumnFilterString { get => nonColumnFilter; set { nonColumnFilter = value ?? ""; RefreshData(); } }
         public void ApplyFindFilter(string text) { FindFilterText = text; }
         public void ShowFindPanel() { }
         public void HideFindPanel() { }
@@ -622,6 +639,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (activeFilterEnabled && activeFilterString.Length > 0)
             {
                 var criteria = CriteriaOperator.TryParse(activeFilterString);
+                if (!ReferenceEquals(criteria, null) && !criteria.Fit(row)) return false;
+            }
+            if (activeFilterEnabled && nonColumnFilter.Length > 0)
+            {
+                var criteria = CriteriaOperator.TryParse(nonColumnFilter);
                 if (!ReferenceEquals(criteria, null) && !criteria.Fit(row)) return false;
             }
             foreach (var c in Columns)
@@ -672,13 +694,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public bool LocateByValue(string fieldName, object value, out int rowHandle)
         {
-            for (int h = 0; h < RowCount; h++) if (XtraEditors.EditValueHelper.ValuesEqual(GetRowCellValue(h, fieldName), value)) { rowHandle = h; return true; }
+            for (int h = 0; h < RowCount; h++) if (DevExpress.XtraEditors.EditValueHelper.ValuesEqual(GetRowCellValue(h, fieldName), value)) { rowHandle = h; return true; }
             rowHandle = GridControl.InvalidRowHandle; return false;
         }
         public int LocateByValue(string fieldName, object value) { LocateByValue(fieldName, value, out int h); return h; }
         public int LocateByValue(int startRowHandle, GridColumn column, object value)
         {
-            for (int h = Math.Max(0, startRowHandle); h < RowCount; h++) if (XtraEditors.EditValueHelper.ValuesEqual(GetRowCellValue(h, column), value)) return h;
+            for (int h = Math.Max(0, startRowHandle); h < RowCount; h++) if (DevExpress.XtraEditors.EditValueHelper.ValuesEqual(GetRowCellValue(h, column), value)) return h;
             return GridControl.InvalidRowHandle;
         }
         public int LocateByDisplayText(int startRowHandle, GridColumn column, string text)
@@ -701,7 +723,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void CloseEditor() { }
         public override bool PostEditor() => true;
         public RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column) => column?.ColumnEdit;
-        public XtraEditors.BaseEdit ActiveEditor => null;
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor => null;
         public void MakeRowVisible(int rowHandle) { GridControl?.MakeRowVisible(rowHandle); }
         public void MakeRowVisible(int rowHandle, bool invalidate) => MakeRowVisible(rowHandle);
         public void MakeColumnVisible(GridColumn column) { }
@@ -732,7 +754,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CancelEventHandler ShowingEditor;
         public event EventHandler ShownEditor;
         public event EventHandler HiddenEditor;
-        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event InvalidValueExceptionEventHandler InvalidValueException;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event RowFilterEventHandler CustomRowFilter;
@@ -758,6 +780,10 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         private readonly ColumnView view;
         internal ViewFilter(ColumnView view) { this.view = view; }
+        /// <summary>A criteria string applied besides the columns' filters.</summary>
+        public string NonColumnFilter { get => view.NonColumnFilterString; set => view.NonColumnFilterString = value; }
+        public void Add(GridColumn column, ColumnFilterInfo filterInfo) { if (column == null) return; column.FilterInfo = filterInfo ?? new ColumnFilterInfo(); view.RefreshData(); }
+        public void Remove(GridColumn column) { if (column == null) return; column.FilterInfo = new ColumnFilterInfo(); view.RefreshData(); }
         public int Count => string.IsNullOrEmpty(view.ActiveFilterString) ? 0 : 1;
         public void Clear() { view.ActiveFilterString = ""; }
         public override string ToString() => view.ActiveFilterString;
@@ -782,5 +808,10 @@ namespace DevExpress.XtraGrid.Views.Base.Handler
     {
         public BaseViewHandler(BaseView view) { View = view; }
         public BaseView View { get; }
+        /// <summary>A key pressed in the grid's display; the view raises its KeyDown.</summary>
+        protected virtual void OnKeyDown(System.Windows.Forms.KeyEventArgs e) { View.RaiseKeyDown(e); }
+        protected virtual void OnKeyUp(System.Windows.Forms.KeyEventArgs e) { View.RaiseKeyUp(e); }
+        internal void ProcessKeyDown(System.Windows.Forms.KeyEventArgs e) => OnKeyDown(e);
+        internal void ProcessKeyUp(System.Windows.Forms.KeyEventArgs e) => OnKeyUp(e);
     }
 }

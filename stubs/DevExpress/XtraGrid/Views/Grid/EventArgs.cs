@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
@@ -13,6 +14,31 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
+    /// <summary>The rows a drag-and-drop between grid views carries: the row handles of the source view and their rows.</summary>
+    public class DragDropGridEventArgs : DevExpress.Utils.DragDrop.DragDropEventArgs
+    {
+        public int[] RowHandles { get; private set; } = new int[0];
+        public object[] DataRows { get; private set; } = new object[0];
+        public int HitRowHandle { get; set; } = GridControl.InvalidRowHandle;
+
+        /// <summary>Reads the dragged data: row handles of the source view (int[] or one int) or the rows themselves.</summary>
+        public static DragDropGridEventArgs GetDragDropGridEventArgs(DevExpress.Utils.DragDrop.DragDropEventArgs e)
+        {
+            var args = new DragDropGridEventArgs { Source = e.Source, Target = e.Target, Data = e.Data, Action = e.Action, Location = e.Location };
+            var source = e.Source as ColumnView;
+            var handles = e.Data is int[] many ? many : e.Data is int one ? new[] { one } : null;
+            if (handles != null && source != null)
+            {
+                args.RowHandles = handles;
+                args.DataRows = handles.Select(h => source.GetRow(h)).ToArray();
+            }
+            else if (e.Data is object[] rows) args.DataRows = rows;
+            else if (e.Data is System.Collections.IEnumerable seq && !(e.Data is string)) args.DataRows = seq.Cast<object>().ToArray();
+            else if (e.Data != null) args.DataRows = new[] { e.Data };
+            return args;
+        }
+    }
+
     public class InitNewRowEventArgs : EventArgs
     {
         public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
@@ -81,11 +107,20 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class EditFormPreparedEventArgs : EventArgs
     {
-        public EditFormPreparedEventArgs(Control panel) { Panel = panel; }
-        public Control Panel { get; }
+        public EditFormPreparedEventArgs(DevExpress.XtraGrid.EditForm.Helpers.Controls.EditFormContainer panel) { Panel = panel; }
+        public DevExpress.XtraGrid.EditForm.Helpers.Controls.EditFormContainer Panel { get; }
         public Dictionary<GridColumn, Control> BindableControls { get; } = new Dictionary<GridColumn, Control>();
     }
     public delegate void EditFormPreparedEventHandler(object sender, EditFormPreparedEventArgs e);
+
+    public class EditFormShowingEventArgs : EventArgs
+    {
+        public EditFormShowingEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+        public bool Allow { get; set; } = true;
+        public object BindableControls { get; set; }
+    }
+    public delegate void EditFormShowingEventHandler(object sender, EditFormShowingEventArgs e);
 
     public class ShowingPopupEditFormEventArgs : CancelEventArgs
     {
@@ -134,6 +169,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class FooterCellCustomDrawEventArgs : CustomDrawEventArgs
     {
         public FooterCellCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, GridColumn column, int rowHandle) : base(cache, bounds, appearance) { Column = column; RowHandle = rowHandle; }
+        public GridCellInfo Info { get; } = new GridCellInfo();
         public GridColumn Column { get; }
         public int RowHandle { get; }
     }
@@ -272,7 +308,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
 namespace DevExpress.XtraGrid.Menu
 {
-    public class GridViewMenu : Utils.Menu.DXPopupMenu
+    public class GridViewMenu : DevExpress.Utils.Menu.DXPopupMenu
     {
         public GridViewMenu(Views.Grid.GridView view) { View = view; }
         public Views.Grid.GridView View { get; }
@@ -283,5 +319,23 @@ namespace DevExpress.XtraGrid.Menu
     {
         public GridViewColumnMenu(Views.Grid.GridView view) : base(view) { }
         public GridColumn Column { get; set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.Handler
+{
+    public class GridHandler : Base.Handler.BaseViewHandler
+    {
+        public GridHandler(GridView view) : base(view) { }
+        public new GridView View => (GridView)base.View;
+    }
+}
+
+namespace DevExpress.XtraGrid.EditForm.Helpers.Controls
+{
+    /// <summary>The panel of a grid's edit form; FindControl looks a control up by name.</summary>
+    public class EditFormContainer : Panel
+    {
+        public Control FindControl(string name) => Controls.Find(name, true).FirstOrDefault();
     }
 }

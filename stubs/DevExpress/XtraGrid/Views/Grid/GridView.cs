@@ -34,7 +34,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowCellMerge { get; set; }
         public bool AutoCalcPreviewLineCount { get; set; }
         public bool ShowPreview { get; set; }
-        public bool ShowPreviewRowLines { get; set; } = true;
+        public DefaultBoolean ShowPreviewRowLines { get; set; }
         public bool ShowDetailButtons { get; set; } = true;
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
@@ -225,6 +225,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int PreviewIndent { get; set; } = -1;
         public int RowHeight { get; set; } = -1;
         public int GroupRowHeight { get; set; } = -1;
+        public int DetailHeight { get; set; } = 350;
         public int ColumnPanelRowHeight { get; set; } = -1;
         public int FooterPanelHeight { get; set; } = -1;
         public int IndicatorWidth { get; set; } = -1;
@@ -287,12 +288,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                     RowClick?.Invoke(this, new RowClickEventArgs(e, rowHandle) { HitInfo = hit });
                     if (column != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, rowHandle, column, GetRowCellValue(rowHandle, column)));
                 }
-                RaiseClick(Utils.DXMouseEventArgs.GetMouseArgs(e));
+                RaiseClick(DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e));
             }
             else
             {
                 if (IsValidRowHandle(rowHandle)) RowClick?.Invoke(this, new RowClickEventArgs(new MouseEventArgs(e.Button, 2, e.X, e.Y, e.Delta), rowHandle) { HitInfo = hit });
-                RaiseDoubleClick(Utils.DXMouseEventArgs.GetMouseArgs(e));
+                RaiseDoubleClick(DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e));
             }
         }
 
@@ -337,6 +338,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
         public event CustomRowCellEditEventHandler CustomRowCellEditForEditing;
         public event ShowingPopupEditFormEventHandler ShowingPopupEditForm;
+        public event EditFormShowingEventHandler EditFormShowing;
+        public void ExportToRtf(string path) { }
+        public void ExportToHtml(string path) { }
         public event EditFormPreparedEventHandler EditFormPrepared;
         public event CalcRowHeightEventHandler CalcRowHeight;
         public event MasterRowEmptyEventHandler MasterRowEmpty;
@@ -365,7 +369,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     internal class RepositoryItemForCell
     {
-        public RepositoryItemForCell(XtraEditors.Repository.RepositoryItem item) { Item = item; }
-        public XtraEditors.Repository.RepositoryItem Item { get; }
+        public RepositoryItemForCell(DevExpress.XtraEditors.Repository.RepositoryItem item) { Item = item; }
+        public DevExpress.XtraEditors.Repository.RepositoryItem Item { get; }
     }
 }

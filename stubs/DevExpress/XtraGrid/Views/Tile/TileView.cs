@@ -23,8 +23,8 @@ namespace DevExpress.XtraGrid.Views.Tile
         public int ColumnCount { get; set; }
         public int RowCount { get; set; }
         public Orientation Orientation { get; set; } = Orientation.Horizontal;
-        public TileItemContentAlignment HorizontalContentAlignment { get; set; }
-        public TileItemContentAlignment VerticalContentAlignment { get; set; }
+        public HorzAlignment HorizontalContentAlignment { get; set; }
+        public VertAlignment VerticalContentAlignment { get; set; }
         public Padding Padding { get; set; }
         public Padding ItemPadding { get; set; }
         public Padding GroupTextPadding { get; set; }
@@ -34,7 +34,7 @@ namespace DevExpress.XtraGrid.Views.Tile
         public HighlightFocusedTileStyle HighlightFocusedTileStyle { get; set; }
         public bool ShowGroupText { get; set; } = true;
     }
-    public enum HighlightFocusedTileStyle { Default, None, Border, HoverStyle }
+    public enum HighlightFocusedTileStyle { Default, None, Border, HoverStyle, Content }
 
     public class TileViewOptionsBehavior : ColumnViewOptionsBehavior
     {
@@ -100,6 +100,18 @@ namespace DevExpress.XtraGrid.Views.Tile
         public TileViewItemElement this[string name] { get { foreach (var i in this) if (i.Name == name) return i; return null; } }
     }
 
+    public class TileViewAppearances
+    {
+        public AppearanceObject ItemNormal { get; } = new AppearanceObject();
+        public AppearanceObject ItemFocused { get; } = new AppearanceObject();
+        public AppearanceObject ItemSelected { get; } = new AppearanceObject();
+        public AppearanceObject ItemHovered { get; } = new AppearanceObject();
+        public AppearanceObject ItemPressed { get; } = new AppearanceObject();
+        public AppearanceObject GroupText { get; } = new AppearanceObject();
+        public AppearanceObject EmptySpace { get; } = new AppearanceObject();
+        public AppearanceObject ViewCaption { get; } = new AppearanceObject();
+    }
+
     public class TileViewItemAppearances
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
@@ -163,6 +175,15 @@ namespace DevExpress.XtraGrid.Views.Tile
     }
     public class TileViewTemplateCollection : Collection<TileViewTemplate> { public TileViewTemplate this[string name] { get { foreach (var t in this) if (t.Name == name) return t; return null; } } }
 
+    public class BeforeItemDropEventArgs : EventArgs
+    {
+        public int RowHandle { get; set; }
+        public int ListSourceIndex { get; set; }
+        public object GroupColumnValue { get; set; }
+        public bool Handled { get; set; }
+    }
+    public delegate void BeforeItemDropEventHandler(object sender, BeforeItemDropEventArgs e);
+
     public class ItemDropEventArgs : CancelEventArgs
     {
         public int RowHandle { get; set; }
@@ -183,6 +204,7 @@ namespace DevExpress.XtraGrid.Views.Tile
         private readonly TileViewOptionsBehavior optionsBehavior = new TileViewOptionsBehavior();
         public TileView() { }
         public TileView(GridControl grid) : base(grid) { }
+        public override GridColumn CreateColumn() => new TileViewColumn();
         protected override string ViewName => "TileView";
         public new TileViewOptionsBehavior OptionsBehavior => optionsBehavior;
         protected override ColumnViewOptionsBehavior OptionsBehaviorCore => optionsBehavior;
@@ -196,7 +218,7 @@ namespace DevExpress.XtraGrid.Views.Tile
         public List<TableRowDefinition> TileRows { get; } = new List<TableRowDefinition>();
         public List<TableSpan> TileSpans { get; } = new List<TableSpan>();
         public Color FocusBorderColor { get; set; }
-        public TileViewItemAppearances Appearance { get; } = new TileViewItemAppearances();
+        public TileViewAppearances Appearance { get; } = new TileViewAppearances();
         public TileViewItemAppearances AppearanceItem { get; } = new TileViewItemAppearances();
 
         public TileViewItem GetItem(int rowHandle) => IsValidRowHandle(rowHandle) ? CreateItem(rowHandle) : null;
@@ -233,7 +255,7 @@ namespace DevExpress.XtraGrid.Views.Tile
         public event TileViewItemClickEventHandler ItemRightClick;
         public event TileViewItemCustomizeEventHandler ItemCustomize;
         public event TileViewCustomItemTemplateEventHandler CustomItemTemplate;
-        public event ItemDropEventHandler BeforeItemDrop;
+        public event BeforeItemDropEventHandler BeforeItemDrop;
         public event ItemDropEventHandler ItemDrop;
     }
 }
@@ -251,7 +273,7 @@ namespace DevExpress.XtraEditors
 
     public class TileControlInfoArgs
     {
-        public Utils.Drawing.GraphicsCache Cache { get; set; }
+        public DevExpress.Utils.Drawing.GraphicsCache Cache { get; set; }
     }
 }
 

@@ -1,0 +1,26 @@
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraTabbedMdi, DevExpress.Accessibility): the tabbed MDI manager keeps its settings;
+// MDI child forms stay ordinary MDI windows. The accessibility type only names a kind for the editor registry.
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraTabbedMdi
+{
+    public class XtraTabbedMdiManager : Component
+    {
+        public XtraTabbedMdiManager() { }
+        public XtraTabbedMdiManager(IContainer container) { container?.Add(this); }
+        public Form MdiParent { get => mdiParent; set { mdiParent = value; if (value != null) value.IsMdiContainer = true; } }
+        private Form mdiParent;
+        public DevExpress.XtraTab.ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
+        public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowHeaderFocus { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowToolTips { get; set; }
+    }
+}
+
+namespace DevExpress.Accessibility
+{
+    public class BaseAccessible { }
+    public class PopupEditAccessible : BaseAccessible { }
+}
