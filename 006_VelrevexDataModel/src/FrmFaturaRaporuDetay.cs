@@ -1,18 +1,15 @@
 using System;
 using System.Collections.Generic;
 using ExpressMapper.Extensions;
-using XmlRpc;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Velrevex.Interface;
-using System.Windows.Forms;
 using Newtonsoft.Json;
 using System.Net.Http;
 using Velrevex.Data.Model.Stok;
 using System.Data.Common;
 using Z.EntityFramework.Plus;
 using System.Linq.Expressions;
-using Velrevex.Extensions.LinqExtensions;
 using System.Collections.Concurrent;
 using Velrevex.Extensions;                   
 

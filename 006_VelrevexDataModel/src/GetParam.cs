@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using Velrevex.Interface;
 using System.Linq.Expressions;
-using Velrevex.Extensions.LinqExtensions;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Onburo;
 

@@ -2,6 +2,7 @@ using Velrevex.Data.Model.Enumeration;
 using Newtonsoft.Json;
 using System;
 using System.Xml.Schema;
+using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Velrevex.Data.Model
 {

@@ -14,5 +14,6 @@ namespace Velrevex.Interface
         Kapali = 2,
         Acildi = 3,
         TumKonaklamaKapandi = 4,
+        Kapatildi = 5,
     }
 }

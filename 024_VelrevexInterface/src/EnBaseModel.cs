@@ -87,6 +87,11 @@ namespace Velrevex.Interface
             return aktifrep;
         }
 
+        public IBaseRepository GetRep(bool yeni)
+        {
+            return aktifrep;
+        }
+
         /// <summary>
         /// Id of the model's table in the rights tables; models kept in tables override it, the
         /// others have none (0).
@@ -159,6 +164,10 @@ namespace Velrevex.Interface
         [NonSerialized]
         List<IHataAlici> _HataAlicilar;
         List<IHataAlici> HataAlicilar { get { return _HataAlicilar ?? (_HataAlicilar = new List<IHataAlici>()); } }
+        /// <summary>
+        /// The first receiver set with SetHataAlici.
+        /// </summary>
+        public IHataAlici HataAlici => HataAlicilar.FirstOrDefault();
 
         /// <summary>
         /// Adds a receiver of this model's errors (a form or a parent model); null is ignored.

@@ -12,6 +12,7 @@ namespace Velrevex.Interface
         int Id { get; set; }
         IBaseRepository aktifrep { get; set; }
         IBaseRepository GetRep();
+        IBaseRepository GetRep(bool yeni);
         /// <summary>
         /// Id of the model's table in the rights tables (0 when it has none).
         /// </summary>

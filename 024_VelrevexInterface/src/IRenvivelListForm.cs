@@ -22,5 +22,6 @@ namespace Velrevex.Interface
         /// </summary>
         bool Secmeli { get; set; }
         object ListeDonus { get; set; }
+        DialogResultRenvivel ShowDialogRenvivel();
     }
 }

@@ -25,5 +25,14 @@ namespace Velrevex.Interface
         /// Model and action pairs not offered on the list.
         /// </summary>
         List<CikmayacakListe> cikmayacakListes { get; set; }
+        /// <summary>
+        /// The grid columns of the list and the columns it is sorted by.
+        /// </summary>
+        List<RamKolInfo> KolInfolar { get; }
+        List<kolonsiralama> Kolsira { get; }
+        /// <summary>
+        /// True when the rows may be edited in the grid.
+        /// </summary>
+        bool UpdateEdilebilirmi();
     }
 }

@@ -13,5 +13,10 @@ namespace Velrevex.Interface
         Boolean DoluOdayaSharemi();
 
         void ShareUpdate();
+
+        /// <summary>
+        /// True once the form's reservation operation has finished.
+        /// </summary>
+        Boolean RezIslemTamamlandimi { get; }
     }
 }

@@ -32,5 +32,7 @@ namespace Velrevex.Interface
         Bahis_Kodu_ile_Kiyi = 24,
         IzinVerilenCalismaSaati = 25,
         IzinVerilenFazlaMesai = 26,
+        BUGLOYMA = 27,
+        ICBULMA = 28,
     }
 }

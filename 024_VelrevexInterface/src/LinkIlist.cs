@@ -25,6 +25,14 @@ namespace Velrevex.Interface
         /// </summary>
         public string CiktiTaslakKodu;
         /// <summary>
+        /// Marks the hidden copy of a grid that an output template is printed from.
+        /// </summary>
+        public bool CiktiTaslakGrid;
+        /// <summary>
+        /// Total columns appended to the grid's columns.
+        /// </summary>
+        public List<ToplamKolon> ToplamKolonlar;
+        /// <summary>
         /// Model and action pairs not offered on this list.
         /// </summary>
         public List<CikmayacakListe> cikmayacakListe;

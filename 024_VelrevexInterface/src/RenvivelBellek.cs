@@ -114,7 +114,7 @@ namespace Velrevex.Interface
         /// <summary>
         /// Applies each include path in array order; an empty array returns the query unchanged.
         /// </summary>
-        public static IQueryable<T> Includela<T>(this IQueryable<T> Iq, string[] incler) where T : EnBaseModel
+        public static IQueryable<T> Includela<T>(this IQueryable<T> Iq, params string[] incler) where T : EnBaseModel
         {
             foreach (string s in incler)
             {
@@ -758,6 +758,9 @@ namespace Velrevex.Interface
         OzelKontenjan = 7,
         Rez = 8,
         RezervasyonYeri = 9,
+        Booking = 10,
+        RenvivelTur = 11,
+        Elle = 12,
     }
 
     public enum Cinsiyet
@@ -1056,6 +1059,7 @@ namespace Velrevex.Interface
 
     public enum CrmAlacarteHakTanimSekli
     {
+        Sinirsiz = 0,
 
         [Description("Hak kişi x adet olarak kullanır")]
         HakkiKisiXAdetOlarakKullanir = 1,
@@ -1181,6 +1185,8 @@ namespace Velrevex.Interface
         EnUst = 4,
         SecimAlt = 5,
         Ust = 6,
+        Restaurant = 7,
+        ARIZA = 8,
     }
 
     public enum CrmHareketTipleri

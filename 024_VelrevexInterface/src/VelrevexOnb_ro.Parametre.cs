@@ -472,6 +472,10 @@ namespace Velrevex.Interface
         /// A single shared context, separate from the fresh ones handed out by _dbContextyeni.
         /// </summary>
         public static DbContext _dbContext;
+        /// <summary>
+        /// Values kept in memory by key (RamCache.GetOrSetRam).
+        /// </summary>
+        public static RamCache _cache = new RamCache();
         public static IBaglanti staticbag;
 
         /// <summary>

@@ -408,6 +408,7 @@ namespace Velrevex.Interface
     Hesabi_Kapali = 4,
     Kapandı = 5,
     cikistan = 6,
+    OdemeAlindi = 7,
   }
 
   public enum PosSipDetayFiyTip
@@ -683,7 +684,7 @@ namespace Velrevex.Interface
     Bolum,
     Masa,
     Kosegen = 4,
-    Restaurant = 5,
+    Restaurant = Restoran,
   }
 
   public enum ReceteBaglantiTipi
@@ -840,7 +841,9 @@ namespace Velrevex.Interface
     Rez = 10,
     Rezervasyon = 11,
     Room = 12,
-    Cash = 13,
+    Cash = Casfolios,
+    Misafir = Oda,
+    Giris = Casfolios,
   }
 
   public enum AnketTip
@@ -885,6 +888,7 @@ namespace Velrevex.Interface
     ServisDisi,
     Islemde,
     Temizlendi = 4,
+    Maintenance = 5,
   }
 
   public enum TipOdaTemiz
@@ -910,6 +914,7 @@ namespace Velrevex.Interface
     TOUCH = 19,
     TouchUpRequired = 20,
     İŞLEMDE = 21,
+    Inspeceted = 22,
   }
 
   public enum TipOdaOK
@@ -995,6 +1000,19 @@ namespace Velrevex.Interface
     RezervasyonKontrol = 34,
     Show = 35,
     Stop_sell = 36,
+    check_in = Cin,
+    check_out = Cout,
+    confirmed = Confirmed,
+    kapali = Iptal,
+    Blokaj = BlokajluRez,
+    Onaylanmis = Confirmed,
+    CheckCanceled = 37,
+    CikisYapanlar = Cout,
+    OdemeYapanlar = 38,
+    Cancelled = Iptal,
+    DepartedNoCharge = 39,
+    KONAKLIYOR = Cin,
+    KONAKLAMA_TAMAMLANDI = Cout,
   }
 
   public enum SantralBaglanti

@@ -4,7 +4,6 @@ using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;
 using Velrevex.Extensions;
 using System.ComponentModel.DataAnnotations.Schema;
-using Velrevex.Renvivel;
 
 namespace Velrevex.Data.Model.Crm
 {

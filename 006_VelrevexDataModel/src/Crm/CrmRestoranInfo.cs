@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using System.Windows.Forms;
 using Z.EntityFramework.Plus;
 
 namespace Velrevex.Data.Model.Crm

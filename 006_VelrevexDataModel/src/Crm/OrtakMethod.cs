@@ -1,15 +1,10 @@
-using Velrevex.Data.Model.Crm.Rspo;
-using Velrevex.Data.Model.Crm.DayEventViews;
 using Velrevex.Data.Model.Crm.Views;
-using Velrevex.Data.Model.Crm.Views.ExcelViews;
 using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using Velrevex.Data.Model.EntegrasyonlarClass.BaseProcess;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Yonetim;
 using Velrevex.Extensions;
 using Velrevex.Interface;
-using Velrevex.Interface.DataRemote;
 using ExpressMapper.Extensions;
 using Newtonsoft.Json;
 using RestSharp;
@@ -18,10 +13,14 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
+#if NETFRAMEWORK
 using System.Windows.Forms;
+#endif
 
 namespace Velrevex.Data.Model.Crm
 {
+    using RezStatus = Velrevex.Interface.TipRezStatus;
+    using Data = Velrevex.Interface.Data;
     public static class OrtakMethod
     {
         #region " UcretliAlacarteDepartmanBaglanti Metodları "

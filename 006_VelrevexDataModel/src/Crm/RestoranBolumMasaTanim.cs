@@ -1,8 +1,5 @@
 using Velrevex.Data.Model.Crm;
-using Velrevex.Data.Model.Intranet;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Sirket;
-using Velrevex.Extensions.StringUtils;
 using Velrevex.Interface;
 using Newtonsoft.Json;
 using System;

@@ -1,5 +1,4 @@
 using Velrevex.Data.Model.Crm.Views;
-using Velrevex.Data.Model.General.Enums;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Extensions;
@@ -9,12 +8,13 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Linq;
-using System.Windows.Forms;
 using ViewModel = Velrevex.Data.Model.Crm.Views;
 
 namespace Velrevex.Data.Model.Crm
 
 {
+    using OnburoStatus = Velrevex.Interface.TipRezStatus;
+    using Data = Velrevex.Interface.Data;
     public partial class Rezervasyon : BaseModelData, IEkle
         , IYetkiliIslem
         , IListeIslem

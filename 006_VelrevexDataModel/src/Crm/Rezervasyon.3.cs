@@ -5,14 +5,15 @@ using Veri = Velrevex.Interface.Data;
 using System.Xml.Serialization;
 using Velrevex.Interface;
 using System.Linq.Expressions;
+#if NETFRAMEWORK
 using System.Windows.Forms;
-using kod = Velrevex.Extensions.Extension;
+#endif
 using Velrevex.Data.Model.Crm.Views;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Hesap;
 
 namespace Velrevex.Data.Model.Crm
 {
+    using RestoranBolumMasaTip = Velrevex.Interface.RestoranBolumMasaTipi;
     public partial class Rezervasyon : BaseModelData, IEkle, IYetkiliIslem, IListeIslem, IRenvivelIslem, IEdit, ICokluSecenek, ISil, IFormIslem, ITopluIslem, IDokumanYazdir, ICachelenecek<Rezervasyon>, IslemYetkiKontrol
     {
         public static PaxOran PaxOranVer()
@@ -285,6 +286,7 @@ namespace Velrevex.Data.Model.Crm
             EnBaseModel.formacstatic("FrmManuelAlacartGiris", ref parametre, 0, typeof(Velrevex.Data.Model.Crm.Rezervasyon), false);
         }
 
+#if NETFRAMEWORK
         public static DialogResult BosFormAc(int musid, int rezid, int odaid, IRenvivelDBContext renvivelDBContext,
                         Musteri musteri, Rezervasyon rezervasyon = null)
         {
@@ -301,6 +303,7 @@ namespace Velrevex.Data.Model.Crm
             // The form's DialogResult is read after formacstatic returns.
             return (frm as Form).DialogResult;
         }
+#endif
 
         public static List<RezervasyonMusteri> YapilanRezervasyonlar(int _rezId)
         {

@@ -1,39 +1,26 @@
-using Velrevex.Data.Model.Adisyon;
-using Velrevex.Data.Model.Crm.Asset;
-using Velrevex.Data.Model.Crm.Unpluged;
 using Velrevex.Data.Model.Crm.Views;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Survey;
 using Velrevex.Interface;
-using Velrevex.Interface.Metro;
-using Velrevex.Lib.RenvivelWinMetroDx;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraGrid.Views.Layout.Events;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
+#if NETFRAMEWORK
 using System.Windows.Forms;
+#endif
 using System.Xml.Serialization;
-using static Velrevex.Interface.OrtakMethod;
 using ExpressMapper;
 using System.Dynamic;
-using Velrevex.Interface.CrmModel;
-using Model = Velrevex.Interface.Model;
 using System.ComponentModel;
-using Velrevex.Data.Model.Onburo.Rezervasyon;
-using Velrevex.Lib.ViewModel;
-using Velrevex.Data.Model.Crm.Reports;
-using Velrevex.Data.Model.Ortak.Combine;
-using Velrevex.Interface.Attributes;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
-using Velrevex.Interface.History;
 
 namespace Velrevex.Data.Model.Crm
 {
+    using RestoranBolumMasaEnum = Velrevex.Interface.RestoranBolumMasaTipi;
+    using CrmAlacarteHakKullanimSekli = Velrevex.Interface.CrmAlacarteHakTanimSekli;
     /// <summary>
     /// Rezervasyon modülüne ait tablo ile ilgili tüm kod Model katmanında altda alanlarının ve relationlarının tanımlandığı "Alanlar & Tablolar" BÖLÜMÜNDE tanımlanır.
     /// (Buradaki tüm alanlar ve veritabanı görünümü ile ilgili diğer parametreler yine model katmanında BaseModelDataAttribute, PropDefineAttribute, PropRelationAttribute ile tanımlanır.)
@@ -327,12 +314,12 @@ namespace Velrevex.Data.Model.Crm
             if (rezIptalSebep == CrmAlacarteRezIptalNedenSorsun.Sor)
             {
                 IRenvivelParam bas = new BasitParams();
-                Form frmSil = (Form)Velrevex.Interface.EnBaseModel.IcFormAc("FrmRezervasyonSil", this, ref bas);
+                var frmSil = Velrevex.Interface.EnBaseModel.IcFormAc("FrmRezervasyonSil", this, ref bas);
                 // The opened form is handed back to the caller through the "Form" parameter,
                 // whatever the dialog result.
                 parametreler.PutParam("Form", frmSil);
 
-                if (frmSil.DialogResult == DialogResult.OK)
+                if (FormOnay.Tamam(frmSil))
                 {
                     // Normalises an empty reason id to null, so 0 and null are treated the same
                     // from here on.

@@ -8,6 +8,7 @@ namespace Velrevex.Data.Model.EfinansWebService1 {
         public ConnectorServiceClient() {
         }
         
+#if NETFRAMEWORK
         public ConnectorServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -20,6 +21,7 @@ namespace Velrevex.Data.Model.EfinansWebService1 {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
+#endif
         public ConnectorServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

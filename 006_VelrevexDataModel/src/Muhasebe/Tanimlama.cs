@@ -4,7 +4,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
+#if NETFRAMEWORK
 using System.Windows.Forms;
+#endif
 
 namespace Velrevex.Data.Model.Muhasebe
 {

@@ -9,7 +9,9 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Text;
 using System.Text.Json;
+#if NETFRAMEWORK
 using System.Windows.Forms;
+#endif
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using System.Threading;
@@ -17,7 +19,7 @@ using System.Threading.Tasks;
 namespace Velrevex.Data.Model.Onburo
 {
     [Serializable]
-	public  class Acenta : BaseModelTanim,IEdit,IYetkiliIslem
+	public partial class Acenta : BaseModelTanim,IEdit,IYetkiliIslem
 	,IListeIslem,IRenvivelIslem,ICokluSecenek,IBilbordAc,IFormIslem,INotluModel,ITumBilbordlu,IKontenjanAc,IBaseModel,IViewModel,IKaydet,IHataAlici,IKapat,ILogGor,IIslemLog,ICachelenecek<Acenta>,IslemYetkiKontrol
 	{
         public bool BilbordOkundu = false;
@@ -820,6 +822,22 @@ namespace Velrevex.Data.Model.Onburo
                 }
             }
         
+        }
+
+        /// <summary>The notes read for the last action (NotlariBul).</summary>
+        [NotMapped]
+        public object OkunanNot { get; set; }
+
+        public bool INotluModelRunable(ref IRenvivelParam parametreler)
+        {
+            return Id != 0;
+        }
+
+        /// <summary>Opens a new note on this record in the note editor.</summary>
+        public bool INotluModelRun(ref IRenvivelParam parametreler)
+        {
+            var not = new Notlar { KaynakId = Id, KaynakTabloId = TablId() };
+            return not.IEditRun(ref parametreler);
         }
     }
 }

@@ -1,6 +1,6 @@
 using System;
+using Velrevex.Interface;
 using System.Security.Claims;
-using Velrevex.Framework.Helpers;
 
 #pragma warning disable 1591
 

@@ -152,5 +152,7 @@ namespace Velrevex.Data.Model.Onburo
         {
             return true;
         }
+        [NotMapped]
+        public bool ChangeEventDisable { get; set; }
     }
 }

@@ -81,5 +81,8 @@ namespace Velrevex.Data.Model.Onburo
         {
             return true;
         }
+        public int? DepkodId { get; set; }
+        public double? KonakVergiOran { get; set; }
+        public string Aciklama { get; set; }
     }
 }

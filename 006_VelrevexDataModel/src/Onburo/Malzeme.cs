@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Proje;
 using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo

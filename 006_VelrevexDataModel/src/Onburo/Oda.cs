@@ -1,8 +1,4 @@
-using Velrevex.Data.Migrations;
 using Velrevex.Interface;
-using Velrevex.Interface.Asqlip;
-using Velrevex.Interface.Asqlip.SecureSQL;
-using Velrevex.Interface.Enums;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Ortak;
 using System;
@@ -10,17 +6,20 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using System.Text;
+#if NETFRAMEWORK
 using System.Windows.Forms;
+#endif
 
 namespace Velrevex.Data.Model.Onburo
 {
+    using OnburoParam = Velrevex.Interface.OnbParamTip;
     /// <summary>
     /// Room entity, kept in the in-memory cache; it serializes itself to a delimited text record
     /// and offers cleanliness changes, fault and request entry, and maintenance operations.
     /// </summary>
     [Serializable]
     [VelrevexTablo(TabloAdi = "oda", Ramde = true)]
-    public class Oda : BaseModelTanim, ICachelenecek<Oda>, IslemYetkiKontrol, IOdaDurumuDeg, IYetkiliIslem, IListeIslem, IRenvivelIslem, ICokluSecenek, IFormIslem, ITopluIslem, IOdaArizaGir, IOperasyonTakipAriza
+    public partial class Oda : BaseModelTanim, ICachelenecek<Oda>, IslemYetkiKontrol, IOdaDurumuDeg, IYetkiliIslem, IListeIslem, IRenvivelIslem, ICokluSecenek, IFormIslem, ITopluIslem, IOdaArizaGir, IOperasyonTakipAriza
     {
         /// <summary>
         /// Writes one record with 21 fields in a fixed order, each followed by the \x1 delimiter,
@@ -573,10 +572,10 @@ namespace Velrevex.Data.Model.Onburo
             moduleParam.PutParam("Secenek", Secenek);
             moduleParam.PutParam("BasitParams", parms);
             parms.PutParam("Params", moduleParam);
-            var model = datastatic._dbContextyeni.TamOku(typeof(Oda), Id) as Oda;
-            Form frm = (Form)EnBaseModel.IcFormAc("ArizaTanim", model, ref parms);
+            var model = ((IRenvivelDBContext)datastatic._dbContextyeni).TamOku(typeof(Oda), Id) as Oda;
+            var frm = EnBaseModel.IcFormAc("ArizaTanim", model, ref parms);
             parametreler.PutParam("Form", frm);
-            if (frm.DialogResult == DialogResult.OK)
+            if (FormOnay.Tamam(frm))
             {
                 parms.PutParam("Liste", true);
                 return false;

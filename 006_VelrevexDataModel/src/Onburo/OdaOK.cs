@@ -1,6 +1,4 @@
-using Velrevex.Data.Migrations;
 using Velrevex.Interface;
-using Velrevex.Interface.Enums;
 using System;
 using System.Collections.Generic;
 

@@ -182,7 +182,7 @@ namespace Velrevex.Data.Model.Onburo
                         System.Data.DataRow dr = dSet.Tables[0].Rows[0];
                         int MusId = dr.Field<int>("id");
                         gmr.MusteriId = MusId;
-                        gmr.Musteri = (Ortak.Musteri)GetRep()._dbContext.TamOku(typeof(Ortak.Musteri), MusId, new string[] { "MusteriTel", "MusteriTel.Tel", "MusteriEmail", "MusteriEmail.Email" });
+                        gmr.Musteri = (Ortak.Musteri)((IRenvivelDBContext)GetRep()._dbContext).TamOku(typeof(Ortak.Musteri), MusId, new string[] { "MusteriTel", "MusteriTel.Tel", "MusteriEmail", "MusteriEmail.Email" });
                         // Only the first guest gets the contact details. A value of 4 characters
                         // or fewer is ignored, and a value already on file is not added again.
                         if (i == 1)
@@ -291,7 +291,7 @@ namespace Velrevex.Data.Model.Onburo
                 if (kolayrez.KullaniciId != null)
                 {
                     // Later saves through this context are attributed to the partner's user.
-                    GetRep()._dbContext.WebUserId = kolayrez.KullaniciId;
+                    ((IRenvivelDBContext)GetRep()._dbContext).WebUserId = kolayrez.KullaniciId.Value;
                 }
 
                 if (kolayrez.status == "New")

@@ -2,8 +2,6 @@ namespace Velrevex.Data.Model.Onburo
 {
     #region using Directives
 
-    using Velrevex.Data.Migrations;
-    using Velrevex.Data.Model.Linqer;
     using Velrevex.Extensions;
     using Velrevex.Interface;
     using RestSharp;
@@ -15,7 +13,9 @@ namespace Velrevex.Data.Model.Onburo
     using System.Linq;
     using System.Linq.Expressions;
     using System.Reflection;
+#if NETFRAMEWORK
     using System.Windows.Forms;
+#endif
     using Z.EntityFramework.Plus;
     using static Velrevex.Interface.GenelStaticler;
 
@@ -357,7 +357,7 @@ namespace Velrevex.Data.Model.Onburo
                     // thread.
                     if (RForm.InvokeRequired)
                     {
-                        RForm.Invoke((MethodInvoker)delegate ()
+                        RForm.Invoke((Action)delegate ()
                         {
                             KilitMesajiver(tekrez);
                         });
@@ -375,7 +375,7 @@ namespace Velrevex.Data.Model.Onburo
            
             if (RForm.InvokeRequired)
             {
-                    RForm.Invoke((MethodInvoker)delegate ()
+                    RForm.Invoke((Action)delegate ()
                     {
                         sonucsoru = BlokajBozSorusor();
 

@@ -4,15 +4,8 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Data;
 using System.Linq;
-using Velrevex.Extensions.Core;
 using Velrevex.Interface;
-using Velrevex.Interface.datastatic;
-using Velrevex.Model.Dogrulama.Entegrasyon.Ekstra;
-using Velrevex.Model.Interface;
-using Velrevex.Model.Onburo.tezgah;
-using Velrevex.Model.Prwin;
-using Velrevex.Model.Prwin.Osasy;
-using Velrevex.Model.Rule.Data.Odara.Bilbord;
+using static Velrevex.Interface.datastatic;
 using Newtonsoft.Json;
 using Z.EntityFramework.Plus;
 

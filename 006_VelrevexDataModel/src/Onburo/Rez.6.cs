@@ -5,7 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Data;
 using System.Linq;
+#if NETFRAMEWORK
 using System.Windows.Forms;
+#endif
 using System.Data.Entity;
 using System.Dynamic;
 using System.Data.Common;
@@ -20,6 +22,7 @@ namespace Velrevex.Data.Model.Onburo
 		/// then a new template reservation is built and saved. Always returns true, whatever the
 		/// outcome.
 		/// </summary>
+#if NETFRAMEWORK
 		public bool IVarsayilanAcRun(ref IRenvivelParam parametreler)
 		{
 			// The button captions can only be changed while the manager is unregistered, so it is
@@ -210,6 +213,16 @@ namespace Velrevex.Data.Model.Onburo
 			bool sb = true;
 			return sb;
 		}
+#else
+		/// <summary>
+		/// net10.0 (the web API) has no dialog to ask which template to save; templates are set
+		/// from the desktop.
+		/// </summary>
+		public bool IVarsayilanAcRun(ref IRenvivelParam parametreler)
+		{
+			return false;
+		}
+#endif
 		public List<string> IDokumanYazdirGetSecenekler()
 		{
 			return null;
@@ -372,12 +385,12 @@ namespace Velrevex.Data.Model.Onburo
 
 			// The reason form is shown even when data is empty. In that case, confirming it just
 			// leads to IIptalRunBase returning false.
-			Form form = (Form)EnBaseModel.IcFormAc("FrmIslemNedeni", new object[] { data, RezIslemTipi.Iptal }, ref frmServis);
+			var form = EnBaseModel.IcFormAc("FrmIslemNedeni", new object[] { data, RezIslemTipi.Iptal }, ref frmServis);
 			parametreler.PutParam("Form", form);
 			parametreler.PutParam("Liste", true);
             parametreler.PutParam("webservis", "webservis");
 
-            if (form.DialogResult == DialogResult.OK)
+            if (FormOnay.Tamam(form))
 			{
 				var sb = this.IIptalRunBase(data, parametreler);
 
@@ -668,9 +681,9 @@ namespace Velrevex.Data.Model.Onburo
 				IRenvivelParam yenipar = new BasitParams();
 				yenipar.PutParam("kopya", true);
 				yenipar.PutParam("kaynakrez", this);
-				Form frm = EnBaseModel.IcFormAc("FrmRezCogalt", this, ref yenipar) as Form;
+				var frm = EnBaseModel.IcFormAc("FrmRezCogalt", this, ref yenipar);
 
-				if (frm.DialogResult == DialogResult.OK)
+				if (FormOnay.Tamam(frm))
 				{
 					Velrevex.Interface.GenelStaticler.UserMessages.MesajVer("İşlem Başarılı", RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Information);
 					return true;

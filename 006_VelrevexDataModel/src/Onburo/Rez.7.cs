@@ -5,7 +5,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Velrevex.Extensions;
 using Velrevex.Interface;
-using Velrevex.Interface.datastatic;
+using static Velrevex.Interface.datastatic;
 
 namespace Velrevex.Data.Model.Onburo
 {

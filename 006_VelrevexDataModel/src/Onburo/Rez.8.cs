@@ -4,28 +4,19 @@ using System.Data.Entity;
 using System.Data.Entity.Core.EntityClient;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
-using System.Windows.Forms;
 using Velrevex.Data.Model.Crm;
-using Velrevex.Data.Model.Hrn;
 using Velrevex.Extensions;
 using Velrevex.Interface;
-using CookComputing.XmlRpc;
 using Newtonsoft.Json;
 using RestSharp;
-using DebugPage = Velrevex.Data.Model.Hrn.DebugPage;
-using Formats = Velrevex.Interface.Formats;
-using LogTip = Velrevex.Interface.LogTip;
 using System.Data;
-using Velrevex.Data.Model.PropCalsamali;
 using Velrevex.Data.Model.Ortak;
 using System.ComponentModel.DataAnnotations.Schema;
 using Z.EntityFramework.Plus;
 using ExpressMapper.Extensions;
-using Velrevex.Interface_Controller;
 using System.Linq.Expressions;
 using Microsoft.Win32;
 using System.Security.Policy;
-using Velrevex.Data.Model.Hesap;
 using System.Collections.Concurrent;
 
 namespace Velrevex.Data.Model.Onburo

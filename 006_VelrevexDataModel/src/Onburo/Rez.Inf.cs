@@ -2,17 +2,21 @@ using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Services.OnburoServices;
 using Velrevex.Data.Model.Services.TVEntegrasyonServices.HelperClasses;
-using Velrevex.Extensions.Linq;
 using Velrevex.Interface;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using System.Threading.Tasks;
+#if NETFRAMEWORK
 using System.Windows.Forms;
+#endif
 
 namespace Velrevex.Data.Model.Onburo
 {
+    using OdaTemizRulesOptions = Velrevex.Interface.TipOdaTemiz;
+    using OnbParameters = Velrevex.Interface.OnbParamTip;
+    using TipIslem = Velrevex.Interface.IslemTipi;
     public partial class Rez
     {
         public bool IFiyatHesaplaRun(ref IRenvivelParam parametreler)
@@ -30,7 +34,7 @@ namespace Velrevex.Data.Model.Onburo
                 {
                     if ((parametreler.GetParam("WebServis")) == null)
                     {
-                        this.IcFormAc("FrmFiyatHesapla", parametreler.GetParam("CollectiveData"), ref fparam);
+                        IcFormAc("FrmFiyatHesapla", parametreler.GetParam("CollectiveData"), ref fparam);
                     }
 
                 }
@@ -38,7 +42,7 @@ namespace Velrevex.Data.Model.Onburo
                 {
                     if ((parametreler.GetParam("WebServis")) == null)
                     {
-                        this.IcFormAc("FrmFiyatHesapla", new List<int?> { Id }, ref fparam);
+                        IcFormAc("FrmFiyatHesapla", new List<int?> { Id }, ref fparam);
                     }
 
                 }
@@ -306,9 +310,9 @@ namespace Velrevex.Data.Model.Onburo
 
             // The reason form receives the filtered list and blocks until closed; the bookings are
             // changed only after an OK.
-            Form rezislemform = (Form)this.IcFormAc("FrmIslemNedeni", new object[] { rezList, RezIslemTipi.CINOUTIPTALI }, ref baseparam);
+            var rezislemform = IcFormAc("FrmIslemNedeni", new object[] { rezList, RezIslemTipi.CINOUTIPTALI }, ref baseparam);
             parametreler.PutParam("Form", rezislemform);
-            if (rezislemform.DialogResult == DialogResult.OK)
+            if (FormOnay.Tamam(rezislemform))
             {
                 baseparam.PutParam("Liste", true);
 
@@ -487,9 +491,9 @@ namespace Velrevex.Data.Model.Onburo
 
             #endregion
             IRenvivelParam retparam = new BasitParams();
-            Form rezislemform = (Form)this.IcFormAc("FrmIslemNedeni", new object[] { rezList, RezIslemTipi.COUTIPTALI }, ref baseparam);
+            var rezislemform = IcFormAc("FrmIslemNedeni", new object[] { rezList, RezIslemTipi.COUTIPTALI }, ref baseparam);
             parametreler.PutParam("Form", rezislemform);
-            if (rezislemform.DialogResult == DialogResult.OK)
+            if (FormOnay.Tamam(rezislemform))
             {
                 baseparam.PutParam("Liste", true);
 

@@ -1,8 +1,8 @@
+using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using System.Windows.Forms;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using ExpressMapper;

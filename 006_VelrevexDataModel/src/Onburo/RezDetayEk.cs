@@ -282,7 +282,7 @@ namespace Velrevex.Data.Model.Onburo
             }
         }
 
-        [Velrevex.Interface.VelrevexAttribute(LongName = "Not", IsVisibleAtGrid = true)]
+        [VelrevexAttribute(LongName = "Not", IsVisibleAtGrid = true)]
         public string Aciklama
         {
             get { return _Aciklama; }
@@ -553,5 +553,7 @@ namespace Velrevex.Data.Model.Onburo
 
             return ret;
         }
+        [NotMapped]
+        public bool ChangeEventDisable { get; set; }
     }
 }

@@ -1,8 +1,4 @@
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Ortak.Prodegerler;
-using Velrevex.Data.Model.Rmdi.Cm;
-using Velrevex.Data.Model.Rtur;
-using Velrevex.Data.Model.Rtur.Gelirler;
 using Velrevex.Interface;
 using System;
 using System.Collections.Generic;
@@ -17,7 +13,7 @@ namespace Velrevex.Data.Model.Onburo
     /// Grid row over one reservation: shows the booking's default stay and up to three of its
     /// guests as editable name pairs, mirroring edits back into the stay's guest links.
     /// </summary>
-    public class RezViewer : IViewModel, IUpdateEdilirViewModel
+    public partial class RezViewer : IViewModel, IUpdateEdilirViewModel
     {
         public Rez rez {get;set;}
         public Geceleme geceleme { get; set; }
@@ -266,6 +262,14 @@ namespace Velrevex.Data.Model.Onburo
         public void KaydetHazirlik()
         {
             
+        }
+
+        public IUpdateEdilirViewModelLink UpdateEdilirViewModelLink { get; set; }
+
+        /// <summary>Fills the link again for the predicate given in param.</summary>
+        public void LinkUpdate(object param)
+        {
+            UpdateEdilirViewModelLink = GetList<Rez, RezViewer>((System.Linq.Expressions.Expression<Func<Rez, bool>>)param).Result;
         }
     }
 }

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.ComponentModel.DataAnnotations.Schema;
 using Velrevex.Data.Model.Crm;
-using Velrevex.Data.Model.Hrn;
 
 namespace Velrevex.Data.Model.Onburo
 {
@@ -30,7 +29,7 @@ namespace Velrevex.Data.Model.Onburo
 	/// Room fault or request record, cached in RAM and stored in the "teknik" table.
 	/// </summary>
 	[Serializable]
-    [Velrevex.Interface.VelrevexTablo(TabloAdi = "teknik", Ramde = true)]
+    [VelrevexTablo(TabloAdi = "teknik", Ramde = true)]
     public class Teknik : BaseModelTanim, Velrevex.Interface.IEkle, Velrevex.Interface.IYetkiliIslem, Velrevex.Interface.IListeIslem, Velrevex.Interface.IRenvivelIslem, Velrevex.Interface.IEdit, Velrevex.Interface.ICokluSecenek, Velrevex.Interface.IBaseModel, Velrevex.Interface.IViewModel, Velrevex.Interface.IKaydet, Velrevex.Interface.IFormIslem, Velrevex.Interface.IHataAlici, Velrevex.Interface.IKapat, Velrevex.Interface.ILogGor, Velrevex.Interface.IIslemLog, Velrevex.Interface.IslemYetkiKontrol
     {
         public Teknik() { }
@@ -287,13 +286,13 @@ namespace Velrevex.Data.Model.Onburo
 
             // The dirty status is read without the passed context, so it may come from a different
             // context than the room it is assigned to.
-            var oda_temiz = Velrevex.Interface.Data.ReadWrite<OdaTemiz>(x => !x.Silinmis && x.Temiz == Velrevex.Interface.OdaTemiz.Kirli).DataList.FirstOrDefault();
+            var oda_temiz = Velrevex.Interface.Data.ReadWrite<OdaTemiz>(x => !x.Silinmis && x.Temiz == Velrevex.Interface.TipOdaTemiz.Kirli).DataList.FirstOrDefault();
             // While any open fault remains, the room gets the maintenance service (null if no such
             // service is defined) and is marked dirty. Once none remain, the service is cleared
             // but the room is still marked dirty.
             if (teknikList.DataList.Count > 0)
             {
-                var rm_service = Velrevex.Interface.Data.ReadWrite<OdaServis>(x => x.Servis == Velrevex.Interface.OdaServis.Maintenance && x.Silinmis ==false, renvivelDBContext).DataList.FirstOrDefault();
+                var rm_service = Velrevex.Interface.Data.ReadWrite<OdaServis>(x => x.Servis == Velrevex.Interface.TipOdaServis.Maintenance && x.Silinmis ==false, renvivelDBContext).DataList.FirstOrDefault();
 
                 var rum = Velrevex.Interface.Data.ReadWrite<Oda>(x => x.Id == this.OdaId, renvivelDBContext).DataList.FirstOrDefault();
 

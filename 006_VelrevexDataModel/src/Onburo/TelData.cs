@@ -1,6 +1,5 @@
 using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.TanimKart;
 using Velrevex.Interface;
 using ExpressMapper;
 using System;
@@ -15,6 +14,7 @@ using System.Data.Entity.Infrastructure;
 
 namespace Velrevex.Data.Model.Onburo
 {
+    using RenvivelParam = Velrevex.Interface.OnbParamTip;
     [Serializable]
     public class Teldata : BaseModelData
     {

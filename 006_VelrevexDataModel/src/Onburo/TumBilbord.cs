@@ -50,11 +50,11 @@ namespace Velrevex.Data.Model.Onburo
 
             switch (BilbordKaynak)
             {
-                case BilbordKaynak.Booking:
+                case Velrevex.Interface.BilbordKaynak.Booking:
                     return OnbParamTip.OtelDefaultBookingBilbordId;
-                case BilbordKaynak.RenvivelTur:
+                case Velrevex.Interface.BilbordKaynak.RenvivelTur:
                     return OnbParamTip.OtelDefaultTurBilbordId;
-                case BilbordKaynak.Elle:
+                case Velrevex.Interface.BilbordKaynak.Elle:
                     return OnbParamTip.OtelDefaultElleBilbordId;
                 default:
                     return OnbParamTip.OtelDefaultElleBilbordId;

@@ -48,7 +48,7 @@ namespace Velrevex.Data.Model.Onburo
 
         public string IsoKodu { get; set; }
 
-        [Velrevex.Interface.VelrevexAttribute(LongName = "Uyruklar", FieldType = FieldType.ManyOne, DataModel = "Uyruk", ColumnOrder = 202,IsVisibleAtGrid = false)]
+        [VelrevexAttribute(LongName = "Uyruklar", FieldType = FieldType.ManyOne, DataModel = "Uyruk", ColumnOrder = 202,IsVisibleAtGrid = false)]
         public virtual ICollection<Uyruk> Uyruklar { get; set; }
 
         public virtual ICollection<RezDetayEk> RezDetayEkler { get; set; }

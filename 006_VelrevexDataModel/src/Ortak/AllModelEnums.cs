@@ -1,4 +1,3 @@
-using Velrevex.Extensions.Query;
 using Microsoft.CSharp.RuntimeBinder;
 using Newtonsoft.Json;
 using System;
@@ -30,7 +29,9 @@ namespace Velrevex.Data.Model.Ortak
     public enum SqlApi
     {
         ApiSorgusu = 0,
-        SQL = 1
+        SQL = 1,
+        /// <summary>A call to this product's own web API.</summary>
+        Velrevex = 2
     }
 
     public enum TipFiltreKaynak

@@ -1,6 +1,5 @@
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;
-using Resources;
 
 using System;
 using System.Collections.Generic;

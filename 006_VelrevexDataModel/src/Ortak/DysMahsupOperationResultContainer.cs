@@ -1,4 +1,3 @@
-using Velrevex.Data.Model.Hrk;
 using Velrevex.Interface;
 using System.ComponentModel.DataAnnotations.Schema;
 

@@ -1,6 +1,7 @@
 using Velrevex.Data.Model;
 
 using System;
+using Velrevex.Interface;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 

@@ -3,9 +3,9 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using Velrevex.Data.Model.Stok;
+using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;
 using Newtonsoft.Json;
-using Velrevex.Data.Ortak;
 using System.Collections.Generic;
 
 namespace Velrevex.Data.Model.Ortak

@@ -2,7 +2,9 @@ using Velrevex.Interface;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
+#if NETFRAMEWORK
 using System.Windows.Forms;
+#endif
 
 namespace Velrevex.Data.Model.Ortak
 {

@@ -18,5 +18,15 @@ namespace Velrevex.Data.Model.Ortak
         public string Program { get; set; }
         public string Baslik { get; set; }
         public string Mesaj { get; set; }
+
+        /// <summary>Saves the log record off the caller's thread.</summary>
+        public System.Threading.Tasks.Task<bool> IKaydetRunAsync()
+        {
+            return System.Threading.Tasks.Task.Run(() =>
+            {
+                IRenvivelParam p = new BasitParams();
+                return IKaydetRun(ref p);
+            });
+        }
     }
 }

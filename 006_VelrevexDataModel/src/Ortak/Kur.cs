@@ -3,7 +3,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
+#if NETFRAMEWORK
 using System.Windows.Forms;
+#endif
 
 
 namespace Velrevex.Data.Model.Ortak

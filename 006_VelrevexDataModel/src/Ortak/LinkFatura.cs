@@ -1,5 +1,4 @@
 using Velrevex.Interface;
-using DevExpress.XtraReports.UI;
 using ExpressMapper;
 using ExpressMapper.Extensions;
 using System;

@@ -5,7 +5,7 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using Velrevex.Interface;
-using Velrevex.Interface.GenelStaticler;
+using static Velrevex.Interface.GenelStaticler;
 
 namespace Velrevex.Data.Model.Ortak
 {

@@ -5,10 +5,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
-using System.Windows.Forms;
 
 namespace Velrevex.Data.Model.Ortak
 {
+    using SistemOnbParam = Velrevex.Interface.OnbParamTip;
     /// <summary>
     /// Builds raw SQL for the front-office lists from the business date in onbparam, then maps the
     /// result rows onto model classes by column name.

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using Velrevex.Interface;
+#if NETFRAMEWORK
 using System.Windows.Forms;
+#endif
 using System.Windows;
 
 namespace Velrevex.Data.Model.Ortak

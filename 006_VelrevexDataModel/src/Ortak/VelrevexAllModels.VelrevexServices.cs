@@ -1,4 +1,3 @@
-using Velrevex.Extensions.Query;
 using Z.EntityFramework.Plus;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

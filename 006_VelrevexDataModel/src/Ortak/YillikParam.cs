@@ -14,7 +14,7 @@ namespace Velrevex.Data.Model.Ortak
     /// composite index.
     /// </summary>
     [Serializable]
-    public class YillikParam : BaseModel, IUpdateEdilirViewModel
+    public partial class YillikParam : BaseModel, IUpdateEdilirViewModel
     {
 
         public YillikParam()
@@ -146,5 +146,13 @@ namespace Velrevex.Data.Model.Ortak
         }
 
 
+
+        public IUpdateEdilirViewModelLink UpdateEdilirViewModelLink { get; set; }
+
+        /// <summary>Fills the link again for the predicate given in param.</summary>
+        public void LinkUpdate(object param)
+        {
+            UpdateEdilirViewModelLink = GetList<YillikParam, YillikParam>((System.Linq.Expressions.Expression<Func<YillikParam, bool>>)param).Result;
+        }
     }
 }

@@ -64,5 +64,12 @@ namespace Velrevex.Data.Model.Ortak
 			var dizi2 = b.OrderBy(a1 => a1.Id).Select(a1 => a1.Id).ToArray();
 			return dizi1.SequenceEqual(dizi2);
 		}
+
+		/// <summary>Matches the stored Zurt with the same ZurtUniq.</summary>
+		public static System.Linq.Expressions.Expression<Func<Zurt, bool>> GetEsitbulFunc(Zurt bulunacak)
+		{
+			int uniq = bulunacak.ZurtUniq;
+			return s => s.ZurtUniq == uniq;
+		}
 	}
 }

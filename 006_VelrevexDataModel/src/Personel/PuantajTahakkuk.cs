@@ -6,7 +6,9 @@ using System.Linq;
 using Velrevex.Extensions;
 using System.Data.Entity;
 using Velrevex.Interface;
+#if NETFRAMEWORK
 using System.Windows.Forms;
+#endif
 
 namespace Velrevex.Data.Model.Personel
 {
@@ -975,13 +977,17 @@ namespace Velrevex.Data.Model.Personel
                     {
                         if (!HesapDeg.IlaveHes)
                         {
+#if NETFRAMEWORK
                             MessageBox.Show(i.ToString() + " ÇOK FAZLAAA");
+#endif
                             Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other.TextLog.WriteToIslemLog("PUANTAJ MAAS", "UYARI! " + PuantajData.Id.ToString() + " Id li puantaj [" + (i + 1).ToString() + "] Sefer Hesaplamaya Girdi");
                             return PuantajData.BrutUcret;
                         }
                         else
                         {
+#if NETFRAMEWORK
                             MessageBox.Show(i.ToString() + " ILAVE KAZANC ÇOK FAZLAAA");
+#endif
                             Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other.TextLog.WriteToIslemLog("PUANTAJ ILAVE", "UYARI! " + PuantajData.Id.ToString() + " Id li puantaj [" + (i + 1).ToString() + " Sefer Hesaplamaya Girdi");
                             return PuantajData.BrutUcret;
                         }
@@ -1050,7 +1056,9 @@ namespace Velrevex.Data.Model.Personel
                     // returns 0.
                     if (PuantajData.BrutUcret == 0)
                     {
+#if NETFRAMEWORK
                         MessageBox.Show("BRUT 0");
+#endif
                         break; ;
                     }
 

@@ -8,6 +8,7 @@ using System.Linq;
 
 namespace Velrevex.Data.Model.Pos
 {
+    using OnbParams = Velrevex.Interface.OnbParamTip;
     /// <summary>
     /// Bill creation, numbering per serial, and daily bill listing over the PosAdisyon set.
     /// </summary>

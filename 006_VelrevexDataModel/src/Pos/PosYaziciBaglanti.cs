@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using Velrevex.Interface;
-using Velrevex.Interface.Common;
 using Newtonsoft.Json;
 
 namespace Velrevex.Data.Model.Pos

@@ -1,7 +1,6 @@
 using System.Linq.Expressions;
 using Velrevex.Data.Model.Pos.Views;
 using Velrevex.Extensions;
-using Velrevex.Extensions.Query;
 
 namespace Velrevex.Data.Model.Pos
 {

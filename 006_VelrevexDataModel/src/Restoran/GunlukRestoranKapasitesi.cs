@@ -1,10 +1,8 @@
-using Velrevex.Data.Model.Hr;
-using Velrevex.Data.Model.SatisFatura;
 using Velrevex.Interface;
-using Velrevex.Interface.Param;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Data.Model.Crm;
 
 namespace Velrevex.Data.Model.Restoran
 {

@@ -7,9 +7,9 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations.Schema;
 
-namespace Velrevex.Data.Model.Satinalma
+namespace Velrevex.Data.Model.Stok
 {
-    public class SipHrkAna : EnBaseModel
+    public class SipHrkAna : BaseModel
     {
         private DateTime _SipHrkTarih;
 
@@ -108,9 +108,12 @@ namespace Velrevex.Data.Model.Satinalma
         /// </summary>
         public virtual ICollection<SipHrkDetay> SipHrkDetaylar { get; set; }
 
+        public SipHrkAnaFisDurum SipHrkAnaFisDurum { get; set; }
+        public TimeSpan? SipHrkSaat { get; set; }
+        public virtual ICollection<SipHrkAnaBaglanti> SipHrkAnaBaglantilar { get; set; } = new List<SipHrkAnaBaglanti>();
     }
 
-    public class SipHrkDetay : EnBaseModel
+    public class SipHrkDetay : BaseModel
     {
         public SipHrkDetay()
         {
@@ -260,6 +263,37 @@ namespace Velrevex.Data.Model.Satinalma
 
 
 
+        public virtual List<SipMik> SipMikler { get; set; } = new List<SipMik>();
+        public int? SipHrkDetaySurecId { get; set; }
+        public float Miktar { get; set; }
+        [NotMapped]
+        public List<SipHrkDetay> SipHrkDetaylar { get; set; }
+        public SilinmisDurumu SilinmisDurumu { get; set; }
+        public SatinalmaHareketTipi SatinalmaHareketTipi { get; set; }
+        public DateTime Tarih { get; set; }
+        public SipHrkDetayAsamaTur SipHrkDetayAsamaTur { get; set; }
+        public virtual List<SipHrkOnay> SipHrkOnaylar { get; set; } = new List<SipHrkOnay>();
+        public virtual SipHrkDetay SipHrkDetaySurec { get; set; }
+        public int? DepartmanAnaId { get; set; }
+        public string FisNo { get; set; }
+        public virtual List<SipHrkTeklif> SipHrkTeklifler { get; set; } = new List<SipHrkTeklif>();
+        public string ManuelGrupKodu { get; set; }
+        [NotMapped]
+        public List<SatOzelKodBaglanti> SatOzelKodBaglanti { get; set; } = new List<SatOzelKodBaglanti>();
+        public virtual List<SipHrkDetayBaglanti> SipHrkDetayBaglantilar { get; set; } = new List<SipHrkDetayBaglanti>();
+        public virtual SipHrkOnay RetSipHrkOnay { get; set; }
+        public string OzelKodBaglantiKey { get; set; }
+        public TimeSpan Saat { get; set; }
+        public int KullaniciId { get; set; }
+        public int? UrunBirimId { get; set; }
+        [NotMapped]
+        public List<SatAnlasmaDetay> BaglantiliSatAnlasmaDetaylar { get; set; } = new List<SatAnlasmaDetay>();
+        public virtual SipHrkOnay SipHrkOnay { get; set; }
+        public bool BaglantiliSatAnlasmaDurum { get; set; }
+        public string OzelKodBaglantiText { get; set; }
+        public int? SipHrkOnayId { get; set; }
+        public int? RetSipHrkOnayId { get; set; }
+        public virtual List<SipHrkDetayBaglanti> SipHrkDetayTersBaglantilar { get; set; } = new List<SipHrkDetayBaglanti>();
     }
 
     public class SipHrkMiktar : EnBaseModel

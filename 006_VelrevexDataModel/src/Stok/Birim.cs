@@ -74,7 +74,7 @@ namespace Velrevex.Data.Model.Stok
         {
             Expression<Func<Birim, bool>> sonexpress =
                                       (x => x.Silinmis != true && x.Kodu == gelen);
-            RenvivelResult ar = Velrevex.Interface.Data.ReadWrite<Birim>(sonexpress);
+            var ar = Velrevex.Interface.Data.ReadWrite<Birim>(sonexpress);
             return ar.DataList.FirstOrDefault();
         }
         /// <summary>
@@ -85,7 +85,7 @@ namespace Velrevex.Data.Model.Stok
         {
             Expression<Func<Birim, bool>> sonexpress =
                                       (x => x.Silinmis != true && x.Kodu == gelen);
-            RenvivelResult ar = Velrevex.Interface.Data.ReadWrite<Birim>(sonexpress);
+            var ar = Velrevex.Interface.Data.ReadWrite<Birim>(sonexpress);
             IEnumerable<int> ilist = from x in ar.DataList select x.Id;
             return ilist.FirstOrDefault();
         }

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using System.Xml.Serialization;
-using Velrevex.Data.Model.Services.SistemServices;
 using Velrevex.Data.Model.Services.StokServices;
 using Velrevex.Interface;
 

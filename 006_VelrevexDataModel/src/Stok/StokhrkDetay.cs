@@ -1,16 +1,15 @@
 namespace Velrevex.Data.Model.Stok
 {
-    using Data.Model.Finans;
-    using Data.Model.IK;
     using Interface;
-    using Interface.Model;
     using Npgsql;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Dynamic;
     using System.Linq;
+#if NETFRAMEWORK
     using System.Windows.Forms;
+#endif
 
     /// <summary>
     /// A receipt line; the attribute ties it to the StokhrkAna table name with Ramde set, while
@@ -921,6 +920,7 @@ namespace Velrevex.Data.Model.Stok
 
 
         #endregion
+        public int SirketId { get; set; }
     }
 
 

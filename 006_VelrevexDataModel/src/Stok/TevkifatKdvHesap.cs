@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Velrevex.Interface;
 using System.ComponentModel.DataAnnotations.Schema;
 using Velrevex.Data.Model.Ortak;
+using Velrevex.Data.Model.Onburo;
 
 namespace Velrevex.Data.Model.Stok
 {

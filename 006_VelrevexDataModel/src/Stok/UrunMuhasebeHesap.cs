@@ -1,7 +1,6 @@
 using System;
 using Velrevex.Interface;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.DMSG;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,6 +1,5 @@
 using Velrevex.Interface;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.DMSG;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 namespace Velrevex.Data.Model.Stok

@@ -1,9 +1,6 @@
 using Velrevex.Data.Model;
-using Velrevex.Data.Model.Cari;
-using Velrevex.Data.Model.Messaging;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Stok;
-using CookComputing.XmlRpc;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -16,7 +13,9 @@ using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
 using System.Linq.Expressions;
+#if NETFRAMEWORK
 using System.Windows.Forms;
+#endif
 namespace Velrevex.Data.Model.Stok
 {
     [VelrevexTablo(TabloAdi = "Envanter", Ramde = true)]

@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Services.StokServices;
 using Velrevex.Extensions;
-using Velrevex.Extensions.Query;
 
 // ReSharper disable once CheckNamespace
 namespace Velrevex.Data.Model.Stok

@@ -5,6 +5,7 @@ namespace Velrevex.Data.Model.VelrevexJandarmaWebService {
         public SrvShsYtkTmlClient() {
         }
         
+#if NETFRAMEWORK
         public SrvShsYtkTmlClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -17,6 +18,7 @@ namespace Velrevex.Data.Model.VelrevexJandarmaWebService {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
+#endif
         public SrvShsYtkTmlClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

@@ -1,7 +1,5 @@
 using Velrevex.Data.Model.Stok;
 using Velrevex.Interface;
-using DevExpress.ExpressApp.DC;
-using DevExpress.Utils;
 
 namespace Velrevex.Data.Model.View
 {

@@ -10,7 +10,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineCheckIn
         /// Returns null when no booking matches, it has no undeleted night for the arrival date, or
         /// that night's guest list is null; otherwise a filled response.
         /// </summary>
-        public static Data.Model.asyarezsorgu_asyarezsorgudonus Sorgula(string voucherNo, DateTime cinTarih)
+        public static asyarezsorgu_asyarezsorgudonus Sorgula(string voucherNo, DateTime cinTarih)
         {
 
             asyarezsorgu_asyarezsorgudonus donen;
@@ -37,10 +37,10 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineCheckIn
             if (_gecelemeMusteri == null)
                 return null;
 
-            Data.Model.asyarezsorgu_asyarezsorgudonusocc[] kisiler;
+            asyarezsorgu_asyarezsorgudonusocc[] kisiler;
             // One slot per counted person. For example, 2 adults, 1 child, 1 baby and 0 free give
             // 4 slots, even if fewer guests are linked.
-            kisiler = new Data.Model.asyarezsorgu_asyarezsorgudonusocc[_gecelemeler.Pax + _gecelemeler.Chi + _gecelemeler.Beb + _gecelemeler.Fre];
+            kisiler = new asyarezsorgu_asyarezsorgudonusocc[_gecelemeler.Pax + _gecelemeler.Chi + _gecelemeler.Beb + _gecelemeler.Fre];
 
 
             Data.Model.Ortak.Musteri _MusteriObject;
@@ -63,10 +63,10 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineCheckIn
                 var dogumTarih = (_MusteriObject.DogumTarihi.HasValue) ? Convert.ToDateTime(_MusteriObject.DogumTarihi) : new DateTime();
 
 
-                kisiler[i] = new Data.Model.asyarezsorgu_asyarezsorgudonusocc();
+                kisiler[i] = new asyarezsorgu_asyarezsorgudonusocc();
                 // Sex defaults to "K" when the extra record is absent.
                 kisiler[i].asyarezsorgucinsiyet = (_MusteriEk != null) ? ((_MusteriEk.Cinsiyet == Interface.Cinsiyet.Erkek) ? "E" : "K") : "K";
-                kisiler[i].asyarezsorgudtar = new Data.Model.asyarezsorgu_asyarezsorgudtar()
+                kisiler[i].asyarezsorgudtar = new asyarezsorgu_asyarezsorgudtar()
                 {
                     asyarezsorguday = dogumTarih.Month,
                     asyarezsorgudgun = dogumTarih.Day,
@@ -81,7 +81,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineCheckIn
                 // With no extra record, the lookup uses id 0; nationality is null if no match
                 // exists.
                 kisiler[i].asyarezsorguuyruk = Interface.Data.ReadRam<Onburo.Uyruk>(x => x.Id == ((_MusteriEk != null) ? _MusteriEk.UyrukId : 0)).FirstOrDefault()?.IsoKodu;
-                kisiler[i].asyarezsorguyanrezanah = new Data.Model.asyarezsorgu_asyarezsorguyanrezanah()
+                kisiler[i].asyarezsorguyanrezanah = new asyarezsorgu_asyarezsorguyanrezanah()
                 {
                     asyarezsorguyanrezrezno = _rez.No.ToString(),
                     asyarezsorguyanrezsira = _gecelemeMusteri[i].ColumnOrder.ToString()
@@ -97,14 +97,14 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineCheckIn
                 // name, sex or nationality.
                 if (kisiler[i] == null)
                 {
-                    kisiler[i] = new Data.Model.asyarezsorgu_asyarezsorgudonusocc();
+                    kisiler[i] = new asyarezsorgu_asyarezsorgudonusocc();
 
-                    kisiler[i].asyarezsorguyanrezanah = new Data.Model.asyarezsorgu_asyarezsorguyanrezanah()
+                    kisiler[i].asyarezsorguyanrezanah = new asyarezsorgu_asyarezsorguyanrezanah()
                     {
                         asyarezsorguyanrezrezno = _rez.Id.ToString(),
                         asyarezsorguyanrezsira = (i + 1).ToString()
                     };
-                    kisiler[i].asyarezsorgudtar = new Data.Model.asyarezsorgu_asyarezsorgudtar()
+                    kisiler[i].asyarezsorgudtar = new asyarezsorgu_asyarezsorgudtar()
                     {
                         asyarezsorguday = 5,
                         asyarezsorgudgun = 19,
@@ -122,20 +122,20 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineCheckIn
             donen.asyarezsorgudonusrezno = _rez.Id.ToString();
             donen.asyarezsorguodano = "";
             donen.asyarezsorgudonuscikissaati = "";
-            donen.asyarezsorgudonusciktar = new Data.Model.asyarezsorgu_asyarezsorgudonusciktar()
+            donen.asyarezsorgudonusciktar = new asyarezsorgu_asyarezsorgudonusciktar()
             {
                 asyarezsorgudonuscikay = _rez.CoutTarih.Month,
                 asyarezsorgudonuscikgun = _rez.CoutTarih.Day,
                 asyarezsorgudonuscikyil = _rez.CoutTarih.Year
 
             };
-            donen.asyarezsorgudonusgirtar = new Data.Model.asyarezsorgu_asyarezsorgudonusgirtar()
+            donen.asyarezsorgudonusgirtar = new asyarezsorgu_asyarezsorgudonusgirtar()
             {
                 asyarezsorgudonusgiray = _rez.CinTarih.Month,
                 asyarezsorgudonusgirgun = _rez.CinTarih.Day,
                 asyarezsorgudonusgiryil = _rez.CinTarih.Year
             };
-            donen.asyarezsorgudonuskisiler = new Data.Model.asyarezsorgu_asyarezsorgudonuskisiler()
+            donen.asyarezsorgudonuskisiler = new asyarezsorgu_asyarezsorgudonuskisiler()
             {
                 asyarezsorgubebek = _gecelemeler.Beb,
                 asyarezsorgubuyuk = _gecelemeler.Pax,

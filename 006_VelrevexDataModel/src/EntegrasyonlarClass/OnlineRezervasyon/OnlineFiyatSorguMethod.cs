@@ -2,21 +2,17 @@ using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Services.OnburoServices;
 using Velrevex.Interface;
-using Velrevex.Interface.datastatic;
+using static Velrevex.Interface.datastatic;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using DevExpress.XtraReports.UI;
 using System.Drawing.Printing;
-using DevExpress.XtraPrinting;
-using Velrevex.Interface.Helpers;
-using DevExpress.Skins;
-using DevExpress.LookAndFeel;
-using System.Windows.Forms;
 
 namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineRezervasyon
 {
+    using OnbParamEnum = Velrevex.Interface.OnbParamTip;
+    using Data = Velrevex.Interface.Data;
     public static class OnlineFiyatSorguMethod
     {
         private static Rez RezOlustur(DateTime bastar, DateTime bittar, int pax = 0, int Child = 0, int Cy1 = 0, int Cy2 = 0, int Cy3 = 0, string ulke_kodu = "", OdaKonum odaKonum = null, Uyruk uyruk = null)

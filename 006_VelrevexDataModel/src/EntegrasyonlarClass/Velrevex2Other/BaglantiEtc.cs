@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Extensions;
 using Velrevex.Interface;
@@ -103,7 +104,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
         /// </summary>
         public static Ortak.BaglantiAyarlar ReadConnectionParamsFromFile()
         {
-            string filed = @"C:\etc\asyaconnection.cfg";
+            string filed = (Environment.GetEnvironmentVariable("ASYACONNECTIONCFG") ?? @"C:\etc\asyaconnection.cfg");
             Velrevex.Data.Model.Ortak.BaglantiAyarlar conketing = null;
             if (File.Exists(filed))
             {
@@ -116,7 +117,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
             else
             {
                 conketing = new Velrevex.Data.Model.Ortak.BaglantiAyarlar();
-                File.WriteAllText(@"C:\etc\asyaconnection.cfg", JsonConvert.SerializeObject(conketing));
+                File.WriteAllText((Environment.GetEnvironmentVariable("ASYACONNECTIONCFG") ?? @"C:\etc\asyaconnection.cfg"), JsonConvert.SerializeObject(conketing));
                 throw new ArgumentException("Database bağlantı bilgileri alınamadı(fromFILE)", "original");
             }
         }

@@ -6,6 +6,7 @@ using System.Linq;
 
 namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
 {
+    using Parametre = Velrevex.Interface.OnbParamTip;
   /// <summary>
   /// Splits a posted charge into breakdown items, trying the agency's breakdown first and then the
   /// board type's.

@@ -1,5 +1,4 @@
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Extensions.RenvivelDBCore;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.EntegrasyonlarClass.BaseProcess;
 using Velrevex.Interface;
@@ -12,12 +11,11 @@ using System.Linq;
 using System.Net.Http;
 using System.Net.Mail;
 using System.Net;
-using Velrevex.Extensions.RenvivelDBCore.AyM;
-using Velrevex.Data.Ultil;
 using Npgsql;
 
 namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
 {
+    using OnbParams = Velrevex.Interface.OnbParamTip;
     /// <summary>
     /// Queues posted charges as JSON rows and later mails them as one HTML summary. The instance
     /// holds state between steps, so one object serves one send cycle at a time.

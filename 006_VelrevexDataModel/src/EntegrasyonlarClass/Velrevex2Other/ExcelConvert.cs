@@ -1,4 +1,3 @@
-using Velrevex.Interface.Dtos.Siparisler;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,7 +9,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 using OleDb = System.Data.OleDb;
 using Rectangle = System.Drawing.Rectangle;
 
-using Velrevex.Interface.GenelStaticler;
+using static Velrevex.Interface.GenelStaticler;
 
 namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
 {

@@ -7,6 +7,7 @@ using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other {
+    using OnbParamName = Velrevex.Interface.OnbParamTip;
     public class HesayrHesapla
     {
         DataTable dt;

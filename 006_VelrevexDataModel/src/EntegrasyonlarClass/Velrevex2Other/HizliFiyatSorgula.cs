@@ -1,8 +1,6 @@
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Extensions.Fields;
 using Velrevex.Interface;
-using Velrevex.Interface.datastatic;
-using Velrevex.Interface.Entities;
+using static Velrevex.Interface.datastatic;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,6 +1,6 @@
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
-using Velrevex.Interface.datastatic;
+using static Velrevex.Interface.datastatic;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,6 +9,7 @@ using System.Linq;
 
 namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
 {
+    using TipRezTuru = Velrevex.Interface.RezTuru;
     /// <summary>
     /// Builds today's front-office status board from one working date. The constructor loads every
     /// source list and then fills all result lists through EkranUpdate, so the board is complete

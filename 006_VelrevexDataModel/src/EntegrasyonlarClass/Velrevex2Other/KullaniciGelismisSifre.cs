@@ -1,6 +1,6 @@
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
-using Velrevex.Interface.datastatic;
+using static Velrevex.Interface.datastatic;
 using System;
 using System.Collections.Generic;
 using System.Data;

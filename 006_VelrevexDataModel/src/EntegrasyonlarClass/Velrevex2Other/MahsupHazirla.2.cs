@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Windows.Forms;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
-using Velrevex.Interface.datastatic;
+using static Velrevex.Interface.datastatic;
 using Npgsql;
 
 namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other

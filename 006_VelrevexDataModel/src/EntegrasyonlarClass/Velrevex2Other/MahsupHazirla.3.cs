@@ -1,7 +1,6 @@
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
-using Velrevex.Interface.Ext;
 using System;
 using System.Collections.Generic;
 using System.Linq;

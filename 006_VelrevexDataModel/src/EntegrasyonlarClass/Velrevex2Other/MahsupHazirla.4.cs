@@ -31,6 +31,8 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
             public int Adet { get; set; }
             public string Baslik { get; set; }
             public int DepKodId { get; set; }
+            public decimal BorcToplam { get; set; }
+            public decimal AlacToplam { get; set; }
         }
 
         public class MahsupParam

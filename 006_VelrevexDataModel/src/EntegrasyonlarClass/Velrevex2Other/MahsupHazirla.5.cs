@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Velrevex.Data.Context.Onburo;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Solution;
 using Velrevex.Extensions;
 using Velrevex.Interface;
 

@@ -1,5 +1,4 @@
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Tanilamalar;
 using System;
 using System.CodeDom.Compiler;
 using System.Data.Entity;
@@ -11,8 +10,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
     /// Static holder for the extension method below; every lookup goes through the context passed
     /// in.
     /// </summary>
-    [Serializable]
-    public static class MahsupHazirla
+    public static partial class MahsupHazirla
     {
         /// <summary>
         /// Builds account-code lookups for the expense's currency and returns the same expense

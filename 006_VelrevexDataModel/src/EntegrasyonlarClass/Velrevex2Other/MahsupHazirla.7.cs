@@ -3,28 +3,20 @@ using System.Linq;
 using System.Data.Entity;
 using System.ComponentModel.DataAnnotations.Schema;
 using Velrevex.Data;
-using Velrevex.Data.Model.Tanim;
 using Velrevex.Data.Model.Muhasebe;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Data.Model.Satis;
-using Velrevex.Data.Model.Interface;
 using Velrevex.Interface;
 using System.IO.Ports;
-using System.Windows.Forms;
 using System.Net.Mail;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using Velrevex.Data.Model.Tip;
-using Velrevex.Data.Model.Uygulama;
 using Velrevex.Data.Model.Stok;
-using VELREVEX.Extensions;
 using System.Xml.Serialization;
 using System.Data;
 using System.Net.Mime;
 using System.Linq.Expressions;
 using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
-using CookComputing.XmlRpc;
 using ExpressMapper.Extensions;
 using Npgsql;
 using static System.Net.Mime.MediaTypeNames;
@@ -32,8 +24,7 @@ using System.Data.Entity.Core;
 
 namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
 {
-    [Serializable()]
-    public static class MahsupHazirla
+    public static partial class MahsupHazirla
     {
         public static (int Depkod, int MatrahHesap, bool MnMult, int? rezId, IslemTipi islemtipi, int? hrkdovizid, int? hrkdovizHesap, int? muhKasa, int? muhMatrah, int? acentaOdemeTakipHesapId, int? depkodOdemeTakipHesapId, double hrkTutar, double TutarDv)[] MahsupHazirla_Virman(long hrkParentId)
         {

@@ -331,7 +331,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                         DepKodId = xd.DepKodId,
                         Sira = sira,
                         SirketId = OnburoParams.Sid,
-                        BA = xd.BorcAlacak,
+                        BA = (MuhasebeMahsupBA)xd.BorcAlacak,
                         TutarTl = xd.BorcTutar == 0 ? xd.AlacakTutar : xd.BorcTutar,
                         HesapId = xd.HesapId,
                         Aciklama = xd.Aciklama

@@ -29,6 +29,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
             BodyHtml = _bodyHtml;
         }
 
+
         public string Subject { get; set; }
         public string Body { get; set; }
         public int mail { get; set; }

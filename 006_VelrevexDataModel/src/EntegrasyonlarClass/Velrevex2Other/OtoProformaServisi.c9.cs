@@ -10,12 +10,11 @@ using System.Text;
 using Velrevex.Data.Model.Util;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
-using Velrevex.Data.Model.SeferClass;
-using Velrevex.Interface.Sezar.Log;
 using Velrevex.Data.Model;
 
 namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
 {
+    using Data = Velrevex.Interface.Data;
     public class OtoProformaServisi
     {
         /// <summary>
@@ -41,7 +40,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
             {
                 // With no date given, the reference date comes from the Dayanak parameter; without
                 // it the whole run returns false and nothing is sent.
-                OnbParam onbParam = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParam.OnbParametre.Dayanak).FirstOrDefault();
+                OnbParam onbParam = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.Dayanak).FirstOrDefault();
                 if (onbParam == null)
                     return false;
                 OnbDate = Convert.ToDateTime(onbParam.Deger);

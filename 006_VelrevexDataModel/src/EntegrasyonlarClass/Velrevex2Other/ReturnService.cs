@@ -47,13 +47,15 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
     public class Yaslar
     {
         public decimal Yas { get; set; }
+        public double yas { get; set; }
+        public int sira { get; set; }
     }
     public class GecePaket
     {
         public int PaketId { get; set; }
         public double Oran { get; set; }
         public bool Ilave { get; set; }
-        public int PaketIndirimTipiId { get; set; }
+        public int? PaketIndirimTipiId { get; set; }
     }
     public class PaketListesi
     {

@@ -12,6 +12,7 @@ using Newtonsoft.Json;
 
 namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
 {
+    using Parametreler = Velrevex.Interface.OnbParamTip;
     public class SetrowService
     {
         /// <summary>

@@ -1,5 +1,4 @@
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Ortak.Prodegerler;
 using System;
 
 namespace Velrevex.Data.Model.Onburo.Views

@@ -1,4 +1,3 @@
-using Velrevex.Data.Model.Resortum.Entities;
 
 namespace Velrevex.Data.Model.Onburo.Views
 {

@@ -3,7 +3,6 @@ using Velrevex.Data.Model.Crm.Views;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Services.StokServices;
-using Velrevex.Extensions.Utils;
 using Velrevex.Interface;
 using System;
 using System.Collections.Generic;
@@ -14,6 +13,8 @@ using System.Net.Mime;
 
 namespace Velrevex.Data.Model.Services.CrmServices
 {
+    using System.Data.Entity;
+    using Data = Velrevex.Interface.Data;
 	public class CrmAlacarteService : BaseRenvivelService
 	{
 		public IBaseRepository baseRepository;

@@ -24,7 +24,7 @@ namespace Velrevex.Data.Model.Services.CrmServices
         {
             // Only the fault branch is listed; departments of other branches stay out even when
             // not deleted.
-            List<CrmDepartman> crmDepartmanDeger = dbSet.Where(x => x.Silinmis == false && x.CrmDepartmanKirilimlar == Interface.IslemKirilimlar.ARIZA).ToList();
+            List<CrmDepartman> crmDepartmanDeger = dbSet.Where(x => x.Silinmis == false && x.CrmDepartmanKirilimlar == Interface.CrmDepartmanKirilim.ARIZA).ToList();
             return crmDepartmanDeger;
         }
 

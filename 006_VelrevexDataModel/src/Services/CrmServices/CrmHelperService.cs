@@ -3,14 +3,14 @@ using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
+#if NETFRAMEWORK
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UserDesigner;
+#endif
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System;
 using System.Text;
-using DevExpress.XtraPrinting;
 using Velrevex.Data.Model.Crm.Views;
 namespace Velrevex.Data.Model.Services.CrmServices
 {
@@ -55,6 +55,7 @@ namespace Velrevex.Data.Model.Services.CrmServices
         }  
 
 
+#if NETFRAMEWORK
         public bool MailGonder(object mailEk, string baslik, string mailBody, MailIslemTipi mailAliciTipi)
         {                    
             if (mailEk == null)
@@ -109,7 +110,7 @@ namespace Velrevex.Data.Model.Services.CrmServices
                     // reach the catch below.
                     mailOperation.NotAsyc = true;
 
-                    var mailContent = new MailContent(baslik, mailBody, new string[] { }, recipients, new string[] { }, new string[] { }, 1, 0, attachments: attachments, mailIslemTipi: mailAliciTipi, deleteAttachments: false);
+                    var mailContent = new MailContent(baslik, mailBody, new string[] { }, recipients, new string[] { }, new string[] { }, 1, 0, attachments, mailAliciTipi);
                     try
                     {
                         mailOperation.Send(false, mailContent);
@@ -141,7 +142,17 @@ namespace Velrevex.Data.Model.Services.CrmServices
             r.LoadLayoutFromXml(ms, true);
             return  r;
         }
-
+#else
+        /// <summary>
+        /// net10.0 (the web API) has no report engine to render the PDF attachment, so the mail
+        /// is not sent.
+        /// </summary>
+        public bool MailGonder(object mailEk, string baslik, string mailBody, MailIslemTipi mailAliciTipi)
+        {
+            GenelStaticler.UserMessages?.MesajVer("Pdf eki bu ortamda hazırlanamıyor, mail gönderilmedi.");
+            return false;
+        }
+#endif
         public string MailBodySablonOlustur(Nullable<int> _musteriId, Nullable<int> odaid, Nullable<int> crmodaid, Nullable<int> _kullaniciId, string _mailIcerikTipi) 
         {
             string _mailBody = "";            
@@ -223,7 +234,7 @@ namespace Velrevex.Data.Model.Services.CrmServices
             MailSend mailOperation = new MailSend();
             mailOperation.NotAsyc = true;
 
-            var mailContent = new MailContent(baslik, mailBody, new string[] { }, recipients, new string[] { }, new string[] { }, 1, 0, attachments: null, mailIslemTipi: mailAliciTipi, deleteAttachments: false);
+            var mailContent = new MailContent(baslik, mailBody, new string[] { }, recipients, new string[] { }, new string[] { }, 1, 0, null, mailAliciTipi);
             try
             {
                 mailOperation.Send(false, mailContent);

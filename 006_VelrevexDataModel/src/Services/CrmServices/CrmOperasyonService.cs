@@ -2,7 +2,6 @@ using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Services.StokServices;
 using Velrevex.Interface;
-using Velrevex.Interface.RenvivelMessaging;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -222,7 +222,7 @@ namespace Velrevex.Data.Model.Services.CrmServices
         {
             model.ModelValidate("");
 
-            if (model.ModelResultList.Tumhatalar.Where(x => x.sonuc == false).Count() != 0)
+            if (model.ModelResultList.Tumhatalar.Where(x => (x as FormValidate)?.sonuc == false).Count() != 0)
                 return new ServiceOperationResult<CrmYorumAna>(false, false, model, new List<string>() { "Validasyon Hatası Var" });
             else
                 return new ServiceOperationResult<CrmYorumAna>(true, false, model, new List<string>() { "Validasyon Başarılı" });

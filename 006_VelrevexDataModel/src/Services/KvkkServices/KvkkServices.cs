@@ -7,6 +7,7 @@ using System.Linq;
 
 namespace Velrevex.Data.Model.Services.KvkkServices
 {
+    using SystemParameterType = Velrevex.Interface.OnbParamTip;
     /// <summary>
     /// Masks report cells for columns that have a privacy rule; all state is static, so concurrent
     /// calls share the mask settings.

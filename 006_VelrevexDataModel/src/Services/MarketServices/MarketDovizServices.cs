@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
-using Velrevex.Data.Model.Rapor;
 using Velrevex.Data.Model.Stok;
 using System.Data.Entity.Migrations;
 

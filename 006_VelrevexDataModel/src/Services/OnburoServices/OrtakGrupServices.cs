@@ -7,17 +7,11 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
-using System.Windows.Forms;
-using Velrevex.Data.Model.Online;
-using Velrevex.Data.Model.Online.LookUpModel;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Extensions;
-using Velrevex.Extensions.ExpressionVisitors;
-using Velrevex.Service;
 
 #endregion
 
-using Velrevex.Extensions.IEnumerableHelpers;
 using Velrevex.Interface;
 using System.Data;
 using EntityState = System.Data.Entity.EntityState;

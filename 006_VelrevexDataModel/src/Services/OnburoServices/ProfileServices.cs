@@ -1,8 +1,7 @@
 using Velrevex.Data.Model.EntegrasyonlarClass.VelrevexApp.AloTech;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
-using Velrevex.Interface.datastatic;
-using Velrevex.Interface.Models;
+using static Velrevex.Interface.datastatic;
 using Velrevex.Data.Model.Services.StokServices;
 using System;
 using System.Collections.Generic;

@@ -40,5 +40,7 @@ namespace Velrevex.Data.Model.Services.OnburoServices
         }
 
        public bool StopDevam { get; set; }
+        public string hata { get; set; }
+        public string StopSale { get; set; }
     }
 }

@@ -7,6 +7,7 @@ using System.Linq;
 
 namespace Velrevex.Data.Model.Services.OnburoServices
 {
+    using OnburoParametreEnum = Velrevex.Interface.OnbParamTip;
     /// <summary>
     /// Checks a booking's nights against stop-sale agreements read from the in-memory store, and
     /// formats a stop-sale as warning text.
@@ -42,7 +43,7 @@ namespace Velrevex.Data.Model.Services.OnburoServices
                    .GroupJoin(stopodakonum, a => a.a.stoplar.Id, stopkonum => stopkonum.StopSaleId, (a, _stopkonum) => new { a, _stopkonum })
                    .SelectMany(a => a._stopkonum.DefaultIfEmpty(), (a, stopkonum) => new { a, stopkonum })
                    .GroupJoin(stoppazar, a => a.a.a.a.stoplar.Id, stoppazar => stoppazar.StopSaleId, (a, _stoppazar) => new { a, _stoppazar })
-                   .SelectMany(a => a._stoppazar.DefaultIfEmpty(), (a, stoppazar) => new { a, stoppazar })
+                   .SelectMany(a => a._stoppazar.DefaultIfEmpty(), (a, stoppazar) => new { a = a.a, stoppazar })
                    .Where(a =>
                        rez.SatisTarih.Date >= a.a.a.a.a.stoplar.SatisBaslangic &&
                        rez.SatisTarih.Date <= a.a.a.a.a.stoplar.SatisBitis &&

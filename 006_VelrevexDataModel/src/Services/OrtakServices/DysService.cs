@@ -13,6 +13,7 @@ using System.Reflection;
 
 namespace Velrevex.Data.Model.Services.OrtakServices
 {
+    using Data = Velrevex.Interface.Data;
     /// <summary>
     /// Prepares, uploads, downloads and looks up documents. A DysAna row groups the DysDokuman rows
     /// that belong to one data model record.
@@ -427,7 +428,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             }
         }
 
-        public List<DysAna> GetDysAnaListFromDataModel(string DataModel, int?[] DataModelIdList)
+        public List<DysAna> GetDysAnaListFromDataModel(string DataModel, params int?[] DataModelIdList)
         {
             // Returns only non-deleted headers. Ids with no header simply produce no entry.
             var DokumanAnlar = (_renvivelDBContext as DbContext).Set<DysAna>()

@@ -1,6 +1,4 @@
 using Velrevex.Data.Model.Services.OrtakServices.EFaturaViews;
-using Velrevex.Data.Model.EDMWebService;
-using Velrevex.Data.Model.EDMWebServiceIrsaliye11;
 using Velrevex.Interface;
 using System;
 using System.Collections.Generic;
@@ -9,6 +7,8 @@ using System.IO;
 using System.ServiceModel;
 using System.Text;
 using System.Xml;
+using Velrevex.Data.Model.EDMWebService;
+using Velrevex.Data.Model.EDMWebServiceIrsaliye11;
 
 namespace Velrevex.Data.Model.Services.OrtakServices
 {
@@ -43,7 +43,9 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             binding.SendTimeout = TimeSpan.Parse("00:01:00");
             binding.AllowCookies = false;
             binding.BypassProxyOnLocal = false;
+#if NETFRAMEWORK
             binding.HostNameComparisonMode = HostNameComparisonMode.StrongWildcard;
+#endif
             binding.MaxBufferSize = int.MaxValue;
             binding.MaxBufferPoolSize = int.MaxValue;
             binding.MaxReceivedMessageSize = int.MaxValue;
@@ -57,7 +59,9 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             binding.Security.Mode = BasicHttpSecurityMode.Transport;
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Windows;
             binding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.None;
+#if NETFRAMEWORK
             binding.Security.Transport.Realm = "";
+#endif
             binding.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.Certificate;
             binding.Security.Message.AlgorithmSuite = System.ServiceModel.Security.SecurityAlgorithmSuite.Default;
 

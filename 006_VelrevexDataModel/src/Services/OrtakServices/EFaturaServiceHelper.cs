@@ -59,9 +59,9 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
                     return new ServiceOperationResult<ViewEFaturaLogin>
                     (
-                                          returnObj: viewEFatura,
-                                          isSuccess: true,
-                                          isChanged: false
+                                          data: viewEFatura,
+                                          operationResultStatus: true,
+                                          isPendingProcessMessage: false
                                       );
                 }
 
@@ -102,9 +102,9 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
                     return new ServiceOperationResult<ViewEFaturaLogin>
                     (
-                                          returnObj: viewEFatura,
-                                          isSuccess: true,
-                                          isChanged: false
+                                          data: viewEFatura,
+                                          operationResultStatus: true,
+                                          isPendingProcessMessage: false
                                       );
                 }
 

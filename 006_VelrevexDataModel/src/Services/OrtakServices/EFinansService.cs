@@ -1,12 +1,6 @@
-using Velrevex.Data.Model.EFinansLogin1;
 using Velrevex.Data.Model.EfinansWebService1;
 using Velrevex.Data.Model.Services.OrtakServices.EFaturaViews;
-using Velrevex.Data.Model.Services.OrtakServices.HizmetModel;
-using Velrevex.Data.Model.Services.SatisServices.ServisHemostokHareketServices;
-using Velrevex.Data.Model.Services.TanimlarServices.CariHesaplarServices;
 using Velrevex.Interface;
-using Velrevex.Interface.Extensions;
-using Velrevex.Interface.Filters;
 using System;
 using System.Collections.Generic;
 using System.Data;

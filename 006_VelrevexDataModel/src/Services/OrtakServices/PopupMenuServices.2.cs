@@ -1,4 +1,3 @@
-using DevExpress.Entity.Model.Metadata;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -9,13 +8,9 @@ using Velrevex.Data.Model;
 
 using EnBaseModel = Velrevex.Interface.EnBaseModel;
 
-using DevExpress.XtraRichEdit;
+#if NETFRAMEWORK
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.Data.Linq.Helpers;
-using DevExpress.XtraCharts;
-using DevExpress.Mvvm;
-using DataModelBase = Velrevex.Interface.DataModelBase;
+#endif
 using Velrevex.Data.Model.Services.SatinalmaServices;
 
 namespace Velrevex.Data.Model.Services.OrtakServices
@@ -26,7 +21,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
         
 
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkAna), typeof(Velrevex.Interface.IFisIceriginiBirlestir),nameof(Runable))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkAna), typeof(Velrevex.Interface.IFisIceriginiBirlestir),"Runable")]
         public ServiceOperationResult<object> SipHrkAna_IFisIceriginiBirlestir_Runable(int DataModelId,IRenvivelParam renvivelParam)
         {         
             // Always reports false, so this merge action is never enabled from the menu.
@@ -34,7 +29,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
        
         }
 
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkAna), typeof(Velrevex.Interface.IFisIceriginiBirlestir), nameof(Run))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkAna), typeof(Velrevex.Interface.IFisIceriginiBirlestir), "Run")]
         public ServiceOperationResult<object> SipHrkAna_IFisIceriginiBirlestir_Run(int DataModelId, object[] RunParams)
         {
        
@@ -64,7 +59,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
         #region SipHrkDetay
 
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkDetay), typeof(Velrevex.Interface.ISaticiEkleFiyatlandirOnay), nameof(Runable))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkDetay), typeof(Velrevex.Interface.ISaticiEkleFiyatlandirOnay), "Runable")]
         public ServiceOperationResult<object> SipHrkDetay_ISaticiEkleFiyatlandirOnay_Runable(int DataModelId, IRenvivelParam renvivelParam)
         {
             // The using block disposes the shared static context when it finishes; any later code
@@ -82,7 +77,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             }
         }
 
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkDetay), typeof(Velrevex.Interface.ISaticiEkleFiyatlandirOnay), nameof(Run))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkDetay), typeof(Velrevex.Interface.ISaticiEkleFiyatlandirOnay), "Run")]
         public ServiceOperationResult<object> SipHrkDetay_ISaticiEkleFiyatlandirOnay_Run(int DataModelId, object[] RunParams)
         {
             var MethodAttribute = GetAttribute(MethodInfo.GetCurrentMethod());
@@ -109,15 +104,17 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             // cannot count on the form's work being done yet.
             RunPopupMenuButtonClickEnd(null, new PopupMenuButtonClickEventArgs(RunParams[0] as BasitParams, DataModelId, MethodAttribute._ModelType, MethodAttribute._InterfaceType));
 
+#if NETFRAMEWORK
             (FrmSatinalmaSiparisi as Form).FormClosed += (sender, e) =>
             {
             };
+#endif
             // Success only means the form was opened; nothing done inside the form is reflected in
             // this result.
             return new ServiceOperationResult<object>(true, false, DataModelId);
         }
 
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkDetay), typeof(Velrevex.Interface.ISipHrkDetaySatinalmaKontrolAsamasi), nameof(Runable))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkDetay), typeof(Velrevex.Interface.ISipHrkDetaySatinalmaKontrolAsamasi), "Runable")]
         public ServiceOperationResult<object> SipHrkDetay_ISipHrkDetaySatinalmaKontrolAsamasi_Runable(int DataModelId, IRenvivelParam renvivelParam)
         {
             using (var context = datastatic._dbContextyeni)
@@ -136,7 +133,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             }
         }
 
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkDetay), typeof(Velrevex.Interface.ISipHrkDetaySatinalmaKontrolAsamasi), nameof(Run))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkDetay), typeof(Velrevex.Interface.ISipHrkDetaySatinalmaKontrolAsamasi), "Run")]
         public ServiceOperationResult<object> SipHrkDetay_ISipHrkDetaySatinalmaKontrolAsamasi_Run(int DataModelId, object[] RunParams)
         {
             var MethodAttribute = GetAttribute(MethodInfo.GetCurrentMethod());
@@ -159,15 +156,17 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             RunPopupMenuButtonClickEnd(null, new PopupMenuButtonClickEventArgs(RunParams[0] as BasitParams, DataModelId, MethodAttribute._ModelType, MethodAttribute._InterfaceType));
 
 
+#if NETFRAMEWORK
             (FrmSatinalmaSiparisi as Form).FormClosed += (sender, e) =>
             {
             };
+#endif
 
             return new ServiceOperationResult<object>(true, false, DataModelId);
         }
 
 
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkDetay), typeof(Velrevex.Interface.IOnayaGonder), nameof(Runable))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkDetay), typeof(Velrevex.Interface.IOnayaGonder), "Runable")]
         public ServiceOperationResult<object> SipHrkDetay_IOnayaGonder_Runable(int DataModelId, IRenvivelParam renvivelParam)
         {
             using (var context = datastatic._dbContextyeni)
@@ -187,7 +186,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
         }
 
 
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkDetay), typeof(Velrevex.Interface.IOnayaGonder), nameof(Run))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkDetay), typeof(Velrevex.Interface.IOnayaGonder), "Run")]
         public ServiceOperationResult<object> SipHrkDetay_IOnayaGonder_Run(int DataModelId, object[] RunParams)
         {
             var MethodAttribute = GetAttribute(MethodInfo.GetCurrentMethod());
@@ -217,7 +216,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
         #region SipHrkTeklif
 
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkTeklif), typeof(Velrevex.Interface.ISil), nameof(Runable))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkTeklif), typeof(Velrevex.Interface.ISil), "Runable")]
         public ServiceOperationResult<object> SipHrkTeklif_ISil_Runable(int DataModelId, IRenvivelParam renvivelParam)
         {
             using (var context = datastatic._dbContextyeni)
@@ -236,7 +235,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             }
         }
 
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkTeklif), typeof(Velrevex.Interface.ISil), nameof(Run))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkTeklif), typeof(Velrevex.Interface.ISil), "Run")]
         public ServiceOperationResult<object> SipHrkTeklif_ISil_Run(int DataModelId, object[] RunParams)
         {
             var MethodAttribute = GetAttribute(MethodInfo.GetCurrentMethod());
@@ -305,14 +304,14 @@ namespace Velrevex.Data.Model.Services.OrtakServices
         /// <summary>
         /// Deleting a SipMik row is always allowed, whatever state the record is in.
         /// </summary>
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipMik), typeof(Velrevex.Interface.ISil), nameof(Runable))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipMik), typeof(Velrevex.Interface.ISil), "Runable")]
         public ServiceOperationResult<object> SipMik_ISil_Runable(int DataModelId, IRenvivelParam renvivelParam)
         {
 
             return new ServiceOperationResult<object>(true, false, DataModelId);
         }
 
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipMik), typeof(Velrevex.Interface.ISil), nameof(Run))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipMik), typeof(Velrevex.Interface.ISil), "Run")]
         public ServiceOperationResult<object> SipMik_ISil_Run(int DataModelId, object[] RunParams)
         {
             var MethodAttribute = GetAttribute(MethodInfo.GetCurrentMethod());
@@ -341,7 +340,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
         /// <summary>
         /// Sending offers is always allowed, at any stage.
         /// </summary>
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkDetay), typeof(Velrevex.Interface.ITeklifGonder), nameof(Runable))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkDetay), typeof(Velrevex.Interface.ITeklifGonder), "Runable")]
         public ServiceOperationResult<object> SipHrkDetay_ITeklifGonder_Runable(int DataModelId, IRenvivelParam renvivelParam)
         {
 
@@ -349,7 +348,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             return new ServiceOperationResult<object>(true, false);
         }
 
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkDetay), typeof(Velrevex.Interface.ITeklifGonder), nameof(Run))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.SipHrkDetay), typeof(Velrevex.Interface.ITeklifGonder), "Run")]
         public ServiceOperationResult<object> SipHrkDetay_ITeklifGonder_Run(int DataModelId, object[] RunParams)
         {
             var MethodAttribute = GetAttribute(MethodInfo.GetCurrentMethod());
@@ -381,7 +380,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
         #region AmbarTalep
 
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.AmbarTalep), typeof(Velrevex.Interface.IAmbarTalepTransferFisiOlustur), nameof(Runable))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.AmbarTalep), typeof(Velrevex.Interface.IAmbarTalepTransferFisiOlustur), "Runable")]
         public ServiceOperationResult<object> AmbarTalep_IAmbarTalepTransferFisiOlustur_Runable(int DataModelId, IRenvivelParam renvivelParam)
         {
             // Creating a transfer slip is always allowed; the result carries null as its data, not
@@ -389,7 +388,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             return new ServiceOperationResult<object>(true, false, null);
         }
 
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.AmbarTalep), typeof(Velrevex.Interface.IAmbarTalepTransferFisiOlustur), nameof(Run))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.AmbarTalep), typeof(Velrevex.Interface.IAmbarTalepTransferFisiOlustur), "Run")]
         public ServiceOperationResult<object> AmbarTalep_IAmbarTalepTransferFisiOlustur_Run(int DataModelId, object[] RunParams)
         {
             var MethodAttribute = GetAttribute(MethodInfo.GetCurrentMethod());
@@ -415,13 +414,13 @@ namespace Velrevex.Data.Model.Services.OrtakServices
         /// This method is named SatinAlma while its attribute and the form it opens use Siparis;
         /// dispatch runs through the attribute, not the method name.
         /// </summary>
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.AmbarTalep), typeof(Velrevex.Interface.IAmbarTalepSiparisFisiOlustur), nameof(Runable))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.AmbarTalep), typeof(Velrevex.Interface.IAmbarTalepSiparisFisiOlustur), "Runable")]
         public ServiceOperationResult<object> AmbarTalep_IAmbarTalepSatinAlmaFisiOlustur_Runable(int DataModelId, IRenvivelParam renvivelParam)
         {
             return new ServiceOperationResult<object>(true, false, null);
         }
 
-        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.AmbarTalep), typeof(Velrevex.Interface.IAmbarTalepSiparisFisiOlustur), nameof(Run))]
+        [PopupMenuProperties(typeof(Velrevex.Data.Model.Stok.AmbarTalep), typeof(Velrevex.Interface.IAmbarTalepSiparisFisiOlustur), "Run")]
         public ServiceOperationResult<object> AmbarTalep_IAmbarTalepSatinAlmaFisiOlustur_Run(int DataModelId, object[] RunParams)
         {
             var MethodAttribute = GetAttribute(MethodInfo.GetCurrentMethod());

@@ -1,17 +1,14 @@
-using Velrevex.Data.Model.Excel;
 using Velrevex.Data.Model.Services.SatinalmaServices;
 using Velrevex.Data.Model.Services.StokServices;
 using Velrevex.Data.Model.Stok;
 using Velrevex.Extensions;
 using Velrevex.Interface;
-using DevExpress.XtraReports.UI;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
-using System.Windows.Forms;
 
 namespace Velrevex.Data.Model.Services.OrtakServices
 {
@@ -21,7 +18,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
         #region ISipHrkDetayRet
 
-        [PopupMenuProperties(_InterfaceType: typeof(ISipHrkDetayRet), _MethodType: nameof(ISipHrkDetayRet.Run), _ModelType: typeof(SipHrkDetay))]
+        [PopupMenuProperties(_InterfaceType: typeof(ISipHrkDetayRet), _MethodType: "Run", _ModelType: typeof(SipHrkDetay))]
         public ServiceOperationResult<object> SipHrkDetay_ISipHrkDetayRet_Run(int DataModelId, object[] RunParams)
         {
             // The attribute is read from the currently executing method. The model and interface
@@ -107,7 +104,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
         #region ISipHrkDetaySiparisGonder
 
-        [PopupMenuProperties(_InterfaceType: typeof(ISipHrkDetaySiparisGonder), _MethodType: nameof(ISipHrkDetaySiparisGonder.Runable), _ModelType: typeof(SipHrkDetay))]
+        [PopupMenuProperties(_InterfaceType: typeof(ISipHrkDetaySiparisGonder), _MethodType: "Runable", _ModelType: typeof(SipHrkDetay))]
         public ServiceOperationResult<object> SipHrkDetay_ISipHrkDetaySiparisGonder_Runable(int DataModelId, IRenvivelParam renvivelParam)
         {
             var ppA = GetAttribute(MethodInfo.GetCurrentMethod());
@@ -136,7 +133,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
         }
 
-        [PopupMenuProperties(_InterfaceType: typeof(ISipHrkDetaySiparisGonder), _MethodType: nameof(ISipHrkDetaySiparisGonder.Run), _ModelType: typeof(SipHrkDetay))]
+        [PopupMenuProperties(_InterfaceType: typeof(ISipHrkDetaySiparisGonder), _MethodType: "Run", _ModelType: typeof(SipHrkDetay))]
         public ServiceOperationResult<object> SipHrkDetay_ISipHrkDetaySiparisGonder_Run(int DataModelId, object[] RunParams)
         {
 
@@ -166,7 +163,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
         #region ISipHrkDetayBirlestirilenTalebiGoster
 
-        [PopupMenuProperties(_InterfaceType: typeof(ISipHrkDetayBirlestirilenTalebiGoster), _MethodType: nameof(ISipHrkDetayBirlestirilenTalebiGoster.Runable), _ModelType: typeof(SipHrkDetay))]
+        [PopupMenuProperties(_InterfaceType: typeof(ISipHrkDetayBirlestirilenTalebiGoster), _MethodType: "Runable", _ModelType: typeof(SipHrkDetay))]
         public ServiceOperationResult<object> SipHrkDetay_ISipHrkDetayBirlestirilenTalebiGoster_Runable(int DataModelId, IRenvivelParam renvivelParam)
         {
 
@@ -198,7 +195,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             }
 
         }
-        [PopupMenuProperties(_InterfaceType: typeof(ISipHrkDetayBirlestirilenTalebiGoster), _MethodType: nameof(ISipHrkDetayBirlestirilenTalebiGoster.Run), _ModelType: typeof(SipHrkDetay))]
+        [PopupMenuProperties(_InterfaceType: typeof(ISipHrkDetayBirlestirilenTalebiGoster), _MethodType: "Run", _ModelType: typeof(SipHrkDetay))]
         public ServiceOperationResult<object> SipHrkDetay_ISipHrkDetayBirlestirilenTalebiGoster_Run(int DataModelId, object[] RunParams)
         {
 
@@ -237,7 +234,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
         #region ISatinalmaSureciYonet
 
-        [PopupMenuProperties(_InterfaceType: typeof(ISatinalmaSureciYonet), _MethodType: nameof(ISatinalmaSureciYonet.Runable), _ModelType: typeof(SipHrkDetay))]
+        [PopupMenuProperties(_InterfaceType: typeof(ISatinalmaSureciYonet), _MethodType: "Runable", _ModelType: typeof(SipHrkDetay))]
         public ServiceOperationResult<object> SipHrkDetay_ISatinalmaSureciYonet_Runable(int DataModelId, IRenvivelParam renvivelParam)
         {
 
@@ -273,7 +270,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             return new ServiceOperationResult<object>(false, false, DataModelId);
         }
 
-        [PopupMenuProperties(_InterfaceType: typeof(ISatinalmaSureciYonet), _MethodType: nameof(ISatinalmaSureciYonet.Run), _ModelType: typeof(SipHrkDetay))]
+        [PopupMenuProperties(_InterfaceType: typeof(ISatinalmaSureciYonet), _MethodType: "Run", _ModelType: typeof(SipHrkDetay))]
         public ServiceOperationResult<object> SipHrkDetay_ISatinalmaSureciYonet_Run(int DataModelId, object[] RunParams)
         {
 
@@ -320,7 +317,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
         #region ISatinalmaSurecineTalepEkle
 
-        [PopupMenuProperties(_InterfaceType: typeof(ISatinalmaSurecineTalepEkle), _MethodType: nameof(ISatinalmaSurecineTalepEkle.Runable), _ModelType: typeof(SipHrkDetay))]
+        [PopupMenuProperties(_InterfaceType: typeof(ISatinalmaSurecineTalepEkle), _MethodType: "Runable", _ModelType: typeof(SipHrkDetay))]
         public ServiceOperationResult<object> SipHrkDetay_ISatinalmaSurecineTalepEkle_Runable(int DataModelId, IRenvivelParam renvivelParam)
         {
 
@@ -343,7 +340,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             }
 
         }
-        [PopupMenuProperties(_InterfaceType: typeof(ISatinalmaSurecineTalepEkle), _MethodType: nameof(ISatinalmaSurecineTalepEkle.Run), _ModelType: typeof(SipHrkDetay))]
+        [PopupMenuProperties(_InterfaceType: typeof(ISatinalmaSurecineTalepEkle), _MethodType: "Run", _ModelType: typeof(SipHrkDetay))]
         public ServiceOperationResult<object> SipHrkDetay_ISatinalmaSurecineTalepEkle_Run(int DataModelId, object[] RunParams)
         {
 
@@ -374,14 +371,14 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
         #region ISatinalmaSurecineTalepBagla
 
-        [PopupMenuProperties(_InterfaceType: typeof(ISatinalmaSurecineTalepBagla), _MethodType: nameof(ISatinalmaSurecineTalepBagla.Runable), _ModelType: typeof(SipHrkDetay))]
+        [PopupMenuProperties(_InterfaceType: typeof(ISatinalmaSurecineTalepBagla), _MethodType: "Runable", _ModelType: typeof(SipHrkDetay))]
         public ServiceOperationResult<object> SipHrkDetay_ISatinalmaSurecineTalepBagla_Runable(int DataModelId, IRenvivelParam renvivelParam)
         {
             // Linking is offered for every line and every selection, and no state is checked.
             return new ServiceOperationResult<object>(true, false, null);
         }
 
-        [PopupMenuProperties(_InterfaceType: typeof(ISatinalmaSurecineTalepBagla), _MethodType: nameof(ISatinalmaSurecineTalepBagla.Run), _ModelType: typeof(SipHrkDetay))]
+        [PopupMenuProperties(_InterfaceType: typeof(ISatinalmaSurecineTalepBagla), _MethodType: "Run", _ModelType: typeof(SipHrkDetay))]
         public ServiceOperationResult<object> SipHrkDetay_ISatinalmaSurecineTalepBagla_Run(int DataModelId, object[] RunParams)
         {
 
@@ -407,7 +404,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
         #region ISatinalmaSurecindenCikar
 
-        [PopupMenuProperties(_InterfaceType: typeof(ISatinalmaSurecindenCikar), _MethodType: nameof(ISatinalmaSurecindenCikar.Runable), _ModelType: typeof(SipHrkDetay))]
+        [PopupMenuProperties(_InterfaceType: typeof(ISatinalmaSurecindenCikar), _MethodType: "Runable", _ModelType: typeof(SipHrkDetay))]
         public ServiceOperationResult<object> SipHrkDetay_ISatinalmaSurecindenCikar_Runable(int DataModelId, IRenvivelParam renvivelParam)
         {
             var ppA = GetAttribute(MethodInfo.GetCurrentMethod());
@@ -427,7 +424,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             }
 
         }
-        [PopupMenuProperties(_InterfaceType: typeof(ISatinalmaSurecindenCikar), _MethodType: nameof(ISatinalmaSurecindenCikar.Run), _ModelType: typeof(SipHrkDetay))]
+        [PopupMenuProperties(_InterfaceType: typeof(ISatinalmaSurecindenCikar), _MethodType: "Run", _ModelType: typeof(SipHrkDetay))]
         public ServiceOperationResult<object> SipHrkDetay_ISatinalmaSurecindenCikar_Run(int DataModelId, object[] RunParams)
         {
 

@@ -11,7 +11,6 @@ using EntityState = System.Data.Entity.EntityState;
 using System.Linq.Expressions;
 using System.Data.Common;
 using System.Reflection;
-using CookComputing.XmlRpc;
 
 namespace Velrevex.Data.Model.Services.OrtakServices
 {

@@ -1,7 +1,5 @@
 namespace Velrevex.Data.Model.Services.OrtakServices
 {
-    using Velrevex.Data.Model.Services.FinanceServices;
-    using Velrevex.Data.Model.Services.GenelServices;
     using Velrevex.Data.Model.Services.SatinalmaServices;
     using Velrevex.Interface;
     using System;

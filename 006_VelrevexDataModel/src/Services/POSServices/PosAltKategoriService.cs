@@ -1,10 +1,7 @@
 using Velrevex.Data.Model.Pos;
 using Velrevex.Data.Model.Pos.Views;
-using Velrevex.Data.Model.Services.POS_;
 using Velrevex.Data.Model.Services.StokServices;
 using Velrevex.Interface;
-using Velrevex.Log;
-using Velrevex.Model;
 using ExpressMapper;
 using System.Collections.Generic;
 using System.Data.Entity;

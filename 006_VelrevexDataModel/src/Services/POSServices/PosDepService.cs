@@ -1,27 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Velrevex.Data.Model.Entities;
 using System.Data.SqlClient;
 using System.Data.Entity;
-using Velrevex.Data.Model.Entities.Proje;
 using Velrevex.Data.Model.Services.StokServices;
 using Velrevex.Interface;
-using Velrevex.Core;
-using Velrevex.Utils;
 using Velrevex.Data.Model.Pos;
 using Velrevex.Data.Model.Pos.Views;
 using Velrevex.Data.Model.Ortak;
 using System.Linq.Expressions;
-using Velrevex.Data.Model.no.smart;
 using System.Data.Entity.SqlServer;
 using System.Data.Entity.Core.Objects.ELinq;
-using Velrevex.Data.Model.Entities.Bankamatik.KasadakiPara;
-using Velrevex.Data.Model.Entities.Bankamatik.Transfer;
-using Velrevex.Data.Model.Entities.Bankamatik.Device;
-using Velrevex.Data.Model.ViewModel.Bankamatik.Print;
-using Velrevex.Interface.Entity.Stok.Stok;
-using Velrevex.Interface.Bankamatik;
 
 namespace Velrevex.Data.Model.Services.POSServices
 {

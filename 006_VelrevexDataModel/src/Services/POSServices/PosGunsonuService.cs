@@ -32,7 +32,7 @@ namespace Velrevex.Data.Model.Services.POSServices
             // second end of day is refused.
             if (dateDifference == 1)
             {
-                return new ServiceOperationResult<List<PosDepRegisterView>>(isSuccessfull: false, allowUpdateProcess: false, objResult: null, messages: new List<string>() { "Günsonu İşlemi Yapılamaz. Tarihler Uyumsuz" });
+                return new ServiceOperationResult<List<PosDepRegisterView>>(operationResultStatus: false, isPendingProcessMessage: false, data: null, messages: new List<string>() { "Günsonu İşlemi Yapılamaz. Tarihler Uyumsuz" });
             }
             else
             {
@@ -51,12 +51,12 @@ namespace Velrevex.Data.Model.Services.POSServices
                         messages.Add(item.PosDep.Adi + " Departmanına Bağlı Açık Masa Bulunmaktadır");
                     }
 
-                    ServiceOperationResult<List<PosDepRegisterView>> result = new ServiceOperationResult<List<PosDepRegisterView>>(isSuccessfull: false, allowUpdateProcess: false, objResult: isPosRegisteredControlView, messages: messages);
+                    ServiceOperationResult<List<PosDepRegisterView>> result = new ServiceOperationResult<List<PosDepRegisterView>>(operationResultStatus: false, isPendingProcessMessage: false, data: isPosRegisteredControlView, messages: messages);
                     return result;
                 }
                 else
                 {
-                    ServiceOperationResult<List<PosDepRegisterView>> result = new ServiceOperationResult<List<PosDepRegisterView>>(isSuccessfull: true, allowUpdateProcess: false, objResult: isPosRegisteredControlView);
+                    ServiceOperationResult<List<PosDepRegisterView>> result = new ServiceOperationResult<List<PosDepRegisterView>>(operationResultStatus: true, isPendingProcessMessage: false, data: isPosRegisteredControlView);
                     return result;
                 }
 

@@ -1,12 +1,9 @@
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Pos;
-using Velrevex.Data.Model.Pos.Raporlar;
 using Velrevex.Data.Model.Pos.Views;
 using Velrevex.Data.Model.Services.StokServices;
 using Velrevex.Interface;
-using Velrevex.Log;
-using Velrevex.Model;
 using ExpressMapper;
 using RestSharp;
 using System;
@@ -14,7 +11,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
-using System.Windows.Forms;
 using Z.EntityFramework.Plus;
 
 namespace Velrevex.Data.Model.Services.POSServices

@@ -5,9 +5,6 @@ using System.Data.Entity;
 using Velrevex.Data.Model.Pos;
 using Velrevex.Data.Model.Pos.Views;
 using Velrevex.Interface;
-using Velrevex.Core;
-using Velrevex.Utils;
-using Velrevex.Interface.Ortak;
 using System.Linq.Expressions;
 using Velrevex.Data.Model.Ortak;
 

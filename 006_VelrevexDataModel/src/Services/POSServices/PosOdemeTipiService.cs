@@ -2,7 +2,6 @@ using Velrevex.Data.Model.Pos;
 using System.Collections.Generic;
 using System.Linq;
 using Velrevex.Interface;
-using Velrevex.Data.Model.Depo;
 using System.Data.Entity;
 
 namespace Velrevex.Data.Model.Services.POSServices

@@ -2,10 +2,8 @@ using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using Velrevex.Data.Model.EntegrasyonlarClass.Hotel2Sejour;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.ParametricQuery;
 using Velrevex.Data.Model.Pos;
 using Velrevex.Data.Model.Pos.Views;
-using Velrevex.Data.Model.ViewModel;
 using Velrevex.Interface;
 using System;
 using System.Collections.Generic;
@@ -14,6 +12,8 @@ using System.Linq;
 
 namespace Velrevex.Data.Model.Services.POSServices
 {
+    using TipRezTuru = Velrevex.Interface.RezTuru;
+    using Data = Velrevex.Interface.Data;
     public class PosOdemelerService
     {
         public IBaseRepository baseRepository;

@@ -4,13 +4,13 @@ using System.Collections.Generic;
 using System.Linq;
 using Velrevex.Data.Model.Pos;
 using System.Data.Entity;
-using PropertyChanged;
 using Velrevex.Data.Model.Onburo;
 using System.ComponentModel.DataAnnotations;
 using Velrevex.Data.Model.Ortak;
 
 namespace Velrevex.Data.Model.Services.POSServices
 {
+    using RezStatusTip = Velrevex.Interface.TipRezStatus;
     using Data = Velrevex.Interface.Data;
 
     public class PosOperationServices
@@ -607,7 +607,7 @@ namespace Velrevex.Data.Model.Services.POSServices
             }
             else if (folio == null && CreateIfNotExist)
             {
-                Hrk.FolioAc(rez, Velrevex.Interface.FolioTipi.Fatura);
+                Hrk.FolioAc(rez, Velrevex.Data.Model.Onburo.FolioTipi.Fatura);
 
                 var value = rez.Foliolar.Where(x => x.Id == 0).FirstOrDefault();
 

@@ -6,11 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity;
 using System.Linq.Expressions;
-using Velrevex.Log;
-using Velrevex.Model;
-using Velrevex.Data.Model.Pos.Raporlar;
 using Velrevex.Data.Model.Pos;
-using System.Windows.Forms;
 
 namespace Velrevex.Data.Model.Services.POSServices
 {

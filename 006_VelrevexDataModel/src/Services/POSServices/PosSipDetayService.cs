@@ -1,16 +1,11 @@
 using Velrevex.Interface;
 using Velrevex.Data.Model.Pos;
-using Velrevex.Data.Model.Pos.Base;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Velrevex.Data.Model.General;
-using Velrevex.Data.Model.Pos.Paths;
 using Velrevex.Data.Model.Services.StokServices;
 using System.Data.Entity;
 using System.Collections.ObjectModel;
-using Velrevex.Interface.NumberToTextConverter;
-using System.Windows.Forms;
 using Velrevex.Data.Model.Pos.Views;
 using System.Text.Json;
 

@@ -1,4 +1,3 @@
-using Velrevex.Data.Model.DataContext;
 using Velrevex.Data.Model.Services.StokServices;
 using Velrevex.Data.Model.Stok;
 using Velrevex.Interface;

@@ -1,16 +1,3 @@
-using Velrevex.Data.Model.Services.Cari;
-using Velrevex.Data.Model.Services.DepoServices;
-using Velrevex.Data.Model.Services.FinansServices;
-using Velrevex.Data.Model.Services.FirmaServices;
-using Velrevex.Data.Model.Services.GenelParametreServices;
-using Velrevex.Data.Model.Services.KampanyaServices;
-using Velrevex.Data.Model.Services.KullaniciServices;
-using Velrevex.Data.Model.Services.MaliyetServices;
-using Velrevex.Data.Model.Services.MasrafMerkeziServices;
-using Velrevex.Data.Model.Services.SanalPosServices;
-using Velrevex.Data.Model.Services.SevkiyatServices;
-using Velrevex.Data.Model.Services.SiparisServices;
-using Velrevex.Data.Model.Services.StokKartServices;
 using Velrevex.Data.Model.Services.StokServices;
 using Velrevex.Extensions;
 using Velrevex.Interface;

@@ -2,18 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using Velrevex.Data.Model.Entity;
 using Velrevex.Data.Model.Services.StokServices;
 using Velrevex.Data.Model.Stok;
 using Velrevex.Data.Model.View;
 using Velrevex.Interface;
-using Velrevex.Stok.Module.BusinessObjects;
-using Velrevex.Stok.Module.Helpers;
-using Velrevex.Stok.Module.Persistent.BaseImpl;
-using DevExpress.Data.Filtering;
-using DevExpress.Xpo;
-using static Velrevex.Data.Model.DbContexts.VelrevexContext;
-using AbcDepo.Tools;
 namespace Velrevex.Data.Model.Services.SatinalmaServices
 {
     /// <summary>

@@ -8,6 +8,9 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
     {
         True = 1,
         False = 2,
-        NoChange = 3
+        NoChange = 3,
+        /// <summary>The web API's names for a committed save.</summary>
+        Success = True,
+        Done = True
     }
 }

@@ -1,4 +1,3 @@
-using Velrevex.Data.Model.Migrations;
 using Velrevex.Data.Model.Services.SatinalmaServices;
 using Velrevex.Extensions;
 using Velrevex.Interface;

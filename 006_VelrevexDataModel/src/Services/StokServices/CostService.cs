@@ -10,6 +10,7 @@ using Velrevex.Data.Model.Ortak;
 
 namespace Velrevex.Data.Model.Services.StokServices
 {
+    using Operant = Velrevex.Data.Model.Stok.Operant;
     public class CostService
     {
 
@@ -149,7 +150,7 @@ namespace Velrevex.Data.Model.Services.StokServices
             List<int> ProductIdList,
             List<int> DepartmentIdList,
             DateTime OperationDate,
-            DateTime? TransferDate,
+            DateTime? TransferDate = null,
             List<int> ExcludeStokHrkDetayIdList = null)
         {
             if (!TransferDate.HasValue)

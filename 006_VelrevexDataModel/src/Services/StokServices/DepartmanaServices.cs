@@ -5,6 +5,7 @@ using System.Linq;
 
 namespace Velrevex.Data.Model.Services.StokServices
 {
+    using DepartmanAnaTipi = Velrevex.Interface.AmbDep;
     using Data = Velrevex.Interface.Data;
 
     public class DepartmanaServices

@@ -1,5 +1,4 @@
 using Velrevex.Data.Model;
-using Velrevex.Data.Model.Entity;
 using Velrevex.Data.Model.Stok;
 using Velrevex.Interface;
 using System;

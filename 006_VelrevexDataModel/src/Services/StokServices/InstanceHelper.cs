@@ -1,4 +1,3 @@
-using Velrevex.Data.Model.Repositories;
 using Velrevex.Interface;
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,6 @@
 using Velrevex.Data.Model.Pos;
-using Velrevex.Data.Model.Services.IService;
 using Velrevex.Data.Model.Services.StokServices;
 using Velrevex.Data.Model.Stok;
-using Velrevex.Extensions.Extensions;
 using Velrevex.Interface;
 using RestSharp.Extensions;
 using System;
@@ -12,11 +10,12 @@ using System.Drawing.Design;
 using System.IO.Compression;
 using System.Linq;
 using System.Linq.Expressions;
-using System.Windows.Forms;
 using Z.EntityFramework.Plus;
 
 namespace Velrevex.Data.Model.Services.StokServices
 {
+    using DepartmanAmbarEnum = Velrevex.Interface.AmbDep;
+    using PosSipAnaMasaDurumEnum = Velrevex.Interface.PosSipAnaDurum;
 	public class ReceteService : BaseRenvivelService
 	{
 		public IBaseRepository baseRepository ;

@@ -63,5 +63,6 @@ namespace Velrevex.Data.Model.Services.StokServices
         private decimal _MainRecipeSaleCostAmount;
         private decimal _MainRecipeSaleLastInvoiceAmount;
         private decimal _MainRecipeSaleLastInvoiceUnitPrice;
+        public float MainRecipeSaleQuantity { get; set; }
     }
 }

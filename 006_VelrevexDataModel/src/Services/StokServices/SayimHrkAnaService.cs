@@ -282,7 +282,7 @@ namespace Velrevex.Data.Model.Services.StokServices
           
             var productIdList = sayimHrkAna.StokhrkAna.StokhrkDetaylar.Select(x=> (int?)x.UrunId).ToList();
             List<KalanHes> _costQueryResults = new List<KalanHes> { };
-            var _costQueryResultsCost = CostService.GetCostOfCollection(productIdList, new List<int?> { sayimHrkAna.DepartmanAnaId }, endDate: sayimHrkAna.SayimTarih);
+            var _costQueryResultsCost = CostService.GetCostOfCollection(productIdList, new List<int?> { sayimHrkAna.DepartmanAnaId }, OperationDate: sayimHrkAna.SayimTarih);
             
             _costQueryResults = _costQueryResultsCost.GetData<List<KalanHes>>();
 
@@ -328,7 +328,7 @@ namespace Velrevex.Data.Model.Services.StokServices
             var _costQueryResultsCost = CostService.GetCostOfCollection(
                 productIdList,
                 new List<int?> { sayimHrkAna.DepartmanAnaId },
-                endDate: sayimHrkAna.SayimTarih
+                OperationDate: sayimHrkAna.SayimTarih
                 );
 
             _costQueryResults = _costQueryResultsCost.GetData<List<KalanHes>>();
@@ -364,7 +364,7 @@ namespace Velrevex.Data.Model.Services.StokServices
                 _row.SiraNo = _sira;
 
                 _row.StokhrkDetayAyrinti = new StokhrkDetayAyrinti { };
-                _row.ShortReport = CostService.CreateShortReport(_product.Id, sayimHrkAna.DepartmanAnaId.Value, sayimHrkAna.SayimTarih, matchingRow: _kalanHes);
+                _row.ShortReport = CostService.CreateShortReport(_product.Id, sayimHrkAna.DepartmanAnaId.Value, sayimHrkAna.SayimTarih, _KalanHes: _kalanHes);
                 sayimHrkAna.StokhrkAna.StokhrkDetaylar.Add(_row);
 
                 _sira++;
@@ -495,7 +495,7 @@ namespace Velrevex.Data.Model.Services.StokServices
 
 
             List<KalanHes> _costQueryResults = new List<KalanHes> { };
-            var _costQueryResultsCost = CostService.GetCostOfCollection(productIdList, new List<int?> { _sayimHrkAnaModel.DepartmanAnaId }, endDate: _sayimHrkAnaModel.SayimTarih);
+            var _costQueryResultsCost = CostService.GetCostOfCollection(productIdList, new List<int?> { _sayimHrkAnaModel.DepartmanAnaId }, OperationDate: _sayimHrkAnaModel.SayimTarih);
             _costQueryResults = _costQueryResultsCost.GetData<List<KalanHes>>();
 
 

@@ -30,14 +30,14 @@ namespace Velrevex.Data.Model.Services.StokServices
         // Public Methods (2) 
 
         public StokhrkDetay DefStokHrkDetay(int SiraNo, int UrunId, int VerenDepartmanId, int? AlanDepartmanId, UrunBirim UrunBirimVB,
-            UrunBirim UrunBirim, float Miktar, double Matrah)
+            UrunBirim UrunBirim, float Miktar, decimal Matrah)
         {
             StokhrkDetay result = new StokhrkDetay();
             result.SiraNo = SiraNo;
             result.UrunId = UrunId;
             result.VerenDepartmanId = VerenDepartmanId;
             result.AlanDepartmanId = AlanDepartmanId;
-            result.Miktar = Miktar;
+            result.Miktar = (decimal)Miktar;
             result.Matrah = Matrah;
             result.UrunBirimId = UrunBirim.Id;
             // Reads the product from the in-memory cache; a product id absent from it fails here.
@@ -45,7 +45,7 @@ namespace Velrevex.Data.Model.Services.StokServices
             // Base-unit lines keep the quantity as is; other units are converted with the base
             // unit's multiplier.
             if (UrunBirim.UrunDetayBirimTuru == BirimTuru.Asil)
-                result.BirimTuruMiktar = Miktar;
+                result.BirimTuruMiktar = (decimal)Miktar;
             else
                 result.BirimTuruMiktar = StokhrkDetayService.ConvertDefaultQuantityToUnitQuantity(Miktar, UrunBirimVB.Carpan);
             result.Silinmis = false;

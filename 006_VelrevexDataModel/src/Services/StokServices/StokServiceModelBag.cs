@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Velrevex.Data.Model.Hesap;
 using System.Data.Entity;
-using Velrevex.Data.Model.Product;
 using Velrevex.Data.Model.Stok;
 
 namespace Velrevex.Data.Model.Services.StokServices

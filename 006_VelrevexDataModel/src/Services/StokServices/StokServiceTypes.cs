@@ -7,7 +7,9 @@ namespace Velrevex.Data.Model.Services.StokServices
     {
         All = 1,
         OnlyDepartments = 2,
-        OnlyWarehouse = 3
+        OnlyWarehouse = 3,
+        /// <summary>The lookups' default: no filter of its own, so it lists what All lists.</summary>
+        Department = 4
     }
 
     public enum RecipeSaleConsumeDepartmentSelectionType

@@ -1,13 +1,9 @@
-using Velrevex.Data.POCO;
 using Velrevex.Interface;
-using Velrevex.Interface.Log;
-using Velrevex.Extensions.Models;
 using System.Linq.Expressions;
 using System.Data.Entity;
 using Newtonsoft.Json;
 using System.Dynamic;
 using Velrevex.Extensions;
-using Velrevex.Interface.Log.Base;
 
 namespace Velrevex.Data.Model.Services.StokServices
 {

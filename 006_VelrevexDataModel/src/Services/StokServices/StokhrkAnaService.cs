@@ -8,12 +8,13 @@ namespace Velrevex.Data.Model.Services.StokServices
     using System.Data.Entity.Infrastructure;
     using System.Linq.Expressions;
     using Velrevex.Data.Model.Ortak;
+#if NETFRAMEWORK
     using System.Windows.Forms;
+#endif
     using Velrevex.Data.Model.Services.OrtakServices.EFaturaViews;
     using System.Globalization;
     using Z.EntityFramework.Plus;
     using System.Data.Entity;
-    using Velrevex.Interface.Services;
 
     public class StokhrkAnaService : BaseRenvivelService
     {
@@ -718,7 +719,7 @@ IRenvivelDBContext renvivelDBContext = null, bool IncludeDeleted = false, List<s
             FisTip HesapSelected = Data.ReadRam<FisTip>(StokHrkAna.HesapId);
             // A missing cutoff parameter converts to DateTime.MinValue. Slips dated on or before
             // the cutoff are rejected.
-            DateTime minTarih = Convert.ToDateTime(Data.ReadRam<OnbParam>(k => k.Parametre == OnbParam.RAPOR_ILK_GEÇERLİ_TARİH).FirstOrDefault()?.Deger);
+            DateTime minTarih = Convert.ToDateTime(Data.ReadRam<OnbParam>(k => k.Parametre == OnbParamTip.RAPOR_ILK_GEÇERLİ_TARİH).FirstOrDefault()?.Deger);
             if (StokHrkAna.FisTarih <= minTarih)
             {
                 validationRowViews.Add(new ValidationRowView(1, ValidationType.Error, "Tarih perdelemesinden önceye fiş girilemez.Lütfen tarihi kontrol ediniz."));

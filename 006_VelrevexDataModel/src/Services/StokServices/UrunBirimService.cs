@@ -1,11 +1,9 @@
-using Velrevex.Data.Model.DataContext;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using Velrevex.Interface;
 using Velrevex.Data.Model.Stok;
 using System.Linq.Expressions;
-using Velrevex.Data.Model.Functions;
 
 namespace Velrevex.Data.Model.Services.StokServices
 {

@@ -8,7 +8,6 @@ using System.Text.Json.Serialization;
 using System.Xml.Serialization;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Logo;
 using System.Text.Json;
 
 namespace Velrevex.Data.Model.Services.TVEntegrasyonServices

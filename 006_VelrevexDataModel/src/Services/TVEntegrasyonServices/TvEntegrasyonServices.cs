@@ -17,8 +17,10 @@ namespace Velrevex.Data.Model.Services.TVEntegrasyonServices
             // Any system other than Arcelik or ALCATIP leaves _entegrasyon null, and every method
             // below then throws NullReferenceException.
             _entegrasyon = null;
+#if NETFRAMEWORK
             if (system == TVEntegrasyonSistemi.Arcelik)
                 _entegrasyon = new ArcelikTvEntegrasyonServices();
+#endif
             if (system == TVEntegrasyonSistemi.ALCATIP)
                 _entegrasyon = new ALCATIPTvEntegrasyonServices();
 

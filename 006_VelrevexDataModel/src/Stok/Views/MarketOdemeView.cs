@@ -1,4 +1,3 @@
-using Velrevex.Data.Model.Market;
 using Velrevex.Data.Model.Ortak;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using Velrevex.Data.Model.Market;
 
 namespace Velrevex.Data.Model.Stok.Views
 {

@@ -1,7 +1,6 @@
 using Velrevex.Data;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.EntegrasyonlarClass.BaseProcess;
-using Velrevex.Data.Model.EntegrasyonlarClass.BookLogic.Models;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;

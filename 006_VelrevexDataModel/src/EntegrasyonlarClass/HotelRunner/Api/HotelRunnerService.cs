@@ -1,9 +1,6 @@
 using Velrevex.Data.Model.EntegrasyonlarClass.BaseProcess;
 using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
-using Velrevex.Data.Model.EntegrasyonlarClass.FonksiyonClass;
 using Velrevex.Data.Model.EntegrasyonlarClass.HotelRunner.Models;
-using Velrevex.Data.Model.EntegrasyonlarClass.IdeaSoft.Models;
-using Velrevex.Data.Model.EntegrasyonlarClass.ReceteClass;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using Newtonsoft.Json;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Velrevex.Data.Model.EntegrasyonlarClass.HotelRunner.Models;
-using Velrevex.Data.Model.EntegrasyonlarClass.IdeaSoft.Models;
 using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 
 namespace Velrevex.Data.Model.EntegrasyonlarClass.HotelRunner.Api

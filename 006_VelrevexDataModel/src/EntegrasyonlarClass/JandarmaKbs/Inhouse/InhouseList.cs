@@ -4,9 +4,10 @@ using System.Linq;
 using Velrevex.Data.Model.VelrevexJandarmaWebService;
 using Velrevex.Data.Model.EntegrasyonlarClass.PolisKbs;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Ortak.Enum;
 using Velrevex.Interface;
+#if NETFRAMEWORK
 using System.Windows.Forms;
+#endif
 using Velrevex.Data.Model.EntegrasyonlarClass.JandarmaKbs.VelrevexAbstract;
 
 namespace Velrevex.Data.Model.EntegrasyonlarClass.JandarmaKbs.Inhouse
@@ -32,7 +33,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.JandarmaKbs.Inhouse
                 // When the group-account parameter is true, the user name is resolved per
                 // reference; otherwise, or when no parameter row exists, the shared user name is
                 // used.
-                var satir = Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && (int)x.Parametre == (int)Ortak.Enum.OnbParametre.GrupHesapJandarmaKbsKimlikleri).FirstOrDefault();
+                var satir = Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && (int)x.Parametre == (int)OnbParamTip.GrupHesapJandarmaKbsKimlikleri).FirstOrDefault();
                 if (satir != null)
                 {
                     // Convert.ToBoolean throws on a value other than "True" or "False", which the

@@ -3,9 +3,10 @@ using Velrevex.Data.Model.Ortak;
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
+#if NETFRAMEWORK
 using System.Windows.Forms;
+#endif
 using Velrevex.Interface;
-using Velrevex.Interface.Resources;
 
 namespace Velrevex.Data.Model.EntegrasyonlarClass.KapiKilit.KaleKilit
 {
@@ -280,7 +281,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.KapiKilit.KaleKilit
             byte[] regCode = new byte[16];
             string regCodeV = "";
             short Kontrol;
-            var satir = Interface.Data.ReadRam<OnbParam>(x => (int)x.Parametre == (int)Ortak.Enum.OnbParametre.KaleKilitInitialize).FirstOrDefault();
+            var satir = Interface.Data.ReadRam<OnbParam>(x => (int)x.Parametre == (int)OnbParamTip.KaleKilitInitialize).FirstOrDefault();
             if (satir != null)
             {
                 if (satir.Deger.Length != 0)

@@ -1,5 +1,4 @@
 using Velrevex.Data.Model.Muhasebe;
-using Velrevex.Data.Model.Muhasebe.Undefined;
 using Velrevex.Data.Model.Stok;
 using Velrevex.Interface;
 using Newtonsoft.Json;
@@ -7,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using System.Windows.Forms;
 
 
 namespace Velrevex.Data.Model.Services.OrtakServices.EFaturaViews

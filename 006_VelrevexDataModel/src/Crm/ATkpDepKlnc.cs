@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Crm
+{
+    public class ATkpDepKlnc : BaseModelData
+    {
+        public int? ATkpGrupIzinId { get; set; }
+        public virtual ATkpGrupIzin ATkpGrupIzin { get; set; }
+        public int? KullaniciId { get; set; }
+        public virtual Velrevex.Data.Model.Ortak.Kullanici Kullanici { get; set; }
+        public int? Ekleyenid { get; set; }
+        public string Notlar { get; set; }
+        public bool Silindimi { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Crm
+{
+    public class BakimIcerik : BaseModelData
+    {
+        public int? BakimStokId { get; set; }
+        public virtual BakimStok BakimStok { get; set; }
+    }
+}

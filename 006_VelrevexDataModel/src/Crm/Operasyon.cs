@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Crm
+{
+    public class Operasyon : BaseModelData
+    {
+        public int? RezId { get; set; }
+        public virtual Velrevex.Data.Model.Onburo.Rez Rez { get; set; }
+        public int? Gunlukno { get; set; }
+        public int? IstipiTumId { get; set; }
+        public virtual IstipiTum IstipiTum { get; set; }
+        public int? BolumYerId { get; set; }
+        public virtual BolumYer BolumYer { get; set; }
+        public virtual OperasyonTarih OperasyonTarih { get; set; }
+        public virtual OperasyonEk2 OperasyonEk2 { get; set; }
+        public virtual OperasyonEk OperasyonEk { get; set; }
+        public OperasyonTakipIslemTuru Turu { get; set; }
+        public OperasyonTakipKonu Konu { get; set; }
+        public int No { get; set; }
+        public virtual ICollection<Velrevex.Data.Model.Onburo.Teknik> Teknikler { get; set; } = new List<Velrevex.Data.Model.Onburo.Teknik>();
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.EntegrasyonlarClass.Hotel2Sejour
+{
+    /// <summary>A guest of a tour operator reservation.</summary>
+    public class Customer
+    {
+        public string Name { get; set; }
+    }
+}

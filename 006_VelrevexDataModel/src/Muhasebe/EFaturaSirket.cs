@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Muhasebe
+{
+    public class EFaturaSirket : BaseModelData
+    {
+        public virtual EFaturaSirketAdres EFaturaSirketAdres { get; set; }
+        public virtual EFaturaSirketIletisim EFaturaSirketIletisim { get; set; }
+        public string KullaniciKodu { get; set; }
+        public string KullaniciSifre { get; set; }
+        public string VergiNo { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class BreakMalzeme : BaseModel
+    {
+        public GrupTipi GrupTipi { get; set; }
+        public HesTipi HesTipi { get; set; }
+    }
+}

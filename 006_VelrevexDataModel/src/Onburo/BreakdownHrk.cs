@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class BreakdownHrk : BaseModel
+    {
+        public int DovizId { get; set; }
+        public int BreakMalzemeId { get; set; }
+        public double Tutar { get; set; }
+    }
+}

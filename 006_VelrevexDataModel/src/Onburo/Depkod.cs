@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class Depkod : BaseModelData
+    {
+        public bool? MahsuptaDetay { get; set; }
+        public bool? UpgradeDepartmani { get; set; }
+        public bool? FaturaTakibiYapilmasin { get; set; }
+        public int? DovizId { get; set; }
+        public virtual Velrevex.Data.Model.Ortak.Doviz Doviz { get; set; }
+        public bool? KonaklamaVergisi { get; set; }
+        public bool? KonaklamaVergisiDepartmani { get; set; }
+        public bool? CiktiVer { get; set; }
+        public int? KdvId { get; set; }
+        public virtual Velrevex.Data.Model.Ortak.Kdv Kdv { get; set; }
+        public int? DepkodGrupId { get; set; }
+        public virtual DepkodGrup DepkodGrup { get; set; }
+        public string Adi { get; set; }
+        public DepartmanTipi? DepartmanTipi { get; set; }
+        public string Kodu { get; set; }
+
+        /// <summary>The live departments (folio posting codes) from the cache.</summary>
+        public static List<Depkod> GetDepkodList()
+        {
+            return Velrevex.Interface.Data.ReadRam<Depkod>(x => !x.Silinmis);
+        }
+    }
+}

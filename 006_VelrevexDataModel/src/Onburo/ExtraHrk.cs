@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class ExtraHrk : BaseModelData
+    {
+        public string EvrakNo { get; set; }
+        public int? FolioId { get; set; }
+        public virtual Folio Folio { get; set; }
+        public int? ExtraDepkodId { get; set; }
+        public virtual ExtraDepkod ExtraDepkod { get; set; }
+        public int? DovizId { get; set; }
+        public virtual Velrevex.Data.Model.Ortak.Doviz Doviz { get; set; }
+        public DepozitDurumTipi? DepozitDurumu { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    /// <summary>A user's saved filter of the price/rate lists (the dates a rate must fall in).</summary>
+    public class FiyatFiltre : BaseModel
+    {
+        public int KullaniciId { get; set; }
+        public virtual Velrevex.Data.Model.Ortak.Kullanici Kullanici { get; set; }
+        public FiyatFiltresi FiyatFiltresi { get; set; }
+        public DateTime? AnlasmaTarihi { get; set; }
+        public DateTime? AnlasmaBitisTarihi { get; set; }
+        public DateTime? SatisBaslangic { get; set; }
+        public DateTime? SatisBitis { get; set; }
+        public DateTime? KonaklamaBaslangic { get; set; }
+        public DateTime? KonaklamaBitis { get; set; }
+        public DateTime? CinBaslangic { get; set; }
+        public DateTime? CinBitis { get; set; }
+        public DateTime? CoutBaslangic { get; set; }
+        public DateTime? CoutBitis { get; set; }
+        public DateTime? KayitTarihi { get; set; }
+        public int? Oncelik { get; set; }
+        public bool SartManuele { get; set; }
+    }
+}

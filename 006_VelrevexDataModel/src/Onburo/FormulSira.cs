@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class FormulSira : BaseModel
+    {
+        public int? PaketindirimTipiId { get; set; }
+        public virtual PaketindirimTipi PaketindirimTipi { get; set; }
+        public int? FormulId { get; set; }
+        public virtual Formul Formul { get; set; }
+        public int Sira { get; set; }
+        public int? PaketIndirimTipiId { get; set; }
+    }
+}

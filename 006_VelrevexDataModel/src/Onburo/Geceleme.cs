@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public partial class Geceleme : BaseModelData
+    {
+        public int? ShareId { get; set; }
+        public virtual Share Share { get; set; }
+        public int? BilbordId { get; set; }
+        public virtual Bilbord Bilbord { get; set; }
+        public int? PansiyonId { get; set; }
+        public virtual Pansiyon Pansiyon { get; set; }
+        public int? OdaKonumId { get; set; }
+        public virtual OdaKonum OdaKonum { get; set; }
+        public int? OdaId { get; set; }
+        public virtual Oda Oda { get; set; }
+        public int? RezId { get; set; }
+        public virtual Rez Rez { get; set; }
+        public int? FiyatKonumId { get; set; }
+        public virtual FiyatKonum FiyatKonum { get; set; }
+        public int? AcentaId { get; set; }
+        public virtual Acenta Acenta { get; set; }
+        public DateTime Gun { get; set; }
+        public int Pax { get; set; }
+        public int Chi { get; set; }
+        public int Beb { get; set; }
+        public int Fre { get; set; }
+        [NotMapped]
+        public bool ChangeEventDisable { get; set; }
+        public virtual GecelemeDetayEk GecelemeDetayEk { get; set; }
+        public virtual List<GecelemeMusteri> GecelemeMusteriler { get; set; } = new List<GecelemeMusteri>();
+        public int OdaSayisi { get; set; }
+        public bool FiyatDegisimDurum { get; set; }
+        public virtual ICollection<GecelemeFiyatpaket> GecelemeFiyatpaketler { get; set; } = new List<GecelemeFiyatpaket>();
+        public virtual ICollection<Hesayr> Hesayrler { get; set; } = new List<Hesayr>();
+        public bool LockStatus { get; set; }
+        public virtual ICollection<FiyatPlan> FiyatPlanlar { get; set; } = new List<FiyatPlan>();
+    }
+}

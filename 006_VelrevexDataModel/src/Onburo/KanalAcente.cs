@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class KanalAcente : BaseModelData
+    {
+        public int OnbReferansId { get; set; }
+        public virtual OnbReferans OnbReferans { get; set; }
+        public int? KanalGirisId { get; set; }
+        public virtual KanalGiris KanalGiris { get; set; }
+        public int? AcentaId { get; set; }
+        public virtual Acenta Acenta { get; set; }
+        public string Kodu { get; set; }
+        public string Adi { get; set; }
+        [NotMapped]
+        public List<KanalEsitleme> KanalEsitlemeler { get; set; }
+        public bool Pasif { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class KanalGiris : BaseModelData
+    {
+        public int OnbReferansId { get; set; }
+        public virtual OnbReferans OnbReferans { get; set; }
+        public virtual ICollection<KanalAcente> KanalAcente { get; set; } = new List<KanalAcente>();
+        public KanalEntegrasyonFirmasi KanalEntegrasyonFirmasi { get; set; }
+        public string Adi { get; set; }
+        public string Sifre { get; set; }
+        public string HotelKodu { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class Maid : BaseModelData
+    {
+        public int? MaidSefId { get; set; }
+        public virtual MaidSef MaidSef { get; set; }
+        public string Kodu { get; set; }
+        public string Adi { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class MerkezAcenta : BaseModelData
+    {
+        public int? RateId { get; set; }
+        public virtual Rate Rate { get; set; }
+        public int? MerkezPazarId { get; set; }
+        public virtual MerkezPazar MerkezPazar { get; set; }
+    }
+}

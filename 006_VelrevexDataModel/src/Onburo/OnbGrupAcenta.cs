@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class OnbGrupAcenta : BaseModel
+    {
+        public int Onbgrupid { get; set; }
+        public virtual OnbGrup Onbgrup { get; set; }
+        public int AcentaId { get; set; }
+        public virtual Acenta Acenta { get; set; }
+        public int? Turid { get; set; }
+        public string Uderecodedeger { get; set; }
+        public bool Aktif { get; set; }
+    }
+}

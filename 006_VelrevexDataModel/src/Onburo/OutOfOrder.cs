@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class OutOfOrder : BaseModelData
+    {
+        public int? OdaId { get; set; }
+        public virtual Oda Oda { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class Pansiyon : BaseModelData
+    {
+        public int? BreakdownId { get; set; }
+        public virtual Breakdown Breakdown { get; set; }
+        public string Adi { get; set; }
+        public string Kodu { get; set; }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class Rate : BaseModelData
+    {
+        public int? OnbReferansId { get; set; }
+        public virtual OnbReferans OnbReferans { get; set; }
+        public int? RezId { get; set; }
+        public virtual Rez Rez { get; set; }
+        public int? IsYeriId { get; set; }
+        public virtual Velrevex.Data.Model.Ortak.IsYeri IsYeri { get; set; }
+        public int? YasKodId { get; set; }
+        public virtual YasKod YasKod { get; set; }
+        public int? SartId { get; set; }
+        public virtual Sart Sart { get; set; }
+        public int? PansiyonId { get; set; }
+        public virtual Pansiyon Pansiyon { get; set; }
+        public int? FormulId { get; set; }
+        public virtual Formul Formul { get; set; }
+        public int DovizId { get; set; }
+        public virtual Velrevex.Data.Model.Ortak.Doviz Doviz { get; set; }
+        public int? Carpanid { get; set; }
+        public virtual Carpan Carpan { get; set; }
+        public virtual List<RatePeriyot> RatePeriyotlar { get; set; } = new List<RatePeriyot>();
+        public virtual List<RateAcenta> RateAcentalar { get; set; } = new List<RateAcenta>();
+        public virtual List<RatePaket> RatePaketler { get; set; } = new List<RatePaket>();
+        public string Kodu { get; set; }
+        public string Adi { get; set; }
+        public int? CarpanId { get; set; }
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    /// <summary>
+    /// The columns and links of a reservation (table rez), and the working state its edit form
+    /// keeps on it while the reservation is open.
+    /// </summary>
+    public partial class Rez
+    {
+        public Rez()
+        {
+            Ortakinit();
+        }
+
+        public int No { get; set; }
+        public string Adi { get; set; }
+        public DateTime SatisTarih { get; set; }
+        public DateTime CinTarih { get; set; }
+        public DateTime CoutTarih { get; set; }
+        public TipRezStatus Status { get; set; }
+        public TipRezTipi Tipi { get; set; }
+        public RezTuru Turu { get; set; }
+        public string Voucher { get; set; }
+        public string Nereden { get; set; }
+        public int DovizId { get; set; }
+        public int? GrupRezId { get; set; }
+        public int? RateId { get; set; }
+        public int? BaglantiOdaId { get; set; }
+        public bool SabitFiyat { get; set; }
+        public double GunlukTutar { get; set; }
+        public bool BlokajKilitli { get; set; }
+        public string BlokajKilitText { get; set; }
+
+        [ForeignKey("TumBilbord")]
+        public int? TumBilbordId { get; set; }
+        public virtual TumBilbord TumBilbord { get; set; }
+        [ForeignKey("KTumBilbord")]
+        public int? KTumBilbordId { get; set; }
+        public virtual TumBilbord KTumBilbord { get; set; }
+
+        public virtual RezDetayEk RezDetayEk { get; set; }
+        public virtual RezWeb RezWeb { get; set; }
+        public virtual RezEntegrasyonBilgi RezEntegrasyonBilgi { get; set; }
+        public virtual List<Geceleme> Gecelemeler { get; set; }
+        public virtual ICollection<Folio> Foliolar { get; set; }
+        public virtual List<RezOzellik> RezOzellik { get; set; }
+        public virtual List<RezExtraIndirim> RezExtraIndirimler { get; set; }
+        public virtual List<RezKvkkSoru> RezKvkkSorular { get; set; }
+        public virtual List<GalaFiyat> GalaFiyat { get; set; }
+        public virtual List<RezPaketindirimtipi> RezPaketindirimtipilar { get; set; }
+        public virtual List<OdaDegisim> OdaDegisimlar { get; set; }
+        public virtual List<OdaUzatma> OdaUzatmalar { get; set; }
+        public virtual List<RezDetayBilgi> RezDetayBilgiler { get; set; }
+        public virtual List<Paket> Paketler { get; set; }
+        public virtual List<Rate> Rateler { get; set; }
+        public virtual List<RezOdaKilit> RezOdaKilitler { get; set; }
+        public virtual List<UpgradeHrk> UpgradeHrkler { get; set; }
+        public virtual List<FolioRouteRez> FolioRouteRezler { get; set; }
+        /// <summary>Reservations of the same group (GrupRezId = this one), filled by the group form.</summary>
+        [NotMapped]
+        public List<Rez> GrupRezler { get; set; }
+
+        // Working state of the edit form; none of it is stored.
+        [NotMapped] public bool ChangeEventDisable { get; set; }
+        [NotMapped] public bool SejourMu { get; set; }
+        [NotMapped] public bool rezkopya { get; set; }
+        [NotMapped] public bool rezshare { get; set; }
+        [NotMapped] public int? eskishareid { get; set; }
+        [NotMapped] public Rez ShareEdilecekRez { get; set; }
+        [NotMapped] public bool StopEbUygulama { get; set; }
+        [NotMapped] public List<Velrevex.Data.Model.Services.OnburoServices.StopDegerKontrol> StopSaleListe { get; set; }
+        [NotMapped] public bool EarylCout { get; set; }
+        [NotMapped] public IRezForm RezForm { get; set; }
+        [NotMapped] public VacantRooms SonSecilenOda { get; set; }
+        bool _SabitFiyat;
+        double _GunlukTutar;
+        bool kolayrezozellik;
+        bool kolayrezentegrasyon;
+        int orjinalodaid;
+        int? roomplanliid;
+        int? eskiroomplanliid;
+        int? eskiodaid;
+        Geceleme _defGeceleme;
+        IRenvivelDBContext ekcon;
+        // YasHesapla's counts and the age code and night it worked from.
+        int yaskodid;
+        Geceleme gece;
+        public int Yetiskinkisi, Cocukkisi, FreeKisi, Bebekkisi;
+    }
+}

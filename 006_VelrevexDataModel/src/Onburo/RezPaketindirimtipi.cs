@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class RezPaketindirimtipi : BaseModel
+    {
+        public int? RezId { get; set; }
+        public virtual Rez Rez { get; set; }
+    }
+}

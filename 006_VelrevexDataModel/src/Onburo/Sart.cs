@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class Sart : BaseModel
+    {
+        public bool? Pazartesi { get; set; }
+        public bool? Sali { get; set; }
+        public bool? Carsamba { get; set; }
+        public bool? Persembe { get; set; }
+        public bool? Cuma { get; set; }
+        public bool? Cumartesi { get; set; }
+        public bool? Pazar { get; set; }
+        public bool? Gunayrimvar { get; set; }
+        public DateTime AnlasmaTarihi { get; set; }
+        public DateTime? CinBaslangic { get; set; }
+        public DateTime? CinBitis { get; set; }
+        public DateTime? CoutBaslangic { get; set; }
+        public DateTime? CoutBitis { get; set; }
+        public DateTime KonaklamaBaslangic { get; set; }
+        public DateTime KonaklamaBitis { get; set; }
+        public string GirisKonaklama { get; set; }
+        public string MaxKonaklamaGecesi { get; set; }
+        public string MinKonaklamaGecesi { get; set; }
+        public DateTime SatisBaslangic { get; set; }
+        public DateTime SatisBitis { get; set; }
+        public virtual ICollection<SartFiyatKonum> SartFiyatKonumlar { get; set; } = new List<SartFiyatKonum>();
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class StopSale : BaseModelData
+    {
+        public bool? EbIndirimUygulama { get; set; }
+        public StopSaleDurumu StopSaleDurumu { get; set; }
+        public DateTime SatisBaslangic { get; set; }
+        public DateTime SatisBitis { get; set; }
+        public DateTime AnlasmaTarihi { get; set; }
+        public DateTime KonaklamaBaslangic { get; set; }
+        public DateTime KonaklamaBitis { get; set; }
+        public string Aciklama { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class StopSaleAcenta : BaseModel
+    {
+        public int? StopSaleId { get; set; }
+        public virtual StopSale StopSale { get; set; }
+        public int? AcentaId { get; set; }
+        public virtual Acenta Acenta { get; set; }
+    }
+}

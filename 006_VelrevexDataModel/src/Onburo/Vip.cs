@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class Vip : BaseModelData
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class VipHrk : BaseModelData
+    {
+        public int? VipId { get; set; }
+        public virtual Vip Vip { get; set; }
+        public int? MalzemeId { get; set; }
+        public virtual Malzeme Malzeme { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class YasKod : BaseModelData
+    {
+        public int? FiyatKonumId { get; set; }
+        public virtual FiyatKonum FiyatKonum { get; set; }
+        public string Kodu { get; set; }
+    }
+}

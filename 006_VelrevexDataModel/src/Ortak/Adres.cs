@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Ortak
+{
+    public class Adres : BaseModel
+    {
+        public string AdresText { get; set; }
+        public int? AdresIlId { get; set; }
+        public virtual AdresIl AdresIl { get; set; }
+        public int? AdresIlceId { get; set; }
+        public virtual AdresIlce AdresIlce { get; set; }
+        public int? AdresUlkeId { get; set; }
+        public virtual AdresUlke AdresUlke { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Ortak
+{
+    public class CiktiTaslakKolon : BaseModel
+    {
+        public int? Ciktitaslakid { get; set; }
+        public virtual CiktiTaslak Ciktitaslak { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Ortak
+{
+    public class MusteriTel : BaseModel
+    {
+        public int? TelId { get; set; }
+        public virtual Tel Tel { get; set; }
+        public int? MusteriId { get; set; }
+        public virtual Musteri Musteri { get; set; }
+        public int ColumnOrder { get; set; }
+    }
+}

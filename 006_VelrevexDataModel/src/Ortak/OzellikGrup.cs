@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Ortak
+{
+    /// <summary>
+    /// A group of room features (Ozellik.OzellikGrupId).
+    /// </summary>
+    public class OzellikGrup : BaseModelTanim
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Ortak
+{
+    public class Rapor : BaseModel
+    {
+        public bool? OzelIslem { get; set; }
+        public bool? GelFiltre { get; set; }
+        public GelFilteTip? GelFilteTip { get; set; }
+        public bool? GelFiltreSifir { get; set; }
+        public MenuModul? MenuModul { get; set; }
+        public string Adi { get; set; }
+        public string Kodu { get; set; }
+        public virtual ICollection<RaporFiltre> RaporFiltreler { get; set; } = new List<RaporFiltre>();
+        public virtual ICollection<RaporSql> RaporSqller { get; set; } = new List<RaporSql>();
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Personel
+{
+    public class Pebildirge : BaseModel
+    {
+        public virtual Psirket Psirket { get; set; }
+    }
+}

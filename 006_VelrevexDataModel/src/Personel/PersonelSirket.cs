@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Personel
+{
+    public class PersonelSirket : BaseModel
+    {
+        public int Pdepkodid { get; set; }
+        public int? Pcikisnedenid { get; set; }
+        public int? PbelgeId { get; set; }
+        public int? PkanunId { get; set; }
+        public int? PSirketId { get; set; }
+        public virtual Velrevex.Data.Model.Ortak.Sirket PSirket { get; set; }
+        public int? PersonelId { get; set; }
+        public virtual Personel Personel { get; set; }
+        public virtual PersonelSirketEk PersonelSirketEk { get; set; }
+        [Column(TypeName = "date")]
+        public DateTime GirisTarih { get; set; }
+        /// <summary>1900-01-01 (or empty) while the person still works here.</summary>
+        [Column(TypeName = "date")]
+        public DateTime? CikisTarih { get; set; }
+
+        public PersonelSirket getClone()
+        {
+            return (PersonelSirket)MemberwiseClone();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Personel
+{
+    public class PshiftHrk : BaseModel
+    {
+        public int Pshifttipiid { get; set; }
+        public int? PshiftId { get; set; }
+        public virtual Pshift Pshift { get; set; }
+        public int? PshiftTipiId { get; set; }
+        public virtual PshiftTipi PshiftTipi { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Linq;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Pos
+{
+    public class PosSatKod : BaseModelTanim
+    {
+        public int? PosAltKategorilerId { get; set; }
+        public virtual PosAltKategoriler PosAltKategoriler { get; set; }
+        public int Repid { get; set; }
+        public int? Derece { get; set; }
+        public int? ReceteId { get; set; }
+        public virtual Velrevex.Data.Model.Stok.Recete Recete { get; set; }
+        public double GecerliFiyat { get; set; }
+        public double DereceliFiyat { get; set; }
+        public virtual ICollection<PosSatKodFiyat> PosSatKodFiyatlar { get; set; } = new List<PosSatKodFiyat>();
+        public virtual ICollection<PosSatKodRecete> PosSatKodReceteler { get; set; } = new List<PosSatKodRecete>();
+        [InverseProperty("PosSatKod")]
+        public virtual ICollection<PosCondTanim> PosSatKodCondimentler { get; set; } = new List<PosCondTanim>();
+
+        /// <summary>The live price row of the department, else the one for every department.</summary>
+        public PosSatKodFiyat GetByDepartment(int? departmanId)
+        {
+            var fiyatlar = PosSatKodFiyatlar.Where(x => !x.Silinmis).ToList();
+            return fiyatlar.FirstOrDefault(x => x.PosDepId == departmanId) ?? fiyatlar.FirstOrDefault(x => x.PosDepId == null);
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System.Linq;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Pos
+{
+    public class PosSipAna : BaseModelData
+    {
+        public int PosMasaId { get; set; }
+        public virtual PosMasa PosMasa { get; set; }
+        public int FisNo { get; set; }
+        public string Aciklama { get; set; }
+        public DateTime Acilistarihi { get; set; }
+        public double Toplam { get; set; }
+        public PosSipAnaDurum PosSipAnaMasaDurum { get; set; }
+        public int? FolioId { get; set; }
+        public virtual Velrevex.Data.Model.Onburo.Folio Folio { get; set; }
+        public int PosGarsonId { get; set; }
+        public virtual PosGarson PosGarson { get; set; }
+        public string CekNo { get; set; }
+        public double? SabitIndirim { get; set; }
+        public TimeSpan? KapanisSaati { get; set; }
+        public int? PosIptalSebepId { get; set; }
+        public virtual PosIptalSebep PosIptalSebep { get; set; }
+        public int? Poskartid { get; set; }
+        public virtual Velrevex.Data.Model.Ortak.PosKart Poskart { get; set; }
+        public TimeSpan Saat { get; set; }
+        public bool HesapKilit { get; set; }
+        public int? RezId { get; set; }
+        public virtual Velrevex.Data.Model.Onburo.Rez Rez { get; set; }
+        public string Aciklamaiptal { get; set; }
+        public virtual ICollection<PosSipDetay> PosSipDetaylar { get; set; } = new List<PosSipDetay>();
+        public DateTime Tarih { get; set; }
+        public double? TLTutar { get; set; }
+        public double SipNetfiyat { get; set; }
+        [NotMapped]
+        public Velrevex.Data.Model.Services.POSServices.POSFolioView POSFolioView { get; set; }
+        public virtual Velrevex.Data.Model.Ortak.Kur EURKur { get; set; }
+        public virtual Velrevex.Data.Model.Ortak.Kur USDKur { get; set; }
+        public virtual Velrevex.Data.Model.Ortak.Kur GBPKur { get; set; }
+        public virtual ICollection<PosOdemeler> PosOdemeler { get; set; } = new List<PosOdemeler>();
+        public int KisiSayisi { get; set; }
+        public double Bakiye { get; set; }
+
+        /// <summary>
+        /// Totals the order again from its live lines and payments: Toplam and SipNetfiyat the
+        /// lines' totals less the fixed discount, Bakiye what is still unpaid.
+        /// </summary>
+        public void ReCalculate()
+        {
+            var satirlar = PosSipDetaylar.Where(x => !x.Silinmis && x.PosSiparisDurumu != PosSiparisDurumu.Iptal).ToList();
+            Toplam = satirlar.Sum(x => x.ToplamTutar);
+            SipNetfiyat = Toplam - (SabitIndirim ?? 0);
+            Bakiye = SipNetfiyat - PosOdemeler.Where(x => !x.Silinmis).Sum(x => x.Tutar);
+        }
+
+        /// <summary>
+        /// Fills a new order for the table with the opening defaults: the POS working date (the
+        /// front-office date when none is set), the time now, open state, a receipt number from
+        /// the clock (seconds since 1970, as CreatePosSipAna gives) and the logged-in waiter.
+        /// </summary>
+        public void GetDefaultPosSipAna(int tableId)
+        {
+            var posTarih = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.OnbParam>(x => (int)x.Parametre == 237).FirstOrDefault()?.Deger;
+            Tarih = DateTime.TryParse(posTarih, out DateTime t) ? t : OnburoParams.OnburoTarihi;
+            Acilistarihi = DateTime.Now;
+            Saat = new TimeSpan(DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
+            PosMasaId = tableId;
+            PosSipAnaMasaDurum = PosSipAnaDurum.Acik;
+            FisNo = (Int32)(DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1)).TotalSeconds);
+            CekNo = "";
+            SirketId = OnburoParams.Sid;
+            KisiSayisi = KisiSayisi == 0 ? 1 : KisiSayisi;
+            PosGarsonId = OnburoParams.GarsonId == 0 ? 3 : OnburoParams.GarsonId;
+        }
+    }
+}

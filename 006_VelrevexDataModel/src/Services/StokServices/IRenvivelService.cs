@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Services.StokServices
+{
+    public interface IRenvivelService
+    {
+    }
+}

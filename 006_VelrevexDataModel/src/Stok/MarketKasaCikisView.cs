@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Stok
+{
+    public class MarketKasaCikisView
+    {
+        public MarketKasaCikisHrk MarketKasaCikisHrk { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Stok
+{
+    public class SatKurumsal : BaseModelTanim
+    {
+        public int? KurumsalId { get; set; }
+        public virtual Velrevex.Data.Model.Ortak.Kurumsal Kurumsal { get; set; }
+        public int? IzciId { get; set; }
+        public bool Guncellenebilir { get; set; }
+        public int? SatUrunGrupKurumsalId { get; set; }
+        public virtual SatUrunGrupKurumsal SatUrunGrupKurumsal { get; set; }
+        public virtual ICollection<SatKurumsalMail> SatKurumsalMailler { get; set; } = new List<SatKurumsalMail>();
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Stok
+{
+    public class UrunBirim : BaseModelData
+    {
+        public int? UrunId { get; set; }
+        public virtual Urun Urun { get; set; }
+        public int? BirimId { get; set; }
+        public virtual Birim Birim { get; set; }
+        public int? Altbirimid { get; set; }
+        public virtual Birim Altbirim { get; set; }
+        public decimal Carpan { get; set; }
+        public int? UrunID { get; set; }
+        [NotMapped]
+        public BirimTuru UrunDetayBirimTuru { get; set; }
+        public int Sira { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Velrevex.Interface
+{
+    /// <summary>
+    /// A layout item of the desktop forms.
+    /// </summary>
+    public interface ILayoutControlItemRenvivel
+    {
+    }
+}
