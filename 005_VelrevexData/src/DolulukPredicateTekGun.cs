@@ -4,10 +4,8 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.ExtensionFunc;
 using Velrevex.Interface;
 using System.ComponentModel.DataAnnotations;
-using Velrevex.rampro;
 
 
 namespace Velrevex.Data {
@@ -57,9 +55,9 @@ namespace Velrevex.Data {
             }
 
             foreach (DolulukPredicateTekGun dpg in RamData) {
-                Grafik.Add(new DolulukTekGunGrafik() { DoluTip = DoluTip.HazirDoluOda, Tarih = dpg.Doluluk.Tarih, Doluluk = Math.Min(dpg.Doluluk.OtelHazirOda, dpg.Doluluk.OtelDoluOda) });
-                Grafik.Add(new DolulukTekGunGrafik() { DoluTip = DoluTip.HazirOda, Tarih = dpg.Doluluk.Tarih, Doluluk = Math.Max(dpg.Doluluk.OtelHazirOda - dpg.Doluluk.OtelDoluOda, 0) });
-                Grafik.Add(new DolulukTekGunGrafik() { DoluTip = DoluTip.DoluOda, Tarih = dpg.Doluluk.Tarih, Doluluk = Math.Max(dpg.Doluluk.OtelDoluOda - dpg.Doluluk.OtelHazirOda, 0) });
+                Grafik.Add(new DolulukTekGunGrafik() { DoluTip = DoluTip.Satilan, Tarih = dpg.Doluluk.Tarih, Doluluk = Math.Min(dpg.Doluluk.OtelHazirOda, dpg.Doluluk.OtelDoluOda) });
+                Grafik.Add(new DolulukTekGunGrafik() { DoluTip = DoluTip.Bos, Tarih = dpg.Doluluk.Tarih, Doluluk = Math.Max(dpg.Doluluk.OtelHazirOda - dpg.Doluluk.OtelDoluOda, 0) });
+                Grafik.Add(new DolulukTekGunGrafik() { DoluTip = DoluTip.Short, Tarih = dpg.Doluluk.Tarih, Doluluk = Math.Max(dpg.Doluluk.OtelDoluOda - dpg.Doluluk.OtelHazirOda, 0) });
 
             }
 

@@ -1,5 +1,4 @@
 using System;
-using Manuel;
 
 using Velrevex.Extensions;
 

@@ -64,10 +64,10 @@ namespace Velrevex.Data
             return false;
         }
 
-        public abstract void TumBagkes();
+        public virtual void TumBagkes() { }
 
 
-        public abstract object GrafikVeriHazirla(object Data);
+        public virtual object GrafikVeriHazirla(object Data) { return null; }
 
         public virtual async Task<IUpdateEdilirViewModelLink> GetUpdateEdilebilirViewModel<T>(System.Linq.Expressions.Expression<Func<T, bool>> pre) where T : EnBaseModel
         {
@@ -117,7 +117,7 @@ namespace Velrevex.Data
         }
 
 
-        public abstract bool kaynakvarmi(object gid);
+        public virtual bool kaynakvarmi(object gid) { return false; }
         protected void Ortak_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
         }
@@ -135,7 +135,7 @@ namespace Velrevex.Data
         {
             return false;
         }
-        public abstract void esitle(object eski, object yeni);
+        public virtual void esitle(object eski, object yeni) { }
 
         protected async Task AsOrtak(string pn)
         {

@@ -111,7 +111,7 @@ namespace Velrevex.Data
             public override bool kaynakvarmibaskamodel<T1>(dynamic gid, IControlRenvivel con, dynamic list, IRenvivelPredicate renvivelPre)
             {
 
-                return base.kaynakvarmibaskamodel<T1>(gid, con, list, renvivelPre);
+                return base.kaynakvarmibaskamodel<T1>((object)gid, con, (object)list, renvivelPre);
             }
 
             /// <summary>

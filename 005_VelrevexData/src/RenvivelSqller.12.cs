@@ -1,12 +1,7 @@
 using Velrevex.Data;
 using Velrevex.Data.Model.Crm;
-using Velrevex.Data.Model.Base;
 using Velrevex.Data.Model.Muhasebe;
-using Velrevex.Data.Model.Tanimlama;
 using Velrevex.Interface;
-using Velrevex.Model;
-using Velrevex.Resource;
-using Velrevex.Servicer;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;

@@ -12,12 +12,14 @@ namespace Velrevex.Data
 {
     public static partial class RenvivelSqller
     {
-        public static BindingList<OzellikViewPredicate> BagliOzellikleriGetirDB<TEntity>(TEntity entity, IControlRenvivel cont) where TEntity : Interface.EnBaseModelValue
+        public static BindingList<OzellikViewPredicate> BagliOzellikleriGetirDB<TEntity>(TEntity entity, IControlRenvivel cont) where TEntity : Interface.EnBaseModel
         {
             // Only the feature rows come from the database here. The group attached to each one is
             // looked up in the in-memory cache, so a group missing from the cache leaves
             // OzellikGrup null rather than failing.
-            List<Velrevex.Data.Model.Ortak.Ozellik> listeOzellik = Interface.Data.ReadDB<Velrevex.Data.Model.Ortak.Ozellik>(x => x.EntityId == entity.Id).ToList();
+            // A room's features are the rows OdaOzellik links to it.
+            var odaOzellikIdleri = Interface.Data.ReadSrv<OdaOzellik>(o => o.OdaId == entity.Id).Select(o => o.OzellikId).ToList();
+            List<Velrevex.Data.Model.Ortak.Ozellik> listeOzellik = Interface.Data.ReadSrv<Velrevex.Data.Model.Ortak.Ozellik>(x => odaOzellikIdleri.Contains(x.Id)).ToList();
 
             // The list is sorted by Adi once, when it is built. Rows added later through the
             // BindingList stay where they are put. With the default string comparer, a null Adi
@@ -31,11 +33,11 @@ namespace Velrevex.Data
             return listeOzellikView;
         }
 
-        public static BindingList<TelkodViewPredicate> BagliTelkodGetirDB<TEntity>(TEntity entity, IControlRenvivel cont) where TEntity : Interface.EnBaseModelValue
+        public static BindingList<TelkodViewPredicate> BagliTelkodGetirDB<TEntity>(TEntity entity, IControlRenvivel cont) where TEntity : Interface.EnBaseModel
         {
             // The filter compares OdaId with the entity's Id, so this works as intended only when
             // the entity passed in is a room, or at least shares its Id space with rooms.
-            List<Telkod> listeTelkod =  Interface.Data.ReadDB<Telkod>(x => x.OdaId == entity.Id).ToList();
+            List<Telkod> listeTelkod =  Interface.Data.ReadSrv<Telkod>(x => x.OdaId == entity.Id).ToList();
             // Every row here has OdaId equal to entity.Id, so each row gets the same cached Oda.
             // There is no OrderBy, so rows keep the order the reader returns them in.
             BindingList<TelkodViewPredicate> listeTelkodView = new BindingList<TelkodViewPredicate>(listeTelkod.Select(_Telkod => new TelkodViewPredicate( cont ) { Telkod = _Telkod, Oda = Interface.Data.ReadRam<Oda>(x => x.Id == _Telkod.OdaId).FirstOrDefault() }).ToList());
@@ -43,7 +45,7 @@ namespace Velrevex.Data
         }
         public static BindingList<OdaTemizViewPredicate> BagliOdaTemizGetirDB(Oda oda, IControlRenvivel cont) 
         {
-            List<OdaTemiz> listeOdaTemiz = Interface.Data.ReadDB<OdaTemiz>(x => x.OdaId == oda.Id).ToList();
+            List<OdaTemiz> listeOdaTemiz = Interface.Data.ReadSrv<OdaTemiz>(x => x.Id == oda.OdaTemizId).ToList();
             // There is no sort and no related lookup. The rows appear in the order the reader
             // returns them.
             BindingList<OdaTemizViewPredicate> listeOdaTemizView = new BindingList<OdaTemizViewPredicate>(listeOdaTemiz.Select(_OdaTemiz => new OdaTemizViewPredicate( cont ) { OdaTemiz = _OdaTemiz }).ToList());
@@ -54,7 +56,7 @@ namespace Velrevex.Data
             // Because the predicate is always true, every agency row is loaded. Each row then
             // makes three cache lookups, so the work grows with the number of agencies times the
             // size of each cached table.
-            List<Acenta> listeAcenta = Interface.Data.ReadDB<Acenta>(x => true).ToList(); ;
+            List<Acenta> listeAcenta = Interface.Data.ReadSrv<Acenta>(x => true).ToList(); ;
             BindingList<AcentaViewPredicate> listeAcentaView = new BindingList<AcentaViewPredicate>(
                 listeAcenta.Select(_Acenta => new AcentaViewPredicate ( cont ) 
                 { 
@@ -70,7 +72,7 @@ namespace Velrevex.Data
         {
             // Currencies come from the database, but each bank is taken from the cache. A bank
             // added since the cache was filled shows as null.
-            List<Velrevex.Data.Model.Ortak.Doviz> listeDoviz = Interface.Data.ReadDB<Velrevex.Data.Model.Ortak.Doviz>(x => true).ToList();
+            List<Velrevex.Data.Model.Ortak.Doviz> listeDoviz = Interface.Data.ReadSrv<Velrevex.Data.Model.Ortak.Doviz>(x => true).ToList();
             BindingList<DovizViewPredicate> listeDovizView = new BindingList<DovizViewPredicate>(
                 listeDoviz.Select(_Doviz => new DovizViewPredicate ( cont ) 
                 { 
@@ -81,7 +83,7 @@ namespace Velrevex.Data
         }
         public static BindingList<YetkiGrupViewPredicate> BagliYetkiGrupGetirDB(IControlRenvivel cont)
         {
-            List<Velrevex.Data.Model.Ortak.YetkiGrup> listeYetkiGrup = Interface.Data.ReadDB<Velrevex.Data.Model.Ortak.YetkiGrup>(x => true).ToList();
+            List<Velrevex.Data.Model.Ortak.YetkiGrup> listeYetkiGrup = Interface.Data.ReadSrv<Velrevex.Data.Model.Ortak.YetkiGrup>(x => true).ToList();
             BindingList<YetkiGrupViewPredicate> listeYetkiGrupView = new BindingList<YetkiGrupViewPredicate>(
                 listeYetkiGrup.Select(_YetkiGrup => new YetkiGrupViewPredicate ( cont ) 
                 { 
@@ -93,7 +95,7 @@ namespace Velrevex.Data
         {
             // The OnbReferans attached to each row comes from the cache, even though the rows
             // themselves are read fresh from the database.
-            List<BavelBilgiTanim> listeBavelBilgi = Interface.Data.ReadDB<BavelBilgiTanim>(x => true).ToList(); 
+            List<BavelBilgiTanim> listeBavelBilgi = Interface.Data.ReadSrv<BavelBilgiTanim>(x => true).ToList(); 
             BindingList<BavelBilgiViewPredicate> listeBavelBilgiView = new BindingList<BavelBilgiViewPredicate>(
                 listeBavelBilgi.Select(_BavelBilgi => new BavelBilgiViewPredicate ( cont ) 
                 { 
@@ -106,7 +108,7 @@ namespace Velrevex.Data
         {
             // This follows the same pattern as the Bavel definitions: rows come from the database,
             // the reference comes from the cache, and the list is sorted by name.
-            List<SirketBilgi> listeSirketBilgi = Interface.Data.ReadDB<SirketBilgi>(x => true).ToList(); 
+            List<SirketBilgi> listeSirketBilgi = Interface.Data.ReadSrv<SirketBilgi>(x => true).ToList(); 
             BindingList<SirketBilgiViewPredicate> listeSirketBilgiView = new BindingList<SirketBilgiViewPredicate>(
                 listeSirketBilgi.Select(_SirketBilgi => new SirketBilgiViewPredicate ( cont ) 
                 { 
@@ -117,7 +119,7 @@ namespace Velrevex.Data
         }
         public static BindingList<DepartmanViewPredicate> BagliDepartmanGetirDB(IControlRenvivel cont)
         {
-            List<Velrevex.Data.Model.Ortak.Departman> listedepartman = Interface.Data.ReadDB<Velrevex.Data.Model.Ortak.Departman>(x => true).ToList();
+            List<Velrevex.Data.Model.Ortak.Departman> listedepartman = Interface.Data.ReadSrv<Velrevex.Data.Model.Ortak.Departman>(x => true).ToList();
             BindingList<DepartmanViewPredicate> listedepartmanView = new BindingList<DepartmanViewPredicate>(
                 listedepartman.Select(_departman => new DepartmanViewPredicate ( cont ) 
                 { 
@@ -129,7 +131,7 @@ namespace Velrevex.Data
         {
             // The upgrade reasons have no related records. The list is sorted by Id, so a screen
             // shows them in key order, not name order.
-            List<UpgradeNedeni> listeupneden = Interface.Data.ReadDB<UpgradeNedeni>(x => true).ToList();
+            List<UpgradeNedeni> listeupneden = Interface.Data.ReadSrv<UpgradeNedeni>(x => true).ToList();
             BindingList<UpgradeNedeniPredicate> listeupnedenView = new BindingList<UpgradeNedeniPredicate>(
                 listeupneden.Select(_upneden => new UpgradeNedeniPredicate ( cont ) 
                 { 
@@ -141,7 +143,7 @@ namespace Velrevex.Data
         {
             // Each price row makes four separate cache scans. Two of them read the same OdaKonum
             // table, once for the old location and once for the new one.
-            List<UpgradeOdaFiyat> listeupodafiyat = Interface.Data.ReadDB<UpgradeOdaFiyat>(x => true).ToList();
+            List<UpgradeOdaFiyat> listeupodafiyat = Interface.Data.ReadSrv<UpgradeOdaFiyat>(x => true).ToList();
             BindingList<UpgradeOdaFiyatPredicate> listeupodafiyatView = new BindingList<UpgradeOdaFiyatPredicate>(
                 listeupodafiyat.Select(_upodafiyat => new UpgradeOdaFiyatPredicate ( cont ) 
                 { 
@@ -156,7 +158,7 @@ namespace Velrevex.Data
         public static BindingList<SantralViewPredicate> BagliSantralGetirDB(IControlRenvivel cont)
         {
             // Switchboards are shown in Id order and have no related record.
-            List<Velrevex.Data.Model.Ortak.Santral> listesantral = Interface.Data.ReadDB<Velrevex.Data.Model.Ortak.Santral>(x => true).ToList();
+            List<Velrevex.Data.Model.Ortak.Santral> listesantral = Interface.Data.ReadSrv<Velrevex.Data.Model.Ortak.Santral>(x => true).ToList();
             BindingList<SantralViewPredicate> listesantralView = new BindingList<SantralViewPredicate>(
                 listesantral.Select(_santral => new SantralViewPredicate ( cont ) 
                 { 
@@ -166,7 +168,7 @@ namespace Velrevex.Data
         }
         public static BindingList<ServisViewPredicate> BagliServisGetirDB(IControlRenvivel cont)
         {
-            List<Velrevex.Data.Model.Ortak.Servisler> listeservis = Interface.Data.ReadDB<Velrevex.Data.Model.Ortak.Servisler>(x => true).ToList();
+            List<Velrevex.Data.Model.Ortak.Servisler> listeservis = Interface.Data.ReadSrv<Velrevex.Data.Model.Ortak.Servisler>(x => true).ToList();
             BindingList<ServisViewPredicate> listeservisView = new BindingList<ServisViewPredicate>(
                 listeservis.Select(_Servisler => new ServisViewPredicate ( cont ) 
                 { 
@@ -178,7 +180,7 @@ namespace Velrevex.Data
         public static BindingList<CarpanViewPredicate> BagliCarpanGetirDB(IControlRenvivel cont)
         {
             // Multipliers are loaded without any related record and ordered by Id.
-            List<Carpan> listecarpan= Interface.Data.ReadDB<Carpan>(x => true).ToList();
+            List<Carpan> listecarpan= Interface.Data.ReadSrv<Carpan>(x => true).ToList();
             BindingList<CarpanViewPredicate> listecarpanView = new BindingList<CarpanViewPredicate>(
                 listecarpan.Select(_carpan => new CarpanViewPredicate ( cont ) 
                 { 
@@ -188,7 +190,7 @@ namespace Velrevex.Data
         }
         public static BindingList<YasKodViewPredicate> BagliYasKodGetirDB(IControlRenvivel cont)
         {
-            List<YasKod> listeyaskod = Interface.Data.ReadDB<YasKod>(x => true).ToList();
+            List<YasKod> listeyaskod = Interface.Data.ReadSrv<YasKod>(x => true).ToList();
             BindingList<YasKodViewPredicate> listeyaskodView = new BindingList<YasKodViewPredicate>(
                 listeyaskod.Select(_YasKod => new YasKodViewPredicate ( cont ) 
                 { 
@@ -200,7 +202,7 @@ namespace Velrevex.Data
         public static BindingList<ExtraDepKodPre> BagliExtraDepkodGetirDB(IControlRenvivel cont)
         {
             // This returns the ExtraDepKodPre view type, in Id order.
-            List<ExtraDepkod> listeExtraDepkod = Interface.Data.ReadDB<ExtraDepkod>(x => true).ToList();
+            List<ExtraDepkod> listeExtraDepkod = Interface.Data.ReadSrv<ExtraDepkod>(x => true).ToList();
             BindingList<ExtraDepKodPre> listeExtraDepkodView = new BindingList<ExtraDepKodPre>(
                 listeExtraDepkod.Select(_ExtraDepKod => new ExtraDepKodPre ( cont ) 
                 { 
@@ -212,9 +214,11 @@ namespace Velrevex.Data
         /// This is the cache counterpart of BagliOzellikleriGetirDB. Both the features and their
         /// groups come from memory, so the result reflects only what the cache currently holds.
         /// </summary>
-        public static BindingList<OzellikViewPredicate> BagliOzellikleriGetirRAM<TEntity>(TEntity entity, IControlRenvivel cont) where TEntity : Interface.EnBaseModelValue
+        public static BindingList<OzellikViewPredicate> BagliOzellikleriGetirRAM<TEntity>(TEntity entity, IControlRenvivel cont) where TEntity : Interface.EnBaseModel
         {
-            List<Velrevex.Data.Model.Ortak.Ozellik> listeOzellik = Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.Ozellik>(x => x.EntityId == entity.Id).ToList();
+            // A room's features are the rows OdaOzellik links to it.
+            var odaOzellikIdleri = Interface.Data.ReadRam<OdaOzellik>(o => o.OdaId == entity.Id).Select(o => o.OzellikId).ToList();
+            List<Velrevex.Data.Model.Ortak.Ozellik> listeOzellik = Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.Ozellik>(x => odaOzellikIdleri.Contains(x.Id)).ToList();
 
             BindingList<OzellikViewPredicate> listeOzellikView = new BindingList<OzellikViewPredicate>(
                 listeOzellik.Select(_Ozellik => new OzellikViewPredicate ( cont ) { 
@@ -228,7 +232,7 @@ namespace Velrevex.Data
         /// <summary>
         /// This is the cache counterpart of BagliTelkodGetirDB, with no sort applied.
         /// </summary>
-        public static BindingList<TelkodViewPredicate> BagliTelkodGetirRAM<TEntity>(TEntity entity, IControlRenvivel cont) where TEntity : Interface.EnBaseModelValue
+        public static BindingList<TelkodViewPredicate> BagliTelkodGetirRAM<TEntity>(TEntity entity, IControlRenvivel cont) where TEntity : Interface.EnBaseModel
         {
             // As in the database variant, the filter ties OdaId to entity.Id, so every row
             // resolves to the same room.
@@ -249,7 +253,7 @@ namespace Velrevex.Data
         /// </summary>
         public static BindingList<OdaTemizViewPredicate> BagliOdaTemizGetirRAM(Oda oda, IControlRenvivel cont) {
 
-            List<OdaTemiz> listeOdaTemiz = Interface.Data.ReadRam<OdaTemiz>(x => x.OdaId == oda.Id).ToList();
+            List<OdaTemiz> listeOdaTemiz = Interface.Data.ReadRam<OdaTemiz>(x => x.Id == oda.OdaTemizId).ToList();
             BindingList<OdaTemizViewPredicate> listeOdaTemizView = new BindingList<OdaTemizViewPredicate>(
                 listeOdaTemiz.Select(_OdaTemiz => new OdaTemizViewPredicate ( cont ) { 
                     OdaTemiz = _OdaTemiz

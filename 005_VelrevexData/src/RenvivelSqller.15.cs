@@ -80,7 +80,7 @@ namespace Velrevex.Data
     {
         Doluluk = new DolulukTekGun()
         {
-            Id = a.a.KonumGrup.Key,
+            Id = a.a.KonumGrup.Key.Value,
             Tarih = Velrevex.Interface.Data.ReadRam<OdaKonum>(a.a.KonumGrup.Key).Adi,
             OtelDoluOda = a.a.OtelDolOda,
             OtelHazirOda = a.haziroda

@@ -5,20 +5,14 @@ using System.Data;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using Velrevex.Data.Ext;
 using Velrevex.Data.Model;
 using Velrevex.Data.Context;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Owner;
 using Velrevex.Interface;
 using Velrevex.Extensions;
-using Velrevex.Extensions.Reporter;
-using Velrevex.Interface.Exceptions;
 using Npgsql;
-using Velrevex.Extensions.GridCombo;
 using Newtonsoft.Json;
-using Velrevex.Data.Model.Finans;
 using System.Security.Cryptography;
 
 namespace Velrevex.Data

@@ -1,14 +1,11 @@
-using Velrevex.Data.Const;
 using Velrevex.Data.Context;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Pos;
-using Velrevex.Extensions.Context;
 using Velrevex.Interface;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Linq.Expressions;
-using Velrevex.Data.Events;
 
 namespace Velrevex.Data
 {

@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace Velrevex.Data
 {
-    public static class RenvivelSqller
+    public static partial class RenvivelSqller
     {
         public static BindingList<RezViewPredicate> RezVT_DoldurEskiSql(
             List<Rez> listerez, IControlRenvivel cont)

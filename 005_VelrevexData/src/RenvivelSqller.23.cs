@@ -16,7 +16,7 @@ using Velrevex.Interface;
 #endregion
 
 namespace Velrevex.Data {
-    public static class RenvivelSqller {
+    public static partial class RenvivelSqller {
         /// <summary>
         /// Returns true when no folio linked to this room holds a booking or stay on the date; with
         /// ayniFolioKotrolYapma, rezfolioId's own folio is ignored.

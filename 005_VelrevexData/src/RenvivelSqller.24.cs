@@ -26,7 +26,7 @@ namespace Velrevex.Data
                                  from gecedetaylist in sb.DefaultIfEmpty()
                                  join rezdetayekliste in varrezdetayek on rezlist.Id equals rezdetayekliste.Id into rezek
                                  from rezdetayekliste in rezek.DefaultIfEmpty()
-                                 join rezfolio in varfolio on new { q = (int?)rezlist.Id, w = 1 } equals new { q = rezfolio.RezId, w = (int)rezfolio.Tipi.Value } into rezfol
+                                 join rezfolio in varfolio on new { q = (int?)rezlist.Id, w = 1 } equals new { q = rezfolio.RezId, w = (int)rezfolio.Tipi } into rezfol
                                  from rezfolio in rezfol.DefaultIfEmpty()
                                  join rezodafiyat in varHrk on new { q = (int?)rezfolio?.Id, w = gece.Gun, x = 2, Tur = false } equals new { q = rezodafiyat.KaynakFolioId, w = rezodafiyat.Tarih, x = Convert.ToInt32(rezodafiyat.IslemKaynakTipi), Tur = rezodafiyat.Silinmis }
                                  into hrkodafiyat

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Data.Entity;
 using System.Linq;
 using System.Reflection.Emit;
-using System.Runtime.Remoting.Contexts;
 using Velrevex.Interface;
 using Velrevex.Extensions;
 using Velrevex.Data.Model.Ortak;

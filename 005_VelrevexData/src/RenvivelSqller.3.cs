@@ -1,13 +1,4 @@
 using Velrevex.Data.Model;
-using Velrevex.Data.Model.Abstracts;
-using Velrevex.Data.Model.ASYADALMODEL.CEKSENEDNM;
-using Velrevex.Data.Model.ASYADALMODEL.CEKSENEDNM.FATURA;
-using Velrevex.Data.Model.ASYADALMODEL.ENVANTER;
-using Velrevex.Data.Model.ASYADALMODEL.MALZEMERECETE;
-using Velrevex.Data.Model.ASYADALMODEL.PERSONEL;
-using Velrevex.Data.Model.ASYADALMODEL.SUBEMODEL;
-using Velrevex.Data.Model.ASYADALMODEL.SUBEMODEL.CARI;
-using Velrevex.Data.Model.ASYADALMODEL.SUBEMODEL.URUN;
 using Velrevex.Interface;
 using Npgsql;
 using System.Collections.Generic;

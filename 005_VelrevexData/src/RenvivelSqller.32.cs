@@ -17,7 +17,7 @@ namespace Velrevex.Data
     /// +: Listeler üzerinden sqleki gibi INNER JOIN LEFT JOIN gibi db den çektiğimiz eşit alanları eşleştirerek
     /// satırları görüntü nesnelerine taşırız.
     /// </summary>
-    public static class RenvivelSqller
+    public static partial class RenvivelSqller
     {
         #region JoinsEtGroups
 

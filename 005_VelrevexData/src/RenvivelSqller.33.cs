@@ -1,7 +1,6 @@
 using Velrevex.Data.Context;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Sanal;
 using Velrevex.Extensions;
 using Velrevex.Interface;
 using System;
@@ -10,7 +9,6 @@ using System.Data;
 using System.Linq;
 using Odalar = Velrevex.Data.Model.Onburo.Oda;
 using OdaKonumlar = Velrevex.Data.Model.Onburo.OdaKonum;
-using Fiyatlar = Velrevex.Data.Model.Onburo.Fiyat;
 using FiyatKonumlar = Velrevex.Data.Model.Onburo.FiyatKonum;
 using Pansiyonlar = Velrevex.Data.Model.Onburo.Pansiyon;
 using Acentalar = Velrevex.Data.Model.Onburo.Acenta;
@@ -26,12 +24,11 @@ using Gececeleme = Velrevex.Data.Model.Onburo.Geceleme;
 using GecedetayEk = Velrevex.Data.Model.Onburo.GecelemeDetayEk;
 using GecemusteriList = Velrevex.Data.Model.Onburo.GecelemeMusteri;
 using RezdetayEk = Velrevex.Data.Model.Onburo.RezDetayEk;
-using Velrevex.Data.Bag;
 using System.ComponentModel;
 
 namespace Velrevex.Data
 {
-    public static class RenvivelSqller
+    public static partial class RenvivelSqller
     {
         /// <summary>
         /// Builds one display row per matching stay of the given reservations; an empty list

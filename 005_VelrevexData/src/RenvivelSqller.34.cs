@@ -5,8 +5,6 @@ using System.Data;
 using System.Data.Entity;
 using System.Linq;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Extensions.Akit;
-using Velrevex.Extensions.Db;
 using Velrevex.Interface;
 using Npgsql;
 

@@ -1,5 +1,4 @@
 using Velrevex.Data.Model;
-using Velrevex.Data.Model.Cms;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Extensions;

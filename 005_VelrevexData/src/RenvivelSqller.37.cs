@@ -9,10 +9,8 @@ using Velrevex.Data.Model;
 using Velrevex.Data.Model.Muhasebe;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.PlakaTanima;
 using Velrevex.Interface;
 using Npgsql;
-using Velrevex.Interface.Extentions;
 
 namespace Velrevex.Data
 {

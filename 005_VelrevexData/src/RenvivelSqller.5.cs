@@ -1,15 +1,8 @@
 using Velrevex.Data.Model;
-using Velrevex.Data.Model.Leak;
-using Velrevex.Data.Model.Lkp;
-using Velrevex.Data.Model.MasterData;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Pos;
-using Velrevex.Data.Model.Pos.Onpos_Report;
-using Velrevex.Data.Model.Reservation;
 using Velrevex.Data.Model.Stok;
-using Velrevex.Data.Model.Stok.Analitik;
-using Velrevex.Data.Model.SysModels;
 using Velrevex.Extensions;
 using Velrevex.Interface;
 using Npgsql;

@@ -1,5 +1,6 @@
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Stok;
+using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;
 using System;
 
@@ -13,11 +14,6 @@ namespace Velrevex.Data
 
         public partial class OnayAdimKullaniciPredicate : RamView
         {
-            /// <summary>
-            /// This is an auto-property with no change check. kaynakvarmi expects it to be set
-            /// before it is called.
-            /// </summary>
-            public OnayAdimKullanici OnayAdimKullanici { get; set; }
 
             /// <summary>
             /// The switch matches on the runtime type name, and both branches cast to

@@ -5,7 +5,6 @@ using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
-using Velrevex.Data.Pg;
 using Velrevex.Extensions;
 using Newtonsoft.Json;
 using System.Net.WebSockets;

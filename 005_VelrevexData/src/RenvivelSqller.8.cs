@@ -1,17 +1,15 @@
 using Npgsql;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Nh = Velrevex.Extensions.Helpers;
 using Velrevex.Data;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using Velrevex.Data.Model;
-using Npg = Velrevex.Extensions.Helpers.NpgsqlCommands;
 using Lin = Npgsql.NpgsqlConnection;
 using LiQu = System.Data.Entity;
-using S2s = Velrevex.Extensions.Helpers.NpgsqlCommands.GetNpgsqlCommand;
+using BakimTipi = Velrevex.Data.Model.Crm.BakimTipi;
 
 
 namespace Velrevex.Data
@@ -36,17 +34,17 @@ namespace Velrevex.Data
                 // whichever class declares it.
                 switch (pn)
                 {  
-                    case nameof(Velrevex.Data.Model.Ortak.Departman.DepartmanId):
+                    case nameof(OperasyonEk2.DepartmanId):
                         // The department id is read from OperasyonEk2, not from Operasyon.
                         // OperasyonEk2 must be set before this name is raised.
                         Departman = Velrevex.Interface.Data.ReadRam<Departman>(OperasyonEk2.DepartmanId);
                         break;
-                    case nameof(BolumYer.BolumYerId):
+                    case nameof(Operasyon.BolumYerId):
                         // Operasyon must be non-null here, and it must already hold the new
                         // BolumYerId when this runs.
                         BolumYer = Velrevex.Interface.Data.ReadRam<BolumYer>(Operasyon.BolumYerId);
                         break;
-                    case nameof(IstipiTum.IstipiTumId):
+                    case nameof(Operasyon.IstipiTumId):
                         // Same rule as the location lookup: Operasyon must already carry the new
                         // IstipiTumId.
                         IstipiTum = Velrevex.Interface.Data.ReadRam<IstipiTum>(Operasyon.IstipiTumId);

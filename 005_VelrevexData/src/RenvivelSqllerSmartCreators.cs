@@ -6,18 +6,10 @@ using System.Data.Common;
 using Velrevex.Interface;
 using Velrevex.Data.Model.Onburo;
 using System.ComponentModel.DataAnnotations;
-using Velrevex.Data.Model.Masraf;
-using Velrevex.Data.Model.Bordro;
 using Velrevex.Extensions;
-using Velrevex.Data.SQL;
 using Velrevex.Data.Model.Personel;
-using Velrevex.Data.Model.Nafia;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Siparis;
-using Velrevex.Data.Model.Ik;
-using Velrevex.Data.Model.Bones;
-using Velrevex.Data.Db;
 
 namespace Velrevex.Data
 {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
@@ -130,6 +131,18 @@ namespace Velrevex.Data.Model
         {
             var tip = typeof(Repository<>).MakeGenericType(ObjectContext.GetObjectType(GetType()));
             aktifrep = (IBaseRepository)Activator.CreateInstance(tip, context);
+        }
+
+        /// <summary>
+        /// Checks a sub-record (address, extension row...) as part of this one: its failed checks
+        /// are recorded on this record under the sub-record's type name, so they block this save.
+        /// </summary>
+        public void AltModelValidate(EnBaseModel alt)
+        {
+            if (alt == null) return;
+            var sonuc = alt.ModelValidate("");
+            foreach (var f in (sonuc?.Tumhatalar ?? new List<IModelResult>()).OfType<FormValidate>().ToList())
+                HataEkle(alt.GetType().Name, f.propertyname, f.propertyguzelad, f.warning, f.HataText, f.CozumText);
         }
 
         /// <summary>Adds the new record to the repository and saves through it from then on.</summary>

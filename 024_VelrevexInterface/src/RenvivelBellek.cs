@@ -643,6 +643,23 @@ namespace Velrevex.Interface
         AnaKirilim = 4,
         Boot = 5,
         Genel = 6,
+        /// <summary>A place of another hotel (reference) of the group.</summary>
+        Others = 7,
+    }
+
+    /// <summary>
+    /// Level of a work type (IstipiTum): the top level is the department's own work type, the
+    /// middle and lower levels hang under it (UstIstipiTumId); Kendi marks a work type of one
+    /// hotel (reference) of the group.
+    /// </summary>
+    public enum Istipi
+    {
+        Ust = 1,
+        Orta = 2,
+        Alt = 3,
+        Kendi = 4,
+        Departman = Ust,
+        AnaKirilim = Ust,
     }
 
     public enum AliciTip

@@ -9,6 +9,7 @@ using System.Data.Common;
 using System.Data.Entity.Infrastructure;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Muhasebe;
+using Velrevex.Data.Model.Restoran;
 
 namespace Velrevex.Data.Context
 {

@@ -1,5 +1,3 @@
-using Velrevex.Data.Base;
-using Velrevex.Data.Constant;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Muhasebe;
@@ -7,7 +5,6 @@ using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Pos;
 using Velrevex.Data.Model.Stok;
-using Velrevex.Data.Model.Yonetim;
 using Velrevex.Extensions;
 using System;
 using System.Data.Entity;
@@ -116,9 +113,7 @@ namespace Velrevex.Data.Context
                     break;
                 case "Fatura":
                     this.Database.Log = s => Debug.WriteLine(s);
-                    // The fully qualified name selects the Fatura type from the Ortak namespace
-                    // for Includela. The filtered query still comes from the context's Fatura set.
-                    M = Velrevex.Data.Model.Ortak.Fatura.Includela(Fatura.Where(s => s.Id == id), incler).FirstOrDefault();
+                    M = Fatura.Includela(Fatura.Where(s => s.Id == id), incler).FirstOrDefault();
                     break;
                 case "Kur":
                     this.Database.Log = s => Debug.WriteLine(s);
@@ -238,11 +233,13 @@ namespace Velrevex.Data.Context
                     break;
                 case "SipHrkAna":
                     this.Database.Log = s => Debug.WriteLine(s);
-                    M = SipHrkAna.Includela(SipHrkAna.Where(s => s.Id == id), incler).FirstOrDefault();
+                    // SipHrkAna and SipHrkDetay are EnBaseModel, which has no SetContext, so they
+                    // are returned as read.
+                    return SipHrkAna.Includela(SipHrkAna.Where(s => s.Id == id), incler).FirstOrDefault();
                     break;
                 case "SipHrkDetay":
                     this.Database.Log = s => Debug.WriteLine(s);
-                    M = SipHrkDetay.Includela(SipHrkDetay.Where(s => s.Id == id), incler).FirstOrDefault();
+                    return SipHrkDetay.Includela(SipHrkDetay.Where(s => s.Id == id), incler).FirstOrDefault();
                     break;
                 case "KanalAcente":
                     this.Database.Log = s => Debug.WriteLine(s);
@@ -398,10 +395,10 @@ namespace Velrevex.Data.Context
                     break;
                 case "EFatHesapKurumsal":
                     this.Database.Log = s => Debug.WriteLine(s);
-                    // The label matches a type named EFatHesapKurumsal, while Includela is taken
-                    // from EFaturaHesapKurumsal. A type whose Name is EFaturaHesapKurumsal does
-                    // not match this label and falls through to the default case.
-                    M = EFaturaHesapKurumsal.Includela(EFatHesapKurumsal.Where(s => s.Id == id), incler).FirstOrDefault();
+                    // The label matches a type named EFatHesapKurumsal. A type whose Name is
+                    // EFaturaHesapKurumsal does not match this label and falls through to the
+                    // default case.
+                    M = EFatHesapKurumsal.Includela(EFatHesapKurumsal.Where(s => s.Id == id), incler).FirstOrDefault();
                     break;
                 // Any type not listed above ends up here. To give such a type eager loading, it
                 // needs its own case that goes through Includela.

@@ -471,7 +471,7 @@ namespace Velrevex.Data.Context
         /// used. If GetDefaultConnectionString throws, the type initializer fails, and every later
         /// use of VelrevexContext in that domain throws TypeInitializationException.
         /// </summary>
-        private static string connectionString = staticContext.GetDefaultConnectionString(false, "client", false, "connectionString", "c:\\velrevex\\Velrevex.Data\\Context\\VelrevexContext.cs", 34);
+        private static string connectionString = staticContext.GetDefaultConnectionString(false, "client", false, "connectionString", "c:\\velrevex\\Velrevex.Data\\Context\\VelrevexContext.cs", 34, KeepAlive);
 
         /// <summary>
         /// Explicit interface implementation forwarding to DbContext.Entry. Callers that hold only

@@ -11,7 +11,6 @@ using System.IO;
 using System.Reflection;
 using Velrevex.Data.Migrations;
 using Npgsql;
-using Velrevex.Convention;
 
 namespace Velrevex.Data.Context
 {

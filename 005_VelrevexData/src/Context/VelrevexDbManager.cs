@@ -457,24 +457,22 @@ namespace Velrevex.Data.Context
                         exp = System.Linq.Expressions.Expression.Call(typeof(string), "Compare", null, prop, constant);
                         switch (kisat.FiltreOperator)
                         {
-                            case TipFiltreOperator.Buyuk:
+                            case TipFiltreOperator.Buyuktur:
                                 right = System.Linq.Expressions.Expression.GreaterThan(exp, System.Linq.Expressions.Expression.Constant(0));
                                 break;
-                            case TipFiltreOperator.Kucuk:
+                            case TipFiltreOperator.Kucuktur:
                                 right = System.Linq.Expressions.Expression.LessThan(exp, System.Linq.Expressions.Expression.Constant(0));
                                 break;
-                            case TipFiltreOperator.KucukVeyaEsit:
+                            case TipFiltreOperator.BuyukDegil:
                                 right = System.Linq.Expressions.Expression.LessThanOrEqual(exp, System.Linq.Expressions.Expression.Constant(0));
                                 break;
-                            case TipFiltreOperator.BuyukVeyaEsit:
+                            case TipFiltreOperator.KucukDegil:
                                 right = System.Linq.Expressions.Expression.GreaterThanOrEqual(exp, System.Linq.Expressions.Expression.Constant(0));
                                 break;
-                            case TipFiltreOperator.TipKontrol:
-                                break;
-                            case TipFiltreOperator.Esit:
+                            case TipFiltreOperator.Esittir:
                                 right = System.Linq.Expressions.Expression.NotEqual(exp, System.Linq.Expressions.Expression.Constant(0));
                                 break;
-                            case TipFiltreOperator.EsitDegil:
+                            case TipFiltreOperator.Farklidir:
                                 right = System.Linq.Expressions.Expression.Equal(exp, System.Linq.Expressions.Expression.Constant(0));
                                 break;
                         }
@@ -483,24 +481,22 @@ namespace Velrevex.Data.Context
                     default:
                         switch (kisat.FiltreOperator)
                         {
-                            case TipFiltreOperator.Buyuk:
+                            case TipFiltreOperator.Buyuktur:
                                 right = System.Linq.Expressions.Expression.GreaterThan(prop, constant);
                                 break;
-                            case TipFiltreOperator.Kucuk:
+                            case TipFiltreOperator.Kucuktur:
                                 right = System.Linq.Expressions.Expression.LessThan(prop, constant);
                                 break;
-                            case TipFiltreOperator.KucukVeyaEsit:
+                            case TipFiltreOperator.BuyukDegil:
                                 right = System.Linq.Expressions.Expression.LessThanOrEqual(prop, constant);
                                 break;
-                            case TipFiltreOperator.BuyukVeyaEsit:
+                            case TipFiltreOperator.KucukDegil:
                                 right = System.Linq.Expressions.Expression.GreaterThanOrEqual(prop, constant);
                                 break;
-                            case TipFiltreOperator.TipKontrol:
-                                break;
-                            case TipFiltreOperator.Esit:
+                            case TipFiltreOperator.Esittir:
                                 right = System.Linq.Expressions.Expression.NotEqual(prop, constant);
                                 break;
-                            case TipFiltreOperator.EsitDegil:
+                            case TipFiltreOperator.Farklidir:
                                 right = System.Linq.Expressions.Expression.Equal(prop, constant);
                                 break;
                         }

@@ -4,7 +4,6 @@ namespace Velrevex.Data.Migrations
     using System.Data.Entity.Migrations;
     using System.Data.Entity.Migrations.Infrastructure;
     
-    [GeneratedCode("EntityFramework.Migrations", "6.4.0")]
     public sealed partial class GenelDuzenlemeler : DbMigration, IMigrationMetadata
     {
     }

@@ -3,7 +3,6 @@ namespace Velrevex.Data.Migrations
     using System;
     using System.Data.Entity.Migrations;
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("EntityFramework.Migrations", "6.4.4")]
     public partial class genel_duzenlemeler_02_02_2022_16_06 : DbMigration
     {
         public override void Up()

@@ -3,7 +3,6 @@ namespace Velrevex.Data.Migrations
     using System;
     using System.Data.Entity.Migrations;
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("EntityFramework.Migrations", "6.4.4")]
     public sealed partial class genel_duzenlemeler_21_12_21_13_33 : DbMigration
     {
         public override void Up()

@@ -2,7 +2,6 @@ using Npgsql;
 using System.Collections.Generic;
 using System.Data.Entity.Infrastructure;
 using System.Data.Common;
-using Utilities;
 
 namespace Velrevex.Data.PostgreSQLCopyHelper
 {

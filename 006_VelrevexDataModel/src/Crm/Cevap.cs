@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Crm
 {
-    public class Cevap : BaseModelData
+    public class Cevap : BaseModelTanim
     {
         public bool? WebdeCikmasin { get; set; }
         public int? IstatistikRapSira { get; set; }

@@ -29,5 +29,17 @@ namespace Velrevex.Data.Model.Onburo
         public int OnbReferansId { get; set; }
         public virtual OnbReferans OnbReferans { get; set; }
         public CiktiFormati CiktiFormati { get; set; }
+        public string Adi { get; set; }
+        public string SupplierKodu { get; set; }
+        public string Company { get; set; }
+        public string TaxNumber { get; set; }
+        public string UnitName { get; set; }
+        public string UnitAdress { get; set; }
+        public string Address { get; set; }
+        public string City { get; set; }
+        public string Province { get; set; }
+        public string Country { get; set; }
+        public string Zip { get; set; }
+        public string Email { get; set; }
     }
 }

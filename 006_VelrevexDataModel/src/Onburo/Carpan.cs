@@ -8,5 +8,6 @@ namespace Velrevex.Data.Model.Onburo
 {
     public class Carpan : BaseModelTanim
     {
+        public virtual List<CarpanHrk> CarpanHrklar { get; set; } = new List<CarpanHrk>();
     }
 }

@@ -12,7 +12,8 @@ namespace Velrevex.Data.Model.Onburo
         public virtual Kategori Kategori { get; set; }
         public int? FiyatKonumId { get; set; }
         public virtual FiyatKonum FiyatKonum { get; set; }
-        public int? Carpanid { get; set; }
+        public int CarpanId { get; set; }
+        public double Deger { get; set; }
         public virtual Carpan Carpan { get; set; }
     }
 }

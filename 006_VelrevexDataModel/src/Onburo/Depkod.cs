@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class Depkod : BaseModelData
+    public class Depkod : BaseModelTanim
     {
         public bool? MahsuptaDetay { get; set; }
         public bool? UpgradeDepartmani { get; set; }
@@ -20,14 +20,16 @@ namespace Velrevex.Data.Model.Onburo
         public virtual Velrevex.Data.Model.Ortak.Kdv Kdv { get; set; }
         public int? DepkodGrupId { get; set; }
         public virtual DepkodGrup DepkodGrup { get; set; }
-        public string Adi { get; set; }
         public DepartmanTipi? DepartmanTipi { get; set; }
-        public string Kodu { get; set; }
 
         /// <summary>The live departments (folio posting codes) from the cache.</summary>
         public static List<Depkod> GetDepkodList()
         {
             return Velrevex.Interface.Data.ReadRam<Depkod>(x => !x.Silinmis);
         }
+        public virtual List<DepkodHeskod> DepkodHeskodlar { get; set; } = new List<DepkodHeskod>();
+        /// <summary>Which side of the folio the department posts on (debit / credit).</summary>
+        public BorcAlacak BA { get; set; }
+        public virtual List<Velrevex.Data.Model.Ortak.DepKodMailIslem> DepKodMailIslemler { get; set; } = new List<Velrevex.Data.Model.Ortak.DepKodMailIslem>();
     }
 }

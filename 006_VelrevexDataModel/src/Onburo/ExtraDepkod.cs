@@ -14,5 +14,6 @@ namespace Velrevex.Data.Model.Onburo
         public int? DepkodId { get; set; }
         public virtual Depkod Depkod { get; set; }
         public DepozitBasimTipi? DepozitBasimTipi { get; set; }
+        public DepozitUcretDurumu? DepozitUcretDurumu { get; set; }
     }
 }

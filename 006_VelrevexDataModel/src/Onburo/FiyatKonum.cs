@@ -6,11 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class FiyatKonum : BaseModelData
+    public class FiyatKonum : BaseModelTanim
     {
         public int? OnbReferansId { get; set; }
         public virtual OnbReferans OnbReferans { get; set; }
-        public string Adi { get; set; }
-        public string Kodu { get; set; }
     }
 }

@@ -1,18 +1,40 @@
-using System;
-using System.Collections.Generic;
-using Velrevex.Interface;
-
 namespace Velrevex.Data.Model.Onburo
 {
+    /// <summary>
+    /// Kind of a folio of a reservation. The main folio (room charges, 1 in the SQL the lists
+    /// run) goes under several names in the screens (Oda, Folio, Genel, Otel, Misafir,
+    /// NormalFolio); the extra folio likewise (Extra, Ekstra, Ek).
+    /// </summary>
     public enum FolioTipi
     {
-        Fatura,
-        Kabin,
-        YetiskinKatk,
-        Crm,
-        Oda,
-        Ek,
-        Proforma,
-        Cari,
+        Yok = 0,
+        Oda = 1,
+        Extra = 2,
+        Fatura = 3,
+        Proforma = 4,
+        Crm = 5,
+        Pos = 6,
+        Telefon = 7,
+        Cari = 8,
+        Ana_Cari = 9,
+        Kambiyo = 10,
+        KrediFolioFatura = 11,
+        Ozel = 12,
+        Kabin = 13,
+        Konaklama = 14,
+        Nettener = 15,
+        Yatan = 16,
+        YetiskinKatk = 17,
+        Yilbasi = 18,
+        AileBilgileri = 19,
+        Bos = 20,
+        Hrk = 21,
+        Folio = Oda,
+        Genel = Oda,
+        Otel = Oda,
+        Misafir = Oda,
+        NormalFolio = Oda,
+        Ekstra = Extra,
+        Ek = Extra,
     }
 }

@@ -9,5 +9,7 @@ namespace Velrevex.Data.Model.Onburo
     public class Formul : BaseModelData
     {
         public string Kodu { get; set; }
+        public string Adi { get; set; }
+        public virtual List<FormulSira> FormulSiralar { get; set; } = new List<FormulSira>();
     }
 }

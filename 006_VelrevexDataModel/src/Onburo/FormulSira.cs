@@ -13,6 +13,8 @@ namespace Velrevex.Data.Model.Onburo
         public int? FormulId { get; set; }
         public virtual Formul Formul { get; set; }
         public int Sira { get; set; }
-        public int? PaketIndirimTipiId { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public int? PaketIndirimTipiId { get => PaketindirimTipiId; set => PaketindirimTipiId = value; }
+        /// <summary>The step works on the running total (cumulative) rather than on the base price.</summary>
+        public bool Kumule { get; set; }
     }
 }

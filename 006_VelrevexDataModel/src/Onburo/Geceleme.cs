@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -39,5 +40,21 @@ namespace Velrevex.Data.Model.Onburo
         public virtual ICollection<Hesayr> Hesayrler { get; set; } = new List<Hesayr>();
         public bool LockStatus { get; set; }
         public virtual ICollection<FiyatPlan> FiyatPlanlar { get; set; } = new List<FiyatPlan>();
+        /// <summary>The room the editor shows, put back to OdaId when a change is refused.</summary>
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public int? OdaIdMirror { get; set; }
+        /// <summary>The room type the stay had before the current change (kept by the blocking screens).</summary>
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public int? EskiOdaKonumId { get; set; }
+
+        /// <summary>The guest in the first column of the stay.</summary>
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public GecelemeMusteri RezSahibi => GecelemeMusteriler?.Where(x => !x.Silinmis).OrderBy(x => x.ColumnOrder).FirstOrDefault();
+
+        /// <summary>A failed check is recorded on the night.</summary>
+        public bool HataVarmi()
+        {
+            return HataVar();
+        }
     }
 }

@@ -15,5 +15,6 @@ namespace Velrevex.Data.Model.Onburo
         public virtual Odeme Odeme { get; set; }
         [NotMapped]
         public bool ChangeEventDisable { get; set; }
+        public virtual Geceleme Geceleme { get; set; }
     }
 }

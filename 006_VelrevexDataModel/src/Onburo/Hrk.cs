@@ -51,5 +51,7 @@ namespace Velrevex.Data.Model.Onburo
         public string HrkCekNo { get; set; }
         public virtual ICollection<BreakdownDagilim> BreakdownDagilimlar { get; set; } = new List<BreakdownDagilim>();
         public BorcAlacak BorcAlacak { get; set; }
+        /// <summary>Where the posting came from (front office, POS, price run...).</summary>
+        public IslemKaynakTipi? IslemKaynakTipi { get; set; }
     }
 }

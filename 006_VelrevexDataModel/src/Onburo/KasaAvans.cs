@@ -16,5 +16,8 @@ namespace Velrevex.Data.Model.Onburo
         public virtual Hrk Hrk { get; set; }
         public int? DovizId { get; set; }
         public virtual Velrevex.Data.Model.Ortak.Doviz Doviz { get; set; }
+        public DateTime Tarih { get; set; }
+        public string Aciklama { get; set; }
+        public double tutar { get; set; }
     }
 }

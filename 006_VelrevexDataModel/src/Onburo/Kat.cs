@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class Kat : BaseModelData
+    public class Kat : BaseModelTanim
     {
     }
 }

@@ -8,5 +8,13 @@ namespace Velrevex.Data.Model.Onburo
 {
     public class Odeme : BaseModelData
     {
+        public string Kodu { get; set; }
+        public string Adi { get; set; }
+        public bool Pasif { get; set; }
+        public TipOdeme OdemeTip { get; set; }
+        public TipOdeme? ExtraOdemeTip { get; set; }
+        /// <summary>No room / extra postings may be made on stays with this payment kind.</summary>
+        public bool OdaPostingKapali { get; set; }
+        public bool ExtraPostingKapali { get; set; }
     }
 }

@@ -10,5 +10,10 @@ namespace Velrevex.Data.Model.Onburo
     {
         public int? OdaId { get; set; }
         public virtual Oda Oda { get; set; }
+        public string Kodu { get; set; }
+        public string Adi { get; set; }
+        public DateTime BasTarih { get; set; }
+        public DateTime BitTarih { get; set; }
+        public OutOfDurum Durumu { get; set; }
     }
 }

@@ -22,11 +22,12 @@ namespace Velrevex.Data.Model.Onburo
         public virtual Sart Sart { get; set; }
         public int? RezId { get; set; }
         public virtual Rez Rez { get; set; }
-        public int? PaketindirimTipiId { get; set; }
+        public int PaketindirimTipiId { get; set; }
         public virtual PaketindirimTipi PaketindirimTipi { get; set; }
         public double Oran { get; set; }
         public double Tutar { get; set; }
         public string TurboBonusIndirimTipi { get; set; }
+        public virtual List<PaketUlke> PaketUlkeler { get; set; } = new List<PaketUlke>();
         public virtual ICollection<Paketistisna> Paketistisnalar { get; set; } = new List<Paketistisna>();
         public virtual ICollection<KonumHamFiyatPaket> KonumHamFiyatPaketler { get; set; } = new List<KonumHamFiyatPaket>();
     }

@@ -24,13 +24,30 @@ namespace Velrevex.Data.Model.Onburo
         public virtual Formul Formul { get; set; }
         public int DovizId { get; set; }
         public virtual Velrevex.Data.Model.Ortak.Doviz Doviz { get; set; }
-        public int? Carpanid { get; set; }
+        public int? CarpanId { get; set; }
         public virtual Carpan Carpan { get; set; }
         public virtual List<RatePeriyot> RatePeriyotlar { get; set; } = new List<RatePeriyot>();
         public virtual List<RateAcenta> RateAcentalar { get; set; } = new List<RateAcenta>();
         public virtual List<RatePaket> RatePaketler { get; set; } = new List<RatePaket>();
         public string Kodu { get; set; }
         public string Adi { get; set; }
-        public int? CarpanId { get; set; }
+
+        public bool IDysOperasyonRunable(ref IRenvivelParam parametreler)
+        {
+            return Id != 0;
+        }
+
+        /// <summary>Opens the document form for this price plan (as Rez and StokhrkDetay do).</summary>
+        public bool IDysOperasyonRun(ref IRenvivelParam parametreler)
+        {
+            if (Id == 0)
+            {
+                GenelStaticler.UserMessages.MesajVer("Kaydedilmemiş İşlemlere Döküman Eklenemez... Lütfen Öncelikle İşleminizi Kaydediniz. Tekrar Deneyiniz...");
+                return false;
+            }
+            parametreler.PutParamOverWrite("BaseDataObject", this);
+            IcFormAc("DysDokumanForm", parametreler, ref parametreler);
+            return true;
+        }
     }
 }

@@ -12,5 +12,7 @@ namespace Velrevex.Data.Model.Onburo
         public virtual RatePeriyot Rateperiyot { get; set; }
         public int? KonumHamFiyatId { get; set; }
         public virtual KonumHamFiyat KonumHamFiyat { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public RatePeriyot RatePeriyot { get => Rateperiyot; set => Rateperiyot = value; }
     }
 }

@@ -16,6 +16,7 @@ namespace Velrevex.Data.Model.Onburo
     {
         public void KaydetHazirlik(bool fiyathesapla = true, bool webten = false)
         {
+            yenirez = Id == 0;
             #region batu alanlarinin doldurulması
 
             WebServiceLog.LogYaz("RezMethod-KaydetHazirlik-1988-girdi", "");

@@ -61,9 +61,9 @@ namespace Velrevex.Data.Model.Onburo
         public virtual List<RezOdaKilit> RezOdaKilitler { get; set; }
         public virtual List<UpgradeHrk> UpgradeHrkler { get; set; }
         public virtual List<FolioRouteRez> FolioRouteRezler { get; set; }
-        /// <summary>Reservations of the same group (GrupRezId = this one), filled by the group form.</summary>
-        [NotMapped]
-        public List<Rez> GrupRezler { get; set; }
+        /// <summary>The group reservation this one belongs to (GrupRezId) and the members of a group reservation.</summary>
+        public virtual Rez GrupRez { get; set; }
+        public virtual List<Rez> GrupRezler { get; set; }
 
         // Working state of the edit form; none of it is stored.
         [NotMapped] public bool ChangeEventDisable { get; set; }
@@ -77,8 +77,11 @@ namespace Velrevex.Data.Model.Onburo
         [NotMapped] public bool EarylCout { get; set; }
         [NotMapped] public IRezForm RezForm { get; set; }
         [NotMapped] public VacantRooms SonSecilenOda { get; set; }
-        bool _SabitFiyat;
-        double _GunlukTutar;
+        /// <summary>Price, currency and total as they were when the edit started (the screens compare with them).</summary>
+        [NotMapped] public bool _SabitFiyat;
+        [NotMapped] public double _GunlukTutar;
+        [NotMapped] public int _DovizId;
+        [NotMapped] public double _ToplamTutar;
         bool kolayrezozellik;
         bool kolayrezentegrasyon;
         int orjinalodaid;

@@ -12,5 +12,6 @@ namespace Velrevex.Data.Model.Onburo
         public string Logid { get; set; }
         public string KeyField { get; set; }
         public string VoucherUrl { get; set; }
+        public virtual Rez Rez { get; set; }
     }
 }

@@ -24,13 +24,15 @@ namespace Velrevex.Data.Model.Onburo
         public string OnlineOdemeTipi { get; set; }
         public string RateKodu { get; set; }
         public string SiparisNo { get; set; }
-        public double? TutarDV { get; set; }
-        public string RezWebExtralar { get; set; }
+        public string TutarDV { get; set; }
+        public virtual List<RezWebExtra> RezWebExtralar { get; set; } = new List<RezWebExtra>();
+        public string RezKomisyonDv { get; set; }
         public string XMLIcerik { get; set; }
         public double? TutarTL { get; set; }
         public string Doviz { get; set; }
-        public double? CekilenTutar { get; set; }
+        public string CekilenTutar { get; set; }
         public double? KomisyonDVTutar { get; set; }
         public string EntegratorAdi { get; set; }
+        public virtual Rez Rez { get; set; }
     }
 }

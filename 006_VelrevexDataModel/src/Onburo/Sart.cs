@@ -23,11 +23,12 @@ namespace Velrevex.Data.Model.Onburo
         public DateTime? CoutBitis { get; set; }
         public DateTime KonaklamaBaslangic { get; set; }
         public DateTime KonaklamaBitis { get; set; }
-        public string GirisKonaklama { get; set; }
-        public string MaxKonaklamaGecesi { get; set; }
-        public string MinKonaklamaGecesi { get; set; }
+        public GirisKonaklama GirisKonaklama { get; set; }
+        public int MaxKonaklamaGecesi { get; set; }
+        public int MinKonaklamaGecesi { get; set; }
         public DateTime SatisBaslangic { get; set; }
         public DateTime SatisBitis { get; set; }
         public virtual ICollection<SartFiyatKonum> SartFiyatKonumlar { get; set; } = new List<SartFiyatKonum>();
+        public virtual List<Rate> Rateler { get; set; } = new List<Rate>();
     }
 }

@@ -28,5 +28,7 @@ namespace Velrevex.Data.Model.Onburo
         public int OnbReferansId { get; set; }
         public virtual OnbReferans OnbReferans { get; set; }
         public string TesisAdresi { get; set; }
+        public string Adi { get; set; }
+        public string TesisAdi { get; set; }
     }
 }

@@ -22,5 +22,10 @@ namespace Velrevex.Data.Model.Onburo
         public virtual Velrevex.Data.Model.Ortak.Kullanici Kullanici { get; set; }
         public int? EskiOdaKonumId { get; set; }
         public virtual OdaKonum EskiOdaKonum { get; set; }
+        public string Aciklama { get; set; }
+        public int No { get; set; }
+        public DateTime Tarih { get; set; }
+        public TimeSpan Saat { get; set; }
+        public double Tutar { get; set; }
     }
 }

@@ -21,5 +21,9 @@ namespace Velrevex.Data.Model.Onburo
         public string Ekleyenkullanici { get; set; }
         public bool Aktif { get; set; }
         public IslemDurumu? IslemDurumu { get; set; }
+        /// <summary>The wake-up window (from zaman1 to zaman2) and whether the call was sent.</summary>
+        public TimeSpan zaman1 { get; set; }
+        public TimeSpan zaman2 { get; set; }
+        public Gonderildi Gonderildi { get; set; }
     }
 }

@@ -5,31 +5,6 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    /// <summary>
-    /// A room offered for a reservation's room block: the room with its location, floor,
-    /// cleaning and service state, who leaves it (OnDolu) or arrives to it (ArkaDolu) around the
-    /// stay, and the blocked reservations that would be broken by taking it.
-    /// </summary>
-    public class VacantRooms
-    {
-        public int Id { get; set; }
-        public int OdaId { get; set; }
-        public string Oda { get; set; }
-        public OdaKonum Konum { get; set; }
-        public Kat Kat { get; set; }
-        public int Kapasite { get; set; }
-        public OdaTemiz OdaTemiz { get; set; }
-        public OdaServis OdaServis { get; set; }
-        public int? RezId { get; set; }
-        public string OnDolu { get; set; }
-        public string ArkaDolu { get; set; }
-        public string OnRezBilgi { get; set; }
-        public string OdaTipleri { get; set; }
-        public bool? LCout { get; set; }
-        public List<Rez> BlojajBozulacakRezler { get; set; } = new List<Rez>();
-        public string BlojajBozulacakRezlerString => string.Join(",", BlojajBozulacakRezler.Select(x => x.Id));
-    }
-
     /// <summary>The room-blocked reservations GetVacantRooms checks against.</summary>
     public class BlokajBozulacakRezler
     {
@@ -138,6 +113,31 @@ namespace Velrevex.Data.Model.Onburo
 
     public partial class Rez
     {
+        /// <summary>
+        /// A room offered for a reservation's room block: the room with its location, floor,
+        /// cleaning and service state, who leaves it (OnDolu) or arrives to it (ArkaDolu) around the
+        /// stay, and the blocked reservations that would be broken by taking it.
+        /// </summary>
+        public class VacantRooms
+        {
+            public int Id { get; set; }
+            public int OdaId { get; set; }
+            public string Oda { get; set; }
+            public OdaKonum Konum { get; set; }
+            public Kat Kat { get; set; }
+            public int Kapasite { get; set; }
+            public OdaTemiz OdaTemiz { get; set; }
+            public OdaServis OdaServis { get; set; }
+            public int? RezId { get; set; }
+            public string OnDolu { get; set; }
+            public string ArkaDolu { get; set; }
+            public string OnRezBilgi { get; set; }
+            public string OdaTipleri { get; set; }
+            public bool? LCout { get; set; }
+            public List<Rez> BlojajBozulacakRezler { get; set; } = new List<Rez>();
+            public string BlojajBozulacakRezlerString => string.Join(",", BlojajBozulacakRezler.Select(x => x.Id));
+        }
+
         /// <summary>Room of the default night (the room the reservation blocks).</summary>
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public int? OdaId => DefGeceleme2()?.OdaId;

@@ -8,5 +8,7 @@ namespace Velrevex.Data.Model.Onburo
 {
     public class Vip : BaseModelData
     {
+        public string Kodu { get; set; }
+        public string Adi { get; set; }
     }
 }

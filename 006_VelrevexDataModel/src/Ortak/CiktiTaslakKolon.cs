@@ -10,5 +10,10 @@ namespace Velrevex.Data.Model.Ortak
     {
         public int? Ciktitaslakid { get; set; }
         public virtual CiktiTaslak Ciktitaslak { get; set; }
+        public string KolonKodu { get; set; }
+        public string KolonBaslik { get; set; }
+        public int Sira { get; set; }
+        public int Uzunluk { get; set; }
+        public bool Gizli { get; set; }
     }
 }

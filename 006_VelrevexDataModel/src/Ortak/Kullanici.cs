@@ -212,5 +212,11 @@ namespace Velrevex.Data.Model.Ortak
             if (liste.Count == 0) return null;
             return liste.Any(x => x == true);
         }
+
+        /// <summary>Called when the user's rights change, so open forms refresh their buttons.</summary>
+        [NotMapped]
+        public Action YetkiUpdateler { get; set; }
+        /// <summary>The password that authorises room upgrades.</summary>
+        public string UpgradeSifre { get; set; }
     }
 }

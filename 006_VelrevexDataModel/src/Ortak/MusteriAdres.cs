@@ -12,5 +12,6 @@ namespace Velrevex.Data.Model.Ortak
         public virtual Musteri Musteri { get; set; }
         public int? AdresId { get; set; }
         public virtual Adres Adres { get; set; }
+        public int ColumnOrder { get; set; }
     }
 }

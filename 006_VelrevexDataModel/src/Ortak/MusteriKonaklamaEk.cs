@@ -39,5 +39,9 @@ namespace Velrevex.Data.Model.Ortak
         public string NufusKayitAileNo { get; set; }
         public string NufusKayitSiraNo { get; set; }
         public virtual MusteriIcibot MusteriIcibot { get; set; }
+        /// <summary>Whether the police (KBS) were told of the guest's check-in / check-out.</summary>
+        public KbsBildirimDurumu? KbsCinBildirimDurumu { get; set; }
+        public KbsBildirimDurumu? KbsCoutBildirimDurumu { get; set; }
+        public virtual List<KaraListe> KaraListeler { get; set; } = new List<KaraListe>();
     }
 }

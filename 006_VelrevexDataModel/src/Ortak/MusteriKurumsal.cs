@@ -12,5 +12,6 @@ namespace Velrevex.Data.Model.Ortak
         public virtual Musteri Musteri { get; set; }
         public int? KurumsalId { get; set; }
         public virtual Kurumsal Kurumsal { get; set; }
+        public int ColumnOrder { get; set; }
     }
 }

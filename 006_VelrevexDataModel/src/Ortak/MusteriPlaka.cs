@@ -12,5 +12,6 @@ namespace Velrevex.Data.Model.Ortak
         public virtual Plaka Plaka { get; set; }
         public int? MusteriId { get; set; }
         public virtual Musteri Musteri { get; set; }
+        public int ColumnOrder { get; set; }
     }
 }

@@ -17,5 +17,7 @@ namespace Velrevex.Data.Model.Ortak
         public string Kodu { get; set; }
         public virtual ICollection<RaporFiltre> RaporFiltreler { get; set; } = new List<RaporFiltre>();
         public virtual ICollection<RaporSql> RaporSqller { get; set; } = new List<RaporSql>();
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string RaporAdi { get => Adi; set => Adi = value; }
     }
 }

@@ -460,7 +460,17 @@ namespace Velrevex.Data.Model.Ortak
             GerCin = 4,
             GerCout = 5,
             PreCin = 6,
-            BeklemedeRez = 7
+            BeklemedeRez = 7,
+            // The names the status screens use for the same lists.
+            GelenRez = GerCin,
+            GidenRez = GerCout,
+            Gelecek = GelRez,
+            Giden = GitRez,
+            gelecekMisafir = GelRez,
+            gitmesiGereken = GitRez,
+            inhouse = Inhouse,
+            beklemeliste = BeklemedeRez,
+            preCheckliste = PreCin
         }
         #endregion
     }

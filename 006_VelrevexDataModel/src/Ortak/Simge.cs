@@ -8,5 +8,7 @@ namespace Velrevex.Data.Model.Ortak
 {
     public class Simge : BaseModel
     {
+        /// <summary>The image itself (bytes of the picture file).</summary>
+        public byte[] Yol { get; set; }
     }
 }

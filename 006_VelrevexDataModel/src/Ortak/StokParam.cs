@@ -21,5 +21,9 @@ namespace Velrevex.Data.Model.Ortak
         {
             return Velrevex.Interface.Data.ReadRam<StokParam>(s => s.Parametre == enumtip).FirstOrDefault()?.Deger;
         }
+        /// <summary>Grouping and the image shown for the parameter in the parameter screen.</summary>
+        public string Grup { get; set; }
+        public string Icon { get; set; }
+        public string Simge { get; set; }
     }
 }

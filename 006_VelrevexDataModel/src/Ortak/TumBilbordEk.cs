@@ -10,5 +10,6 @@ namespace Velrevex.Data.Model.Ortak
     {
         public int? AcentaId { get; set; }
         public virtual Velrevex.Data.Model.Onburo.Acenta Acenta { get; set; }
+        public virtual Velrevex.Data.Model.Onburo.TumBilbord TumBilbord { get; set; }
     }
 }

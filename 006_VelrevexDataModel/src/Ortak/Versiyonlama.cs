@@ -13,5 +13,8 @@ namespace Velrevex.Data.Model.Ortak
         public string Alan { get; set; }
         public int? Versiyon { get; set; }
         public bool Silindi { get; set; }
+        public VersiyonlamaTipi VersiyonIslemTipi { get; set; }
+        /// <summary>The record's content: the validation script or the JSON list of DLL versions.</summary>
+        public string Bilgi { get; set; }
     }
 }

@@ -12,7 +12,7 @@ namespace Velrevex.Data.Model.Personel
         public int? Pcikisnedenid { get; set; }
         public int? PbelgeId { get; set; }
         public int? PkanunId { get; set; }
-        public int? PSirketId { get; set; }
+        public int PSirketId { get; set; }
         public virtual Velrevex.Data.Model.Ortak.Sirket PSirket { get; set; }
         public int? PersonelId { get; set; }
         public virtual Personel Personel { get; set; }

@@ -9,9 +9,9 @@ namespace Velrevex.Data.Model.Personel
     /// </summary>
     public class PersonelSirketEk : BaseModel
     {
-        public int Pkanunid { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public int Pkanunid { get => PkanunId ?? 0; set => PkanunId = value; }
         public decimal Ucretiusd { get; set; }
-        public int Pbelgeid { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public int Pbelgeid { get => PbelgeId ?? 0; set => PbelgeId = value; }
         public int Fazlamesaioran { get; set; }
         public bool Fazlamesaicalismadi { get; set; }
         public bool Basardiligiprimicalismadi { get; set; }
@@ -20,7 +20,7 @@ namespace Velrevex.Data.Model.Personel
         public string Giydirilmisucretbrutmu { get; set; }
         public int? Belgecalismadi { get; set; }
         public bool Aktif { get; set; }
-        public int Pcalgrupid { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public int Pcalgrupid { get => PcalgrupId ?? 0; set => PcalgrupId = value; }
         public int Ucrethestipi { get; set; }
         public int? Pgorevid { get; set; }
         public int? Ppozisyonid { get; set; }

@@ -6,7 +6,7 @@ namespace Velrevex.Data.Model.Personel
 {
     public class PshiftHrk : BaseModel
     {
-        public int Pshifttipiid { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public int Pshifttipiid { get => PshiftTipiId ?? 0; set => PshiftTipiId = value; }
         public int? PshiftId { get; set; }
         public virtual Pshift Pshift { get; set; }
         public int? PshiftTipiId { get; set; }

@@ -7,7 +7,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Pos
 {
-    public class PosSipAna : BaseModelData
+    public partial class PosSipAna : BaseModelData
     {
         public int PosMasaId { get; set; }
         public virtual PosMasa PosMasa { get; set; }
@@ -38,9 +38,44 @@ namespace Velrevex.Data.Model.Pos
         public double SipNetfiyat { get; set; }
         [NotMapped]
         public Velrevex.Data.Model.Services.POSServices.POSFolioView POSFolioView { get; set; }
-        public virtual Velrevex.Data.Model.Ortak.Kur EURKur { get; set; }
-        public virtual Velrevex.Data.Model.Ortak.Kur USDKur { get; set; }
-        public virtual Velrevex.Data.Model.Ortak.Kur GBPKur { get; set; }
+        [NotMapped]
+        public Velrevex.Data.Model.Ortak.Kur EURKur { get; set; }
+        [NotMapped]
+        public Velrevex.Data.Model.Ortak.Kur USDKur { get; set; }
+        [NotMapped]
+        public Velrevex.Data.Model.Ortak.Kur GBPKur { get; set; }
+        public virtual ICollection<PosAdisyon> PosAdisyonlar { get; set; } = new List<PosAdisyon>();
+
+        /// <summary>
+        /// Fills the columns that are not stored: TLTutar (the net price at the day's rate of the
+        /// department's currency, rounded to 2 places) and the day's EUR, USD and GBP rates of
+        /// the bank with code "01".
+        /// </summary>
+        public void FillNotMappedFields()
+        {
+            var dovizId = PosMasa?.PosDep?.DovizId;
+            if (dovizId.HasValue)
+            {
+                var kur = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.Kur>(x => x.Tarih == Tarih && x.DovizId == dovizId).FirstOrDefault();
+                if (kur != null) TLTutar = Math.Round(SipNetfiyat * kur.KurTutar, 2, MidpointRounding.AwayFromZero);
+            }
+            else
+            {
+                TLTutar = SipNetfiyat;
+            }
+            var banka = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.Banka>(x => x.Kodu == "01").FirstOrDefault();
+            if (banka == null) return;
+            foreach (var kod in new[] { "EUR", "USD", "GBP" })
+            {
+                var doviz = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.Doviz>(x => x.BankaId == banka.Id && x.MbKodu == kod).FirstOrDefault();
+                if (doviz == null) continue;
+                var kur = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.Kur>(x => x.Tarih == Tarih && x.DovizId == doviz.Id).FirstOrDefault();
+                if (kur == null) continue;
+                if (kod == "EUR") EURKur = kur;
+                if (kod == "USD") USDKur = kur;
+                if (kod == "GBP") GBPKur = kur;
+            }
+        }
         public virtual ICollection<PosOdemeler> PosOdemeler { get; set; } = new List<PosOdemeler>();
         public int KisiSayisi { get; set; }
         public double Bakiye { get; set; }

@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Pos
 {
-    public class PosSipDetay : BaseModelData
+    public partial class PosSipDetay : BaseModelData
     {
         public int PosSatKodId { get; set; }
         public virtual PosSatKod PosSatKod { get; set; }

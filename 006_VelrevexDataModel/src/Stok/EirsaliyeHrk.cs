@@ -27,7 +27,7 @@ namespace Velrevex.Data.Model.Stok
         public DateTime IrsaliyeTarihi { get; set; }
         public DateTime IrsaliyeSevkTarihi { get; set; }
         public TimeSpan IrsaliyeSevkZamani { get; set; }
-        public int StokHrkAnaId { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public int StokHrkAnaId { get => StokhrkAnaId; set => StokhrkAnaId = value; }
         public EirsaliyeEntegreDurumu EirsaliyeEntegreDurumu { get; set; }
     }
 }

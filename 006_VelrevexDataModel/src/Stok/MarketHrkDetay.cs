@@ -23,7 +23,7 @@ namespace Velrevex.Data.Model.Stok
         public int? DovizId { get; set; }
         public virtual Velrevex.Data.Model.Ortak.Doviz Doviz { get; set; }
         public int? Urunfiyattipiid { get; set; }
-        public virtual UrunFiyatTipi Urunfiyattipi { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public UrunFiyatTipi Urunfiyattipi { get => UrunFiyatTipi; set => UrunFiyatTipi = value; }
         public int UrunId { get; set; }
         public virtual Urun Urun { get; set; }
         public int MarketHrkAnaId { get; set; }

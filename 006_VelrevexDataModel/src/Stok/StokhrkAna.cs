@@ -7,7 +7,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Stok
 {
-    public class StokhrkAna : BaseModelData
+    public partial class StokhrkAna : BaseModelData
     {
         public int? PosOdenmezIkramId { get; set; }
         public virtual Velrevex.Data.Model.Pos.PosOdenmezIkram PosOdenmezIkram { get; set; }

@@ -12,7 +12,7 @@ namespace Velrevex.Data.Model.Stok
         public virtual Urun Urun { get; set; }
         public string Adi { get; set; }
         public string Kodu { get; set; }
-        public int UrunID { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public int UrunID { get => UrunId ?? 0; set => UrunId = value; }
         public int UrunBarkodBirimID { get; set; }
         public string UrunBarkodKodu { get; set; }
     }

@@ -15,7 +15,7 @@ namespace Velrevex.Data.Model.Stok
         public int? Altbirimid { get; set; }
         public virtual Birim Altbirim { get; set; }
         public decimal Carpan { get; set; }
-        public int? UrunID { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public int? UrunID { get => UrunId; set => UrunId = value; }
         [NotMapped]
         public BirimTuru UrunDetayBirimTuru { get; set; }
         public int Sira { get; set; }

@@ -75,6 +75,9 @@ namespace Velrevex.Data.Model.VelrevexJandarmaWebService {
 
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class MusteriKimlikNoCikisTalep {
+        public long KIMLIKNO { get; set; }
+        public snfEnumKonaklayanCikisTurleri CKSTIP { get; set; }
+        public System.DateTime CKSTRH { get; set; }
     }
 
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
@@ -84,6 +87,14 @@ namespace Velrevex.Data.Model.VelrevexJandarmaWebService {
 
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class MusteriKimlikNoGirisTalep {
+        public long KIMLIKNO { get; set; }
+        public System.DateTime GRSTRH { get; set; }
+        public bool ILERITARIHLI { get; set; }
+        public snfEnumKonaklayanKullanimSekli KULLANIMSEKLI { get; set; }
+        public string ODANO { get; set; }
+        public string PLKNO { get; set; }
+        public string TELNO { get; set; }
+        public snfEnumUlkeler ULKKOD { get; set; }
     }
 
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
@@ -97,6 +108,9 @@ namespace Velrevex.Data.Model.VelrevexJandarmaWebService {
 
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class MusteriYabanciCikisTalep {
+        public string BELGENO { get; set; }
+        public snfEnumKonaklayanCikisTurleri CKSTIP { get; set; }
+        public System.DateTime CKSTRH { get; set; }
     }
 
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
@@ -106,6 +120,20 @@ namespace Velrevex.Data.Model.VelrevexJandarmaWebService {
 
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class MusteriYabanciGirisTalep {
+        public string ADI { get; set; }
+        public string SOYADI { get; set; }
+        public string ANAADI { get; set; }
+        public string BABADI { get; set; }
+        public string BELGENO { get; set; }
+        public snfEnumCinsiyet CINSIYET { get; set; }
+        public System.DateTime DOGUMTARIHI { get; set; }
+        public System.DateTime GRSTRH { get; set; }
+        public bool ILERITARIHLI { get; set; }
+        public snfEnumKonaklayanKullanimSekli KULLANIMSEKLI { get; set; }
+        public string ODANO { get; set; }
+        public string PLKNO { get; set; }
+        public string TELNO { get; set; }
+        public snfEnumUlkeler ULKKOD { get; set; }
     }
 
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
@@ -164,6 +192,7 @@ namespace Velrevex.Data.Model.VelrevexJandarmaWebService {
 
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class Sonuc {
+        public bool Basarili { get; set; }
         public SrvShsYtkTmlKodlar HataKodu { get; set; }
         public string Mesaj { get; set; }
     }
@@ -176,6 +205,20 @@ namespace Velrevex.Data.Model.VelrevexJandarmaWebService {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public enum snfEnumCinsiyet {
         TANIMSIZ,
+        ERKEK,
+        KADIN,
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
+    public enum snfEnumKonaklayanKullanimSekli {
+        SHSNORMAL,
+        SHSDEPREMZEDE,
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
+    public enum snfEnumKonaklayanCikisTurleri {
+        SHSNORMAL,
+        CHK24,
     }
 
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
@@ -203,5 +246,8 @@ namespace Velrevex.Data.Model.VelrevexJandarmaWebService {
     public enum SrvShsYtkTmlKodlar {
         BASARILI = 0,
         BILINMEYEN = 1,
+        Tamam,
+        GondderdginizKimlikNoYaAaitokolunuzda,
+        x0100_Ba_arl_yan_t_Kayd_ba_ar_l,
     }
 }

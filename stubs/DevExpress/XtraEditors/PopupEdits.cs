@@ -61,6 +61,8 @@ namespace DevExpress.XtraEditors
                 if (q.Cancel) return;
             }
             var e = new CloseUpEventArgs(accept ? popupForm.ResultValue : EditValue, accept, mode);
+            // Enter or the popup's own button presses OK; a click outside (Immediate) presses none.
+            e.PressedButton = mode == PopupCloseMode.Cancel ? BlobSimpleButtonType.Cancel : mode == PopupCloseMode.Immediate ? BlobSimpleButtonType.None : BlobSimpleButtonType.Ok;
             OnPopupClosing(e);
             Properties.RaiseCloseUp(e);
             popupForm.HidePopupForm();

@@ -18,4 +18,6 @@ namespace DevExpress.XtraPivotGrid
         public object DataSource { get; set; }
         public PivotGridOptionsPrint OptionsPrint { get; } = new PivotGridOptionsPrint();
     }
+
+    public class PivotCustomChartDataSourceDataEventArgs : System.EventArgs { }
 }

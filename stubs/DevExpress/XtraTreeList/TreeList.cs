@@ -16,7 +16,7 @@ using DevExpress.XtraTreeList.Nodes;
 namespace DevExpress.XtraTreeList
 {
     public enum DragNodesMode { None, Single, Multiple, Standard }
-    public enum NodeCheckBoxStyle { Default, Check, Radio }
+    public enum DefaultNodeCheckBoxStyle { Default, Check, Radio }
     public enum HitInfoType { None, Cell, Button, StateImage, SelectImage, Column, Row, RowIndicator, Empty, NodeCheckBox }
     public enum ScrollVisibility { Auto, Always, Never }
 
@@ -37,7 +37,7 @@ namespace DevExpress.XtraTreeList
 
     public class TreeListOptionsView
     {
-        public NodeCheckBoxStyle CheckBoxStyle { get; set; }
+        public DefaultNodeCheckBoxStyle CheckBoxStyle { get; set; }
         public bool ShowCheckBoxes { get; set; }
         public bool ShowColumns { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;

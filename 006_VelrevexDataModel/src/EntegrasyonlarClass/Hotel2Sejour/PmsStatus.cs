@@ -7,6 +7,9 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Hotel2Sejour
     {
         Yeni = 0,
         Değişiklik = 2,
-        İptal = 3
+        İptal = 3,
+        YeniRezervasyon = Yeni,
+        RezervasyonGuncel = Değişiklik,
+        RezervasyonIptal = İptal
     }
 }

@@ -7,6 +7,8 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Hotel2Sejour
     {
         SecimYok,
         Konfirme,
-        NotKonfirme
+        NotKonfirme,
+        Seçimyok = SecimYok,
+        Not_Konfirme = NotKonfirme
     }
 }

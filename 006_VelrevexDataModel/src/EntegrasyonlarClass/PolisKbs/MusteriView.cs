@@ -51,5 +51,25 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.PolisKbs
         [Display(Order = 1)]
         [Editable(true)]
         public bool secili{ get; set; }
+
+        /// <summary>Columns of one line of the police list file (FrmKbsPolis sends them pipe-separated).</summary>
+        public string AksiyonTipi { get; set; }
+        public string OdaTip { get; set; }
+        public string OdaTipi { get; set; }
+        public string TcKimlik { get; set; }
+        public string Kimlik { get; set; }
+        public string Pasaport { get; set; }
+        public string YKimlik { get; set; }
+        public string UyrukTipi { get; set; }
+        public string Ad { get; set; }
+        public string Soyad { get; set; }
+        public string CinsiyetTipi { get; set; }
+        public string UyrukKodu { get; set; }
+        public string KvkkOnayTipi { get; set; }
+        public string Telefon { get; set; }
+        public int Tesisid { get; set; }
+        public string OdaKodu { get; set; }
+        public string Yatak { get; set; }
+        public string GuncellemeTipi { get; set; }
     }
 }

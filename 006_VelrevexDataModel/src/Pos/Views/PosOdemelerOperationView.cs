@@ -9,7 +9,7 @@ namespace Velrevex.Data.Model.Pos.Views
     {
         public Velrevex.Data.Model.Pos.PosSipAna PosSipAna { get; set; }
         public List<Velrevex.Data.Model.Pos.PosSipDetayView> PosSipDetayView { get; set; } = new List<Velrevex.Data.Model.Pos.PosSipDetayView>();
-        public List<PosOdemeler> PosOdemeler { get; set; } = new List<PosOdemeler>();
+        public System.ComponentModel.BindingList<PosOdemeler> PosOdemeler { get; set; } = new System.ComponentModel.BindingList<PosOdemeler>();
         public double Bakiye { get; set; }
         public bool CreateCashFolio { get; set; }
 

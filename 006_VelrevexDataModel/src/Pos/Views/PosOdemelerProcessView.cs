@@ -28,6 +28,12 @@ namespace Velrevex.Data.Model.Pos.Views
             PosOdemeBazHareketOdemeler.Clear();
         }
 
+        /// <summary>Drops the payments entered in this step (the lines stay).</summary>
+        public void ClearAllPayments()
+        {
+            PosOdemeBazHareketOdemeler.Clear();
+        }
+
         public bool IsViewActive()
         {
             return aktif;

@@ -82,6 +82,19 @@ namespace Velrevex.Data.Model.Services.CrmServices
         private readonly DbContext _db;
         public CrmBolumYerService(IRenvivelDBContext velrevexContext) { _db = velrevexContext as DbContext; }
         public List<BolumYer> GetAll() => _db.Set<BolumYer>().Where(x => !x.Silinmis).ToList();
+
+        /// <summary>The places under the given one (the top level when none is given).</summary>
+        public List<BolumYer> Bolumler(int? ustId)
+        {
+            return _db.Set<BolumYer>().Where(x => !x.Silinmis && x.UstBolumYerId == ustId).OrderBy(x => x.Adi).ToList();
+        }
+
+        /// <summary>The same, limited to the places the user's fault-tracking access rules open (all when none names one).</summary>
+        public List<BolumYer> Bolumler(int? ustId, int kullaniciId)
+        {
+            var idler = new CrmArizaTakipErisimIzinService(_db as IRenvivelDBContext).KullaniciErisimIdleri(kullaniciId, BaseModel.TablId(typeof(BolumYer)));
+            return Bolumler(ustId).Where(x => idler.Length == 0 || idler.Contains(x.Id)).ToList();
+        }
     }
 
     /// <summary>Work types (IstipiTum).</summary>
@@ -94,6 +107,13 @@ namespace Velrevex.Data.Model.Services.CrmServices
         public List<IstipiTum> IsTipDepartmanlar(int? departmanId)
         {
             return _db.Set<IstipiTum>().Where(x => !x.Silinmis && (departmanId == null || x.DepartmanId == departmanId)).OrderBy(x => x.Adi).ToList();
+        }
+
+        /// <summary>The same, limited to the work types the user's fault-tracking access rules open (all when none names one).</summary>
+        public List<IstipiTum> IsTipDepartmanlar(int? departmanId, int kullaniciId)
+        {
+            var idler = new CrmArizaTakipErisimIzinService(_db as IRenvivelDBContext).KullaniciErisimIdleri(kullaniciId, BaseModel.TablId(typeof(IstipiTum)));
+            return IsTipDepartmanlar(departmanId).Where(x => idler.Length == 0 || idler.Contains(x.Id)).ToList();
         }
     }
 

@@ -53,7 +53,7 @@ namespace Velrevex.Data.Model.Services.POSServices
         /// orders get no entry. The PosDepId argument is not passed on, so every department is
         /// returned.
         /// </summary>
-        public List<PosDepRegisterView> GetPosDepViewForRegister(DateTime FirstDate, DateTime LastDate, int? PosDepId)
+        public List<PosDepRegisterView> GetPosDepViewForRegister(DateTime FirstDate, DateTime LastDate, int? PosDepId = null)
         {
             List<PosDepRegisterView> viewResult = new List<PosDepRegisterView>();
             var posDepListForRegister = GetPosDepListForRegister(FirstDate, LastDate, null);

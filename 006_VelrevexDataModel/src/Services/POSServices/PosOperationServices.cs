@@ -212,7 +212,7 @@ namespace Velrevex.Data.Model.Services.POSServices
                 context.SaveChanges();
             }
         }
-        public PosSipAna GetById(int id, bool Tracking = true)
+        public PosSipAna GetById(int id, bool Tracking = true, bool isInludePosSipDetay = false)
         {
             if (Tracking)
             {

@@ -29,7 +29,7 @@ namespace DevExpress.XtraEditors.Controls
         public object Value { get; set; }
         public bool AcceptValue { get; set; }
         public PopupCloseMode CloseMode { get; }
-        public EditorButton PressedButton { get; set; }
+        public DevExpress.XtraEditors.Popup.BlobSimpleButtonType PressedButton { get; set; }
     }
     public delegate void CloseUpEventHandler(object sender, CloseUpEventArgs e);
     public enum PopupCloseMode { Normal, Immediate, ButtonClick, CloseUpKey, Cancel }

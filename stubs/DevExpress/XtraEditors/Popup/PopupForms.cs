@@ -10,6 +10,8 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors.Popup
 {
+    public enum BlobSimpleButtonType { None, Ok, Cancel }
+
     public class PopupBaseForm : Form
     {
         public PopupBaseForm(PopupBaseEdit ownerEdit)

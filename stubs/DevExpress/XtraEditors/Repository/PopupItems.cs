@@ -444,7 +444,7 @@ namespace DevExpress.XtraEditors.Repository
         public TokenEditMode EditMode { get; set; }
         public int MaxExpandLines { get; set; }
         public DevExpress.XtraEditors.TokenEditAutoHeightMode AutoHeightMode { get; set; }
-        public EditValueTypeCollection EditValueType { get; set; }
+        public DevExpress.XtraEditors.TokenEditValueType EditValueType { get; set; }
     }
     public enum TokenEditMode { Default, Manual, TokenList }
     public class TokenEditTokenCollection : System.Collections.ObjectModel.Collection<DevExpress.XtraEditors.TokenEditToken>
@@ -470,6 +470,7 @@ namespace DevExpress.XtraEditors
 {
     public enum PopupFilterMode { Default, StartsWith, Contains }
     public enum TokenEditAutoHeightMode { Default, Expand, RestrictedExpand }
+    public enum TokenEditValueType { List, String }
     public class TokenEditToken
     {
         public TokenEditToken() { }

@@ -109,6 +109,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void ExportToXlsx(string path) { }
         public virtual void ExportToXls(string path) { }
         public virtual void ExportToPdf(string path) { }
+        public virtual void ExportToRtf(string path) { }
         public virtual void ExportToCsv(string path) { }
 
         /// <summary>Layout saving keeps no state; restoring from a stream leaves the view as it is.</summary>

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Concurrent;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Context
+{
+    /// <summary>
+    /// The memory cache tables of the program, one per model type, by the type's name.
+    /// </summary>
+    public class VelrevexGenericDictionary
+    {
+        public ConcurrentDictionary<string, IVelrevexCacheTable> _dict = new ConcurrentDictionary<string, IVelrevexCacheTable>();
+
+        public bool TryGetValue<T>(Type tip, out IVelrevexCacheTable<T> tablo) where T : EnBaseModel
+        {
+            tablo = _dict.TryGetValue(tip.Name, out IVelrevexCacheTable bulunan) ? bulunan as IVelrevexCacheTable<T> : null;
+            return tablo != null;
+        }
+    }
+}

@@ -1,0 +1,262 @@
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
+
+namespace Velrevex.Data
+{
+    // View rows of the named lists (RenvivelSqller.CreateprelerOnburo): the model of the row and
+    // the rows it links to, which the grid columns ("Model.Alan") read. A row stands for the
+    // model whose id kaynakvarmi compares.
+
+    public class RezViewPredicate : RamView
+    {
+        public RezViewPredicate() { }
+        public RezViewPredicate(IControlRenvivel c) { cont = c; }
+
+        public Rez Rez { get; set; }
+        public Geceleme Geceleme { get; set; }
+        public Acenta Acenta { get; set; }
+        public Oda Oda { get; set; }
+        public OdaTemiz OdaTemiz { get; set; }
+        public OdaKonum OdaKonum { get; set; }
+        public FiyatKonum FiyatKonum { get; set; }
+        public Pansiyon Pansiyon { get; set; }
+        public RezDetayEk RezDetayEk { get; set; }
+        public Ulke Ulke { get; set; }
+        public Vip Vip { get; set; }
+        public Odeme Odeme { get; set; }
+        public Pazar Pazar { get; set; }
+        public Musteri Musteri { get; set; }
+        public Folio Folio { get; set; }
+        public Doviz Doviz { get; set; }
+        public Rate Rate { get; set; }
+        public TumBilbord TumBilbord { get; set; }
+        public string TumMisafirler { get; set; }
+        public string GrupBilgi { get; set; }
+        public int? R { get; set; }
+        public double? OdaFiyat { get; set; }
+        public double? OdaFiyatDv { get; set; }
+        public double? BasilacakOdaFiyat { get; set; }
+        public double? BasilacakOdaFiyatDv { get; set; }
+        public double? BasilanOdaFiyat { get; set; }
+        public double? BasilanOdaFiyatDv { get; set; }
+
+        public override bool kaynakvarmi(object gid)
+        {
+            return gid is Rez rez && Rez?.Id == rez.Id;
+        }
+    }
+
+    public class OdaViewPredicate : RamView
+    {
+        public OdaViewPredicate() { }
+        public OdaViewPredicate(IControlRenvivel c) { cont = c; }
+
+        public Oda Oda { get; set; }
+        public Kat Kat { get; set; }
+        public Maid Maid { get; set; }
+        public OdaKonum OdaKonum { get; set; }
+        public OdaOK OdaOK { get; set; }
+        public OdaTemiz OdaTemiz { get; set; }
+        public OdaServis OdaServis { get; set; }
+        public OnbReferans OnbReferans { get; set; }
+        public Rez Rez { get; set; }
+        public Geceleme Geceleme { get; set; }
+        public RezDetayEk RezDetayEk { get; set; }
+        public Musteri Musteri { get; set; }
+        public Acenta Acenta { get; set; }
+        public Pansiyon Pansiyon { get; set; }
+        public string TumMisafirler { get; set; }
+        public string Durum { get; set; }
+        public string ListeDurumu { get; set; }
+        public int? R { get; set; }
+
+        public override bool kaynakvarmi(object gid)
+        {
+            return gid is Oda oda && Oda?.Id == oda.Id;
+        }
+    }
+
+    public class AcentaViewPredicate : RamView
+    {
+        public AcentaViewPredicate() { }
+        public AcentaViewPredicate(IControlRenvivel c) { cont = c; }
+
+        public Acenta Acenta { get; set; }
+        public Formul Formul { get; set; }
+        public AcenteBavelEk AcenteBavelEk { get; set; }
+        public MerkezAcenta MerkezAcenta { get; set; }
+
+        public override bool kaynakvarmi(object gid)
+        {
+            return gid is Acenta acenta && Acenta?.Id == acenta.Id;
+        }
+    }
+
+    public class BankaViewPredicate : RamView
+    {
+        public BankaViewPredicate() { }
+        public BankaViewPredicate(IControlRenvivel c) { cont = c; }
+
+        public Banka Banka { get; set; }
+
+        public override bool kaynakvarmi(object gid)
+        {
+            return gid is Banka banka && Banka?.Id == banka.Id;
+        }
+    }
+
+    public class DovizViewPredicate : RamView
+    {
+        public DovizViewPredicate() { }
+        public DovizViewPredicate(IControlRenvivel c) { cont = c; }
+
+        public Doviz Doviz { get; set; }
+        public Banka Banka { get; set; }
+
+        public override bool kaynakvarmi(object gid)
+        {
+            return gid is Doviz doviz && Doviz?.Id == doviz.Id;
+        }
+    }
+
+    public class ExtraHrkViewPredicate : RamView
+    {
+        public ExtraHrkViewPredicate() { }
+        public ExtraHrkViewPredicate(IControlRenvivel c) { cont = c; }
+
+        public ExtraHrk ExtraHrk { get; set; }
+        public ExtraDepkod ExtraDepkod { get; set; }
+        public Folio Folio { get; set; }
+        public Rez Rez { get; set; }
+        public Oda Oda { get; set; }
+        public Musteri Musteri { get; set; }
+
+        public override bool kaynakvarmi(object gid)
+        {
+            return gid is ExtraHrk hrk && ExtraHrk?.Id == hrk.Id;
+        }
+    }
+
+    public class KatViewPredicate : RamView
+    {
+        public KatViewPredicate() { }
+        public KatViewPredicate(IControlRenvivel c) { cont = c; }
+
+        public Kat Kat { get; set; }
+
+        public override bool kaynakvarmi(object gid)
+        {
+            return gid is Kat kat && Kat?.Id == kat.Id;
+        }
+    }
+
+    public class MaidViewPredicate : RamView
+    {
+        public MaidViewPredicate() { }
+        public MaidViewPredicate(IControlRenvivel c) { cont = c; }
+
+        public Maid Maid { get; set; }
+        public MaidSef MaidSef { get; set; }
+
+        public override bool kaynakvarmi(object gid)
+        {
+            return gid is Maid maid && Maid?.Id == maid.Id;
+        }
+    }
+
+    public class MalzemePredicate : RamView
+    {
+        public MalzemePredicate() { }
+        public MalzemePredicate(IControlRenvivel c) { cont = c; }
+
+        public Malzeme Malzeme { get; set; }
+        public Departman Departman { get; set; }
+
+        public override bool kaynakvarmi(object gid)
+        {
+            return gid is Malzeme malzeme && Malzeme?.Id == malzeme.Id;
+        }
+    }
+
+    public class OdaKonumViewPredicate : RamView
+    {
+        public OdaKonumViewPredicate() { }
+        public OdaKonumViewPredicate(IControlRenvivel c) { cont = c; }
+
+        public OdaKonum OdaKonum { get; set; }
+        public OnbReferans Referans { get; set; }
+
+        public override bool kaynakvarmi(object gid)
+        {
+            return gid is OdaKonum konum && OdaKonum?.Id == konum.Id;
+        }
+    }
+
+    public class OdaTemizViewPredicate : RamView
+    {
+        public OdaTemizViewPredicate() { }
+        public OdaTemizViewPredicate(IControlRenvivel c) { cont = c; }
+
+        public OdaTemiz OdaTemiz { get; set; }
+
+        public override bool kaynakvarmi(object gid)
+        {
+            return gid is OdaTemiz temiz && OdaTemiz?.Id == temiz.Id;
+        }
+    }
+
+    public class OdemeViewPredicate : RamView
+    {
+        public OdemeViewPredicate() { }
+        public OdemeViewPredicate(IControlRenvivel c) { cont = c; }
+
+        public Odeme Odeme { get; set; }
+
+        public override bool kaynakvarmi(object gid)
+        {
+            return gid is Odeme odeme && Odeme?.Id == odeme.Id;
+        }
+    }
+
+    public class OzellikViewPredicate : RamView
+    {
+        public OzellikViewPredicate() { }
+        public OzellikViewPredicate(IControlRenvivel c) { cont = c; }
+
+        public Ozellik Ozellik { get; set; }
+        public OzellikGrup OzellikGrup { get; set; }
+
+        public override bool kaynakvarmi(object gid)
+        {
+            return gid is Ozellik ozellik && Ozellik?.Id == ozellik.Id;
+        }
+    }
+
+    public class TelkodViewPredicate : RamView
+    {
+        public TelkodViewPredicate() { }
+        public TelkodViewPredicate(IControlRenvivel c) { cont = c; }
+
+        public Telkod Telkod { get; set; }
+        public Oda Oda { get; set; }
+
+        public override bool kaynakvarmi(object gid)
+        {
+            return gid is Telkod telkod && Telkod?.Id == telkod.Id;
+        }
+    }
+
+    public class YetkiGrupViewPredicate : RamView
+    {
+        public YetkiGrupViewPredicate() { }
+        public YetkiGrupViewPredicate(IControlRenvivel c) { cont = c; }
+
+        public YetkiGrup YetkiGrup { get; set; }
+
+        public override bool kaynakvarmi(object gid)
+        {
+            return gid is YetkiGrup grup && YetkiGrup?.Id == grup.Id;
+        }
+    }
+}
