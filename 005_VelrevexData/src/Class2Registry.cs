@@ -19,6 +19,7 @@ namespace Velrevex.Data
         {
             var liste = new List<T>();
             string yol = @"Software\Velrevex\" + bolum + @"\" + typeof(T).Name;
+            if (kok == null) return liste; // no registry (net10.0 off Windows)
             using (RegistryKey anahtar = olustur ? kok.CreateSubKey(yol) : kok.OpenSubKey(yol))
             {
                 if (anahtar == null) return liste;

@@ -20,6 +20,13 @@ namespace Velrevex.Data.Model
         [Index]
         public DateTime GuncellemeTarihi { get; set; }
 
+        /// <summary>The record's tracking id (izciid: its row in the change log the reports read).</summary>
+        public int? IzciId { get; set; }
+
+        /// <summary>Print stamps of the document printer: who saved the record and who prints it.</summary>
+        [NotMapped] public string Kaydeden { get; set; }
+        [NotMapped] public string Yazdiran { get; set; }
+
         /// <summary>
         /// Id of the Tablo row named after the model class (an Entity Framework proxy counts as
         /// its entity); 0 when the class has no Tablo row.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Npgsql;
 
@@ -28,18 +29,41 @@ namespace Velrevex.Data.Context
             ConnectionDon.ContinueWith(t => Dinle(), TaskContinuationOptions.OnlyOnRanToCompletion | TaskContinuationOptions.LongRunning);
         }
 
+        /// <summary>
+        /// Adds a table to listen to; the listening thread sends its LISTEN within a second.
+        /// </summary>
+        public void TabloEkle(string tablo)
+        {
+            lock (tablolar) tablolar.Add(tablo.ToLowerInvariant());
+        }
+
+        private readonly HashSet<string> dinlenenler = new HashSet<string>();
+
         private void Baglan()
         {
             connection.Open();
-            foreach (string tablo in tablolar)
+            YeniTablolariDinle();
+        }
+
+        private void YeniTablolariDinle()
+        {
+            string[] yeniler;
+            lock (tablolar) yeniler = tablolar.Where(t => !dinlenenler.Contains(t.ToLowerInvariant())).ToArray();
+            foreach (string tablo in yeniler)
+            {
                 using (var komut = new NpgsqlCommand("LISTEN \"" + tablo.ToLowerInvariant() + "_notify\"", connection))
                     komut.ExecuteNonQuery();
+                dinlenenler.Add(tablo.ToLowerInvariant());
+            }
         }
 
         private void Dinle()
         {
             while (true)
-                connection.Wait();
+            {
+                connection.Wait(1000);
+                YeniTablolariDinle();
+            }
         }
     }
 }

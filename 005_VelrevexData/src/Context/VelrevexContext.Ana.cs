@@ -88,6 +88,8 @@ namespace Velrevex.Data.Context
             // pentegrasyon.id and pebildirge.id are also their foreign keys to psirket.
             modelBuilder.Entity<Model.Personel.Psirket>().HasOptional(a => a.Pentegrasyon).WithRequired(ab => ab.Psirket);
             modelBuilder.Entity<Model.Personel.Psirket>().HasOptional(a => a.Pebildirge).WithRequired(ab => ab.Psirket);
+            // personelsirketek.id is also its foreign key to personelsirket, as with the other "Ek" tables.
+            modelBuilder.Entity<Model.Personel.PersonelSirket>().HasOptional(a => a.PersonelSirketEk).WithRequired(ab => ab.PersonelSirket);
         }
 
         public DbSet<Model.Crm.ATkpDepKlnc> ATkpDepKlnc { get; set; }

@@ -221,8 +221,14 @@ namespace Velrevex.Data.Context
                 return _instance;
             }
         }
+        /// <summary>
+        /// Listens for the change notices of every cached model of the program.
+        /// </summary>
         public void Register()
         {
+            foreach (var tip in staticContext.Modeller.Values)
+                if (typeof(EnBaseModel).IsAssignableFrom(tip) && !tip.IsAbstract && ((EnBaseModel)Activator.CreateInstance(tip)).GetRamde())
+                    NotifyHelper.TabloEkle(tip.Name);
         }
 
         public static VelrevexGenericDictionary CacheTables = new VelrevexGenericDictionary();
@@ -883,6 +889,17 @@ namespace Velrevex.Data.Context
                 if (CacheTables.TryGetValue(typeof(T), out value))
                 {
 
+                }
+                else lock (CacheTables)
+                {
+                    // First use: the table is made, starts loading (readers wait for it) and is listened to.
+                    if (!CacheTables.TryGetValue(typeof(T), out value))
+                    {
+                        var yeni = new VelrevexCacheTable<T>();
+                        lock (GenelStaticler.DataTasklari) GenelStaticler.DataTasklari[typeof(T)] = yeni.YuklemeBaslat();
+                        CacheTables._dict[typeof(T).Name] = value = yeni;
+                        NotifyHelper.TabloEkle(typeof(T).Name);
+                    }
                 }
 
             }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
 using Velrevex.Interface;
 
 namespace Velrevex.Data.Context
@@ -15,6 +17,14 @@ namespace Velrevex.Data.Context
         {
             tablo = _dict.TryGetValue(tip.Name, out IVelrevexCacheTable bulunan) ? bulunan as IVelrevexCacheTable<T> : null;
             return tablo != null;
+        }
+
+        /// <summary>
+        /// The tables held so far: those a refresh (Init) or a check against the database goes over.
+        /// </summary>
+        public List<IVelrevexCacheTable> UpdateEdilecekler()
+        {
+            return _dict.Values.ToList();
         }
     }
 }

@@ -8,6 +8,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using Microsoft.Win32;
 using Velrevex.Data.Model.Ortak;
+using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using Velrevex.Extensions;
 using Velrevex.Interface;
 
@@ -95,6 +96,10 @@ namespace Velrevex.Data.Context
 
         private static BaglantiAyarlar BaglantiSec()
         {
+            // Programs with fixed settings (web API, integration service) read the connection file
+            // (ASYACONNECTIONCFG, else C:\etc\asyaconnection.cfg): one connection, or a list chosen by id.
+            if (GenelStaticler.Postgres_Parametreleri_Nereden == GenelStaticler.DatabaseParamLocation.SabitDegerlerden)
+                return BaglantiEtc.ReadConnectionParamsFromFile();
             var liste = Class2Registry.LoadFromRegistryGeneric<BaglantiAyarlar>(Registry.CurrentUser, true, "Önbüro")
                                       .Where(s => s.Silinmis == false).ToList();
             if (string.IsNullOrEmpty(GenelStaticler.Postgres_HangiBaglantiId))

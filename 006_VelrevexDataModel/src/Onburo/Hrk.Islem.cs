@@ -55,7 +55,7 @@ namespace Velrevex.Data.Model.Onburo
         }
 
         /// <summary>A movement from a CekIsle row: a new one, or the one named by HrkId.</summary>
-        static Hrk CekIsleYap(CekIsle cek)
+        internal static Hrk CekIsleYap(CekIsle cek)
         {
             var hrk = cek.HrkId > 0 ? Data.ReadSrv<Hrk>(cek.HrkId.Value) : new Hrk();
             hrk.FolioId = cek.FolioId;

@@ -10,5 +10,6 @@ namespace Velrevex.Data.Model.Onburo
     {
         public int? Outoforderid { get; set; }
         public virtual OutOfOrder Outoforder { get; set; }
+        public DateTime Tarih { get; set; }
     }
 }

@@ -20,7 +20,9 @@ namespace Velrevex.Data.Model.Onburo
         public int No { get; set; }
         public string Adi { get; set; }
         public DateTime SatisTarih { get; set; }
+        [Column(TypeName = "date")]
         public DateTime CinTarih { get; set; }
+        [Column(TypeName = "date")]
         public DateTime CoutTarih { get; set; }
         public TipRezStatus Status { get; set; }
         public TipRezTipi Tipi { get; set; }

@@ -200,8 +200,6 @@ namespace Velrevex.Data.Model.Ortak
         public DateTime Tarih { get; set; }
 
         public SqlApi Tip { get; set; }
-        /// <summary>The tracking id of the call, when the caller sends one.</summary>
-        public int? IzciId { get; set; }
 
         public string Sql { get; set; }
 

@@ -7,7 +7,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Ortak
 {
-    public class Fatura : BaseModelData
+    public class Fatura : BaseModelData, IFaturaGoruntule, IFaturaIptal, IFaturaKullanimAc, IDokumanYazdir
     {
         public string ResmiFaturaNo { get; set; }
         public DateTime Tarih { get; set; }
@@ -102,6 +102,11 @@ namespace Velrevex.Data.Model.Ortak
             if (!FormOnay.Tamam(form)) return false;
             Durumu = FaturaDurumu.Dolu;
             return IKaydetRun(ref parametreler);
+        }
+
+        public List<string> IDokumanYazdirGetSecenekler()
+        {
+            return null;
         }
 
         public bool IDokumanYazdirRunable(ref IRenvivelParam parametreler)

@@ -17,6 +17,14 @@ namespace Velrevex.Data.Model.Personel
         public int? PersonelId { get; set; }
         public virtual Personel Personel { get; set; }
         public virtual PersonelSirketEk PersonelSirketEk { get; set; }
+        [ForeignKey("Pdepkodid")]
+        public virtual Pdepkod Pdepkod { get; set; }
+        [ForeignKey("PbelgeId")]
+        public virtual Pbelge Pbelge { get; set; }
+        [ForeignKey("PkanunId")]
+        public virtual Pkanun Pkanun { get; set; }
+        [InverseProperty("PersonelSirket")]
+        public virtual ICollection<Puantaj> Puantajlar { get; set; } = new List<Puantaj>();
         [Column(TypeName = "date")]
         public DateTime GirisTarih { get; set; }
         /// <summary>1900-01-01 (or empty) while the person still works here.</summary>

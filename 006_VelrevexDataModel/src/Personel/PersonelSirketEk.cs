@@ -38,6 +38,13 @@ namespace Velrevex.Data.Model.Personel
         public int? PcalgrupId { get; set; }
         public int? PkanunId { get; set; }
         public int? PbelgeId { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.ForeignKey("PcalgrupId")]
+        public virtual Pcalgrup Pcalgrup { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.ForeignKey("PkanunId")]
+        public virtual Pkanun Pkanun { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.ForeignKey("PbelgeId")]
+        public virtual Pbelge Pbelge { get; set; }
+        [System.ComponentModel.DataAnnotations.Required]
         public virtual PersonelSirket PersonelSirket { get; set; }
     }
 }

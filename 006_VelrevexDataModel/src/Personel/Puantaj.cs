@@ -23,6 +23,12 @@ namespace Velrevex.Data.Model.Personel
         public int Pdepkodid { get; set; }
         public int? PersonelSirketId { get; set; }
         public virtual PersonelSirket PersonelSirket { get; set; }
+        [ForeignKey("PkanunId")]
+        public virtual Pkanun Pkanun { get; set; }
+        [ForeignKey("PbelgeId")]
+        public virtual Pbelge Pbelge { get; set; }
+        /// <summary>The time sheet's accrual (same id).</summary>
+        public virtual PuantajTahakkuk PuantajTahakkuk { get; set; }
         public decimal? KumulatifOncekiDevirCache { get; set; }
         public int DonemYil { get; set; }
         public int DonemAy { get; set; }

@@ -37,6 +37,7 @@ namespace Velrevex.Data.Model.Personel
         public Puantaj PuantajData { get; set; }
         [NotMapped]
         public PersonelSirket PersonelSirket { get; set; }
+        [System.ComponentModel.DataAnnotations.Required]
         public virtual Puantaj Puantaj { get; set; }
         [NotMapped]
         public ICollection<PuantajHakedis> PuantajHakedisler { get; set; }

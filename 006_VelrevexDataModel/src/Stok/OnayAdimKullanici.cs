@@ -8,7 +8,6 @@ namespace Velrevex.Data.Model.Stok
 {
     public class OnayAdimKullanici : BaseModelData
     {
-        public int? IzciId { get; set; }
         public int? OnayAdimId { get; set; }
         public virtual OnayAdim OnayAdim { get; set; }
         public int? KullaniciId { get; set; }

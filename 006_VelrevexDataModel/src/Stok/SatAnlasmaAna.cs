@@ -8,7 +8,6 @@ namespace Velrevex.Data.Model.Stok
 {
     public class SatAnlasmaAna : BaseModelData
     {
-        public int? IzciId { get; set; }
         public int? KurumsalId { get; set; }
         public virtual Velrevex.Data.Model.Ortak.Kurumsal Kurumsal { get; set; }
         public int SatKurumsalId { get; set; }

@@ -8,7 +8,6 @@ namespace Velrevex.Data.Model.Stok
 {
     public class SatAnlasmaDetay : BaseModelData
     {
-        public int? IzciId { get; set; }
         public int? UrunMarkaId { get; set; }
         public virtual UrunMarka UrunMarka { get; set; }
         public int SatAnlasmaAnaId { get; set; }

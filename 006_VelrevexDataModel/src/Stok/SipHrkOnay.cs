@@ -15,7 +15,6 @@ namespace Velrevex.Data.Model.Stok
         public int? SatKurumsalId { get; set; }
         public virtual SatKurumsal SatKurumsal { get; set; }
         public double Miktar { get; set; }
-        public int? IzciId { get; set; }
         public bool Guncellenebilir { get; set; }
         public int? SipHrkTeklifId { get; set; }
         public virtual SipHrkTeklif SipHrkTeklif { get; set; }

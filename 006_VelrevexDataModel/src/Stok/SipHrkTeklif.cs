@@ -35,6 +35,7 @@ namespace Velrevex.Data.Model.Stok
         public string SevkiyatSekli { get; set; }
         public TeklifKaynak TeklifKaynak { get; set; }
         public DateTime Tarih { get; set; }
+        [NotMapped]
         public OperationResult OperationResult { get; set; }
     }
 }

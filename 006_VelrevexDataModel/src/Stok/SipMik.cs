@@ -8,7 +8,6 @@ namespace Velrevex.Data.Model.Stok
 {
     public class SipMik : BaseModel
     {
-        public int? IzciId { get; set; }
         public int? DepartmanAnaId { get; set; }
         public virtual DepartmanAna DepartmanAna { get; set; }
         public bool? KesinOnay { get; set; }
