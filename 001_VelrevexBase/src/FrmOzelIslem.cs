@@ -23,7 +23,7 @@ namespace Velrevex.Base
             OtoProformaServisi os = new OtoProformaServisi();
             // Takes the first undeleted UpgradeMail parameter as the date; if none exists, param
             // is null and this throws.
-            OnbParam param = Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParam.OnbParamKey.UpgradeMail).FirstOrDefault();
+            OnbParam param = Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParamTip.UpgradeMail).FirstOrDefault();
             var result = os.ProformaGonder(Convert.ToDateTime(param.Deger));
         }
 
@@ -37,7 +37,7 @@ namespace Velrevex.Base
         {
             OtoUpgradeServisi os = new OtoUpgradeServisi();
             // Same lookup as the proforma job; Deger is parsed with the current culture.
-            OnbParam param = Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParam.OnbParamKey.UpgradeMail).FirstOrDefault();
+            OnbParam param = Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParamTip.UpgradeMail).FirstOrDefault();
             var result = os.UpgradeMailGonder(Convert.ToDateTime(param.Deger));
         }
     }

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Velrevex.Base
 {
-    public class FrmPrintViewTaslak : BaseTanimFormOzel, IRenvivelListForm
+    public class FrmPrintViewTaslak : BaseTanimFormOzel, IRenvivelListForm, IBaseForm
     {
 
 

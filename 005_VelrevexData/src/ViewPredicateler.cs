@@ -1,6 +1,8 @@
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace Velrevex.Data
 {
@@ -45,6 +47,14 @@ namespace Velrevex.Data
         {
             return gid is Rez rez && Rez?.Id == rez.Id;
         }
+
+        /// <summary>
+        /// The reservations pre picks as editable grid rows (RezViewer), on a context of their own.
+        /// </summary>
+        public static System.Threading.Tasks.Task<IUpdateEdilirViewModelLink> GetUpdateEdilebilirViewModelStatic<T>(System.Linq.Expressions.Expression<System.Func<T, bool>> pre) where T : EnBaseModel
+        {
+            return new RezViewer().GetList<T, RezViewer>(pre);
+        }
     }
 
     public class OdaViewPredicate : RamView
@@ -70,10 +80,76 @@ namespace Velrevex.Data
         public string Durum { get; set; }
         public string ListeDurumu { get; set; }
         public int? R { get; set; }
+        public FiyatKonum FiyatKonum { get; set; }
 
         public override bool kaynakvarmi(object gid)
         {
             return gid is Oda oda && Oda?.Id == oda.Id;
+        }
+
+        /// <summary>
+        /// Prints the room rows handed in the "OdaPreTasi" parameter (the housekeeping list)
+        /// through the print form, one copy.
+        /// </summary>
+        public bool IDokumanYazdirRun(ref IRenvivelParam parametreler)
+        {
+            var vs = new VaytpeycmngSettings { Adet = 1, DataSource = parametreler.GetParam("OdaPreTasi") };
+            parametreler.PutParam("Form", EnBaseModel.IcFormAc("Vaytpeycmng", vs, ref parametreler));
+            return true;
+        }
+    }
+
+    /// <summary>
+    /// A room rack row: the room's view row with the reservation in it, its key (the room and the
+    /// reservation, compared between reads to find the rows that came, went or changed), the
+    /// payment, and the room's out-of-order, fault and room-plan marks.
+    /// </summary>
+    public class OdaViewPredicateData : OdaViewPredicate
+    {
+        public string Anahtar => Oda?.Id + ";" + RezId;
+        public Odeme Odeme { get; set; }
+        public int Id { get; set; }
+        public int? OdaId { get; set; }
+        public int? RezId { get; set; }
+        public int? OutOda { get; set; }
+        public int? ArizaOda { get; set; }
+        public int Planlama { get; set; }
+
+        /// <summary>
+        /// One row per room from the memory cache, with the reservation that holds the room on the
+        /// working date (OnburoParams.OnburoTarihi).
+        /// </summary>
+        public static List<OdaViewPredicateData> RamdenOku()
+        {
+            var gun = OnburoParams.OnburoTarihi.Date;
+            var geceler = Interface.Data.ReadRam<Geceleme>(g => g.Gun == gun && g.OdaId != null && !g.Silinmis)
+                .GroupBy(g => g.OdaId.Value).ToDictionary(g => g.Key, g => g.First());
+            return Interface.Data.ReadRam<Oda>(o => true).Select(oda =>
+            {
+                geceler.TryGetValue(oda.Id, out Geceleme gece);
+                var rez = gece?.RezId == null ? null : Interface.Data.ReadRam<Rez>(gece.RezId.Value);
+                return new OdaViewPredicateData
+                {
+                    Oda = oda,
+                    OdaId = oda.Id,
+                    Kat = Interface.Data.ReadRam<Kat>(oda.KatId ?? 0),
+                    Maid = Interface.Data.ReadRam<Maid>(oda.MaidId ?? 0),
+                    OdaKonum = Interface.Data.ReadRam<OdaKonum>(oda.OdaKonumId ?? 0),
+                    OdaTemiz = Interface.Data.ReadRam<OdaTemiz>(oda.OdaTemizId ?? 0),
+                    OdaOK = Interface.Data.ReadRam<OdaOK>(oda.OdaOkId ?? 0),
+                    OdaServis = Interface.Data.ReadRam<OdaServis>(oda.OdaServisId ?? 0),
+                    OnbReferans = Interface.Data.ReadRam<OnbReferans>(oda.OnbReferansId ?? 0),
+                    Geceleme = gece,
+                    Rez = rez,
+                    RezId = rez?.Id,
+                    Id = rez?.Id ?? 0,
+                    RezDetayEk = rez == null ? null : Interface.Data.ReadRam<RezDetayEk>(rez.Id),
+                    Acenta = Interface.Data.ReadRam<Acenta>(gece?.AcentaId ?? 0),
+                    Pansiyon = Interface.Data.ReadRam<Pansiyon>(gece?.PansiyonId ?? 0),
+                    FiyatKonum = Interface.Data.ReadRam<FiyatKonum>(gece?.FiyatKonumId ?? 0),
+                    Odeme = new Odeme()
+                };
+            }).ToList();
         }
     }
 

@@ -176,19 +176,19 @@ namespace Velrevex.DesktopUtil
         public DialogResultRenvivel MesajVer(string mesaj, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon)
         {
             DevExpress.XtraEditors.XtraMessageBox.AllowHtmlText = true;
-            return XtraMessageBox.Show(mesaj, "Velrevex Yazılım", button, icon);
+            return (DialogResultRenvivel)XtraMessageBox.Show(mesaj, "Velrevex Yazılım", (MessageBoxButtons)button, (MessageBoxIcon)icon);
         }
 
         public DialogResultRenvivel MesajVer(string mesaj, string baslik, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon)
         {
             DevExpress.XtraEditors.XtraMessageBox.AllowHtmlText = true;
-            return XtraMessageBox.Show(mesaj, baslik, button, icon);
+            return (DialogResultRenvivel)XtraMessageBox.Show(mesaj, baslik, (MessageBoxButtons)button, (MessageBoxIcon)icon);
         }
 
         public DialogResultRenvivel MesajVer(string mesaj, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon, RenvivelMessageBoxDefaultButton defbutton)
         {
             DevExpress.XtraEditors.XtraMessageBox.AllowHtmlText = true;
-            return XtraMessageBox.Show(mesaj, "Velrevex Yazılım", button, icon, defbutton);
+            return (DialogResultRenvivel)XtraMessageBox.Show(mesaj, "Velrevex Yazılım", (MessageBoxButtons)button, (MessageBoxIcon)icon, (MessageBoxDefaultButton)defbutton);
         }
 
         /// <summary>
@@ -235,7 +235,7 @@ namespace Velrevex.DesktopUtil
                     break;
             }
             
-            return XtraMessageBox.Show(args);
+            return (DialogResultRenvivel)XtraMessageBox.Show(args);
         }
         /// <summary>
         /// Renvivel Invoke.

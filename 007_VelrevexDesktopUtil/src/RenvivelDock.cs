@@ -65,7 +65,7 @@ namespace Velrevex.DesktopUtil
             var resim = (LayoutControlItem) HL.Items.FirstOrDefault(
                 s => s.GetType() == typeof(LayoutControlItem) &&
                      ((LayoutControlItem) s).Control.GetType().Name.StartsWith(
-                         "StackedChartAsy"));
+                         "StackedChartRenvivel"));
             if (resim == null)
                 return null;
             return resim.Control;

@@ -1,7 +1,6 @@
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Data.Repository;
 using Velrevex.Interface;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
@@ -22,7 +21,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Linq.Expressions;
 using Velrevex.Data.Model;
-using Velrevex.Model.Personel;
 
 namespace Velrevex.Base.Components
 {

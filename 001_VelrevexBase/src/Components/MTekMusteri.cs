@@ -11,7 +11,7 @@ using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Extensions;
 using Velrevex.Interface;
-using Velrevex.Interface.datastatic;
+using static Velrevex.Interface.datastatic;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
@@ -501,12 +501,12 @@ namespace Velrevex.Base.Components
 
                     if(firstMus.Adsoyad == musteri.Adsoyad && firstMus.DogumTarihi == musteri.DogumTarihi)
                     {
-                        OnbParam otoGR =Velrevex.Interface.Data.ReadRam<OnbParam>(x=>x.Silinmis == false && x.Parametre == OnbParamEnum.OtomatikGolden).FirstOrDefault();
+                        OnbParam otoGR =Velrevex.Interface.Data.ReadRam<OnbParam>(x=>x.Silinmis == false && x.Parametre == OnbParamTip.OtomatikGolden).FirstOrDefault();
                         if(otoGR != null)
                         {
                             if (Convert.ToBoolean(otoGR.Deger))
                             {
-                                OnbParam otoGRMin = Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParamEnum.OtomatikGoldenMin).FirstOrDefault();
+                                OnbParam otoGRMin = Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParamTip.OtomatikGoldenMin).FirstOrDefault();
 
                                 if (otoGRMin != null)
                                 {

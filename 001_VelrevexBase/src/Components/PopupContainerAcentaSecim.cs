@@ -1,5 +1,4 @@
 using Velrevex.Base.Components.UserContol;
-using Velrevex.Base.Controllers;
 using Velrevex.Data.Context;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Personel;

@@ -135,7 +135,7 @@ namespace Velrevex.Base.Components
 
             // Only a model name found in Modeller sets tip; the reflection calls below need tip to
             // be non-null.
-            if (VelrevexDbManager.staticContext.Modeller.TryGetValue(modelstring, out tip))
+            if (staticContext.Modeller.TryGetValue(modelstring, out tip))
             {
                 BindBagla();
                 UpdateBagla();

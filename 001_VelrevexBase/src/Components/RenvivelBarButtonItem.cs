@@ -255,12 +255,12 @@ namespace Velrevex.Base.Components
                     RenvivelShortcut ak = (RenvivelShortcut)mi2.Invoke(model, new object[] { });
                     if ((int)ak != 0)
                     {
-                        ItemShortcut = new BarShortcut(ak);
+                        ItemShortcut = new BarShortcut((Keys)ak);
                     }
                 }
                 else
                 {
-                    this.ItemShortcut = new BarShortcut(GenelStaticler.GetInterfaceListeAdi(mtype).ButonKisaYol);
+                    this.ItemShortcut = new BarShortcut((Keys)GenelStaticler.GetInterfaceListeAdi(mtype).ButonKisaYol);
                 }
             }
             else

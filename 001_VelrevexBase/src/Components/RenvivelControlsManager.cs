@@ -25,26 +25,17 @@ using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraDialogs;
 using Velrevex.Data.Model.Personel;
 using Velrevex.Base.Components.UserContol.PersonelUc;
-using Velrevex.Base.RepositoryItemPopupContainerPersonelSirket;
-using Velrevex.Data.Model.Ortak.Paket;
-using Velrevex.Data.Model.Ortak.OnMuhasebe;
 using DevExpress.XtraTreeList.Nodes;
-using Velrevex.Base.Components.UserContol.OnMuhasebe;
 using DevExpress.XtraUserDesigner;
 using DevExpress.Accessibility;
 using DevExpress.XtraEditors.Repository;
-using Velrevex.Base.RepositoryItemPopupContainerEditRenvivelCokluGiris;
 
-using Velrevex.Base.Components.UserContol.RezOzellik;
-using Velrevex.Base.RepositoryItemPopupContainerPersonelSehir;
-using Velrevex.Base.RepositoryItemPopupContainerAcentaSecim;
-using Velrevex.BasePanel;
 
-using Velrevex.Base.RepositoryItemPopupContainerOrtakGrupAramaSecim;
 using Velrevex.Base.Components.UserContol;
+using static Velrevex.Base.Components.RepositoryItemPopupContainerPersonelSirket;
+using static Velrevex.Base.Components.RepositoryItemPopupContainerAcentaSecim;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.UI;
-using Velrevex.Base.Components.UserContol.StokUc;
 
 namespace Velrevex.Base.Components
 {

@@ -20,7 +20,6 @@ using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Velrevex.Base.Controls.PopupControl;
 using Velrevex.DesktopUtil;
 
 namespace Velrevex.Base.Components
@@ -257,7 +256,7 @@ namespace Velrevex.Base.Components
             pControl.OwnerEdit.ClosePopup();
         }
 
-        public string secimliEditValueYukle(string[] getEditValues)
+        public string secimliEditValueYukle(params string[] getEditValues)
         {
             StringBuilder strLi = new StringBuilder();
             // This expects at least three entries. When all three are "Hepsi" the result is

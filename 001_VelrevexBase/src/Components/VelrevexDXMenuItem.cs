@@ -2,7 +2,6 @@ using Velrevex.Interface;
 using System;
 using DevExpress.XtraLayout;
 using System.Windows.Forms;
-using Velrevex.DesktopUtil.Common;
 using Velrevex.Base.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils.Menu;

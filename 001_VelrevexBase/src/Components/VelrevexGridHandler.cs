@@ -16,13 +16,11 @@ using DevExpress.XtraGrid.Views.Grid.Handler;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraScheduler;
 using DevExpress.XtraTab;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.PDKS;
 using Velrevex.DesktopUtil;
 using Velrevex.Interface;
 using System;
@@ -34,7 +32,6 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Velrevex.Base.Base.Components.UserContol;
 using Velrevex.Base.Components;
 
 
@@ -433,14 +430,14 @@ namespace Velrevex.Base.Components
                 }
                 else
                 {
-                    eskilayoutsel = ((IViewModel)gridView.GetRow(e.PrevFocusedRowHandle)).GetAnaModel();
+                    eskilayoutsel = (IHataAlici)((IViewModel)gridView.GetRow(e.PrevFocusedRowHandle)).GetAnaModel();
                 }
                 IBaseModel basemodel = ((IViewModel)gridView.GetRow(e.FocusedRowHandle)).GetAnaModel();
                 if (basemodel == null)
                 {
 
                 }
-                else basemodel.SetHataAlici((IHataAlici)gridControl.ParentForm, eskilayoutsel);
+                else basemodel.SetHataAlici((IHataAlici)gridControl.ParentForm, eskilayoutsel as IHataGosterici);
             }
         }
 

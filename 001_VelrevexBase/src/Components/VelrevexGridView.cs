@@ -3,7 +3,6 @@ using Velrevex.Data.Model;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Extensions;
 using Velrevex.Interface;
-using Velrevex.Interface.Model.Basic;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

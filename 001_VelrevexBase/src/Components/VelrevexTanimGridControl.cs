@@ -8,7 +8,6 @@ using Velrevex.Data.Model;
 using Velrevex.Data.Context;
 using Velrevex.Interface;
 using Velrevex.Base.Forms;
-using Velrevex.DesktopUtil.Common;
 using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors;

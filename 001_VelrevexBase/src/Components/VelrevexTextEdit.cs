@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using Velrevex.Interface;
-using Velrevex.DesktopUtil.Common;
 using Velrevex.Base.Forms;
 using DevExpress.XtraEditors;
 using System.Drawing;

@@ -1,4 +1,3 @@
-using Velrevex.Base.UserControls.Dinamik;
 using Velrevex.Data;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
@@ -199,13 +198,13 @@ namespace Velrevex.Base.DevTools
 
             Rez _yeniRez = new Rez(bugun, bugun.AddDays(bugundencine), bugun.AddDays(bugundencine + gecelemesay), acentano,
                  "DataBas dan Otomatik basildi " + DateTime.Now.ToLongTimeString(),
-                 DateTime.Now.ToLongTimeString(), new List<Velrevex.Data.Model.EntegrasyonlarClass.Hotel2Sejour.adlar>
+                 DateTime.Now.ToLongTimeString(), new List<Velrevex.Data.Model.Onburo.adlar>
             {
-                new Velrevex.Data.Model.EntegrasyonlarClass.Hotel2Sejour.adlar
+                new Velrevex.Data.Model.Onburo.adlar
                     { adsoyad = "DBAD1" + simdi + " DBSOYAD1", dtarihi = ilkyas },
-                new Velrevex.Data.Model.EntegrasyonlarClass.Hotel2Sejour.adlar
+                new Velrevex.Data.Model.Onburo.adlar
                     { adsoyad = "DBAD2" + simdi + " DBSOYAD2", dtarihi = ikiyas }
-            }, "", "", konumno, 1);
+            }, "", "", konumno, 1, "");
             IRenvivelParam renvivelParam = new BasitParams();
 
             _yeniRez.DefGeceleme().PansiyonId = pansiyonno;

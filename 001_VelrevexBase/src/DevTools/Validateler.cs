@@ -4,9 +4,7 @@ using Velrevex.Data.Context;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Extensions;
-using Velrevex.FonkGeneralTools;
 using Velrevex.Interface;
-using Microsoft.Build.Utilities;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -90,7 +88,7 @@ namespace Velrevex.Base.DevTools
             {
                 return;
             }
-            string ValidasyonString = _VersiyonlamaList.Where(s => s.VersiyonIslemTipi == VersiyonlamaTipi.Validasyon)?.FirstOrDefault()?.Bilgi;
+            string ValidasyonString = _VersiyonlamaList.Where(s => s.VersiyonIslemTipi == VersiyonlamaTipi.ValidasyonScript)?.FirstOrDefault()?.Bilgi;
             if (string.IsNullOrEmpty(ValidasyonString))
             {
                 ListDllVer.Add(new Data.Model.Ortak.Versiyon() { Dll = velrevexdatamodel_name, VerString = "1.0.0.0" });

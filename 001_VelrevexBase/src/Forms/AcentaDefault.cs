@@ -87,7 +87,7 @@ namespace Velrevex.Base.Forms
             {
                 // The included navigations are needed because the loop below walks Gecelemeler,
                 // GecelemeDetayEk and RezDetayEk.
-                var tekrezList = Interface.Data.ReadWrite<Rez>(r => r.Silinmis == false && r.Id == gecelemem.RezId, includePropertyList: new string[] { nameof(Rez.Gecelemeler), $"{nameof(Rez.Gecelemeler)}.GecelemeDetayEk", nameof(Rez.RezDetayEk) }).DataList;
+                var tekrezList = Interface.Data.ReadWrite<Rez>(r => r.Silinmis == false && r.Id == gecelemem.RezId, new string[] { nameof(Rez.Gecelemeler), $"{nameof(Rez.Gecelemeler)}.GecelemeDetayEk", nameof(Rez.RezDetayEk) }).DataList;
                 foreach (var item in tekrezList)
                 {
                     // Only reservations that pass IKaydetRunable are marked deleted. Deletion is a

@@ -1098,8 +1098,8 @@ namespace Velrevex.Base.Forms
                         Modellist.Remove(typeof(Mahsup));
                         Modellist.Remove(typeof(MahsupSira));
                         Modellist.Remove(typeof(MahsupKaynak));
-                        Modellist.Remove(typeof(TevkifatOran));
-                        Modellist.Remove(typeof(Tevkifat));
+                        Modellist.Remove(typeof(Data.Model.Onburo.TevkifatOran));
+                        Modellist.Remove(typeof(Data.Model.Onburo.Tevkifat));
                         Modellist.Remove(typeof(FaturaSeri));
                         Modellist.Remove(typeof(Email));
                         Modellist.Remove(typeof(RaporLogAna));
@@ -2338,7 +2338,7 @@ namespace Velrevex.Base.Forms
 
         public bool VersiyonDegismismi(Versiyonlama _gelen)
         {
-            if (_gelen.VersiyonIslemTipi != VersiyonlamaTipi.VersiyonBilgi) return false;
+            if (_gelen.VersiyonIslemTipi != VersiyonlamaTipi.DllVersiyon) return false;
 
             string velrevexdatamodel_name = System.Reflection.Assembly.GetAssembly(typeof(BaseModel)).GetName().Name;
             string velrevexdata_name = System.Reflection.Assembly.GetAssembly(typeof(VelrevexContext)).GetName().Name;

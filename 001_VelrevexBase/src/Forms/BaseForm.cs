@@ -1128,7 +1128,7 @@ namespace Velrevex.Base.Forms
                 Suggestpane.Visible = false;
             }
         }
-        public virtual void BaseRaporAc(Data.Model.Ortak.Rapor getRapor)
+        public virtual void BaseRaporAc(Velrevex.Data.Model.Ortak.Rapor getRapor)
         {
         }
 

@@ -163,7 +163,7 @@ namespace Velrevex.Base.Forms
                     var getTableKisitliInfo = typeof(VelrevexDbManager).GetMethod("GetTableKisitli");
                     var filtre = new RaporFiltre();
                     filtre.TabloAdi = _tip.Name;
-                    filtre.kisitlar.Add(new RaporFiltreKisitlar() { Propname = Gelentip, KisitValue = Gelenparam, FiltreOperator = TipFiltreOperator.Eşittir });
+                    filtre.kisitlar.Add(new RaporFiltreKisitlar() { Propname = Gelentip, KisitValue = Gelenparam, FiltreOperator = TipFiltreOperator.Esittir });
                     MethodInfo kisitlitable = getTableKisitliInfo.MakeGenericMethod(_tip);
                     var kaynak = new LinqServerModeSource();
                     kaynak.ElementType = _tip;

@@ -1,4 +1,3 @@
-using Velrevex.Base.Helper;
 using Velrevex.Data.Context;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Ortak;

@@ -1,5 +1,4 @@
-using Velrevex.Base.Forms.Partner;
-using Velrevex.Data.Context.baglanti;
+using static Velrevex.Data.Context.baglanti;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.DesktopUtil;
 using Velrevex.Interface;
@@ -16,7 +15,6 @@ using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars.Docking;
 using Velrevex.Base.DevTools.SqlFilterManagerFolder;
-using Velrevex.Base.Forms.TreeForms;
 using DevExpress.Utils.Menu;
 using Velrevex.Base.Components.UserContol;
 using DevExpress.XtraGrid.Views.Base;

@@ -8,11 +8,9 @@ using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json;
-using Velrevex.Data.Model.IfsClasses;
 using System.Data.Entity;
 using Velrevex.Data.Model.EntegrasyonlarClass.IFSMuhasebeEntegrasyon;
 using Velrevex.Data.Model.EntegrasyonlarClass.IFSMuhasebeEntegrasyon.Classes;
-using Velrevex.Data.Model.Ortak.Tools;
 using Velrevex.DesktopUtil;
 
 namespace Velrevex.Base.Forms

@@ -115,7 +115,7 @@ namespace Velrevex.Base.Forms
                             // and leaves eski null.
                             if (Tablo.Rows[j][2].ToString().Length > 0)
                             {
-                                var datas = Context.baglanti.staticbag.DataSetAl("select " + nesneadi + " from " + kolonadi2 + " where Id = " + SqlDeger(Tablo.Rows[j][2].ToString()));
+                                var datas = Velrevex.Data.Context.baglanti.staticbag.DataSetAl("select " + nesneadi + " from " + kolonadi2 + " where Id = " + SqlDeger(Tablo.Rows[j][2].ToString()));
                                 if (datas.Tables.Count > 0 && datas != null)
                                 {
                                     // The display text is the first cell of the first row, so the
@@ -125,7 +125,7 @@ namespace Velrevex.Base.Forms
                             }
                             if (Tablo.Rows[j][3].ToString().Length > 0)
                             {
-                                var datas2 = Context.baglanti.staticbag.DataSetAl("select " + nesneadi + " from " + kolonadi2 + " where Id = " + SqlDeger(Tablo.Rows[j][3].ToString()));
+                                var datas2 = Velrevex.Data.Context.baglanti.staticbag.DataSetAl("select " + nesneadi + " from " + kolonadi2 + " where Id = " + SqlDeger(Tablo.Rows[j][3].ToString()));
                                 if (datas2.Tables.Count > 0 && datas2 != null)
                                 {
                                     itenm.yeni = datas2.Tables[0].Rows[0].ItemArray[0].ToString();
@@ -195,7 +195,7 @@ namespace Velrevex.Base.Forms
                         {
                             if (Tablo.Rows[j][2].ToString().Length > 0)
                             {
-                                var datas = Context.baglanti.staticbag.DataSetAl("select " + nesneadi + " from " + kolonadi2 + " where Id = " + SqlDeger(Tablo.Rows[j][2].ToString()));
+                                var datas = Velrevex.Data.Context.baglanti.staticbag.DataSetAl("select " + nesneadi + " from " + kolonadi2 + " where Id = " + SqlDeger(Tablo.Rows[j][2].ToString()));
                                 if (datas.Tables.Count > 0 && datas != null)
                                 {
                                     itenm.eski = datas.Tables[0].Rows[0].ItemArray[0].ToString();
@@ -203,7 +203,7 @@ namespace Velrevex.Base.Forms
                             }
                             if (Tablo.Rows[j][3].ToString().Length > 0)
                             {
-                                var datas2 = Context.baglanti.staticbag.DataSetAl("select " + nesneadi + " from " + kolonadi2 + " where Id = " + SqlDeger(Tablo.Rows[j][3].ToString()));
+                                var datas2 = Velrevex.Data.Context.baglanti.staticbag.DataSetAl("select " + nesneadi + " from " + kolonadi2 + " where Id = " + SqlDeger(Tablo.Rows[j][3].ToString()));
                                 if (datas2.Tables.Count > 0 && datas2 != null)
                                 {
                                     itenm.yeni = datas2.Tables[0].Rows[0].ItemArray[0].ToString();
@@ -356,7 +356,7 @@ namespace Velrevex.Base.Forms
                             {
                                 if (Tablo.Rows[j][2].ToString().Length > 0)
                                 {
-                                    var datas = Context.baglanti.staticbag.DataSetAl("select " + nesneadi + " from " + kolonadi2 + " where Id = " + SqlDeger(Tablo.Rows[j][2].ToString()));
+                                    var datas = Velrevex.Data.Context.baglanti.staticbag.DataSetAl("select " + nesneadi + " from " + kolonadi2 + " where Id = " + SqlDeger(Tablo.Rows[j][2].ToString()));
                                     if (datas.Tables.Count > 0 && datas != null)
                                     {
                                         itenm.eski = datas.Tables[0].Rows[0].ItemArray[0].ToString();
@@ -364,7 +364,7 @@ namespace Velrevex.Base.Forms
                                 }
                                 if (Tablo.Rows[j][3].ToString().Length > 0)
                                 {
-                                    var datas2 = Context.baglanti.staticbag.DataSetAl("select " + nesneadi + " from " + kolonadi2 + " where Id = " + SqlDeger(Tablo.Rows[j][3].ToString()));
+                                    var datas2 = Velrevex.Data.Context.baglanti.staticbag.DataSetAl("select " + nesneadi + " from " + kolonadi2 + " where Id = " + SqlDeger(Tablo.Rows[j][3].ToString()));
                                     if (datas2.Tables.Count > 0 && datas2 != null)
                                     {
                                         itenm.yeni = datas2.Tables[0].Rows[0].ItemArray[0].ToString();

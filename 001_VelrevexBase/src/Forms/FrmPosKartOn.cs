@@ -1,18 +1,12 @@
 using Velrevex.Base.Components.UserContol;
-using Velrevex.Base.dao;
 using Velrevex.Data.Model;
-using Velrevex.Data.Model.DataModels;
-using Velrevex.Data.Model.Dinamik;
-using Velrevex.Data.Model.Dinamik.Views;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Ortak.Views;
 using Velrevex.Data.Model.Pos;
 using Velrevex.Data.Model.Pos.Views;
 using Velrevex.Data.Model.Services.POSServices;
-using Velrevex.DesktopUtil.Components.UserControl;
 using Velrevex.Extensions;
 using Velrevex.Interface;
-using Velrevex.Utility;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Extension;
@@ -28,7 +22,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout.HitInfo;
-using Velrevex.DesktopUtil.Components;
 using DevExpress.XtraGrid.Views.Layout;
 using System.Drawing;
 using Velrevex.Data.Model.Onburo;
@@ -103,7 +96,7 @@ namespace Velrevex.Base.Forms
 
             // Limit fields are shown only when the parameter exists and its value is not exactly
             // "False". A missing parameter hides them.
-            var param = Velrevex.Interface.Data.ReadSrv<OnbParam>(s => s.Parametre == EnOnbAppParam.PoseLimitKontrol).FirstOrDefault();
+            var param = Velrevex.Interface.Data.ReadSrv<OnbParam>(s => s.Parametre == OnbParamTip.PoseLimitKontrol).FirstOrDefault();
 
             if(param != null)
             {
@@ -269,7 +262,7 @@ namespace Velrevex.Base.Forms
             // copy on this reservation is restored, and only then does the Ikram/Odenmez check run
             // before the base insert. Reordering these steps can create duplicate cards.
             var id = Velrevex.Interface.Data.ReadSrv<PosKart>(x => x.Silinmis == false && x.KartNo == AnaModelAsFormType.KartNo
-                     && (x.Rez.Status == RezStatu.CikisYapanlar || x.Rez.Status == RezStatu.OdemeYapanlar)).ToList();
+                     && (x.Rez.Status == TipRezStatus.CikisYapanlar || x.Rez.Status == TipRezStatus.OdemeYapanlar)).ToList();
 
             var ali = Velrevex.Interface.Data.ReadSrv<PosKart>(x => x.Silinmis == true && x.KartNo == AnaModelAsFormType.KartNo && x.RezId == AnaModelAsFormType.RezId).ToList();
 

@@ -25,7 +25,7 @@ namespace Velrevex.Data.Context
         /// </summary>
         private static readonly SemaphoreSlim yuklemeSiniri = new SemaphoreSlim(10);
 
-        private readonly ConcurrentDictionary<int, T> dict = new ConcurrentDictionary<int, T>();
+        private ConcurrentDictionary<int, T> dict = new ConcurrentDictionary<int, T>();
         private readonly DataUpdataAlicilar alicilar = new DataUpdataAlicilar();
 
         /// <summary>
@@ -74,12 +74,9 @@ namespace Velrevex.Data.Context
                     var set = ctx.Set<T>().AsNoTracking();
                     if (tam || dict.IsEmpty)
                     {
-                        var hepsi = set.ToList();
-                        lock (GenelStaticler.RamDataLock)
-                        {
-                            dict.Clear();
-                            foreach (var row in hepsi) dict[row.Id] = row;
-                        }
+                        // Readers keep the old rows until the new ones replace them at once (no lock:
+                        // a reader may hold RamDataLock while it waits for this load).
+                        dict = new ConcurrentDictionary<int, T>(set.ToList().GroupBy(s => s.Id).Select(g => new KeyValuePair<int, T>(g.Key, g.First())));
                     }
                     else
                     {
@@ -87,11 +84,8 @@ namespace Velrevex.Data.Context
                         var degisen = surumler.Where(s => !dict.TryGetValue(s.Id, out T v) || v.xmin != s.xmin).Select(s => s.Id).ToList();
                         var gelen = degisen.Count == 0 ? new List<T>() : set.Where(s => degisen.Contains(s.Id)).ToList();
                         var varolan = new HashSet<int>(surumler.Select(s => s.Id));
-                        lock (GenelStaticler.RamDataLock)
-                        {
-                            foreach (var id in dict.Keys.Where(k => !varolan.Contains(k)).ToList()) dict.TryRemove(id, out _);
-                            foreach (var row in gelen) dict[row.Id] = row;
-                        }
+                        foreach (var id in dict.Keys.Where(k => !varolan.Contains(k)).ToList()) dict.TryRemove(id, out _);
+                        foreach (var row in gelen) dict[row.Id] = row;
                     }
                 }
                 SurumAyarla();
@@ -102,10 +96,12 @@ namespace Velrevex.Data.Context
             }
         }
 
+        private static long Surum(T row) => long.TryParse(row.xmin, out long x) ? x : 0;
+
         private void SurumAyarla()
         {
             LastUpdateTime = DateTime.Now;
-            long enBuyuk = dict.Values.Select(s => long.TryParse(s.xmin, out long x) ? x : 0).DefaultIfEmpty(0).Max();
+            long enBuyuk = dict.Values.Select(Surum).DefaultIfEmpty(0).Max();
             LastUpdateXmin = enBuyuk.ToString();
         }
 
@@ -143,8 +139,11 @@ namespace Velrevex.Data.Context
             if (liste.Count == 0) return;
             if (!Activator.CreateInstance<T>().GetSadeceNotify())
             {
+                // A row already held in a later version (a reload, or a later transaction's notice
+                // handled first) is not put back to an older one.
                 lock (GenelStaticler.RamDataLock)
-                    foreach (var tek in liste) dict[tek.Yeniobj.Id] = tek.Yeniobj;
+                    foreach (var tek in liste.Where(t => !dict.TryGetValue(t.Yeniobj.Id, out T eski) || Surum(eski) <= Surum(t.Yeniobj)))
+                        dict[tek.Yeniobj.Id] = tek.Yeniobj;
                 SurumAyarla();
             }
             IDataUpdateAlici[] alanlar;

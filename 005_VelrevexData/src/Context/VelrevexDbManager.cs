@@ -66,7 +66,8 @@ namespace Velrevex.Data.Context
         public Dictionary<string, Type> GetModellerOrg(MenuModul Modul, bool OrtakDahil)
         {
             List<String> ModulList = new List<string>();
-            var syonuncu = "Velrevex.Data.Model." + Modul.ToString();
+            // The front office passes ONB; its models are in Velrevex.Data.Model.Onburo.
+            var syonuncu = "Velrevex.Data.Model." + (Modul == MenuModul.ONB ? MenuModul.Onburo : Modul).ToString();
 
             ModulList.Add(syonuncu);
             if (OrtakDahil)
@@ -226,9 +227,11 @@ namespace Velrevex.Data.Context
         /// </summary>
         public void Register()
         {
+            var tablolar = new List<string>();
             foreach (var tip in staticContext.Modeller.Values)
                 if (typeof(EnBaseModel).IsAssignableFrom(tip) && !tip.IsAbstract && ((EnBaseModel)Activator.CreateInstance(tip)).GetRamde())
-                    NotifyHelper.TabloEkle(tip.Name);
+                    tablolar.Add(tip.Name);
+            NotifyHelper.TabloEkle(tablolar.ToArray());
         }
 
         public static VelrevexGenericDictionary CacheTables = new VelrevexGenericDictionary();
@@ -716,6 +719,16 @@ namespace Velrevex.Data.Context
 
 
         public static bool IsMainThread => Thread.CurrentThread.ManagedThreadId == GenelStaticler.mainThreadId;
+
+        /// <summary>
+        /// Rows of a view type built from the memory cache (the room rack's OdaViewPredicateData),
+        /// those predicate passes; empty for a type that has no such rows.
+        /// </summary>
+        public List<T> ReadListRam<T>(Expression<Func<T, bool>> predicate) where T : class
+        {
+            IEnumerable<object> satirlar = typeof(T) == typeof(OdaViewPredicateData) ? OdaViewPredicateData.RamdenOku() : new List<OdaViewPredicateData>();
+            return satirlar.Cast<T>().Where(predicate.Compile()).ToList();
+        }
 
         public List<T> GetTableListPredicate<T>(Expression<Func<T, bool>> predicate) where T : EnBaseModel
         {

@@ -8,6 +8,11 @@ namespace Velrevex.Data.Model.Crm
 {
     public class ATkpDepKlnc : BaseModelData
     {
+        /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
         public int? ATkpGrupIzinId { get; set; }
         public virtual ATkpGrupIzin ATkpGrupIzin { get; set; }
         public int? KullaniciId { get; set; }

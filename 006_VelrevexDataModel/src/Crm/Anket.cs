@@ -45,7 +45,7 @@ namespace Velrevex.Data.Model.Crm
             if (AnketTemaId == null && int.TryParse(CrmParam.GetParam(CrmParamTip.AnketAlerjenTemaIdParams), out int varsayilan)) AnketTemaId = varsayilan;
             int? tema = AnketTemaId;
             AnketSiralar.Clear();
-            foreach (var s in Velrevex.Interface.Data.ReadRam<AnketTemaDepartmanlar>(x => !x.Silinmis && x.IsActive && x.AnketTemaId == tema).OrderBy(x => x.SiraNo))
+            foreach (var s in Velrevex.Interface.Data.ReadSrv<AnketTemaDepartmanlar>(x => !x.Silinmis && x.IsActive && x.AnketTemaId == tema).OrderBy(x => x.SiraNo))
                 AnketSiralar.Add(new AnketSira { Anket = this, AnketSoruId = s.AnketSoruId, SoruSira = s.SiraNo });
         }
 
@@ -90,7 +90,7 @@ namespace Velrevex.Data.Model.Crm
         /// <summary>The next survey number: one above the highest in use.</summary>
         public int fisnoal()
         {
-            return (Velrevex.Interface.Data.ReadRam<Anket>(x => true).Select(x => x.No).Max() ?? 0) + 1;
+            return (Velrevex.Interface.Data.ReadSrv<Anket>(x => x.No != null).Select(x => x.No).Max() ?? 0) + 1;
         }
     }
 }

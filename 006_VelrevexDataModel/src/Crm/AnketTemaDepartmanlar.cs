@@ -8,6 +8,11 @@ namespace Velrevex.Data.Model.Crm
 {
     public class AnketTemaDepartmanlar : BaseModel
     {
+        /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
         public int AnketSoruId { get; set; }
         public virtual AnketSoru AnketSoru { get; set; }
         public int AnketTemaId { get; set; }

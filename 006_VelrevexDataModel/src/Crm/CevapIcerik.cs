@@ -8,6 +8,11 @@ namespace Velrevex.Data.Model.Crm
 {
     public class CevapIcerik : BaseModelData
     {
+        /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
         public int Sira { get; set; }
         public string WebImg { get; set; }
         public int? CevapId { get; set; }

@@ -8,6 +8,11 @@ namespace Velrevex.Data.Model.Crm
 {
     public class CrmPersBeg : BaseModelData
     {
+        /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
         public string Kodu { get; set; }
         public string Aciklama { get; set; }
         public bool Pasif { get; set; }

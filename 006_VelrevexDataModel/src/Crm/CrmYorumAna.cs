@@ -9,6 +9,11 @@ namespace Velrevex.Data.Model.Crm
 {
     public class CrmYorumAna : BaseModelData
     {
+        /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
         public int? OdaId { get; set; }
         public virtual Velrevex.Data.Model.Onburo.Oda Oda { get; set; }
         public int? CrmOdaId { get; set; }

@@ -8,6 +8,11 @@ namespace Velrevex.Data.Model.Crm
 {
     public class CrmYorumKaynak : BaseModelData
     {
+        /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
         public string Adi { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace Velrevex.Data.Model.Crm
         public static string IntKoduVer()
         {
             int enBuyuk = 0;
-            foreach (var kod in Velrevex.Interface.Data.ReadRam<T>(x => true).Select(x => x.Kodu))
+            foreach (var kod in (new T().GetRamde() ? Velrevex.Interface.Data.ReadRam<T>(x => true) : Velrevex.Interface.Data.ReadSrv<T>(x => true)).Select(x => x.Kodu))
                 if (int.TryParse(kod, out int n) && n > enBuyuk) enBuyuk = n;
             return (enBuyuk + 1).ToString();
         }

@@ -8,6 +8,11 @@ namespace Velrevex.Data.Model.Crm
 {
     public class RestoranAcKapat : BaseModel
     {
+        /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
         public DateTime Tarih { get; set; }
         public int RestoranBolumMasaTanimId { get; set; }
         public virtual RestoranBolumMasaTanim RestoranBolumMasaTanim { get; set; }

@@ -12,6 +12,11 @@ namespace Velrevex.Data.Model.Crm
     /// </summary>
     public partial class Rezervasyon
     {
+        /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
         public int No { get; set; }
         public DateTime? RezervasyonKayitTarihi { get; set; }
         public int? KullaniciId { get; set; }

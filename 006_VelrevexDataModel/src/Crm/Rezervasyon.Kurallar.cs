@@ -64,7 +64,7 @@ namespace Velrevex.Data.Model.Crm
             var bedava = HaktanDusmeyenMasalar();
             int restoranId = Velrevex.Interface.Data.ReadRam<RestoranBolumMasaTanim>(masaId)?.UstKirilimId ?? 0;
             int id = Id;
-            var kullanilan = Velrevex.Interface.Data.ReadRam<RezervasyonMusteri>(x => !x.Silinmis && x.RezervasyonId != id)
+            var kullanilan = Velrevex.Interface.Data.ReadSrv<RezervasyonMusteri>(x => !x.Silinmis && x.RezervasyonId != id)
                 .Select(x => new { x.MusteriId, Rezervasyon = Velrevex.Interface.Data.ReadRam<Rezervasyon>(x.RezervasyonId) })
                 .Where(x => x.Rezervasyon != null && !x.Rezervasyon.Silinmis && x.Rezervasyon.RezId == rezId && !bedava.Contains(x.Rezervasyon.RestoranBolumMasaTanimId))
                 .Where(x => sonuc.HakKullanimSekli == CrmAlacarteHakKullanimSekli.HakkiOdaXAdetOlarakKullanir || x.MusteriId == musteriId)
@@ -95,7 +95,7 @@ namespace Velrevex.Data.Model.Crm
             var musteriler = MusteriIdleri();
             var gun = RezervasyonTarih.Date;
             int id = Id;
-            bool var = Velrevex.Interface.Data.ReadRam<RezervasyonMusteri>(x => !x.Silinmis && x.RezervasyonId != id && musteriler.Contains(x.MusteriId))
+            bool var = Velrevex.Interface.Data.ReadSrv<RezervasyonMusteri>(x => !x.Silinmis && x.RezervasyonId != id && musteriler.Contains(x.MusteriId))
                 .Select(x => Velrevex.Interface.Data.ReadRam<Rezervasyon>(x.RezervasyonId))
                 .Any(x => x != null && !x.Silinmis && x.RezervasyonTarih.Date == gun);
             if (var)

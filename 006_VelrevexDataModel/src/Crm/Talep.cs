@@ -8,5 +8,10 @@ namespace Velrevex.Data.Model.Crm
 {
     public class Talep : BaseModelData
     {
+        /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
     }
 }

@@ -27,6 +27,6 @@ namespace Velrevex.Data.Model.Onburo
         public int Pax { get; set; }
         public int Child { get; set; }
         public int Free { get; set; }
-        public string Bebek { get; set; }
+        public int Bebek { get; set; }
     }
 }

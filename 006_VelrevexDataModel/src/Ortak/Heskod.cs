@@ -15,6 +15,6 @@ namespace Velrevex.Data.Model.Ortak
         public virtual Hesap KdvHesap { get; set; }
         public int? ToplamHesapId { get; set; }
         public virtual Hesap ToplamHesap { get; set; }
-        public int MahsupTipi { get; set; }
+        public OnburoMahsupTipi MahsupTipi { get; set; }
     }
 }

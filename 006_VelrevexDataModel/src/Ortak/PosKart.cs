@@ -21,7 +21,7 @@ namespace Velrevex.Data.Model.Ortak
         public virtual Velrevex.Data.Model.Onburo.Rez Rez { get; set; }
         public double? IndirimOrani { get; set; }
         public PosKartTip PosKartTip { get; set; }
-        public string LimitKontrolu { get; set; }
+        public EnumEH LimitKontrolu { get; set; }
         public double? LimitTutar { get; set; }
     }
 }

@@ -16,6 +16,7 @@ namespace Velrevex.Data.Model.Personel
         /// Navigation property to the owning staff record. It is virtual so Entity Framework can
         /// load it lazily.
         /// </summary>
+        [System.ComponentModel.DataAnnotations.Schema.ForeignKey("Id")]
         public virtual Personel Personel { get; set; }
 
         private string _Ad;

@@ -11,6 +11,11 @@ namespace Velrevex.Data.Model.Personel
     /// </summary>
     public class Parametre : BaseModel
     {
+        /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
         public class VergiDilim
         {
             public decimal VergiMatrah { get; set; }

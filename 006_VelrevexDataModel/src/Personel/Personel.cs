@@ -9,6 +9,11 @@ namespace Velrevex.Data.Model.Personel
 {
     public class Personel : BaseModel
     {
+        /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
         public int? MusteriId { get; set; }
         public virtual Velrevex.Data.Model.Ortak.Musteri Musteri { get; set; }
         public virtual ICollection<PersonelSirket> PersonelSirketler { get; set; } = new List<PersonelSirket>();

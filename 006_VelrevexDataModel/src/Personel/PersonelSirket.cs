@@ -8,6 +8,11 @@ namespace Velrevex.Data.Model.Personel
 {
     public class PersonelSirket : BaseModel
     {
+        /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
         public int Pdepkodid { get; set; }
         public int? Pcikisnedenid { get; set; }
         public int? PbelgeId { get; set; }

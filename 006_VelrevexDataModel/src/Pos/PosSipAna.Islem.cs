@@ -14,11 +14,14 @@ namespace Velrevex.Data.Model.Pos
     /// </summary>
     public partial class PosSipAna
     {
-        /// <summary>The order line the line operations act on (the form sets it; else the last live line).</summary>
+        /// <summary>
+        /// The order line the line operations act on (the form sets it; else the last live line;
+        /// with no line, an empty one on which no operation is runnable).
+        /// </summary>
         [NotMapped]
         public PosSipDetay OperationPosSipDetay
         {
-            get => _OperationPosSipDetay ?? CanliSatirlar().LastOrDefault();
+            get => _OperationPosSipDetay ?? CanliSatirlar().LastOrDefault() ?? new PosSipDetay { Silinmis = true };
             set => _OperationPosSipDetay = value;
         }
         PosSipDetay _OperationPosSipDetay;

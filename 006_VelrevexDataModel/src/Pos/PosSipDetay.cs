@@ -42,7 +42,9 @@ namespace Velrevex.Data.Model.Pos
         public int Sira { get; set; }
         [NotMapped]
         public ChangeTrackingView ChangeTrackingView { get; set; }
-        public virtual PosSatKodRecete PosSatKodRecete { get; set; }
+        /// <summary>The recipe of the line's product in its department, found for the sale (not stored).</summary>
+        [NotMapped]
+        public PosSatKodRecete PosSatKodRecete { get; set; }
 
         /// <summary>A detached copy of the line (kept as its state before an edit).</summary>
         public object Clone()

@@ -30,7 +30,10 @@ namespace Velrevex.Data.Model.Stok
         public TimeSpan AmbarTalepSaat { get; set; }
         public string FisNo { get; set; }
         public AmbarTalepAsamaTur AmbarTalepAsamaTur { get; set; }
-        public virtual AmbarTalepOnay AmbarTalepOnay { get; set; }
+        /// <summary>The approval being worked on and the one before it (working state, not stored).</summary>
+        [NotMapped]
+        public AmbarTalepOnay AmbarTalepOnay { get; set; }
+        [NotMapped]
         public Velrevex.Data.Model.Stok.AmbarTalepOnay OncekiAmbarTalepOnay { get; set; }
         public float Miktar { get; set; }
         public string Aciklama { get; set; }

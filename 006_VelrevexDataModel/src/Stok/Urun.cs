@@ -8,6 +8,11 @@ namespace Velrevex.Data.Model.Stok
 {
     public class Urun : BaseModelData
     {
+        /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
         public virtual UrunMuhasebeHesap UrunMuhasebeHesap { get; set; }
         public double? Porsiyon { get; set; }
         public ReceteHareketTipi? ReceteHareketTipi { get; set; }

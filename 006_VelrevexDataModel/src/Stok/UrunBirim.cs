@@ -8,6 +8,11 @@ namespace Velrevex.Data.Model.Stok
 {
     public class UrunBirim : BaseModelData
     {
+        /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
         public int? UrunId { get; set; }
         public virtual Urun Urun { get; set; }
         public int? BirimId { get; set; }

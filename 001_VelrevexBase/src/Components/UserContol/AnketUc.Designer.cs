@@ -21,7 +21,7 @@ using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
-using Velrevex.Interface.GenelStaticler;
+using static Velrevex.Interface.GenelStaticler;
 
 #endregion
 

@@ -25,16 +25,16 @@ namespace Velrevex.Base.Components.UserContol
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BlokajFiltre));
             this.groupBox = new DevExpress.XtraEditors.GroupControl();
-            this.chkBlokajBoz = new Velrevex.Base.Components.UserContol.CheckEditRenvivel();
-            this.chckSabit = new Velrevex.Base.Components.UserContol.CheckEditRenvivel();
-            this.btnSifirla = new Velrevex.Base.Components.UserContol.VelrevexSimpleButton();
-            this.btnFiltrele = new Velrevex.Base.Components.UserContol.VelrevexSimpleButton();
-            this.chckHayaliDahil = new Velrevex.Base.Components.UserContol.CheckEditRenvivel();
-            this.popConOzellik = new Velrevex.Base.Components.UserContol.PopupContainerEditRenvivel();
+            this.chkBlokajBoz = new Velrevex.Base.Components.CheckEditRenvivel();
+            this.chckSabit = new Velrevex.Base.Components.CheckEditRenvivel();
+            this.btnSifirla = new Velrevex.Base.Components.VelrevexSimpleButton();
+            this.btnFiltrele = new Velrevex.Base.Components.VelrevexSimpleButton();
+            this.chckHayaliDahil = new Velrevex.Base.Components.CheckEditRenvivel();
+            this.popConOzellik = new Velrevex.Base.Components.PopupContainerEditRenvivel();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.popConKat = new Velrevex.Base.Components.UserContol.PopupContainerEditRenvivel();
+            this.popConKat = new Velrevex.Base.Components.PopupContainerEditRenvivel();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            this.popConKonum = new Velrevex.Base.Components.UserContol.PopupContainerEditRenvivel();
+            this.popConKonum = new Velrevex.Base.Components.PopupContainerEditRenvivel();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             ((System.ComponentModel.ISupportInitialize)(this.groupBox)).BeginInit();
             this.groupBox.SuspendLayout();

@@ -1,4 +1,3 @@
-using Velrevex.Base.Components.Ortak;
 
 namespace Velrevex.Base.Components.UserContol
 {

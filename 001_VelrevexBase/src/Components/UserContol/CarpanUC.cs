@@ -1,4 +1,3 @@
-using Velrevex.Base.Components.Ortak;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;
@@ -8,7 +7,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
-using Velrevex.Interface.Ext;
 using System.Linq;
 
 namespace Velrevex.Base.Components.UserContol

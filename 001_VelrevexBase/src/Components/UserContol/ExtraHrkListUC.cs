@@ -1,4 +1,3 @@
-using Velrevex.Base.Components.Ortak;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.DesktopUtil;
@@ -8,7 +7,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Forms;
-using Velrevex.Interface.Ext;
 
 namespace Velrevex.Base.Components.UserContol
 {

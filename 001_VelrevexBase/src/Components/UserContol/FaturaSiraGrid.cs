@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Velrevex.Base.UI.Popup.Results;
 using Velrevex.Data.Model.Ortak;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

@@ -1,5 +1,3 @@
-using Velrevex.Base.Components.PageRez;
-using Velrevex.Base.ControllerClasses.PageFolio;
 using Velrevex.Base.DevTools;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model.Onburo;
@@ -98,10 +96,10 @@ namespace Velrevex.Base.Components.UserContol {
         string[] Gorunenleri = new string[] { "Tipi", "Durumu", "FolioBakiyeTutarRam" }; // sadece bu isimdekiler görünür olacak
 
         if (_RezId != 0) {
-          rez = Data.ReadRam<Rez>(_RezId);
+          rez = Interface.Data.ReadRam<Rez>(_RezId);
           grd.gvListe.OptionsView.ShowAutoFilterRow = false;
           // Only non-deleted folios of this reservation in the current company are listed.
-          List<Folio> folio = new List<Folio>(Data.ReadRam<Folio>(x => x.RezId == _RezId && x.SirketId == OnburoParams.Sid && x.Silinmis == false));
+          List<Folio> folio = new List<Folio>(Interface.Data.ReadRam<Folio>(x => x.RezId == _RezId && x.SirketId == OnburoParams.Sid && x.Silinmis == false));
 
           grd.Glink = new LinkIlist() { DataSource = folio, defaultislem = new DIsl(typeof(IEdit), typeof(Folio), null), mergefield = null, CiftClickGizle = true };
 
@@ -123,8 +121,8 @@ namespace Velrevex.Base.Components.UserContol {
       // callbacks arriving from other threads never touch the grid directly.
       this.BeginInvoke((MethodInvoker)(() => {
         if (_RezId != 0) {
-          rez = Data.ReadRam<Rez>(_RezId);
-          var folio = new List<Folio>(new List<Folio>(Data.ReadRam<Folio>(x => x.RezId == _RezId && x.SirketId == OnburoParams.Sid && x.Silinmis == false)));
+          rez = Interface.Data.ReadRam<Rez>(_RezId);
+          var folio = new List<Folio>(new List<Folio>(Interface.Data.ReadRam<Folio>(x => x.RezId == _RezId && x.SirketId == OnburoParams.Sid && x.Silinmis == false)));
           grd.DataSource = folio;
         }
       }));
@@ -151,7 +149,7 @@ namespace Velrevex.Base.Components.UserContol {
 
           // The transaction's folio is looked up in RAM to find its RezId. If that folio is not in
           // RAM the list is empty and nothing refreshes.
-          var FolioLst = Data.ReadRam<Folio>(x => x.Id == HrkYeni.FolioId).ToList();
+          var FolioLst = Interface.Data.ReadRam<Folio>(x => x.Id == HrkYeni.FolioId).ToList();
           if (FolioLst.Where(x => x.RezId == _RezId).Count() > 0) {
             ActionUpdate();
           }

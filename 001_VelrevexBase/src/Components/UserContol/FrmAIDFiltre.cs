@@ -1,11 +1,10 @@
 using Velrevex.Base.Forms;
-using Velrevex.Data.Context.baglanti;
+using static Velrevex.Data.Context.baglanti;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Crm.Views;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Services.CrmServices;
-using Velrevex.Data.View;
 using Velrevex.DesktopUtil;
 using Velrevex.Extensions;
 using Velrevex.Interface;

@@ -30,7 +30,7 @@ namespace Velrevex.Base.Components.UserContol
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmAIDMisafirDetay));
-            this.velrevexDataLayoutControl1 = new Velrevex.Base.VelrevexDataLayoutControl();
+            this.velrevexDataLayoutControl1 = new Velrevex.Base.Components.VelrevexDataLayoutControl();
             this.SoyadTextEdit = new DevExpress.XtraEditors.TextEdit();
             this.aIDMusteriViewBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.MisafirTuruTextEdit = new DevExpress.XtraEditors.TextEdit();

@@ -13,6 +13,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Padding = System.Windows.Forms.Padding;
 
 namespace Velrevex.Base.Components.UserContol
 {

@@ -28,13 +28,13 @@ namespace Velrevex.Base.Components.UserContol
         private void InitializeComponent()
         {
             this.LayoutControl = new DevExpress.XtraLayout.LayoutControl();
-            this.txtsifre = new Velrevex.Base.TextEditRenvivel();
-            this.cmbGiris1 = new Velrevex.Base.LookUpEditRenvivel();
+            this.txtsifre = new Velrevex.Base.Components.TextEditRenvivel();
+            this.cmbGiris1 = new Velrevex.Base.Components.LookUpEditRenvivel();
             this.GridControl = new DevExpress.XtraGrid.GridControl();
             this.GridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.btnSil = new DevExpress.XtraEditors.SimpleButton();
             this.btnKaydet = new DevExpress.XtraEditors.SimpleButton();
-            this.txtGiris1 = new Velrevex.Base.TextEditRenvivel();
+            this.txtGiris1 = new Velrevex.Base.Components.TextEditRenvivel();
             this.btnYeni = new DevExpress.XtraEditors.SimpleButton();
             this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
             this.LayoutTxtGiris1 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -44,7 +44,7 @@ namespace Velrevex.Base.Components.UserContol
             this.layoutYeni = new DevExpress.XtraLayout.LayoutControlItem();
             this.LayoutCmbGiris1 = new DevExpress.XtraLayout.LayoutControlItem();
             this.itemsifre = new DevExpress.XtraLayout.LayoutControlItem();
-            this.cbtip = new Velrevex.Base.CheckedComboBoxEditRenvivel();
+            this.cbtip = new Velrevex.Base.Components.CheckedComboBoxEditRenvivel();
             this.itemtip = new DevExpress.XtraLayout.LayoutControlItem();
             ((System.ComponentModel.ISupportInitialize)(this.LayoutControl)).BeginInit();
             this.LayoutControl.SuspendLayout();
@@ -329,7 +329,7 @@ namespace Velrevex.Base.Components.UserContol
         private DevExpress.XtraLayout.LayoutControlItem LayoutGrid;
         private DevExpress.XtraEditors.SimpleButton btnYeni;
         private DevExpress.XtraLayout.LayoutControlItem layoutYeni;
-        private Velrevex.Base.TextEditRenvivel txtsifre;
+        private Velrevex.Base.Components.TextEditRenvivel txtsifre;
         private DevExpress.XtraLayout.LayoutControlItem itemsifre;
         private CheckedComboBoxEditRenvivel cbtip;
         private DevExpress.XtraLayout.LayoutControlItem itemtip;

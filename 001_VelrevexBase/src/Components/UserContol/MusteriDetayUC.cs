@@ -1,6 +1,4 @@
 using Velrevex.Base.Components;
-using Velrevex.Base.Util;
-using Velrevex.Data.Model.Utility;
 using Velrevex.DesktopUtil;
 using DevExpress.XtraEditors;
 using System.Linq;

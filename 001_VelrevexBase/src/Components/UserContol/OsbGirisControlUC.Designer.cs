@@ -1,8 +1,3 @@
-using Velrevex.Base.Modals;
-using Velrevex.Desktop.Utility.Reps;
-using Velrevex.Interface.Forms;
-using Velrevex.Base.Modals.Ic;
-using Velrevex.Base.UserContol.Utility;
 
 namespace Velrevex.Base.Components.UserContol
 {

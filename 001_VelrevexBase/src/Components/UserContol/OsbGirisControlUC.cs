@@ -1,14 +1,9 @@
 using DevExpress.XtraEditors;
-using Velrevex.Base.Modals;
 using Velrevex.Data.Model;
-using Velrevex.Desktop.Utility.Reps;
 using Velrevex.Interface;
-using Velrevex.Interface.Forms;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Velrevex.Base.Modals.Ic;
-using Velrevex.Base.UserContol.Utility;
 using Velrevex.Data.Model.Crm;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;

@@ -7,10 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using Velrevex.Base.Components.Util;
-using Velrevex.Base.Forms.Util;
 using Velrevex.Data.Model.Personel;
-using Velrevex.DevEx.Utils;
 using Velrevex.Interface;
 using DevExpress.XtraLayout;
 

@@ -6,9 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Data.Model.Crm;
-using Velrevex.Data.Model.Hastane;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Data.Model.Uretim;
 using Velrevex.Interface;
 using DevExpress.XtraEditors.Controls;
 
@@ -30,8 +28,8 @@ namespace Velrevex.Base.Components.UserContol
 
         public DockStyleRenvivel DockRenvivel
         {
-            get { return Dock; }
-            set { Dock = value; }
+            get { return (DockStyleRenvivel)Dock; }
+            set { Dock = (DockStyle)value; }
         }
 
         public IRenvivelList dataGrid { get; set; }
@@ -210,7 +208,7 @@ namespace Velrevex.Base.Components.UserContol
                     InterfaceListeBilgileri getAllintValue = (InterfaceListeBilgileri)item.Value;
 
                     // The lookup is created only when the PlanlamaModu parameter is true.
-                    if (Convert.ToBoolean(Velrevex.Interface.Data.ReadRam<Data.Model.Ortak.OnbParam>(s => s.Parametre == Data.Model.Ortak.OnbParam.Tip.PlanlamaModu)
+                    if (Convert.ToBoolean(Velrevex.Interface.Data.ReadRam<Data.Model.Ortak.OnbParam>(s => s.Parametre == OnbParamTip.PlanlamaModu)
                         .FirstOrDefault().Deger))
                     {
                         // With several matching entries the field keeps only the last lookup

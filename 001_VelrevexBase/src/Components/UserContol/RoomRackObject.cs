@@ -1,12 +1,9 @@
-using Velrevex.Base.Components.Dialog;
-using Velrevex.Base.Yazdirma;
 using Velrevex.Data.Context;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Stok;
 using Velrevex.Interface;
-using VelreVexDesktop;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -592,12 +589,12 @@ namespace Velrevex.Base.Components.UserContol
                             RenvivelShortcut kisayol = (RenvivelShortcut)kisayolMetot.Invoke(model, new object[0]);
                             if (kisayol != 0)
                             {
-                                ItemShortcut = new BarShortcut(kisayol);
+                                ItemShortcut = new BarShortcut((Keys)kisayol);
                             }
                         }
                         else
                         {
-                            ItemShortcut = new BarShortcut(GenelStaticler.GetInterfaceListeAdi(mtype).ButonKisaYol);
+                            ItemShortcut = new BarShortcut((Keys)GenelStaticler.GetInterfaceListeAdi(mtype).ButonKisaYol);
                         }
                     }
                 }

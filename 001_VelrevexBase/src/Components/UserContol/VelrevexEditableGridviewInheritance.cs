@@ -9,7 +9,6 @@ using System.IO;
 using System.Linq;
 using Velrevex.Base.DevTools.UIServices;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Extensions.Exceptions;
 using Velrevex.Data;
 using Velrevex.Interface;
 using DevExpress.Utils;
@@ -152,10 +151,21 @@ namespace Velrevex.Base.Components.UserContol
             }
         }
 
-        public void InitNewRow(NewItemRowPosition newItemRowPosition)
+        /// <summary>
+        /// Shows the new-row line at the given place (at the top when none is given; None hides it).
+        /// </summary>
+        public void InitNewRow(NewItemRowPosition newItemRowPosition = NewItemRowPosition.Top)
         {
             GetView().OptionsView.NewItemRowPosition = newItemRowPosition;
         }
+
+        /// <summary>
+        /// The table and key column the grid's rows are written to, and the value callback; the
+        /// designers set them.
+        /// </summary>
+        public string TableName { get; set; }
+        public string TablePkFieldName { get; set; }
+        public Delegate Value_Delegate { get; set; }
 
         public void SetNullToDatasource()
         {
@@ -846,7 +856,7 @@ namespace Velrevex.Base.Components.UserContol
                 if (typeof(Y) == typeof(DepartmanAna))
                 {
                     RepositoryItemSearchLookUpEdit departmanLookup = new RepositoryItemSearchLookUpEdit();
-                    StokUIService.PrepareDepartmentAndWarehouseSearchLookups(departmanLookup, Velrevex.Data.Model.Services.StokServices.DepartmentLookupFillStyle.Departments, null);
+                    StokUIService.PrepareDepartmentAndWarehouseSearchLookups(departmanLookup, Velrevex.Data.Model.Services.StokServices.DepartmentLookupFillStyle.OnlyDepartments, null);
                     SetSearchLookupColumnEdit(departmanLookup, colName, gridView);
                     return;
                 }

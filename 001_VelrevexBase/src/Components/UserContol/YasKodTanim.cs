@@ -9,8 +9,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Velrevex.Base.DevTools;
-using Velrevex.Base.Utils;
-using Velrevex.Base.Utils.Ekstre;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;
 using Velrevex.Extensions;

@@ -10,7 +10,7 @@ using Velrevex.Base.Forms;
 using Velrevex.Base.Properties;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
-using Velrevex.Interface.GenelStaticler;
+using static Velrevex.Interface.GenelStaticler;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraDialogs;
 using DevExpress.XtraTreeList;

@@ -1,5 +1,4 @@
 using Velrevex.Interface;
-using Velrevex.Interface.ChartInterface;
 using DevExpress.XtraCharts;
 using System;
 using System.Drawing;

@@ -1,4 +1,3 @@
-using Velrevex.DesktopUtil.ChartType;
 using DevExpress.XtraCharts;
 using System.Collections.Generic;
 

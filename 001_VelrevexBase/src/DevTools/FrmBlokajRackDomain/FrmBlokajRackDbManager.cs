@@ -126,7 +126,7 @@ namespace Velrevex.Base.DevTools.FrmBlokajRackDomain
             // 1900-01-01 filter drops the NullDay row, and ordering by gun returns nights in date
             // order.
             string sqlsorgu = "select * from geceleme where silinmis=false AND gun!='1900-01-01' AND rezid=" + rezId.ToString() + " Order By gun Asc";
-            System.Data.DataSet ds = Context.baglanti.staticbag.DataSetAl(sqlsorgu);
+            System.Data.DataSet ds = Velrevex.Data.Context.baglanti.staticbag.DataSetAl(sqlsorgu);
             return ds;
         }
 

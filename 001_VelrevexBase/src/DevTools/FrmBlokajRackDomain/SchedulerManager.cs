@@ -1,10 +1,6 @@
 using Velrevex.Data;
-using Velrevex.Data.Factory;
-using Velrevex.Data.Model.Adres;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.DesktopUtil.Attributes;
-using Velrevex.DesktopUtil.EnumCastings;
 using Velrevex.Interface;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Drawing;
@@ -16,7 +12,6 @@ using System.Data;
 using System.Linq;
 using System.Runtime.InteropServices;
 using DevExpress.Utils;
-using Velrevex.Data.Enum;
 using static Velrevex.Base.DevTools.FrmBlokajRackDomain.SchedulerManager;
 
 namespace Velrevex.Base.DevTools.FrmBlokajRackDomain

@@ -46,7 +46,7 @@ namespace Velrevex.Base.DevTools.ReportCondition
 
             if (item.ilkKontrolAdi != null)
             {
-                if (item.raporFiltre.Kaynak == TipFiltreKaynak.StaticSelect &  cokluSecim!=1)
+                if (item.raporFiltre.Kaynak == TipFiltreKaynak.Enum &  cokluSecim!=1)
                 {
                   Type enumType=FiltreAlanTipiAl(item.raporFiltre.TabloAdi, item.raporFiltre.AlanAdi);
                     kaynak = kaynak.Replace(item.raporFiltre.FiltreQueryText, ayiriciKaldir+""+ tekTirnak + "" + GetIntEnumValue(enumType,ilkKontrolAdiDeger) + "" + tekTirnak + "");

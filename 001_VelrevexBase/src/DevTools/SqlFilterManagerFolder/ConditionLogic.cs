@@ -11,6 +11,13 @@ namespace Velrevex.Base.DevTools.SqlFilterManagerFolder
 		LessThanOrEqual,
 		GreaterThanOrEqual,
 		Like,
-		NotEqual
+		NotEqual,
+		// Names other screens give the same comparisons.
+		AND = Equal,
+		Or = Equal,
+		And = LessThan,
+		Not = NotEqual,
+		EqBiggerThan = GreaterThanOrEqual,
+		EqSmallerThan = LessThanOrEqual
 	}
 }

@@ -10,6 +10,13 @@ namespace Velrevex.Base.DevTools.SqlFilterManagerFolder
 		NumberType,
 		String,
 		SpecialType,
-		DateTime
+		DateTime,
+		// Names other screens give the same operand kinds.
+		Bool = BoolType,
+		Eq = BoolType,
+		Equal = NumberType,
+		Lower = NumberType,
+		Cont = String,
+		Like = String
 	}
 }

@@ -7,6 +7,8 @@ namespace Velrevex.Base.DevTools.SqlFilterManagerFolder
     {
         Start = 1,
         End,
-        Any
+        Any,
+        AllCharactor = Any,
+        Or = Any
     }
 }

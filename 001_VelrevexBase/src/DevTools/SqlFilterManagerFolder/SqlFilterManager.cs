@@ -161,7 +161,7 @@ namespace Velrevex.Base.DevTools.SqlFilterManagerFolder
             queryCondition.Add("(" + group + ")");
         }
 
-        public void SingleConditionAdd(string columnName, object value, ConditionType conditionType, ConditionLogic conditionLogic)
+        public void SingleConditionAdd(string columnName, object value, ConditionType conditionType, ConditionLogic conditionLogic = ConditionLogic.Equal)
         {
             value = (value == null) ? "" : value;
             if (value == "")

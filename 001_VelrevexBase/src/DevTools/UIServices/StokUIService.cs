@@ -1,5 +1,4 @@
 using Velrevex.Data.Model;
-using Velrevex.Data.Model.DAGLICX;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Pos;
 using Velrevex.Data.Model.Services.SatinalmaServices;
@@ -551,7 +550,7 @@ namespace Velrevex.Base.DevTools.UIServices
             lookupEdit.SearchMode = SearchMode.AutoSuggest;
             lookupEdit.PopupFilterMode = DevExpress.XtraEditors.PopupFilterMode.Contains;
 
-            lookupEdit.DataSource = Interface.Data.ReadRam<Tevkifat>(x => x.Silinmis == false);
+            lookupEdit.DataSource = Interface.Data.ReadRam<Data.Model.Onburo.Tevkifat>(x => x.Silinmis == false);
             lookupEdit.Columns.Add(new LookUpColumnInfo("Kodu", "Tevkifat Kodu"));
             lookupEdit.Columns.Add(new LookUpColumnInfo("Adi", "Tevkifat Adi"));
             lookupEdit.DisplayMember = "Adi";
@@ -610,17 +609,16 @@ namespace Velrevex.Base.DevTools.UIServices
             {
                 if (PosKartTip == Interface.PosKartTip.IkramHesabı)
                 {
-                    // Both enum sides are compared as int, because the two enums are separate
-                    // types in different namespaces.
-                    liste = Interface.Data.ReadRam<PosOdenmezIkram>(x => x.Silinmis == false && (int)x.OdenmezIkramTip == (int)Data.Model.DAGLICX.OdenmezIkramTip.İkram);
+                    // The stored kind is the PosKartTip of the card it serves.
+                    liste = Interface.Data.ReadRam<PosOdenmezIkram>(x => x.Silinmis == false && (int)x.OdenmezIkramTip == (int)Interface.PosKartTip.IkramHesabı);
                 }
                 else if (PosKartTip == Interface.PosKartTip.PersonelYiyecegi)
                 {
-                    liste = Interface.Data.ReadRam<PosOdenmezIkram>(x => x.Silinmis == false && (int)x.OdenmezIkramTip == (int)Data.Model.DAGLICX.OdenmezIkramTip.KkOdenmezYiyecek);
+                    liste = Interface.Data.ReadRam<PosOdenmezIkram>(x => x.Silinmis == false && (int)x.OdenmezIkramTip == (int)Interface.PosKartTip.PersonelYiyecegi);
                 }
                 else if (PosKartTip == Interface.PosKartTip.OdenmezHesap)
                 {
-                    liste = Interface.Data.ReadRam<PosOdenmezIkram>(x => x.Silinmis == false && (int)x.OdenmezIkramTip == (int)Data.Model.DAGLICX.OdenmezIkramTip.KkOdenmezHesap);
+                    liste = Interface.Data.ReadRam<PosOdenmezIkram>(x => x.Silinmis == false && (int)x.OdenmezIkramTip == (int)Interface.PosKartTip.OdenmezHesap);
                 }
 
             }

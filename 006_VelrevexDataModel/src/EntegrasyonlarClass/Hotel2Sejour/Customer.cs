@@ -8,7 +8,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Hotel2Sejour
     public class Customer
     {
         public string Name { get; set; }
-        public int? Age { get; set; }
+        public int Age { get; set; }
         public DateTime? BirthDate { get; set; }
         public string Nationality { get; set; }
     }

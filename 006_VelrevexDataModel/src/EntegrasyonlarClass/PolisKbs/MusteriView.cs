@@ -36,6 +36,8 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.PolisKbs
         public string Durum { get; set; }
         public bool? Afetzede { get; set; }
         public KbsReportState kbsReportState { get; set; }
+        /// <summary>The reservation's status (TipRezStatus as int), so no-shows can be left out of the check-out list.</summary>
+        public int TipRezStatus { get; set; }
         /// <summary>
         /// Check-in and check-out report states are separate and nullable, so null means no state
         /// recorded yet.

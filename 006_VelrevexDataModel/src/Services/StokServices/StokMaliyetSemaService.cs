@@ -18,7 +18,7 @@ namespace Velrevex.Data.Model.Services.StokServices
 
         public List<StokMaliyetSemaResponseView> GetStokMaliyetSema(List<StokMaliyetSemaRequestView> istekler)
         {
-            var semalar = Interface.Data.ReadRam<StokMaliyetSema>(x => !x.Silinmis);
+            var semalar = Interface.Data.ReadSrv<StokMaliyetSema>(x => !x.Silinmis);
             var sonuc = new List<StokMaliyetSemaResponseView>();
             foreach (var istek in istekler)
             {

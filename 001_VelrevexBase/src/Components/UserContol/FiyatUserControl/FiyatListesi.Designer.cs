@@ -24,7 +24,7 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl {
 		/// </summary>
 		private void InitializeComponent() {
 			this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
-			this.velrevexGridControl1 = new Velrevex.Base.VelrevexGridControl();
+			this.velrevexGridControl1 = new Velrevex.Base.Components.VelrevexGridControl();
 			((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
 			this.groupControl1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.velrevexGridControl1)).BeginInit();

@@ -436,7 +436,7 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl {
 
 		private int? RefOku() {
 			if (refvar)
-				return FiyatUserControl.FiyatForm.RateControl.onbrefid;
+				return FiyatForm.RateControl.onbrefid;
 			return null;
 		}
 

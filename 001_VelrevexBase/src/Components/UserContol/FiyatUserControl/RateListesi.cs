@@ -45,7 +45,7 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl
 
             // The Referans parameter decides whether the reference column, its lookup, position
             // and caption are set up. It is read again on every data load.
-            refvar = Convert.ToBoolean(Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbarametreEnum.Referans).FirstOrDefault().Deger);
+            refvar = Convert.ToBoolean(Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.Referans).FirstOrDefault().Deger);
             velrevexEditableGridviewInheritance1.DataSource = null;
             velrevexEditableGridviewInheritance1.RenvivelDataSource = Fiyatdatasource;
             var grid = velrevexEditableGridviewInheritance1.GetView();

@@ -34,7 +34,7 @@ namespace Velrevex.Base.Components.UserContol.PersonelUc
             this.panel1 = new System.Windows.Forms.Panel();
             this.radioBtnTum = new System.Windows.Forms.RadioButton();
             this.radioBtnCalisan = new System.Windows.Forms.RadioButton();
-            this.gridPersonelSirket = new Velrevex.Base.VelrevexGridControl();
+            this.gridPersonelSirket = new Velrevex.Base.Components.VelrevexGridControl();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridPersonelSirket)).BeginInit();
             this.SuspendLayout();

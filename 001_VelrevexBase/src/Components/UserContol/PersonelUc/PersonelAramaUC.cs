@@ -1,7 +1,5 @@
 using Velrevex.Data.Context;
 using Velrevex.Data.Model;
-using Velrevex.Data.Model.Account;
-using Velrevex.Data.Model.Framework;
 using Velrevex.Data.Model.Personel;
 using Velrevex.DesktopUtil;
 using Velrevex.Interface;

@@ -32,9 +32,9 @@ namespace Velrevex.Base.Components.UserContol.PersonelUc
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PuantajDonemUC));
-            this.txtDonem = new Velrevex.Base.VelrevexTextEdit();
-            this.btnOnceki = new Velrevex.Base.VelrevexSimpleButton();
-            this.btnSonraki = new Velrevex.Base.VelrevexSimpleButton();
+            this.txtDonem = new Velrevex.Base.Components.VelrevexTextEdit();
+            this.btnOnceki = new Velrevex.Base.Components.VelrevexSimpleButton();
+            this.btnSonraki = new Velrevex.Base.Components.VelrevexSimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.txtDonem.Properties)).BeginInit();
             this.SuspendLayout();
             this.txtDonem.EditValue = "Ocak 2020";

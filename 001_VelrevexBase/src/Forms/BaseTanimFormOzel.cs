@@ -1,0 +1,106 @@
+using System;
+using System.Threading.Tasks;
+using DevExpress.XtraLayout;
+using Velrevex.Base.Components;
+using Velrevex.Data.Model;
+using Velrevex.Interface;
+
+namespace Velrevex.Base.Forms
+{
+    /// <summary>
+    /// Base of the definition forms: a data layout control filling the form, and the reading of
+    /// the form's model. A form built with an entity calls AsenkronOku before its controls exist;
+    /// the model is read off the UI thread and put on the form when it is shown
+    /// (BaseTanimFormOzel_ShownMAnuel: AnaModel, BasedenView, DataSourceAt, OkumadanSonra).
+    /// </summary>
+    public class BaseTanimFormOzel : BaseTanimBosForm
+    {
+        public LinkIViewModel entity;
+        public VelrevexDataLayoutControl velrevexDataLayoutControl1;
+        public LayoutControlGroup layoutControlGroup1;
+        protected Task<IBaseModel> OkumaTask;
+
+        public BaseTanimFormOzel()
+        {
+            InitializeComponent();
+            Shown += BaseTanimFormOzel_Shown;
+        }
+
+        /// <summary>Binds ViewModel to the form's binding source.</summary>
+        public virtual void DataSourceAt()
+        {
+        }
+
+        /// <summary>The model class the form reads; the entity's view type when not overridden.</summary>
+        protected virtual Type GetEntityType()
+        {
+            return entity?.ViewType;
+        }
+
+        /// <summary>Navigation properties read with the model.</summary>
+        protected virtual string[] GetIncler()
+        {
+            return Incler;
+        }
+
+        /// <summary>Runs after the model is on the form.</summary>
+        protected virtual void OkumadanSonra()
+        {
+        }
+
+        public void baseentityoku2<T>(LinkIViewModel entity) where T : BaseModel
+        {
+            baseentityoku2<T>(entity, GetIncler());
+        }
+
+        /// <summary>Starts reading the model of entity; BaseTanimFormOzel_ShownMAnuel puts it on the form.</summary>
+        public void AsenkronOku()
+        {
+            Type tip = GetEntityType();
+            string[] incler = GetIncler();
+            LinkIViewModel okunan = entity;
+            OkumaTask = Task.Run(() => (IBaseModel)GenelStaticler.RenvivelData.CreateModel(tip, okunan, incler));
+        }
+
+        private async void BaseTanimFormOzel_Shown(object sender, EventArgs e)
+        {
+            ShownTask = BaseTanimFormOzel_ShownMAnuel(sender, e);
+            await ShownTask;
+        }
+
+        public async Task BaseTanimFormOzel_ShownMAnuel(object sender, EventArgs e)
+        {
+            if (OkumaTask == null) return;
+            var okunan = OkumaTask;
+            OkumaTask = null;
+            baseentity = (BaseModel)await okunan;
+            AnaModel = baseentity;
+            BasedenView();
+            DataSourceAt();
+            OkumadanSonra();
+        }
+
+        private void InitializeComponent()
+        {
+            velrevexDataLayoutControl1 = new VelrevexDataLayoutControl();
+            layoutControlGroup1 = new LayoutControlGroup();
+            ((System.ComponentModel.ISupportInitialize)(velrevexDataLayoutControl1)).BeginInit();
+            velrevexDataLayoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(layoutControlGroup1)).BeginInit();
+            SuspendLayout();
+            velrevexDataLayoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            velrevexDataLayoutControl1.Name = "velrevexDataLayoutControl1";
+            velrevexDataLayoutControl1.Root = layoutControlGroup1;
+            layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            layoutControlGroup1.GroupBordersVisible = false;
+            layoutControlGroup1.Name = "Root";
+            layoutControlGroup1.TextVisible = false;
+            Controls.Add(velrevexDataLayoutControl1);
+            Controls.SetChildIndex(velrevexDataLayoutControl1, 0);
+            ((System.ComponentModel.ISupportInitialize)(velrevexDataLayoutControl1)).EndInit();
+            velrevexDataLayoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(layoutControlGroup1)).EndInit();
+            ResumeLayout(false);
+        }
+    }
+}
