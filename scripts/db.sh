@@ -19,6 +19,7 @@ case "${1:-start}" in
       as_pg "$bin/pg_ctl" -D "$data" -l "$data/log" -w \
         -o "-p $port -h 127.0.0.1 -k /tmp -c max_connections=200" start >/dev/null
     fi
+    export PGOPTIONS="-c client_min_messages=warning"
     psql="psql -h 127.0.0.1 -p $port -U postgres -v ON_ERROR_STOP=1 -q"
     $psql -d postgres -c "DROP DATABASE IF EXISTS $db" -c "CREATE DATABASE $db"
     for f in "$top"/db/*.sql; do [ -e "$f" ] && $psql -d "$db" -f "$f"; done

@@ -706,9 +706,10 @@ public class Manager
         {
             var p = ReadConnectionParamsFromFile();
             string ssl = p.SSL ? " SSLMode = Require; " : "";
-            // The password is stored encrypted in the config file and decrypted here. With SSL,
+            // The password is stored encrypted in the config file (with the key BaglantiEtc reads the
+            // same file with) and decrypted here. With SSL,
             // the mode is set to Require and a client certificate callback is attached below.
-            con = new NpgsqlConnection($"Server={p.Server};Username={p.Username};Port={p.Port};Password={p.Password.MD5Decrypt("YOUR_DECRYPTION_KEY")};Database={p.Database};ApplicationName=Export Service;KeepAlive=1;{ssl}");
+            con = new NpgsqlConnection($"Server={p.Server};Username={p.Username};Port={p.Port};Password={StringHelper.MD5Decrypt(p.Password, "sifre")};Database={p.Database};ApplicationName=Export Service;KeepAlive=1;{ssl}");
 
             if (p.SSL)
                 con.ProvideClientCertificatesCallback += staticContext.LoadRenvivelSSL;
@@ -720,7 +721,7 @@ public class Manager
         /// </summary>
         private static BaglantiAyarlar ReadConnectionParamsFromFile()
         {
-            string myfile = @"C:\etc\asyaconnection.cfg";
+            string myfile = Environment.GetEnvironmentVariable("ASYACONNECTIONCFG") ?? @"C:\etc\asyaconnection.cfg";
             BaglantiAyarlar baglantiAyarlari = null;
             if (File.Exists(myfile))
             {

@@ -18,6 +18,9 @@ using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 
 namespace Velrevex.Muhasebe
 {
+    using Data = Velrevex.Interface.Data;
+    using OnbParams = Velrevex.Interface.OnbParamTip;
+
     public class Fatura2XBis
     {
         public Fatura2XBis()

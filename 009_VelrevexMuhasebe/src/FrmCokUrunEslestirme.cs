@@ -2,7 +2,6 @@ using Velrevex.Base.Components;
 using Velrevex.Base.Components.UserContol;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model.Muhasebe;
-using Velrevex.Data.Model.Report;
 using Velrevex.Data.Model.Services.MuhasebeServices;
 using Velrevex.Data.Model.Services.OrtakServices;
 using Velrevex.Data.Model.Services.OrtakServices.EFaturaViews;
@@ -14,7 +13,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using MuhasebeVelrevex.Ayarlar.Muhasebe.Ayarlar.FaturaMuhasebeAyarlari;
 
 using System;
 using System.Collections.Generic;
@@ -753,12 +751,12 @@ namespace Velrevex.Muhasebe
                 // a per-line save wrote rows, and closes either way. Any other result shows the
                 // error and leaves the form open so the user can retry.
                 var result = _MuhasebeUOW.Complete();
-                if (result.UOWCommitResult == UOWCommitResult.Added)
+                if (result.UOWCommitResult == UOWCommitResult.True)
                 {
                     MuhasebeUIService.BilgiMesajiVer(result.UOWCommitResultMessage);
                     this.Close();
                 }
-                else if (result.UOWCommitResult == UOWCommitResult.NoRowAffected)
+                else if (result.UOWCommitResult == UOWCommitResult.NoChange)
                 {
                     if (kaydetkontrol)
                         MuhasebeUIService.BilgiMesajiVer("Kaydetme İşlemi Başarılı");
@@ -809,7 +807,7 @@ namespace Velrevex.Muhasebe
             }
             else
             {
-                AnaForm.HataMessageGoster("Ürün Ekle/Güncelle Sadece Ürün Eşleştirmede Yapılabilir...");
+                MuhasebeUIService.HataMesajiVer("Ürün Ekle/Güncelle Sadece Ürün Eşleştirmede Yapılabilir...");
 
             }
 

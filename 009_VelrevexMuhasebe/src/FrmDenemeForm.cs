@@ -2,24 +2,14 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Velrevex.Data.Model.ENUMS;
 using Velrevex.Base.Forms;
-using Velrevex.Base.Data;
 using Velrevex.Data.Model.Muhasebe;
 using Velrevex.Data.Model.Services.MuhasebeServices;
-using Muhasebe.Tools;
 using Velrevex.Data.Model;
-using Velrevex.DesktopUtil.Gui.GuiStandard;
 using Velrevex.Data.Model.Stok;
-using Velrevex.Interface.UserModel;
 using Velrevex.Interface;
 using System.Data.Entity;
-using Velrevex.Data.Model.CARI;
 using DevExpress.XtraBars.Docking;
-using static Velrevex.DesktopUtil.Gui.GuiSafety.MesajKutusuYardimcisi;
-using Velrevex.Data.Model.Services.StokServices.hepsiburada;
-using Velrevex.Data.Model.Code;
-using Velrevex.Data.Model.Secenekler;
 namespace Velrevex.Muhasebe
 {
     public class FrmDenemeForm : BaseTanimFormOzel, IEditForm

@@ -4,10 +4,10 @@ using System.Data.Entity;
 using System.Diagnostics;
 using System.Linq;
 using Velrevex.Base.Forms;
-using Velrevex.Data.Model.RenvivelEntities;
 using Velrevex.Data.Model.Services.MuhasebeServices;
 using Velrevex.Data.Model.Services.OrtakServices.EFaturaViews;
 using Velrevex.Interface;
+using Velrevex.Data.Model.Stok;
 
 namespace Velrevex.Muhasebe
 {
@@ -119,7 +119,7 @@ namespace Velrevex.Muhasebe
                         var tagx = mtService.FaturaUrunEslestirmeService.GetEFatTagWithUrunAndHesap(tag.Id,false,dbContext as IRenvivelDBContext);
                         tagx.Silinmis = true;
                         var res = mtService.Complete();
-                        if (res.UOWCommitResult == Data.Model.Services.SatinalmaServices.UOWCommitResult.Success)
+                        if (res.UOWCommitResult == Data.Model.Services.SatinalmaServices.UOWCommitResult.True)
                             MuhasebeUIService.BilgiMesajiVer(res.UOWCommitResultMessage);
                         else
                             MuhasebeUIService.HataMesajiVer(res.UOWCommitResultMessage);
@@ -268,7 +268,7 @@ namespace Velrevex.Muhasebe
             } 
             // Saves the rows added in ValidateRow and the edits to loaded rows in a single commit.
             var result=_MuhasebeUOW.Complete(_renvivelDBContext as IRenvivelDBContext);
-            if (result.UOWCommitResult == Data.Model.Services.SatinalmaServices.UOWCommitResult.Success)
+            if (result.UOWCommitResult == Data.Model.Services.SatinalmaServices.UOWCommitResult.True)
                 MuhasebeUIService.BilgiMesajiVer(result.UOWCommitResultMessage);
             else
                 MuhasebeUIService.HataMesajiVer(result.UOWCommitResultMessage);

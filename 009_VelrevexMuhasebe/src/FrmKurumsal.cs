@@ -3,26 +3,15 @@ using System.Windows.Forms;
 using Velrevex.Base.Forms;
 using Velrevex.Interface;
 using Velrevex.Data.Model;
-using Velrevex.Tanimlar;
 using DevExpress.XtraGrid.Columns;
-using Velrevex.Data.Connect;
-using MerkezRepository;
-using MerkezEntity;
 using DevExpress.XtraEditors;
-using Velrevex.Add;
 using Velrevex.Base.Components.UserContol;
-using MerkezData;
-using MerkezInterface;
 using Velrevex.DesktopUtil;
-using Velrevex.Data.Model.Paralar;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Sistem;
 using Velrevex.Data.Model.Services.OrtakServices;
 using Velrevex.Data.Model.Services.OrtakServices.EFaturaViews;
 using Velrevex.Interface;
-using Velrevex.Navigation;
 using Velrevex.Base.Forms;
-using Velrevex.Interface.Model.IMuhasebe;
 
 namespace Velrevex.Muhasebe
 {

@@ -226,7 +226,7 @@ namespace Velrevex.Muhasebe
             // urunAramaUC1
             // 
             this.urunAramaUC1._sorguId = 0;
-            this.urunAramaUC1._SorguTipi = Velrevex.Data.Model.Services.MuhasebeServices.FaturaUrunEslestirmeService.SorguUrunTipi.Urun;
+            this.urunAramaUC1._SorguTipi = Velrevex.Data.Model.Services.MuhasebeServices.FaturaUrunEslestirmeService.SorguUrunTipi.Envanter;
             this.urunAramaUC1.Location = new System.Drawing.Point(2, 2);
             this.urunAramaUC1.Name = "urunAramaUC1";
             this.urunAramaUC1.Size = new System.Drawing.Size(347, 111);

@@ -18,7 +18,6 @@ using Velrevex.Base;
 using Velrevex.Base.Components;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Muhasebe;
-using Velrevex.Data.Model.Services.CariServices;
 using Velrevex.Data.Model.Services.MuhasebeServices;
 using Velrevex.Interface;
 using Velrevex.Data.Model.Services.OrtakServices.EFaturaViews;
@@ -240,12 +239,12 @@ namespace Velrevex.Muhasebe
             // Only a successful commit closes the dialog; AlreadyExist and other failures leave it
             // open so the user can change the choice.
             res = _MuhasebeUOW.Complete();
-            if (res.UOWCommitResult == UOWCommitResult.OK)
+            if (res.UOWCommitResult == UOWCommitResult.True)
             {
                 MuhasebeUIService.BilgiMesajiVer(res.UOWCommitResultMessage);
                 Close();
             }
-            else if (res.UOWCommitResult == UOWCommitResult.AlreadyExist)
+            else if (res.UOWCommitResult == UOWCommitResult.NoChange)
             {
                 MuhasebeUIService.BilgiMesajiVer("Ürün veya Hesap İle Alakalı Daha Önce Kayıt Girilmiş");
                 
@@ -397,7 +396,7 @@ namespace Velrevex.Muhasebe
 
                         lkpUrun.Properties.DisplayMember = "Adi";
                         lkpUrun.Properties.ValueMember = "Id";
-                        lkpUrun.Properties.DataSource = _MuhasebeUOW.FaturaUrunEslestirmeService.GetUruns(urun.Envanter.Id, FaturaUrunEslestirmeService.SorguUrunTipi.Urun);
+                        lkpUrun.Properties.DataSource = _MuhasebeUOW.FaturaUrunEslestirmeService.GetUruns(urun.Envanter.Id, FaturaUrunEslestirmeService.SorguUrunTipi.Envanter);
                         lkpUrun.EditValue = (AnaModel as EFaturaTag).UrunId;
 
                         MuhasebeUIService.LookUpKolonGizle(urunAramaUc.Controls.Find("lkpEnvanter", true).FirstOrDefault() as Velrevex.Base.Components.LookUpEditRenvivel, new string[] { "Adi" });
@@ -428,7 +427,7 @@ namespace Velrevex.Muhasebe
         /// </summary>
         private void FrmTekUrunEslestir_EditValueChanged(object sender, EventArgs e)
         {
-            var urunler = _MuhasebeUOW.FaturaUrunEslestirmeService.GetUruns(urunAramaUc._sorguId, FaturaUrunEslestirmeService.SorguUrunTipi.Urun);
+            var urunler = _MuhasebeUOW.FaturaUrunEslestirmeService.GetUruns(urunAramaUc._sorguId, FaturaUrunEslestirmeService.SorguUrunTipi.Envanter);
 
             lkpUrun.Properties.DataSource = null;
             lkpUrun.Properties.DataSource = urunler;

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Base.Components;
-using Velrevex.Base.DesingPatterns;
-using Velrevex.Base.Tools;
 using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using Velrevex.Data.Model.EntegrasyonlarClass.IFSMuhasebeEntegrasyon;
-using Velrevex.Data.Model.Fatura;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using DevExpress.XtraEditors.Controls;
@@ -16,6 +13,7 @@ using DevExpress.XtraEditors.Repository;
 namespace Velrevex.Muhasebe
 {
     using Data = Velrevex.Interface.Data;
+    using EnParametre = Velrevex.Interface.OnbParamTip;
 
     public class MuhasebeUIService
     {
@@ -76,7 +74,7 @@ namespace Velrevex.Muhasebe
         /// <summary>
         /// Same as the editor overload for a repository item, without a refresh.
         /// </summary>
-        public static void LookUpKolonGizle(RepositoryItemLookUpEditRenvivel lookUpEdit, string[] kolonAdlari)
+        public static void LookUpKolonGizle(RepositoryItemLookUpEditRenvivel lookUpEdit, params string[] kolonAdlari)
         {
             lookUpEdit.ForceInitialize();
             lookUpEdit.PopulateColumns();

@@ -8,7 +8,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Velrevex.Interface.datastatic;
+using static Velrevex.Interface.datastatic;
 using Velrevex.DesktopUtil;
 using System.Data;
 using Velrevex.IoC;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Base.Components.UserContol;
-using Velrevex.Base.Components.Utility;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;

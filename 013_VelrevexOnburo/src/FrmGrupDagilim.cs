@@ -17,6 +17,7 @@ using System.Windows.Forms;
 
 namespace Velrevex.Onburo
 {
+    using Data = Velrevex.Interface.Data;
     public partial class FrmGrupDagilim : BaseForm
     {
         public FrmGrupDagilim(DateTime baslangic, DateTime bitis, string gelenKonum, int rez, DataTable table)

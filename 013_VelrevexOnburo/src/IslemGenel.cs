@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors.ButtonPanel;
-using Velrevex.Data.Model.Rezervasyon;
 using Velrevex.Pos;
 using DevExpress.XtraGrid.Views.Base;
 using Velrevex.Data.Model;

@@ -8,7 +8,6 @@ using Velrevex.Data.Model.EntegrasyonlarClass.PolisKbs;
 using Newtonsoft.Json;
 using System.Windows.Forms;
 using Ninject.Activation;
-using Velrevex.Base.DevTools.KbsManagerFolder;
 using Velrevex.Data.Model.EntegrasyonlarClass.JandarmaKbs.Inhouse;
 using Velrevex.Data.Model.EntegrasyonlarClass.JandarmaKbs.CheckOut;
 using Velrevex.Data.Model.Onburo;

@@ -7,6 +7,7 @@ using System.Linq;
 
 namespace Velrevex.Onburo
 {
+    using Data = Velrevex.Interface.Data;
     public class FaturaSeriTanim : BaseTanimFormOzel, IEditForm
     {
         /// <summary>

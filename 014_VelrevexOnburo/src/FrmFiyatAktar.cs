@@ -16,6 +16,7 @@ using Newtonsoft.Json;
 
 namespace Velrevex.Onburo
 {
+    using Data = Velrevex.Interface.Data;
     public class FrmFiyatAktar:BaseForm
     {
         List<RateAcenta> _rateAcentas;

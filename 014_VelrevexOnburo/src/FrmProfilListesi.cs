@@ -6,7 +6,6 @@ using Velrevex.Data.Context;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.DesktopUtil;
-using Velrevex.DesktopUtil.Filters;
 using Velrevex.Interface;
 using DevExpress.XtraEditors.Mask;
 using System;

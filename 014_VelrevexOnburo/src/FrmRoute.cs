@@ -13,6 +13,7 @@ using static Velrevex.Base.Components.RepositoryItemPopupContainerEditRenvivel;
 
 namespace Velrevex.Onburo
 {
+    using Data = Velrevex.Interface.Data;
     public partial class FrmRoute : BaseTanimFormOzel, IRenvivelListForm
     {
         Folio getFolio = null;

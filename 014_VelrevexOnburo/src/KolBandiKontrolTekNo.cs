@@ -1,6 +1,6 @@
 using Velrevex.Base.Components;
 using Velrevex.Base.Forms;
-using Velrevex.Data.Context.baglanti;
+using static Velrevex.Data.Context.baglanti;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.DesktopUtil;
 using Velrevex.Interface;

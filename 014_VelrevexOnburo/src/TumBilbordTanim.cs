@@ -1,9 +1,4 @@
-using Velrevex.Base.Controls;
-using Velrevex.Base.Core;
-using Velrevex.Base.Data;
 using Velrevex.Base.Forms;
-using Velrevex.Base.Global.Data;
-using Velrevex.Base.Helpers;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;

@@ -5,7 +5,6 @@ using Velrevex.Base.Forms;
 using Velrevex.Data;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;
-using Velrevex.Onburo.Cashier;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;

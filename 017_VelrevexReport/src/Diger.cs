@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Velrevex.Base.Components;
 using System.Linq.Expressions;
+using Velrevex.Data.Model;
 using Velrevex.Data.Model.Ortak;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Data.Linq;
@@ -148,7 +149,7 @@ namespace Velrevex.Report
         /// control, or "_son" for the last. For example, id 7 and field "Tarih" with ilkmi true
         /// give "$7Tarih_ilk".
         /// </summary>
-        public static string FiltreScriptAdi(int id, string alan, FiltreIsimTipi tip, bool doşşehli,bool ilkmi)
+        public static string FiltreScriptAdi(int id, string alan, FiltreIsimTipi tip, bool doşşehli,bool ilkmi = true)
         {
             string alanadi = "$" + id.ToString() + alan;
             if (ilkmi)
@@ -300,7 +301,7 @@ namespace Velrevex.Report
             Kaynak = Gelen.Kaynak;
             switch (Gelen.Kaynak)
             {
-                case TipFiltreKaynak.TabloListOku:
+                case TipFiltreKaynak.Tablo:
                     {
                         #region Sql den Oku
                         // With no table name, no items are added, and both lists stay empty.
@@ -334,7 +335,7 @@ namespace Velrevex.Report
                         #endregion
                     }
                     break;
-                case TipFiltreKaynak.EnumAttributedenalan:
+                case TipFiltreKaynak.Enum:
                     {
                         Type tip = Diger.FiltreAlanTipiAl(Gelen.TabloAdi, Gelen.AlanAdi);
                         if (tip != null)
@@ -351,7 +352,7 @@ namespace Velrevex.Report
                         }
                     }
                     break;
-                case TipFiltreKaynak.RaporManuelVeriKodContainsDeger:
+                case TipFiltreKaynak.Manual:
                     {
                         // The manual list is read from a stored JSON record. Its Veri keys are the
                         // codes that go into comboIdList, and its values are the texts shown.
@@ -381,7 +382,7 @@ namespace Velrevex.Report
         /// </summary>
         public string IlkDegerAl()
         {
-            if (Kaynak == TipFiltreKaynak.EnumAttributedenalan || (Kaynak == TipFiltreKaynak.RaporManuelVeriKodContainsDeger) || fieldName.Trim() == "Id")
+            if (Kaynak == TipFiltreKaynak.Enum || (Kaynak == TipFiltreKaynak.Manual) || fieldName.Trim() == "Id")
                 return comboIdList[ilkKontrol.SelectedIndex].ToString();
             var setIlk = ilkKontrol.Text != null ? ilkKontrol.Text.Split('\t') : null;
             if (setIlk == null) return "";
@@ -395,7 +396,7 @@ namespace Velrevex.Report
 
         public string SonDegerAl()
         {
-            if ((fieldName.Trim() == "Id") || Kaynak == TipFiltreKaynak.EnumAttributedenalan || Kaynak == TipFiltreKaynak.RaporManuelVeriKodContainsDeger)
+            if ((fieldName.Trim() == "Id") || Kaynak == TipFiltreKaynak.Enum || Kaynak == TipFiltreKaynak.Manual)
                 return comboIdList[sonKontrol.SelectedIndex].ToString();
             var setSon = sonKontrol.Text != null ? sonKontrol.Text.Split('\t') : null;
             if (setSon == null) return "";
@@ -431,7 +432,7 @@ namespace Velrevex.Report
             Kaynak = Gelen.Kaynak;
             switch (Gelen.Kaynak)
             {
-                case TipFiltreKaynak.TabloListOku:
+                case TipFiltreKaynak.Tablo:
                     {
                         #region Sql den Oku
                         if (Gelen.TabloAdi != null && Gelen.TabloAdi.Trim().Length > 0)
@@ -455,7 +456,7 @@ namespace Velrevex.Report
                         #endregion
                     }
                     break;
-                case TipFiltreKaynak.EnumAttributedenalan:
+                case TipFiltreKaynak.Enum:
                     {
                         Type tip = Diger.FiltreAlanTipiAl(Gelen.TabloAdi, Gelen.AlanAdi);
                         if (tip != null)
@@ -469,7 +470,7 @@ namespace Velrevex.Report
                         }
                     }
                     break;
-                case TipFiltreKaynak.RaporManuelVeriKodContainsDeger:
+                case TipFiltreKaynak.Manual:
                     {
                         var nesne = Diger.Obj2Deserialize<RaporManuelDeger>(Velrevex.Interface.Data.ReadRam<RaporManuelVeri>(s => s.Kodu == Gelen.RaporManuelVeriKodu).FirstOrDefault()?.Deger) as RaporManuelDeger;
                         foreach (var item in nesne.Veri)
@@ -505,7 +506,7 @@ namespace Velrevex.Report
         public object IlkDegerAl(MemFiltreler gel)
         {
             RaporFiltre Gelen = gel.raporFiltre;
-            if(Gelen.Kaynak == TipFiltreKaynak.RaporManuelVeriKodContainsDeger)
+            if(Gelen.Kaynak == TipFiltreKaynak.Manual)
             {
                 return ilkKontrol.SeciliListeManuel(comboIdList);
             }
@@ -566,7 +567,7 @@ namespace Velrevex.Report
 
         public object EditValueAl()
         {   
-            return ((DateTime)ilkKontrol.EditValue).ToDateStringFormat("dd-MM-yyyy");
+            return ((DateTime)ilkKontrol.EditValue).ToString("dd-MM-yyyy");
         }
 
         /// <summary>

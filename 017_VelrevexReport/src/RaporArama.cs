@@ -3,7 +3,6 @@ using Velrevex.Base.Forms;
 using Velrevex.Base.Properties;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
-using Velrevex.Interface.Find.FindWindow;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
@@ -21,6 +20,8 @@ using System.Windows.Forms;
 
 namespace Velrevex.Report
 {
+    using Params = Velrevex.Interface.OnbParamTip;
+
     using Data = Velrevex.Interface.Data;
 
     /// <summary>

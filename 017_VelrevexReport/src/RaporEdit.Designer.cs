@@ -1,4 +1,3 @@
-using Velrevex.Data.Model.Enuemerations;
 using Velrevex.Data.Model.Ortak;
 
 namespace Velrevex.Report

@@ -1,7 +1,5 @@
 using Velrevex.Base.Forms;
 using Velrevex.Data.Context;
-using Velrevex.Data.Model.Enuemerations;
-using Velrevex.Data.Model.Giris;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using DevExpress.XtraEditors;

@@ -9,10 +9,8 @@ using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Context;
 using System.Data.SqlClient;
 using System.Data;
-using Velrevex.Data.Model.CustomResult;
 using Velrevex.Extensions;
 using Velrevex.DesktopUtil;
-using Velrevex.Data.Utils.Query;
 using Velrevex.Data;
 
 namespace Velrevex.Report

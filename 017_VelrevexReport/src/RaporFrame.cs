@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Velrevex.Base.Components;
 using Velrevex.Base.Components.UserContol;
 using Velrevex.Base.DevTools;
+using Velrevex.Base.DevTools.ReportCondition;
 using Velrevex.Data;
 using Velrevex.Data.Context;
 using Velrevex.Data.Model.Onburo;
@@ -33,7 +34,6 @@ namespace Velrevex.Report
         private List<RaporSqlDizayn> Dzn;
         public XtraTabControl Gxtab;
         int AlinacakRaporId = 2;
-        private RaporGoster raporgoster;
         private int SeciliDizayn = 0;
         public string dizaynadi = "";
 
@@ -63,7 +63,7 @@ namespace Velrevex.Report
         {
             onbRefVar = EnumValues.GetParam<bool>(OnbParamTip.Referans);
             onbTarih = EnumValues.GetParam<DateTime>(OnbParamTip.Tarih);
-            OnbParam onb = Interface.Data.ReadRam<OnbParam>(s => s.Parametre == (int)OnbParamTip.ReferansNereden).FirstOrDefault();
+            OnbParam onb = Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.ReferansNereden).FirstOrDefault();
             if (onb!=null)
             {
                 switch (onb.Deger)
@@ -270,7 +270,7 @@ namespace Velrevex.Report
                                 // when that value is missing or not positive, it falls back to the
                                 // first of EUR, USD, TL or TRY that belongs to the online-rate
                                 // bank and has not been used yet.
-                                secdefault = Convert.ToInt32(Interface.Data.ReadRam<OnbParam>(o => o.Parametre == (int)OnbParamTip.Doviz_ParaBirimi).FirstOrDefault()?.Deger);
+                                secdefault = Convert.ToInt32(Interface.Data.ReadRam<OnbParam>(o => o.Parametre == OnbParamTip.Doviz_ParaBirimi).FirstOrDefault()?.Deger);
                                 if (secdefault <= 0)
                                 {
                                     var w = Interface.Data.ReadRam<Doviz>(s => new List<string> { "EUR", "USD", "TL", "TRY" }.Contains(s.MbKodu) && eklenendoviz.Contains(s.MbKodu) == false && s.BankaId == merbak).FirstOrDefault();
@@ -337,7 +337,7 @@ namespace Velrevex.Report
                         inx = i;
 
                         if (Flt[i].cascadeler != null && Flt[i].cascadeler.Count > 0)
-                            (reportComboBoxCoklu.ilkKontrol as ComboBoxEditRenvivel).EditValueChanged += (sender, e) => Rcb_EditValueChanged(sender, e, inx);
+                            reportComboBoxCoklu.ilkKontrol.EditValueChanged += (sender, e) => Rcb_EditValueChanged(sender, e, inx);
                         break;
 
                     case "DateTime":

@@ -17,7 +17,7 @@ using System.Windows.Forms;
 
 namespace Velrevex.Report
 {
-	public class Raporlar : BaseForm , IDataUpdateAlici
+	public partial class Raporlar : BaseForm , IDataUpdateAlici
     {
         private DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit repBtn;
         private Panel panel2;

@@ -99,7 +99,7 @@ namespace Velrevex.Report
                 Kaynak = Gelen.Kaynak;
                 switch (Gelen.Kaynak)
                 {
-                    case TipFiltreKaynak.Table:
+                    case TipFiltreKaynak.Tablo:
                         if (Gelen.TabloAdi != null && Gelen.TabloAdi.Trim().Length > 0)
                         {
                             dt = Diger.DataCek(gel.raporFiltre);
@@ -127,7 +127,7 @@ namespace Velrevex.Report
                             ilkKontrol.Properties.Columns["Key"].Caption = Gelen.AlanAdi;
                         }
                         break;
-                    case TipFiltreKaynak.KeyValuePair:
+                    case TipFiltreKaynak.Manual:
                         // The manual key-value list is looked up by its code and deserialized; if
                         // no row matches, deger is null and the next line throws.
                         RaporManuelDeger deger = Diger.Obj2Deserialize<RaporManuelDeger>(Interface.Data.ReadRam<RaporManuelVeri>(s => s.Kodu == Gelen.RaporManuelVeriKodu).FirstOrDefault()?.Deger) as RaporManuelDeger;

@@ -1,6 +1,6 @@
 using System;
 using Velrevex.Base;
-using Velrevex.Base.Components.RepositoryItemPopupContainerAcentaSecim;
+using static Velrevex.Base.Components.RepositoryItemPopupContainerAcentaSecim;
 using Velrevex.Data;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Ortak;

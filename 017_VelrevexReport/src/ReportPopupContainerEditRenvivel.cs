@@ -58,7 +58,7 @@ namespace Velrevex.Report
             Kaynak = filtr.Kaynak;
             switch (filtr.Kaynak)
             {
-                case TipFiltreKaynak.Table:
+                case TipFiltreKaynak.Tablo:
                     if (filtr.TabloAdi != null && filtr.TabloAdi.Trim().Length > 0)
                     {
                         dt = Diger.DataCek(gel.raporFiltre);
@@ -94,7 +94,7 @@ namespace Velrevex.Report
                 {
                     case "Pdepkod":
                     case "Pcalgrup":
-                        if (item.raporFiltre.Kaynak == TipFiltreKaynak.Table)
+                        if (item.raporFiltre.Kaynak == TipFiltreKaynak.Tablo)
                             switch (item.raporFiltre.KontrolAdi)
                             {
                                 case "LookUpEditCokluSecim":

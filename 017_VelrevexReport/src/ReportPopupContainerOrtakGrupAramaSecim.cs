@@ -1,6 +1,6 @@
 using System;
 using Velrevex.Base;
-using Velrevex.Base.Components.RepositoryItemPopupContainerOrtakGrupAramaSecim;
+using static Velrevex.Base.Components.RepositoryItemPopupContainerOrtakGrupAramaSecim;
 using Velrevex.Data;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Ortak;

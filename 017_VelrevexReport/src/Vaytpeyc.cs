@@ -129,7 +129,7 @@ namespace Velrevex.Report
         /// <param name="ayar">Ayarlar BP</param>
         /// <param name="_neyapsin">Print2DefaultPrinter,PrintSelectPrinter,Print2SelectedPrinter,Edit,Onizle,OnizleShow</param>
         /// <param name="_printerName">Varsayılan yazıcı verilmez. </param>
-        public void Raporla(VaytpeycmngSettings ayar, Islem _neyapsin, string _printerName)
+        public void Raporla(VaytpeycmngSettings ayar, Islem _neyapsin, string _printerName = null)
         {
             this._ayar = ayar;
             Whitepageoku();
@@ -185,7 +185,7 @@ namespace Velrevex.Report
         /// <param name="kayityeri">Export etmek type</param>
         /// <param name="DosyaSecDialog">File Dialog ile seçecek mi</param>
         /// <returns></returns>
-        public Stream Kaydet(VaytpeycmngSettings ayar, string ext, string kayityeri, bool DosyaSecDialog)
+        public Stream Kaydet(VaytpeycmngSettings ayar, string ext, string kayityeri = null, bool DosyaSecDialog = true)
         {
             if (DosyaSecDialog)
             {

@@ -9,22 +9,17 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils.Menu;
 using Velrevex.Interface;
 using Velrevex.Data.Model;
-using Velrevex.Data.Extenders;
 using Velrevex.Data.Context;
 using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using Velrevex.Base.DevTools;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Report;
-using Velrevex.DesktopUtil.DynamicForm;
 using DevExpress.XtraExport;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
-using Velrevex.Extensions.SharpDXCami;
-using Velrevex.Extensions.Excel;
 using DevExpress.XtraReports.UI;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Muhasebe;
-using Velrevex.Report.Dto;
 using System.Reflection.Emit;
 
 namespace Velrevex.Report
@@ -65,7 +60,7 @@ namespace Velrevex.Report
                 ayar = _gelen;
                 // If any lookup throws, stamping stops at that record. The records after it keep
                 // their earlier Kaydeden and Yazdiran, and the selected mode still runs.
-                foreach (BaseModel dd in ayar.DataSource)
+                foreach (BaseModel dd in (System.Collections.IEnumerable)ayar.DataSource)
                 {
                     dd.Kaydeden = "SISTEM";
                     if (dd.IzciId != null)

@@ -141,7 +141,7 @@ namespace Velrevex.Pos
 
         private void SimpleButton7_Click(object sender, EventArgs e)
         {
-            FrmPosRaporlar frm = new FrmPosRaporlar();
+            Velrevex.Report.RaporArama frm = new Velrevex.Report.RaporArama();
             frm.Show();
         }
         private void PrintBillBtn_Click(object sender, EventArgs e)
@@ -422,7 +422,7 @@ namespace Velrevex.Pos
                     var backlink = new Dictionary<Type, int> { { typeof(PosSipAna), posSipAna.PosSipAna.Id } };
 
                     var linkModel = new LinkIViewModel(typeof(PosSipAna), backlink, param);
-                    var frm = new FrmOdemeIslem(linkModel);
+                    var frm = new FrmOdeme(posSipAna.PosSipAna.Id);
                     SplashScreenManager.CloseForm(false);
                     frm.ShowDialog();
                 }

@@ -66,7 +66,7 @@ namespace Velrevex.Pos
             if (BaseModel.IslemYetkiKontrol(BaseModel.TablId(typeof(PosSatKodFiyat)), BaseModel.InterfaceId(typeof(IEdit))))
             {
                 GenelStaticler.UserMessages.MesajVer("Fiyat Değiştirme ve Düzenleme Yetkiniz Bulunmamaktadır",
-                   type: RenvivelMessageBoxButtons.OK,
+                   button: RenvivelMessageBoxButtons.OK,
                     icon: RenvivelMessageBoxIcon.Warning);
 
                 foreach (DevExpress.XtraGrid.Columns.GridColumn item in ((DevExpress.XtraGrid.Views.Grid.GridView)velrevexEditableGridviewInheritance1.GetView()).Columns)

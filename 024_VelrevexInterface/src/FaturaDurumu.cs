@@ -16,5 +16,6 @@ namespace Velrevex.Interface
         Hazirlik = 4,
         Odemeli = 5,
         Odenmemis = 6,
+        Onaylanmis = 7,
     }
 }

@@ -16,5 +16,7 @@ namespace Velrevex.Interface
         ProblemliOdalar = 5,
         Rutin = 6,
         Teknik = 7,
+        Request = Istek,
+        Technical = Teknik,
     }
 }

@@ -5,6 +5,7 @@ namespace Velrevex.Interface
         /// <summary>
         /// Single is 2.
         /// </summary>
-        Evli = 1, Bekar
+        Evli = 1, Bekar,
+        Belirtilmemis = 3,
     }
 }

@@ -785,7 +785,9 @@ namespace Velrevex.Interface
         [Description("Erkek")]
         Erkek = 1,
         [Description("Kadın")]
-        Kadin = 2
+        Kadin = 2,
+        Bay = Erkek,
+        Bayan = Kadin,
     }
 
 

@@ -6,6 +6,7 @@ namespace Velrevex.Interface
     public enum SablonTip : int
     {
         Genel = 0,
-        Ozel = 1
+        Ozel = 1,
+        PcGenel = 2,
     }
 }

@@ -28,6 +28,8 @@ namespace Velrevex.Interface
         /// <summary>
         /// Rapor Alabilme İzni
         /// </summary>
-        Rapor = 99
+        Rapor = 99,
+        RaporErisim = Rapor,
+        Goruntuleme = 100,
     }
 }

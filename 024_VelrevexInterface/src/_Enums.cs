@@ -330,7 +330,8 @@ namespace Velrevex.Interface
     Oda = 14,
     YiyecekIcecekIkram = 15,
     YiyecekIcecekIskonto = 16,
-  }
+        FaturayaYansıt = 17,
+    }
 
   public enum PosOdemeHedefi
   {
@@ -372,8 +373,9 @@ namespace Velrevex.Interface
 
   public enum PosIptalTipi
   {
-    Fis = 1, Hareket
-  }
+    Fis = 1, Hareket,
+        MiktarAzalt = 3,
+    }
 
   public enum PosKartTip
   {
@@ -733,7 +735,10 @@ namespace Velrevex.Interface
     Yabanci = 57,
     Ykblsiz = 58,
     Ykblstsz = 59,
-  }
+        VergiKimlik = VergiNo,
+        TCKimlik = TcKimlikNo,
+        Pasaport = PasaportNo,
+    }
 
   public enum AsyaatisDepoVeriAktarimSekli
   {
@@ -844,7 +849,8 @@ namespace Velrevex.Interface
     Cash = Casfolios,
     Misafir = Oda,
     Giris = Casfolios,
-  }
+        Onbd = 13,
+    }
 
   public enum AnketTip
   {
@@ -915,7 +921,9 @@ namespace Velrevex.Interface
     TouchUpRequired = 20,
     İŞLEMDE = 21,
     Inspeceted = 22,
-  }
+        Temizlenmekte = 23,
+        Pasif = 24,
+    }
 
   public enum TipOdaOK
   {
@@ -1067,7 +1075,8 @@ namespace Velrevex.Interface
     RezervasyonRezisi = 15,
     Servis = 16,
     Sozlesmeli = 17,
-  }
+        Passby = 18,
+    }
 
   public enum TipKalisGun
   {
@@ -1132,7 +1141,10 @@ namespace Velrevex.Interface
     StandardReferans = 19,
     Yok = 20,
     nereden = 21,
-  }
+        kullanilmaz = SecimYok,
+        oda = Oda,
+        konum = Konum,
+    }
 
   public enum TipZorunlu
   {
@@ -1177,8 +1189,16 @@ namespace Velrevex.Interface
   {
     Validation = 1,
     Response,
-    GetData
-  }
+    GetData,
+        Basit = 4,
+        Detayli = 5,
+        Dinamik = 6,
+        WO_RESPONSE = 7,
+        PreReservation = 8,
+        Status = 9,
+        ValidateOnly = 10,
+        SaveWithoutAccesRight = 11,
+    }
 
   public enum PerUcretTipi
   {

@@ -3,7 +3,7 @@ using Velrevex.Data.Model;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
-using Velrevex.Interface.GenelStaticler;
+using static Velrevex.Interface.GenelStaticler;
 using DevExpress.XtraGrid.Columns;
 using System;
 using System.Collections.Generic;

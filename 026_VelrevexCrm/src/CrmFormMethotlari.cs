@@ -969,7 +969,7 @@ namespace Velrevex.Crm
             return image;
         }
 
-        public static void LookUpKolonGizle(Velrevex.Base.Components.LookUpEditRenvivel lookUpEdit, string[] kolonAdlari)
+        public static void LookUpKolonGizle(Velrevex.Base.Components.LookUpEditRenvivel lookUpEdit, params string[] kolonAdlari)
         {
             // Columns are created from the data source first, so every field exists before all but
             // kolonAdlari are hidden.
@@ -995,20 +995,20 @@ namespace Velrevex.Crm
         {
             if (dilId == null || dilId == 0)
             {
-                AnaForm.ShowMessageBox("Crm Genel İnfo Tanımlaması Bulunamadı");
+                GenelStaticler.UserMessages.MesajVer("Crm Genel İnfo Tanımlaması Bulunamadı");
                 return null;
             }
 
             CrmGenelInfo crm = Velrevex.Interface.Data.ReadRam<CrmGenelInfo>(x => x.Silinmis == false && x.DilId == dilId).FirstOrDefault();
             if (crm == null)
             {
-                AnaForm.ShowMessageBox("Crm Genel İnfo Tanımlaması Bulunamadı");
+                GenelStaticler.UserMessages.MesajVer("Crm Genel İnfo Tanımlaması Bulunamadı");
                 return null;
             }
             return crm;
         }
 
-        public static void GridKolonGizle(GridView gv, string[] kolonAdlari)
+        public static void GridKolonGizle(GridView gv, params string[] kolonAdlari)
         {
             foreach (GridColumn item in gv.Columns)
             {

@@ -1,4 +1,3 @@
-using Velrevex.Base.Messages;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Crm.Views;
 using Velrevex.Data.Model.Onburo;

@@ -41,7 +41,7 @@ namespace Velrevex.Crm
             this.colMusteriId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colOdaId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colRezId = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(global::Velrevex.Crm.WaitForm1), true, true);
+            this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(global::Velrevex.Base.Forms.WaitForm1), true, true);
             this.colRezTipi = new DevExpress.XtraGrid.Columns.GridColumn();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.listBoxControl1)).BeginInit();

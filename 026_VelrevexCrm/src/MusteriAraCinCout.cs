@@ -95,8 +95,8 @@ namespace Velrevex.Crm
                 // are excluded.
                 List<GecelemeMusteri> gecelenenler = Velrevex.Interface.Data.ReadSrv<GecelemeMusteri>(x =>
                 x.Geceleme.Rez.CinTarih >= cinTarihi.Date && x.Silinmis == false && x.Geceleme.Silinmis == false && x.Geceleme.Rez.Silinmis == false
-                     && x.Geceleme.Rez.CoutTarih <= coutTarihi.Date && ((x.Geceleme.Rez.Status == RezervasyonStatus.Checkin ||
-                                x.Geceleme.Rez.Status == RezervasyonStatus.Checkout)) && x.Geceleme.Oda != null && x.Geceleme.Gun == GenelStaticler.NullDay,
+                     && x.Geceleme.Rez.CoutTarih <= coutTarihi.Date && ((x.Geceleme.Rez.Status == TipRezStatus.Cin ||
+                                x.Geceleme.Rez.Status == TipRezStatus.Cout)) && x.Geceleme.Oda != null && x.Geceleme.Gun == GenelStaticler.NullDay,
                                 new string[] { "Musteri", "Geceleme.Rez", "Geceleme.Oda" }, null);
 
                 // The name filter runs in memory after the date query, and the search text is
@@ -114,7 +114,7 @@ namespace Velrevex.Crm
                     MusteriId = snc.MusteriId,
                     OdaAdi = snc.Geceleme.Oda.Adi,
                     OdaId = snc.Geceleme.OdaId,
-                    RezId = (long)snc.Geceleme.RezId,
+                    RezId = (int)snc.Geceleme.RezId,
                     RezTipi = snc.Geceleme.Rez.Status
                 }).ToList();
                 return dt;

@@ -9,7 +9,6 @@ using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;
 using DevExpress.XtraEditors;
 using Velrevex.Data;
-using Velrevex.Data.Repository;
 using DevExpress.XtraEditors.Repository;
 
 namespace Velrevex.Onburo
@@ -147,7 +146,7 @@ namespace Velrevex.Onburo
             // The OnbReferans parameter decides whether the reference field shows. The designer
             // hides it by default.
             var a = Convert.ToBoolean(
-                Velrevex.Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbKurPar.OnbReferans)
+                Velrevex.Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.OnbReferans)
                     .FirstOrDefault().Deger);
             if (a)
             {

@@ -44,9 +44,9 @@ namespace Velrevex.Onburo
             Load += AnaForm_Load;
             this.OnInit(MenuModul.ONB);
             zm.bitir();
-            var tvparam = (from v in Interface.Data.ReadSrv<OnbParam>(x => (x.Silinmis == false && x.Parametre == OnbGenelParam.TvEntegrasyonSistemi)) select v).FirstOrDefault();
+            var tvparam = (from v in Interface.Data.ReadSrv<OnbParam>(x => (x.Silinmis == false && x.Parametre == OnbParamTip.TvEntegrasyonSistemi)) select v).FirstOrDefault();
 
-            var wrkdirparam = (from v in Interface.Data.ReadSrv<OnbParam>(x => (x.Silinmis == false && x.Parametre == OnbGenelParam.IntegratorWorkingDir)) select v).FirstOrDefault();
+            var wrkdirparam = (from v in Interface.Data.ReadSrv<OnbParam>(x => (x.Silinmis == false && x.Parametre == OnbParamTip.IntegratorWorkingDir)) select v).FirstOrDefault();
 
             // Integration is set up only when both settings exist, the system is not "Yok" and the
             // working dir value is not an empty string. A null system value still passes this test
@@ -99,7 +99,7 @@ namespace Velrevex.Onburo
                 // Needs the OnbParam cache loaded above. A missing OnburoTarihi row or an
                 // unparsable value throws, and the empty catch then skips the caching and SQL
                 // setup below.
-                OnburoParams.OnburoTarihi = Convert.ToDateTime((Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbGenelParam.OnburoTarihi)).FirstOrDefault().Deger);
+                OnburoParams.OnburoTarihi = Convert.ToDateTime((Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi)).FirstOrDefault().Deger);
 
 
                 zamanla apo = new zamanla("APO");

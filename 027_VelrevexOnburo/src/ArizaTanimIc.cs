@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Velrevex.Base.Components;
 using Velrevex.Base.Forms;
-using Velrevex.Base.Reports;
-using Velrevex.Base.Util.Classes;
 using Velrevex.Data;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;

@@ -1,13 +1,8 @@
 using Velrevex.Base.Components;
 using Velrevex.Base.DevTools;
 using Velrevex.Base.Forms;
-using Velrevex.Base.Forms.Listeler;
 using Velrevex.Data;
-using Velrevex.Data.Helpers;
-using Velrevex.Data.Model.GenelHelpers;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Ortak.RenvivelModel.Bordro;
-using Velrevex.Data.Model.Ortak.RenvivelModel.Dashboard;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Stok;
 using Velrevex.Interface;

@@ -445,7 +445,7 @@ namespace Velrevex.Onburo
                 s => s.CinTarih >= dateTarih.DateTime &&
                 s.CinTarih <= bittar.DateTime &&
                 s.Silinmis == false &&
-                s.Status == RezStatu.Giris &&
+                s.Status == TipRezStatus.Giris &&
                 s.Tipi != RezTipi.DayUse
                 , GridGelist
             );

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System;
 using Velrevex.Interface;
-using Velrevex.Data.Model.OdaTakip;
 using Velrevex.Base.Forms;
 using Velrevex.Base.Components;
 

@@ -10,6 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraTreeList;
+using PopupMenuShowingEventArgs = DevExpress.XtraScheduler.Drawing.PopupMenuShowingEventArgs;
 using Velrevex.Base.DevTools;
 using Velrevex.Base.DevTools.FrmBlokajRackDomain;
 using Velrevex.Data;

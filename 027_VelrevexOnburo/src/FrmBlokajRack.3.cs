@@ -15,11 +15,9 @@ using Velrevex.Base.DevTools;
 using Velrevex.Interface;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data;
-using Velrevex.Onburo.Classes;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.DataAnnotation;
 using Velrevex.Base.DevTools.FrmBlokajRackDomain;
-using Velrevex.Base.validationRules;
 
 namespace Velrevex.Onburo {
 

@@ -4,24 +4,15 @@ using System.Reflection;
 using DevExpress.XtraScheduler;
 using Velrevex.Interface;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Base.Classes;
 using Velrevex.Data.Context;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid;
 using Velrevex.Data;
 using DevExpress.XtraTreeList.Nodes;
-using Velrevex.Onburo.Butceleme;
-using Velrevex.Base.ClassesCode;
-using Velrevex.UI.Controls;
 using DevExpress.XtraScheduler.Drawing;
-using Velrevex.Onburo.Konaklamatopu;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
-using Velrevex.Onburo.GecmiseDonukAzaltmaTasarim;
 using DevExpress.XtraBars;
-using Velrevex.Onburo.Blokajrack;
-using Velrevex.Base.Enums;
-using Velrevex.Onburo.GenelGorunum;
 
 namespace Velrevex.Onburo
 {

@@ -13,7 +13,6 @@ using Velrevex.Base.Forms;
 using Velrevex.Interface;
 using DevExpress.XtraScheduler.Localization;
 using DevExpress.XtraScheduler.UI;
-using Velrevex.Base.Control;
 using DevExpress.Utils;
 using Velrevex.Base.Components.UserContol;
 using Velrevex.Base.Components;
@@ -23,31 +22,6 @@ namespace Velrevex.Onburo
 {
     public partial class FrmBlokajRack : BaseForm, IDataUpdateAlici
     {
-        #region Degiskenler
-        public object[] Runableparams;
-
-        private List<Oda> odaTanimList;
-        private Appointment clipboardAppointment;
-        private SchedulerDataStorage schedulerDataStorage1;
-        private ResourcesTree resourcesTree1;
-        private SchedulerControl schedulerControl1;
-        private DevExpress.XtraScheduler.Native.ResourceTreeColumn odaAdi;
-        private RezDetayUserControl rezDetayUserControl1;
-        private DevExpress.XtraScheduler.Native.ResourceTreeColumn odaKatAdi;
-        private DevExpress.XtraScheduler.Native.ResourceTreeColumn odaKatId;
-        private DevExpress.XtraScheduler.Native.ResourceTreeColumn odaTemizAdi;
-        private DevExpress.XtraScheduler.Native.ResourceTreeColumn odaRenk;
-        private DevExpress.XtraScheduler.Native.ResourceTreeColumn Id;
-        private DevExpress.XtraScheduler.Native.ResourceTreeColumn renkSpace;
-        private TextEdit odaNoAraTxt;
-        private DevExpress.XtraScheduler.Native.ResourceTreeColumn odaKonumAdi;
-        private TextEdit rezNoAraTxt;
-        private CheckBox includePmRoomsCb;
-        private TextEdit misafirAdiAraTextEdit;
-        private DateEditRenvivel goToDateDateEdit;
-        private AppointmentDependencyBaseCollection dependecyCollection;
-        private int selectedNodeId = 0;
-        #endregion
 
         private void SchedulerControl1_MouseDoubleClick(object sender, MouseEventArgs e)
         {

@@ -1,10 +1,6 @@
 using Velrevex.Base;
 using Velrevex.Base.DevTools;
 using Velrevex.Base.DevTools.FrmBlokajRackDomain;
-using Velrevex.Base.Forms.RaporForm;
-using Velrevex.Base.Forms.RezOnburo;
-using Velrevex.Base.SchedulerDomain;
-using Velrevex.Data.Model.Genel;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.DesktopUtil;
 using Velrevex.Interface;
@@ -22,7 +18,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using UIUtil = Velrevex.Base.DesktopUtil.UIUtil;
 
 namespace Velrevex.Onburo
 {

@@ -1,12 +1,10 @@
 using Velrevex.Base.Components;
 using Velrevex.Base.DevTools.ChartManagerFolder;
-using Velrevex.Base.DevTools.FolderLayoutManager;
 using Velrevex.Base.Forms;
 using Velrevex.Data;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
-using Velrevex.Interface.Utils;
 using Velrevex.Report;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -241,7 +239,7 @@ namespace Velrevex.Onburo
             // A system parameter decides whether rows without a market are counted when no market
             // filter is chosen. False limits the query to rows whose market is null.
             // FirstOrDefault followed by .Deger expects the parameter row to exist.
-            var setBool = Convert.ToBoolean(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OzelParamTipi.OdaPazariDegeriNullAlinsinMi).FirstOrDefault().Deger);
+            var setBool = Convert.ToBoolean(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OdaPazariDegeriNullAlinsinMi).FirstOrDefault().Deger);
             string pazaradi = "IS NOT NULL";
             if (!setBool)
             {
@@ -1459,7 +1457,7 @@ namespace Velrevex.Onburo
         /// </summary>
         public void FillGridControl(VelrevexGridControl velrevexGridControl, DateTime Date)
         {
-            var rr = Velrevex.Interface.Data.ReadRam<Rez>(x => x.Silinmis == false && x.Status != ReservationStatus.DepartedNoCharge && x.CoutTarih != Date && x.Status != ReservationStatus.NoShow && x.Status != ReservationStatus.Cancelled);
+            var rr = Velrevex.Interface.Data.ReadRam<Rez>(x => x.Silinmis == false && x.Status != TipRezStatus.DepartedNoCharge && x.CoutTarih != Date && x.Status != TipRezStatus.NoShow && x.Status != TipRezStatus.Cancelled);
             var gr = Velrevex.Interface.Data.ReadRam<Geceleme>(x => x.Silinmis == false && x.Gun == Date);
             var grm = Velrevex.Interface.Data.ReadRam<GecelemeMusteri>(x => x.Silinmis == false);
             var m = Velrevex.Interface.Data.ReadRam<Musteri>(x => x.Silinmis == false);

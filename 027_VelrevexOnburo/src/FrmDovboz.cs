@@ -5,16 +5,11 @@ using System;
 using System.Windows.Forms;
 using System.Linq;
 using DevExpress.XtraLayout;
-using Velrevex.Base.Controller;
 using DevExpress.Utils.Menu;
-using Velrevex.Base.Util;
 using Velrevex.Data;
-using Velrevex.Controller;
-using Velrevex.Base.XtraUtils;
 using Velrevex.Data.Model.Ortak;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Layout;
-using Velrevex.Report.UI.Controls;
 using Velrevex.Base.DevTools;
 using System.Data.Entity;
 

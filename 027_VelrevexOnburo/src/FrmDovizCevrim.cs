@@ -42,7 +42,7 @@ namespace Velrevex.Onburo
 
             int temelDovizId = 0;
 
-            var oParam = Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == Enumlar.OnbParams.TemelDovizId).FirstOrDefault();
+            var oParam = Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParamTip.TemelDovizId).FirstOrDefault();
             if (oParam != null)
             {
                 temelDovizId = Convert.ToInt32(oParam.Deger);

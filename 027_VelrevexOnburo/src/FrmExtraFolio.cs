@@ -13,15 +13,8 @@ using DevExpress.XtraGrid.Views.Base;
 using Velrevex.Interface;
 
 
-using Velrevex.Data.Model.Kasa;
-using Velrevex.Data.Model.Sabit;
-using Velrevex.Data.Crud;
-using Velrevex.Data.Model.Soket;
-using Velrevex.Data.Logic;
 using Velrevex.IoC;
-using Velrevex.Data.Model.Account;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Data.Model.Sabit.SistemAyarlar;
 using Velrevex.Extensions;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.Pdf;

@@ -20,15 +20,14 @@ using System.Text;
 using System.Windows.Forms;
 using Velrevex.Base.Components.UserContol;
 using DevExpress.XtraEditors;
-using Velrevex.Base.Forms.Ortak;
-using Velrevex.Interface.Data.CBS;
 using System.Collections;
 using System.Threading.Tasks;
 using Velrevex.Muhasebe;
 using Velrevex.Data.Context;
-using Velrevex.Interface.Data;
+using static Velrevex.Interface.Data;
 
 namespace Velrevex.Onburo {
+    using Data = Velrevex.Interface.Data;
 	public partial class FrmFatura : BaseTanimFormOzel, IRenvivelParam, IEditForm {
 
 		public enum CallingFrom {

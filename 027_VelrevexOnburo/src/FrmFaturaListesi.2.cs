@@ -34,11 +34,9 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using Velrevex.Data.Model.Onburo.eFaturaModel;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using Velrevex.Pos;
-using Velrevex.Pos.Interface;
 using Velrevex.Extensions;
 using System.Data.SqlTypes;
 

@@ -15,6 +15,7 @@ using Npgsql;
 
 namespace Velrevex.Onburo
 {
+    using Data = Velrevex.Interface.Data;
     public partial class FrmFaturaListesi : BaseForm, Velrevex.Interface.IRenvivelListForm
     {
         public OperationResult BavelCsvOlustur(List<KrediFaturaSira> gelen_liste, string baslangictagname)

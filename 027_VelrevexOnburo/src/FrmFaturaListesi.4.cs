@@ -1,15 +1,10 @@
 using Velrevex.Base.Forms;
 using Velrevex.Data;
-using Velrevex.Data.FilterFactories;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Server;
 using Velrevex.Interface;
-using Velrevex.Interface.Data;
-using Velrevex.Interface.Mvc;
-using Velrevex.Interface.Report;
-using Velrevex.MuhasebeSrvData.Servis;
+using static Velrevex.Interface.Data;
 using Velrevex.Report;
 using Velrevex.Base.Components;
 using DevExpress.XtraEditors;
@@ -22,11 +17,11 @@ using System.Windows.Forms;
 using Velrevex.Data.Model;
 using Velrevex.Onburo;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Base.Components.AndTextboxes;
 using Velrevex.Base;
 
 namespace Velrevex.Onburo
 {
+    using Data = Velrevex.Interface.Data;
     public partial class FrmFaturaListesi : BaseForm, IRenvivelListForm
     {
         /// <summary>
@@ -341,8 +336,8 @@ namespace Velrevex.Onburo
             // Both parameters must exist; a missing one makes FirstOrDefault return null and the
             // access throws. The C/L department and the default department are then loaded by
             // these ids.
-            pt = Convert.ToInt32(Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTipi.HesapClKodu).FirstOrDefault().Deger);
-            pd = Convert.ToInt32(Data.ReadRam <OnbParam>(s => s.Parametre == OnbParamTipi.DepKod).FirstOrDefault().Deger);
+            pt = Convert.ToInt32(Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.HesapClKodu).FirstOrDefault().Deger);
+            pd = Convert.ToInt32(Data.ReadRam <OnbParam>(s => s.Parametre == OnbParamTip.DepKod).FirstOrDefault().Deger);
            
             depkod = Data.ReadRam<Depkod>(pd);
             depkodcl = Data.ReadRam<Depkod>(pt);            

@@ -18,7 +18,6 @@ using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.DesktopUtil;
 using Velrevex.Interface;
-using Velrevex.Base.Structs;
 using Velrevex.Extensions;
 using Velrevex.IoC;
 using DevExpress.XtraGrid;

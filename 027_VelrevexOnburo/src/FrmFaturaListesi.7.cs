@@ -1,11 +1,7 @@
 using Velrevex.Data;
-using Velrevex.Data.BaseCrud;
-using Velrevex.Data.BaseCrud.Parameters;
-using Velrevex.Data.Entities;
 using Velrevex.DesktopUtil;
 using Velrevex.Extensions;
 using Velrevex.Interface;
-using Velrevex.Onburo.Manuel;
 using Velrevex.Pos;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -4,31 +4,24 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using Velrevex.Base.DevTools;
-using Velrevex.Base.DevTools.DXtensions;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.EntegrasyonlarClass;
-using Velrevex.Data.Model.Muhasebe.DosyaTanimlari;
-using Velrevex.Data.Model.Muhasebe.EnumClasses;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using Velrevex.Muhasebe;
-using Velrevex.Report.EFatura;
-using Velrevex.Report.Onb;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Velrevex.BelgeKaynakYardimcisi;
-using Velrevex.Entegrasyon.EFatura;
 using System.Text.Json;
 using Velrevex.IoC;
-using Velrevex.Entegrasyon;
 
 namespace Velrevex.Onburo
 {
+    using Data = Velrevex.Interface.Data;
     public partial class FrmFaturaListesi : BaseForm, IRenvivelListForm
     {
         string IRenvivelListForm.Gelentip { get; set; }

@@ -15,7 +15,6 @@ namespace Velrevex.Onburo
     using System.Linq;
     using System.Windows.Forms;
     using Velrevex.Base.Components;
-    using Velrevex.Base.Components.Controllers;
     using Velrevex.Data.Model.Ortak;
     using Velrevex.Data.Model.Onburo;
     using Velrevex.Interface;

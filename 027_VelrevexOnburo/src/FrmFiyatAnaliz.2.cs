@@ -7,8 +7,6 @@ using System.Threading.Tasks;
 using Velrevex.Data;
 using Velrevex.Data.Context;
 using Velrevex.Data.Model;
-using Velrevex.Data.Model.FaturaModel;
-using Velrevex.Data.Model.Hammaliye;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.DesktopUtil;
 using DevExpress.XtraCharts;
@@ -20,9 +18,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraPivotGrid;
 using Velrevex.Extensions;
 using Velrevex.Interface;
-using Velrevex.Onburo.Contexts;
 using Form = DevExpress.XtraEditors.XtraForm;
-using static Velrevex.Data.UserContext;
 
 namespace Velrevex.Onburo
 {

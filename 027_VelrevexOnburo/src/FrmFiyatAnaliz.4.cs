@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Velrevex.Base.Forms;
 using static DevExpress.XtraEditors.XtraMessageBox;
-using Velrevex.Onburo.Model;
-using Velrevex.Onburo.Util;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPivotGrid;

@@ -3,11 +3,9 @@ using Velrevex.Base.Forms;
 using Velrevex.Data.Context;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
-using Velrevex.Data.Model.EntegrasyonlarClass.Giris;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
-using Velrevex.Interface.Task;
 using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -105,7 +103,7 @@ namespace Velrevex.Onburo
             int _Kontrol = grid2.gvListe.FocusedRowHandle;
             var editRow = grid2.gvListe.GetFocusedDataRow();
 
-            var kredicarbi = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == EnOnbParametreTanim.KrediKartiDepKodu).FirstOrDefault();
+            var kredicarbi = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.KrediKartiDepKodu).FirstOrDefault();
 
             var rezx = _RezListDb.FirstOrDefault(x => x.Id == Convert.ToInt32(editRow["Rezid"]));
             // Credit-card postings are excluded so that only charges are compared with the
@@ -117,7 +115,7 @@ namespace Velrevex.Onburo
 
             var postingtarihdepkodid = Velrevex.Interface.Data.ReadSrv<PostingTarih>(s => s.IlkTarih == new DateTime(2023,07,10) , null).FirstOrDefault().DepkodId;
 
-            var paramdepkodid = Convert.ToInt32(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == EnOnbParametreTanim.RezervasyonSistemiOdaKonaklamaDepKodu).FirstOrDefault().Deger);
+            var paramdepkodid = Convert.ToInt32(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.RezervasyonSistemiOdaKonaklamaDepKodu).FirstOrDefault().Deger);
 
 
             // Only dates that already have non-deleted postings on the two deposit codes become
@@ -404,7 +402,7 @@ namespace Velrevex.Onburo
                 else
                     dataRow[5] = true;
 
-                var kredicarbi = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == EnOnbParametreTanim.KrediKartiDepKodu).FirstOrDefault();
+                var kredicarbi = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.KrediKartiDepKodu).FirstOrDefault();
                 // CL shows the first credit-card posting of the main folio, or an empty string
                 // when there is none.
                 var cl = rezim.Foliolar?.FirstOrDefault(x => x.Tipi == FolioTipi.Folio)?.Hareketler.FirstOrDefault(x => x.DepkodId == Convert.ToInt32(kredicarbi.Deger));
@@ -575,7 +573,7 @@ namespace Velrevex.Onburo
                     }
                 }
 
-                var kredicarbi = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == EnOnbParametreTanim.KrediKartiDepKodu).FirstOrDefault();
+                var kredicarbi = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.KrediKartiDepKodu).FirstOrDefault();
 
 
                 Sb = new StringBuilder();

@@ -7,7 +7,6 @@ using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model;
 using Velrevex.Interface;
 using DevExpress.XtraBars.Docking;
-using Velrevex.Base.Data;
 using Velrevex.Base.Components;
 using Velrevex.Base.Components.UserContol;
 using DevExpress.Data.Filtering;
@@ -23,47 +22,12 @@ using Velrevex.Base.Forms;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.Charts.Model;
 using System.Data;
-using Velrevex.Base.Data.Filtre;
 using DevExpress.XtraEditors;
 using System.Linq.Expressions;
-using Velrevex.Base.Utils;
-using Velrevex.Base.Interface;
-using Velrevex.Data.Model.Options;
-using Velrevex.Base.Dto.Rapor;
-using Velrevex.Report.Enums;
-using Velrevex.Base.Forms.Session;
-using SessionConstants = Velrevex.Data.Model.Constants.Constants;
-using Velrevex.FormBase.Base;
-using Velrevex.Data.Model.Dijital;
-using Velrevex.Base.Components.RenvivelResources;
-using Velrevex.Dto.Error;
 using Velrevex.Data.Model.Muhasebe;
-using REST = Velrevex.Data.Model.Constants.Constants.REST;
-using Velrevex.Base.DataAccess;
-using Velrevex.Base.Dto.Onburo;
 using System.Data.Entity;
-using Velrevex.Base.Dto;
-using Velrevex.Base.Controller;
-using Velrevex.Base.AppEvents;
-using Velrevex.DesktopUtil.BaseEvents;
-using Velrevex.Data.Model.Onburo.RoutingHareketRY;
-using Velrevex.DesktopUtil.InvokeService;
-using Velrevex.Onburo.Onburoform.App.Dto.Onburo;
-using Velrevex.Base.DataAccess.BaseRepository;
 using DevExpress.XtraTab;
 using Velrevex.Data.Model.Pos;
-using TableConstants = Velrevex.Data.Model.Constants.Constants.TABLE;
-using TableConstantsLanguage = Velrevex.Data.Model.Constants.Constants.TABLE.LANGUAGE;
-using TableConstantsLanguageAlanlari = Velrevex.Data.Model.Constants.Constants.TABLE.LANGUAGE.ALANLAR;
-using TableConstantsJoin = Velrevex.Data.Model.Constants.Constants.TABLE.JOINSTORED;
-using SP = Velrevex.Data.Model.Constants.Constants.StoredProcedure;
-using SPOnburo = Velrevex.Data.Model.Constants.Constants.StoredProcedure.ONBURO;
-using SPOnburoRY = Velrevex.Data.Model.Constants.Constants.StoredProcedure.ONBURO.ROUTING;
-using Velrevex.Data.Model.Constants;
-using Velrevex.Dto;
-using Velrevex.Iletisim.HataModul;
-using Velrevex.Dto.Muhasebe;
-using Velrevex.Base.Siniflar;
 
 namespace Velrevex.Onburo
 {
@@ -170,11 +134,5 @@ namespace Velrevex.Onburo
             return null;
         }
         
-        /// <summary>
-        /// Registry of per-folio screen controls. Each entry pairs a control with its KontrolTipi
-        /// and the FolioId it belongs to. Lookups here expect at most one useful entry per type and
-        /// folio.
-        /// </summary>
-        private List<Kontroller> EkranKont;
     }
 }

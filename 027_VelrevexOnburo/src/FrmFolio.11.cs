@@ -4,12 +4,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Base;
-using Velrevex.Base.Attributes;
 using Velrevex.Base.Forms;
-using Velrevex.Base.Components.MessageBox;
 using DevExpress.XtraEditors;
 using Velrevex.Interface;
-using Velrevex.Base.RaporBase;
 using Velrevex.Data.Model.Ortak;
 using DevExpress.Utils;
 using DevExpress.XtraTab.Buttons;
@@ -25,12 +22,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using Velrevex.Base.DevTools;
 using DevExpress.XtraBars.Docking;
 using Velrevex.Base.Components.UserContol;
-using Button = Velrevex.Data.Model.Onburo.Button;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
-using Velrevex.Base.Functions;
 using DevExpress.Utils.Menu;
 using DevExpress.Sparkline;
 using Velrevex.Data.Model.Pos;
@@ -38,21 +33,18 @@ using DevExpress.XtraEditors.Popup;
 using Velrevex.Data;
 using DevExpress.XtraDataLayout;
 using DevExpress.XtraLayout.Utils;
-using Velrevex.Base.BaseControls.AdvUserControl;
-using Velrevex.Interface.BaseModelAttribute;
 using DevExpress.XtraLayout;
 using Velrevex.Base.Components;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraRichEdit.Model;
 using DevExpress.Data;
 using DevExpress.Utils.About;
-using Velrevex.Data.Service;
 using DevExpress.Utils.Container;
 using DevExpress.XtraRichEdit.Layout.Export;
-using Velrevex.Data.Context.Onbuuro;
 
 namespace Velrevex.Onburo				
 {				
+    using Data = Velrevex.Interface.Data;
     public partial class FrmFolio : BaseTanimBosForm, IDataUpdateAlici, IControlRenvivel
     {
 

@@ -1,7 +1,6 @@
 namespace Velrevex.Onburo
 {
     using Velrevex.Base;
-    using Velrevex.Base.Base;
     using Velrevex.Base.Components;
     using Velrevex.Base.DevTools;
     using Velrevex.Base.Forms;

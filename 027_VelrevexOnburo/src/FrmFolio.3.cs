@@ -1,10 +1,8 @@
 using Velrevex.Base.Components;
 using Velrevex.Base.Components.UserContol;
 using Velrevex.Base.Forms;
-using Velrevex.Base.Grid;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;
-using Velrevex.Util.DesktopUtils;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
@@ -21,7 +19,6 @@ using DevExpress.XtraTreeList.Columns;
 using HtmlAgilityPack;
 using Newtonsoft.Json.Linq;
 using Npgsql;
-using Pos.Models;
 using RestSharp;
 using System;
 using System.CodeDom;

@@ -1,18 +1,11 @@
 using Velrevex.Base.Components;
 using Velrevex.Base.Forms;
-using Velrevex.Base.Helper;
-using Velrevex.Data.Context.baglanti;
+using static Velrevex.Data.Context.baglanti;
 using Velrevex.Data.Model;
-using Velrevex.Data.Model.Genel;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Pos;
-using Velrevex.Data.Utils;
 using Velrevex.Interface;
-using Velrevex.Interface.Logic;
-using Velrevex.Interface.Util;
-using Velrevex.Onburo.Helpers;
-using Velrevex.Onburo.Helpers.QuickReport;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -21,10 +14,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraSplashScreen;
 using Npgsql;
-using Ptt.Data.Common;
-using Ptt.Data.Common.App;
-using Ptt.Data.Common.Html;
-using Ptt.Data.Common.Html.StandartHtmlTags;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -35,7 +24,6 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using static Velrevex.Interface.Logic.YConst;
 namespace Velrevex.Onburo
 {
     public partial class FrmFolio : BaseTanimBosForm, IDataUpdateAlici, IControlRenvivel

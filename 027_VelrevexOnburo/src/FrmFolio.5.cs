@@ -8,28 +8,23 @@ using System.Text;
 
 using System.Reflection;
 using Velrevex.Base.Components;
-using Velrevex.Base.Components.CompItems;
 using Velrevex.Base.DevTools;
 using Velrevex.Base.Forms;
 using Velrevex.Data;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.DesktopUtil;
-using Velrevex.DesktopUtil.ExcelTransfer;
 using Velrevex.Interface;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Extensions;
+using Context = Velrevex.Data.Context;
 
 namespace Velrevex.Onburo
 {
     public partial class FrmFolio : BaseTanimBosForm, IDataUpdateAlici, Velrevex.Interface.IControlRenvivel
     {
         #region Metodlar
-        List<Doviz> getDoviz;
-        List<Banka> getBanka;
-        List<Depkod> getDepkod;
-        List<HrkTransfer> hrkTransfer;
 
         private object FolioGridIcmalDep(List<Hrk> hrks)
         {

@@ -5,11 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Data;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Base.Component;
 using Velrevex.Base;
-using Velrevex.Components;
 using DevExpress.Utils;
-using Velrevex.Data.Manager.Onburo;
 using Velrevex.Interface;
 using Velrevex.Base.Forms;
 using Velrevex.Base.Components;
@@ -17,8 +14,6 @@ using Velrevex.Report;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using Velrevex.Data.Model.Asder;
-using Velrevex.Data.Manager.Asder;
 using DevExpress.Data;
 
 

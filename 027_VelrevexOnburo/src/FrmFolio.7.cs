@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Velrevex.Base.ViewModels;
 using Velrevex.Data.Model;
 using DevExpress.Utils.Menu;
 using System.Xml.XPath;

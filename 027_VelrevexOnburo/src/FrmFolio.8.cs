@@ -1,7 +1,6 @@
 using Velrevex.Base.Components;
 using Velrevex.Base.Components.UserContol;
 using Velrevex.Base.Forms;
-using Velrevex.Base.Helper;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
@@ -311,7 +310,7 @@ namespace Velrevex.Onburo
         {
             // Open account is offered only when the AcikHesap parameter exists, is not deleted and
             // its value converts to true; a missing parameter disables it.
-            var acikP = Velrevex.Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == EnParametre.AcikHesap).FirstOrDefault();
+            var acikP = Velrevex.Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.AcikHesap).FirstOrDefault();
             if (acikP != null && Convert.ToBoolean(acikP.Deger))
             {
                 if (BaseModel.IslemYetkiKontrol(BaseModel.TablId(typeof(Folio)), BaseModel.InterfaceId(typeof(IFolioAcikHesap))))

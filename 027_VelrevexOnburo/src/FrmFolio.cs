@@ -30,16 +30,11 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraLayout.Customization;
 
-using Velrevex.Base.UI;
 using Velrevex.Base.Forms;
 using Velrevex.Base.Components;
 using Velrevex.Base.Components.UserContol;
-using Velrevex.Base.UI.Helpers;
 using Velrevex.Interface;
-using VelrevexObjectListView;
 using Velrevex.Data.Context;
-using Velrevex.Data.Crud;
-using Velrevex.Interface.Stil;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Onburo;
@@ -51,7 +46,6 @@ using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using System.Reflection;
 using DevExpress.Skins;
 using Velrevex.DesktopUtil;
-using Velrevex.Pos.Terminal;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraEditors.Repository;
@@ -165,6 +159,11 @@ namespace Velrevex.Onburo
         TextEditRenvivel txtKvDurum;
         LabelControl labelControl13;
 
+        /// <summary>
+        /// Registry of per-folio screen controls. Each entry pairs a control with its KontrolTipi
+        /// and the FolioId it belongs to. Lookups here expect at most one useful entry per type and
+        /// folio.
+        /// </summary>
         private List<Kontroller> EkranKont = new List<Kontroller>();
         private bool FolioAltDetay = true;
         public string[] InclerFolio = new string[] { "Hareketler", "KaynakHareketler", "Fatura", "Fatura.FaturaSeri" };
@@ -234,7 +233,7 @@ namespace Velrevex.Onburo
         {
             // With no FolioAltSatiriGizle parameter the default FolioAltDetay of true stays in
             // force.
-            OnbParam param = Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbItem.FolioAltSatiriGizle).FirstOrDefault();
+            OnbParam param = Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.FolioAltSatiriGizle).FirstOrDefault();
             if (param != null)
                 FolioAltDetay = Convert.ToBoolean(param.Deger);
         }

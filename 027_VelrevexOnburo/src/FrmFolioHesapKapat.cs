@@ -1,5 +1,4 @@
 using Velrevex.Base.Components;
-using Velrevex.Base.Components.Base;
 using Velrevex.Base.DevTools;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model;

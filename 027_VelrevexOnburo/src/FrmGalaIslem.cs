@@ -28,6 +28,7 @@ using System.Windows.Forms;
 
 namespace Velrevex.Onburo
 {
+    using Data = Velrevex.Interface.Data;
     /// <summary>
     /// Gala charge screen. Staff list reservations for a date and department, enter and save a
     /// charge per reservation, then post those charges to the guests' folios or reverse the

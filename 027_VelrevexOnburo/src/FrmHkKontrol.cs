@@ -3,7 +3,6 @@ namespace Velrevex.Onburo
     using Velrevex.Base;
     using Velrevex.Base.Components;
     using Velrevex.Base.Forms;
-    using Velrevex.Base.Forms.List;
     using Velrevex.Data;
     using Velrevex.Data.Model.Ortak;
     using Velrevex.Interface;
@@ -824,7 +823,7 @@ namespace Velrevex.Onburo
         private void FrmHkKontrol_Load(object sender, EventArgs e)
         {
 
-            var prp = Data.ReadRam<OnbParam>(s => s.Parametre == OnbPrmRef.ReferansNereden).FirstOrDefault();
+            var prp = Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.ReferansNereden).FirstOrDefault();
 
             if (prp != null)
             {
@@ -841,7 +840,7 @@ namespace Velrevex.Onburo
             }
 
             YetkiKontrolEt();
-            OnbParam dd = Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbPrmRef.Referans).FirstOrDefault();
+            OnbParam dd = Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParamTip.Referans).FirstOrDefault();
 
             // The reference filter is shown and filled only when this parameter holds a value that
             // converts to true.

@@ -1,16 +1,14 @@
 using Velrevex.Base.Components;
 using Velrevex.Base.Forms;
 using Velrevex.Data;
-using Velrevex.Data.Library;
 using Velrevex.Data.Model;
-using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other.KolayRez;
+using static Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other.KolayRez;
 using Velrevex.Data.Model.EntegrasyonlarClass.Hotel2Sejour;
 using Velrevex.Data.Model.EntegrasyonlarClass.OnlineRezervasyon;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Services.OnburoServices;
 using Velrevex.Interface;
-using Velrevex.Interface.Models.Services;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -63,7 +61,7 @@ namespace Velrevex.Onburo
             // When this parameter is on, only channel agencies whose OnbReferansId matches the
             // chosen facility are queried. New tour-operator mappings are also tagged with that
             // reference.
-            refvar = Convert.ToBoolean(Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParam_Tanim.ENK_OnlineRefKontrol).FirstOrDefault().Deger);
+            refvar = Convert.ToBoolean(Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.ENK_OnlineRefKontrol).FirstOrDefault().Deger);
             // The designer hides the facility item, so it is made visible here at runtime.
             layoutControlItem6.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             // Only facilities integrated through Hotelium can be chosen.

@@ -3,7 +3,6 @@ using Velrevex.Base.Forms;
 using Velrevex.Interface;
 using System.Linq;
 using System.Windows.Forms;
-using Velrevex.Base.XtraCommon;
 using Velrevex.Base.DevTools;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Ortak;
@@ -12,6 +11,7 @@ using Velrevex.Data.Model.Onburo;
 
 namespace Velrevex.Onburo
 {
+    using Data = Velrevex.Interface.Data;
     public partial class FrmKasaAvans : BaseTanimFormOzel, IRenvivelListForm
     {
         public void Init()

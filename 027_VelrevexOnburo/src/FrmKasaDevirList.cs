@@ -21,10 +21,8 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
 using System.Data;
 using System.Collections.Generic;
-using Velrevex.Data.Context.Onb;
 using Npgsql;
 using System.Linq;
-using Velrevex.Pos.Kasa;
 namespace Velrevex.Onburo
 {
     public class FrmKasaDevirList : BaseForm, IRenvivelListForm, IDataUpdateAlici

@@ -4,8 +4,6 @@ using Velrevex.Data.Context;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;
-using Velrevex.Interface.Enum;
-using Velrevex.Muhasebe.FatGenerator;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;

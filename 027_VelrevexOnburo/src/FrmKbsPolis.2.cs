@@ -12,10 +12,8 @@ using Velrevex.Data.Model.EntegrasyonlarClass.JandarmaKbs;
 using Velrevex.Data.Model.EntegrasyonlarClass.JandarmaKbs.CheckIn;
 using Velrevex.Data.Model.EntegrasyonlarClass.JandarmaKbs.CheckOut;
 using Velrevex.Data.Model.EntegrasyonlarClass.PolisKbs;
-using Velrevex.Data.Model.EntegrasyonlarClass.PolisKbs.Report;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;
-using Velrevex.Muhasebe.FormInterface.Konaklama;
 using DevExpress.XtraEditors;
 
 namespace Velrevex.Onburo

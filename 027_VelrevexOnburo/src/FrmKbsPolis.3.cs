@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Velrevex.Base.DevTools.KbsManagerFolder;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model.EntegrasyonlarClass.PolisKbs;
 using Velrevex.Interface;

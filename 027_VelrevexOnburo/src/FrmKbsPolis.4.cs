@@ -16,11 +16,11 @@ using DevExpress.XtraGrid;
 using System.IO;
 
 using Velrevex.Base.DevTools;
-using Velrevex.Base.DevTools.KbsManagerFolder;
 using Velrevex.Extensions;
 using DevExpress.XtraGrid.Views.Grid;
 using Velrevex.Data.Model.Ortak;
 using HtmlAgilityPack;
+using HtmlDocument = HtmlAgilityPack.HtmlDocument;
 
 namespace Velrevex.Onburo
 {

@@ -61,7 +61,6 @@ namespace Velrevex.Onburo
             return txtPath;
         }
         private string TxtPathBase(string key) => TxtPath() + @"\" + key + @"\KbsBildirim";
-        private string TxtPathResponse(string key) => TxtPath() + @"\Responses\" + key + @"\KbsBildirim\Response.txt";
         private void TxtSend(string key,IEnumerable<string> list)
         {
             var txtPath = TxtPathBase(key);

@@ -24,7 +24,6 @@ using Velrevex.Data.Model.Onburo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using Velrevex.DesktopUtil;
-using Velrevex.Data.Model.Insankaynaklari;
 using Velrevex.Data.Model;
 
 namespace Velrevex.Onburo

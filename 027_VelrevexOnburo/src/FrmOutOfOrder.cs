@@ -16,6 +16,10 @@ namespace Velrevex.Onburo
     {
         public void Init() => this.InitializeComponent();
 
+        string IRenvivelListForm.Gelentip { get; set; }
+
+        string IRenvivelListForm.Gelenparam { get; set; }
+
         protected override Type GetEntityType()
         {
             return typeof(Velrevex.Data.Model.Onburo.OutOfOrder);

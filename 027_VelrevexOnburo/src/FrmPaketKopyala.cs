@@ -1,8 +1,8 @@
 #region
 
 using Velrevex.Base.Forms;
-using Velrevex.Base.Helpers;
 using Velrevex.Data.Context;
+using Velrevex.Data.Model;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Services.OnburoServices;
@@ -15,6 +15,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
+using static Velrevex.Interface.GenelStaticler;
 
 #endregion
 

@@ -26,16 +26,12 @@ using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Context;
 using Velrevex.Extensions;
 using Velrevex.Base.Forms;
-using Velrevex.Data.Model.Kurum;
-using Velrevex.Base.Components.UserContol.GelismisFiltreModels;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using System.Drawing;
 using Velrevex.IoC;
-using Velrevex.Interface.NesneNesne;
-using Velrevex.Data.Model.Ortak.GelecekRev;
 using Velrevex.Base.DevTools;
-using Velrevex.Data.Context.baglanti;
+using static Velrevex.Data.Context.baglanti;
 
 namespace Velrevex.Onburo
 {

@@ -1,15 +1,12 @@
 using Velrevex.Base;
 using Velrevex.Base.Components;
 using Velrevex.Base.Components.UserContol;
-using Velrevex.Base.Extensions;
 using Velrevex.Base.Forms;
-using Velrevex.Base.Forms.Rez;
+using Velrevex.Data;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Pos;
-using Velrevex.Data.Security;
 using Velrevex.Interface;
-using Velrevex.Interface.Atama.Onburo;
 using Velrevex.Pos;
 using DevExpress.PivotGrid;
 using DevExpress.PivotGrid.Printing;
@@ -167,43 +164,17 @@ namespace Velrevex.Onburo
             RamTimer.Enabled = true;
             RamTimer.Start();
         }
-        private async void FrmRoomRack_Load(object sender, EventArgs e)
-        {
-            // The reference mode must be resolved before anything reads onbRefNereden.
-            this.ReferansOku();
-            // The PM room option is applied only when the parameter row exists. Its Deger must
-            // parse with Convert.ToBoolean, or Load throws.
-            bool existsOnbParam = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamList.IncludePmOnvaleable).FirstOrDefault() != null;
-            if (existsOnbParam)
-                this.includePmRoomsCb.Checked = Convert.ToBoolean(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamList.IncludePmOnvaleable).FirstOrDefault().Deger);
-
-            myTileView1.Columns["RezMesaj"].Visible = true;
-
-            // When a default region is configured, the location filter is preset to it and locked,
-            // so the user cannot change it.
-            if (VarsayilanBölgeAyarı.OnburoVarsayilanBölge != null)
-            {
-                checkedComboBoxEdit1.Enabled = false;
-                checkedComboBoxEdit1.SetEditValue(VarsayilanBölgeAyarı.OnburoVarsayilanBölge);
-            }
-
-            policy.Bind(btnKat, policy.Kat);
-            policy.Bind(odakonumlarifiltreletemizle, policy.OdaKonumlariFiltreTemizle);
-            searchGuestTextEdit.Select();
-
-            OdaTemizlik.Load(this);
-        }
         private void ReferansOku()
         {
             // onbRefNereden is set to Yok when the feature parameter is missing or false. If the
             // feature is on but the reference parameter is missing or has an unknown value, the
             // field keeps its previous value.
-            var param = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamList.AcenteParçalamaAktif).FirstOrDefault();
+            var param = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.AcenteParçalamaAktif).FirstOrDefault();
             if (param != null)
             {
                 if (Convert.ToBoolean(param.Deger))
                 {
-                    var paramRef = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamList.AcenteParçalamaReferans).FirstOrDefault();
+                    var paramRef = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.AcenteParçalamaReferans).FirstOrDefault();
                     if (paramRef != null)
                     {
                         switch (paramRef.Deger)

@@ -13,8 +13,6 @@ using Velrevex.Data.Model;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Extensions;
 using Velrevex.Interface;
-using Velrevex.Interface.Database;
-using Velrevex.Model.Muhasebe;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
@@ -27,27 +25,18 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Tile;
 using System.Drawing.Text;
 using DevExpress.XtraGrid.Selection;
-using Velrevex.Data.Model.CRBT;
 using DevExpress.XtraEditors.Controls;
 using Velrevex.DesktopUtil;
-using Velrevex.Data.Model.Temizlik;
 using Velrevex.Muhasebe;
-using Velrevex.Base.Helpers;
-using Velrevex.Onburo.Loader;
 using DevExpress.XtraPivotGrid;
 using Velrevex.Data.Model.Muhasebe;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars.ToolbarForm;
-using Velrevex.Data.Model.Onburo.CRM;
 using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraPrinting.BarCode.Native;
-using Velrevex.Interface.GenericTo;
 using Velrevex.Data.Model.Pos;
 using DevExpress.XtraCharts.Native;
 using System.Text.Json.Serialization;
-using Velrevex.Onburo.Forms.Rooms.Forms;
-using Velrevex.Model.CRBT.Onburo;
-using IRoom = Velrevex.Model.CRBT.IRoom;
 #endregion
 
 namespace Velrevex.Onburo

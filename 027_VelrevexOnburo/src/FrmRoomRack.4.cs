@@ -1,27 +1,14 @@
 using Velrevex.Base.Components.UserContol;
-using Velrevex.Bildirim;
-using Velrevex.Data.Config;
 using Velrevex.Data.Context;
-using Velrevex.Data.Context.baglanti;
+using static Velrevex.Data.Context.baglanti;
 using Velrevex.Data.Model;
-using Velrevex.Data.Model.App;
-using Velrevex.Data.Model.Fiyat;
-using Velrevex.Data.Model.Muhasebedb;
+using Velrevex.Data;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Paket;
 using Velrevex.Data.Model.Pos;
-using Velrevex.Data.Model.User;
 using Velrevex.DesktopUtil;
-using Velrevex.Editors;
-using Velrevex.Editors.Repisotry;
-using Velrevex.Editors.Repisotry.LinkedControl;
 using Velrevex.Extensions;
-using Velrevex.GridControl;
 using Velrevex.Interface;
-using Velrevex.Muhasebe.Data.Model.Onburo;
-using Velrevex.Onburo.Data.Model;
-using Velrevex.ReportChart;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -59,7 +46,7 @@ namespace Velrevex.Onburo
 
             // When the ResimsizleriGizle parameter is true, the durumu = 1 condition is dropped
             // from the out-of-order join, so out-of-order rows match whatever their durumu value.
-            var param97 = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == (int)EnParametre.ResimsizleriGizle)
+            var param97 = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == (int)OnbParamTip.ResimsizleriGizle)
                 .FirstOrDefault();
             // The leading "and" is required, because this text is inserted between two other
             // conditions of the outoda subquery.
@@ -118,7 +105,7 @@ namespace Velrevex.Onburo
                         "and rez_tipi != " + (int)TipEkleTakip.EklentiSonu + ") as vrez on vrez.oda_id = voda.oda_id " +
 
             "left join (select odaid from teknik where silinmis  = false and arizagiderildi = false and " +
-            "housekeepingtip = " + (int)EnHouseKeepingTip.Arizali +
+            "housekeepingtip = " + (int)HouseKeepingTip.Arizali +
             " group by odaid) tekoda on tekoda.odaid = voda.oda_id  " +
             "left join maid m on m.id = voda.maid_id   " +
             "left join (select odaid from outoforder o inner join outofordersira osira on " +

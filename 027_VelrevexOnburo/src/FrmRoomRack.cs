@@ -21,8 +21,7 @@ using Velrevex.Data.Model.Ortak;
 using Velrevex.DesktopUtil;
 using Velrevex.Interface;
 using Velrevex.Base.Components.UserContol;
-using Velrevex.Onburo.MisafirHesap;
-using Velrevex.Data.Enums;
+using static Velrevex.Interface.GenelStaticler;
 
 namespace Velrevex.Onburo
 {
@@ -360,7 +359,7 @@ namespace Velrevex.Onburo
         /// </summary>
         public async Task SetBinding()
         {
-            var onbParam = Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == (int)OnbParamTipleri.OnbDate).FirstOrDefault();
+            var onbParam = Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == (int)OnbParamTip.OnbDate).FirstOrDefault();
             // Throws when no active OnbDate parameter exists, because FirstOrDefault then returns
             // null.
             OnbDate = DateTime.Parse(onbParam.Deger.ToString());

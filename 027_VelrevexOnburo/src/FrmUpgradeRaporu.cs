@@ -25,6 +25,7 @@ using System.Data;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
+using Context = Velrevex.Data.Context;
 
 namespace Velrevex.Onburo
 {

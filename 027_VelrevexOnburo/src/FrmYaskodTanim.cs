@@ -1,8 +1,6 @@
 using Velrevex.Base.Components;
-using Velrevex.Base.DevTools.Cruds;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model;
-using Velrevex.Data.Model.MasterTable.Parametre;
 using Velrevex.Data.Model.Onburo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -5,9 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Base;
 using Velrevex.Base.Forms;
-using Velrevex.Base.Expendables;
-using Velrevex.Base.Helpers.Screen;
-using Velrevex.DesktopAdminUI;
 using Velrevex.Base.Properties;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data;
@@ -17,13 +14,8 @@ using Velrevex.Interface;
 using DevExpress.XtraTabbedMdi;
 using Velrevex.Base.Components;
 using Velrevex.DesktopUtil;
-using Velrevex.Onburo.Expendables;
 using DevExpress.XtraEditors.Popup;
 using Velrevex.Muhasebe;
-using Velrevex.Base.Helpers;
-using Velrevex.Muhasebe.Expendables;
-using Velrevex.Muhasebe.Helpers;
-using Velrevex.Onburo.Helper;
 
 namespace Velrevex.Onburo
 {

@@ -8,7 +8,7 @@ using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.DesktopUtil;
 using Velrevex.Interface;
-using Velrevex.Interface.GenelStaticler;
+using static Velrevex.Interface.GenelStaticler;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;

@@ -1,13 +1,10 @@
 using Velrevex.Base.Forms;
 using Velrevex.Data;
-using Velrevex.Data.Extension;
 using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.DesktopUtil;
 using Velrevex.Extensions;
 using Velrevex.Report;
-using Velrevex.Report.DataSetReports;
-using Velrevex.Report.DataSetReports.Ortak;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -15,7 +12,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Paydas.Code;
 using System;
 using System.Data.Entity;
 using System.Threading.Tasks;
@@ -72,11 +68,6 @@ namespace Velrevex.Onburo
 
             // Runs last, only after no tick task remains.
             base.OnFormClosed(e);
-        }
-
-        protected override async void OnFormClosing(FormClosingEventArgs e)
-        {
-            base.OnFormClosing(e);
         }
     }
 

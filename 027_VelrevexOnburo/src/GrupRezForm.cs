@@ -10,25 +10,17 @@ using Velrevex.Base.Forms;
 using Velrevex.Data.Context;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Data.Model.Onburo.Muhasebe;
-using Velrevex.Data.UnitOfWork;
 using Velrevex.Interface;
-using Velrevex.Interface.components;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.UserSkins;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraRatingControl.Appearance;
-using static Velrevex.Interface.UstSag;
-using Velrevex.Base.Components.UserContol.Onburo.components1;
 using Velrevex.Base.Components.UserContol.FiyatUserControl;
-using Velrevex.Base.Components.UserContol.Onburo;
 using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
-using rmDAL = Velrevex.Data.Model.Ortak.rmDAL;
-using Velrevex.Base.Enums;
+using PaketListesi = Velrevex.Base.Components.UserContol.FiyatUserControl.PaketListesi;
 using DevExpress.Utils;
-using Velrevex.Data.Model.Tanimlar;
 using Velrevex.DesktopUtil;
 using Velrevex.Extensions;
 
@@ -473,22 +465,6 @@ namespace Velrevex.Onburo
 				updateEdilecek = false;
 			}
 		}
-		protected override async void OnFormClosed(FormClosedEventArgs e)
-		{
-			try
-			{
-				base.OnFormClosed(e);
-				RamTimer.Stop();
-			}
-			catch (Exception ex)
-			{
-				Invoke(new MethodInvoker(() =>
-				{
-					GenelStaticler.Logger.Ex("Kapatma Hatası", ex);
-				}));
-			}
-		}
-
 		/// <summary>
 		/// Setting Kapaniyor keeps the tick handler from starting another refresh or restarting the
 		/// timer while the form closes.
@@ -499,6 +475,7 @@ namespace Velrevex.Onburo
 			{
 				RamTimer.Stop();
 				Kapaniyor = true;
+				base.OnFormClosing(e);
 
 			}
 			catch (Exception ex)

@@ -1,7 +1,6 @@
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Base.Forms;
 using Velrevex.Interface;
-using Velrevex.Interface.Filter;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;

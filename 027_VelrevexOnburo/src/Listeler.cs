@@ -5,8 +5,6 @@ using System.Linq;
 using Velrevex.Base;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.Ortak.Kutuphane;
-using Velrevex.Data.Model.Ortak.Pos;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Pos;
 using Velrevex.Interface;

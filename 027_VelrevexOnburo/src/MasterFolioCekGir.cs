@@ -5,11 +5,9 @@ using Velrevex.Data.Model.Ortak;
 using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Base.Components;
-using Velrevex.Base.Functions;
 using Velrevex.Data.Model;
 using Velrevex.Interface;
-using Velrevex.Interface.GenelStaticler;
-using UserMessages = Velrevex.Interface.GenelStaticler.UserMessages;
+using static Velrevex.Interface.GenelStaticler;
 
 namespace Velrevex.Onburo
 {

@@ -7,19 +7,12 @@ using System.Linq;
 using Velrevex.Data.Model.Pos;
 using System.Text.Json;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Save;
-using Velrevex.Data.Model.DataViewers;
 using Velrevex.Extensions;
-using Velrevex.Data.Model.StoreProcedures;
 using Velrevex.Data.Model.Services;
-using Velrevex.Data.Model.Stocks;
 using Velrevex.Data.Model.Services.OrtakServices;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Data.Model.Camping;
-using Velrevex.Data.Model.Services.Reporting;
 using Velrevex.Data.Context;
 using DevExpress.XtraSplashScreen;
-using Velrevex.Data.Model.Services.Onburo;
 
 namespace Velrevex.Onburo
 {

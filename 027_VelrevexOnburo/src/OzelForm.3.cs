@@ -4,34 +4,19 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Velrevex.Base.Classes;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model;
 using Velrevex.Interface;
-using Velrevex.Onburo.Models.Others;
-using Velrevex.Onburo.Classes.Services;
 using DevExpress.XtraEditors;
 using DevExpress.Utils.Win.Hook;
-using Velrevex.Onburo.Models;
 using DevExpress.XtraEditors.Repository;
 using System.Drawing.Drawing2D;
-using Velrevex.Onburo.Models.others1;
-using Velrevex.Onburo.Lookups;
 using DevExpress.Utils;
-using Velrevex.Onburo.Cells;
 using System.Net.Http;
 using Newtonsoft.Json;
-using Velrevex.Onburo.Cells.DynamicPopUps;
-using Velrevex.Extensions.Wpf.CCC.Popup;
 using System.Windows;
 using DevExpress.XtraWaitForm;
-using Velrevex.Onburo.Forms;
 using DevExpress.XtraPivotGrid;
-using Velrevex.Base.DynamicModel;
-using Velrevex.Onburo.Forms.PosForms;
-using Velrevex.Report.Kagitlar.AlrivelRapor;
-using Velrevex.Report.Mikros;
-using Velrevex.Report.Caprice;
 
 namespace Velrevex.Onburo
 {

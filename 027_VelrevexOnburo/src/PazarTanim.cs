@@ -1,6 +1,5 @@
 namespace Velrevex.Onburo
 {
-    using Velrevex.Base.EkranYonetimi;
     using Velrevex.Base.Forms;
     using Velrevex.Data.Model.Onburo;
     using Velrevex.Interface;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 namespace Velrevex.Onburo
 {
     using Velrevex.Base.DevTools;
-    using Velrevex.Base.EkranYonetimi;
     using Velrevex.Base.Forms;
     using Velrevex.Extensions;
     using Velrevex.IoC;

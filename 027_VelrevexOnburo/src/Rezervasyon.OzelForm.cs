@@ -10,7 +10,6 @@ using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using System.Linq;
 using Velrevex.Interface;
-using Velrevex.Reflection;
 using DevExpress.XtraTab;
 using System.Windows.Forms;
 using DevExpress.Utils.Controls;
@@ -20,7 +19,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraScheduler.Native;
 using Velrevex.Extensions;
 using Velrevex.Base;
-using Velrevex.Base.Helpers;
 using System.Collections.Generic;
 using Velrevex.Data.Model.EntegrasyonlarClass.Hotel2Sejour;
 using System.Data;
@@ -177,7 +175,6 @@ namespace Velrevex.Onburo
         private LayoutControlGroup layoutControlGroup13;
         private int? uyrukId = 0;
         private string musteriAdSoyad = "";
-        private System.ComponentModel.IContainer components = null;
 
         public OzelForm()
         {
@@ -225,14 +222,14 @@ namespace Velrevex.Onburo
             // On leaving the suggested-profiles panel, the guest may be marked VIP. This runs only
             // when DefaultVip is true and DefaultVip_Kac is above zero; otherwise the VIP field is
             // left as it was.
-            var param1119 = Velrevex.Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == Parametre.DefaultVip).FirstOrDefault();
+            var param1119 = Velrevex.Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.DefaultVip).FirstOrDefault();
             if (param1119 != null)
             {
                 // Convert.ToBoolean throws if Deger holds text other than a boolean form, so the
                 // parameter value must be stored as true or false.
                 if (Convert.ToBoolean(param1119.Deger))
                 {
-                    var param1120 = Velrevex.Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == Parametre.DefaultVip_Kac).FirstOrDefault();
+                    var param1120 = Velrevex.Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.DefaultVip_Kac).FirstOrDefault();
                     if (param1120 != null)
                     {
                         if (Convert.ToInt32(param1120.Deger) > 0)
@@ -473,7 +470,7 @@ namespace Velrevex.Onburo
             {
                 return;
             }
-            var param1119 = Velrevex.Interface.Data.ReadRam<OnbParam>(s => !s.Silinmis && s.Parametre == Parametre.FirmaliDefaultPlasman).FirstOrDefault();
+            var param1119 = Velrevex.Interface.Data.ReadRam<OnbParam>(s => !s.Silinmis && s.Parametre == OnbParamTip.FirmaliDefaultPlasman).FirstOrDefault();
             if (param1119 != null)
             {
                 if (Convert.ToBoolean(param1119.Deger))

@@ -1,12 +1,10 @@
 using Velrevex.Data.Model;
-using Velrevex.Data.Model.Onboarding;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using DevExpress.XtraEditors;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Velrevex.Interface.DesktopUI;
 using Velrevex.Base;
 using Velrevex.Base.Forms;
 using Velrevex.Base.Components.UserContol;

@@ -1,7 +1,5 @@
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.DesktopUtil.Controller;
-using Velrevex.DesktopUtil.Util;
 using Velrevex.Interface;
 using System;
 using System.Collections.Generic;

@@ -70,11 +70,11 @@ namespace Velrevex.Crm.Alacart
 
         private void ParCikisGunuRezVarmi()
         {
-            if (CrmAlacarteParametreler.CikisGunuRezervasyon == CrmAlacarteCikisGunuRezervasyon.Hayır)
+            if (CrmAlacarteParametreler.CikisGunuRezervasyon == CrmAlacarteCikisGunuRezervasyon.Giremez)
             {
                 // Only a reservation already in CheckOut status is found. The dates are compared
                 // as full DateTime values, so any time part makes them differ.
-                var rez = Interface.Data.ReadWrite<Rez>(x => x.Id == _MusteriRezId && x.Status == Enum.RezStatus.CheckOut).DataList.FirstOrDefault();
+                var rez = Interface.Data.ReadWrite<Rez>(x => x.Id == _MusteriRezId && x.Status == TipRezStatus.Cout).DataList.FirstOrDefault();
                 if (rez != null && _RezTarihi == rez.CoutTarih)
                 {
                     parHatalari.HataEkle("Misafir Çıkış Gününde Alacart'e Rezervasyonu Giremez");
@@ -101,7 +101,7 @@ namespace Velrevex.Crm.Alacart
         {
             // When the parameter is Hayır, the error is added for every booking checked here,
             // whatever its source.
-            if (CrmAlacarteParametreler.KiosktanAlacarteRezGirilebilir == CrmKiosktanAlacarteRezGirilebilir.Hayır)
+            if (CrmAlacarteParametreler.KiosktanAlacarteRezGirilebilir == CrmKiosktanAlacarteRezGirilebilir.Hayir)
             {
                 parHatalari.HataEkle("Kiosk Ekranından Alacart'e Rezervasyon Girilemez");
             }
@@ -111,7 +111,7 @@ namespace Velrevex.Crm.Alacart
         {
             if (CrmAlacarteParametreler.CocukYasSiniri == CrmAlacarteCocukYasSiniri.Evet)
             {
-                List<GecelemeMusteri> cocuklar = Interface.Data.ReadWrite<GecelemeMusteri>(x => (x.Geceleme.RezId == _MusteriRezId) && (x.Geceleme.Rez.Status == Enum.RezStatus.CheckOut) && x.Geceleme.Rez.CoutTarih != OnburoParams.OnburoTarihi,new string[] { "Geceleme", "Geceleme.Rez", "Musteri" } ).DataList.ToList();
+                List<GecelemeMusteri> cocuklar = Interface.Data.ReadWrite<GecelemeMusteri>(x => (x.Geceleme.RezId == _MusteriRezId) && (x.Geceleme.Rez.Status == TipRezStatus.Cout) && x.Geceleme.Rez.CoutTarih != OnburoParams.OnburoTarihi,new string[] { "Geceleme", "Geceleme.Rez", "Musteri" } ).DataList.ToList();
 
                 var guruptekiMusteriler = cocuklar.Where(x => x.Geceleme.GecelemeMusteriler.Any(xc => xc.ColumnOrder == 1 )).Select(x => new { KimlikNo = x.Musteri.Ad, Adi = x.Musteri.Soyadi, DogumTarihi = x.Musteri.DogumTarihi, Yas = x.Musteri.yas, Adsoyad = x.Musteri.Adsoyad,Pax = x.Geceleme.Pax,Chi = x.Geceleme.Chi,MusteriId = x.MusteriId }).Distinct().ToList();
 

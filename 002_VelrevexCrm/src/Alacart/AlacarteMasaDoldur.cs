@@ -4,6 +4,7 @@ using Velrevex.Interface;
 using System.Collections.Generic;
 using System.Linq;
 using Velrevex.Data.Model.Onburo;
+using Velrevex.Base.Parametreler.Crm;
 
 namespace Velrevex.Crm.Alacart
 {
@@ -26,12 +27,12 @@ namespace Velrevex.Crm.Alacart
         {
             // Only non-deleted rows of type Masa whose parent is the given section are returned,
             // ordered by name.
-            return Interface.Data.ReadWrite<RestoranBolumMasaTanim>(x =>x.Silinmis == false && x.RestoranBolumMasa == Enum.RestoranBolumMasa.Masa && x.UstKirilimId == kirilimId, new string[] {"Rezervasyonlar"}).DataList.OrderBy(x => x.Adi).ToList();
+            return Interface.Data.ReadWrite<RestoranBolumMasaTanim>(x =>x.Silinmis == false && x.RestoranBolumMasa == RestoranBolumMasaTipi.Masa && x.UstKirilimId == kirilimId, new string[] {"Rezervasyonlar"}).DataList.OrderBy(x => x.Adi).ToList();
         }
 
         private List<RestoranBolumMasaTanim> ParMasaRezervasyonTipi(List<RestoranBolumMasaTanim> masalar)
         {
-            if (CrmAlacarteParametreler.MasaRezervasyonTipi == CrmAlacarteMasaRezervasyon.TumuAcik)
+            if (CrmAlacarteParametreler.MasaRezervasyonTipi == CrmMasaRezervasyon.TekRezervasyon)
             {
                 // Loads every non-deleted booking on the date across all sections. A table with
                 // any of these bookings is removed, so a partly filled table is not offered.

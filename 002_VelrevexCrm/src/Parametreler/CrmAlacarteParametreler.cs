@@ -1,4 +1,5 @@
 using Velrevex.Base.Parametreler.Crm;
+using Velrevex.Interface;
 
 namespace Velrevex.Crm.Parametreler
 {
@@ -8,19 +9,19 @@ namespace Velrevex.Crm.Parametreler
         //ayni gun birden daha fazla rezervasyon girebilme limiti
         public static int RezervasyonLimit = 1;
         //masa rezervasyon tipini verir
-        public static CrmAlacarteMasaRezervasyon MasaRezervasyonTipi = CrmAlacarteMasaRezervasyon.TumuAcik;
+        public static CrmMasaRezervasyon MasaRezervasyonTipi = CrmMasaRezervasyon.TekRezervasyon;
         //cikis gunu rezervasyon ı verebilmesini saglar
-        public static CrmAlacarteCikisGunuRezervasyon CikisGunuRezervasyon = CrmAlacarteCikisGunuRezervasyon.Hayır;
+        public static CrmAlacarteCikisGunuRezervasyon CikisGunuRezervasyon = CrmAlacarteCikisGunuRezervasyon.Giremez;
         //aynı günü tekrar rezervasyon girebilirmi
         public static CrmAlacarteAyniGunBirRez AyniGunBirRez = CrmAlacarteAyniGunBirRez.Evet;
         //masa kapasitesi aşılabilirmi
         public static CrmAlacarteMasaKapasitesiAsilamaz MasaKapasitesiAilamaz = CrmAlacarteMasaKapasitesiAsilamaz.Asilamaz;
         //iptal rezarvasyonları sorulsun mu
-        public static CrmAlacarteRezIptalNedenSorsun IptalNedeniSorsun = CrmAlacarteRezIptalNedenSorsun.Sorma;
+        public static CrmAlacarteRezIptalNedenSorsun IptalNedeniSorsun = CrmAlacarteRezIptalNedenSorsun.Evet;
         /// <summary>
         /// tam dolu olmayan masaya başka rezervasyonmu girilebilsin
         /// </summary>
-        public static CrmAlacarteTamDoluOlmayanMasayaBaskaRez DoluOlmayanMasayaBaskaRez = CrmAlacarteTamDoluOlmayanMasayaBaskaRez.Degil;
+        public static CrmAlacarteTamDoluOlmayanMasayaBaskaRez DoluOlmayanMasayaBaskaRez = CrmAlacarteTamDoluOlmayanMasayaBaskaRez.Girilemez;
         /// <summary>
         /// ücretli mi
         /// </summary>
@@ -28,11 +29,11 @@ namespace Velrevex.Crm.Parametreler
         /// <summary>
         /// restoran bilgileri gösterilsinmi
         /// </summary>
-        public static CrmAlacarteRestoranInfoGoster RestoranInfoGoster = CrmAlacarteRestoranInfoGoster.Gosterilsin;
+        public static CrmAlacarteRestoranInfoGoster RestoranInfoGoster = CrmAlacarteRestoranInfoGoster.Evet;
         /// <summary>
         /// gunluk restoran kapasitesi değiştirilebilirmi
         /// </summary>
-        public static CrmAlacarteRestoranKapasitesiGunlukDegisebilir RestoranKapasitesiGunlukDegisebilir = CrmAlacarteRestoranKapasitesiGunlukDegisebilir.Degisebilir;
+        public static CrmAlacarteRestoranKapasitesiGunlukDegisebilir RestoranKapasitesiGunlukDegisebilir = CrmAlacarteRestoranKapasitesiGunlukDegisebilir.Evet;
         /// <summary>
         /// kiosktan rezarvasyon girilebilirmi
         /// </summary>

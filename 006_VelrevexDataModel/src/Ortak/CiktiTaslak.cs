@@ -9,7 +9,7 @@ namespace Velrevex.Data.Model.Ortak
     public class CiktiTaslak : BaseModelData
     {
         public bool? Default { get; set; }
-        public SablonTip? SablonTip { get; set; }
+        public int? SablonTip { get; set; }
         public string Taslakkodu { get; set; }
         public TaslakTipi? TaslakTipi { get; set; }
         public byte[] GridCiktisi { get; set; }

@@ -8,6 +8,9 @@ namespace Velrevex.Data.Model.Ortak
 {
     public partial class Musteri
     {
+        /// <summary>Guests are read from RAM across the program (ReadRam&lt;Musteri&gt;).</summary>
+        public override bool GetRamde() => true;
+
         /// <summary>Total stays and the police (KBS) line of the guest, filled by the lists that show them.</summary>
         [NotMapped] public int? TopKalis { get; set; }
         [NotMapped] public string AKBSstring { get; set; }

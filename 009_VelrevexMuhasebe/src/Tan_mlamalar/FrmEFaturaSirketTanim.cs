@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Velrevex.Base.Forms;
-using Velrevex.Data.Model.Base;
-using Velrevex.Data.Model.Filter;
 using Velrevex.Data.Model.Services.MuhasebeServices;
 using Velrevex.DesktopUtil;
 using Velrevex.Interface;

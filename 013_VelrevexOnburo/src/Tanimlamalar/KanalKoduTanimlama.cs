@@ -3,7 +3,6 @@ using Velrevex.Data.Model.EntegrasyonlarClass.BookLogic.Api;
 using Velrevex.Data.Model.EntegrasyonlarClass.HotelLinkage;
 using Velrevex.Data.Model.EntegrasyonlarClass.Hotel2Sejour;
 using Velrevex.Data.Model.EntegrasyonlarClass.HotelRunner.Api;
-using Velrevex.Data.Model.EntegrasyonlarClass.ProsoftApi;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;
 using DevExpress.XtraEditors.Controls;

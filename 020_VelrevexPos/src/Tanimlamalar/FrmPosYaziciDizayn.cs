@@ -6,7 +6,6 @@ using System;
 using System.Linq;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Velrevex.Report.Common;
 using DevExpress.XtraEditors;
 using System.IO;
 using System.Text;

@@ -9,36 +9,20 @@ using System.Windows.Forms;
 using Velrevex.Base.Components;
 using Velrevex.Base.Components.UserContol;
 using Velrevex.Base.Forms;
-using Velrevex.Controls.Enums;
 using Velrevex.Data.Context;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Pos;
 using Velrevex.Data.Model.Services;
 using Velrevex.Data.Model.Services.POSServices;
-using Velrevex.Data.Model.Validations.Pos;
 using Velrevex.Interface;
-using Velrevex.Interface.Enum;
-using Velrevex.Pos.Cls;
-using Velrevex.Pos.OperationForms.Dto.Pos;
-using Velrevex.Pos.OperationForms.Dto.Pos.Kitchen;
-using Velrevex.Pos.OperationForms.Dto.Pos.Kitchen.Service;
-using Velrevex.Pos.OperationForms.Enum;
-using Velrevex.Pos.OperationForms.Model;
-using Velrevex.Pos.OperationForms.OtherForms;
-using Velrevex.Pos.Services;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraReports.UI;
-using Velrevex.Pos.OperationForms.Report.Pos;
 using DevExpress.XtraEditors;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Pos.Helpers;
-using Velrevex.Data.Model.Validations.Pos.AnaModul.SiparisAna;
-using Velrevex.Data.Model.Services.Ortak.TransactionServices;
-using Velrevex.Controls.Enums.Menupermissions;
 
 namespace Velrevex.Pos.OperationForms
 {

@@ -8,14 +8,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Context;
-using Velrevex.Data.Model.Business;
 using Velrevex.Interface;
-using Velrevex.Pos.PosUserControls;
 using Velrevex.Data.Model.Pos.Views;
-using Velrevex.Data.Model.Services.GlobalServices;
-using Velrevex.Data.Model.Services.ODataServices.GybOData;
 using Velrevex.Data.Model.Services.POSServices;
-using Velrevex.Interface.Utils;
 using DevExpress.XtraPrinting;
 using Velrevex.Data.Model.Ortak;
 using DevExpress.XtraEditors;
@@ -288,7 +283,7 @@ namespace Velrevex.Pos.OperationForms
                     // Every paid bill of the order is marked as cancelled here, before the payment
                     // is removed, so the bill state and the payment list change together in the
                     // commit that follows.
-                    _PosSipAna.PosAdisyonlar.Where(x => x.FaturaDurumu == FaturaDurumu.Odemeli).ToList().ForEach(x => x.FaturaDurumu = FaturaDurumu.IptalEdildi);
+                    _PosSipAna.PosAdisyonlar.Where(x => x.FaturaDurumu == FaturaDurumu.Odemeli).ToList().ForEach(x => x.FaturaDurumu = FaturaDurumu.Iptal);
                     PosOdemeler item = paidListGridView.GetRow(paidListGridView.FocusedRowHandle) as PosOdemeler;
                     // DeletePayment returns the set of payment records to remove for the focused
                     // row, and CommitPaymentDelete persists that set; the focused row may be null

@@ -14,8 +14,6 @@ using DevExpress.XtraEditors.Repository;
 using Velrevex.Report;
 using DevExpress.XtraReports.UI;
 using Velrevex.Data.Context;
-using Velrevex.Data.Model.Voyagers;
-using Velrevex.IoC;
 using DevExpress.XtraGrid.Views.Base;
 using Velrevex.Data.Model.Services;
 using Velrevex.Data.Model.Pos;
@@ -95,8 +93,8 @@ namespace Velrevex.Pos.OperationForms
                 // Per-guest scope combined with a percentage amount type is rejected as a bad
                 // department setup; the new line is detached first so it is not committed on
                 // return.
-                if (AnaModelAsFormType.PosMasa.PosDep.PosChargeTipi == PosChargeTipi.Tek_Departmandan_sonra &&
-                    AnaModelAsFormType.PosMasa.PosDep.PosChargeTutarTipi == PosChargeTutarTipi.Yuzde___)
+                if (AnaModelAsFormType.PosMasa.PosDep.PosChargeTipi == PosChargeTipi.Kisi &&
+                    AnaModelAsFormType.PosMasa.PosDep.PosChargeTutarTipi == PosChargeTutarTipi.Yuzde)
                 {
                     // iki aynı değer girilmiş
                     _PosCommonWorks.GetContext.Entry(pd.GetData()).State = EntityState.Detached;
@@ -135,8 +133,8 @@ namespace Velrevex.Pos.OperationForms
         public double CalcChargeAmount()
         {
 
-            if (AnaModelAsFormType.PosMasa.PosDep.PosChargeTipi == PosChargeTipi.Tek_Departmandan_sonra &&
-                AnaModelAsFormType.PosMasa.PosDep.PosChargeTutarTipi == PosChargeTutarTipi.Yuzde___)
+            if (AnaModelAsFormType.PosMasa.PosDep.PosChargeTipi == PosChargeTipi.Kisi &&
+                AnaModelAsFormType.PosMasa.PosDep.PosChargeTutarTipi == PosChargeTutarTipi.Yuzde)
             {
 
                 AnaForm.ShowMessageBox("Departman Charge Tanımında Hatalı Tanımlama Bilgisi Mevcut. Lütfen Departman Tanımlarını Kontrol Ediniz. Kişi ve Yüzde Aynı Durumda Geçerli Olamaz");
@@ -149,9 +147,9 @@ namespace Velrevex.Pos.OperationForms
             else
             {
                 double charge = 0;
-                if (AnaModelAsFormType.PosMasa.PosDep.PosChargeTipi == PosChargeTipi.Tek_Departmandan_sonra
+                if (AnaModelAsFormType.PosMasa.PosDep.PosChargeTipi == PosChargeTipi.Kisi
                     &&
-                    AnaModelAsFormType.PosMasa.PosDep.PosChargeTutarTipi == PosChargeTutarTipi.Kisi_Basi_Sabit_Miktar)
+                    AnaModelAsFormType.PosMasa.PosDep.PosChargeTutarTipi == PosChargeTutarTipi.Tutar)
                 {
                     // Per guest: guest count times the fixed amount, e.g. 4 guests at 25.00 gives
                     // 100.00.
@@ -159,18 +157,18 @@ namespace Velrevex.Pos.OperationForms
                 }
 
 
-                if (AnaModelAsFormType.PosMasa.PosDep.PosChargeTipi == PosChargeTipi.Hepsi_Dahil
+                if (AnaModelAsFormType.PosMasa.PosDep.PosChargeTipi == PosChargeTipi.Fis
                   &&
-                  AnaModelAsFormType.PosMasa.PosDep.PosChargeTutarTipi == PosChargeTutarTipi.Kisi_Basi_Sabit_Miktar)
+                  AnaModelAsFormType.PosMasa.PosDep.PosChargeTutarTipi == PosChargeTutarTipi.Tutar)
                 {
                     // Whole-table fixed amount, not multiplied by guests.
                     charge = (double)(AnaModelAsFormType.PosMasa.PosDep.PosChargeTutarYuzde);
                 }
 
 
-                if (AnaModelAsFormType.PosMasa.PosDep.PosChargeTipi == PosChargeTipi.Hepsi_Dahil
+                if (AnaModelAsFormType.PosMasa.PosDep.PosChargeTipi == PosChargeTipi.Fis
                     &&
-                    AnaModelAsFormType.PosMasa.PosDep.PosChargeTutarTipi == PosChargeTutarTipi.Yuzde___)
+                    AnaModelAsFormType.PosMasa.PosDep.PosChargeTutarTipi == PosChargeTutarTipi.Yuzde)
                 {
                     // Percentage of net total, e.g. net 850.00 at 10 gives 85.00.
                     charge = (double)((AnaModelAsFormType.SipNetfiyat / 100) * (double?)(AnaModelAsFormType.PosMasa.PosDep.PosChargeTutarYuzde));

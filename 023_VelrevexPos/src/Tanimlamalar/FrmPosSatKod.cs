@@ -1,12 +1,12 @@
 #region
 
-using Velrevex.Base.Classes.Repository.Projections;
 using Velrevex.Base.Components.UserContol;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Pos;
 using Velrevex.Data.Model.Services.POSServices;
 using Velrevex.Interface;
+using static Velrevex.Interface.GenelStaticler;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

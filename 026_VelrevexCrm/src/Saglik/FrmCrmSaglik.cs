@@ -94,7 +94,7 @@ namespace Velrevex.Crm.Saglik
 
         private void BtnAra_Click(object sender, EventArgs e)
         {
-            var frm = new MusteriAra();
+            var frm = new MusteriAraCinCout();
             var Result = new MusteriAraView();
             frm.ShowDialog();
             Result = frm.FormResult;

@@ -35,7 +35,7 @@ namespace Velrevex.Crm.Tanimlamalar
 
             // Rows flagged Silinmis are left out, so soft-deleted questions never appear in the
             // tree.
-            var sorular = Data.ReadSrv<AnketSoru>(x => x.Silinmis == false);
+            var sorular = Interface.Data.ReadSrv<AnketSoru>(x => x.Silinmis == false);
 
             // These names are given as strings and must match AnketSoru properties; a renamed
             // property would break the tree without a compile error.

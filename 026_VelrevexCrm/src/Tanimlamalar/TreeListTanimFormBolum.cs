@@ -28,7 +28,7 @@ namespace Velrevex.Crm.Tanimlamalar
             velrevexTreeListTanimlama.Dock = DockStyle.Fill;
 
             // Soft-deleted sections and places are left out of the tree.
-            var bolumler = Data.ReadSrv<BolumYer>(x => x.Silinmis == false);
+            var bolumler = Interface.Data.ReadSrv<BolumYer>(x => x.Silinmis == false);
 
             velrevexTreeListTanimlama.ParentField = "UstBolumYerId";
             velrevexTreeListTanimlama.KeyField = "Id";

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using System.ComponentModel.DataAnnotations;
 using RestSharp;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Base.Helpers;
 using Velrevex.Interface;
 using Velrevex.IoC;
 using System.Text.Json.Serialization;

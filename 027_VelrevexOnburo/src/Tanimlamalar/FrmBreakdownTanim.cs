@@ -10,7 +10,6 @@ namespace Velrevex.Onburo.Tanimlamalar
     using System.ComponentModel;
     using Data.Model.Onburo;
     using Base.Components;
-    using Interface.Command;
     
 
     public class FrmBreakdownTanim : BaseTanimFormOzel, IEditForm

@@ -2,7 +2,6 @@ using Velrevex.Base;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Data.ViewModel;
 using Velrevex.Extensions;
 using Velrevex.Interface;
 using Velrevex.IoC;

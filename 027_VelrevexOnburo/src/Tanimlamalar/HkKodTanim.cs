@@ -1,8 +1,6 @@
 using Velrevex.Base;
 using Velrevex.Base.Components;
 using Velrevex.Base.Forms;
-using Velrevex.Base.Interface;
-using Velrevex.Base.Managers;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;
 using DevExpress.XtraEditors.Controls;

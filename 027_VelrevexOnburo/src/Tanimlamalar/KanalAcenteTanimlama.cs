@@ -1,5 +1,4 @@
 using Velrevex.Base.Forms;
-using Velrevex.Base.Tools;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;

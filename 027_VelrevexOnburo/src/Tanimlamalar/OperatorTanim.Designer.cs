@@ -1,7 +1,4 @@
-using Velrevex.DesktopUtil.SQL;
 using Velrevex.Data.Model.Onburo;
-using static Velrevex.Onburo.Tanimlamalar.SubeTanim;
-using static Velrevex.Onburo.Tanimlamalar.KisiTanim;
 
 namespace Velrevex.Onburo.Tanimlamalar
 {

@@ -5,10 +5,7 @@ using Velrevex.Base.Forms;
 using Velrevex.Base.Components;
 using Velrevex.Interface;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Muhasebe.Yardimcilar;
-using static Velrevex.Onburo.Tanimlamalar.SubeTanim;
 using DevExpress.Data.Helpers;
-using static Velrevex.Onburo.Tanimlamalar.KisiTanim;
 
 namespace Velrevex.Onburo.Tanimlamalar
 {

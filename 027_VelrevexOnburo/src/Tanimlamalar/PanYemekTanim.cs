@@ -4,8 +4,6 @@ using Velrevex.IoC;
 using Velrevex.Interface;
 using Ninject;
 using System.Windows.Forms;
-using Velrevex.Data.Concrete;
-using Velrevex.Interface.BusinessInterface;
 
 namespace Velrevex.Onburo.Tanimlamalar
 {

@@ -1,18 +1,15 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Velrevex.Interface;
-using Velrevex.Onburo.Utils;
 using Velrevex.Data.Model.Onburo;
 using System.Data.Entity;
 using Velrevex.Data;
 using Velrevex.Report;
 using System.Xml.Serialization;
 using Velrevex.Extensions;
-using Velrevex.Report.View;
 using System.Linq.Expressions;
 using DevExpress.XtraCharts;
 using Newtonsoft.Json;
-using Velrevex.DesktopUtil.XtraForms;
 using System.Data.Entity.Migrations;
 using Velrevex.Base.Forms;
 

@@ -215,7 +215,7 @@ namespace Velrevex.WebApis.Controllers.Helpers
             OnburoParams.KullaniciId = Velrevex.Interface.Data.ReadRam<Kullanici>(x => x.Kodu == "RENVIVEL" && !x.Silinmis && x.Pasif == false).FirstOrDefault().Id;
         }
 
-        public IActionResult GetObj<T>(bool result, T obj, string message) where T : class, new()
+        public IActionResult GetObj<T>(bool result, T obj, string message = "") where T : class, new()
         {
             if (obj == null)
                 return NoContent();
@@ -232,7 +232,7 @@ namespace Velrevex.WebApis.Controllers.Helpers
         /// <summary>
         /// Struct tiplerini json nesnesi olarak döndürür..
         /// </summary>
-        public IActionResult GetStruct<T>(bool result, T obj, string message) where T : struct
+        public IActionResult GetStruct<T>(bool result, T obj, string message = "") where T : struct
         {
             ContentResult contenta = new ContentResult();
             contenta.ContentType = "application/json; charset=utf-8";

@@ -6,7 +6,7 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;
 using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
-using Velrevex.Data.Context.baglanti;
+using static Velrevex.Data.Context.baglanti;
 using Microsoft.AspNetCore.Authorization;
 
 namespace Velrevex.WebApis.Controllers.Hotspot

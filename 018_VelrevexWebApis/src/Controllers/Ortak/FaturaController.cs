@@ -72,8 +72,8 @@ namespace Velrevex.WebApis.Controllers.Ortak
         [HttpPost]
         public ServisDonus FaturaPOST(Fatura _gelen, string tipi, string MuhasebeSirketi)
         {
-            string xbishost = Data.ReadRam<OnbParam>(s => (int)s.Parametre == (int)ParamSabitleri.XBisIP).FirstOrDefault().Deger;
-            string xbishostport = Data.ReadRam<OnbParam>(s => (int)s.Parametre == (int)ParamSabitleri.XBisIPPORT).FirstOrDefault().Deger;
+            string xbishost = Interface.Data.ReadRam<OnbParam>(s => (int)s.Parametre == (int)OnbParamTip.MUHASEBE_SERVER_IP_XBIS).FirstOrDefault().Deger;
+            string xbishostport = Interface.Data.ReadRam<OnbParam>(s => (int)s.Parametre == (int)OnbParamTip.MUHASEBE_WS_PORT_XBIS).FirstOrDefault().Deger;
 
 
             var VelreVex = new RenvivelCobol.AcuWsCall();
@@ -89,7 +89,7 @@ namespace Velrevex.WebApis.Controllers.Ortak
         [HttpGet("InvoiceQuery")]
         public ContentResult InvoiceQuery([FromQuery] DateTime StartDate, [FromQuery] DateTime EndDate)
         {
-            var DpcardIssuers = Data.ReadWrite<Fatura>(x => x.Tarih >= StartDate && x.Tarih <= EndDate, new string[] { "FaturaSiralar","FaturaSeri"}).DataList;
+            var DpcardIssuers = Interface.Data.ReadWrite<Fatura>(x => x.Tarih >= StartDate && x.Tarih <= EndDate, new string[] { "FaturaSiralar","FaturaSeri"}).DataList;
 
             if (DpcardIssuers.Count > 0)
             { 
@@ -171,13 +171,13 @@ namespace Velrevex.WebApis.Controllers.Ortak
             string alphaPart = match.Groups[1].Value;
             int numberPart = Convert.ToInt32(match.Groups[2].Value);
 
-            var faturaSeri = Data.ReadRam<FaturaSeri>(x=>!x.Silinmis && x.Seri == alphaPart).FirstOrDefault();
+            var faturaSeri = Interface.Data.ReadRam<FaturaSeri>(x=>!x.Silinmis && x.Seri == alphaPart).FirstOrDefault();
             if (faturaSeri == null)
             {
                 return new ContentResult { ContentType = "application/xml", Content = BaseXmlDeserializer<ServisDonus>(new ServisDonus { Hata = true, Aciklama = "Tanımsız Seri No", DonusAlan1 = null }), StatusCode = 400 };
             }
 
-            var gercek = Data.ReadWrite<Fatura>(x=>x.FaturaNo == numberPart && x.Silinmis == false && x.Durumu == FaturaDurumu.Onaylanmis && x.FaturaSeriId == faturaSeri.Id).DataList;
+            var gercek = Interface.Data.ReadWrite<Fatura>(x=>x.FaturaNo == numberPart && x.Silinmis == false && x.Durumu == FaturaDurumu.Onaylanmis && x.FaturaSeriId == faturaSeri.Id).DataList;
 
             if (gercek.Count > 0)
             {

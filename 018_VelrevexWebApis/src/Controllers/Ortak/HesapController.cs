@@ -13,8 +13,6 @@ using System.ServiceModel;
 using Newtonsoft.Json.Linq;
 using RestSharp;
 using Npgsql;
-using EntityFramework.Triggers;
-using Velrevex.Data.Brokers;
 using Velrevex.Data.Model;
 using Velrevex.Interface;
 using Velrevex.Data;

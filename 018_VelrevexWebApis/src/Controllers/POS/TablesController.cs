@@ -6,16 +6,9 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 
 using Velrevex.Data.Context;
-using Velrevex.Data.Model.Base.BaseTrait;
-using Velrevex.Data.Model.Doviz;
-using Velrevex.Data.Model.Enums;
-using Velrevex.Data.Model.POS.Enums;
-using Velrevex.Data.Model.POS.Views;
-using Velrevex.Data.Model.POS;
 using Velrevex.Interface;
 using Velrevex.WebApis.Controllers.Helpers;
 using Microsoft.AspNetCore.Authorization;
-using Velrevex.Data.Model.EFatura.Views;
 using Velrevex.Data.Model.Services;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;

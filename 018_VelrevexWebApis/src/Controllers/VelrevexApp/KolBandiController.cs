@@ -1,12 +1,9 @@
-using Velrevex.Data.Context.baglanti;
+using Velrevex.Data.Context;
 using Velrevex.Data.Model.Crm.Views;
-using Velrevex.Data.Model.Enums;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Data.Model.Onburo.Raporlar;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Services.OrtakServices;
 using Velrevex.Interface;
-using Velrevex.WebApis.Attributes;
 using Velrevex.WebApis.Controllers.Helpers;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;

@@ -100,8 +100,8 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
     {
         public int Id { get; set; }
         public DateTime OlusturulmaTarihi { get; set; }
-        public string BaslangicNo { get; set; }
-        public string BitisNo { get; set; }
+        public int BaslangicNo { get; set; }
+        public int BitisNo { get; set; }
         public bool Silinmis { get; set; }
     }
     public class ViewIsYeriDonus

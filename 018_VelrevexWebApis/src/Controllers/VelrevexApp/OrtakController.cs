@@ -16,6 +16,9 @@ using Velrevex.Data.Model.Onburo.Services;
 using Velrevex.Data.Model.Onburo.Views;
 using System.Data.Entity;
 using Velrevex.Data.Model.Ortak;
+using OnbParamAll = Velrevex.Interface.OnbParamTip;
+using RezStatusu = Velrevex.Interface.TipRezStatus;
+using GelisCikisDurumu = Velrevex.Interface.TipRezTipi;
 
 namespace Velrevex.WebApis.Controllers.VelrevexApp
 {

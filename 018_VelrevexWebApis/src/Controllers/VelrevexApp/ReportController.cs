@@ -14,6 +14,7 @@ using System.Data;
 using Velrevex.Data;
 using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using Velrevex.WebApis.Controllers.Helpers;
+using Velrevex.Base.DevTools.ReportCondition;
 
 namespace Velrevex.WebApis.Controllers.VelrevexApp
 {

@@ -5,7 +5,6 @@ using Velrevex.Data.Context;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
-using Velrevex.Interface.Forms;
 using static Velrevex.Interface.GenelStaticler;
 using static Velrevex.Interface.Data;
 using DevExpress.XtraGrid.Columns;

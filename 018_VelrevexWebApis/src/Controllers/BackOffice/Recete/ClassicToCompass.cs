@@ -28,7 +28,7 @@ namespace Velrevex.WebApis.Controllers.BackOffice.Recete
             // Rows are loaded with ToList before GroupBy, so grouping runs in memory. Both date
             // bounds are inclusive, and deleted rows and cancellation requests are left out.
             var ahmettes = _dbContext.Set<Data.Model.Pos.PosOdemeBazHareket>().Include("PosSipDetay").Include("PosSipDetay.PosSatKod").Include("PosSipDetay.PosSipAna").Include("PosOdemeler").Include("PosOdemeler.PosOdenmezIkram")
-                .Include("PosOdemeler.PosOdemeTipi").Where(x => x.Silinmis == false && x.PosSipDetay.PosSipDetayTip != Data.PosSipDetayTipEnum.IptalTalebi
+                .Include("PosOdemeler.PosOdemeTipi").Where(x => x.Silinmis == false && x.PosSipDetay.PosSipDetayTip != PosSipDetayTip.Iptal
             && x.PosSipDetay.PosSipAna.Tarih >= StartDate && x.PosSipDetay.PosSipAna.Tarih <= EndDate
             && x.PosSipDetay.PosSipAna.PosMasa.PosDepId == Department && x.PosSipDetay.PosSipAna.Silinmis == false ).ToList().
                      GroupBy(x => new { x.PosSipDetay.PosSipAna.Tarih, x.PosSipDetay.PosSatKodId,

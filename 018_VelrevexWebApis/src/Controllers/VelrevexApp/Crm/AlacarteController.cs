@@ -6,7 +6,6 @@ using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Services.CrmServices;
 using Velrevex.Interface;
 using Velrevex.WebApis.Controllers.Helpers;
-using Velrevex.WebApis.Models;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Configuration;

@@ -6,7 +6,6 @@ using Velrevex.Data.Model.Crm.Views;
 using Velrevex.Data.Model.DotnetcoreParametreClass;
 using Velrevex.Data.Model.Services.CrmServices;
 using Velrevex.Interface;
-using Velrevex.WebApis.Controllers.Abstract;
 using Velrevex.WebApis.Controllers.Helpers;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;

@@ -1,11 +1,8 @@
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.EntegrasyonlarClass.VelrevexApp.AloTech;
 using Velrevex.Data.Model.Onburo.Views;
-using Velrevex.Data.Model.Ortak.OdaControllerView;
 using Velrevex.Data.Model.Services.CrmServices;
-using Velrevex.Data.Model.Services.OdaControllerServices;
 using Velrevex.Data.Model.Services.OnburoServices;
-using Velrevex.Data.Model.StandartServices;
 using Velrevex.WebApis.Controllers.Helpers;
 using Newtonsoft.Json;
 using System;
@@ -15,6 +12,7 @@ using Velrevex.Interface;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using RestSharp;
+using OnbParameters = Velrevex.Interface.OnbParamTip;
 
 namespace Velrevex.WebApis.Controllers.VelrevexApp.OnBuro
 {

@@ -1,0 +1,1 @@
+../../001_VelrevexBase/resx/bos-resx.py

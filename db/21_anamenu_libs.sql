@@ -1,0 +1,75 @@
+-- Velrevex: the front office's menu rows (module ONB = 1) for the screens of the libraries its
+-- menus load: Velrevex.Muhasebe, .Report, .Admin and .Crm (BaseAnaForm looks a row's Form up in
+-- them by class name). One page per library, its categories (tip 2) and a button (Menu, tip 6)
+-- for every screen that opens with no argument; the screens that take a record (LinkIViewModel),
+-- a report or a list are opened from these. Loaded after 20_anamenu_onburo.sql; ids 2000-2199.
+
+-- ekle(tablo, satir): inserts satir (column -> value; keys that are no column of tablo are left
+-- out) into tablo; the other NOT NULL columns that have no default get 0, false, '' or now().
+-- The sequence of the id column is then moved past the ids taken.
+CREATE PROCEDURE pg_temp.ekle(tablo text, satir jsonb) LANGUAGE plpgsql AS $$
+DECLARE kol record; tam jsonb := satir; kolonlar text;
+BEGIN
+    FOR kol IN SELECT a.attname, format_type(a.atttypid, a.atttypmod) AS tip
+               FROM pg_attribute a
+               WHERE a.attrelid = tablo::regclass AND a.attnum > 0 AND NOT a.attisdropped
+                 AND a.attnotnull AND NOT a.atthasdef AND NOT satir ? a.attname LOOP
+        tam := tam || jsonb_build_object(kol.attname,
+            CASE WHEN kol.tip = 'boolean' THEN to_jsonb(false)
+                 WHEN kol.tip LIKE 'timestamp%' OR kol.tip = 'date' THEN to_jsonb(now()::timestamp)
+                 WHEN kol.tip IN ('text', 'bytea') OR kol.tip LIKE 'character%' THEN to_jsonb(''::text)
+                 WHEN kol.tip LIKE 'time%' OR kol.tip = 'interval' THEN to_jsonb('00:00:00'::text)
+                 ELSE to_jsonb(0) END);
+    END LOOP;
+    kolonlar := (SELECT string_agg(quote_ident(a.attname), ', ') FROM pg_attribute a
+                 WHERE a.attrelid = tablo::regclass AND a.attnum > 0 AND NOT a.attisdropped AND tam ? a.attname);
+    EXECUTE format('INSERT INTO %s (%s) SELECT %s FROM jsonb_populate_record(NULL::%s, $1)',
+                   tablo, kolonlar, kolonlar, tablo) USING tam;
+    IF pg_get_serial_sequence(tablo, 'id') IS NOT NULL THEN
+        EXECUTE format('SELECT setval(%L, (SELECT max(id) FROM %s))', pg_get_serial_sequence(tablo, 'id'), tablo);
+    END IF;
+END $$;
+
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2000, 'adi', 'Muhasebe', 'tip', 1, 'modul', 1, 'sirano', 20, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2010, 'adi', 'Muhasebe Tanımları', 'tip', 2, 'modul', 1, 'ustmenuid', 2000, 'sirano', 1, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2050, 'adi', 'FrmKurumsal', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 1, 'form', 'FrmKurumsal', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2051, 'adi', 'FrmKurumsalHesap', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 2, 'form', 'FrmKurumsalHesap', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2052, 'adi', 'FrmEFaturaSirketTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 3, 'form', 'FrmEFaturaSirketTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2053, 'adi', 'EFaturaSubeTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 4, 'form', 'EFaturaSubeTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2054, 'adi', 'FrmEFaturaBirimKodlari', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 5, 'form', 'FrmEFaturaBirimKodlari', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2055, 'adi', 'FrmOzelKodTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 6, 'form', 'FrmOzelKodTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2056, 'adi', 'FrmVergiKoduTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 7, 'form', 'FrmVergiKoduTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2057, 'adi', 'FrmVergiTevkifatIstisnaTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 8, 'form', 'FrmVergiTevkifatIstisnaTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2058, 'adi', 'FrmDenemeForm', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 9, 'form', 'FrmDenemeForm', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2001, 'adi', 'Raporlar', 'tip', 1, 'modul', 1, 'sirano', 21, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2011, 'adi', 'Raporlar', 'tip', 2, 'modul', 1, 'ustmenuid', 2001, 'sirano', 1, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2059, 'adi', 'RaporArama', 'tip', 6, 'modul', 1, 'ustmenuid', 2011, 'sirano', 1, 'form', 'RaporArama', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2060, 'adi', 'Raporlar', 'tip', 6, 'modul', 1, 'ustmenuid', 2011, 'sirano', 2, 'form', 'Raporlar', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2061, 'adi', 'RaporEdit', 'tip', 6, 'modul', 1, 'ustmenuid', 2011, 'sirano', 3, 'form', 'RaporEdit', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2062, 'adi', 'RaporEditSql', 'tip', 6, 'modul', 1, 'ustmenuid', 2011, 'sirano', 4, 'form', 'RaporEditSql', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2002, 'adi', 'Yönetim', 'tip', 1, 'modul', 1, 'sirano', 22, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2012, 'adi', 'Yönetim', 'tip', 2, 'modul', 1, 'ustmenuid', 2002, 'sirano', 1, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2063, 'adi', 'MenuTanimla', 'tip', 6, 'modul', 1, 'ustmenuid', 2012, 'sirano', 1, 'form', 'MenuTanimla', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2064, 'adi', 'FrmMenuIslemSifreleri', 'tip', 6, 'modul', 1, 'ustmenuid', 2012, 'sirano', 2, 'form', 'FrmMenuIslemSifreleri', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2065, 'adi', 'FrmSirketTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 2012, 'sirano', 3, 'form', 'FrmSirketTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2066, 'adi', 'FrmBaglantiTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 2012, 'sirano', 4, 'form', 'FrmBaglantiTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2003, 'adi', 'CRM', 'tip', 1, 'modul', 1, 'sirano', 23, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2013, 'adi', 'CRM İşlemleri', 'tip', 2, 'modul', 1, 'ustmenuid', 2003, 'sirano', 1, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2067, 'adi', 'FrmCrmHrk', 'tip', 6, 'modul', 1, 'ustmenuid', 2013, 'sirano', 1, 'form', 'FrmCrmHrk', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2068, 'adi', 'FrmCrmSaglik', 'tip', 6, 'modul', 1, 'ustmenuid', 2013, 'sirano', 2, 'form', 'FrmCrmSaglik', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2069, 'adi', 'MusteriAraCinCout', 'tip', 6, 'modul', 1, 'ustmenuid', 2013, 'sirano', 3, 'form', 'MusteriAraCinCout', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2070, 'adi', 'ArizaTakipDepartmanKullaniciTanimlama', 'tip', 6, 'modul', 1, 'ustmenuid', 2013, 'sirano', 4, 'form', 'ArizaTakipDepartmanKullaniciTanimlama', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2014, 'adi', 'CRM Tanımları', 'tip', 2, 'modul', 1, 'ustmenuid', 2003, 'sirano', 2, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2071, 'adi', 'FrmRezervasyonMenuTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 2014, 'sirano', 1, 'form', 'FrmRezervasyonMenuTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2072, 'adi', 'FrmDayEvent', 'tip', 6, 'modul', 1, 'ustmenuid', 2014, 'sirano', 2, 'form', 'FrmDayEvent', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2073, 'adi', 'FrmCrmBilOnemTuru', 'tip', 6, 'modul', 1, 'ustmenuid', 2014, 'sirano', 3, 'form', 'FrmCrmBilOnemTuru', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2074, 'adi', 'FrmCrmDepartman', 'tip', 6, 'modul', 1, 'ustmenuid', 2014, 'sirano', 4, 'form', 'FrmCrmDepartman', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2075, 'adi', 'BolumTanimlama', 'tip', 6, 'modul', 1, 'ustmenuid', 2014, 'sirano', 5, 'form', 'BolumTanimlama', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2076, 'adi', 'IstipiTanimlama', 'tip', 6, 'modul', 1, 'ustmenuid', 2014, 'sirano', 6, 'form', 'IstipiTanimlama', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2077, 'adi', 'FrmBakimTipi', 'tip', 6, 'modul', 1, 'ustmenuid', 2014, 'sirano', 7, 'form', 'FrmBakimTipi', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2078, 'adi', 'FrmCrmSemptomTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 2014, 'sirano', 8, 'form', 'FrmCrmSemptomTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2079, 'adi', 'TreeListTanimFormBolum', 'tip', 6, 'modul', 1, 'ustmenuid', 2014, 'sirano', 9, 'form', 'TreeListTanimFormBolum', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2015, 'adi', 'Anket', 'tip', 2, 'modul', 1, 'ustmenuid', 2003, 'sirano', 3, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2080, 'adi', 'FrmAnketTema', 'tip', 6, 'modul', 1, 'ustmenuid', 2015, 'sirano', 1, 'form', 'FrmAnketTema', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2081, 'adi', 'FrmCevap', 'tip', 6, 'modul', 1, 'ustmenuid', 2015, 'sirano', 2, 'form', 'FrmCevap', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2082, 'adi', 'TreeListTanimForm', 'tip', 6, 'modul', 1, 'ustmenuid', 2015, 'sirano', 3, 'form', 'TreeListTanimForm', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));

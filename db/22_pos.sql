@@ -1,0 +1,69 @@
+-- Velrevex: the rows the POS program (Velrevex.Pos, module Rzvrsyn = 11) reads at start and the
+-- data its screens open over: the POS working date (onbparam 237, POSCALISMATARIHI) and the
+-- day-end's date (463, ONB_POS_ALTERNATIF_OTO_TARIH), both today like the front office's date; a
+-- waiter for the login (user GARSON, password 1234, with its musteri and posgarson); a department
+-- with two tables; and the AnaMenu rows of every POS screen (ids 2200-2299). Loaded after 03_seed.sql.
+
+-- ekle(tablo, satir): inserts satir (column -> value; keys that are no column of tablo are left
+-- out) into tablo; the other NOT NULL columns that have no default get 0, false, '' or now().
+-- The sequence of the id column is then moved past the ids taken.
+CREATE PROCEDURE pg_temp.ekle(tablo text, satir jsonb) LANGUAGE plpgsql AS $$
+DECLARE kol record; tam jsonb := satir; kolonlar text;
+BEGIN
+    FOR kol IN SELECT a.attname, format_type(a.atttypid, a.atttypmod) AS tip
+               FROM pg_attribute a
+               WHERE a.attrelid = tablo::regclass AND a.attnum > 0 AND NOT a.attisdropped
+                 AND a.attnotnull AND NOT a.atthasdef AND NOT satir ? a.attname LOOP
+        tam := tam || jsonb_build_object(kol.attname,
+            CASE WHEN kol.tip = 'boolean' THEN to_jsonb(false)
+                 WHEN kol.tip LIKE 'timestamp%' OR kol.tip = 'date' THEN to_jsonb(now()::timestamp)
+                 WHEN kol.tip IN ('text', 'bytea') OR kol.tip LIKE 'character%' THEN to_jsonb(''::text)
+                 WHEN kol.tip LIKE 'time%' OR kol.tip = 'interval' THEN to_jsonb('00:00:00'::text)
+                 ELSE to_jsonb(0) END);
+    END LOOP;
+    kolonlar := (SELECT string_agg(quote_ident(a.attname), ', ') FROM pg_attribute a
+                 WHERE a.attrelid = tablo::regclass AND a.attnum > 0 AND NOT a.attisdropped AND tam ? a.attname);
+    EXECUTE format('INSERT INTO %s (%s) SELECT %s FROM jsonb_populate_record(NULL::%s, $1)',
+                   tablo, kolonlar, kolonlar, tablo) USING tam;
+    IF pg_get_serial_sequence(tablo, 'id') IS NOT NULL THEN
+        EXECUTE format('SELECT setval(%L, (SELECT max(id) FROM %s))', pg_get_serial_sequence(tablo, 'id'), tablo);
+    END IF;
+END $$;
+
+CALL pg_temp.ekle('onbparam', jsonb_build_object(
+    'parametre', 237, 'kodu', 'POSCALISMATARIHI', 'deger', to_char(current_date, 'YYYY-MM-DD'),
+    'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('onbparam', jsonb_build_object(
+    'parametre', 463, 'kodu', 'ONB_POS_ALTERNATIF_OTO_TARIH', 'deger', to_char(current_date, 'YYYY-MM-DD'),
+    'silinmis', false, 'guncellemetarihi', now()));
+
+CALL pg_temp.ekle('musteri', jsonb_build_object(
+    'id', 2, 'ad', 'Garson', 'soyadi', 'Bir', 'adsoyad', 'Garson Bir', 'profiltipi', 1,
+    'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('kullanici', jsonb_build_object(
+    'id', 2, 'kodu', 'GARSON', 'sifre', '1234', 'musteriid', 2, 'sirketid', 1, 'pasif', false,
+    'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('posgarson', jsonb_build_object(
+    'id', 1, 'kodu', 'G1', 'adi', 'Garson Bir', 'kullaniciid', 2, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+CALL pg_temp.ekle('posdep', jsonb_build_object(
+    'id', 1, 'kodu', 'RES', 'adi', 'Restoran', 'durum', 1, 'posdeptipi', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('posmasa', jsonb_build_object(
+    'id', 1, 'kodu', 'M1', 'adi', 'Masa 1', 'posdepid', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('posmasa', jsonb_build_object(
+    'id', 2, 'kodu', 'M2', 'adi', 'Masa 2', 'posdepid', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2200, 'adi', 'POS', 'tip', 1, 'modul', 11, 'sirano', 1, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2210, 'adi', 'Satış', 'tip', 2, 'modul', 11, 'ustmenuid', 2200, 'sirano', 1, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2230, 'adi', 'FrmPosSatis', 'tip', 6, 'modul', 11, 'ustmenuid', 2210, 'sirano', 1, 'form', 'FrmPosSatis', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2231, 'adi', 'FrmDepOzet', 'tip', 6, 'modul', 11, 'ustmenuid', 2210, 'sirano', 2, 'form', 'FrmDepOzet', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2232, 'adi', 'FrmDepartmanKapat', 'tip', 6, 'modul', 11, 'ustmenuid', 2210, 'sirano', 3, 'form', 'FrmDepartmanKapat', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2233, 'adi', 'FrmPosInhouseList', 'tip', 6, 'modul', 11, 'ustmenuid', 2210, 'sirano', 4, 'form', 'FrmPosInhouseList', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2234, 'adi', 'RaporArama', 'tip', 6, 'modul', 11, 'ustmenuid', 2210, 'sirano', 5, 'form', 'RaporArama', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2211, 'adi', 'POS Tanımları', 'tip', 2, 'modul', 11, 'ustmenuid', 2200, 'sirano', 2, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2235, 'adi', 'FrmPosSatKod', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 1, 'form', 'FrmPosSatKod', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2236, 'adi', 'FrmPosTopluFiyat', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 2, 'form', 'FrmPosTopluFiyat', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2237, 'adi', 'FrmPosDepBaglanti', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 3, 'form', 'FrmPosDepBaglanti', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2238, 'adi', 'FrmPosYaziciBaglantiTanim', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 4, 'form', 'FrmPosYaziciBaglantiTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2239, 'adi', 'FrmPosYaziciDizayn', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 5, 'form', 'FrmPosYaziciDizayn', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2240, 'adi', 'FrmPosPrintSignals', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 6, 'form', 'FrmPosPrintSignals', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));

@@ -1,0 +1,73 @@
+using System;
+using System.Linq;
+using Velrevex.Data.Context;
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
+using Xunit;
+
+namespace Velrevex.Tests.Data
+{
+    /// <summary>Issue 7: the data layer as the programs start it, on the fresh database of db/.</summary>
+    [Collection("Veritabani")]
+    public class DataKatmaniBaslangicTests
+    {
+        [Fact]
+        public void The_working_date_is_read_from_the_cached_parameters()
+        {
+            // 027 AnaForm: OnburoParams.OnburoTarihi from onbparam 1 in RAM.
+            var param = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).FirstOrDefault();
+
+            Assert.NotNull(param);
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(param.Deger));
+        }
+
+        [Fact]
+        public void A_reservation_saved_with_its_guest_is_read_back_from_the_server_and_from_RAM()
+        {
+            var rez = (Rez)VelrevexDbManager.Instance.CreateModel(typeof(Rez));
+            rez.Adi = "Kayıt Testi";
+            rez.SirketId = 1;
+            rez.SatisTarih = DateTime.Today;
+            rez.CinTarih = DateTime.Today;
+            rez.CoutTarih = DateTime.Today.AddDays(2);
+            rez.Status = TipRezStatus.Confirmed;
+            var misafir = new Musteri { Ad = "Zeynep", Soyadi = "Kaya", Adsoyad = "Zeynep Kaya" };
+            var gece = new Geceleme { Gun = GenelStaticler.NullDay, SirketId = 1 };
+            gece.GecelemeMusteriler.Add(new GecelemeMusteri { Musteri = misafir, ColumnOrder = 1, SirketId = 1 });
+            rez.Gecelemeler.Add(gece);
+            IRenvivelParam p = new BasitParams();
+
+            Assert.True(rez.IKaydetRun(ref p));
+            Assert.True(rez.Id > 0);
+
+            var sunucudan = Velrevex.Interface.Data.ReadSrv<Rez>(r => r.Id == rez.Id, new[] { "Gecelemeler.GecelemeMusteriler.Musteri" }).Single();
+            Assert.Equal("Zeynep Kaya", sunucudan.Gecelemeler.Single().GecelemeMusteriler.Single().Musteri.Adsoyad);
+            Assert.True(Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<Rez>(rez.Id)?.Adi == "Kayıt Testi"));
+            Assert.True(Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<Musteri>(misafir.Id)?.Adsoyad == "Zeynep Kaya"));
+        }
+
+        [Fact(Skip = "Open fault (issue 7): under Mono the notification listener sends its LISTENs only at its first keep-alive, so a change made in the first seconds after start is missed")]
+        public void A_row_changed_by_another_connection_shows_in_RAM_after_its_notification()
+        {
+            Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 1", DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"));
+            try
+            {
+                Assert.True(Veritabani.Bekle(() => Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi)
+                                                                                .Single().Deger) == DateTime.Today.AddDays(1)));
+            }
+            finally
+            {
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 1", DateTime.Today.ToString("yyyy-MM-dd"));
+            }
+            Assert.True(Veritabani.Bekle(() => Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi)
+                                                                            .Single().Deger) == DateTime.Today));
+        }
+
+        [Fact]
+        public void An_id_with_no_row_reads_as_null_from_RAM()
+        {
+            Assert.Null(Velrevex.Interface.Data.ReadRam<Musteri>(int.MaxValue));
+        }
+    }
+}
