@@ -4,31 +4,7 @@
 -- waiter for the login (user GARSON, password 1234, with its musteri and posgarson); a department
 -- with two tables; and the AnaMenu rows of every POS screen (ids 2200-2299). Loaded after 03_seed.sql.
 
--- ekle(tablo, satir): inserts satir (column -> value; keys that are no column of tablo are left
--- out) into tablo; the other NOT NULL columns that have no default get 0, false, '' or now().
--- The sequence of the id column is then moved past the ids taken.
-CREATE PROCEDURE pg_temp.ekle(tablo text, satir jsonb) LANGUAGE plpgsql AS $$
-DECLARE kol record; tam jsonb := satir; kolonlar text;
-BEGIN
-    FOR kol IN SELECT a.attname, format_type(a.atttypid, a.atttypmod) AS tip
-               FROM pg_attribute a
-               WHERE a.attrelid = tablo::regclass AND a.attnum > 0 AND NOT a.attisdropped
-                 AND a.attnotnull AND NOT a.atthasdef AND NOT satir ? a.attname LOOP
-        tam := tam || jsonb_build_object(kol.attname,
-            CASE WHEN kol.tip = 'boolean' THEN to_jsonb(false)
-                 WHEN kol.tip LIKE 'timestamp%' OR kol.tip = 'date' THEN to_jsonb(now()::timestamp)
-                 WHEN kol.tip IN ('text', 'bytea') OR kol.tip LIKE 'character%' THEN to_jsonb(''::text)
-                 WHEN kol.tip LIKE 'time%' OR kol.tip = 'interval' THEN to_jsonb('00:00:00'::text)
-                 ELSE to_jsonb(0) END);
-    END LOOP;
-    kolonlar := (SELECT string_agg(quote_ident(a.attname), ', ') FROM pg_attribute a
-                 WHERE a.attrelid = tablo::regclass AND a.attnum > 0 AND NOT a.attisdropped AND tam ? a.attname);
-    EXECUTE format('INSERT INTO %s (%s) SELECT %s FROM jsonb_populate_record(NULL::%s, $1)',
-                   tablo, kolonlar, kolonlar, tablo) USING tam;
-    IF pg_get_serial_sequence(tablo, 'id') IS NOT NULL THEN
-        EXECUTE format('SELECT setval(%L, (SELECT max(id) FROM %s))', pg_get_serial_sequence(tablo, 'id'), tablo);
-    END IF;
-END $$;
+-- pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
 
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'parametre', 237, 'kodu', 'POSCALISMATARIHI', 'deger', to_char(current_date, 'YYYY-MM-DD'),

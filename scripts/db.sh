@@ -22,6 +22,8 @@ case "${1:-start}" in
     export PGOPTIONS="-c client_min_messages=warning"
     psql="psql -h 127.0.0.1 -p $port -U postgres -v ON_ERROR_STOP=1 -q"
     $psql -d postgres -c "DROP DATABASE IF EXISTS $db" -c "CREATE DATABASE $db"
-    for f in "$top"/db/*.sql; do [ -e "$f" ] && $psql -d "$db" -f "$f"; done
+    # One session for all files, so that a pg_temp helper one file defines serves the later ones.
+    files=(); for f in "$top"/db/*.sql; do [ -e "$f" ] && files+=(-f "$f"); done
+    [ ${#files[@]} -eq 0 ] || $psql -d "$db" "${files[@]}"
     echo "db: $db on 127.0.0.1:$port" ;;
 esac
