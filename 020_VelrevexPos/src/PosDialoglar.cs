@@ -53,8 +53,9 @@ namespace Velrevex.Pos
         }
     }
 
-    /// <summary>A read-only list in a window, for the POS look-up screens.</summary>
-    public class PosListeForm : XtraForm
+    /// <summary>A read-only list in a window, for the POS look-up screens (menu screens are MDI
+    /// children of the main window, which takes them as BaseForm).</summary>
+    public class PosListeForm : Base.Forms.BaseForm
     {
         protected readonly GridControl grid = new GridControl { Dock = DockStyle.Fill };
         protected readonly GridView view = new GridView();

@@ -159,7 +159,7 @@ namespace Velrevex.Interface
         /// <summary>
         /// Uses a new repository and returns null when no row has this Id.
         /// </summary>
-        public static T ReadSrv<T>(int d, string[] list) where T : EnBaseModel
+        public static T ReadSrv<T>(int d, params string[] list) where T : EnBaseModel
         {
             try
             {
@@ -172,6 +172,13 @@ namespace Velrevex.Interface
             {
                 throw;
             }
+        }
+        /// <summary>
+        /// Returns null when there is no Id.
+        /// </summary>
+        public static T ReadSrv<T>(int? d, params string[] list) where T : EnBaseModel
+        {
+            return !d.HasValue ? null : list.Length == 0 ? ReadSrv<T>(d.Value) : ReadSrv<T>(d.Value, list);
         }
         /// <summary>
         /// Reads through the context the caller passes in, so the caller controls that context's

@@ -60,6 +60,11 @@ namespace Velrevex.Interface
             return Data.ReadRam<T>(id);
         }
 
+        public static DbContext YeniContext(this DbContext db)
+        {
+            return (DbContext)((IRenvivelDBContext)db).YeniContext();
+        }
+
         public static IViewModel TamOku(this DbContext db, Type modelTip, int id)
         {
             return ((IRenvivelDBContext)db).TamOku(modelTip, id);

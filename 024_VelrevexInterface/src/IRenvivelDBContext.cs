@@ -15,7 +15,7 @@ namespace Velrevex.Interface
         /// <summary>
         /// The incler names are the related data to load along with the entity.
         /// </summary>
-        IViewModel TamOku(Type ModelTip, int id,string[] incler);
+        IViewModel TamOku(Type ModelTip, int id,params string[] incler);
         /// <summary>
         /// Reservation read with separate include lists for the reservation and its nights.
         /// </summary>

@@ -27,7 +27,7 @@ namespace Velrevex.Data.Context
         /// named in incler, and returns it attached to this context. It returns null when no record
         /// has that id.
         /// </summary>
-        public IViewModel TamOku(Type ModelTip, int id, string[] incler)
+        public IViewModel TamOku(Type ModelTip, int id, params string[] incler)
         {
             // Database.Log stays set on the context, so every later query run through this context
             // is also written out. Debug.WriteLine is compiled only in DEBUG builds, so in release

@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Ortak
 {
-    public class Dil : BaseModelData
+    public class Dil : BaseModelTanim
     {
         public string KisaKod { get; set; }
     }

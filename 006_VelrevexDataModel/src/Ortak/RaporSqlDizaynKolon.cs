@@ -14,6 +14,11 @@ namespace Velrevex.Data.Model.Ortak
         public RaporSqlDizaynKolon()
         {
         }
+
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
         public int RaporSqlDizaynId { get; set; }
         public virtual RaporSqlDizayn RaporSqlDizayn { get; set; }
         public string Adi{ get; set; }

@@ -98,6 +98,33 @@ namespace Velrevex.Base.DevTools.ReportCondition
             return getSql;
         }
 
+        /// <summary>
+        /// Before the filters: each "$name#" placeholder the caller's extra parameters
+        /// (an IRenvivelParam, e.g. "$tarih1#" = "'2024-3-5'") name is replaced by its text.
+        /// </summary>
+        public string SqlEkParamDisFiltre(string getSql, object ekparam)
+        {
+            foreach (var p in EkParametreler(ekparam).Where(x => x.parametre is string))
+                getSql = getSql.Replace(p.adi, (string)p.parametre);
+            return getSql;
+        }
+
+        /// <summary>
+        /// After the filters: placeholders whose value is a list (e.g. reservation ids) are
+        /// replaced by its items joined with commas.
+        /// </summary>
+        public string SqlEkParamYukleOzel(string getSql, object ekparam)
+        {
+            foreach (var p in EkParametreler(ekparam).Where(x => x.parametre is System.Collections.IEnumerable && !(x.parametre is string)))
+                getSql = getSql.Replace(p.adi, string.Join(",", ((System.Collections.IEnumerable)p.parametre).Cast<object>()));
+            return getSql;
+        }
+
+        private static IEnumerable<BasitParams.BasitParam> EkParametreler(object ekparam)
+        {
+            return (ekparam as IRenvivelParam)?.GetParam() as List<BasitParams.BasitParam> ?? new List<BasitParams.BasitParam>();
+        }
+
         public int GetIntEnumValue(Type t, object enam)
         {
             
