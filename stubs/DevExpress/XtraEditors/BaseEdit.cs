@@ -35,7 +35,7 @@ namespace DevExpress.XtraEditors
         private string shownText = "";
         private int initCount;
 
-        public BaseEdit() { }
+        public BaseEdit() { EditValueHelper.WriteNullAsNull(this); }
 
         public virtual string EditorTypeName => "BaseEdit";
         protected virtual RepositoryItem CreateDefaultRepositoryItem() => new RepositoryItemTextEdit();

@@ -17,8 +17,10 @@ namespace DevExpress.XtraEditors
     public class CheckEdit : CheckBox, ISupportInitialize
     {
         private RepositoryItemCheckEdit properties;
-        private bool applying;
+        private bool applying, kept;
+        private object editValue;
 
+        public CheckEdit() { EditValueHelper.WriteNullAsNull(this); }
         public virtual string EditorTypeName => "CheckEdit";
         protected virtual RepositoryItemCheckEdit CreateDefaultRepositoryItem() => new RepositoryItemCheckEdit();
 
@@ -44,6 +46,7 @@ namespace DevExpress.XtraEditors
         {
             get
             {
+                if (kept) return editValue;
                 switch (CheckState)
                 {
                     case CheckState.Checked: return Properties.ValueChecked;
@@ -57,7 +60,7 @@ namespace DevExpress.XtraEditors
                 if (EditValueHelper.ValuesEqual(value, Properties.ValueChecked)) state = CheckState.Checked;
                 else if (EditValueHelper.ValuesEqual(value, Properties.ValueUnchecked)) state = CheckState.Unchecked;
                 else state = Properties.AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked;
-                SetState(state);
+                SetState(state, value);
             }
         }
 
@@ -73,15 +76,17 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
         public event ChangingEventHandler EditValueChanging { add => Properties.EditValueChanging += value; remove => Properties.EditValueChanging -= value; }
 
-        private void SetState(CheckState state)
+        /// <summary>Shows value as state; the value itself stays the EditValue (a null set stays null, shown unchecked).</summary>
+        private void SetState(CheckState state, object value)
         {
-            if (state == CheckState) return;
-            var args = new ChangingEventArgs(EditValue, StateValue(state));
+            if (state == CheckState && EditValueHelper.ValuesEqual(value, EditValue)) return;
+            var args = new ChangingEventArgs(EditValue, value);
             Properties.RaiseEditValueChanging(args);
             if (args.Cancel) return;
             OldEditValue = EditValue;
-            applying = true;
-            try { CheckState = state; } finally { applying = false; }
+            editValue = value;
+            kept = applying = true;
+            try { if (state == CheckState) Properties.RaiseEditValueChanged(EventArgs.Empty); else CheckState = state; } finally { applying = false; }
         }
 
         private object StateValue(CheckState s) => s == CheckState.Checked ? Properties.ValueChecked : s == CheckState.Unchecked ? Properties.ValueUnchecked : Properties.ValueGrayed;
@@ -93,7 +98,7 @@ namespace DevExpress.XtraEditors
                 : CheckState == CheckState.Checked && Properties.AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked;
             bool auto = AutoCheck;
             AutoCheck = false;
-            try { SetState(next); base.OnClick(e); } finally { AutoCheck = auto; }
+            try { SetState(next, StateValue(next)); base.OnClick(e); } finally { AutoCheck = auto; }
             Properties.RaiseClick(e);
         }
 
@@ -103,6 +108,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnCheckStateChanged(e);
             Properties.RaiseCheckStateChanged(this);
+            kept &= applying;
             IsModified = true;
             Properties.RaiseEditValueChanged(EventArgs.Empty);
         }
@@ -134,7 +140,7 @@ namespace DevExpress.XtraEditors
         private object editValue;
         private bool building;
 
-        public RadioGroup() { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
+        public RadioGroup() { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; EditValueHelper.WriteNullAsNull(this); }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemRadioGroup Properties
@@ -218,6 +224,7 @@ namespace DevExpress.XtraEditors
     public class PictureEdit : PictureBox, ISupportInitialize
     {
         private object editValue;
+        public PictureEdit() { EditValueHelper.WriteNullAsNull(this); }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
         [Bindable(true)]
