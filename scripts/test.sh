@@ -9,6 +9,9 @@ dotnet build Velrevex.sln -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 fa
 bash scripts/db.sh start || { echo "0 passed, 1 failed"; exit 1; }
 export VELREVEX_TEST_DB="Host=127.0.0.1;Port=${VELREVEX_PGPORT:-55432};Username=postgres;Database=${VELREVEX_DB:-velrevex}"
 out=$(mktemp -d)
+# the web API reads its connection file: the same one, pointed at this run's port
+sed "s/\"Port\":\"55432\"/\"Port\":\"${VELREVEX_PGPORT:-55432}\"/" 018_VelrevexWebApis/asyaconnection.cfg > "$out/asyaconnection.cfg"
+export ASYACONNECTIONCFG="$out/asyaconnection.cfg"
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 xvfb-run -a mono "$runner" tests/Velrevex.Tests/bin/Debug/net48/Velrevex.Tests.dll -noshadow -xml "$out/net48.xml"
 dotnet test tests/Velrevex.WebApis.Tests --no-build -nologo --logger "trx;LogFileName=$out/net10.trx"
