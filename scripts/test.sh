@@ -13,6 +13,8 @@ out=$(mktemp -d)
 sed "s/\"Port\":\"55432\"/\"Port\":\"${VELREVEX_PGPORT:-55432}\"/" 018_VelrevexWebApis/asyaconnection.cfg > "$out/asyaconnection.cfg"
 export ASYACONNECTIONCFG="$out/asyaconnection.cfg"
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The runner runs beside the tests (the desktop frame reads the running exe's deployment manifest, tests/Velrevex.Tests/Desktop).
+cp "$(dirname "$runner")"/xunit.console.exe* "$(dirname "$runner")"/xunit.runner.*.dll tests/Velrevex.Tests/bin/Debug/net48/ && runner=tests/Velrevex.Tests/bin/Debug/net48/xunit.console.exe
 xvfb-run -a mono "$runner" tests/Velrevex.Tests/bin/Debug/net48/Velrevex.Tests.dll -noshadow -xml "$out/net48.xml"
 dotnet test tests/Velrevex.WebApis.Tests --no-build -nologo --logger "trx;LogFileName=$out/net10.trx"
 python3 - "$out" <<'PY'

@@ -1,0 +1,81 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using Npgsql;
+using Velrevex.Base.Forms;
+using Velrevex.Data.Context;
+using Velrevex.Interface;
+using Velrevex.Tests.Data;
+using Xunit;
+
+namespace Velrevex.Tests.Desktop
+{
+    /// <summary>The desktop programs' frame (BaseAnaForm) on the data layer of Veritabani, under Xvfb.</summary>
+    [Collection("Veritabani")]
+    public class AnaFormTests
+    {
+        /// <summary>A main window of the general module, built as the programs' AnaForm builds theirs.</summary>
+        class AnaPencere : BaseAnaForm
+        {
+            public AnaPencere() : base(MenuModul.Genel) { OnInit(MenuModul.Genel); }
+        }
+
+        /// <summary>A page, its category and a button opening formAdi: AnaMenu rows of the general module.</summary>
+        static int MenuEkle(string formAdi)
+        {
+            using (var con = new NpgsqlConnection(Veritabani.TestDb))
+            using (var cmd = new NpgsqlCommand(
+                "with s as (insert into anamenu (adi, modul, tip, sirano, simge, simgeboyut, guncellemetarihi, silinmis) values ('Genel', 0, 1, 1, '', 0, now(), false) returning id), " +
+                "k as (insert into anamenu (adi, modul, tip, ustmenuid, sirano, simge, simgeboyut, guncellemetarihi, silinmis) select 'Tanımlar', 0, 2, id, 1, '', 0, now(), false from s returning id) " +
+                "insert into anamenu (adi, modul, tip, ustmenuid, sirano, form, simge, simgeboyut, guncellemetarihi, silinmis) select @form, 0, 6, id, 1, @form, '', 0, now(), false from k returning id", con))
+            {
+                con.Open();
+                cmd.Parameters.AddWithValue("form", formAdi);
+                return (int)cmd.ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void AnaForm_GirisYapanKullaniciyaMenuyuKurarVeMenudenFormAcar()
+        {
+            int menuId = MenuEkle("DepartmanTanim");
+            Environment.SetEnvironmentVariable("ASYADATABASE", Veritabani.BaglantiId);
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            var oncekiModeller = GenelStaticler.Modeller;
+            // The login dialog is modal: a timer in its loop types the seeded user and presses OK.
+            var giris = new Timer { Interval = 200 };
+            giris.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<BaseGirisForm>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                f.txtKullanici.Text = "ADMIN";
+                f.txtSifre.Text = "1234";
+                f.btnGiris.PerformClick();
+            };
+            giris.Start();
+            try
+            {
+                using (var ana = new AnaPencere())
+                {
+                    giris.Stop();
+                    ana.Show();
+                    Assert.Equal("ADMIN", ((Velrevex.Data.Model.Ortak.Kullanici)OnburoParams.LoginUser).Kodu);
+
+                    var dugme = (BarButtonItem)ana.AcilanMenuItems[menuId];
+                    Assert.Contains(ana.rcAnaSayfa.Pages.Cast<DevExpress.XtraBars.Ribbon.RibbonPage>(), p => p.Groups.Cast<DevExpress.XtraBars.Ribbon.RibbonPageGroup>().Any(g => g.ItemLinks.Cast<BarItemLink>().Any(l => l.Item == dugme)));
+                    dugme.PerformClick();
+                    var acilan = ana.MdiChildren.Single(f => f is DepartmanTanim);
+                    Assert.True(acilan.Visible);
+                    acilan.Close();
+                }
+            }
+            finally
+            {
+                giris.Dispose();
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                GenelStaticler.Modeller = staticContext.Modeller = oncekiModeller;
+            }
+        }
+    }
+}
