@@ -43,6 +43,7 @@ namespace Velrevex.Tests.Desktop
             Environment.SetEnvironmentVariable("ASYADATABASE", Veritabani.BaglantiId);
             var oncekiMesajlar = GenelStaticler.UserMessages;
             var oncekiModeller = GenelStaticler.Modeller;
+            var oncekiAnaForm = GenelStaticler.RForm;
             // The login dialog is modal: a timer in its loop types the seeded user and presses OK.
             var giris = new Timer { Interval = 200 };
             giris.Tick += (s, e) =>
@@ -75,6 +76,7 @@ namespace Velrevex.Tests.Desktop
                 giris.Dispose();
                 GenelStaticler.UserMessages = oncekiMesajlar;
                 GenelStaticler.Modeller = staticContext.Modeller = oncekiModeller;
+                GenelStaticler.RForm = oncekiAnaForm;
             }
         }
     }
