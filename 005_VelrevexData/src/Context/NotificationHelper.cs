@@ -43,8 +43,9 @@ namespace Velrevex.Data.Context
         {
             lock (tablolar) foreach (var t in yeniler) tablolar.Add(t.ToLowerInvariant());
             // Not open yet: Baglan listens to them. On the listening thread (a notice's callback): the
-            // loop listens to them once the callback returns.
-            if (connection.FullState != System.Data.ConnectionState.Open || Dinlenmiyor().Length == 0
+            // loop listens to them once the callback returns. (State, not FullState: while the loop
+            // waits, FullState is Open | Fetching.)
+            if (connection.State != System.Data.ConnectionState.Open || Dinlenmiyor().Length == 0
                 || System.Threading.Thread.CurrentThread.ManagedThreadId == dinleyen) return;
             using (var uyandir = new NpgsqlConnection(staticContext.GetDefaultConnectionString()))
             {

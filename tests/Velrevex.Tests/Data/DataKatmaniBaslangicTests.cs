@@ -22,7 +22,7 @@ namespace Velrevex.Tests.Data
             Assert.Equal(DateTime.Today, Convert.ToDateTime(param.Deger));
         }
 
-        [Fact(Skip = "Open fault (issue 7): new rows reach RAM through the notification listener, which under Mono is late to LISTEN (see the test below); passes only when start-up is slow enough")]
+        [Fact]
         public void A_reservation_saved_with_its_guest_is_read_back_from_the_server_and_from_RAM()
         {
             var rez = (Rez)VelrevexDbManager.Instance.CreateModel(typeof(Rez));
@@ -47,7 +47,7 @@ namespace Velrevex.Tests.Data
             Assert.True(Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<Musteri>(misafir.Id)?.Adsoyad == "Zeynep Kaya"));
         }
 
-        [Fact(Skip = "Open fault (issue 7): under Mono the notification listener sends its LISTENs only at its first keep-alive, so a change made in the first seconds after start is missed")]
+        [Fact]
         public void A_row_changed_by_another_connection_shows_in_RAM_after_its_notification()
         {
             Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 1", DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"));
