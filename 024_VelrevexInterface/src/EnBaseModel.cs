@@ -297,10 +297,13 @@ namespace Velrevex.Interface
             return !HataVar();
         }
         /// <summary>
-        /// Saves the context of aktifrep; false when there is none or the save fails.
+        /// Saves the context of aktifrep; a new row made with new (a log entry...) is first added
+        /// to a new context. False for a read row with no repository or when the save fails.
         /// </summary>
         public virtual bool IKaydetRun(ref IRenvivelParam parametreler)
         {
+            if (aktifrep == null && Id == 0)
+                (aktifrep = (IBaseRepository)Activator.CreateInstance(typeof(Repository<>).MakeGenericType(GetModelTipi()), datastatic._dbContextyeni)).Add(this);
             if (aktifrep == null) return false;
             KaydetHazirlik();
             return aktifrep.Save() >= 0;

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Velrevex.Data.Context;
+using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
@@ -62,6 +63,16 @@ namespace Velrevex.Tests.Data
             }
             Assert.True(Veritabani.Bekle(() => Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi)
                                                                             .Single().Deger) == DateTime.Today));
+        }
+
+        [Fact]
+        public void A_log_entry_made_with_new_is_inserted_by_its_own_save()
+        {
+            // TextLog.WriteToIslemLog*: a new IslemLog, read through no repository, saved with IKaydetRun.
+            string baslik = "Log " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            TextLog.WriteToIslemLogSync(baslik, "kayıt");
+
+            Assert.Single(Velrevex.Interface.Data.ReadSrv<IslemLog>(l => l.Baslik == baslik));
         }
 
         [Fact]
