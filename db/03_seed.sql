@@ -1,7 +1,8 @@
 -- Velrevex: the rows that starting reads. Loaded after 01_schema.sql and 02_objects.sql.
 --   sirket 1, a user (kullanici 1 with its musteri 1; user name ADMIN, password 1234, kept as
 --   plain text: the advanced password option, onbparam 146, is off) and onbparam 1, the working
---   date (CALISMA_TARIHI), today.
+--   date (CALISMA_TARIHI), today. The user RENVIVEL (kullanici 3, musteri 3), which the web API
+--   and the mail sender act as when no user is given, has no password: nobody signs in as it.
 -- admin.dbmigration stays empty: VelrevexCustomInitializer counts its rows (AutomaticMigration
 -- ones aside) against the "Velrevex.Data.Migrations" resources of Velrevex.Data, and the
 -- assembly carries none.
@@ -41,6 +42,14 @@ CALL pg_temp.ekle('musteri', jsonb_build_object(
 
 CALL pg_temp.ekle('kullanici', jsonb_build_object(
     'id', 1, 'kodu', 'ADMIN', 'sifre', '1234', 'adsoyad', 'Sistem Yöneticisi', 'musteriid', 1, 'sirketid', 1, 'pasif', false,
+    'silinmis', false, 'guncellemetarihi', now()));
+
+CALL pg_temp.ekle('musteri', jsonb_build_object(
+    'id', 3, 'ad', 'Renvivel', 'soyadi', 'Servis', 'adsoyad', 'Renvivel Servis', 'profiltipi', 1,
+    'silinmis', false, 'guncellemetarihi', now()));
+
+CALL pg_temp.ekle('kullanici', jsonb_build_object(
+    'id', 3, 'kodu', 'RENVIVEL', 'adsoyad', 'Renvivel Servis', 'musteriid', 3, 'sirketid', 1, 'pasif', false,
     'silinmis', false, 'guncellemetarihi', now()));
 
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
