@@ -16,5 +16,7 @@ namespace Velrevex.Data.Model.Onburo
         public virtual Rez Rez { get; set; }
         public int? OdaId { get; set; }
         public virtual Oda Oda { get; set; }
+        /// <summary>The working date of the change (the hotel status reads the day's changes).</summary>
+        public DateTime Tarih { get; set; }
     }
 }

@@ -8,7 +8,9 @@ namespace Velrevex.Data.Model.Onburo
     {
         public int? RezId { get; set; }
         public virtual Rez Rez { get; set; }
-        public DateTime EskiCout { get; set; }
-        public DateTime YeniCout { get; set; }
+        /// <summary>The working date of the extension, and the check-out dates before and after it (the hotel status reads them).</summary>
+        public DateTime Tarih { get; set; }
+        public DateTime EskiTarih { get; set; }
+        public DateTime YeniTarih { get; set; }
     }
 }

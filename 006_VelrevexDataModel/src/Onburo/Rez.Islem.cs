@@ -86,14 +86,14 @@ namespace Velrevex.Data.Model.Onburo
             foreach (var g in Gecelemeler.Where(x => !x.Silinmis && x.Gun >= OnburoParams.OnburoTarihi))
                 g.OdaId = yeni.OdaId;
             if (OdaDegisimlar == null) OdaDegisimlar = new List<OdaDegisim>();
-            OdaDegisimlar.Add(new OdaDegisim { Rez = this, OdaId = eskiOdaId, YeniOdaId = yeni.OdaId });
+            OdaDegisimlar.Add(new OdaDegisim { Rez = this, OdaId = eskiOdaId, YeniOdaId = yeni.OdaId, Tarih = OnburoParams.OnburoTarihi });
         }
 
         /// <summary>Records that the stay was extended from eskiCout to yeniCout.</summary>
         public void UzatmaDataYaz(DateTime eskiCout, DateTime yeniCout)
         {
             if (OdaUzatmalar == null) OdaUzatmalar = new List<OdaUzatma>();
-            OdaUzatmalar.Add(new OdaUzatma { Rez = this, EskiCout = eskiCout, YeniCout = yeniCout });
+            OdaUzatmalar.Add(new OdaUzatma { Rez = this, Tarih = OnburoParams.OnburoTarihi, EskiTarih = eskiCout, YeniTarih = yeniCout });
         }
 
         /// <summary>Applies the default night's guests to one night (pax counts and guests).</summary>
