@@ -507,12 +507,13 @@ CALL pg_temp.gorunum('viewcastlist',
 -- Rooms ready for sale per day, room type (konumid) and reference: rooms in use that day
 -- (oda.baslangictarihi..bitistarihi) less the rooms out of order that day; hayaliharic without
 -- the virtual rooms (oda.hayali), haziryatak their beds (kapasite). Days from three years before
--- to three years after the working date.
+-- to three years after the working date. The counts are bigint, so that sum() over them gives the
+-- numeric that the hotel status and the occupancy chart read (Field<decimal>).
 CREATE VIEW satisahaziroda AS
 SELECT gun.tarih, o.odakonumid AS konumid, o.onbreferansid,
-       count(*)::integer AS haziroda,
-       (count(*) FILTER (WHERE NOT coalesce(o.hayali, false)))::integer AS hayaliharic,
-       sum(coalesce(o.kapasite, 0))::integer AS haziryatak
+       count(*) AS haziroda,
+       count(*) FILTER (WHERE NOT coalesce(o.hayali, false)) AS hayaliharic,
+       sum(coalesce(o.kapasite, 0))::bigint AS haziryatak
 FROM (SELECT d::date AS tarih
       FROM generate_series(calismatarihi() - 1096, calismatarihi() + 1096, interval '1 day') d) gun
 JOIN oda o ON NOT o.silinmis

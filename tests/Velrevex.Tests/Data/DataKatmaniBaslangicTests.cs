@@ -76,6 +76,30 @@ namespace Velrevex.Tests.Data
         }
 
         [Fact]
+        public void A_stay_extension_saved_by_the_model_is_listed_in_the_hotel_status()
+        {
+            OnburoParams.OnburoTarihi = DateTime.Today; // as AnaForm sets it from onbparam 1
+            IRenvivelParam p = new BasitParams();
+            string kod = "U" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var oda = new Oda { Kodu = kod, Adi = "Uzatma", Kapasite = 2, SirketId = 1,
+                                OdaTemiz = new OdaTemiz { Kodu = kod, Adi = "Temiz", Temiz = TipOdaTemiz.Temiz, SirketId = 1 } };
+            Assert.True(oda.IKaydetRun(ref p));
+            var rez = (Rez)VelrevexDbManager.Instance.CreateModel(typeof(Rez));
+            rez.Adi = "Uzatma Testi";
+            rez.SirketId = 1;
+            rez.SatisTarih = rez.CinTarih = DateTime.Today;
+            rez.CoutTarih = DateTime.Today.AddDays(2);
+            rez.Status = TipRezStatus.Confirmed;
+            rez.Gecelemeler.Add(new Geceleme { Gun = GenelStaticler.NullDay, SirketId = 1, OdaId = oda.Id });
+            rez.UzatmaDataYaz(DateTime.Today.AddDays(1), rez.CoutTarih);
+            Assert.True(rez.IKaydetRun(ref p));
+
+            var sonIslemler = new HotelStatusIslem(null, false).SonIslemler();
+
+            Assert.Contains(sonIslemler, s => s.IslemTipi == "Uzatma" && s.Oda == oda.Kodu);
+        }
+
+        [Fact]
         public void An_id_with_no_row_reads_as_null_from_RAM()
         {
             Assert.Null(Velrevex.Interface.Data.ReadRam<Musteri>(int.MaxValue));

@@ -7,6 +7,8 @@ using Xunit;
 
 namespace Velrevex.Tests.Model
 {
+    /// <summary>These tests set the process-wide working date (OnburoParams.OnburoTarihi): they run alone.</summary>
+    [Collection("OnburoTarihi")]
     public class ModelKurallariTests
     {
         static Rez GelecekRez(DateTime gun, int? odaId)
@@ -112,5 +114,13 @@ namespace Velrevex.Tests.Model
             Assert.Equal(FolioDurumu.Hesap_Kapandi, folio.Durumu);
             Assert.False(folio.IFolioKapatRunable(ref p)); // closed once
         }
+    }
+}
+
+namespace Velrevex.Tests.Model
+{
+    [CollectionDefinition("OnburoTarihi", DisableParallelization = true)]
+    public class OnburoTarihiKoleksiyonu
+    {
     }
 }
