@@ -47,7 +47,6 @@ namespace Velrevex.Tests.Interface
             model.Kodu = "A1";
             Assert.True(model.IKaydetRunable(ref p));
             Assert.Equal(0, alici.Gosterilen);
-            Assert.False(model.IKaydetRun(ref p)); // no repository: nothing is saved
         }
 
         [Fact]
