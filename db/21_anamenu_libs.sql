@@ -49,3 +49,16 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2015, 'adi', 'Anket', 'tip
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2080, 'adi', 'FrmAnketTema', 'tip', 6, 'modul', 1, 'ustmenuid', 2015, 'sirano', 1, 'form', 'FrmAnketTema', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2081, 'adi', 'FrmCevap', 'tip', 6, 'modul', 1, 'ustmenuid', 2015, 'sirano', 2, 'form', 'FrmCevap', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2082, 'adi', 'TreeListTanimForm', 'tip', 6, 'modul', 1, 'ustmenuid', 2015, 'sirano', 3, 'form', 'TreeListTanimForm', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- What the screens above read on opening. FrmDenemeForm lists the first stock group's subgroups.
+-- FrmCrmHrk's lists read columns of the model that 01_schema.sql does not have yet (Rezervasyon's
+-- guest name, Sikayet/Talep.Adi, Reklamasyon.Aciklama; no-ops once it is regenerated) and the
+-- full name of a musteri as adsoyadigin (also read by the Base's scheduler and CrmSaglikService).
+CALL pg_temp.ekle('grup', jsonb_build_object('id', 2000, 'kodu', 'GENEL', 'adi', 'Genel', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('altgrup', jsonb_build_object('id', 2000, 'grupid', 2000, 'kodu', 'GENEL', 'adi', 'Genel', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+ALTER TABLE rezervasyon ADD COLUMN IF NOT EXISTS rezervasyonad text, ADD COLUMN IF NOT EXISTS rezervasyonsoyad text;
+ALTER TABLE sikayet ADD COLUMN IF NOT EXISTS adi text;
+ALTER TABLE talep ADD COLUMN IF NOT EXISTS adi text;
+ALTER TABLE reklamasyon ADD COLUMN IF NOT EXISTS aciklama text;
+ALTER TABLE musteri ADD COLUMN IF NOT EXISTS adsoyadigin text
+    GENERATED ALWAYS AS (trim(coalesce(ad, '') || ' ' || coalesce(soyadi, ''))) STORED;

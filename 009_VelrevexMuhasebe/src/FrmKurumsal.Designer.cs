@@ -82,7 +82,6 @@ namespace Velrevex.Muhasebe
             ((System.ComponentModel.ISupportInitialize)(this.listBoxControl1)).BeginInit();
             this.dockbtn.SuspendLayout();
             this.dockbtn_Container.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.kurumsalBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ItemForUnvan)).BeginInit();
@@ -661,7 +660,6 @@ namespace Velrevex.Muhasebe
             // 
             // AdresTextEdit
             // 
-            this.AdresTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("", this.kurumsalBindingSource, "Adres", true));
             this.AdresTextEdit.Location = new System.Drawing.Point(0, 0);
             this.AdresTextEdit.Name = "AdresTextEdit";
             this.AdresTextEdit.Size = new System.Drawing.Size(0, 20);

@@ -82,8 +82,11 @@ namespace Velrevex.Interface
         }
         #endregion
 
+        /// <summary>The repository the model was read through; a new model gets one over a new context.</summary>
         public IBaseRepository GetRep()
         {
+            if (aktifrep == null)
+                aktifrep = (IBaseRepository)Activator.CreateInstance(typeof(Repository<>).MakeGenericType(System.Data.Entity.Core.Objects.ObjectContext.GetObjectType(GetType())), GenelStaticler.RenvivelData.CreateNewContext());
             return aktifrep;
         }
 

@@ -47,7 +47,6 @@ namespace Velrevex.Crm
             ((System.ComponentModel.ISupportInitialize)(this.listBoxControl1)).BeginInit();
             this.dockbtn.SuspendLayout();
             this.dockbtn_Container.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.panelRenvivel1)).BeginInit();
             this.panelRenvivel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dtCout.Properties.CalendarTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dtCout.Properties)).BeginInit();
@@ -300,7 +299,6 @@ namespace Velrevex.Crm
             ((System.ComponentModel.ISupportInitialize)(this.listBoxControl1)).EndInit();
             this.dockbtn.ResumeLayout(false);
             this.dockbtn_Container.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.panelRenvivel1)).EndInit();
             this.panelRenvivel1.ResumeLayout(false);
             this.panelRenvivel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dtCout.Properties.CalendarTimeProperties)).EndInit();

@@ -72,7 +72,8 @@ namespace Velrevex.Base.Components
 
         private void PopupContainerEditRenvivel_BindingContextChanged(object sender, EventArgs e)
         {
-            if (!bindli && DataBindings.Count > 0)
+            // BindData hooks the editor to its BaseForm: a user control still being built waits for it.
+            if (!bindli && DataBindings.Count > 0 && FindForm() is Velrevex.Base.Forms.BaseForm)
             {
                 bindli = true;
                 Properties.BindData(DataBindings[0].BindingMemberInfo.BindingField, DataBindings[0]);

@@ -28,6 +28,7 @@ namespace Velrevex.Data.Model.Crm
         public virtual Velrevex.Data.Model.Ortak.Kullanici Kullanici { get; set; }
         public DateTime KayitTarihi { get; set; }
         public string KayitZaman { get; set; }
+        public string Aciklama { get; set; }
 
         /// <summary>Opens the complaint form on the saved complaint id.</summary>
         public static void FrmHrkFormAc(int id)

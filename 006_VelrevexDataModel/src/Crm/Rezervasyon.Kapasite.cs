@@ -10,10 +10,10 @@ namespace Velrevex.Data.Model.Crm
 {
     public partial class Rezervasyon
     {
-        /// <summary>Number of guests on the booking and the name of the first one (filled by the callers).</summary>
+        /// <summary>Number of guests on the booking (filled by the callers), and the name of the first one.</summary>
         [NotMapped] public int rezMusteriIdleri { get => _rezMusteriIdleri; set => _rezMusteriIdleri = value; }
-        [NotMapped] public string RezervasyonAd { get; set; }
-        [NotMapped] public string RezervasyonSoyad { get; set; }
+        public string RezervasyonAd { get; set; }
+        public string RezervasyonSoyad { get; set; }
 
         /// <summary>
         /// Head counts of the booking's guests by their place in their hotel stay: a guest's

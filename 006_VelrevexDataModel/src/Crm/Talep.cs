@@ -8,6 +8,8 @@ namespace Velrevex.Data.Model.Crm
 {
     public class Talep : BaseModelData
     {
+        /// <summary>Name shown in the CRM lists (FrmCrmHrk).</summary>
+        public string Adi { get; set; }
         /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
         public override bool GetRamde()
         {

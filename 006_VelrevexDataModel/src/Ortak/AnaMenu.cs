@@ -13,6 +13,7 @@ namespace Velrevex.Data.Model.Ortak
         public virtual Rapor Rapor { get; set; }
         public int? UstMenuId { get; set; }
         public virtual AnaMenu UstMenu { get; set; }
+        public virtual ICollection<AnaMenu> AltMenuler { get; set; }
         public string Adi { get; set; }
         public MenuModul Modul { get; set; }
         public MenuTip Tip { get; set; }

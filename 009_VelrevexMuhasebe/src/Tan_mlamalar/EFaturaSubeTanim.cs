@@ -360,7 +360,6 @@ namespace Velrevex.Muhasebe.Tanımlamalar
             ((System.ComponentModel.ISupportInitialize)(this.listBoxControl1)).BeginInit();
             this.dockbtn.SuspendLayout();
             this.dockbtn_Container.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.eFaturaSubeBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup7)).BeginInit();

@@ -145,7 +145,7 @@ namespace Velrevex.Muhasebe.Tanımlamalar
             ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ItemForEFaturaSirketIletisimTelefon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.EFaturaSirketIletisimTelefonTextEditRenvivel.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.eFaturaSirketBindingSource)).BeginInit();
+            this.eFaturaSirketBindingSource.DataSource = typeof(Velrevex.Data.Model.Muhasebe.EFaturaSirket);
             ((System.ComponentModel.ISupportInitialize)(this.ItemForEFaturaSirketIletisimFax)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.EFaturaSirketIletisimFaxTextEditRenvivel.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ItemForEFaturaSirketIletisimMail)).BeginInit();
@@ -329,7 +329,6 @@ namespace Velrevex.Muhasebe.Tanımlamalar
             // 
             // eFaturaSirketBindingSource
             // 
-            this.eFaturaSirketBindingSource.DataSource = typeof(Velrevex.Data.Model.Muhasebe.EFaturaSirket);
             // 
             // ItemForEFaturaSirketIletisimFax
             // 
