@@ -86,7 +86,7 @@ namespace Velrevex.Interface
         public IBaseRepository GetRep()
         {
             if (aktifrep == null)
-                aktifrep = (IBaseRepository)Activator.CreateInstance(typeof(Repository<>).MakeGenericType(System.Data.Entity.Core.Objects.ObjectContext.GetObjectType(GetType())), GenelStaticler.RenvivelData.CreateNewContext());
+                aktifrep = (IBaseRepository)Activator.CreateInstance(typeof(Repository<>).MakeGenericType(GetModelTipi()), datastatic._dbContextyeni);
             return aktifrep;
         }
 
