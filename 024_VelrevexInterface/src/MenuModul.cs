@@ -2,7 +2,8 @@ namespace Velrevex.Interface
 {
     /// <summary>
     /// The program module a menu row, report or widget belongs to. Several names stand for one
-    /// program (ONB, Onburo and FrontOffice for the front office), as the callers name them;
+    /// program (ONB and Onburo for the front office; Rzvrsyn and FrontOffice for the POS, which
+    /// BaseAnaForm gives the waiter login), as the callers name them;
     /// the name is also used to build the model namespace ("Velrevex.Data.Model." + name).
     /// </summary>
     public enum MenuModul
@@ -10,7 +11,7 @@ namespace Velrevex.Interface
         Genel = 0,
         ONB = 1,
         Onburo = 2,
-        FrontOffice = 3,
+        FrontOffice = 11,
         POS = 4,
         Crm = 5,
         CrmRestoran = 6,

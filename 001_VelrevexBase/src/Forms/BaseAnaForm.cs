@@ -278,7 +278,7 @@ namespace Velrevex.Base.Forms
             // Called here while GenelStaticler.RForm may still be unset, so the status-bar update
             // inside is skipped through the null-conditional. It is called again below once the
             // form exists.
-            GetAppVersion();
+            try { GetAppVersion(); } catch (TypeLoadException) { } // Mono's System.Deployment has no ApplicationDeployment
             CheckDefaultConnection();
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(BaseSplashScreenForm), true, false);
 
@@ -376,7 +376,7 @@ namespace Velrevex.Base.Forms
             kur.bitir();
 
 
-            GetAppVersion();
+            try { GetAppVersion(); } catch (TypeLoadException) { }
             Cursor = Cursors.Default;
             zaman2.bitir();
             mainzaman.bitir();
@@ -970,8 +970,8 @@ namespace Velrevex.Base.Forms
                     }
 
                     // ModelAdi is built from the enum name, so the branches below match only when
-                    // the MenuModul member is named Crm, Stok, Onburo or Pos.
-                    string ModelAdi = "Velrevex.Data.Model." + appModul;
+                    // the MenuModul member is named Crm, Stok, Onburo or Pos (the POS's Rzvrsyn reads as Pos).
+                    string ModelAdi = "Velrevex.Data.Model." + (appModul == MenuModul.Rzvrsyn ? "Pos" : appModul.ToString());
                     string ModelAdiFrontOffice = "Velrevex.Data.Model.Onburo";
 
                     var Modeller = typeof(VelrevexContext)
@@ -1389,6 +1389,7 @@ namespace Velrevex.Base.Forms
                     StartingMsDos();
                     SetAllDurumCubugu(glff.Kullanici);
                     OnburoParams.GarsonMu = true;
+                    OnburoParams.GarsonId = Velrevex.Interface.Data.ReadSrv<Velrevex.Data.Model.Pos.PosGarson>(g => g.KullaniciId == glff.Kullanici.Id && !g.Silinmis, null).FirstOrDefault()?.Id ?? 0;
                     glff.Close();
                     GC.Collect();
                 }
