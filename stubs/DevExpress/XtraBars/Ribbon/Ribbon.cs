@@ -118,7 +118,7 @@ namespace DevExpress.XtraBars.Ribbon
             Manager = new RibbonBarManager(this);
             Pages = new RibbonPageCollection(this);
             Dock = DockStyle.Top;
-            Height = 96;
+            Height = 120;
             Controls.Add(tabs);
             tabs.SelectedIndexChanged += (s, e) => SelectedPageChanged?.Invoke(this, EventArgs.Empty);
         }
@@ -175,6 +175,8 @@ namespace DevExpress.XtraBars.Ribbon
             return menu;
         }
 
+        // The ribbon sizes itself to its pages (a designer's height is not kept).
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified) => base.SetBoundsCore(x, y, width, 120, specified);
         public void BeginInit() { initCount++; }
         public void EndInit() { if (initCount > 0) initCount--; Rebuild(); }
         public void ForceInitialize() { RebuildNow(); }
@@ -202,7 +204,7 @@ namespace DevExpress.XtraBars.Ribbon
                 foreach (var group in page.Groups.Where(g => g.Visible))
                 {
                     var box = new GroupBox { Text = group.Text, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Tag = group };
-                    var inner = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, WrapContents = false };
+                    var inner = new FlowLayoutPanel { Location = new Point(3, 16), AutoSize = true, WrapContents = false };
                     foreach (var link in group.ItemLinks.Where(l => l.Visible && l.Item.IsVisible))
                     {
                         var item = link.Item;
