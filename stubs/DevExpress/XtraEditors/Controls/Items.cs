@@ -71,7 +71,7 @@ namespace DevExpress.XtraEditors.Controls
     public class ImageComboBoxItemCollection : Collection<ImageComboBoxItem>
     {
         public void AddRange(ImageComboBoxItem[] items) { foreach (var i in items) Add(i); }
-        public void Add(object value) { Add(new ImageComboBoxItem(value)); }
+        public void Add(object value) { base.Add(value as ImageComboBoxItem ?? new ImageComboBoxItem(value)); } // base: Add(item) would bind to this Add(object) again
         public void AddEnum(Type enumType) { foreach (var v in Enum.GetValues(enumType)) Add(new ImageComboBoxItem(v.ToString(), v)); }
         public ImageComboBoxItem GetItem(object value) { foreach (var i in this) if (DevExpress.XtraEditors.EditValueHelper.ValuesEqual(i.Value, value)) return i; return null; }
         public void BeginUpdate() { }
@@ -128,7 +128,7 @@ namespace DevExpress.XtraEditors.Controls
     public class CheckedListBoxItemCollection : Collection<CheckedListBoxItem>
     {
         public event EventHandler CollectionChanged;
-        public void Add(object value) { Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); }
+        public void Add(object value) { base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); } // base: Add(item) would bind to this Add(object) again
         public void Add(object value, bool isChecked) { Add(new CheckedListBoxItem(value, isChecked)); }
         public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
         public void Add(object value, string description, CheckState state, bool enabled) { Add(new CheckedListBoxItem(value, description, state, enabled)); }
