@@ -60,10 +60,10 @@ namespace Velrevex.Pos
             PrepareComboboxEdit();
             RefreshOrLoadData();
 
-            // When this check returns true, every column except the sub-category column is made
-            // read-only. The category can then still be changed, but no price or passive flag can
-            // be edited.
-            if (BaseModel.IslemYetkiKontrol(BaseModel.TablId(typeof(PosSatKodFiyat)), BaseModel.InterfaceId(typeof(IEdit))))
+            // Without the edit permission on prices, every column except the sub-category column is
+            // made read-only. The category can then still be changed, but no price or passive flag
+            // can be edited.
+            if (!BaseModel.IslemYetkiKontrol(BaseModel.TablId(typeof(PosSatKodFiyat)), BaseModel.InterfaceId(typeof(IEdit))))
             {
                 GenelStaticler.UserMessages.MesajVer("Fiyat Değiştirme ve Düzenleme Yetkiniz Bulunmamaktadır",
                    button: RenvivelMessageBoxButtons.OK,
