@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Velrevex.Interface;
@@ -40,6 +41,12 @@ namespace Velrevex.Data.Model.Pos
         public double ToplamFiyat { get; set; }
         public virtual ICollection<PosOdemeBazHareket> PosOdemeBazHareket { get; set; } = new List<PosOdemeBazHareket>();
         public int Sira { get; set; }
+        /// <summary>The line's condiments and variations (poscond / possipdetayvaryasyonlar rows of the line).</summary>
+        public virtual ICollection<PosCond> PosSipDetayCondimentler { get; set; } = new List<PosCond>();
+        public virtual ICollection<PosSipDetayVaryasyonlar> PosSipDetayVaryasyonlar { get; set; } = new List<PosSipDetayVaryasyonlar>();
+        /// <summary>The condiments' names in one line, for the order grids' preview row.</summary>
+        [NotMapped]
+        public string PosSipDetayCondimentlerRawText => string.Join(", ", PosSipDetayCondimentler.Select(x => x.PosSatKodCondimentlerTanim?.PosSatKodCondiment?.Adi));
         [NotMapped]
         public ChangeTrackingView ChangeTrackingView { get; set; }
         /// <summary>The recipe of the line's product in its department, found for the sale (not stored).</summary>
