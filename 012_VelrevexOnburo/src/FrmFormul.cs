@@ -49,7 +49,7 @@ namespace Velrevex.Onburo
         public FrmFormul(LinkIViewModel entity)
         {
             Init();
-            baseentity = (EnBaseModel)GenelStaticler.RenvivelData.CreateModel(entity.ViewType, entity);
+            baseentity = (Formul)GenelStaticler.RenvivelData.CreateModel(entity.ViewType, entity);
             AnaModel = baseentity;
             Formul = (Formul)baseentity;
             // For a new formula, the Ofis_Havale_13 type always goes first with Sira 0. Every

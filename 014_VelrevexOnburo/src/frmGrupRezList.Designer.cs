@@ -67,7 +67,7 @@ namespace Velrevex.Onburo
             this.layoutControlGroup5 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem14 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem20 = new DevExpress.XtraLayout.LayoutControlItem();
-            this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(Velrevex.Base.Components.BekleForm), true, true);
+            this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(Velrevex.Base.Forms.BekleForm), true, true);
             this.txtgrupadi = new Velrevex.Base.Components.TextEditRenvivel();
             this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
             this.pansiyonpopup = new Velrevex.Base.Components.PopupContainerEditRenvivel();

@@ -307,7 +307,7 @@ namespace Velrevex.Onburo
                     parent.Controls.Clear();
                     parent.Controls.Add(GdTum);
                     GdTum.Dock = DockStyle.Fill;
-                    GdTum.Glink = new LinkIlist { DataSource = ds1.Tables[0], defaultislem = new DIsl(typeof(IEdit), it: (Type)null), mergefield = null };
+                    GdTum.Glink = new LinkIlist { DataSource = ds1.Tables[0], defaultislem = new DIsl(typeof(IEdit), DefModel: (Type)null), mergefield = null };
                     GdTum.gvListe.OptionsBehavior.Editable = false;
                     GdTum.gvListe.OptionsView.AllowCellMerge = false;
                     // Footer totals are set after binding because they only apply to columns the

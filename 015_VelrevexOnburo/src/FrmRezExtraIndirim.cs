@@ -131,7 +131,7 @@ namespace Velrevex.Onburo
         /// </summary>
         private void FrmRezExtraIndirim_Load(object sender, EventArgs e)
         {
-            var depkods = Velrevex.Interface.Data.ReadSrv<Depkod>(s => s.DepartmanTipi == Data.Model.Onburo.Enums.EnDepartmanTipi.Restorant && s.Silinmis == false && s.Pasif == false).ToList();
+            var depkods = Velrevex.Interface.Data.ReadSrv<Depkod>(s => s.DepartmanTipi == DepartmanTipi.Restorant && s.Silinmis == false && s.Pasif == false).ToList();
 
             var restrexindirim = Velrevex.Interface.Data.ReadSrv<RezExtraIndirim>(s => s.RezId == rez.Id).ToList();
 

@@ -13,7 +13,7 @@ namespace Velrevex.Interface
         bool SoruSor(string s);
         bool SoruSor(string s, string baslik);
         void MesajVer(string s);
-        DialogResultRenvivel MesajVer(string mesaj, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon);
+        DialogResultRenvivel MesajVer(string mesaj, RenvivelMessageBoxButtons button = RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon icon = RenvivelMessageBoxIcon.None);
         DialogResultRenvivel MesajVer(string mesaj, string baslik, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon);
         DialogResultRenvivel MesajVer(string mesaj, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon, RenvivelMessageBoxDefaultButton defbutton);
         DialogResultRenvivel MesajVer(string mesaj, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon, RenvivelMessageBoxDefaultButton defbutton, int delay);

@@ -236,7 +236,7 @@ namespace Velrevex.Data.Context
 
         public static VelrevexGenericDictionary CacheTables = new VelrevexGenericDictionary();
 
-        public IViewModel CreateModel(Type tip, LinkIViewModel entity, string[] Incler)
+        public IViewModel CreateModel(Type tip, LinkIViewModel entity, params string[] Incler)
         {
             if (entity.idler.TryGetValue(tip, out int value))
             {

@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class DepkodGrup : BaseModelData
+    public class DepkodGrup : BaseModelTanim
     {
     }
 }

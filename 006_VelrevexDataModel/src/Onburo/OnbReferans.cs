@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class OnbReferans : BaseModelData
+    public class OnbReferans : BaseModelTanim
     {
         public string TesisKodu { get; set; }
         public string KbsDeger { get; set; }
@@ -17,7 +17,5 @@ namespace Velrevex.Data.Model.Onburo
         public string MahsupDeger { get; set; }
         public int? Ustonbreferansid { get; set; }
         public virtual OnbReferans Ustonbreferans { get; set; }
-        public string Adi { get; set; }
-        public string Kodu { get; set; }
     }
 }

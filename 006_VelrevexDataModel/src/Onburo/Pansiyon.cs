@@ -6,11 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class Pansiyon : BaseModelData
+    public class Pansiyon : BaseModelTanim
     {
         public int? BreakdownId { get; set; }
         public virtual Breakdown Breakdown { get; set; }
-        public string Adi { get; set; }
-        public string Kodu { get; set; }
     }
 }

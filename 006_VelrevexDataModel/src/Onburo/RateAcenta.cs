@@ -10,7 +10,7 @@ namespace Velrevex.Data.Model.Onburo
     {
         public int? YasKodId { get; set; }
         public virtual YasKod YasKod { get; set; }
-        public int? RateId { get; set; }
+        public int RateId { get; set; }
         public virtual Rate Rate { get; set; }
         public int? AcentaId { get; set; }
         public virtual Acenta Acenta { get; set; }

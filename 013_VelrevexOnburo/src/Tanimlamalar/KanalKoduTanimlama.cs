@@ -243,7 +243,7 @@ namespace Velrevex.Onburo.Tanimlamalar
         {
             var service = new BookLogicService();
             var  channel =(KanalGiris)AnaModel;
-            var response = service.GetRoomType(channel.Adi, channel.Sifre, channel.HotelKodu);
+            service.GetRoomType(channel.Adi, channel.Sifre, channel.HotelKodu);
         }
 
 
