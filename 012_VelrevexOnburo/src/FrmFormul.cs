@@ -340,8 +340,6 @@ namespace Velrevex.Onburo
             // panel1
             // 
             this.panel1.Controls.SetChildIndex(this.listBoxControl1, 0);
-            this.panel1.Controls.SetChildIndex(this.pDockManager, 0);
-            this.panel1.Controls.SetChildIndex(this.pcNavigation, 0);
             // 
             // dockbtn
             // 
