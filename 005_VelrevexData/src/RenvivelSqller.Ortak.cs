@@ -50,9 +50,8 @@ namespace Velrevex.Data
 
         /// <summary>
         /// The list registered under the name, limited further to the rows DisPre passes.
-        /// cont, the control that will show it, is not kept: the control hands itself to GetList.
         /// </summary>
-        public static IRenvivelPredicate GetRenvivelPre<T>(string s, Expression<Func<T, bool>> DisPre, object cont = null) where T : EnBaseModel
+        public static IRenvivelPredicate GetRenvivelPre<T>(string s, Expression<Func<T, bool>> DisPre) where T : EnBaseModel
         {
             var pre = GetRenvivelPre(s);
             return DisPre == null || pre == null ? pre : ((IRenvivelPredicateDaralt<T>)pre).Daralt(DisPre);
