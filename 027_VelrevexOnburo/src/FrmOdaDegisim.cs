@@ -152,6 +152,9 @@ namespace Velrevex.Onburo
                 }
             }
         }
+        /// <summary>True once the form's save has gone through.</summary>
+        public bool RezIslemTamamlandimi { get; private set; }
+
         public bool DoluOdayaSharemi()
         {
             return this.DoluOdayaShare.Checked;
@@ -223,6 +226,7 @@ namespace Velrevex.Onburo
             else
             {
                 base.OnKaydet(sender, e);
+                RezIslemTamamlandimi = (sender as Control).Tag is BasitParams kayitSonuc && kayitSonuc.CheckParamsIfExist("SaveResult") && Convert.ToBoolean(kayitSonuc.GetParam("SaveResult"));
                 // The TV notice is only attempted when an integration manager exists and the base
                 // save reported true.
                 if (GenelStaticler.EntegrasyonManager != null)

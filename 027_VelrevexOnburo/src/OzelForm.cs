@@ -118,6 +118,9 @@ namespace Velrevex.Onburo {
 
         }
 
+        /// <summary>True once the form's save has gone through.</summary>
+        public bool RezIslemTamamlandimi { get; private set; }
+
         public bool DoluOdayaSharemi()
         {
             bool geri = false;
@@ -373,6 +376,7 @@ namespace Velrevex.Onburo {
 
             (sender as Control).Tag = new BasitParams();
             base.OnKaydet(sender, e);
+            RezIslemTamamlandimi = (sender as Control).Tag is BasitParams kayitSonuc && kayitSonuc.CheckParamsIfExist("SaveResult") && Convert.ToBoolean(kayitSonuc.GetParam("SaveResult"));
 
             try
             {
