@@ -370,11 +370,11 @@ namespace Velrevex.Onburo
                 // Name matched neither case.
                 if (mesjMsg != "")
                 {
-                    GenelStaticler.UserMessages.MesajVer(mesjMsg + " Lütfen Kontrol Ediniz", icon: RenvivelMessageBoxIcon.Information, buttons: RenvivelMessageBoxButtons.OK);
+                    GenelStaticler.UserMessages.MesajVer(mesjMsg + " Lütfen Kontrol Ediniz", RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Information);
                 }
                 else
                 {
-                    GenelStaticler.UserMessages.MesajVer(hataMsg + " Lütfen Kontrol Ediniz", icon: RenvivelMessageBoxIcon.Error, buttons: RenvivelMessageBoxButtons.OK);
+                    GenelStaticler.UserMessages.MesajVer(hataMsg + " Lütfen Kontrol Ediniz", RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Error);
                 }
 
             }
@@ -400,11 +400,11 @@ namespace Velrevex.Onburo
 
                 if (folio.IFolioAcikHesapRun(ref prms))
                 {
-                    GenelStaticler.UserMessages.MesajVer("Folio Açık Hesaba Alındı. Lütfen Kontrol Ediniz", icon: RenvivelMessageBoxIcon.Information, buttons: RenvivelMessageBoxButtons.OK);
+                    GenelStaticler.UserMessages.MesajVer("Folio Açık Hesaba Alındı. Lütfen Kontrol Ediniz", RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Information);
                 }
                 else
                 {
-                    GenelStaticler.UserMessages.MesajVer("Folio Açık Hesaba Alınamadı. Lütfen Kontrol Ediniz", icon: RenvivelMessageBoxIcon.Error, buttons: RenvivelMessageBoxButtons.OK);
+                    GenelStaticler.UserMessages.MesajVer("Folio Açık Hesaba Alınamadı. Lütfen Kontrol Ediniz", RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Error);
                 }
             }
 
@@ -438,7 +438,7 @@ namespace Velrevex.Onburo
                 fl.FolioDuzeltme = true;
                 BtnFolioDuzeltme.Enabled = false;
                 DrpFolioHareketIsle.Enabled = true;
-                GenelStaticler.UserMessages.MesajVer("Folio Düzeltme Onayı Verdildi.\nİşlemlerinize Başlayabilirsiniz.", icon: RenvivelMessageBoxIcon.Information, buttons: RenvivelMessageBoxButtons.OK);
+                GenelStaticler.UserMessages.MesajVer("Folio Düzeltme Onayı Verdildi.\nİşlemlerinize Başlayabilirsiniz.", RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Information);
             }
         }
 

@@ -1000,7 +1000,7 @@ end  $$";
 				else
 				{
 					gridAciklamaGonder(getKontrol, "Gün Sonu Kur Alım işleminde Hata.", UyariTipi.Hata);
-					GenelStaticler.UserMessages.MesajVer("Gün Sonu Kur Alma İşeminde Bir Hata Oluştu\nLütfen Kontrol Ediniz.", RenvivelMessageBoxIcon: RenvivelMessageBoxIcon.Error);
+					GenelStaticler.UserMessages.MesajVer("Gün Sonu Kur Alma İşeminde Bir Hata Oluştu\nLütfen Kontrol Ediniz.", RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Error);
 				}
 			}
 			catch
@@ -1303,7 +1303,7 @@ end  $$";
 				{
 					mesaj = "Gün Sonu Kontrol İşlemleri Hata Oluştu\nLütfen Kontrol Ediniz.";
 					GunlukLogYaz(LogGrup.GunSonuKontrol, "Gün Sonu Kontrol", UyariTipi.Hata, mesaj);
-					GenelStaticler.UserMessages.MesajVer(mesaj, RenvivelMessageBoxIcon: RenvivelMessageBoxIcon.Error);
+					GenelStaticler.UserMessages.MesajVer(mesaj, RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Error);
 				}
 			}
 
@@ -1853,7 +1853,7 @@ end  $$";
 					string mesaj2 = "Posting İptal İşlemi Esnasında Hata Oluştu\n" +
 										 "Lütfen Kontrol Ediniz";
 					GunlukLogYaz(LogGrup.GunSonuPostingIptal, getLogGrupAdi(LogGrup.GunSonuPostingIptal), UyariTipi.Hata, mesaj2);
-					GenelStaticler.UserMessages.MesajVer(mesaj2, RenvivelMessageBoxIcon: RenvivelMessageBoxIcon.Error);
+					GenelStaticler.UserMessages.MesajVer(mesaj2, RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Error);
 				}
 			}
 
@@ -2006,7 +2006,7 @@ end  $$";
 			var coutDurum = Data.ReadRam<OdaTemiz>(x => x.Silinmis == false && x.Temiz == tipOdaTemiz).FirstOrDefault();
 			if (coutDurum == null)
 			{
-				GenelStaticler.UserMessages.MesajVer("Kirli Oda Kodu Tanımsız. Lütfen Kontrol Ediniz!", RenvivelMessageBoxIcon: RenvivelMessageBoxIcon.Error);
+				GenelStaticler.UserMessages.MesajVer("Kirli Oda Kodu Tanımsız. Lütfen Kontrol Ediniz!", RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Error);
 				return 0;
 			}
 			return coutDurum.Id;

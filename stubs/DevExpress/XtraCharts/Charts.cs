@@ -211,7 +211,7 @@ namespace DevExpress.XtraCharts
         public object DataSource { get; set; }
         public string ArgumentDataMember { get; set; } = "";
         public ValueDataMemberCollection ValueDataMembers { get; } = new ValueDataMemberCollection();
-        public string[] ValueDataMembersSerializable { get => ValueDataMembers.ToArray(); set { ValueDataMembers.Clear(); if (value != null) ValueDataMembers.AddRange(value); } }
+        public string ValueDataMembersSerializable { get => string.Join(";", ValueDataMembers); set { ValueDataMembers.Clear(); if (value != null) ValueDataMembers.AddRange(value.Split(';')); } }
         public ScaleType ArgumentScaleType { get; set; }
         public ScaleType ValueScaleType { get; set; }
         public DefaultBoolean LabelsVisibility { get; set; }
