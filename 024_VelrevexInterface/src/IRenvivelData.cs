@@ -16,7 +16,7 @@ namespace Velrevex.Interface
         DbContext CreateNewContext();
         IRenvivelDBContext CreateNewRenvivelContext();
         IViewModel CreateModel(Type tip, LinkIViewModel entity);
-        IViewModel CreateModel(Type tip, LinkIViewModel entity, string[] Incler);
+        IViewModel CreateModel(Type tip, LinkIViewModel entity, params string[] Incler);
         IViewModel CreateModel(Type tip, int i = 0, IRenvivelDBContext gelencont = null);
         IViewModel CreateModel(Type tip, string[] Incler, int i = 0, IRenvivelDBContext gelencont = null);
         Task<IViewModel> CreateModelAsyc(Type tip, LinkIViewModel entity);

@@ -12,6 +12,10 @@ namespace Velrevex.Interface
         /// </summary>
         public object DataSource;
         /// <summary>
+        /// Finishes when the list control has loaded DataSource (at once for a source it loads as it is set).
+        /// </summary>
+        public System.Threading.Tasks.Task DatasourceYükleTask = System.Threading.Tasks.Task.CompletedTask;
+        /// <summary>
         /// The action run on a double click (usually IEdit of the row's model).
         /// </summary>
         public DIsl defaultislem;

@@ -560,7 +560,7 @@ namespace Velrevex.Onburo
                           KonaklamVergisi = GruplananBilgi.Select(s => s.konakvergi).First() == null ? false : true,
                           KonaklamVergisiOran = Convert.ToDouble(GruplananBilgi.Select(s => s.konakvergi).First()?.Oran),
                           KonaklamaVergiTip = GruplananBilgi.Select(z => z.Secili.KaynakFolio.Rez.RezDetayEk?.KonaklamaVergiTip).First(),
-                          DepartmanTipi = GruplananBilgi.Select(t => t.c.DepartmanTipi).First(),
+                          DepartmanTipi = GruplananBilgi.Select(t => t.c.DepartmanTipi).First().GetValueOrDefault(),
                           KonaklamVergisiDep = Convert.ToBoolean(GruplananBilgi.Select(t => t.c.KonaklamaVergisiDepartmani).First())
                       }).ToList();
                     break;

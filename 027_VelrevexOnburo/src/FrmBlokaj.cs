@@ -446,7 +446,7 @@ namespace Velrevex.Onburo
                 s.CinTarih <= bittar.DateTime &&
                 s.Silinmis == false &&
                 s.Status == TipRezStatus.Giris &&
-                s.Tipi != RezTipi.DayUse
+                s.Status != TipRezStatus.DayUse
                 , GridGelist
             );
             this.GridGelist.Glink = new LinkIlist

@@ -305,7 +305,7 @@ namespace Velrevex.Onburo
                 }
             };
             var xsad = new RenvivelGridExportService(this);
-            panelRenvivel1.Controls.Add(xsad.ListeButtonAc(velrevexGridControl1, new RapButon()));
+            panelRenvivel1.Controls.Add((UserControl)xsad.ListeButtonAc(velrevexGridControl1, new RapButon()));
         }
 
         /// <summary>

@@ -254,7 +254,7 @@ namespace Velrevex.Onburo
             panel2.Controls.Clear();
             panel2.Controls.Add(velrevexGridControl1);
             var renvivelListExportService = new DesktopUtil.RenvivelGridExportService(this);//excel için;
-            panel2.Controls.Add(renvivelListExportService.ListeButtonAc(velrevexGridControl1, new Base.Components.UserContol.RapButon()));
+            panel2.Controls.Add((UserControl)renvivelListExportService.ListeButtonAc(velrevexGridControl1, new Base.Components.UserContol.RapButon()));
 
             velrevexGridControl1.gvListe.CustomSummaryExists += GvListe_CustomSummaryExists;
             velrevexGridControl1.gvListe.CellValueChanging += new CellValueChangedEventHandler(GvListe_CellValueChanging);

@@ -282,7 +282,7 @@ namespace Velrevex.Onburo
                     DateTime hesaDate = DateTime.Parse(Data.ReadRam<OnbParam>(x => (int)x.Parametre == 237).FirstOrDefault()?.Deger);
 
                     DateTime onbDate =
-                        DateTime.Parse(Data.ReadRam<OnbParam>(x => (int)x.Parametre == (int)OnbParamTip.IsDate).FirstOrDefault()?.Deger);
+                        DateTime.Parse(Data.ReadRam<OnbParam>(x => (int)x.Parametre == OnbParamTip.IsDate).FirstOrDefault()?.Deger);
 
                     // A minibar sale is allowed only when the POS and front-office working dates
                     // are equal, because the dates are not corrected after this point.

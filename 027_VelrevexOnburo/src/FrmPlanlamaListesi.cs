@@ -56,7 +56,7 @@ namespace Velrevex.Onburo
 
             DesktopUtil.RenvivelGridExportService exportcls = new DesktopUtil.RenvivelGridExportService(this);
             // The export buttons are attached to this grid and placed in the top panel.
-            panel2.Controls.Add(exportcls.ListeButtonAc(velrevexGridControl1, new Base.Components.UserContol.RapButon()));
+            panel2.Controls.Add((UserControl)exportcls.ListeButtonAc(velrevexGridControl1, new Base.Components.UserContol.RapButon()));
         }
         public void PlanlamaPredicate(DateTime dateTime)
         {

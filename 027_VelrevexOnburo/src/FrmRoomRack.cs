@@ -359,7 +359,7 @@ namespace Velrevex.Onburo
         /// </summary>
         public async Task SetBinding()
         {
-            var onbParam = Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == (int)OnbParamTip.OnbDate).FirstOrDefault();
+            var onbParam = Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParamTip.OnbDate).FirstOrDefault();
             // Throws when no active OnbDate parameter exists, because FirstOrDefault then returns
             // null.
             OnbDate = DateTime.Parse(onbParam.Deger.ToString());

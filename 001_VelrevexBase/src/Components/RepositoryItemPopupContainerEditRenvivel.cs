@@ -291,7 +291,7 @@ namespace Velrevex.Base.Components
             return strLi.ToString();
         }
 
-        public void dsyukle<T>() where T : BaseModelTanim
+        public void dsyukle<T>() where T : BaseModelData
         {
             if (DesignMode) return;
             if (typeof(T).Name == "Ozellik")
@@ -300,8 +300,8 @@ namespace Velrevex.Base.Components
                 var loz = oz.Select(secili => new popConColumnsOzellik
                 {
                     Id = secili.Id,
-                    Kodu = secili.Kodu,
-                    Adi = secili.Adi,
+                    Kodu = ((dynamic)secili).Kodu,
+                    Adi = ((dynamic)secili).Adi,
                     OzellikGrupAdi = Velrevex.Interface.Data.ReadRam<OzellikGrup>(x => x.Id == secili.OzellikGrupId)
                         .FirstOrDefault()?.Adi
                 });
@@ -316,8 +316,8 @@ namespace Velrevex.Base.Components
                 var x = z.Select(secili => new popConColums
                 {
                     Id = secili.Id,
-                    Kodu = secili.Kodu,
-                    Adi = secili.Adi
+                    Kodu = ((dynamic)secili).Kodu,
+                    Adi = ((dynamic)secili).Adi
                 });
 
                 velrevexGridControl.DataSource = x.ToList();
@@ -329,8 +329,8 @@ namespace Velrevex.Base.Components
                 var q = r.Select(secili => new popConColums
                 {
                     Id = secili.Id,
-                    Kodu = secili.Kodu,
-                    Adi = secili.Adi
+                    Kodu = ((dynamic)secili).Kodu,
+                    Adi = ((dynamic)secili).Adi
                 });
                 velrevexGridControl.DataSource = q.ToList();
             }
@@ -340,10 +340,10 @@ namespace Velrevex.Base.Components
             AnaControl.EditValue = "Hepsi";
         }
 
-        public void dsyukle<T>(List<T> datasource) where T : BaseModelTanim
+        public void dsyukle<T>(List<T> datasource) where T : BaseModelData
         {
             if (DesignMode) return;
-            var col = datasource.Select(secili => new popConColums { Id = secili.Id, Kodu = secili.Kodu, Adi = secili.Adi });
+            var col = datasource.Select(secili => new popConColums { Id = secili.Id, Kodu = ((dynamic)secili).Kodu, Adi = ((dynamic)secili).Adi });
             velrevexGridControl.DataSource = col;
             gvListe.PopulateColumns();
             velrevexGridControl.ForceInitialize();

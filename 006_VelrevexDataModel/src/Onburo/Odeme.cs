@@ -6,11 +6,8 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class Odeme : BaseModelData
+    public class Odeme : BaseModelTanim
     {
-        public string Kodu { get; set; }
-        public string Adi { get; set; }
-        public bool Pasif { get; set; }
         public TipOdeme OdemeTip { get; set; }
         public TipOdeme? ExtraOdemeTip { get; set; }
         /// <summary>No room / extra postings may be made on stays with this payment kind.</summary>

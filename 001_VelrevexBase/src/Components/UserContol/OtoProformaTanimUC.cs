@@ -11,7 +11,7 @@ namespace Velrevex.Base.Components.UserContol
     {
         private readonly VelrevexGridControl grid = new VelrevexGridControl();
         private readonly BindingSource kaynak = new BindingSource();
-        private Acenta _DataSourceAcenta;
+        private Velrevex.Interface.IBaseModel _DataSourceAcenta;
 
         public OtoProformaTanimUC()
         {
@@ -20,13 +20,13 @@ namespace Velrevex.Base.Components.UserContol
             Controls.Add(grid);
         }
 
-        public Acenta DataSourceAcenta
+        public Velrevex.Interface.IBaseModel DataSourceAcenta
         {
             get { return _DataSourceAcenta; }
             set
             {
                 _DataSourceAcenta = value;
-                kaynak.DataSource = value?.AcentaProformalar;
+                kaynak.DataSource = (value as Acenta)?.AcentaProformalar;
                 grid.DataSource = value == null ? null : kaynak;
             }
         }
