@@ -56,6 +56,15 @@ namespace Velrevex.Data
             var pre = GetRenvivelPre(s);
             return DisPre == null || pre == null ? pre : ((IRenvivelPredicateDaralt<T>)pre).Daralt(DisPre);
         }
+
+        /// <summary>
+        /// The same, named with the list control that will show it; the control is handed to the
+        /// list when it reads the rows (GetList).
+        /// </summary>
+        public static IRenvivelPredicate GetRenvivelPre<T>(string s, Expression<Func<T, bool>> DisPre, object cont) where T : EnBaseModel
+        {
+            return GetRenvivelPre(s, DisPre);
+        }
     }
 }
 
@@ -66,6 +75,17 @@ namespace Velrevex.Data
     /// </summary>
     public static class ReadRamUzantilari
     {
+        /// <summary>The id form of the read for editing (id.ReadWrite&lt;T&gt;(includes)).</summary>
+        public static IDataRw<T> ReadWrite<T>(this int id, params string[] incler) where T : EnBaseModel
+        {
+            return Interface.Data.ReadWrite<T>(id, incler);
+        }
+
+        public static IDataRw<T> ReadWrite<T>(this int? id, params string[] incler) where T : EnBaseModel
+        {
+            return Interface.Data.ReadWrite<T>(id ?? 0, incler);
+        }
+
         public static T ReadRam<T>(this int? id) where T : EnBaseModel, new()
         {
             return Interface.Data.ReadRam<T>(id);

@@ -125,7 +125,9 @@ namespace Velrevex.Muhasebe
             SeriBos,
             SeriBosYerYok,
             SeriNull,
-            SeriKaynakTutmuyor
+            SeriKaynakTutmuyor,
+            /// <summary>The number is free in its series (the check's passing answer).</summary>
+            Uygun = SeriBos
         }
         /// <summary>
         /// Checks whether the invoice's stored number is one of the free numbers of its series on

@@ -12,5 +12,6 @@ namespace Velrevex.Interface
         GeceRun = 5,
         OdaSatis = 6,
         Rezervasyon = 7,
+        CheckIn = 8,
     }
 }

@@ -129,6 +129,8 @@ namespace Velrevex.Interface
     RezervasyonAlacarte = 45,
     SabitFiyatiSecebilirMi = 46,
     Urun_Sil = 47,
+    KullaniciBagli_MuhasebePostaBilgisi = 48,
+    KullaniciBagli_MuhasebePostaBilgisiDegistirebilir = 49,
   }
   
   

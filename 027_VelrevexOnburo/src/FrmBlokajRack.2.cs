@@ -152,7 +152,7 @@ namespace Velrevex.Onburo
             {
 
                
-                checkedListBoxControl3.Items.Add(tip.Adi, tip.Adi);
+                checkedListBoxControl3.Items.Add(tip.Adi);
 
             }
             resourcesTree1.RowClick += ResourcesTree1_RowClick;

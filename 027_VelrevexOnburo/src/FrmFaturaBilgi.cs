@@ -65,7 +65,7 @@ namespace Velrevex.Onburo
             {
                 // Setting DialogResult to None keeps the modal dialog open, so a declined
                 // confirmation leaves the user on the form.
-                DialogResult = DialogResult.None;
+                DialogResult = System.Windows.Forms.DialogResult.None;
                 return;
             }
 
@@ -87,7 +87,7 @@ namespace Velrevex.Onburo
                     else
                     {
                         GenelStaticler.UserMessages.MesajVer("Muhasebe Coklu baglanti Kodlari Tanimsiz !!!");
-                        DialogResult = DialogResult.None;
+                        DialogResult = System.Windows.Forms.DialogResult.None;
                         return;
                     }
                 }

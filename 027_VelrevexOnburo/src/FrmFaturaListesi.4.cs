@@ -169,19 +169,19 @@ namespace Velrevex.Onburo
             if (_faturaetipi==FaturaETipi.E_Fatura)
             {
                 _gelenFatura.FaturaSeri = Data.ReadRam<FaturaSeri>(x =>
-                (int?)x.OnburoFaturatipi == (int?)EnumFaturaOnburoTipi.E_Fatura &&
+                (int?)x.OnburoFaturatipi == (int?)FaturaETipi.E_Fatura &&
                 !x.Silinmis &&
                 !x.Pasif &&
-                x.Kaynak == 1).FirstOrDefault().Seri;
+                (int)x.Kaynak == 1).FirstOrDefault().Seri;
             }
 
             else if (_faturaetipi == FaturaETipi.E_Arsiv)
             {
                 _gelenFatura.FaturaSeri = Data.ReadRam<FaturaSeri>(x =>
-                (int?)x.OnburoFaturatipi == (int?)EnumFaturaOnburoTipi.E_Fatura &&
+                (int?)x.OnburoFaturatipi == (int?)FaturaETipi.E_Fatura &&
                 !x.Silinmis &&
                 !x.Pasif &&
-                x.Kaynak == 0).FirstOrDefault().Seri;
+                (int)x.Kaynak == 0).FirstOrDefault().Seri;
             }
 
             Foturaci foturaci = new Foturaci(_gelenFatura);

@@ -140,7 +140,7 @@ namespace Velrevex.Onburo
 
                         // The extra details are read again as a writable record, because the copy
                         // read from memory above is only used for the checks.
-                        var kurSabitEk = Data.ReadWrite<Data.Model.Onburo.RezDetayEk>(getRezDetayEk.Id).Data;
+                        var kurSabitEk = Data.ReadWrite<Velrevex.Data.Model.Onburo.RezDetayEk>(getRezDetayEk.Id).Data;
                         if (kurSabitEk != null)
                         {
                             var getDovizId = Hrk.getRateDovizId(getRez);
@@ -173,7 +173,7 @@ namespace Velrevex.Onburo
                                         // Only check-in postings for the nights of the stay are
                                         // picked: from the check-in date, up to but not including
                                         // the check-out date.
-                                        var getHareketler = Data.ReadRam<Hrk>(s => s.Silinmis == false && s.IslemKaynakTipi == (int)IslemKaynakTipi.CheckIn && s.KaynakFolioId == folioId && s.Tarih >= getRez.CinTarih && s.Tarih < getRez.CoutTarih);
+                                        var getHareketler = Data.ReadRam<Hrk>(s => s.Silinmis == false && s.IslemKaynakTipi == IslemKaynakTipi.CheckIn && s.KaynakFolioId == folioId && s.Tarih >= getRez.CinTarih && s.Tarih < getRez.CoutTarih);
 
                                         FolioBaslikTutarGuncelle(getHareketler);
                                     }
@@ -282,7 +282,7 @@ namespace Velrevex.Onburo
                     DateTime hesaDate = DateTime.Parse(Data.ReadRam<OnbParam>(x => (int)x.Parametre == 237).FirstOrDefault()?.Deger);
 
                     DateTime onbDate =
-                        DateTime.Parse(Data.ReadRam<OnbParam>(x => (int)x.Parametre == OnbParamTip.IsDate).FirstOrDefault()?.Deger);
+                        DateTime.Parse(Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.IsDate).FirstOrDefault()?.Deger);
 
                     // A minibar sale is allowed only when the POS and front-office working dates
                     // are equal, because the dates are not corrected after this point.
@@ -297,7 +297,7 @@ namespace Velrevex.Onburo
                     var dictionary = new Dictionary<Type, int>();
                     // The POS order form is opened for a new record (id 0), tied to this folio as
                     // a minibar sale.
-                    dictionary.Add(typeof(Data.Model.Pos.PosSipAna), 0);
+                    dictionary.Add(typeof(Velrevex.Data.Model.Pos.PosSipAna), 0);
                     iRenvivelParam.PutParam("MinibarFolioId", getFolio.Id);
                     iRenvivelParam.PutParam("Minibar", true);
                     LinkIViewModel linkIViewModel = new LinkIViewModel(typeof(PosSipAna), dictionary, iRenvivelParam);

@@ -36,7 +36,7 @@ namespace Velrevex.Onburo
         /// operation, then the charge-save permission. It returns false at the first failing check,
         /// after showing a message. Operations not listed in a switch pass that stage.
         /// </summary>
-        public bool panelKontrolleri(OlayIslemleri Islem, Hrk _getHrk, Folio _getFolio)
+        public bool panelKontrolleri(OlayIslemleri Islem, Hrk _getHrk = null, Folio _getFolio = null)
         {
             switch (Islem)
             {

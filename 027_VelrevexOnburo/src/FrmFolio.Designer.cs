@@ -139,7 +139,7 @@ namespace Velrevex.Onburo
         {
             DevExpress.Utils.Menu.DXMenuItem _Item = (DevExpress.Utils.Menu.DXMenuItem)sender;
 
-            ReadResult<Rez> _readResult = Velrevex.Interface.Data.ReadWrite<Rez>(Convert.ToInt32(((Rez)_Item.Tag).Id), Incler);
+            IDataRw<Rez> _readResult = Velrevex.Interface.Data.ReadWrite<Rez>(Convert.ToInt32(((Rez)_Item.Tag).Id), Incler);
             Rez _rowRez = _readResult.Data;
 
             if (_rowRez != null)
@@ -176,7 +176,7 @@ namespace Velrevex.Onburo
 
             DevExpress.Utils.Menu.DXMenuItem _Item = (DevExpress.Utils.Menu.DXMenuItem)sender;
 
-            ReadResult<Rez> _readResult = Velrevex.Interface.Data.ReadWrite<Rez>(Convert.ToInt32(((Rez)_Item.Tag).Id), Incler);
+            IDataRw<Rez> _readResult = Velrevex.Interface.Data.ReadWrite<Rez>(Convert.ToInt32(((Rez)_Item.Tag).Id), Incler);
             Rez _rowRez = _readResult.Data;
                         
             if (_rowRez != null)
@@ -214,7 +214,7 @@ namespace Velrevex.Onburo
         {
             DevExpress.Utils.Menu.DXMenuItem _Item = (DevExpress.Utils.Menu.DXMenuItem)sender;
 
-            ReadResult<Rez> _readResult = Velrevex.Interface.Data.ReadWrite<Rez>(Convert.ToInt32(((Rez)_Item.Tag).Id), Incler);
+            IDataRw<Rez> _readResult = Velrevex.Interface.Data.ReadWrite<Rez>(Convert.ToInt32(((Rez)_Item.Tag).Id), Incler);
             Rez _rowRez = _readResult.Data;
 
             if (_rowRez != null)

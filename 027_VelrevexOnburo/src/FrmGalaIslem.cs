@@ -125,7 +125,7 @@ namespace Velrevex.Onburo
                             // posting. The grid status is not used for this check.
                             if (post != null && rez != null && rez.Status == TipRezStatus.RezStatus_Cikis)
                             {
-                                var folio = Data.ReadSrv<Folio>(s => s.RezId == post.RezId && s.Tipi == (int)FolioTipi.Folio && s.Silinmis == false , null).FirstOrDefault();
+                                var folio = Data.ReadSrv<Folio>(s => s.RezId == post.RezId && s.Tipi == FolioTipi.Folio && s.Silinmis == false , null).FirstOrDefault();
                                 // A charge row that already holds HrkId counts as posted. Skipping
                                 // it prevents the same charge from being posted twice.
                                 if (post.HrkId == null)
@@ -451,7 +451,7 @@ namespace Velrevex.Onburo
                         var rez = post == null ? null : Data.ReadSrv<Rez>(s => s.Id == post.RezId).FirstOrDefault();
                         if (post != null && rez != null && rez.Status == TipRezStatus.RezStatus_Cikis)
                         {
-                            var folio = Data.ReadSrv<Folio>(s => s.RezId == post.RezId && s.Tipi == (int)FolioTipi.Folio && s.Silinmis == false, null).FirstOrDefault();
+                            var folio = Data.ReadSrv<Folio>(s => s.RezId == post.RezId && s.Tipi == FolioTipi.Folio && s.Silinmis == false, null).FirstOrDefault();
                             if (post.HrkId != null)
                             {
                                 var hrk = Data.ReadWrite<Hrk>(s => s.Id == post.HrkId).DataList.FirstOrDefault();

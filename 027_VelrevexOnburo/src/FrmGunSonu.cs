@@ -188,7 +188,7 @@ namespace Velrevex.Onburo
 					ExtraDepkod extradepkod = SQL2Model.readQueryToModel<ExtraDepkod>("select * from extradepkod where id = " + extra.ExtraDepkodId).FirstOrDefault();
 					Depkod depkod = SQL2Model.readQueryToModel<Depkod>("select * from depkod where id = " + extradepkod.DepkodId).FirstOrDefault();
 					Hrk.CekIsle tarif = new Hrk.CekIsle();
-					tarif.FolioId = extra.FolioId;
+					tarif.FolioId = extra.FolioId.GetValueOrDefault();
 
 					if (extradepkod.DepozitBasimTipi == DepozitBasimTipi.Gecelik)
 					{
@@ -219,7 +219,7 @@ namespace Velrevex.Onburo
 					tarif.DepID = depkod.Id;
 					tarif.Aciklama = "Extra Posting";
 					tarif.IslemTipi = IslemTipi.BORC;
-					tarif.DovizId = extra.DovizId;
+					tarif.DovizId = extra.DovizId.GetValueOrDefault();
 					var tmp = Hrk.CekIsleHrk(tarif, CekIsleHrkTip.normal);
 					if (ExtPostingSonrasiTarih)
 					{
@@ -228,13 +228,13 @@ namespace Velrevex.Onburo
 						if (d.AddDays(1) == r.CoutTarih)
 						{
 							Hrk.CekIsle tarif2 = new Hrk.CekIsle();
-							tarif.FolioId = extra.FolioId;
+							tarif.FolioId = extra.FolioId.GetValueOrDefault();
 							tarif.TutarDv = extra.Tutar;
 							
 							tarif.DepID = depkod.Id;
 							tarif.Aciklama = "Extra Posting";
 							tarif.IslemTipi = IslemTipi.BORC;
-							tarif.DovizId = extra.DovizId;
+							tarif.DovizId = extra.DovizId.GetValueOrDefault();
 							var tmp2 = Hrk.CekIsleHrk(tarif, CekIsleHrkTip.normal);
 						}
 					}
@@ -886,9 +886,9 @@ end  $$";
 				{
 					KontrolEkle(KontrolTipi.CashFolio, "Cash Folio Açılıyor", resimVer("Info_16x16"), "Yapılıyor...");
 					var getKontrol = ListeKont.Where(s => s.KontrolTipi == KontrolTipi.CashFolio).FirstOrDefault();
-					List<Velrevex.Data.Model.EntegrasyonlarClass.Hotel2Sejour.adlar> adlars = new List<Velrevex.Data.Model.EntegrasyonlarClass.Hotel2Sejour.adlar>();
+					List<Velrevex.Data.Model.Onburo.adlar> adlars = new List<Velrevex.Data.Model.Onburo.adlar>();
 					adlars.Clear();
-					adlars.Add(new Velrevex.Data.Model.EntegrasyonlarClass.Hotel2Sejour.adlar()
+					adlars.Add(new Velrevex.Data.Model.Onburo.adlar()
 					{
 						ad = "CASH",
 						soyad = "FOLIO",

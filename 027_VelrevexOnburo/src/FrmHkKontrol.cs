@@ -36,7 +36,7 @@ namespace Velrevex.Onburo
             this.cblistetipi.EditValueChanged += this.Cblistetipi_EditValueChanged;
 
             RenvivelGridExportService = new Velrevex.DesktopUtil.RenvivelGridExportService(this);
-            Controls.Add(RenvivelGridExportService.ListeButtonAc(this.velrevexGridControl1, new Velrevex.Base.Components.UserContol.RapButon()));
+            Controls.Add((UserControl)RenvivelGridExportService.ListeButtonAc(this.velrevexGridControl1, new Velrevex.Base.Components.UserContol.RapButon()));
             this.dockPanel1.Options.ShowCloseButton = false;
             this.dockManager1.StartDocking += this.DockManager1_StartDocking;
             dockbtn.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Hidden;
@@ -280,7 +280,7 @@ namespace Velrevex.Onburo
                     // SaveAsync still has a target.
                     if (genelrep == null)
                     {
-                        genelrep = hkKontrol.GetRep(false);
+                        genelrep = (IRepository<HkKontrol>)hkKontrol.GetRep(false);
                     }
                     counter++;
                     this.BeginInvoke(new MethodInvoker(() =>

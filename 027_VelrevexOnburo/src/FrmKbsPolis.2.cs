@@ -254,5 +254,15 @@ namespace Velrevex.Onburo
         }
 
         #endregion
+
+        /// <summary>
+        /// The web service's country code of a nationality: the Uyruk with that ISO code, whose
+        /// name is looked up among the service's country names (snfEnumUlkeler).
+        /// </summary>
+        private int ulkecevir(string iso)
+        {
+            var uyruk = Interface.Data.ReadRam<Uyruk>(x => x.IsoKodu == iso || x.Isokoduuc == iso).FirstOrDefault();
+            return Enum.TryParse(uyruk?.Adi?.ToUpperInvariant().Replace(' ', '_'), out snfEnumUlkeler ulke) ? (int)ulke : 0;
+        }
     }
 }

@@ -385,7 +385,7 @@ namespace Velrevex.Onburo
             IRenvivelParam iRenvivelParam = new BasitParams();
             // Only guests whose save succeeds are removed from the check-in grid. A failed save
             // leaves the row in place so it can be retried.
-            var selectedCinList = CheckSelectedObjects(velrevexGridControl1, includeGridControlText: true);
+            var selectedCinList = CheckSelectedObjects(velrevexGridControl1, true);
 
             if (selectedCinList != null)
             {

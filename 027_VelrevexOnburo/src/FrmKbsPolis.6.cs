@@ -33,7 +33,7 @@ namespace Velrevex.Onburo
             {
                 lineStr.Add(inHouse.AksiyonTipi + "|" + inHouse.OdaTip + "|"  + inHouse.OdaTipi + "|"  + inHouse.TcKimlik + "|" 
                     + inHouse.Kimlik + "|" + inHouse.Pasaport + "|" + inHouse.YKimlik + "|" + inHouse.UyrukTipi + "|" + inHouse.Ad + "|"
-                    + inHouse.Soyad + "|" + inHouse.DogumTarihi.ToShortDateString() + "|" + inHouse.CinsiyetTipi + "|" 
+                    + inHouse.Soyad + "|" + inHouse.DogumTarihiDate?.ToShortDateString() + "|" + inHouse.CinsiyetTipi + "|" 
                     + inHouse.UyrukKodu + "|" + inHouse.KvkkOnayTipi + "|" + inHouse.Telefon + "|" + inHouse.Tesisid.ToString() 
                     + "|" + inHouse.OdaKodu + "|" + inHouse.Yatak + "|" + inHouse.GuncellemeTipi + "|" + "0" + "|" + "0" + "|" + inHouse.MusteriId + "|" + generatedKey);
             }

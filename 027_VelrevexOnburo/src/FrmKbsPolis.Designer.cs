@@ -58,7 +58,7 @@ namespace Velrevex.Onburo
             processTypePnl = new System.Windows.Forms.Panel();
             labelControl4 = new DevExpress.XtraEditors.LabelControl();
             progressBarControl1 = new DevExpress.XtraEditors.ProgressBarControl();
-            splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(Base.Components.BekleForm), true, true);
+            splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(Base.Forms.BekleForm), true, true);
             updateKbsIdentityNumberBtn = new DevExpress.XtraEditors.SimpleButton();
             panelControl2 = new DevExpress.XtraEditors.PanelControl();
             panel1.SuspendLayout();

@@ -436,7 +436,7 @@ namespace Velrevex.Onburo
             }
             else if (listName == "Bildirilenler")
             {
-                cinList = kbsDb.MusteriListInhouse(ReferenceId).Where(x => x.KbsCinBildirimDurumu == (int)KbsBildirimDurumu.Gonderildi).ToList();
+                cinList = kbsDb.MusteriListInhouse(ReferenceId).Where(x => x.KbsCinBildirimDurumu == KbsBildirimDurumu.Gonderildi).ToList();
                 velrevexGridControl1.DataSource = cinList;
             }
         }

@@ -10,7 +10,7 @@ namespace Velrevex.Data.Model.Onburo
     /// Balance and account operations of a folio. A movement counts against the balance when it
     /// is a payment (IslemTipi.Odenti), for it otherwise, as IFolioCagirRun counts them.
     /// </summary>
-    public partial class Folio : IFolioKapat, IFolioHesapKapat, IFolioAcikHesap, IFolioRouteYap, IDokumanYazdir
+    public partial class Folio : IFolioKapat, IFolioHesapKapat, IFolioAcikHesap, IFolioRouteYap, IDokumanYazdir, IExtraHrkGir
     {
         /// <summary>Movements posted from this folio to another (Hrk.KaynakFolio).</summary>
         [InverseProperty("KaynakFolio")]
@@ -224,6 +224,24 @@ namespace Velrevex.Data.Model.Onburo
             }
             parametreler.PutParamOverWrite("BaseDataObject", this);
             IcFormAc("DysDokumanForm", parametreler, ref parametreler);
+            return true;
+        }
+
+        public List<string> IExtraHrkGirGetSecenekler()
+        {
+            return new List<string>();
+        }
+
+        public bool IExtraHrkGirRunable(ref IRenvivelParam parametreler, string Secenek = null)
+        {
+            return Id != 0 && Durumu != FolioDurumu.Kapali;
+        }
+
+        /// <summary>Opens the extra entry form (deposit and the like) on a new entry posted to this folio.</summary>
+        public bool IExtraHrkGirRun(ref IRenvivelParam parametreler, string Secenek = null)
+        {
+            parametreler.PutParamOverWrite("FolioId", Id);
+            IcFormAc("ExtraHrkIcTanim", new LinkIViewModel(typeof(ExtraHrk), new Dictionary<Type, int>(), parametreler), ref parametreler);
             return true;
         }
     }

@@ -425,7 +425,7 @@ namespace Velrevex.Data.Model.Onburo
             return Id != 0 && !Silinmis;
         }
 
-        public bool IFolioGitRun(ref IRenvivelParam parametreler, string Secenek)
+        public bool IFolioGitRun(ref IRenvivelParam parametreler, string Secenek = null)
         {
             return FormAc(string.IsNullOrEmpty(Secenek) ? "FrmFolio" : Secenek, ref parametreler);
         }

@@ -251,7 +251,7 @@ namespace Velrevex.Data.Model.Ortak
         /// Matrahı Hesaplar
         /// </summary>
         /// <param name="Neresi">Hesaplama işlemi nerede yapılıyor ve ne durumdayken sadece Matrah hesaplanıyor?</param>
-        public void MatrahHesapla(string Neresi)
+        public void MatrahHesapla(string Neresi = "")
         {
             // A zero Miktar is forced to 1, which also raises its change event. This keeps the
             // Matrah / Miktar division below from ever dividing by zero.
@@ -293,7 +293,7 @@ namespace Velrevex.Data.Model.Ortak
         /// İskonto tutarlarını hesaplar
         /// </summary>
         /// <param name="Neresi">Hesaplama işlemi nerede yapılıyor ve ne durumdayken sadece iskonto hesaplanıyor?</param>
-        public void IskontoHesapla(string Neresi)
+        public void IskontoHesapla(string Neresi = "")
         {
             // Every percentage is applied to the undiscounted Matrah and rounded on its own, so
             // discounts add up rather than compound. If both Oran and Tutar are set, Oran wins.
@@ -320,7 +320,7 @@ namespace Velrevex.Data.Model.Ortak
         /// KDV tutarlarını hesaplar
         /// </summary>
         /// <param name="Neresi">Hesaplama işlemi nerede yapılıyor ve ne durumdayken sadece KDV hesaplanıyor?</param>
-        public void KdvHesapla(string Neresi)
+        public void KdvHesapla(string Neresi = "")
         {
             // A positive KVOran keeps KdvTutar exactly as entered. Otherwise KdvTutarDüzeltme uses
             // the typed KdvTutar, which must be non-null or the cast throws. Failing both, the
@@ -392,7 +392,7 @@ namespace Velrevex.Data.Model.Ortak
         /// Satırın Genel Toplamını Hesaplar.
         /// </summary>
         /// <param name="gelen"></param>
-        public void GenelToplamHesapla(string gelen)
+        public void GenelToplamHesapla(string gelen = "")
         {
             // GenelToplam = NetToplam + VAT + KVTutar (null counts as 0) − withholding. Example:
             // 175 + 18 + 0 − 9 = 184. A null NetToplam makes the total null.

@@ -16,7 +16,7 @@ namespace Velrevex.Data.Model.Ortak
         /// failure is shown to the user and an empty list is returned, so callers cannot tell an
         /// error from a query with no rows.
         /// </summary>
-        public static List<T> readQueryToModel<T>(string sqlQery)
+        public static List<T> readQueryToModel<T>(this string sqlQery)
         {
             try
             {

@@ -378,6 +378,7 @@ namespace DevExpress.XtraCharts
         public event EventHandler BoundDataChanged;
         public ChartHitInfo CalcHitInfo(Point p) => new ChartHitInfo();
         public ChartHitInfo CalcHitInfo(int x, int y) => new ChartHitInfo();
+        public ChartHitInfo CalcHitInfo(Point p, bool useCache) => new ChartHitInfo();
         public void RefreshData() { BoundDataChanged?.Invoke(this, EventArgs.Empty); }
         public void ClearCache() { }
         public void ExportToImage(string path, System.Drawing.Imaging.ImageFormat format) { }

@@ -63,6 +63,9 @@ namespace DevExpress.XtraTab
     public class XtraTabControl : TabControl, ISupportInitialize
     {
         private XtraTabPage current;
+        private XtraTabPageCollection pages;
+        /// <summary>The pages, typed as XtraTabPage (over the TabControl's own page list).</summary>
+        public new XtraTabPageCollection TabPages => pages ?? (pages = new XtraTabPageCollection(base.TabPages));
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
         public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
@@ -96,6 +99,23 @@ namespace DevExpress.XtraTab
 
         public void BeginInit() { }
         public void EndInit() { current = SelectedTab as XtraTabPage; }
+    }
+}
+
+namespace DevExpress.XtraTab
+{
+    public class XtraTabPageCollection : System.Collections.Generic.IEnumerable<XtraTabPage>
+    {
+        private readonly TabControl.TabPageCollection sayfalar;
+        public XtraTabPageCollection(TabControl.TabPageCollection sayfalar) { this.sayfalar = sayfalar; }
+        public int Count => sayfalar.Count;
+        public XtraTabPage this[int index] => (XtraTabPage)sayfalar[index];
+        public void Add(XtraTabPage page) => sayfalar.Add(page);
+        public XtraTabPage Add(string text) { var page = new XtraTabPage(text); sayfalar.Add(page); return page; }
+        public void AddRange(XtraTabPage[] pages) => sayfalar.AddRange(pages);
+        public void Remove(XtraTabPage page) => sayfalar.Remove(page);
+        public System.Collections.Generic.IEnumerator<XtraTabPage> GetEnumerator() { foreach (TabPage p in sayfalar) if (p is XtraTabPage x) yield return x; }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 }
 

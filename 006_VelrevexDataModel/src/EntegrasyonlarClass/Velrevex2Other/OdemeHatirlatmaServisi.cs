@@ -20,7 +20,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
         /// tarih: the day counted from (a DateTime or a date text); null takes the front-office
         /// date. False when there is no date, no recipient or nothing to remind of.
         /// </summary>
-        public bool OdemeHatirlatma(object tarih)
+        public bool OdemeHatirlatma(object tarih = null)
         {
             DateTime gun;
             if (tarih != null) gun = Convert.ToDateTime(tarih).Date;
