@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Linq.Expressions;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
@@ -75,6 +76,15 @@ namespace Velrevex.Data
     /// </summary>
     public static class ReadRamUzantilari
     {
+        /// <summary>
+        /// The rows of a list built from the memory cache (a view type with a static RamdenOku,
+        /// e.g. the room rack's OdaViewPredicateData) that pass the predicate.
+        /// </summary>
+        public static List<T> ReadListRam<T>(this IRenvivelData data, Func<T, bool> predicate) where T : RamView
+        {
+            return ((List<T>)typeof(T).GetMethod("RamdenOku").Invoke(null, null)).Where(predicate).ToList();
+        }
+
         /// <summary>The id form of the read for editing (id.ReadWrite&lt;T&gt;(includes)).</summary>
         public static IDataRw<T> ReadWrite<T>(this int id, params string[] incler) where T : EnBaseModel
         {

@@ -18,5 +18,6 @@ namespace Velrevex.Interface
         Teknik = 7,
         Request = Istek,
         Technical = Teknik,
+        Arizali = Ariza,
     }
 }

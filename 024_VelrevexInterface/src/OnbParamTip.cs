@@ -540,5 +540,8 @@ namespace Velrevex.Interface
         IsGunTarihi = CALISMA_TARIHI,
         PlanlamaModu = 563,
         UpgradeMail = 564,
+        FormTl = 565,
+        Dolardovid = 566,
+        onburoDefaultTarih = 567,
     }
 }

@@ -343,6 +343,7 @@ namespace Velrevex.Onburo
         static System.Collections.Generic.Dictionary<int, BaseModelTanim> acentaseciliidler = new System.Collections.Generic.Dictionary<int, BaseModelTanim>();
        static System.Collections.Generic.Dictionary<int, BaseModelTanim> haftaseciliidler = new System.Collections.Generic.Dictionary<int, BaseModelTanim>();
         static System.Collections.Generic.Dictionary<int, BaseModelTanim> odemeseciliidler = new System.Collections.Generic.Dictionary<int, BaseModelTanim>();
+        private DevExpress.XtraEditors.LabelControl lblincele = new DevExpress.XtraEditors.LabelControl();
         public class OutTekGun { public DateTime Tarih { get; set; } public int KonumId { get; set; } public int TopOda { get; set; } }
         public  class DolulukTekGunGrafikDetay
         {
@@ -351,6 +352,7 @@ namespace Velrevex.Onburo
             public DateTime Tarih { get; set; }
             public string DoluTip { get; set; }
             public int Doluluk { get; set; }
+            public int DolulukPercent { get; set; }
             public decimal DblOcc { get; set; }
             public decimal DblOcc2 { get; set; }
             public decimal DblOcckesit { get; set; }
@@ -384,6 +386,12 @@ namespace Velrevex.Onburo
         }
 
         public class grafilverisi { public System.DateTime gun { get; set; }
+            // The revenue, the ready rooms, the ready rooms used and the double-occupancy count
+            // of the row, read by the occupancy chart (GrafikGetir).
+            public decimal rev { get; set; }
+            public int HaziOda { get; set; }
+            public int HaziOdUsed { get; set; }
+            public int ConvertDbl { get; set; }
             public System.DateTime sattar { get; set; }
             public System.DateTime cintar { get; set; }
             public int odasay { get; set; }

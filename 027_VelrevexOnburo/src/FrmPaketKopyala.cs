@@ -143,7 +143,7 @@ namespace Velrevex.Onburo
         /// Builds unchecked rows from any named model for the checked list. Id is bound as the
         /// value and Adi as the text.
         /// </summary>
-        private void ListeEkle<T>(List<T> rates) where T : BaseModelTanim
+        private void ListeEkle<T>(List<T> rates) where T : Rate
         {
             var liste = new List<RateCheck>();
             foreach (var _listem in rates)
@@ -320,7 +320,7 @@ namespace Velrevex.Onburo
                                         // The rate is loaded with its periods, their price rows
                                         // and price positions, so the new period can be built from
                                         // them.
-                                        var rates = Interface.Data.ReadWrite<Rate>(rateperiyot.FirstOrDefault().RateId, inc).Data;
+                                        var rates = Interface.Data.ReadWrite<Rate>(rateperiyot.FirstOrDefault().RateId.GetValueOrDefault(), inc).Data;
 
                                         var result1 = rates.RatePeriyotlar.FirstOrDefault(x =>
                                             x.Periyot.Baslangic == bastar.DateTime);
@@ -448,7 +448,7 @@ namespace Velrevex.Onburo
                     catch (Exception ex)
                     {
                         UserMessages.MesajVer("Kopyalama İşleminde Hata Olujştu..Hata Kodu : " + ex.ToString(),
-                            icon: RenvivelMessageBoxIcon.Error);
+                            RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Error);
                     }
 
                     // The form closes after success and after an error alike. It stays open only

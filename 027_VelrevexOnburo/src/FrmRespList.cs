@@ -28,6 +28,7 @@ namespace Velrevex.Onburo
     public class FrmRespList : BaseForm, IRenvivelListForm, IDataUpdateAlici
     {
         VelrevexGridControl GdInhouse = new VelrevexGridControl();
+        private DevExpress.XtraEditors.BaseFormIconOptions baseFormIconOptions1 = new DevExpress.XtraEditors.BaseFormIconOptions();
         VelrevexGridControl GdGelRez = new VelrevexGridControl();
         VelrevexGridControl GdGitRez = new VelrevexGridControl();
         VelrevexGridControl GdGerCin = new VelrevexGridControl();

@@ -34,12 +34,12 @@ namespace Velrevex.Onburo
 
             var b = gelen_par.GetParam("BasitParams");
             this.UpgradeOdaFiyat = (UpgradeOdaFiyat)b;
-            var onbparamformtlebak = Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == Velrevex.Interface.EnOnbParam.FormTl).FirstOrDefault();
+            var onbparamformtlebak = Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParamTip.FormTl).FirstOrDefault();
             if (onbparamformtlebak != null)
             {
                 if (Convert.ToBoolean(onbparamformtlebak.Deger))
                 {
-                    var onbparamdolardovid = Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == Velrevex.Interface.EnOnbParam.Dolardovid).FirstOrDefault();
+                    var onbparamdolardovid = Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParamTip.Dolardovid).FirstOrDefault();
                     if (onbparamdolardovid != null)
                     {
                         if (this.UpgradeOdaFiyat.DovizId == Convert.ToInt32(onbparamdolardovid.Deger))

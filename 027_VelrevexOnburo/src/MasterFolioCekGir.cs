@@ -51,7 +51,7 @@ namespace Velrevex.Onburo
             // Lists the group's reservations that are neither deleted nor cancelled. The nested
             // overnight includes are needed because each row reads the owner's name from its
             // default overnight stay.
-            List<Rez> rez = Data.ReadSrv<Rez>(s => s.GrupRezId == gelenHrks.Folio.RezId && s.Silinmis==false && s.Status!=RezStatus.Iptal, new[] { "Gecelemeler", "Gecelemeler.GecelemeMusteriler", "Gecelemeler.GecelemeMusteriler.Musteri" }).ToList();
+            List<Rez> rez = Data.ReadSrv<Rez>(s => s.GrupRezId == gelenHrks.Folio.RezId && s.Silinmis==false && s.Status!=TipRezStatus.Iptal, new[] { "Gecelemeler", "Gecelemeler.GecelemeMusteriler", "Gecelemeler.GecelemeMusteriler.Musteri" }).ToList();
             List<GridClass> gecelemelers=new List<GridClass>();
             foreach (Rez rezs in rez)
             {

@@ -1,5 +1,6 @@
 namespace Velrevex.Onburo {
     using Velrevex.Base.Forms;
+    using Velrevex.Base.Components;
     using System;
     using System.Linq.Expressions;
     using Velrevex.Data.Model.Onburo;
@@ -137,7 +138,7 @@ namespace Velrevex.Onburo {
             {
                 // The source reservation is kept for both copy kinds. Only a share copy also
                 // records it as the reservation to share with.
-                var kopyanieski = (Data.Model.Onburo.Rez)entity.parametreler.GetParam("kaynakrez");
+                var kopyanieski = (Velrevex.Data.Model.Onburo.Rez)entity.parametreler.GetParam("kaynakrez");
                 if(sharekopyami)
                 {
                     RezView.rez.rezshare = true;
@@ -265,7 +266,7 @@ namespace Velrevex.Onburo {
             // type a daily amount.
             if (onbparamindirimgir)
             {
-                bool sabitFiyatYetkisi = Data.Model.Ortak.KullaniciOzelYetki.YetkiKontrolEt(OzelYetkiTipi.SabitFiyatiSecebilirMi);
+                bool sabitFiyatYetkisi = Velrevex.Data.Model.Ortak.KullaniciOzelYetki.YetkiKontrolEt(OzelYetkiTipi.SabitFiyatiSecebilirMi);
                 if(sabitFiyatYetkisi)
                 {
                     rezSabitFiyatCheckEditRenvivel.ReadOnly = false;
@@ -392,7 +393,7 @@ namespace Velrevex.Onburo {
                             {
                                 // Documents are uploaded only for an existing reservation, and
                                 // only when the document parameter is set.
-                                var param = Data.Model.Ortak.OnbParam.GetParam(OnbParamTip.dysdokumanyukleme);
+                                var param = Velrevex.Data.Model.Ortak.OnbParam.GetParam(OnbParamTip.dysdokumanyukleme);
                                 if (!string.IsNullOrEmpty(param))
                                 {
                                     var b = Convert.ToBoolean(saveresult);

@@ -15,7 +15,7 @@ namespace Velrevex.Data.Model.Onburo
         public virtual ExtraDepkod ExtraDepkod { get; set; }
         public int? DovizId { get; set; }
         public virtual Velrevex.Data.Model.Ortak.Doviz Doviz { get; set; }
-        public DepozitDurumTipi? DepozitDurumu { get; set; }
+        public DepozitDurumu? DepozitDurumu { get; set; }
         public int No { get; set; }
         public double Tutar { get; set; }
         /// <summary>When the deposit was taken and when it was given back.</summary>

@@ -222,6 +222,18 @@ namespace Velrevex.Data.Model.Onburo
 
         public List<object> IDysDokumanListesi { get; set; }
 
+        /// <summary>
+        /// Shares this stay with the reservation that holds the room on this stay's arrival night
+        /// (the room change form's "share into an occupied room").
+        /// </summary>
+        public void ShareAt(int odaId)
+        {
+            var gece = Velrevex.Interface.Data.ReadRam<Geceleme>(g => g.OdaId == odaId && g.Gun == CinTarih && g.RezId != null && g.RezId != Id && !g.Silinmis).FirstOrDefault();
+            if (gece == null) return;
+            var kaynak = Velrevex.Interface.Data.ReadSrv<Rez>(r => r.Id == gece.RezId, new[] { "Gecelemeler", "Gecelemeler.Share", "Gecelemeler.Share.Gecelemeler" }).FirstOrDefault();
+            if (kaynak != null) ShareAt(kaynak);
+        }
+
         private void ShareAt(Rez KaynakRez)
         {
             var ShareKaynaklar = KaynakRez.DefGeceleme().Share?.Gecelemeler.Where(s => s.RezId != null && s.Gun != Velrevex.Interface.GenelStaticler.NullDay && s.Silinmis == false).Select(d1 => d1.RezId.Value).ToList();

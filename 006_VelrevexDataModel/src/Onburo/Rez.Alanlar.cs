@@ -89,7 +89,7 @@ namespace Velrevex.Data.Model.Onburo
         int orjinalodaid;
         int? roomplanliid;
         int? eskiroomplanliid;
-        int? eskiodaid;
+        public int? eskiodaid;
         Geceleme _defGeceleme;
         IRenvivelDBContext ekcon;
         // YasHesapla's counts and the age code and night it worked from.

@@ -290,7 +290,7 @@ namespace Velrevex.Data.Model.Onburo
 
                     // Any live extra movement on a folio that has not been refunded as a deposit
                     // blocks the whole cancel; each affected room is listed with its count.
-                    int extralist = Velrevex.Interface.Data.ReadRam<ExtraHrk>(x => x.Silinmis != true && x.FolioId == fol.Id && x.DepozitDurumu != DepozitDurumTipi.IADE).Count();
+                    int extralist = Velrevex.Interface.Data.ReadRam<ExtraHrk>(x => x.Silinmis != true && x.FolioId == fol.Id && x.DepozitDurumu != DepozitDurumu.Iade).Count();
                     if (extralist > 0)
                     {
                         Extravarmi = true;

@@ -6,8 +6,28 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Ortak
 {
-    public partial class Musteri
+    public partial class Musteri : IDysOperasyon
     {
+        /// <summary>The guest's documents (identity card sides) go to the document store (DYS) as Folio's do.</summary>
+        [NotMapped] public List<object> IDysDokumanListesi { get; set; }
+
+        public bool IDysOperasyonRunable(ref IRenvivelParam parametreler)
+        {
+            return Id != 0;
+        }
+
+        public bool IDysOperasyonRun(ref IRenvivelParam parametreler)
+        {
+            parametreler.PutParamOverWrite("BaseDataObject", this);
+            IcFormAc("DysDokumanForm", parametreler, ref parametreler);
+            return true;
+        }
+
+        public OperationResult IDysOperasyonRunOperation(ref IRenvivelParam parametreler)
+        {
+            return new OperationResult();
+        }
+
         /// <summary>Guests are read from RAM across the program (ReadRam&lt;Musteri&gt;).</summary>
         public override bool GetRamde() => true;
 

@@ -20,6 +20,12 @@ namespace Velrevex.Onburo.Tanimlamalar
   public class ExtraDepkodTanim : BaseTanimFormOzel, IEditForm
   {
     private BindingSource extraDepkodBindingSource;
+    // Controls of the definition frame that this designer code places (the frame itself does not hold them).
+    private DevExpress.XtraEditors.SimpleButton btnGonder = new DevExpress.XtraEditors.SimpleButton(), btnCiktiGoster = new DevExpress.XtraEditors.SimpleButton(), btnCikti = new DevExpress.XtraEditors.SimpleButton();
+    private DevExpress.XtraGrid.GridControl gridControl1 = new DevExpress.XtraGrid.GridControl();
+    private DevExpress.XtraBars.Docking.DockManager dockManager1 = new DevExpress.XtraBars.Docking.DockManager();
+    private DevExpress.LookAndFeel.UserLookAndFeel commonSkinLook1 = new DevExpress.LookAndFeel.UserLookAndFeel();
+    private DevExpress.XtraBars.Docking.DockPanel dockbarGroup1 = new DevExpress.XtraBars.Docking.DockPanel();
     private LayoutControlGroup layoutControlGroup2;
     private LayoutControlItem ItemForKodu;
     private LayoutControlItem ItemForAdi;

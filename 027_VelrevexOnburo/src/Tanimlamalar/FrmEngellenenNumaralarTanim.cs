@@ -92,7 +92,7 @@ namespace Velrevex.Onburo.Tanimlamalar {
             this.listBoxControl1.BeginInit();
             this.dockbtn.SuspendLayout();
             this.dockbtn_Container.SuspendLayout();
-            this.engellenenNumaralarBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.engellenenNumaralarBindingSource)).BeginInit();
             this.layoutControlGroup2.BeginInit();
             this.ItemForKodu.BeginInit();
             this.KoduTextEditRenvivel.Properties.BeginInit();
@@ -205,7 +205,7 @@ namespace Velrevex.Onburo.Tanimlamalar {
             this.listBoxControl1.EndInit();
             this.dockbtn.ResumeLayout(false);
             this.dockbtn_Container.ResumeLayout(false);
-            this.engellenenNumaralarBindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.engellenenNumaralarBindingSource)).EndInit();
             this.layoutControlGroup2.EndInit();
             this.ItemForKodu.EndInit();
             this.KoduTextEditRenvivel.Properties.EndInit();

@@ -432,12 +432,14 @@ namespace DevExpress.XtraEditors
         public Orientation LineOrientation { get; set; }
     }
 
-    public class BaseFormIconOptions
+    public class BaseFormIconOptions : System.ComponentModel.ISupportInitialize
     {
         public Icon Icon { get; set; }
         public Image Image { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public bool ShowIcon { get; set; } = true;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class XtraForm : Form

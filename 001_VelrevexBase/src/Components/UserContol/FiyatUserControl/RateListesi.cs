@@ -653,7 +653,7 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl
         /// the context returned with it. They are then removed from the database when that context
         /// saves, instead of staying as flagged rows. A new rate (Id 0) is used as it is.
         /// </summary>
-        public void RateOku(Rate ratem, LinkTasi linkTasi)
+        public void RateOku(Rate ratem, LinkTasi linkTasi = null)
         {
 
             if (ratem != null)

@@ -1,0 +1,10 @@
+using System;
+
+namespace Velrevex.Onburo
+{
+    /// <summary>A pair handed to a form as its link data (ArizaTanim: the room and the fault kind).</summary>
+    public class bp<T1, T2> : Tuple<T1, T2>
+    {
+        public bp(T1 item1, T2 item2) : base(item1, item2) { }
+    }
+}
