@@ -38,6 +38,7 @@ namespace Velrevex.Interface
         Restorant = 17,
         SATIS = 18,
         SEVIDEPO = 19,
+        GecelikKonaklama = Oda,
     }
 
 }

@@ -543,5 +543,7 @@ namespace Velrevex.Interface
         FormTl = 565,
         Dolardovid = 566,
         onburoDefaultTarih = 567,
+        HesapClKodu = 568,
+        DepKod = 569,
     }
 }

@@ -155,7 +155,7 @@ namespace Velrevex.Onburo
 
                     // Excludes the current charge and invoice-type movements so only the charges
                     // being invoiced are grouped.
-                    var hrkrezgeceleme = Data.ReadWrite<Hrk>(x => x.FolioId == fol.Id && !x.Silinmis && x.Id != tekhrk.Id && (int)x.IslemTipi != (int)OnburoHrkIslemTipi.Fatura).DataList;
+                    var hrkrezgeceleme = Data.ReadWrite<Hrk>(x => x.FolioId == fol.Id && !x.Silinmis && x.Id != tekhrk.Id && x.IslemTipi != IslemTipi.FaturaDuzeltme).DataList;
                     // Charges are grouped by source folio, currency and tax-transition flag so
                     // each combination becomes one invoice row.
                     var grouping = hrkrezgeceleme.GroupBy(hrk => new { hrk.KaynakFolioId, hrk.DovizId, hrk.kvDep })

@@ -236,7 +236,7 @@ namespace Velrevex.Onburo
         {
             // Only the values "Oda" and "Konum" change the reference source. A missing parameter
             // or any other value leaves the default, Cikis.
-            var a = Interface.Data.ReadRam<OnbParam>(s => (int)s.Parametre == (int)onParamMetodu.ReferansNereden).FirstOrDefault();
+            var a = Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.ReferansNereden).FirstOrDefault();
 
             if (a != null)
             {

@@ -7,6 +7,7 @@ namespace Velrevex.Onburo
     using Velrevex.Data.Model;
     using Velrevex.Data.Model.Onburo;
     using Velrevex.Data.Model.Ortak;
+    using Velrevex.Data;
     using Velrevex.Interface;
     using DevExpress.Utils.Menu;
     using DevExpress.XtraSplashScreen;

@@ -70,7 +70,7 @@ namespace Velrevex.Onburo
 
             navigationPane1.StateChanging += NavigationPane1_StateChanging;
 
-            var paramOnbDefaultDate = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParamTip.onburoDefaultTarih).FirstOrDefault();
+            var paramOnbDefaultDate = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.OnbParam>(x => x.Silinmis == false && x.Parametre == Velrevex.Interface.OnbParamTip.onburoDefaultTarih).FirstOrDefault();
             if (paramOnbDefaultDate != null)
                 onbDefaultDate = Convert.ToDateTime(paramOnbDefaultDate.Deger);
 

@@ -60,6 +60,7 @@ namespace DevExpress.XtraBars.Docking
         public bool HideImmediatelyOnAutoHide { get; set; }
         public bool FloatOnDblClick { get; set; } = true;
         public DocumentDockMode DocumentDockMode { get; set; }
+        public bool AllowTabFill { get; set; } = true;
         public bool CloseActiveTabOnly { get; set; } = true;
     }
 
