@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Linq.Expressions;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
@@ -56,6 +57,15 @@ namespace Velrevex.Data
             var pre = GetRenvivelPre(s);
             return DisPre == null || pre == null ? pre : ((IRenvivelPredicateDaralt<T>)pre).Daralt(DisPre);
         }
+
+        /// <summary>
+        /// The same, named with the list control that will show it; the control is handed to the
+        /// list when it reads the rows (GetList).
+        /// </summary>
+        public static IRenvivelPredicate GetRenvivelPre<T>(string s, Expression<Func<T, bool>> DisPre, object cont) where T : EnBaseModel
+        {
+            return GetRenvivelPre(s, DisPre);
+        }
     }
 }
 
@@ -66,6 +76,26 @@ namespace Velrevex.Data
     /// </summary>
     public static class ReadRamUzantilari
     {
+        /// <summary>
+        /// The rows of a list built from the memory cache (a view type with a static RamdenOku,
+        /// e.g. the room rack's OdaViewPredicateData) that pass the predicate.
+        /// </summary>
+        public static List<T> ReadListRam<T>(this IRenvivelData data, Func<T, bool> predicate) where T : RamView
+        {
+            return ((List<T>)typeof(T).GetMethod("RamdenOku").Invoke(null, null)).Where(predicate).ToList();
+        }
+
+        /// <summary>The id form of the read for editing (id.ReadWrite&lt;T&gt;(includes)).</summary>
+        public static IDataRw<T> ReadWrite<T>(this int id, params string[] incler) where T : EnBaseModel
+        {
+            return Interface.Data.ReadWrite<T>(id, incler);
+        }
+
+        public static IDataRw<T> ReadWrite<T>(this int? id, params string[] incler) where T : EnBaseModel
+        {
+            return Interface.Data.ReadWrite<T>(id ?? 0, incler);
+        }
+
         public static T ReadRam<T>(this int? id) where T : EnBaseModel, new()
         {
             return Interface.Data.ReadRam<T>(id);
