@@ -34,6 +34,7 @@ namespace DevExpress.XtraEditors
         private bool settingText;
         private string shownText = "";
         private int initCount;
+        private bool bindingsPending;
 
         public BaseEdit() { EditValueHelper.WriteNullAsNull(this); }
 
@@ -147,8 +148,20 @@ namespace DevExpress.XtraEditors
 
         protected internal virtual void OnPropertiesChanged()
         {
+            if (bindingsPending && !Properties.IsLoading) { bindingsPending = false; OnBindingContextChanged(EventArgs.Empty); }
             base.ReadOnly = Properties.ReadOnly || IsTextEditorHidden;
             UpdateDisplayText();
+        }
+
+        /// <summary>
+        /// None while the designer sets the editor up (between its settings' BeginInit and EndInit): .NET's binding waits
+        /// for its source to finish initializing, Mono's looks a member path ("A.B") up at once and fails; the bindings are
+        /// checked when the settings' EndInit comes.
+        /// </summary>
+        public override BindingContext BindingContext
+        {
+            get { if (properties != null && properties.IsLoading) { bindingsPending = true; return null; } return base.BindingContext; }
+            set => base.BindingContext = value;
         }
 
         protected virtual bool IsTextEditorHidden => false;

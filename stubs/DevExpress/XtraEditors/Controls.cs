@@ -17,10 +17,17 @@ namespace DevExpress.XtraEditors
     public class CheckEdit : CheckBox, ISupportInitialize
     {
         private RepositoryItemCheckEdit properties;
-        private bool applying, kept;
+        private bool applying, kept, bindingsPending;
         private object editValue;
 
         public CheckEdit() { EditValueHelper.WriteNullAsNull(this); }
+
+        /// <summary>None while the designer sets the check box up, as BaseEdit's: the bindings are checked at its settings' EndInit.</summary>
+        public override BindingContext BindingContext
+        {
+            get { if (properties != null && properties.IsLoading) { bindingsPending = true; return null; } return base.BindingContext; }
+            set => base.BindingContext = value;
+        }
         public virtual string EditorTypeName => "CheckEdit";
         protected virtual RepositoryItemCheckEdit CreateDefaultRepositoryItem() => new RepositoryItemCheckEdit();
 
@@ -33,7 +40,11 @@ namespace DevExpress.XtraEditors
                 {
                     var info = Registrator.EditorRegistrationInfo.Default.Editors[EditorTypeName];
                     properties = (info?.CreateRepositoryItem() as RepositoryItemCheckEdit) ?? CreateDefaultRepositoryItem();
-                    properties.PropertiesChanged += (s, e) => { ThreeState = properties.AllowGrayed; if (!string.IsNullOrEmpty(properties.Caption)) base.Text = properties.Caption; AutoCheck = !properties.ReadOnly; };
+                    properties.PropertiesChanged += (s, e) =>
+                    {
+                        if (bindingsPending) { bindingsPending = false; OnBindingContextChanged(EventArgs.Empty); }
+                        ThreeState = properties.AllowGrayed; if (!string.IsNullOrEmpty(properties.Caption)) base.Text = properties.Caption; AutoCheck = !properties.ReadOnly;
+                    };
                 }
                 return properties;
             }

@@ -44,6 +44,7 @@ namespace Velrevex.Tests.Desktop
             var oncekiMesajlar = GenelStaticler.UserMessages;
             var oncekiModeller = GenelStaticler.Modeller;
             var oncekiAnaForm = GenelStaticler.RForm;
+            var oncekiBaglanti = baglanti.staticbag;
             // The login dialog is modal: a timer in its loop types the seeded user and presses OK.
             var giris = new Timer { Interval = 200 };
             giris.Tick += (s, e) =>
@@ -77,6 +78,8 @@ namespace Velrevex.Tests.Desktop
                 GenelStaticler.UserMessages = oncekiMesajlar;
                 GenelStaticler.Modeller = staticContext.Modeller = oncekiModeller;
                 GenelStaticler.RForm = oncekiAnaForm;
+                baglanti.staticbag = oncekiBaglanti;
+                datastatic.staticbag = oncekiBaglanti;
             }
         }
     }

@@ -79,5 +79,28 @@ namespace Velrevex.Tests.Desktop
                 }
             }
         }
+
+        [Fact]
+        public void FrmMusteri_YeniMisafirKonaklamaBilgileriyleAcilir()
+        {
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = new KayitliMesajlar();
+            try
+            {
+                var entity = new LinkIViewModel(typeof(Musteri), new Dictionary<Type, int> { { typeof(Musteri), 0 } });
+                using (var form = new Velrevex.Base.FrmMusteri(entity))
+                {
+                    form.Show();
+                    // The stay details' editors ("MusteriKonaklamaEk.Tcno"...) are bound once the form is built.
+                    var tcno = (TextEditRenvivel)form.Controls.Find("MusteriKonaklamaEkTcnoTextEditRenvivel", true).Single();
+                    Assert.NotNull(tcno.DataBindings[0].BindingManagerBase);
+                    Assert.True(form.ValidateChildren());
+                }
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+            }
+        }
     }
 }
