@@ -20,8 +20,7 @@ namespace Velrevex.Tests.Libs
     {
         public KutuphaneEkranTests()
         {
-            // What the front office's start and login set (BaseAnaForm.ConsInit, SetAllDurumCubugu).
-            GenelStaticler.UserMessages = new Velrevex.DesktopUtil.DesktopUserMessages();
+            // What the front office's login sets (SetAllDurumCubugu).
             OnburoParams.LoginUser = BaseGirisForm.KullaniciBul("ADMIN", "1234");
             OnburoParams.KullaniciId = OnburoParams.LoginUser.Id;
         }
