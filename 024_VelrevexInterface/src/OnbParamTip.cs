@@ -540,5 +540,10 @@ namespace Velrevex.Interface
         IsGunTarihi = CALISMA_TARIHI,
         PlanlamaModu = 563,
         UpgradeMail = 564,
+        FormTl = 565,
+        Dolardovid = 566,
+        onburoDefaultTarih = 567,
+        HesapClKodu = 568,
+        DepKod = 569,
     }
 }

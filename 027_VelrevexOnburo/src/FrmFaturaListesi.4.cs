@@ -169,19 +169,19 @@ namespace Velrevex.Onburo
             if (_faturaetipi==FaturaETipi.E_Fatura)
             {
                 _gelenFatura.FaturaSeri = Data.ReadRam<FaturaSeri>(x =>
-                (int?)x.OnburoFaturatipi == (int?)EnumFaturaOnburoTipi.E_Fatura &&
+                (int?)x.OnburoFaturatipi == (int?)FaturaETipi.E_Fatura &&
                 !x.Silinmis &&
                 !x.Pasif &&
-                x.Kaynak == 1).FirstOrDefault().Seri;
+                (int)x.Kaynak == 1).FirstOrDefault().Seri;
             }
 
             else if (_faturaetipi == FaturaETipi.E_Arsiv)
             {
                 _gelenFatura.FaturaSeri = Data.ReadRam<FaturaSeri>(x =>
-                (int?)x.OnburoFaturatipi == (int?)EnumFaturaOnburoTipi.E_Fatura &&
+                (int?)x.OnburoFaturatipi == (int?)FaturaETipi.E_Fatura &&
                 !x.Silinmis &&
                 !x.Pasif &&
-                x.Kaynak == 0).FirstOrDefault().Seri;
+                (int)x.Kaynak == 0).FirstOrDefault().Seri;
             }
 
             Foturaci foturaci = new Foturaci(_gelenFatura);
@@ -254,7 +254,7 @@ namespace Velrevex.Onburo
             panel2.Controls.Clear();
             panel2.Controls.Add(velrevexGridControl1);
             var renvivelListExportService = new DesktopUtil.RenvivelGridExportService(this);//excel için;
-            panel2.Controls.Add(renvivelListExportService.ListeButtonAc(velrevexGridControl1, new Base.Components.UserContol.RapButon()));
+            panel2.Controls.Add((UserControl)renvivelListExportService.ListeButtonAc(velrevexGridControl1, new Base.Components.UserContol.RapButon()));
 
             velrevexGridControl1.gvListe.CustomSummaryExists += GvListe_CustomSummaryExists;
             velrevexGridControl1.gvListe.CellValueChanging += new CellValueChangedEventHandler(GvListe_CellValueChanging);

@@ -1,5 +1,6 @@
 namespace Velrevex.Onburo {
     using Velrevex.Base.Forms;
+    using Velrevex.Base.Components;
     using System;
     using System.Linq.Expressions;
     using Velrevex.Data.Model.Onburo;
@@ -118,6 +119,9 @@ namespace Velrevex.Onburo {
 
         }
 
+        /// <summary>True once the form's save has gone through.</summary>
+        public bool RezIslemTamamlandimi { get; private set; }
+
         public bool DoluOdayaSharemi()
         {
             bool geri = false;
@@ -134,7 +138,7 @@ namespace Velrevex.Onburo {
             {
                 // The source reservation is kept for both copy kinds. Only a share copy also
                 // records it as the reservation to share with.
-                var kopyanieski = (Data.Model.Onburo.Rez)entity.parametreler.GetParam("kaynakrez");
+                var kopyanieski = (Velrevex.Data.Model.Onburo.Rez)entity.parametreler.GetParam("kaynakrez");
                 if(sharekopyami)
                 {
                     RezView.rez.rezshare = true;
@@ -262,7 +266,7 @@ namespace Velrevex.Onburo {
             // type a daily amount.
             if (onbparamindirimgir)
             {
-                bool sabitFiyatYetkisi = Data.Model.Ortak.KullaniciOzelYetki.YetkiKontrolEt(OzelYetkiTipi.SabitFiyatiSecebilirMi);
+                bool sabitFiyatYetkisi = Velrevex.Data.Model.Ortak.KullaniciOzelYetki.YetkiKontrolEt(OzelYetkiTipi.SabitFiyatiSecebilirMi);
                 if(sabitFiyatYetkisi)
                 {
                     rezSabitFiyatCheckEditRenvivel.ReadOnly = false;
@@ -373,6 +377,7 @@ namespace Velrevex.Onburo {
 
             (sender as Control).Tag = new BasitParams();
             base.OnKaydet(sender, e);
+            RezIslemTamamlandimi = (sender as Control).Tag is BasitParams kayitSonuc && kayitSonuc.CheckParamsIfExist("SaveResult") && Convert.ToBoolean(kayitSonuc.GetParam("SaveResult"));
 
             try
             {
@@ -388,7 +393,7 @@ namespace Velrevex.Onburo {
                             {
                                 // Documents are uploaded only for an existing reservation, and
                                 // only when the document parameter is set.
-                                var param = Data.Model.Ortak.OnbParam.GetParam(OnbParamTip.dysdokumanyukleme);
+                                var param = Velrevex.Data.Model.Ortak.OnbParam.GetParam(OnbParamTip.dysdokumanyukleme);
                                 if (!string.IsNullOrEmpty(param))
                                 {
                                     var b = Convert.ToBoolean(saveresult);

@@ -211,7 +211,7 @@ namespace DevExpress.XtraCharts
         public object DataSource { get; set; }
         public string ArgumentDataMember { get; set; } = "";
         public ValueDataMemberCollection ValueDataMembers { get; } = new ValueDataMemberCollection();
-        public string[] ValueDataMembersSerializable { get => ValueDataMembers.ToArray(); set { ValueDataMembers.Clear(); if (value != null) ValueDataMembers.AddRange(value); } }
+        public string ValueDataMembersSerializable { get => string.Join(";", ValueDataMembers); set { ValueDataMembers.Clear(); if (value != null) ValueDataMembers.AddRange(value.Split(';')); } }
         public ScaleType ArgumentScaleType { get; set; }
         public ScaleType ValueScaleType { get; set; }
         public DefaultBoolean LabelsVisibility { get; set; }
@@ -378,6 +378,7 @@ namespace DevExpress.XtraCharts
         public event EventHandler BoundDataChanged;
         public ChartHitInfo CalcHitInfo(Point p) => new ChartHitInfo();
         public ChartHitInfo CalcHitInfo(int x, int y) => new ChartHitInfo();
+        public ChartHitInfo CalcHitInfo(Point p, bool useCache) => new ChartHitInfo();
         public void RefreshData() { BoundDataChanged?.Invoke(this, EventArgs.Empty); }
         public void ClearCache() { }
         public void ExportToImage(string path, System.Drawing.Imaging.ImageFormat format) { }

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Velrevex.Data.Context;
+using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
@@ -22,7 +23,7 @@ namespace Velrevex.Tests.Data
             Assert.Equal(DateTime.Today, Convert.ToDateTime(param.Deger));
         }
 
-        [Fact(Skip = "Open fault (issue 7): new rows reach RAM through the notification listener, which under Mono is late to LISTEN (see the test below); passes only when start-up is slow enough")]
+        [Fact]
         public void A_reservation_saved_with_its_guest_is_read_back_from_the_server_and_from_RAM()
         {
             var rez = (Rez)VelrevexDbManager.Instance.CreateModel(typeof(Rez));
@@ -47,7 +48,7 @@ namespace Velrevex.Tests.Data
             Assert.True(Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<Musteri>(misafir.Id)?.Adsoyad == "Zeynep Kaya"));
         }
 
-        [Fact(Skip = "Open fault (issue 7): under Mono the notification listener sends its LISTENs only at its first keep-alive, so a change made in the first seconds after start is missed")]
+        [Fact]
         public void A_row_changed_by_another_connection_shows_in_RAM_after_its_notification()
         {
             Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 1", DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"));
@@ -62,6 +63,40 @@ namespace Velrevex.Tests.Data
             }
             Assert.True(Veritabani.Bekle(() => Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi)
                                                                             .Single().Deger) == DateTime.Today));
+        }
+
+        [Fact]
+        public void A_log_entry_made_with_new_is_inserted_by_its_own_save()
+        {
+            // TextLog.WriteToIslemLog*: a new IslemLog, read through no repository, saved with IKaydetRun.
+            string baslik = "Log " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            TextLog.WriteToIslemLogSync(baslik, "kayıt");
+
+            Assert.Single(Velrevex.Interface.Data.ReadSrv<IslemLog>(l => l.Baslik == baslik));
+        }
+
+        [Fact]
+        public void A_stay_extension_saved_by_the_model_is_listed_in_the_hotel_status()
+        {
+            OnburoParams.OnburoTarihi = DateTime.Today; // as AnaForm sets it from onbparam 1
+            IRenvivelParam p = new BasitParams();
+            string kod = "U" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var oda = new Oda { Kodu = kod, Adi = "Uzatma", Kapasite = 2, SirketId = 1,
+                                OdaTemiz = new OdaTemiz { Kodu = kod, Adi = "Temiz", Temiz = TipOdaTemiz.Temiz, SirketId = 1 } };
+            Assert.True(oda.IKaydetRun(ref p));
+            var rez = (Rez)VelrevexDbManager.Instance.CreateModel(typeof(Rez));
+            rez.Adi = "Uzatma Testi";
+            rez.SirketId = 1;
+            rez.SatisTarih = rez.CinTarih = DateTime.Today;
+            rez.CoutTarih = DateTime.Today.AddDays(2);
+            rez.Status = TipRezStatus.Confirmed;
+            rez.Gecelemeler.Add(new Geceleme { Gun = GenelStaticler.NullDay, SirketId = 1, OdaId = oda.Id });
+            rez.UzatmaDataYaz(DateTime.Today.AddDays(1), rez.CoutTarih);
+            Assert.True(rez.IKaydetRun(ref p));
+
+            var sonIslemler = new HotelStatusIslem(null, false).SonIslemler();
+
+            Assert.Contains(sonIslemler, s => s.IslemTipi == "Uzatma" && s.Oda == oda.Kodu);
         }
 
         [Fact]
