@@ -166,14 +166,17 @@ namespace Velrevex.Data.Context
         }
 
         /// <summary>
-        /// Writes the rows to Cache\TypeName.bin (models that cannot be serialized are left out).
+        /// Writes the rows to Cache\TypeName.bin (models that cannot be serialized are left out, and
+        /// so are tables whose rows reach such a model through a navigation).
         /// </summary>
         public void Serilestir()
         {
             if (!typeof(T).IsSerializable) return;
             var rows = TableList;
-            using (Stream stream = File.Create(CacheDosyasi))
-                new BinaryFormatter().Serialize(stream, rows);
+            var bellek = new MemoryStream();
+            try { new BinaryFormatter().Serialize(bellek, rows); }
+            catch (System.Runtime.Serialization.SerializationException) { return; }
+            File.WriteAllBytes(CacheDosyasi, bellek.ToArray());
         }
 
         public string GetTypeName() => typeof(T).Name;
