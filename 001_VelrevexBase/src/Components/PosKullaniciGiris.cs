@@ -17,8 +17,8 @@ namespace Velrevex.Base.Components
 
         public TextEdit txtKullanici = new TextEdit();
         public TextEdit txtSifre = new TextEdit();
-        public SimpleButton simpleButton1 = new SimpleButton();
-        public SimpleButton simpleButton3 = new SimpleButton();
+        public SimpleButton simpleButton1 = new SimpleButton { AutoSize = true };
+        public SimpleButton simpleButton3 = new SimpleButton { AutoSize = true };
         private LabelControl lblMesaj = new LabelControl();
 
         public PosKullaniciGiris()
