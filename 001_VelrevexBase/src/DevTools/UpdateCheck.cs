@@ -10,6 +10,12 @@ namespace Velrevex.Base.DevTools
     {
         public bool CheckAndUpdate(string modul)
         {
+            // Mono's System.Deployment has no ApplicationDeployment: a program run there is not network-deployed.
+            try { return Guncelle(); } catch (System.TypeLoadException) { return false; }
+        }
+
+        private bool Guncelle()
+        {
             if (!ApplicationDeployment.IsNetworkDeployed) return false;
             var deployment = ApplicationDeployment.CurrentDeployment;
             if (!deployment.CheckForUpdate()) return false;

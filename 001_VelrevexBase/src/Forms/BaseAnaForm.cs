@@ -278,7 +278,7 @@ namespace Velrevex.Base.Forms
             // Called here while GenelStaticler.RForm may still be unset, so the status-bar update
             // inside is skipped through the null-conditional. It is called again below once the
             // form exists.
-            GetAppVersion();
+            try { GetAppVersion(); } catch (TypeLoadException) { } // Mono's System.Deployment has no ApplicationDeployment
             CheckDefaultConnection();
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(BaseSplashScreenForm), true, false);
 
@@ -376,7 +376,7 @@ namespace Velrevex.Base.Forms
             kur.bitir();
 
 
-            GetAppVersion();
+            try { GetAppVersion(); } catch (TypeLoadException) { }
             Cursor = Cursors.Default;
             zaman2.bitir();
             mainzaman.bitir();
