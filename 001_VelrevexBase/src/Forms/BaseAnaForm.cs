@@ -970,8 +970,8 @@ namespace Velrevex.Base.Forms
                     }
 
                     // ModelAdi is built from the enum name, so the branches below match only when
-                    // the MenuModul member is named Crm, Stok, Onburo or Pos.
-                    string ModelAdi = "Velrevex.Data.Model." + appModul;
+                    // the MenuModul member is named Crm, Stok, Onburo or Pos (the POS's Rzvrsyn reads as Pos).
+                    string ModelAdi = "Velrevex.Data.Model." + (appModul == MenuModul.Rzvrsyn ? "Pos" : appModul.ToString());
                     string ModelAdiFrontOffice = "Velrevex.Data.Model.Onburo";
 
                     var Modeller = typeof(VelrevexContext)
@@ -1389,6 +1389,7 @@ namespace Velrevex.Base.Forms
                     StartingMsDos();
                     SetAllDurumCubugu(glff.Kullanici);
                     OnburoParams.GarsonMu = true;
+                    OnburoParams.GarsonId = Velrevex.Interface.Data.ReadSrv<Velrevex.Data.Model.Pos.PosGarson>(g => g.KullaniciId == glff.Kullanici.Id && !g.Silinmis, null).FirstOrDefault()?.Id ?? 0;
                     glff.Close();
                     GC.Collect();
                 }
