@@ -185,7 +185,7 @@ namespace Velrevex.Onburo
             var hdOdalar = Interface.Data.ReadRam<Oda>(s=> s.BaslangicTarihi <= getRez.CinTarih & s.BitisTarihi >= getRez.CoutTarih & s.Silinmis == false );
             var hgelecek = Interface.Data.ReadRam<Geceleme>(s=>  s.Gun >= getRez.CinTarih & s.Gun < getRez.CoutTarih & s.Silinmis == false);
             var doluOdalar = hgelecek.Select(s => s.OdaId).ToArray();
-            var bOdalar = hdOdalar.Where(s=> !doluOdalar.Contains(s.Id)).Select(Oda => new br<int, string>(Oda.Id, Oda.Kodu));
+            var bOdalar = hdOdalar.Where(s=> !doluOdalar.Contains(s.Id)).Select(Oda => new bp<int, string>(Oda.Id, Oda.Kodu));
             gridControl1.DataSource = bOdalar;
         }
 
@@ -238,7 +238,7 @@ namespace Velrevex.Onburo
 
         private void button9_Click(object sender, EventArgs e)
         {
-            RenvivelLogar renvivelLogar = new RenvivelLogar();
+            FrmIslemLog renvivelLogar = new FrmIslemLog();
             renvivelLogar.ShowDialog();
         }
 

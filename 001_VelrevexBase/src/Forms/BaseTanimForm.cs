@@ -371,7 +371,7 @@ namespace Velrevex.Base.Forms
         public virtual void OnLogGor(object sender, EventArgs e)
         {
             IRenvivelParam ia = new BasitParams();
-            bool result = ((ILogGor)baseentity).ILogGorRun(ref ia, "RenvivelLogar");
+            bool result = ((ILogGor)baseentity).ILogGorRun(ref ia, "FrmIslemLog");
         }
 
 

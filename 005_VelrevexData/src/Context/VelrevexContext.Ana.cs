@@ -153,6 +153,10 @@ namespace Velrevex.Data.Context
         public DbSet<Model.Onburo.KolBandiSorgu> KolBandiSorgu { get; set; }
         public DbSet<Model.Onburo.Kolbanditipi> Kolbanditipi { get; set; }
         public DbSet<Model.Onburo.KonaklamaVergisi> KonaklamaVergisi { get; set; }
+        public DbSet<Model.Onburo.KonumGrup> KonumGrup { get; set; }
+        public DbSet<Model.Onburo.KonumGrupBaglanti> KonumGrupBaglanti { get; set; }
+        public DbSet<Model.Onburo.PanYemek> PanYemek { get; set; }
+        public DbSet<Model.Onburo.Telkim> Telkim { get; set; }
         public DbSet<Model.Onburo.Maid> Maid { get; set; }
         public DbSet<Model.Onburo.Malzeme> Malzeme { get; set; }
         public DbSet<Model.Onburo.Oda> Oda { get; set; }

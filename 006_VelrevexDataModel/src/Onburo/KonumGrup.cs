@@ -1,0 +1,9 @@
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    /// <summary>A group of room locations (KonumGrupTanim); KonumGrupBaglanti puts locations in it.</summary>
+    public class KonumGrup : BaseModelTanim
+    {
+    }
+}

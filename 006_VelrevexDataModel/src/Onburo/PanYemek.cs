@@ -1,0 +1,13 @@
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    /// <summary>A meal (TipYemek) a board type (Pansiyon) gives on a day of the stay (TipKalisGun): PanYemekTanim.</summary>
+    public class PanYemek : BaseModelTanim
+    {
+        public int PansiyonId { get; set; }
+        public virtual Pansiyon Pansiyon { get; set; }
+        public TipKalisGun KalisGun { get; set; }
+        public TipYemek Yemek { get; set; }
+    }
+}

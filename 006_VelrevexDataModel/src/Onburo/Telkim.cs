@@ -1,0 +1,7 @@
+namespace Velrevex.Data.Model.Onburo
+{
+    /// <summary>Whose a telephone number is: the number (Kodu) and its owner's name (Adi), TelkimTanim.</summary>
+    public class Telkim : BaseModelTanim
+    {
+    }
+}
