@@ -31,6 +31,7 @@ namespace Velrevex.Base.Components
         {
             ControlSer = new ControlService(this);
             BindingContextChanged += ComboBoxEditRenvivel_BindingContextChanged;
+            Properties.QueryPopUp += (s, e) => ComboBoxEditRenvivel_BindingContextChanged(this, e);
             Enter += (s, e) => BackColor = Color.FromArgb(255, 255, 192);
             Leave += (s, e) => BackColor = Color.White;
         }
