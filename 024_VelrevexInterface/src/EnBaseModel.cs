@@ -338,6 +338,14 @@ namespace Velrevex.Interface
             parametreler.PutParam("Form", formacstatic(DefEditor(), ref parametreler, 0, GetModelTipi(), false));
             return true;
         }
+        /// <summary>
+        /// Opens the editor on a new row of the list's EklenecekTip (the list's "Yeni" button).
+        /// </summary>
+        public static void StaticEkle(string editor, IRenvivelListForm liste)
+        {
+            IRenvivelParam parametreler = new BasitParams();
+            formacstatic(editor, ref parametreler, 0, liste.EklenecekTip, false);
+        }
 
         /// <summary>
         /// The editor forms (class names) offered for this model; models add theirs.

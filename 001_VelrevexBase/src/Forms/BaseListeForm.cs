@@ -345,6 +345,8 @@ namespace Velrevex.Base.Forms
         }
         private void BaseListeForm_Activated(object sender, EventArgs e)
         {
+            // Back from an editor (the add button's, a row's): a model's list reads its rows again.
+            if (_tip != null) Tip = _tip;
             foreach (Form f in OwnedForms)
                 f.Show();
         }

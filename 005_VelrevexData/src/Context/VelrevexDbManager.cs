@@ -921,7 +921,8 @@ namespace Velrevex.Data.Context
         public IQueryable<T> GetTable<T>() where T : EnBaseModel
         {
             IVelrevexCacheTable<T> cacheTable = GetCacheTable<T>();
-            return cacheTable.Table;
+            // A model not kept in RAM is read from the database.
+            return cacheTable?.Table ?? GetRepository<T>().GetAll();
         }
 
         public T GetById<T>(int id) where T : EnBaseModel

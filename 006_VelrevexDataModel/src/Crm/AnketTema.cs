@@ -8,6 +8,7 @@ namespace Velrevex.Data.Model.Crm
 {
     public class AnketTema : BaseModelTanim
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FrmAnketTema" }; }
         public string Aciklama { get; set; }
         public bool IsActive { get; set; }
         public int? Createuserid { get; set; }

@@ -8,6 +8,7 @@ namespace Velrevex.Data.Model.Crm
 {
     public class Cevap : BaseModelTanim
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FrmCevap" }; }
         public bool? WebdeCikmasin { get; set; }
         public int? IstatistikRapSira { get; set; }
         public virtual ICollection<CevapIcerik> CevapIcerikler { get; set; } = new List<CevapIcerik>();

@@ -10,8 +10,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Crm
 {
-    public class CrmSaglik : BaseModelData
+    public class CrmSaglik : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FrmCrmSaglik" }; }
         public int? CrmKurumId { get; set; }
         public virtual CrmKurum CrmKurum { get; set; }
         public int? MusteriId { get; set; }

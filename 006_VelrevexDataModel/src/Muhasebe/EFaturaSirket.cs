@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Muhasebe
 {
-    public class EFaturaSirket : BaseModelData
+    public class EFaturaSirket : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FrmEFaturaSirketTanim" }; }
         public virtual EFaturaSirketAdres EFaturaSirketAdres { get; set; }
         public virtual EFaturaSirketIletisim EFaturaSirketIletisim { get; set; }
         public string KullaniciKodu { get; set; }

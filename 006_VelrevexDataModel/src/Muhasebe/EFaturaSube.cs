@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Muhasebe
 {
-    public class EFaturaSube : BaseModelData
+    public class EFaturaSube : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "EFaturaSubeTanim" }; }
         public int? EFaturaSirketId { get; set; }
         public virtual EFaturaSirket EFaturaSirket { get; set; }
         public virtual EFaturaSubeAdres EFaturaSubeAdres { get; set; }

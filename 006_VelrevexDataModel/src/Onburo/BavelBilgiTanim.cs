@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class BavelBilgiTanim : BaseModelData
+    public class BavelBilgiTanim : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FrmBavelBilgiTanim" }; }
         public string Kodu { get; set; }
         public string Aciklama { get; set; }
         public string Aktifmi { get; set; }

@@ -6,7 +6,8 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class Breakdown : BaseModelData
+    public class Breakdown : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FrmBreakdownTanim" }; }
     }
 }

@@ -4,8 +4,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class BreakdownHrk : BaseModel
+    public class BreakdownHrk : BaseModel, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FrmBreakdownHrkTanim" }; }
         public int DovizId { get; set; }
         public int BreakMalzemeId { get; set; }
         public double Tutar { get; set; }

@@ -8,6 +8,7 @@ namespace Velrevex.Data.Model.Onburo
 {
     public class Carpan : BaseModelTanim
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "CarpanTanim" }; }
         public virtual List<CarpanHrk> CarpanHrklar { get; set; } = new List<CarpanHrk>();
     }
 }

@@ -8,6 +8,7 @@ namespace Velrevex.Data.Model.Onburo
 {
     public class Depkod : BaseModelTanim
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "DepkodTanim" }; }
         public bool? MahsuptaDetay { get; set; }
         public bool? UpgradeDepartmani { get; set; }
         public bool? FaturaTakibiYapilmasin { get; set; }

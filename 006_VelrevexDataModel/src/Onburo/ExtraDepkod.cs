@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class ExtraDepkod : BaseModelData
+    public class ExtraDepkod : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "ExtraDepkodTanim" }; }
         public int? DovizId { get; set; }
         public virtual Velrevex.Data.Model.Ortak.Doviz Doviz { get; set; }
         public double? Tutar { get; set; }

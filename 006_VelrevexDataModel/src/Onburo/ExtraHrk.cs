@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class ExtraHrk : BaseModelData
+    public class ExtraHrk : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "ExtraHrkIcTanim" }; }
         public string EvrakNo { get; set; }
         public int? FolioId { get; set; }
         public virtual Folio Folio { get; set; }

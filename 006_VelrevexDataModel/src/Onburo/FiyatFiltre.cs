@@ -1,11 +1,13 @@
+using System.Collections.Generic;
 using System;
 using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
     /// <summary>A user's saved filter of the price/rate lists (the dates a rate must fall in).</summary>
-    public class FiyatFiltre : BaseModel
+    public class FiyatFiltre : BaseModel, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FrmFiyatFiltre" }; }
         public int KullaniciId { get; set; }
         public virtual Velrevex.Data.Model.Ortak.Kullanici Kullanici { get; set; }
         public FiyatFiltresi FiyatFiltresi { get; set; }

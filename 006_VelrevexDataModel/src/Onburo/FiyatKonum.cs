@@ -8,6 +8,7 @@ namespace Velrevex.Data.Model.Onburo
 {
     public class FiyatKonum : BaseModelTanim
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FiyatKonumTanim" }; }
         public int? OnbReferansId { get; set; }
         public virtual OnbReferans OnbReferans { get; set; }
     }

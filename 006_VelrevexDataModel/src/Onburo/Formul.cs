@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class Formul : BaseModelData
+    public class Formul : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FrmFormul" }; }
         public string Kodu { get; set; }
         public string Adi { get; set; }
         public virtual List<FormulSira> FormulSiralar { get; set; } = new List<FormulSira>();

@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class KanalAcente : BaseModelData
+    public class KanalAcente : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "KanalAcenteTanimlama" }; }
         public int OnbReferansId { get; set; }
         public virtual OnbReferans OnbReferans { get; set; }
         public int? KanalGirisId { get; set; }

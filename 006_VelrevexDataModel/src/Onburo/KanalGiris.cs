@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class KanalGiris : BaseModelData
+    public class KanalGiris : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "KanalKoduTanimlama" }; }
         public int OnbReferansId { get; set; }
         public virtual OnbReferans OnbReferans { get; set; }
         public virtual ICollection<KanalAcente> KanalAcente { get; set; } = new List<KanalAcente>();

@@ -8,5 +8,6 @@ namespace Velrevex.Data.Model.Onburo
 {
     public class Kat : BaseModelTanim
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "KatTanim" }; }
     }
 }

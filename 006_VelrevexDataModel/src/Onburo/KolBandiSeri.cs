@@ -7,8 +7,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class KolBandiSeri : BaseModelData
+    public class KolBandiSeri : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "KolBandiSeriTanim" }; }
         public string Basseri { get; set; }
         public int BaslangicNo { get; set; }
         public int BitisNo { get; set; }

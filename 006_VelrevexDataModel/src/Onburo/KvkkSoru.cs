@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class KvkkSoru : BaseModelData
+    public class KvkkSoru : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FrmKvkkSoruTanim" }; }
         public string Kodu { get; set; }
         public string Soru { get; set; }
         public bool Onemsiz { get; set; }

@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class MerkezAcenta : BaseModelData
+    public class MerkezAcenta : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FrmMerkezAcenta" }; }
         public int? RateId { get; set; }
         public virtual Rate Rate { get; set; }
         public int? MerkezPazarId { get; set; }

@@ -8,6 +8,7 @@ namespace Velrevex.Data.Model.Onburo
 {
     public class OdaKonum : BaseModelTanim
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "KonumTanim" }; }
         public int WebShort { get; set; }
         public int? OdaSayisi { get; set; }
         public int? OnbReferansId { get; set; }

@@ -8,6 +8,7 @@ namespace Velrevex.Data.Model.Onburo
 {
     public class Odeme : BaseModelTanim
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "OdemeKoduTanim" }; }
         public TipOdeme OdemeTip { get; set; }
         public TipOdeme? ExtraOdemeTip { get; set; }
         /// <summary>No room / extra postings may be made on stays with this payment kind.</summary>

@@ -8,6 +8,7 @@ namespace Velrevex.Data.Model.Onburo
 {
     public class OnbReferans : BaseModelTanim
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "ReferansTanim" }; }
         public string TesisKodu { get; set; }
         public string KbsDeger { get; set; }
         public string IfsParam { get; set; }

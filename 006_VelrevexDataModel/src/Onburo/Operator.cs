@@ -8,6 +8,7 @@ namespace Velrevex.Data.Model.Onburo
 {
     public class Operator : BaseModelTanim
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "OperatorTanim" }; }
         public int? SiraNo { get; set; }
         public bool Efatura { get; set; }
     }

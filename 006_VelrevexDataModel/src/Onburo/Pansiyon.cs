@@ -8,6 +8,7 @@ namespace Velrevex.Data.Model.Onburo
 {
     public class Pansiyon : BaseModelTanim
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "PansiyonTanim" }; }
         public int? BreakdownId { get; set; }
         public virtual Breakdown Breakdown { get; set; }
     }

@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class StopSale : BaseModelData
+    public class StopSale : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FrmStopSale" }; }
         public bool? EbIndirimUygulama { get; set; }
         public StopSaleDurumu StopSaleDurumu { get; set; }
         public DateTime SatisBaslangic { get; set; }

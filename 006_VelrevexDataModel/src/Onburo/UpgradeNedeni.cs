@@ -6,7 +6,8 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class UpgradeNedeni : BaseModelData
+    public class UpgradeNedeni : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "UpgradeNedeniTanim" }; }
     }
 }

@@ -9,7 +9,7 @@ namespace Velrevex.Data.Model.Onburo
 {
     [Serializable]
     [VelrevexTablo(TabloAdi = "upgradeOdaFiyat", Ramde = true)]
-    public class UpgradeOdaFiyat : BaseModelData, IEkle
+    public class UpgradeOdaFiyat : BaseModelData, IEkle, IEdit
     {
         private AnaUpgrTipi _UpgredeTipi;
         private UpgrCarpan _UpgrCarpan;

@@ -8,6 +8,7 @@ namespace Velrevex.Data.Model.Onburo
 {
     public class Uyruk : BaseModelTanim
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "UyrukTanim" }; }
         public string Isokoduuc { get; set; }
         public int? UlkeId { get; set; }
         public virtual Ulke Ulke { get; set; }

@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class VipHrk : BaseModelData
+    public class VipHrk : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "VipHrkTanim" }; }
         public int? VipId { get; set; }
         public virtual Vip Vip { get; set; }
         public int? MalzemeId { get; set; }

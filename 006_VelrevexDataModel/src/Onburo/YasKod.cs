@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class YasKod : BaseModelData
+    public class YasKod : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FrmYaskodTanim" }; }
         public int? FiyatKonumId { get; set; }
         public virtual FiyatKonum FiyatKonum { get; set; }
         public string Kodu { get; set; }

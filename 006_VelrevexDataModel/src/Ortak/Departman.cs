@@ -8,6 +8,7 @@ namespace Velrevex.Data.Model.Ortak
 {
     public class Departman : BaseModelTanim
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "DepartmanTanim" }; }
         public bool? SipMenuAcilsin { get; set; }
         public bool? KayittaPlanlandiyaAl { get; set; }
     }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 using Velrevex.Interface;
@@ -12,6 +13,7 @@ namespace Velrevex.Data.Model.Ortak
     [Serializable]
     public class KurumsalHesap : BaseModel, IEdit, IslemYetkiKontrol
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FrmKurumsalHesap" }; }
         private int _ColumnOrder;
         private int _HesapId;
         private int _KurumsalId;

@@ -9,5 +9,6 @@ namespace Velrevex.Data.Model.Ortak
     /// </summary>
     public class OzellikGrup : BaseModelTanim
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "OzellikGrupTanim" }; }
     }
 }

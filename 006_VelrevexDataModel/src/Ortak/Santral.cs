@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Ortak
 {
-    public class Santral : BaseModelData
+    public class Santral : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "SantralTanim" }; }
         public int KontorSaniye { get; set; }
         public int IslemeTipi { get; set; }
         public int? TemizOdaBas { get; set; }

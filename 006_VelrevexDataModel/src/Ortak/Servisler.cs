@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Ortak
 {
-    public class Servisler : BaseModelData
+    public class Servisler : BaseModelData, IEdit
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "ServisTanim" }; }
         public ServisTipi? ServisTipi { get; set; }
         public int? RaporId { get; set; }
         public virtual Rapor Rapor { get; set; }
