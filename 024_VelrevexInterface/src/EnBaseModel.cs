@@ -446,7 +446,8 @@ namespace Velrevex.Interface
         public static IEditForm formacstatic(string formadi, ref IRenvivelParam parametreler, int Id = 0, Type modeltyp = null, bool dialog = true)
         {
             var link = new LinkIViewModel(modeltyp, new Dictionary<Type, int>());
-            if (Id > 0 && modeltyp != null) link.idler.Add(modeltyp, Id);
+            // Id 0 too: CreateModel makes a new row on a repository only for a type it is given.
+            if (modeltyp != null) link.idler.Add(modeltyp, Id);
             link.parametreler = parametreler;
             var form = (IEditForm)FormOlustur(formadi, new object[] { link });
             FormGoster(form, dialog);

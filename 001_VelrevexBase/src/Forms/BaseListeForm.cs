@@ -24,7 +24,7 @@ namespace Velrevex.Base.Forms
     /// UpdateEdilirViewModelLink, UpdatePredicate, DTable, Predicate or Tip was assigned last,
     /// because each setter replaces gcListe.Glink.
     /// </summary>
-    public class BaseListeForm : BaseForm, IRenvivelListForm, IRenvivelGraphliContainer
+    public class BaseListeForm : BaseForm, IRenvivelListForm, IRenvivelGraphliContainer, IDataUpdateAlici
     {
         /// <summary>
         /// This is copied into Glink when the DTable, Predicate or UpdatePredicate setter runs, so
@@ -186,6 +186,8 @@ namespace Velrevex.Base.Forms
                     gcListe.Glink = new LinkIlist { DataSource = kaynak, defaultislem = new DIsl(typeof(IEdit), _tip) };
 
                 }
+                // A model kept in RAM: the list follows its cache (RamTopluUpdateEt).
+                typeof(VelrevexDbManager).GetMethod("SetAction").MakeGenericMethod(_tip).Invoke(VelrevexDbManager.Instance, new object[] { this });
 
             }
         }
@@ -345,8 +347,6 @@ namespace Velrevex.Base.Forms
         }
         private void BaseListeForm_Activated(object sender, EventArgs e)
         {
-            // Back from an editor (the add button's, a row's): a model's list reads its rows again.
-            if (_tip != null) Tip = _tip;
             foreach (Form f in OwnedForms)
                 f.Show();
         }
@@ -378,8 +378,16 @@ namespace Velrevex.Base.Forms
         }
         protected void OnFormClosed(Object sender, FormClosedEventArgs e)
         {
+            if (_tip != null)
+                typeof(VelrevexDbManager).GetMethod("UnSetAction").MakeGenericMethod(_tip).Invoke(VelrevexDbManager.Instance, new object[] { this });
             // Forces a collection of the generations up to the one this form currently sits in.
             GC.Collect(GC.GetGeneration(this), GCCollectionMode.Forced);
+        }
+        public void RamUpdateEt<T>(RamTekUpdate<T> tek) where T : EnBaseModel { }
+        /// <summary>The listed model's rows changed in the cache (a record saved here or elsewhere): read them again.</summary>
+        public void RamTopluUpdateEt()
+        {
+            if (IsHandleCreated && !IsDisposed) BeginInvoke((MethodInvoker)(() => Tip = _tip));
         }
         public LayoutControlItem litem;
         /// <summary>

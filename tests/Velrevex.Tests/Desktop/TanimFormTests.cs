@@ -17,7 +17,7 @@ namespace Velrevex.Tests.Desktop
     public class TanimFormTests
     {
         /// <summary>Answers every question yes and keeps the messages, so no dialog blocks the test.</summary>
-        class KayitliMesajlar : IUserMessages
+        internal class KayitliMesajlar : IUserMessages
         {
             public List<string> Mesajlar = new List<string>();
             public bool Webmi => false;

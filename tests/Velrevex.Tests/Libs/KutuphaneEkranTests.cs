@@ -45,10 +45,10 @@ namespace Velrevex.Tests.Libs
         }
 
         [Theory]
-        [InlineData(2050, "Velrevex.Muhasebe", "FrmKurumsal")]
+        [InlineData(2058, "Velrevex.Muhasebe", "FrmDenemeForm")]
         [InlineData(2061, "Velrevex.Report", "RaporEdit")]
         [InlineData(2064, "Velrevex.Admin", "FrmMenuIslemSifreleri")]
-        [InlineData(2068, "Velrevex.Crm", "FrmCrmSaglik")]
+        [InlineData(2069, "Velrevex.Crm", "MusteriAraCinCout")]
         public void KutuphaneEkrani_OnBuroMenusundenAcilir(int menuId, string kutuphane, string ekran)
         {
             using (var anaForm = new Form { IsMdiContainer = true })
