@@ -6,6 +6,8 @@
 -- FrmDovboz, FrmFolioHesapKapat, FrmGrupDagilim, FrmGunSonuList, FrmKasaAvans, FrmOutOfOrder,
 -- FrmRoute, MasterFolioCekGir) are opened from other screens and have no menu row.
 -- Ids 1000-1299 are the front office's.
+-- A definition screen (the editor a model names) has its model's list instead: Form BaseListeForm,
+-- Parametre the model's class; the list's add button and its rows open the screen on a record.
 
 -- pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
 

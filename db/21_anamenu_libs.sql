@@ -3,6 +3,8 @@
 -- them by class name). One page per library, its categories (tip 2) and a button (Menu, tip 6)
 -- for every screen that opens with no argument; the screens that take a record (LinkIViewModel),
 -- a report or a list are opened from these. Loaded after 20_anamenu_onburo.sql; ids 2000-2199.
+-- A definition screen (the editor a model names) has its model's list instead: Form BaseListeForm,
+-- Parametre the model's class; the list's add button and its rows open the screen on a record.
 
 -- pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
 
