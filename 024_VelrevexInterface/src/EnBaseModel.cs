@@ -338,6 +338,14 @@ namespace Velrevex.Interface
             parametreler.PutParam("Form", formacstatic(DefEditor(), ref parametreler, 0, GetModelTipi(), false));
             return true;
         }
+        /// <summary>
+        /// Opens the editor on a new row of the list's EklenecekTip (the list's "Yeni" button).
+        /// </summary>
+        public static void StaticEkle(string editor, IRenvivelListForm liste)
+        {
+            IRenvivelParam parametreler = new BasitParams();
+            formacstatic(editor, ref parametreler, 0, liste.EklenecekTip, false);
+        }
 
         /// <summary>
         /// The editor forms (class names) offered for this model; models add theirs.
@@ -438,7 +446,8 @@ namespace Velrevex.Interface
         public static IEditForm formacstatic(string formadi, ref IRenvivelParam parametreler, int Id = 0, Type modeltyp = null, bool dialog = true)
         {
             var link = new LinkIViewModel(modeltyp, new Dictionary<Type, int>());
-            if (Id > 0 && modeltyp != null) link.idler.Add(modeltyp, Id);
+            // Id 0 too: CreateModel makes a new row on a repository only for a type it is given.
+            if (modeltyp != null) link.idler.Add(modeltyp, Id);
             link.parametreler = parametreler;
             var form = (IEditForm)FormOlustur(formadi, new object[] { link });
             FormGoster(form, dialog);
