@@ -31,7 +31,7 @@ for root, _, files in os.walk(src):
             continue
         t = open(os.path.join(root, f), encoding='utf-8-sig', errors='ignore').read()
         ns = re.search(r'namespace\s+([\w.]+)', t)
-        for m in re.finditer(r'(\w+)\s*=\s*new\s+System\.ComponentModel\.ComponentResourceManager\(typeof\(([\w.]+)\)\)', t):
+        for m in re.finditer(r'(\w+)\s*=\s*new\s+(?:System\.ComponentModel\.)?ComponentResourceManager\(typeof\(([\w.]+)\)\)', t):
             var, cls = m.group(1), m.group(2).split('.')[-1]
             full = ns.group(1) + '.' + cls
             keys = {}

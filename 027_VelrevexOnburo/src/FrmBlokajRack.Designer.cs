@@ -15,6 +15,7 @@ namespace Velrevex.Onburo
         {
             components = new System.ComponentModel.Container();
             FormAlanlari.Olustur(this);
+            bar1 = new Bar(barManager1);
             SuspendLayout();
 
             schedulerControl1.DataStorage = schedulerDataStorage1;
