@@ -17,7 +17,7 @@ namespace Velrevex.Tests.Desktop
     public class TanimFormTests
     {
         /// <summary>Answers every question yes and keeps the messages, so no dialog blocks the test.</summary>
-        class KayitliMesajlar : IUserMessages
+        internal class KayitliMesajlar : IUserMessages
         {
             public List<string> Mesajlar = new List<string>();
             public bool Webmi => false;
@@ -77,6 +77,29 @@ namespace Velrevex.Tests.Desktop
                     cmd.Parameters.AddWithValue("kodu", kodu);
                     Assert.Equal("Test Departmanı", cmd.ExecuteScalar());
                 }
+            }
+        }
+
+        [Fact]
+        public void FrmMusteri_YeniMisafirKonaklamaBilgileriyleAcilir()
+        {
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = new KayitliMesajlar();
+            try
+            {
+                var entity = new LinkIViewModel(typeof(Musteri), new Dictionary<Type, int> { { typeof(Musteri), 0 } });
+                using (var form = new Velrevex.Base.FrmMusteri(entity))
+                {
+                    form.Show();
+                    // The stay details' editors ("MusteriKonaklamaEk.Tcno"...) are bound once the form is built.
+                    var tcno = (TextEditRenvivel)form.Controls.Find("MusteriKonaklamaEkTcnoTextEditRenvivel", true).Single();
+                    Assert.NotNull(tcno.DataBindings[0].BindingManagerBase);
+                    Assert.True(form.ValidateChildren());
+                }
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
             }
         }
     }
