@@ -306,7 +306,7 @@ namespace Velrevex.Interface
         public virtual bool IKaydetRun(ref IRenvivelParam parametreler)
         {
             if (aktifrep == null && Id == 0)
-                (aktifrep = (IBaseRepository)Activator.CreateInstance(typeof(Repository<>).MakeGenericType(GetModelTipi()), datastatic._dbContextyeni)).Add(this);
+                GetRep().Add(this);
             if (aktifrep == null) return false;
             KaydetHazirlik();
             return aktifrep.Save() >= 0;
