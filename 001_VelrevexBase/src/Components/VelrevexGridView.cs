@@ -344,6 +344,7 @@ namespace Velrevex.Base.Components
                     return ibm.GetType().GetProperty(kntrl).GetValue(ibm, null) as int?;
                 case DataSourceEnum.RamViewModel:
                     return (RowData as IRamView).GetID(ModelAdi);
+                case DataSourceEnum.View: // a server-mode list of models (BaseListeForm.Tip): the row is the model
                 case DataSourceEnum.ViewModel:
                     return (RowData as IViewModel).GetAnaModel().Id;
             }

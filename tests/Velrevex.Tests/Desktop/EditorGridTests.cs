@@ -39,7 +39,7 @@ namespace Velrevex.Tests.Desktop
         public void ListeGridi_OdakSatiriniVeHucreleriniVerirOlaylariniAcar()
         {
             var kartlar = new List<LoyalityCard> { new LoyalityCard { Adi = "Altın" }, new LoyalityCard { Adi = "Gümüş" } };
-            using (var form = new Form())
+            using (var form = new XtraForm())
             {
                 var grid = new VelrevexGridControl { Dock = DockStyle.Fill };
                 form.Controls.Add(grid);

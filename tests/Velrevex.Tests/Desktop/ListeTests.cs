@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Velrevex.Base.Components;
 using Velrevex.Base.Forms;
@@ -45,15 +46,7 @@ namespace Velrevex.Tests.Desktop
                     Assert.True(editor.IsDisposed);
 
                     // The list follows the cache, which takes the new row from the database's change notice.
-                    bool gorundu = false;
-                    for (int i = 0; i < 100 && !gorundu; i++)
-                    {
-                        Application.DoEvents();
-                        var gv = liste.gcListe.gvListe;
-                        gorundu = Enumerable.Range(0, gv.RowCount).Any(h => (gv.GetRow(h) as Kurumsal)?.Unvan == unvan);
-                        if (!gorundu) System.Threading.Thread.Sleep(100);
-                    }
-                    Assert.True(gorundu);
+                    Assert.True(ListedeGorunur(liste, x => (x as Kurumsal)?.Unvan == unvan));
                     liste.Close();
                 }
             }
@@ -80,6 +73,72 @@ namespace Velrevex.Tests.Desktop
         }
 
         /// <summary>
+        /// A row of the list opened in its model's editor by the list's default action (IEdit, first
+        /// on the row's right-click menu), changed and saved.
+        /// </summary>
+        [Fact]
+        public void TanimListesi_SatirEditordeAcilirDegisiklikKaydedilir()
+        {
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
+            var oncekiBaglam = SynchronizationContext.Current;
+            string adi = "Sirket " + DateTime.Now.Ticks % 100000000;
+            try
+            {
+                using (var anaForm = new Form { IsMdiContainer = true })
+                {
+                    anaForm.Show();
+                    WindowsFormsSynchronizationContext.AutoInstall = false;
+                    SynchronizationContext.SetSynchronizationContext(new FormBaglami(anaForm));
+                    var liste = MenudenAc(2065, anaForm);
+                    var gv = liste.gcListe.gvListe;
+                    var sirket = Enumerable.Range(0, gv.RowCount).Select(h => gv.GetRow(h) as Sirket).Single(x => x.Id == 1);
+                    gv.FocusedRowHandle = Enumerable.Range(0, gv.RowCount).Single(h => gv.GetRow(h) == sirket);
+
+                    liste.gcListe.puMenuGridControl.ItemLinks[0].Item.PerformClick();
+
+                    var editor = Application.OpenForms.OfType<Velrevex.Admin.FrmSirketTanim>().Single();
+                    var adiEdit = (TextEditRenvivel)editor.Controls.Find("AdiTextEditRenvivel", true).Single();
+                    Assert.True(Bekle(() => Equals(adiEdit.EditValue, sirket.Adi)));
+                    adiEdit.EditValue = adi;
+                    adiEdit.DataBindings[0].WriteValue();
+                    editor.OnKaydet(null, EventArgs.Empty);
+                    Assert.True(editor.IsDisposed);
+
+                    using (var con = new Npgsql.NpgsqlConnection(Veritabani.TestDb))
+                    using (var cmd = new Npgsql.NpgsqlCommand("select adi from sirket where id = 1", con))
+                    {
+                        con.Open();
+                        Assert.Equal(adi, cmd.ExecuteScalar());
+                    }
+                    Assert.True(ListedeGorunur(liste, x => (x as Sirket)?.Adi == adi));
+                    liste.Close();
+                }
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+                SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
+            }
+        }
+
+        /// <summary>Waits (up to 10 s, the forms' messages handled) until kosul holds.</summary>
+        static bool Bekle(Func<bool> kosul)
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                Application.DoEvents();
+                if (kosul()) return true;
+                Thread.Sleep(100);
+            }
+            return false;
+        }
+
+        static bool ListedeGorunur(BaseListeForm liste, Func<object, bool> kosul) =>
+            Bekle(() => Enumerable.Range(0, liste.gcListe.gvListe.RowCount).Any(h => kosul(liste.gcListe.gvListe.GetRow(h))));
+
+        /// <summary>
         /// BaseAnaForm.OnCreateBarButton and OnFormAc: the row's Form looked up by class name
         /// (Velrevex.Base first), created with the row's Parametre, shown as an MDI child.
         /// </summary>
@@ -92,6 +151,18 @@ namespace Velrevex.Tests.Desktop
             liste.Show();
             Application.DoEvents();
             return liste;
+        }
+
+        /// <summary>
+        /// As under Application.Run, a form's awaits (the editor's read in its Shown) go on on the
+        /// thread of its forms. Mono's WindowsFormsSynchronizationContext (installed by every new
+        /// control) posts to the thread that made the first control of the run, maybe another test's.
+        /// </summary>
+        class FormBaglami : SynchronizationContext
+        {
+            readonly Control form;
+            public FormBaglami(Control form) { this.form = form; }
+            public override void Post(SendOrPostCallback d, object state) => form.BeginInvoke(d, state);
         }
 
         static System.Collections.Generic.IEnumerable<Control> AltKontroller(Control c) =>

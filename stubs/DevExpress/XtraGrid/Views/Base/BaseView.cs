@@ -28,7 +28,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridControl GridControl
         {
             get => gridControl;
-            set { if (gridControl == value) return; gridControl = value; OnGridControlChanged(); }
+            set { if (gridControl == value) return; gridControl = value; OnGridControlChanged(); if (value != null && handler == null) _ = Handler; }
         }
 
         protected virtual void OnGridControlChanged() { }
@@ -95,7 +95,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual int RowCount => 0;
         public virtual void PopulateColumns() { }
         private Handler.BaseViewHandler handler;
-        /// <summary>Takes the keys of the grid's display (through the registrator's handler when the view has one).</summary>
+        /// <summary>Takes the keys of the grid's display (through the registrator's handler when the view has one); made as soon as the view is on a grid, so its events are wired before use.</summary>
         public Handler.BaseViewHandler Handler => handler ?? (handler = GridControl?.AvailableViews[ViewName]?.CreateHandler(this) ?? CreateHandler());
         public virtual BaseHitInfo CalcHitInfo(Point pt) => new BaseHitInfo();
         public virtual void ShowEditor() { }
