@@ -342,6 +342,7 @@ namespace Velrevex.Base.Components
                     else kntrl = ModelAdi + "Id";
                   
                     return ibm.GetType().GetProperty(kntrl).GetValue(ibm, null) as int?;
+                case DataSourceEnum.RamData: // a predicate's rows (VelrevexGridControl.Glink) are RamViews
                 case DataSourceEnum.RamViewModel:
                     return (RowData as IRamView).GetID(ModelAdi);
                 case DataSourceEnum.View: // a server-mode list of models (BaseListeForm.Tip): the row is the model
@@ -366,6 +367,7 @@ namespace Velrevex.Base.Components
                     return Velrevex.Interface.Data.ReadRamBasit(icid, ModelTipi);
                 case DataSourceEnum.IList:
                     return Velrevex.Interface.Data.ReadRamBasit(icid, ModelTipi);
+                case DataSourceEnum.RamData:
                 case DataSourceEnum.RamViewModel:
                     return (RowData as IRamView).GetIBaseModel(loa);
             }            
