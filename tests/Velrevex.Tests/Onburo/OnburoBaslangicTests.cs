@@ -1,0 +1,89 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using Velrevex.Base.Forms;
+using Velrevex.Interface;
+using Velrevex.Tests.Data;
+using Xunit;
+
+namespace Velrevex.Tests.Onburo
+{
+    /// <summary>
+    /// The front office started by its own entry point (Program.Main), in an application domain of
+    /// its own (its statics apart from the other tests', Velrevex.Onburo the entry assembly its
+    /// menus look forms up in), on the test database's saved connection (Veritabani). In the
+    /// collection, so that EF's model store file (next to Velrevex.Data.dll, written by the first
+    /// context of a domain) is written by the collection's data layer before this domain reads it.
+    /// </summary>
+    [Collection("Veritabani")]
+    public class OnburoBaslangicTests
+    {
+        /// <summary>
+        /// Plays the user from outside the UI thread that Program.Main starts: logs the seeded user
+        /// in through the login form, waits for the main window to finish loading (its Load ends
+        /// by accepting updates), clicks the menu button of the AnaMenu row "menu", keeps the MDI
+        /// children and the user, then closes the program.
+        /// </summary>
+        static void Kullanici()
+        {
+            var alan = AppDomain.CurrentDomain;
+            try
+            {
+                var giris = Bekle(() => Application.OpenForms.OfType<BaseGirisForm>().FirstOrDefault(f => f.Visible));
+                giris.Invoke((MethodInvoker)(() =>
+                {
+                    giris.txtKullanici.Text = "ADMIN";
+                    giris.txtSifre.Text = "1234";
+                    giris.btnGiris.PerformClick();
+                }));
+                var ana = Bekle(() => Application.OpenForms.OfType<Velrevex.Onburo.AnaForm>().FirstOrDefault(f => f.Visible && GenelStaticler.UpdateKabulet));
+                // Not Invoke: a message box in the click would hold this thread too.
+                ana.BeginInvoke((MethodInvoker)(() => ((BarItem)ana.AcilanMenuItems[(int)alan.GetData("menu")]).PerformClick()));
+                Bekle(() => (Form)ana.Invoke((Func<Form>)(() => ana.MdiChildren.FirstOrDefault(f => f.Visible && f.GetType().Name == "FrmRezList"))));
+                ana.Invoke((MethodInvoker)(() =>
+                {
+                    alan.SetData("acilanlar", ana.MdiChildren.Select(f => f.GetType().Name).ToArray());
+                    alan.SetData("kullanici", OnburoParams.LoginUser?.Kodu);
+                    GenelStaticler.FastTerminate = true;
+                    ana.Close();
+                }));
+            }
+            catch (Exception ex)
+            {
+                var acik = Application.OpenForms.Cast<Form>().ToArray();
+                alan.SetData("hata", ex + "\nopen: " + string.Join(", ", acik.Select(f => f.GetType().Name + " '" + f.Text + "'")));
+                acik.FirstOrDefault()?.BeginInvoke((MethodInvoker)Application.ExitThread);
+            }
+        }
+
+        static T Bekle<T>(Func<T> bul) where T : class
+        {
+            for (int i = 0; i < 1200; i++)
+            {
+                T bulunan = null;
+                try { bulunan = bul(); } catch (InvalidOperationException) { }
+                if (bulunan != null) return bulunan;
+                Thread.Sleep(100);
+            }
+            throw new TimeoutException(typeof(T).Name);
+        }
+
+        [Fact]
+        public void Onburo_KullaniciGirerMenudenRezervasyonListesiAcilir()
+        {
+            // BaseAnaForm.CheckCommandLineParameters: the saved connection named by ASYADATABASE.
+            Environment.SetEnvironmentVariable("ASYADATABASE", Veritabani.BaglantiId);
+            var alan = AppDomain.CreateDomain("Velrevex.Onburo", null, AppDomain.CurrentDomain.SetupInformation);
+            alan.SetData("menu", 1100);   // db/20_anamenu_onburo.sql: FrmRezList
+            // Main returns once it has started the program's UI thread.
+            alan.ExecuteAssembly(typeof(Velrevex.Onburo.AnaForm).Assembly.Location);
+            alan.DoCallBack(Kullanici);
+
+            Assert.Null(alan.GetData("hata"));
+            Assert.Contains("FrmRezList", (string[])alan.GetData("acilanlar"));
+            Assert.Equal("ADMIN", alan.GetData("kullanici"));
+        }
+    }
+}
