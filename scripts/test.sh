@@ -13,7 +13,12 @@ out=$(mktemp -d)
 sed "s/\"Port\":\"55432\"/\"Port\":\"${VELREVEX_PGPORT:-55432}\"/" 018_VelrevexWebApis/asyaconnection.cfg > "$out/asyaconnection.cfg"
 export ASYACONNECTIONCFG="$out/asyaconnection.cfg"
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# Mono keeps HKCU (where the tests save the connection the programs they start read) under
+# $HOME/.mono/registry; MONO_REGISTRY_PATH moves only HKLM. The run gets a home of its own, so that
+# runs side by side (other checkouts, other ports) do not overwrite each other's saved connection.
+realhome=$HOME; export HOME="$out/home"; mkdir -p "$HOME"
 xvfb-run -a mono "$runner" tests/Velrevex.Tests/bin/Debug/net48/Velrevex.Tests.dll -noshadow -xml "$out/net48.xml"
+export HOME=$realhome
 dotnet test tests/Velrevex.WebApis.Tests --no-build -nologo --logger "trx;LogFileName=$out/net10.trx"
 python3 - "$out" <<'PY'
 import sys, glob, re

@@ -54,7 +54,14 @@ namespace Velrevex.Tests.Onburo
             {
                 var acik = Application.OpenForms.Cast<Form>().ToArray();
                 alan.SetData("hata", ex + "\nopen: " + string.Join(", ", acik.Select(f => f.GetType().Name + " '" + f.Text + "'")));
-                acik.FirstOrDefault()?.BeginInvoke((MethodInvoker)Application.ExitThread);
+                // The program ends all the same, message boxes first: a thread left in its message
+                // loop would hold the test process at its end.
+                GenelStaticler.FastTerminate = true;
+                foreach (var f in acik.Where(f => f.IsHandleCreated).Reverse())
+                {
+                    f.BeginInvoke((MethodInvoker)f.Close);
+                    Thread.Sleep(500);
+                }
             }
         }
 
@@ -81,7 +88,7 @@ namespace Velrevex.Tests.Onburo
             alan.ExecuteAssembly(typeof(Velrevex.Onburo.AnaForm).Assembly.Location);
             alan.DoCallBack(Kullanici);
 
-            Assert.Null(alan.GetData("hata"));
+            if (alan.GetData("hata") is string hata) Assert.Fail(hata);
             Assert.Contains("FrmRezList", (string[])alan.GetData("acilanlar"));
             Assert.Equal("ADMIN", alan.GetData("kullanici"));
         }
