@@ -87,10 +87,17 @@ namespace Velrevex.Tests.Onburo
             // Main returns once it has started the program's UI thread.
             alan.ExecuteAssembly(typeof(Velrevex.Onburo.AnaForm).Assembly.Location);
             alan.DoCallBack(Kullanici);
+            var hata = (string)alan.GetData("hata");
+            var acilanlar = (string[])alan.GetData("acilanlar");
+            var kullanici = (string)alan.GetData("kullanici");
+            // The program has closed; its domain goes too, with the database listener it leaves
+            // behind, which would go on answering the later tests' changes and, at the process's
+            // end, can hold Mono's shutdown.
+            AppDomain.Unload(alan);
 
-            if (alan.GetData("hata") is string hata) Assert.Fail(hata);
-            Assert.Contains("FrmRezList", (string[])alan.GetData("acilanlar"));
-            Assert.Equal("ADMIN", alan.GetData("kullanici"));
+            if (hata != null) Assert.Fail(hata);
+            Assert.Contains("FrmRezList", acilanlar);
+            Assert.Equal("ADMIN", kullanici);
         }
     }
 }

@@ -86,6 +86,7 @@ namespace Velrevex.Tests.Pos
             Assert.Null(alan.GetData("hata"));
             Assert.Contains("FrmPosSatis", (string[])alan.GetData("acilanlar"));   // beside the dashboard (BaseWidgetForm)
             Assert.Equal(1, alan.GetData("garson"));   // posgarson 1 of the user GARSON
+            AppDomain.Unload(alan);   // the POS has closed: its database listener goes with its domain (see OnburoBaslangicTests)
         }
     }
 }
