@@ -97,6 +97,7 @@ namespace Velrevex.Base.Components
                 UpdateEdilirViewModelLink = null;
                 VelrevexDataTip = null;
                 object kaynak = _glink.DataSource;
+                if (kaynak is global::Velrevex.Data.RenvivelTopluListe toplu) kaynak = toplu.TopluListe;
                 if (kaynak is IRenvivelPredicate pre)
                 {
                     RamData = pre;

@@ -32,6 +32,9 @@ namespace Velrevex.Data.Model.Onburo
         public int Fre { get; set; }
         [NotMapped]
         public bool ChangeEventDisable { get; set; }
+        /// <summary>The reservation form's hidden group field.</summary>
+        [NotMapped]
+        public int? GrupRezId { get; set; }
         public virtual GecelemeDetayEk GecelemeDetayEk { get; set; }
         public virtual List<GecelemeMusteri> GecelemeMusteriler { get; set; } = new List<GecelemeMusteri>();
         public int OdaSayisi { get; set; }

@@ -79,6 +79,16 @@ namespace Velrevex.Data.Model.Onburo
         [NotMapped] public bool EarylCout { get; set; }
         [NotMapped] public IRezForm RezForm { get; set; }
         [NotMapped] public VacantRooms SonSecilenOda { get; set; }
+        /// <summary>Nights of the stay (OzelForm's "Gün"): typing them moves the check-out date.</summary>
+        [NotMapped] public int KalisGun { get { return (CoutTarih - CinTarih).Days; } set { CoutTarih = CinTarih.AddDays(value); } }
+        /// <summary>The reservation form's hidden layout fields, and the notes the extension and room-change forms require.</summary>
+        [NotMapped] public string Kodu { get; set; }
+        [NotMapped] public int? VoucherId { get; set; }
+        [NotMapped] public string UzatmaAciklama { get; set; }
+        [NotMapped] public string OdaDegisimAciklama { get; set; }
+        /// <summary>The group form's bulk list: the nights of this group reservation (its grid shows the list's rows).</summary>
+        [NotMapped] public LinkIlist TopluListe => _topluListe ?? (_topluListe = new LinkIlist { DataSource = new global::Velrevex.Data.RezGrupTopluListe(this, CinTarih, CoutTarih) });
+        LinkIlist _topluListe;
         /// <summary>Price, currency and total as they were when the edit started (the screens compare with them).</summary>
         [NotMapped] public bool _SabitFiyat;
         [NotMapped] public double _GunlukTutar;

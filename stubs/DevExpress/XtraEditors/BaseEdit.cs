@@ -148,7 +148,7 @@ namespace DevExpress.XtraEditors
 
         protected internal virtual void OnPropertiesChanged()
         {
-            if (bindingsPending && !Properties.IsLoading) { bindingsPending = false; OnBindingContextChanged(EventArgs.Empty); }
+            if (bindingsPending && !Properties.IsLoading) { bindingsPending = false; YolBaglantisi.Denetle(this, OnBindingContextChanged); }
             base.ReadOnly = Properties.ReadOnly || IsTextEditorHidden;
             UpdateDisplayText();
         }

@@ -42,7 +42,7 @@ namespace DevExpress.XtraEditors
                     properties = (info?.CreateRepositoryItem() as RepositoryItemCheckEdit) ?? CreateDefaultRepositoryItem();
                     properties.PropertiesChanged += (s, e) =>
                     {
-                        if (bindingsPending) { bindingsPending = false; OnBindingContextChanged(EventArgs.Empty); }
+                        if (bindingsPending) { bindingsPending = false; YolBaglantisi.Denetle(this, OnBindingContextChanged); }
                         ThreeState = properties.AllowGrayed; if (!string.IsNullOrEmpty(properties.Caption)) base.Text = properties.Caption; AutoCheck = !properties.ReadOnly;
                     };
                 }
@@ -474,6 +474,10 @@ namespace DevExpress.XtraEditors
 
     public class XtraUserControl : UserControl
     {
+        /// <summary>None until the control is created, as .NET's binding waits for it: Mono's looks the member path up at once,
+        /// while the designer has not yet given the source its type; the bindings are checked once the control is created.</summary>
+        public override BindingContext BindingContext { get => Created ? base.BindingContext : null; set => base.BindingContext = value; }
+        protected override void OnCreateControl() { base.OnCreateControl(); YolBaglantisi.Denetle(this, OnBindingContextChanged); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }

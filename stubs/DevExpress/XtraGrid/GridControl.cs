@@ -146,7 +146,10 @@ namespace DevExpress.XtraGrid
         public bool IsDesignMode => DesignMode;
 
         /// <summary>The BindingContext the views take the source's rows from (the form's, else one of the grid's own).</summary>
-        internal BindingContext GetBindingContext() => BindingContext ?? (ownContext ?? (ownContext = new BindingContext()));
+        internal BindingContext GetBindingContext() => base.BindingContext ?? (ownContext ?? (ownContext = new BindingContext()));
+
+        /// <summary>None while the designer sets the grid up (BeginInit..EndInit), as BaseEdit's: Mono's binding would look its member path up at once, before the source has its type.</summary>
+        public override BindingContext BindingContext { get => initCount > 0 ? null : base.BindingContext; set => base.BindingContext = value; }
 
         protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); BindViews(); }
 
@@ -172,7 +175,7 @@ namespace DevExpress.XtraGrid
 
         public void ForceInitialize() { initCount = 0; BindViews(); }
         public void BeginInit() { initCount++; }
-        public void EndInit() { if (initCount > 0 && --initCount == 0) BindViews(); }
+        public void EndInit() { if (initCount > 0 && --initCount == 0) DevExpress.XtraEditors.YolBaglantisi.Denetle(this, OnBindingContextChanged); }
         public void BeginUpdate() { updateCount++; }
         public void EndUpdate() { if (updateCount > 0 && --updateCount == 0) UpdateDisplay(); }
         public BaseView GetViewAt(Point pt) => MainView;
