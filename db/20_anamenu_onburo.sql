@@ -4,7 +4,8 @@
 -- Parametre the comma-separated strings its constructor takes (FrmRoomRack's rack type,
 -- IslemGenel's "KasaAvans"). Screens whose constructors take only objects (FrmBlokajListesi,
 -- FrmDovboz, FrmFolioHesapKapat, FrmGrupDagilim, FrmGunSonuList, FrmKasaAvans, FrmOutOfOrder,
--- FrmRoute, MasterFolioCekGir) are opened from other screens and have no menu row.
+-- FrmRoute, MasterFolioCekGir) are opened from other screens and have no menu row; so are a reservation's
+-- own screens whose parameterless constructor is the designer's (FrmGeceleme, FrmRezDetayBilgi, FrmUpgrade: its actions).
 -- Ids 1000-1299 are the front office's.
 -- A definition screen (the editor a model names) has its model's list instead: Form BaseListeForm,
 -- Parametre the model's class; the list's add button and its rows open the screen on a record.
@@ -23,11 +24,8 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1106, 'adi', 'FrmRespList'
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1107, 'adi', 'FrmRespListESKI', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 8, 'form', 'FrmRespListESKI', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1108, 'adi', 'FrmOnlineRezBilgi', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 9, 'form', 'FrmOnlineRezBilgi', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1110, 'adi', 'FrmRezCogalt', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 11, 'form', 'FrmRezCogalt', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1111, 'adi', 'FrmRezDetayBilgi', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 12, 'form', 'FrmRezDetayBilgi', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1112, 'adi', 'FrmRezExtraIndirim', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 13, 'form', 'FrmRezExtraIndirim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1113, 'adi', 'FrmRezIslem', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 14, 'form', 'FrmRezIslem', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1114, 'adi', 'FrmGeceleme', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 15, 'form', 'FrmGeceleme', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1115, 'adi', 'FrmUpgrade', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 16, 'form', 'FrmUpgrade', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1116, 'adi', 'FrmUzatma', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 17, 'form', 'FrmUzatma', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1117, 'adi', 'FrmOdaDegisim', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 18, 'form', 'FrmOdaDegisim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1118, 'adi', 'FrmCokluKapiKart', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 19, 'form', 'FrmCokluKapiKart', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));

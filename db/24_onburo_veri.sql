@@ -6,3 +6,21 @@
 -- REFERANSLI (onbparam 2, default false): the price list reads it when it is built.
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'id', 3000, 'parametre', 2, 'kodu', 'REFERANSLI', 'deger', 'false', 'silinmis', false, 'guncellemetarihi', now()));
+
+-- A currency, a board type, a room type with a room, a price type, a market and an agency.
+CALL pg_temp.ekle('doviz', jsonb_build_object(
+    'id', 3000, 'kodu', 'TL', 'adi', 'Türk Lirası', 'mbkodu', 'TRY', 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('pansiyon', jsonb_build_object(
+    'id', 3000, 'kodu', 'BB', 'adi', 'Oda Kahvaltı', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('odakonum', jsonb_build_object(
+    'id', 3000, 'kodu', 'DBL', 'adi', 'Double', 'max_pax', 2, 'max_pax_chi_beb', 3, 'odasayisi', 1, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('kat', jsonb_build_object(
+    'id', 3000, 'kodu', '1', 'adi', '1. Kat', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('oda', jsonb_build_object(
+    'id', 3000, 'kodu', '101', 'adi', '101', 'kapasite', 2, 'odakonumid', 3000, 'katid', 3000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('fiyatkonum', jsonb_build_object(
+    'id', 3000, 'kodu', 'DBL', 'adi', 'Double', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('pazar', jsonb_build_object(
+    'id', 3000, 'kodu', 'TR', 'adi', 'Yurt İçi', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('acenta', jsonb_build_object(
+    'id', 3000, 'kodu', 'WALK', 'adi', 'Walk In', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));

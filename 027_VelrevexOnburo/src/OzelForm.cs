@@ -254,6 +254,8 @@ namespace Velrevex.Onburo {
                 gecelemeFiyatKonumIdLookUpEditRenvivel.ReadOnly = true;
                 rezRezDetayEkLateCoutZamanTimeSpanEdit.ReadOnly = true;
             }
+            // A new reservation has no details yet (they are made below as well); the tax check reads them.
+            if (RezView.rez.RezDetayEk == null) RezView.rez.RezDetayEk = new RezDetayEk();
             KonaklamaVergiKontrol();
 
             // When the parameter row is absent, Deger is null and this gives false, so the

@@ -32,7 +32,7 @@ namespace Velrevex.Data.Model.Onburo
             if (def == null && Id != 0) def = RamdenDefGeceleme();
             if (def == null)
             {
-                def = new Geceleme { Gun = GenelStaticler.NullDay, Rez = this, GecelemeDetayEk = new GecelemeDetayEk(), GecelemeMusteriler = new List<GecelemeMusteri>() };
+                def = new Geceleme { Gun = GenelStaticler.NullDay, Rez = this, SirketId = SirketId, GecelemeDetayEk = new GecelemeDetayEk(), GecelemeMusteriler = new List<GecelemeMusteri>() };
                 Gecelemeler.Add(def);
             }
             return _defGeceleme = def;

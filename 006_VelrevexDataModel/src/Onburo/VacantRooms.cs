@@ -161,7 +161,7 @@ namespace Velrevex.Data.Model.Onburo
         public List<VacantRooms> getRezDefaultRoom()
         {
             int? odaId = DefGeceleme2()?.OdaId;
-            return odaId == null ? new List<VacantRooms>() : GetVacantRooms(true).Where(x => x.OdaId == odaId).ToList();
+            return odaId == null ? new List<VacantRooms>() : GetVacantRooms(false).Where(x => x.OdaId == odaId).ToList();
         }
 
         /// <summary>
@@ -171,7 +171,8 @@ namespace Velrevex.Data.Model.Onburo
         /// </summary>
         public List<VacantRooms> getVacantRooms(List<VacantRooms> varsayilan, bool hizli = false, bool doluOdayaShare = false)
         {
-            var odalar = GetVacantRooms(hizli);
+            // The full list: GetVacantRooms(true) reads no departures, and its rooms' status reads them.
+            var odalar = GetVacantRooms(false);
             if (doluOdayaShare) return odalar;
             int id = Id;
             DateTime cin = CinTarih, cout = CoutTarih;

@@ -118,7 +118,7 @@ namespace DevExpress.XtraEditors
         protected virtual void OnEditValueChanged()
         {
             IsModified = true;
-            Properties.RaiseEditValueChanged(EventArgs.Empty);
+            Properties.RaiseEditValueChanged(new ChangingEventArgs(OldEditValue, EditValue));
         }
 
         /// <summary>The text shown for a value, after the item's format and the display-text events.</summary>

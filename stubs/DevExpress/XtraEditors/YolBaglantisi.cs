@@ -12,7 +12,8 @@ namespace DevExpress.XtraEditors
     /// A control property bound to a member path ("rez.RezDetayEk.Aciklama") of a BindingSource's current row. Mono's binding
     /// cannot follow one: its BindingSource gives no manager for a path with two dots (the binding throws), and the list it makes
     /// for "rez" keeps the rows the source had then, not those it gets later. The property shows the value at the end of the path
-    /// and writes it back there when the control is validated (or as it changes, when the binding says so), as .NET's does.
+    /// and writes it back there when the control is validated (or as it changes, when the binding says so), as .NET's does
+    /// (with formatting on, a value a side refuses is left, not thrown).
     /// </summary>
     internal class YolBaglantisi
     {
@@ -22,7 +23,7 @@ namespace DevExpress.XtraEditors
         readonly BindingSource kaynak;
         readonly string[] yol;
         INotifyPropertyChanged izlenen;
-        bool calisiyor;
+        bool calisiyor, degisti;
 
         /// <summary>
         /// Has the control's bindings checked (bagla: its OnBindingContextChanged) once their sources have finished initializing,
@@ -55,10 +56,11 @@ namespace DevExpress.XtraEditors
             ozellik = TypeDescriptor.GetProperties(c)[b.PropertyName];
             kaynak.ListChanged += (s, e) => Oku();
             kaynak.CurrentChanged += (s, e) => Oku();
-            kontrol.Validated += (s, e) => Yaz();
+            // As .NET's, only a value changed on the control is written back (where the control tells of its changes).
             var olay = c.GetType().GetEvent(b.PropertyName + "Changed");
-            if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged && olay?.EventHandlerType == typeof(EventHandler))
-                olay.AddEventHandler(c, new EventHandler((s, e) => Yaz()));
+            bool aninda = b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged, izlenir = olay?.EventHandlerType == typeof(EventHandler);
+            if (izlenir) olay.AddEventHandler(c, new EventHandler((s, e) => { if (calisiyor) return; degisti = true; if (aninda) Yaz(); }));
+            kontrol.Validated += (s, e) => { if (degisti || !izlenir) Yaz(); };
             Oku();
         }
 
@@ -82,9 +84,20 @@ namespace DevExpress.XtraEditors
                 if (izlenen != null) izlenen.PropertyChanged += Degisti;
             }
             object deger = sahip == null ? null : TypeDescriptor.GetProperties(sahip)[yol[yol.Length - 1]]?.GetValue(sahip);
-            if (EditValueHelper.ValuesEqual(ozellik.GetValue(kontrol), deger)) return;
+            if (EditValueHelper.ValuesEqual(ozellik.GetValue(kontrol), deger) || !Cevir(ref deger, ozellik.PropertyType)) return;
             calisiyor = true;
-            try { ozellik.SetValue(kontrol, deger); } finally { calisiyor = false; }
+            try { ozellik.SetValue(kontrol, deger); } catch (Exception) { } finally { calisiyor = false; }
+        }
+
+        /// <summary>The value as the type it goes to (null only where that type takes one); false where it cannot be.</summary>
+        static bool Cevir(ref object deger, Type tip)
+        {
+            if (deger is DBNull) deger = null;
+            var t = Nullable.GetUnderlyingType(tip) ?? tip;
+            if (deger == null) return !t.IsValueType || t != tip;
+            if (t.IsInstanceOfType(deger)) return true;
+            try { deger = t.IsEnum ? Enum.ToObject(t, Convert.ToInt64(deger)) : Convert.ChangeType(deger, t, CultureInfo.CurrentCulture); return true; }
+            catch (Exception) { return false; }
         }
 
         void Degisti(object s, PropertyChangedEventArgs e)
@@ -98,17 +111,10 @@ namespace DevExpress.XtraEditors
             var hedef = sahip == null ? null : TypeDescriptor.GetProperties(sahip)[yol[yol.Length - 1]];
             if (calisiyor || hedef == null || hedef.IsReadOnly || ozellik == null) return;
             object deger = ozellik.GetValue(kontrol);
-            if (deger is DBNull) deger = null;
-            var tip = Nullable.GetUnderlyingType(hedef.PropertyType) ?? hedef.PropertyType;
-            if (deger == null && tip.IsValueType && tip == hedef.PropertyType) return;
-            if (deger != null && !tip.IsInstanceOfType(deger))
-            {
-                try { deger = tip.IsEnum ? Enum.ToObject(tip, Convert.ToInt64(deger)) : Convert.ChangeType(deger, tip, CultureInfo.CurrentCulture); }
-                catch (Exception) { return; }
-            }
-            if (EditValueHelper.ValuesEqual(hedef.GetValue(sahip), deger)) return;
+            if (!Cevir(ref deger, hedef.PropertyType)) return;
+            if (EditValueHelper.ValuesEqual(hedef.GetValue(sahip), deger)) { degisti = false; return; }
             calisiyor = true;
-            try { hedef.SetValue(sahip, deger); } finally { calisiyor = false; }
+            try { hedef.SetValue(sahip, deger); degisti = false; } catch (Exception) { } finally { calisiyor = false; }
         }
     }
 }
