@@ -7,6 +7,9 @@ namespace Velrevex.Base.Components
     /// </summary>
     public class MCokluMusteri : MCokluBase
     {
+        /// <summary>Starts with its first guest row (Init), as the base's rows and their list expect.</summary>
+        public MCokluMusteri() { Init(); }
+
         protected override MTekBase TekOlustur(MTekBase mtekbase)
         {
             return TekOlustur2<MTekMusteri>(mtekbase);
