@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Npgsql;
+using Velrevex.Base.Components;
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
+using Velrevex.Onburo;
+using Velrevex.Tests.Data;
+using Velrevex.Tests.Desktop;
+using Xunit;
+
+namespace Velrevex.Tests.Onburo
+{
+    /// <summary>The front office's reservation form (OzelForm) on the data layer of Veritabani and the master data of db/24, under Xvfb.</summary>
+    [Collection("Veritabani")]
+    public class RezervasyonTests
+    {
+        static void Pump(Func<bool> kosul)
+        {
+            for (int i = 0; i < 300 && !kosul(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+        }
+
+        [Fact]
+        public void OzelForm_GirilenRezervasyonuKaydeder()
+        {
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = mesajlar;
+            OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+            string voucher = "V" + DateTime.Now.Ticks % 100000000;
+            var entity = new LinkIViewModel(typeof(Rez), new Dictionary<Type, int> { { typeof(Rez), 0 } }, new BasitParams());
+            var form = new OzelForm(entity);
+            try
+            {
+                form.Show();
+                // The model is read as the form is shown and bound once read (BaseTanimFormOzel).
+                Pump(() => form.ViewModel is RezViewer rv && rv.rez == form.AnaModel);
+                Application.DoEvents();
+                // What a user types: the dates, the agency, the room and board types, the currency, two guests and a voucher.
+                var degerler = new Dictionary<string, object>
+                {
+                    { "rezCoutTarihDateEdit", OnburoParams.OnburoTarihi.AddDays(2) }, { "gecelemeAcentaIdLookUpEditRenvivel", 3000 },
+                    { "gecelemeOdaKonumIdLookUpEditRenvivel", 3000 }, { "gecelemePansiyonIdLookUpEditRenvivel", 3000 },
+                    { "gecelemeFiyatKonumIdLookUpEditRenvivel", 3000 }, { "rezDovizIdLookUpEditRenvivel", 3000 },
+                    { "gecelemePaxTextRenvivel", 2 }, { "rezVoucherTextEditRenvivel", voucher }
+                };
+                foreach (var d in degerler)
+                    ((DevExpress.XtraEditors.BaseEdit)form.Controls.Find(d.Key, true).Single()).EditValue = d.Value;
+                Assert.True(form.ValidateChildren());
+                Assert.Equal(2, ((Rez)form.AnaModel).KalisGun);
+
+                form.OnKaydet(new VelrevexSimpleButton(), EventArgs.Empty);
+                Assert.True(form.RezIslemTamamlandimi);
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                foreach (var f in Application.OpenForms.OfType<OzelForm>().ToList()) f.Dispose();
+                form.Dispose();
+            }
+
+            Assert.Contains("İşlem Başarılı", mesajlar.Mesajlar);
+            using (var db = new NpgsqlConnection(Veritabani.TestDb))
+            {
+                db.Open();
+                using (var cmd = new NpgsqlCommand("select r.couttarih - r.cintarih, g.acentaid, g.odakonumid, g.pax from rez r join geceleme g on g.rezid = r.id " +
+                                                   "where r.voucher = @voucher and not r.silinmis and not g.silinmis order by g.gun limit 1", db))
+                {
+                    cmd.Parameters.AddWithValue("voucher", voucher);
+                    using (var oku = cmd.ExecuteReader())
+                    {
+                        Assert.True(oku.Read());
+                        Assert.Equal(2, oku.GetInt32(0));
+                        Assert.Equal(3000, oku.GetInt32(1));
+                        Assert.Equal(3000, oku.GetInt32(2));
+                        Assert.Equal(2, oku.GetInt32(3));
+                    }
+                }
+            }
+        }
+    }
+}
