@@ -4,7 +4,10 @@
 -- Parametre the comma-separated strings its constructor takes (FrmRoomRack's rack type,
 -- IslemGenel's "KasaAvans"). Screens whose constructors take only objects (FrmBlokajListesi,
 -- FrmDovboz, FrmFolioHesapKapat, FrmGrupDagilim, FrmGunSonuList, FrmKasaAvans, FrmOutOfOrder,
--- FrmRoute, MasterFolioCekGir) are opened from other screens and have no menu row.
+-- FrmRoute, MasterFolioCekGir) are opened from other screens and have no menu row; so are the
+-- screens whose Load works on the object they are opened on: FrmFatura (an invoice, from the
+-- folio's invoicing), FrmDuzeltmeTalep (a folio, from the folio) and FrmFiyatPlanlama (a
+-- reservation, from its price-plan action).
 -- Ids 1000-1299 are the front office's.
 -- A definition screen (the editor a model names) has its model's list instead: Form BaseListeForm,
 -- Parametre the model's class; the list's add button and its rows open the screen on a record.
@@ -40,14 +43,12 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1123, 'adi', 'FrmFolioList
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1124, 'adi', 'FrmExtraFolio', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 3, 'form', 'FrmExtraFolio', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1125, 'adi', 'FrmKaynakFolio', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 4, 'form', 'FrmKaynakFolio', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1126, 'adi', 'FrmExtraHrkList', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 5, 'form', 'FrmExtraHrkList', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1127, 'adi', 'FrmFatura', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 6, 'form', 'FrmFatura', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1128, 'adi', 'FrmFaturaListesi', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 7, 'form', 'FrmFaturaListesi', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1129, 'adi', 'FrmFaturaBilgi', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 8, 'form', 'FrmFaturaBilgi', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1130, 'adi', 'Foturaci', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 9, 'form', 'Foturaci', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1131, 'adi', 'FrmKasaDevirList', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 10, 'form', 'FrmKasaDevirList', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1132, 'adi', 'FrmDovizCevrim', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 11, 'form', 'FrmDovizCevrim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1133, 'adi', 'FrmIslemNedeni', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 12, 'form', 'FrmIslemNedeni', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1134, 'adi', 'FrmDuzeltmeTalep', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 13, 'form', 'FrmDuzeltmeTalep', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1135, 'adi', 'FrmGunSonu', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 14, 'form', 'FrmGunSonu', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1136, 'adi', 'Kasa Avans Aktar', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 15, 'form', 'IslemGenel', 'parametre', 'KasaAvans', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1137, 'adi', 'FrmKbsPolis', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 16, 'form', 'FrmKbsPolis', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
@@ -63,7 +64,6 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1145, 'adi', 'FrmHotelStat
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1004, 'adi', 'Fiyat', 'tip', 2, 'modul', 1, 'ustmenuid', 1000, 'sirano', 4, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1146, 'adi', 'FrmFiyatAnaliz', 'tip', 6, 'modul', 1, 'ustmenuid', 1004, 'sirano', 1, 'form', 'FrmFiyatAnaliz', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1147, 'adi', 'FrmFiyatHesaplaYeni', 'tip', 6, 'modul', 1, 'ustmenuid', 1004, 'sirano', 2, 'form', 'FrmFiyatHesaplaYeni', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1148, 'adi', 'FrmFiyatPlanlama', 'tip', 6, 'modul', 1, 'ustmenuid', 1004, 'sirano', 3, 'form', 'FrmFiyatPlanlama', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1149, 'adi', 'FrmHizliFiyat', 'tip', 6, 'modul', 1, 'ustmenuid', 1004, 'sirano', 4, 'form', 'FrmHizliFiyat', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1150, 'adi', 'FrmFiyatAktar', 'tip', 6, 'modul', 1, 'ustmenuid', 1004, 'sirano', 5, 'form', 'FrmFiyatAktar', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1151, 'adi', 'FrmFiyatFiltre', 'tip', 6, 'modul', 1, 'ustmenuid', 1004, 'sirano', 6, 'form', 'BaseListeForm', 'parametre', 'FiyatFiltre', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
