@@ -1141,7 +1141,7 @@ namespace Velrevex.Interface
     RezGenel = 17,
     RezRef = 18,
     StandardReferans = 19,
-    Yok = 20,
+    Yok = SecimYok,
     nereden = 21,
         kullanilmaz = SecimYok,
         oda = Oda,

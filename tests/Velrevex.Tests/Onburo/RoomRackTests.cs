@@ -1,0 +1,76 @@
+using System;
+using System.Collections;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Velrevex.Base.Components;
+using Velrevex.Data;
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Interface;
+using Velrevex.Onburo;
+using Velrevex.Tests.Data;
+using Xunit;
+
+namespace Velrevex.Tests.Onburo
+{
+    /// <summary>The front office's room rack (the menu's "Room Rack": FrmRoomRack "Room") over the data layer of Veritabani, under Xvfb.</summary>
+    [Collection("Veritabani")]
+    public class RoomRackTests
+    {
+        /// <summary>
+        /// Runs the rack's awaited continuations on the test's thread: Mono's WinForms context (put in
+        /// place when a form is shown, unless AutoInstall is off) posts them to the process's first
+        /// UI thread, another test's.
+        /// </summary>
+        class Kuyruk : SynchronizationContext
+        {
+            public readonly ConcurrentQueue<Action> Isler = new ConcurrentQueue<Action>();
+            public override void Post(SendOrPostCallback d, object state) => Isler.Enqueue(() => d(state));
+        }
+
+        [Fact]
+        public void RoomRack_OdayiTemizlikDurumuylaGosterir()
+        {
+            string kodu = "R" + DateTime.Now.Ticks % 100000000;
+            // A housekeeping status and a room in it, written by another program: the cache follows.
+            Veritabani.BaskaBaglantidan("insert into odatemiz (temiz, kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) values (@p0, @p1, 'Kirli oda', false, 1, now(), false)", (int)TipOdaTemiz.Kirli, kodu);
+            Veritabani.BaskaBaglantidan("insert into oda (kapasite, odatemizid, hayali, kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) " +
+                                        "select 2, id, false, @p0, 'Test odası', false, 1, now(), false from odatemiz where kodu = @p0", kodu);
+            Assert.True(Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<Oda>(o => o.Kodu == kodu).Any()));
+
+            var onceki = SynchronizationContext.Current;
+            var kuyruk = new Kuyruk();
+            OdaViewPredicateData satir = null;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(kuyruk);
+            try
+            {
+                using (var rack = new FrmRoomRack("Room"))
+                {
+                    rack.Show();
+                    for (int i = 0; i < 300 && satir == null; i++)
+                    {
+                        Application.DoEvents();
+                        while (kuyruk.Isler.TryDequeue(out Action is_)) is_();
+                        satir = Kontroller(rack).OfType<VelrevexGridControl>().Select(g => g.DataSource).OfType<IEnumerable>()
+                            .SelectMany(l => l.OfType<OdaViewPredicateData>()).FirstOrDefault(s => s.Oda.Kodu == kodu);
+                        Thread.Sleep(100);
+                    }
+                    rack.Close();
+                }
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(onceki);
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+            Assert.NotNull(satir);
+            Assert.Equal(TipOdaTemiz.Kirli, satir.OdaTemiz.Temiz);
+        }
+
+        static IEnumerable<Control> Kontroller(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
+    }
+}
