@@ -15,5 +15,11 @@ namespace Velrevex.Data.Model
         public int SirketId { get; set; }
 
         public virtual Sirket Sirket { get; set; }
+
+        /// <summary>A new record belongs to the company in use, as BaseModelTanim's do (else it is saved with company 0).</summary>
+        public BaseModelData()
+        {
+            SirketId = Velrevex.Interface.OnburoParams.Sid;
+        }
     }
 }

@@ -31,7 +31,7 @@ for f in files:
         var, cls = m.group(1), m.group(2).split('.')[-1]
         full = ns.group(1) + '.' + cls
         keys = out_all.setdefault((os.path.relpath(f, top).split(os.sep)[0], full), {})
-        for k in re.finditer(r'\(\(([\w.]+)\)\(' + var + r'\.GetObject\("([^"]+)"\)\)\)', t):
+        for k in re.finditer(r'\(\(?([\w.]+)\)\s*\(?' + var + r'\.GetObject\("([^"]+)"\)', t):
             keys[k.group(2)] = k.group(1).split('.')[-1]
 for (folder, full), keys in sorted(out_all.items()):
     if not keys: continue

@@ -35,7 +35,7 @@ for root, _, files in os.walk(src):
             var, cls = m.group(1), m.group(2).split('.')[-1]
             full = ns.group(1) + '.' + cls
             keys = {}
-            for k in re.finditer(r'\(\(([\w.]+)\)\(' + var + r'\.GetObject\("([^"]+)"\)\)\)', t):
+            for k in re.finditer(r'\(\(?([\w.]+)\)\s*\(?' + var + r'\.GetObject\("([^"]+)"\)', t):
                 keys[k.group(2)] = k.group(1).split('.')[-1]
             if not keys:
                 continue

@@ -19,7 +19,7 @@ using System.Threading.Tasks;
 namespace Velrevex.Data.Model.Onburo
 {
     [Serializable]
-	public partial class Acenta : BaseModelTanim,IEdit,IYetkiliIslem
+	public partial class Acenta : BaseModelTanim,IEdit,IYetkiliIslem, IEkle
 	,IListeIslem,IRenvivelIslem,ICokluSecenek,IBilbordAc,IFormIslem,INotluModel,ITumBilbordlu,IKontenjanAc,IBaseModel,IViewModel,IKaydet,IHataAlici,IKapat,ILogGor,IIslemLog,ICachelenecek<Acenta>,IslemYetkiKontrol
 	{
         public bool BilbordOkundu = false;

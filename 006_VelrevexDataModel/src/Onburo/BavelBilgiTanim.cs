@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class BavelBilgiTanim : BaseModelData, IEdit
+    public class BavelBilgiTanim : BaseModelData, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "FrmBavelBilgiTanim" }; }
         public string Kodu { get; set; }
@@ -42,5 +42,11 @@ namespace Velrevex.Data.Model.Onburo
         public string Country { get; set; }
         public string Zip { get; set; }
         public string Email { get; set; }
+        public string Destination { get; set; }
+        public bool Pp3DovizEkle { get; set; }
+        public string HotelCode { get; set; }
+        public string HotelName { get; set; }
+        public string UnitNo { get; set; }
+        public bool Pasif { get; set; }
     }
 }

@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class Breakdown : BaseModelData, IEdit
+    public class Breakdown : BaseModelTanim, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "FrmBreakdownTanim" }; }
     }

@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class Depkod : BaseModelTanim
+    public class Depkod : BaseModelTanim, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "DepkodTanim" }; }
         public bool? MahsuptaDetay { get; set; }

@@ -7,7 +7,7 @@ namespace Velrevex.Data.Model.Onburo
     /// Blocked-number definition. The editor name appears in both IEditGetSecenekler and DefEditor
     /// and must match in both places.
     /// </summary>
-    public class EngellenenNumaralar : BaseModelTanim, IslemYetkiKontrol
+    public class EngellenenNumaralar : BaseModelTanim, IslemYetkiKontrol, IEkle
 	{
 
 		public EngellenenNumaralar()

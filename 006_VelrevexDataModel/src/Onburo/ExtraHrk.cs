@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class ExtraHrk : BaseModelData, IEdit
+    public class ExtraHrk : BaseModelData, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "ExtraHrkIcTanim" }; }
         public string EvrakNo { get; set; }

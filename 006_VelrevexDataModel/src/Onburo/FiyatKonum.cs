@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class FiyatKonum : BaseModelTanim
+    public class FiyatKonum : BaseModelTanim, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "FiyatKonumTanim" }; }
         public int? OnbReferansId { get; set; }

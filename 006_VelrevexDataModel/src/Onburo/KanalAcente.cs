@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class KanalAcente : BaseModelData, IEdit
+    public class KanalAcente : BaseModelData, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "KanalAcenteTanimlama" }; }
         public int OnbReferansId { get; set; }

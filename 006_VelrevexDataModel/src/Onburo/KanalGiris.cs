@@ -6,14 +6,14 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class KanalGiris : BaseModelData, IEdit
+    public class KanalGiris : BaseModelTanim, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "KanalKoduTanimlama" }; }
         public int OnbReferansId { get; set; }
         public virtual OnbReferans OnbReferans { get; set; }
         public virtual ICollection<KanalAcente> KanalAcente { get; set; } = new List<KanalAcente>();
         public KanalEntegrasyonFirmasi KanalEntegrasyonFirmasi { get; set; }
-        public string Adi { get; set; }
+        public string PaximumKodu { get; set; }
         public string Sifre { get; set; }
         public string HotelKodu { get; set; }
     }

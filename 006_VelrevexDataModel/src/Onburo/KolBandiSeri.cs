@@ -7,7 +7,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class KolBandiSeri : BaseModelData, IEdit
+    public class KolBandiSeri : BaseModelData, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "KolBandiSeriTanim" }; }
         public string Basseri { get; set; }

@@ -6,10 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class KvkkSoru : BaseModelData, IEdit
+    public class KvkkSoru : BaseModelTanim, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "FrmKvkkSoruTanim" }; }
-        public string Kodu { get; set; }
         public string Soru { get; set; }
         public bool Onemsiz { get; set; }
         public int? Guncelleyenkullaniciid { get; set; }

@@ -6,11 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class Maid : BaseModelData
+    public class Maid : BaseModelTanim
     {
         public int? MaidSefId { get; set; }
         public virtual MaidSef MaidSef { get; set; }
-        public string Kodu { get; set; }
-        public string Adi { get; set; }
     }
 }

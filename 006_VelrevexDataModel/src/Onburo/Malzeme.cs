@@ -6,7 +6,7 @@ using Velrevex.Interface;
 namespace Velrevex.Data.Model.Onburo
 {
     [Serializable]
-    public class Malzeme : BaseModelTanim, IEdit
+    public class Malzeme : BaseModelTanim, IEdit, IEkle
     {
         private int? _DepartmanId;
 

@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class MerkezAcenta : BaseModelData, IEdit
+    public class MerkezAcenta : BaseModelTanim, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "FrmMerkezAcenta" }; }
         public int? RateId { get; set; }

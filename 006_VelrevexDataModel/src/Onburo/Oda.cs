@@ -19,7 +19,7 @@ namespace Velrevex.Data.Model.Onburo
     /// </summary>
     [Serializable]
     [VelrevexTablo(TabloAdi = "oda", Ramde = true)]
-    public partial class Oda : BaseModelTanim, ICachelenecek<Oda>, IslemYetkiKontrol, IOdaDurumuDeg, IYetkiliIslem, IListeIslem, IRenvivelIslem, ICokluSecenek, IFormIslem, ITopluIslem, IOdaArizaGir, IOperasyonTakipAriza
+    public partial class Oda : BaseModelTanim, ICachelenecek<Oda>, IslemYetkiKontrol, IOdaDurumuDeg, IYetkiliIslem, IListeIslem, IRenvivelIslem, ICokluSecenek, IFormIslem, ITopluIslem, IOdaArizaGir, IOperasyonTakipAriza, IEkle
     {
         /// <summary>
         /// Writes one record with 21 fields in a fixed order, each followed by the \x1 delimiter,

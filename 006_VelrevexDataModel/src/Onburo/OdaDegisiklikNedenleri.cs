@@ -7,7 +7,7 @@ namespace Velrevex.Data.Model.Onburo
     /// Room-change reason definition. It opens the single editor OdaDegisiklikTanim, and that name
     /// must stay the same in IEditGetSecenekler and DefEditor.
     /// </summary>
-    public class OdaDegisiklikNedenleri : BaseModelTanim, IslemYetkiKontrol
+    public class OdaDegisiklikNedenleri : BaseModelTanim, IslemYetkiKontrol, IEkle
     {
         public OdaDegisiklikNedenleri()
         {

@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class OdaKonum : BaseModelTanim
+    public class OdaKonum : BaseModelTanim, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "KonumTanim" }; }
         public int WebShort { get; set; }
@@ -17,5 +17,8 @@ namespace Velrevex.Data.Model.Onburo
         public int Max_Pax { get; set; }
         public string Max_Kapasite { get; set; }
         public int Max_Pax_Chi_Beb { get; set; }
+        public int Max_Pax_Chi { get; set; }
+        public int Max_Chi { get; set; }
+        public int Max_Beb { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace Velrevex.Data.Model.Onburo
 {
     [Serializable]
     [VelrevexTablo(TabloAdi = "odaTemiz", Ramde = true)]
-    public class OdaTemiz : BaseModelTanim, IEdit, IYetkiliIslem, IListeIslem, IRenvivelIslem, ICokluSecenek, IslemYetkiKontrol
+    public class OdaTemiz : BaseModelTanim, IEdit, IYetkiliIslem, IListeIslem, IRenvivelIslem, ICokluSecenek, IslemYetkiKontrol, IEkle
     {
         private TipOdaTemiz _Temiz;
         public OdaTemiz()

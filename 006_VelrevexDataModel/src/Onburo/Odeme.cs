@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class Odeme : BaseModelTanim
+    public class Odeme : BaseModelTanim, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "OdemeKoduTanim" }; }
         public TipOdeme OdemeTip { get; set; }

@@ -11,5 +11,6 @@ namespace Velrevex.Data.Model.Onburo
         public bool Aktif { get; set; }
         public int? Turid { get; set; }
         public string Uderecodedeger { get; set; }
+        public virtual ICollection<OnbGrupAcenta> OnbGrupAcentalar { get; set; } = new List<OnbGrupAcenta>();
     }
 }

@@ -15,5 +15,7 @@ namespace Velrevex.Data.Model.Onburo
         public int? Turid { get; set; }
         public string Uderecodedeger { get; set; }
         public bool Aktif { get; set; }
+        /// <summary>The agencies a group can take (the group screen's popup list).</summary>
+        public static object AltList() { return Velrevex.Interface.Data.ReadRam<Acenta>(s => s.Silinmis == false); }
     }
 }

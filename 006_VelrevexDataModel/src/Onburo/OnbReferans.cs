@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class OnbReferans : BaseModelTanim
+    public class OnbReferans : BaseModelTanim, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "ReferansTanim" }; }
         public string TesisKodu { get; set; }

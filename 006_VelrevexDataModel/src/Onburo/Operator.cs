@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class Operator : BaseModelTanim
+    public class Operator : BaseModelTanim, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "OperatorTanim" }; }
         public int? SiraNo { get; set; }

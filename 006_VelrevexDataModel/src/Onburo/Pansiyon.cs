@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class Pansiyon : BaseModelTanim
+    public class Pansiyon : BaseModelTanim, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "PansiyonTanim" }; }
         public int? BreakdownId { get; set; }

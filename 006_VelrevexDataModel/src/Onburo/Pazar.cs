@@ -8,7 +8,7 @@ namespace Velrevex.Data.Model.Onburo
     /// </summary>
     [Serializable]
     [VelrevexTablo(TabloAdi = "Pazar", Ramde = true)]
-    public class Pazar : BaseModelTanim, IEdit, IYetkiliIslem, IListeIslem, IRenvivelIslem, ICokluSecenek, IslemYetkiKontrol, IBaseModel, IViewModel, IKaydet, IFormIslem, IHataAlici, IKapat, ILogGor, IIslemLog
+    public class Pazar : BaseModelTanim, IEdit, IYetkiliIslem, IListeIslem, IRenvivelIslem, ICokluSecenek, IslemYetkiKontrol, IBaseModel, IViewModel, IKaydet, IFormIslem, IHataAlici, IKapat, ILogGor, IIslemLog, IEkle
     {
         public Pazar()
         {

@@ -524,7 +524,7 @@ namespace Velrevex.Data.Model.Onburo
 namespace Velrevex.Data.Model.Onburo
 {
     [Serializable]
-    public class Telkod : BaseModelTanim
+    public class Telkod : BaseModelTanim, IEkle
     {
         private double _indirim;
         private int? _OdaId;

@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class UpgradeNedeni : BaseModelData, IEdit
+    public class UpgradeNedeni : BaseModelTanim, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "UpgradeNedeniTanim" }; }
     }

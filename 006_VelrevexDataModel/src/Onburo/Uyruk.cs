@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class Uyruk : BaseModelTanim
+    public class Uyruk : BaseModelTanim, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "UyrukTanim" }; }
         public string Isokoduuc { get; set; }

@@ -12,7 +12,7 @@ namespace Velrevex.Data.Model.Ortak
     /// </summary>
     [Serializable]
     [VelrevexTablo(TabloAdi = "Banka", Ramde = true, Editvalue = "Id", Displayvalue = "Id")]
-    public class Banka : BaseModelTanim, IBaseModel, IViewModel, IKaydet, IYetkiliIslem, IFormIslem, IRenvivelIslem, IHataAlici, IKapat, ILogGor, IIslemLog, IEdit, IListeIslem, ICokluSecenek, IslemYetkiKontrol
+    public class Banka : BaseModelTanim, IBaseModel, IViewModel, IKaydet, IYetkiliIslem, IFormIslem, IRenvivelIslem, IHataAlici, IKapat, ILogGor, IIslemLog, IEdit, IListeIslem, ICokluSecenek, IslemYetkiKontrol, IEkle
     {
         #region Overrides
 

@@ -15,7 +15,7 @@ namespace Velrevex.Data.Model.Ortak
     /// </summary>
     [Serializable]
     [VelrevexTablo(TabloAdi = "Doviz", Ramde = true, Editvalue = "Id", Displayvalue = "Id")]
-    public class Doviz : BaseModelTanim, IBaseModel, IViewModel, IKaydet, IYetkiliIslem, IFormIslem, IRenvivelIslem, IHataAlici, IKapat, ILogGor, IIslemLog, IEdit, IListeIslem, ICokluSecenek, IslemYetkiKontrol
+    public class Doviz : BaseModelTanim, IBaseModel, IViewModel, IKaydet, IYetkiliIslem, IFormIslem, IRenvivelIslem, IHataAlici, IKapat, ILogGor, IIslemLog, IEdit, IListeIslem, ICokluSecenek, IslemYetkiKontrol, IEkle
     {
         #region Overrides
 

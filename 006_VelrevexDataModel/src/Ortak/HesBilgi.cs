@@ -7,7 +7,7 @@ namespace Velrevex.Data.Model.Ortak
     /// Account credentials tied to one SirketBilgi row. Setters raise a change notice only when the
     /// value really changes.
     /// </summary>
-    public class HesBilgi : BaseModelTanim, IEdit
+    public class HesBilgi : BaseModelTanim, IEdit, IEkle
     {
         private int _SirketBilgiId;
         private string _KullaniciAdi;

@@ -12,7 +12,7 @@ namespace Velrevex.Data.Model.Ortak
     /// Workplace definition; also holds the sync bookmarks (last date and last id) for customer,
     /// reservation and backend transfers so each run can resume where the previous one stopped.
     /// </summary>
-    public class IsYeri : BaseModelTanim, IViewModel, ICokluSecenek
+    public class IsYeri : BaseModelTanim, IViewModel, ICokluSecenek, IEkle
     {
         /// <summary>
         /// resepsiyon bilgisayarina ulasma adresi

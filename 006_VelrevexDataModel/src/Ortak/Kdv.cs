@@ -11,7 +11,7 @@ namespace Velrevex.Data.Model.Ortak
     /// </summary>
     [Serializable]
     [VelrevexTablo(TabloAdi = "Kdv", Ramde = true, Editvalue = "Id", Displayvalue = "Id")]
-    public class Kdv : BaseModelTanim, IslemYetkiKontrol
+    public class Kdv : BaseModelTanim, IslemYetkiKontrol, IEkle
     {
         private bool _FaturaTakibiYapilsin;
 

@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Velrevex.Data.Model.Ortak
 {
-    public class MailSunucu : BaseModelTanim, IslemYetkiKontrol
+    public class MailSunucu : BaseModelTanim, IslemYetkiKontrol, IEkle
     {
         public MailSunucu()
         {

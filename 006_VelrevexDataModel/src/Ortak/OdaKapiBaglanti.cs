@@ -9,7 +9,7 @@ namespace Velrevex.Data.Model.Ortak
     /// <summary>
     /// Links a room to its door-lock address given by area, building, floor and lock number.
     /// </summary>
-    public class OdaKapiBaglanti : BaseModelTanim
+    public class OdaKapiBaglanti : BaseModelTanim, IEkle
     {
         private int? _OdaId;
 

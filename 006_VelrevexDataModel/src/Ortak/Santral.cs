@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Ortak
 {
-    public class Santral : BaseModelData, IEdit
+    public class Santral : BaseModelTanim, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "SantralTanim" }; }
         public int KontorSaniye { get; set; }
@@ -40,7 +40,8 @@ namespace Velrevex.Data.Model.Ortak
         public int ZamanBit { get; set; }
         public int SureBas { get; set; }
         public int SureBit { get; set; }
-        public bool Pasif { get; set; }
+        public double? Maliyet { get; set; }
+        public double? Satis { get; set; }
         public string TellogAdres { get; set; }
     }
 }

@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Ortak
 {
-    public class Servisler : BaseModelData, IEdit
+    public class Servisler : BaseModelData, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "ServisTanim" }; }
         public ServisTipi? ServisTipi { get; set; }

@@ -13,7 +13,7 @@ namespace Velrevex.Data.Model.Ortak
     /// SMS provider setup. Unlike the password models, GetRamde returns true, so it is read from
     /// the in-memory cache.
     /// </summary>
-    public class SmsEntegrasyon : BaseModelTanim, IslemYetkiKontrol
+    public class SmsEntegrasyon : BaseModelTanim, IslemYetkiKontrol, IEkle
     {
 
         public SmsEntegrasyon()

@@ -219,6 +219,7 @@ namespace Velrevex.Onburo.Tanimlamalar
             // 
             this.pcNavigation.Location = new System.Drawing.Point(0, 218);
             this.pcNavigation.Size = new System.Drawing.Size(695, 31);
+            this.pcNavigation.Controls.AddRange(new Control[] { this.btnGonder, this.btnCiktiGoster, this.btnCikti });
             this.pcNavigation.Controls.SetChildIndex(this.ListeNavigator, 0);
             this.pcNavigation.Controls.SetChildIndex(this.btnGonder, 0);
             this.pcNavigation.Controls.SetChildIndex(this.btnCiktiGoster, 0);
