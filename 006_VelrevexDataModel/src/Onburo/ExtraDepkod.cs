@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class ExtraDepkod : BaseModelData, IEdit, IEkle
+    public class ExtraDepkod : BaseModelTanim, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "ExtraDepkodTanim" }; }
         public int? DovizId { get; set; }

@@ -137,6 +137,11 @@ namespace Velrevex.Onburo.Tanimlamalar
             this.velrevexDataLayoutControl1.Controls.Add(this.PasifCheckEditRenvivel);
             this.velrevexDataLayoutControl1.Controls.Add(this.SilinmisCheckEditRenvivel);
             this.velrevexDataLayoutControl1.DataSource = this.odaDegisiklikNedenleriBindingSource;
+            // The editors show and take the reason's fields (the designer code held no bindings).
+            this.KoduTextEditRenvivel.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.odaDegisiklikNedenleriBindingSource, "Kodu", true));
+            this.AdiTextEditRenvivel.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.odaDegisiklikNedenleriBindingSource, "Adi", true));
+            this.PasifCheckEditRenvivel.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.odaDegisiklikNedenleriBindingSource, "Pasif", true));
+            this.SilinmisCheckEditRenvivel.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.odaDegisiklikNedenleriBindingSource, "Silinmis", true));
             this.velrevexDataLayoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.velrevexDataLayoutControl1.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(1120, 126, 650, 400);
             this.velrevexDataLayoutControl1.Size = new System.Drawing.Size(460, 160);

@@ -62,7 +62,25 @@ namespace DevExpress.XtraDataLayout
     public class DataLayoutControl : LayoutControl
     {
         private ControlsManager controlsManager;
-        public object DataSource { get; set; }
+        private object dataSource;
+        /// <summary>The layout's source; with AutoUpdateControlsDataSources, the editors bound to the previous source are bound to the new one.</summary>
+        public object DataSource
+        {
+            get => dataSource;
+            set
+            {
+                var eski = dataSource;
+                dataSource = value;
+                if (!AutoUpdateControlsDataSources || eski == null || ReferenceEquals(eski, value)) return;
+                foreach (var c in Alt(this))
+                    foreach (var b in c.DataBindings.Cast<Binding>().Where(b => ReferenceEquals(b.DataSource, eski)).ToList())
+                    {
+                        c.DataBindings.Remove(b);
+                        c.DataBindings.Add(new Binding(b.PropertyName, value, b.BindingMemberInfo.BindingMember, b.FormattingEnabled, b.DataSourceUpdateMode, b.NullValue, b.FormatString));
+                    }
+            }
+        }
+        static System.Collections.Generic.IEnumerable<Control> Alt(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Alt(x)));
         public string DataMember { get; set; } = "";
         public DevExpress.Utils.DefaultBoolean AllowGeneratingNestedGroups { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowGeneratingCollectionProperties { get; set; }
