@@ -102,8 +102,11 @@ namespace Velrevex.Interface
     Cocuk3,
     [Display( Description = "Bebek" ), DefaultValue( typeof( int ), "5" )]
     Bebek,
+    [DefaultValue( typeof( int ), "6" )]
     BebekSiniri = 6,
+    [DefaultValue( typeof( int ), "7" )]
     Child = 7,
+    [DefaultValue( typeof( int ), "8" )]
     Free = 8,
   }
 
@@ -115,8 +118,11 @@ namespace Velrevex.Interface
     Double,
     [Display( Description = "Triple" ), DefaultValue( typeof( int ), "3" )]
     Triple,
+    [DefaultValue( typeof( int ), "4" )]
     BabyCot = 4,
+    [DefaultValue( typeof( int ), "5" )]
     Child = 5,
+    [DefaultValue( typeof( int ), "6" )]
     Pax = 6,
   }
   #endregion

@@ -18,7 +18,7 @@ namespace Velrevex.Data.Model.Onburo
         public string Kodu { get; set; }
         public string Adi { get; set; }
         [NotMapped]
-        public List<KanalEsitleme> KanalEsitlemeler { get; set; }
+        public List<KanalEsitleme> KanalEsitlemeler { get; set; } = new List<KanalEsitleme>();
         public bool Pasif { get; set; }
     }
 }

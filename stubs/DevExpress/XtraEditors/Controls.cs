@@ -474,6 +474,7 @@ namespace DevExpress.XtraEditors
 
     public class XtraUserControl : UserControl
     {
+        public XtraUserControl() { EditValueHelper.WriteNullAsNull(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }

@@ -12,7 +12,7 @@ namespace DevExpress.XtraEditors
         /// Has the editor's bindings write a null or DBNull EditValue to a reference or nullable property as null, as .NET's
         /// binding does (Mono's writes DBNull, which the property refuses, so the editor fails validation and its form stays open).
         /// </summary>
-        public static void WriteNullAsNull(Control editor)
+        public static void WriteNullAsNull(IBindableComponent editor)
             => editor.DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b) b.Parse += (o, a) => { if (a.Value is DBNull) a.Value = null; }; };
 
         /// <summary>Values equal as objects, as numbers (int against long/decimal) or as text.</summary>

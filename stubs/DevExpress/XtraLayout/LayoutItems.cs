@@ -493,6 +493,8 @@ namespace DevExpress.XtraLayout
         private XtraEditors.BaseEdit editor;
         private object pendingValue;
 
+        public LayoutEditItem() { XtraEditors.EditValueHelper.WriteNullAsNull(this); }
+
         public XtraEditors.Repository.RepositoryItem Edit
         {
             get => edit;
