@@ -359,7 +359,8 @@ namespace DevExpress.XtraEditors.Repository
             foreach (var v in Enum.GetValues(enumType)) Items.Add(new CheckedListBoxItem(v, v.ToString()));
         }
 
-        public List<CheckedListBoxItem> GetCheckedItems() => Items.Where(i => i.CheckState == CheckState.Checked).ToList();
+        /// <summary>The checked values as the edit value holds them (separated by SeparatorChar): callers split its text.</summary>
+        public object GetCheckedItems() => GetCheckedValuesText();
 
         public string GetCheckedValuesText()
             => string.Join(SeparatorChar + " ", Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value?.ToString()));
