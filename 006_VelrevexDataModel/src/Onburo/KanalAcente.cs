@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class KanalAcente : BaseModelData, IEdit
+    public class KanalAcente : BaseModelData, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "KanalAcenteTanimlama" }; }
         public int OnbReferansId { get; set; }
@@ -18,7 +18,7 @@ namespace Velrevex.Data.Model.Onburo
         public string Kodu { get; set; }
         public string Adi { get; set; }
         [NotMapped]
-        public List<KanalEsitleme> KanalEsitlemeler { get; set; }
+        public List<KanalEsitleme> KanalEsitlemeler { get; set; } = new List<KanalEsitleme>();
         public bool Pasif { get; set; }
     }
 }

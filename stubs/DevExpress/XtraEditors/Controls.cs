@@ -478,6 +478,7 @@ namespace DevExpress.XtraEditors
         /// while the designer has not yet given the source its type; the bindings are checked once the control is created.</summary>
         public override BindingContext BindingContext { get => Created ? base.BindingContext : null; set => base.BindingContext = value; }
         protected override void OnCreateControl() { base.OnCreateControl(); YolBaglantisi.Denetle(this, OnBindingContextChanged); }
+        public XtraUserControl() { EditValueHelper.WriteNullAsNull(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
