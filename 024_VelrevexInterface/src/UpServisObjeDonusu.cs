@@ -53,9 +53,10 @@ namespace Velrevex.Interface
         /// <returns>Donus Tipi</returns>
         public T GetData<T>()
         {
-            // For example, a Data of 5 asked for as a string gives "5"; a Data that cannot be
-            // converted throws.
-            return (T)Convert.ChangeType(Data, typeof(T));
+            // For example, a Data of 5 asked for as a string gives "5"; a Data that already is a T
+            // (a model read through EF, whose type is a proxy deriving from T) is returned as it
+            // is; a Data that cannot be converted throws.
+            return Data is T veri ? veri : (T)Convert.ChangeType(Data, typeof(T));
         }
         /// <summary>
         /// OperationResultMessages'öi satır satır newline'lı birleştirip verir

@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Crm
 {
-    public class AnketTema : BaseModelTanim
+    public class AnketTema : BaseModelTanim, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "FrmAnketTema" }; }
         public string Aciklama { get; set; }

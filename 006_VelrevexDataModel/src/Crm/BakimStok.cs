@@ -425,7 +425,7 @@ namespace Velrevex.Data.Model.Crm
     /// </summary>
     [Serializable]
 
-    public class BakimTipi : BaseModelTanim
+    public class BakimTipi : BaseModelTanim, IEkle
     {
         public BakimTipi()
         {

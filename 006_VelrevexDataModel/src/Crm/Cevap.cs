@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Crm
 {
-    public class Cevap : BaseModelTanim
+    public class Cevap : BaseModelTanim, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "FrmCevap" }; }
         public bool? WebdeCikmasin { get; set; }

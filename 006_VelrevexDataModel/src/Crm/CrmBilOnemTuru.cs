@@ -6,7 +6,7 @@ namespace Velrevex.Data.Model.Crm
     /// <summary>
     /// Importance level lookup, kept in memory, with a colour held as text in RenkKodu.
     /// </summary>
-    public class CrmBilOnemTuru : BaseModelTanim
+    public class CrmBilOnemTuru : BaseModelTanim, IEkle
     {
         public CrmBilOnemTuru()
         {

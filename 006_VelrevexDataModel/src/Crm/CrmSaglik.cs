@@ -10,9 +10,11 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Crm
 {
-    public class CrmSaglik : BaseModelData, IEdit
+    public class CrmSaglik : BaseModelData, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "FrmCrmSaglik" }; }
+        /// <summary>A new row belongs to the current company (OnburoParams.Sid), as the other company records do.</summary>
+        public CrmSaglik() { SirketId = OnburoParams.Sid; }
         public int? CrmKurumId { get; set; }
         public virtual CrmKurum CrmKurum { get; set; }
         public int? MusteriId { get; set; }
@@ -36,6 +38,8 @@ namespace Velrevex.Data.Model.Crm
         public KayitTipi? KayitTipi { get; set; }
         public int? WebdeKaydedenId { get; set; }
         public bool? Karantina { get; set; }
+        public virtual ICollection<CrmSaglikSemptom> CrmSaglikSemptomlar { get; set; } = new List<CrmSaglikSemptom>();
+        public virtual ICollection<CrmSaglikTeshis> CrmSaglikTeshisler { get; set; } = new List<CrmSaglikTeshis>();
 
         /// <summary>How many diagnoses / symptoms the form has ticked.</summary>
         [NotMapped]

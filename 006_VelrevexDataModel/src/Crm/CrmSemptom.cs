@@ -13,7 +13,7 @@ namespace Velrevex.Data.Model.Crm
     /// Symptom definition with three free-text follow-up action fields, kept in memory.
     /// </summary>
     [Serializable]
-    public class CrmSemptom : BaseModelTanim, IBaseModel, IViewModel, IKaydet, IYetkiliIslem, IFormIslem, IRenvivelIslem, IHataAlici, IKapat, ILogGor, IIslemLog, IEdit, IListeIslem, ICokluSecenek, IslemYetkiKontrol
+    public class CrmSemptom : BaseModelTanim, IEkle, IBaseModel, IViewModel, IKaydet, IYetkiliIslem, IFormIslem, IRenvivelIslem, IHataAlici, IKapat, ILogGor, IIslemLog, IEdit, IListeIslem, ICokluSecenek, IslemYetkiKontrol
     {
         /// <summary>
         /// The collection is created here so new symptoms never have a null CrmSaglikSemptomlar

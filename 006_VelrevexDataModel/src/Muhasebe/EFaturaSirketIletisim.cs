@@ -9,5 +9,10 @@ namespace Velrevex.Data.Model.Muhasebe
     public class EFaturaSirketIletisim : BaseModel
     {
         public virtual EFaturaSirket EFaturaSirket { get; set; }
+        public string Telefon { get; set; }
+        public string Fax { get; set; }
+        public string Mail { get; set; }
+        public string WebSitesi { get; set; }
+        public string Etiket { get; set; }
     }
 }

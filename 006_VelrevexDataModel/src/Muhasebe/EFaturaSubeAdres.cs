@@ -9,5 +9,14 @@ namespace Velrevex.Data.Model.Muhasebe
     public class EFaturaSubeAdres : BaseModel
     {
         public virtual EFaturaSube EFaturaSube { get; set; }
+        public string CaddeAdi { get; set; }
+        public string BinaAdi { get; set; }
+        public string BinaNo { get; set; }
+        public string KapiNo { get; set; }
+        public string Mevkii { get; set; }
+        public string PostaKodu { get; set; }
+        public string Il { get; set; }
+        public string Ilce { get; set; }
+        public string Ulke { get; set; }
     }
 }

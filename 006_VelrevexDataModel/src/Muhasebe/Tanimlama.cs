@@ -11,7 +11,7 @@ using System.Windows.Forms;
 namespace Velrevex.Data.Model.Muhasebe
 {
     // VergiKodu , vergi kodu bilgilerini tutan model
-    public class VergiKodu : BaseModelTanim
+    public class VergiKodu : BaseModelTanim, IEkle
     {
 
         private string _KisaAd;
@@ -68,7 +68,7 @@ namespace Velrevex.Data.Model.Muhasebe
     /// Maps an e-invoice unit code to a stock unit. With a null BirimId the code has no linked
     /// unit.
     /// </summary>
-    public class EFaturaBirimKodlari : BaseModelTanim
+    public class EFaturaBirimKodlari : BaseModelTanim, IEkle
     {
         private int? _BirimId;
 
@@ -171,7 +171,7 @@ namespace Velrevex.Data.Model.Muhasebe
     }
 
 
-    public class OzelKod : BaseModelTanim
+    public class OzelKod : BaseModelTanim, IEkle
     {
         public override bool GetRamde() => true;
 
@@ -282,7 +282,7 @@ namespace Velrevex.Data.Model.Muhasebe
     }
 
     // Tevkifat istisna
-    public class VergiTevkifatIstisna : BaseModelTanim
+    public class VergiTevkifatIstisna : BaseModelTanim, IEkle
     {
         /// <summary>
         /// The parent link here points to SubeKodu, not to this type, so exemption rows hang under

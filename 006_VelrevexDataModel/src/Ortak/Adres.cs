@@ -15,5 +15,13 @@ namespace Velrevex.Data.Model.Ortak
         public virtual AdresIlce AdresIlce { get; set; }
         public int? AdresUlkeId { get; set; }
         public virtual AdresUlke AdresUlke { get; set; }
+        public string CaddeSokak { get; set; }
+        public string Mahalle { get; set; }
+        public string BinaAdi { get; set; }
+        public string BlokAdi { get; set; }
+        public string BinaNo { get; set; }
+        public string DaireNo { get; set; }
+        public string KasabaKoy { get; set; }
+        public string PostaKutusu { get; set; }
     }
 }

@@ -11,7 +11,7 @@ namespace Velrevex.Data.Model.Ortak
     /// Company record; Kodu and Adi raise change notification only when the value actually changes.
     /// </summary>
     [Serializable]
-    public class Sirket : BaseModel, IEdit, ISirket
+    public class Sirket : BaseModel, IEdit, IEkle, ISirket
     {
         public Sirket()
         {
