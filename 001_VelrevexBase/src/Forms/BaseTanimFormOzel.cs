@@ -11,7 +11,8 @@ namespace Velrevex.Base.Forms
     /// Base of the definition forms: a data layout control filling the form, and the reading of
     /// the form's model. A form built with an entity calls AsenkronOku before its controls exist;
     /// the model is read off the UI thread and put on the form when it is shown
-    /// (BaseTanimFormOzel_ShownMAnuel: AnaModel, BasedenView, DataSourceAt, OkumadanSonra).
+    /// (BaseTanimFormOzel_ShownMAnuel: AnaModel and ViewModel, which a form's BasedenView may replace,
+    /// DataSourceAt, OkumadanSonra).
     /// </summary>
     public class BaseTanimFormOzel : BaseTanimBosForm
     {
@@ -75,6 +76,7 @@ namespace Velrevex.Base.Forms
             OkumaTask = null;
             baseentity = (BaseModel)await okunan;
             AnaModel = baseentity;
+            ViewModel = baseentity;
             BasedenView();
             DataSourceAt();
             OkumadanSonra();

@@ -62,7 +62,25 @@ namespace DevExpress.XtraDataLayout
     public class DataLayoutControl : LayoutControl
     {
         private ControlsManager controlsManager;
-        public object DataSource { get; set; }
+        private object dataSource;
+        /// <summary>A new source takes over the editors bound to the old one (AutoUpdateControlsDataSources).</summary>
+        public object DataSource
+        {
+            get => dataSource;
+            set
+            {
+                var eski = dataSource;
+                dataSource = value;
+                if (!AutoUpdateControlsDataSources || eski == null || eski == value) return;
+                foreach (var c in Kontroller(this))
+                    foreach (var b in c.DataBindings.Cast<Binding>().Where(b => b.DataSource == eski).ToList())
+                    {
+                        c.DataBindings.Remove(b);
+                        c.DataBindings.Add(new Binding(b.PropertyName, value, b.BindingMemberInfo.BindingMember, b.FormattingEnabled, b.DataSourceUpdateMode));
+                    }
+            }
+        }
+        static System.Collections.Generic.IEnumerable<Control> Kontroller(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Kontroller(x)));
         public string DataMember { get; set; } = "";
         public DevExpress.Utils.DefaultBoolean AllowGeneratingNestedGroups { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowGeneratingCollectionProperties { get; set; }
