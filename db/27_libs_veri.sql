@@ -30,3 +30,30 @@ END $$;
 -- A report, for the ribbon's report search (BaseAnaForm opens Velrevex.Report's RaporArama on it).
 CALL pg_temp.ekle('rapor', jsonb_build_object('id', 3300, 'adi', 'Oda Listesi', 'kodu', 'ODALISTE', 'menumodul', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('raporsql', jsonb_build_object('id', 3300, 'raporid', 3300, 'adi', 'Odalar', 'sql', 'select kodu, adi from oda where silinmis = false', 'sira', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- One plain row of each definition list on the libraries' pages (db/21), so a list's row can be
+-- opened in its editor: an account and a corporate customer with its address and account link,
+-- the e-invoice company and branch with their one-to-one parts, the Muhasebe and CRM definitions.
+CALL pg_temp.ekle('hesap', jsonb_build_object('id', 3300, 'kodu', '120.01', 'adi', 'Alıcılar', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('adres', jsonb_build_object('id', 3300, 'adrestext', 'Merkez', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('kurumsal', jsonb_build_object('id', 3300, 'unvan', 'Örnek Ticaret', 'tcknvkn', '1234567890', 'vergidaire', 'Merkez', 'adresid', 3300, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('kurumsalhesap', jsonb_build_object('id', 3300, 'kurumsalid', 3300, 'hesapid', 3300, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('efaturasirket', jsonb_build_object('id', 3300, 'sirketunvani', 'Örnek Otelcilik', 'vergino', '1234567890', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('efaturasirketadres', jsonb_build_object('id', 3300, 'il', 'Antalya', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('efaturasirketiletisim', jsonb_build_object('id', 3300, 'telefon', '02420000000', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('efaturasube', jsonb_build_object('id', 3300, 'efaturasirketid', 3300, 'subeunvani', 'Merkez Şube', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('efaturasubeadres', jsonb_build_object('id', 3300, 'il', 'Antalya', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('efaturasubeearsiv', jsonb_build_object('id', 3300, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('efaturasubeeirsaliye', jsonb_build_object('id', 3300, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('efaturasubeportal', jsonb_build_object('id', 3300, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('efaturabirimkodlari', jsonb_build_object('id', 3300, 'kodu', 'C62', 'adi', 'Adet', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('ozelkod', jsonb_build_object('id', 3300, 'kodu', 'OK1', 'adi', 'Özel Kod', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('vergikodu', jsonb_build_object('id', 3300, 'kodu', '0015', 'adi', 'KDV', 'kisaad', 'KDV', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('vergitevkifatistisna', jsonb_build_object('id', 3300, 'kodu', '301', 'adi', 'İhracat', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('crmsaglik', jsonb_build_object('id', 3300, 'kayittarih', current_date, 'aciklama', 'Baş ağrısı', 'aktif', true, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('dayevent', jsonb_build_object('id', 3300, 'guntipi', 0, 'zamanolcegi', 0, 'deger', 0, 'onemligunadi', 'Yılbaşı', 'tarih', '2027-01-01', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('crmbilonemturu', jsonb_build_object('id', 3300, 'kodu', 'ACIL', 'adi', 'Acil', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('bakimtipi', jsonb_build_object('id', 3300, 'kodu', 'HAFTALIK', 'adi', 'Haftalık', 'gun', 7, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('crmsemptom', jsonb_build_object('id', 3300, 'kodu', 'ATES', 'adi', 'Ateş', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('ankettema', jsonb_build_object('id', 3300, 'kodu', 'GENEL', 'adi', 'Genel Anket', 'isactive', true, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('cevap', jsonb_build_object('id', 3300, 'kodu', 'MEMNUNIYET', 'adi', 'Memnuniyet', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));

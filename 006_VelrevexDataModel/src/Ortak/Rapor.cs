@@ -19,5 +19,7 @@ namespace Velrevex.Data.Model.Ortak
         public virtual ICollection<RaporSql> RaporSqller { get; set; } = new List<RaporSql>();
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public string RaporAdi { get => Adi; set => Adi = value; }
+        /// <summary>Kept in memory: the ribbon's report search and the report screens read reports with ReadRam.</summary>
+        public override bool GetRamde() { return true; }
     }
 }
