@@ -11,8 +11,7 @@ namespace Velrevex.Base.Forms
     /// Base of the definition forms: a data layout control filling the form, and the reading of
     /// the form's model. A form built with an entity calls AsenkronOku before its controls exist;
     /// the model is read off the UI thread and put on the form when it is shown
-    /// (BaseTanimFormOzel_ShownMAnuel: AnaModel and ViewModel, which a form's BasedenView may replace,
-    /// DataSourceAt, OkumadanSonra).
+    /// (BaseTanimFormOzel_ShownMAnuel: AnaModel, BasedenView, DataSourceAt, OkumadanSonra).
     /// </summary>
     public class BaseTanimFormOzel : BaseTanimBosForm
     {
@@ -25,6 +24,12 @@ namespace Velrevex.Base.Forms
         {
             InitializeComponent();
             Shown += BaseTanimFormOzel_Shown;
+        }
+
+        /// <summary>The form's view of its model: the model itself, unless a form has a view of its own.</summary>
+        public override void BasedenView()
+        {
+            ViewModel = AnaModel as IViewModel;
         }
 
         /// <summary>Binds ViewModel to the form's binding source.</summary>
@@ -76,7 +81,6 @@ namespace Velrevex.Base.Forms
             OkumaTask = null;
             baseentity = (BaseModel)await okunan;
             AnaModel = baseentity;
-            ViewModel = baseentity;
             BasedenView();
             DataSourceAt();
             OkumadanSonra();

@@ -26,7 +26,7 @@ namespace Velrevex.Tests.Libs
         }
 
         /// <summary>
-        /// The menu row's Form looked up by class name in the libraries, in BaseAnaForm's order,
+        /// The menu row's Form looked up by class name (Velrevex.Base, then the libraries), in BaseAnaForm's order,
         /// created with the row's parameters (split on commas) and shown as an MDI child.
         /// </summary>
         static Form MenudenAc(int menuId, Form anaForm)
@@ -34,7 +34,7 @@ namespace Velrevex.Tests.Libs
             var satir = VelrevexDbManager.Instance.GetRepository<AnaMenu>()
                 .GetAll(c => c.Id == menuId && c.Modul == MenuModul.ONB && c.Silinmis == false).Single();
             object[] parametreler = satir.Parametre != null && satir.Parametre.Length > 2 ? satir.Parametre.Split(',') : null;
-            var tip = new[] { "Velrevex.Admin", "Velrevex.Report", "Velrevex.Muhasebe", "Velrevex.Crm" }
+            var tip = new[] { "Velrevex.Base", "Velrevex.Admin", "Velrevex.Report", "Velrevex.Muhasebe", "Velrevex.Crm" }
                 .Select(a => Assembly.Load(a).GetTypes().FirstOrDefault(x => x.Name == satir.Form))
                 .First(t => t != null);
             var form = (Form)Activator.CreateInstance(tip, parametreler);
@@ -79,6 +79,93 @@ namespace Velrevex.Tests.Libs
                 foreach (var ad in new[] { "grdAlacarte", "grdAnket", "grdSaglik", "grdReklamasyon", "grdMgb" })
                     Assert.IsType<System.Data.DataTable>(((Velrevex.Base.Components.VelrevexGridControl)form.Controls.Find(ad, true).Single()).Glink.DataSource);
                 form.Close();
+            }
+        }
+
+        /// <summary>
+        /// A library definition list's add button (db/21 row, Form BaseListeForm) opens the model's
+        /// editor on a new record; what is typed is saved and the editor closes.
+        /// </summary>
+        static T EkleIleAc<T>(int menuId, Form anaForm) where T : Form
+        {
+            var liste = MenudenAc(menuId, anaForm);
+            AltKontroller(liste).OfType<Velrevex.Base.Components.VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
+            var editor = Application.OpenForms.OfType<T>().Single();
+            // The editor reads its record off the UI thread and puts it on the form when shown.
+            Assert.True(Velrevex.Tests.Data.Veritabani.Bekle(() => { Application.DoEvents(); return ((BaseTanimBosForm)(object)editor).ViewModel != null; }));
+            return editor;
+        }
+
+        static void Yaz(Form editor, string kontrol, string deger)
+        {
+            var edit = (Velrevex.Base.Components.TextEditRenvivel)editor.Controls.Find(kontrol, true).Single();
+            edit.EditValue = deger;
+            edit.DataBindings[0].WriteValue();
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> AltKontroller(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AltKontroller(x)));
+
+        /// <summary>
+        /// The company editor (Velrevex.Admin), a definition form that reads its record when shown
+        /// and binds ViewModel: the code and name typed reach the saved record.
+        /// </summary>
+        [Fact]
+        public void SirketListesi_EkleIleGirilenSirketKaydedilir()
+        {
+            var mesajlar = new Velrevex.Tests.Desktop.TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = mesajlar;
+            string kodu = "S" + DateTime.Now.Ticks % 100000000;
+            try
+            {
+                using (var anaForm = new Form { IsMdiContainer = true })
+                {
+                    anaForm.Show();
+                    var editor = EkleIleAc<Velrevex.Admin.FrmSirketTanim>(2065, anaForm);
+                    Yaz(editor, "KoduTextEditRenvivel", kodu);
+                    Yaz(editor, "AdiTextEditRenvivel", "Test Şirketi");
+                    editor.OnKaydet(null, EventArgs.Empty);
+
+                    Assert.True(editor.IsDisposed);
+                    Assert.Equal("Test Şirketi", VelrevexDbManager.Instance.GetRepository<Sirket>().GetAll(x => x.Kodu == kodu).Single().Adi);
+                }
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+            }
+        }
+
+        /// <summary>
+        /// A new e-invoice branch joins the defined e-invoice company (seeded in db/27, read through
+        /// EF) and is saved under the current company.
+        /// </summary>
+        [Fact]
+        public void EFaturaSubeListesi_YeniSubeTanimliSirketeBaglanirVeKaydedilir()
+        {
+            var mesajlar = new Velrevex.Tests.Desktop.TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = mesajlar;
+            string unvan = "Şube " + DateTime.Now.Ticks % 100000000;
+            try
+            {
+                using (var anaForm = new Form { IsMdiContainer = true })
+                {
+                    anaForm.Show();
+                    var editor = EkleIleAc<Velrevex.Muhasebe.Tanımlamalar.EFaturaSubeTanim>(2053, anaForm);
+                    Yaz(editor, "SubeUnvaniTextEditRenvivel", unvan);
+                    editor.OnKaydet(null, EventArgs.Empty);
+
+                    Assert.True(editor.IsDisposed);
+                    var sube = VelrevexDbManager.Instance.GetRepository<Velrevex.Data.Model.Muhasebe.EFaturaSube>().GetAll(x => x.SubeUnvani == unvan).Single();
+                    Assert.Equal(3300, sube.EFaturaSirketId);
+                    Assert.Equal(OnburoParams.Sid, sube.SirketId);
+                }
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
             }
         }
     }
