@@ -38,15 +38,17 @@ namespace DevExpress.XtraEditors
             bekleyen.Initialized += hazir;
         }
 
-        /// <summary>Links the control's path bindings; those Mono cannot check at all (two dots or more) leave its bindings.</summary>
+        /// <summary>Links the control's path bindings; those Mono cannot check at all (two dots or more) leave its bindings, the others only read.</summary>
         static void Kur(Control c)
         {
             foreach (var b in c.DataBindings.Cast<Binding>().ToList())
             {
                 string uye = b.BindingMemberInfo.BindingMember;
                 if (!(b.DataSource is BindingSource bs) || uye.IndexOf('.') < 0 || kurulanlar.TryGetValue(b, out _)) continue;
+                var baglanti = new YolBaglantisi(c, b, bs, uye.Split('.'));
                 if (uye.Split('.').Length > 2) c.DataBindings.Remove(b);
-                kurulanlar.Add(b, new YolBaglantisi(c, b, bs, uye.Split('.')));
+                else b.DataSourceUpdateMode = DataSourceUpdateMode.Never; // the link writes (what changed); Mono's would write every value back
+                kurulanlar.Add(b, baglanti);
             }
         }
 
