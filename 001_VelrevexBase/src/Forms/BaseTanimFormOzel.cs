@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
 using System.Threading.Tasks;
 using DevExpress.XtraLayout;
 using Velrevex.Base.Components;
@@ -86,34 +83,8 @@ namespace Velrevex.Base.Forms
             AnaModel = baseentity;
             BasedenView();
             DataSourceAt();
-            NoktaliBaglamalariYenile();
             OkumadanSonra();
         }
-
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            NoktaliBaglamalariYenile();
-        }
-
-        /// <summary>
-        /// Mono resolves a binding to a member of a member ("Adres.BinaAdi") through a BindingSource
-        /// once, against the source it had then (the designer's type), and does not follow a later
-        /// DataSource: once DataSourceAt has put the record on the source, such bindings are bound to
-        /// the record itself.
-        /// </summary>
-        void NoktaliBaglamalariYenile()
-        {
-            foreach (var c in AltKontroller(this))
-                foreach (var b in c.DataBindings.Cast<Binding>().Where(b => b.DataSource is BindingSource bs && bs.Current != null && !(bs.DataSource is Type)
-                             && !(bs.DataSource is System.Collections.IEnumerable) && b.BindingMemberInfo.BindingMember.Contains(".")).ToList())
-                {
-                    c.DataBindings.Remove(b);
-                    c.DataBindings.Add(new Binding(b.PropertyName, ((BindingSource)b.DataSource).Current, b.BindingMemberInfo.BindingMember, b.FormattingEnabled, b.DataSourceUpdateMode));
-                }
-        }
-
-        static IEnumerable<Control> AltKontroller(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AltKontroller(x)));
 
         private void InitializeComponent()
         {
