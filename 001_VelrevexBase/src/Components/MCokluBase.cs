@@ -64,11 +64,6 @@ namespace Velrevex.Base.Components
             this.Enter += MCokluBase_Enter;
 		}
 
-        // Mono's BindingSource lists no member between the designer's BeginInit and EndInit (.NET's lists
-        // its type's): the AAltModel binding is checked once the control is created, as the editors' are.
-        public override BindingContext BindingContext { get { return Created ? base.BindingContext : null; } set { base.BindingContext = value; } }
-        protected override void OnCreateControl() { base.OnCreateControl(); OnBindingContextChanged(EventArgs.Empty); }
-
         private void MCokluBase_Enter(object sender, EventArgs e)
         {
             // Assumes the host form implements ISuggestAlir and its panel is a panendeg; any other
