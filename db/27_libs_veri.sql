@@ -33,7 +33,8 @@ CALL pg_temp.ekle('raporsql', jsonb_build_object('id', 3300, 'raporid', 3300, 'a
 
 -- One plain row of each definition list on the libraries' pages (db/21), so a list's row can be
 -- opened in its editor: an account and a corporate customer with its address and account link,
--- the e-invoice company and branch with their one-to-one parts, the Muhasebe and CRM definitions.
+-- the e-invoice company and branch with their one-to-one parts, the Muhasebe and CRM definitions
+-- (a health record belongs to a guest's stay, which the seed does not have: none here).
 CALL pg_temp.ekle('hesap', jsonb_build_object('id', 3300, 'kodu', '120.01', 'adi', 'Alıcılar', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('adres', jsonb_build_object('id', 3300, 'adrestext', 'Merkez', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('kurumsal', jsonb_build_object('id', 3300, 'unvan', 'Örnek Ticaret', 'tcknvkn', '1234567890', 'vergidaire', 'Merkez', 'adresid', 3300, 'silinmis', false, 'guncellemetarihi', now()));
@@ -50,7 +51,6 @@ CALL pg_temp.ekle('efaturabirimkodlari', jsonb_build_object('id', 3300, 'kodu', 
 CALL pg_temp.ekle('ozelkod', jsonb_build_object('id', 3300, 'kodu', 'OK1', 'adi', 'Özel Kod', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('vergikodu', jsonb_build_object('id', 3300, 'kodu', '0015', 'adi', 'KDV', 'kisaad', 'KDV', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('vergitevkifatistisna', jsonb_build_object('id', 3300, 'kodu', '301', 'adi', 'İhracat', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('crmsaglik', jsonb_build_object('id', 3300, 'kayittarih', current_date, 'aciklama', 'Baş ağrısı', 'aktif', true, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('dayevent', jsonb_build_object('id', 3300, 'guntipi', 0, 'zamanolcegi', 0, 'deger', 0, 'onemligunadi', 'Yılbaşı', 'tarih', '2027-01-01', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('crmbilonemturu', jsonb_build_object('id', 3300, 'kodu', 'ACIL', 'adi', 'Acil', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('bakimtipi', jsonb_build_object('id', 3300, 'kodu', 'HAFTALIK', 'adi', 'Haftalık', 'gun', 7, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
