@@ -81,6 +81,7 @@ namespace Velrevex.Muhasebe
 		public void DataSourceAt()
 		{
 			kurumsalBindingSource.DataSource = ViewModel;
+			NoktaliBaglamalariYenile();
 			KurumsalHesaplarVelrevexEditableGridviewInheritance.AddHiddenColumns("ColumnOrder");
 			KurumsalHesaplarVelrevexEditableGridviewInheritance.AddHiddenLookupColumns("KurumsalId");
             // Only a new record (Id 0) opened with invoice data gets the prompt, so saved records

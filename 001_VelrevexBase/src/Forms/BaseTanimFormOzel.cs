@@ -86,23 +86,16 @@ namespace Velrevex.Base.Forms
             AnaModel = baseentity;
             BasedenView();
             DataSourceAt();
-            NoktaliBaglamalariYenile();
             OkumadanSonra();
-        }
-
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            NoktaliBaglamalariYenile();
         }
 
         /// <summary>
         /// Mono resolves a binding to a member of a member ("Adres.BinaAdi") through a BindingSource
         /// once, against the source it had then (the designer's type), and does not follow a later
-        /// DataSource: once DataSourceAt has put the record on the source, such bindings are bound to
-        /// the record itself.
+        /// DataSource: a form whose DataSourceAt puts its record on such a source binds them to the
+        /// record itself with this.
         /// </summary>
-        void NoktaliBaglamalariYenile()
+        protected void NoktaliBaglamalariYenile()
         {
             foreach (var c in AltKontroller(this))
                 foreach (var b in c.DataBindings.Cast<Binding>().Where(b => b.DataSource is BindingSource bs && bs.Current != null && !(bs.DataSource is Type)

@@ -235,6 +235,7 @@ namespace Velrevex.Muhasebe.Tanımlamalar
             }
 
             eFaturaSubeBindingSource.DataSource = ViewModel;
+            NoktaliBaglamalariYenile();
 
         }
 

@@ -76,6 +76,7 @@ namespace Velrevex.Muhasebe.Tanımlamalar
         public override void DataSourceAt()
         {
             this.eFaturaSirketBindingSource.DataSource = ViewModel;
+            NoktaliBaglamalariYenile();
         }
         public override void BasedenView()
         {
