@@ -235,7 +235,6 @@ namespace Velrevex.Muhasebe.Tanımlamalar
             }
 
             eFaturaSubeBindingSource.DataSource = ViewModel;
-            NoktaliBaglamalariYenile();
 
         }
 

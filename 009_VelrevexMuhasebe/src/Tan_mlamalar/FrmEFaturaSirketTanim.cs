@@ -76,7 +76,6 @@ namespace Velrevex.Muhasebe.Tanımlamalar
         public override void DataSourceAt()
         {
             this.eFaturaSirketBindingSource.DataSource = ViewModel;
-            NoktaliBaglamalariYenile();
         }
         public override void BasedenView()
         {
