@@ -1,5 +1,5 @@
 -- Velrevex: the front office's plainest master data, what its reservation screens open over and
--- a reservation's save needs (ids 3000-3099). Loaded after 03_seed.sql.
+-- a reservation's save needs (ids 3000-3099, and odatemiz 3100-3101). Loaded after 03_seed.sql.
 
 -- pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
 
@@ -16,8 +16,13 @@ CALL pg_temp.ekle('odakonum', jsonb_build_object(
     'id', 3000, 'kodu', 'DBL', 'adi', 'Double', 'max_pax', 2, 'max_pax_chi_beb', 3, 'odasayisi', 1, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('kat', jsonb_build_object(
     'id', 3000, 'kodu', '1', 'adi', '1. Kat', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- A room's housekeeping state (clean, dirty): every room has one (the hotel status reads it).
+CALL pg_temp.ekle('odatemiz', jsonb_build_object(
+    'id', 3100, 'kodu', 'T', 'adi', 'Temiz', 'temiz', 1, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('odatemiz', jsonb_build_object(
+    'id', 3101, 'kodu', 'K', 'adi', 'Kirli', 'temiz', 2, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('oda', jsonb_build_object(
-    'id', 3000, 'kodu', '101', 'adi', '101', 'kapasite', 2, 'odakonumid', 3000, 'katid', 3000, 'hayali', false, 'diskonaklama', false, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 3000, 'kodu', '101', 'adi', '101', 'kapasite', 2, 'odakonumid', 3000, 'katid', 3000, 'odatemizid', 3100, 'hayali', false, 'diskonaklama', false, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('fiyatkonum', jsonb_build_object(
     'id', 3000, 'kodu', 'DBL', 'adi', 'Double', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('pazar', jsonb_build_object(
