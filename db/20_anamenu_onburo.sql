@@ -8,7 +8,8 @@
 -- own screens whose parameterless constructor is the designer's (FrmGeceleme, FrmRezDetayBilgi, FrmUpgrade: its actions),
 -- and the screens whose Load works on the object they are opened on: FrmFatura (an invoice, from the
 -- folio's invoicing), FrmDuzeltmeTalep (a folio, from the folio) and FrmFiyatPlanlama (a
--- reservation, from its price-plan action).
+-- reservation, from its price-plan action); FrmFolio (a folio, from the folio list) and Foturaci
+-- (an invoice) say so in their parameterless constructors, which only the designer uses.
 -- Ids 1000-1299 are the front office's.
 -- A definition screen (the editor a model names) has its model's list instead: Form BaseListeForm,
 -- Parametre the model's class; the list's add button and its rows open the screen on a record.
@@ -36,14 +37,12 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1119, 'adi', 'FrmUyandirma
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1120, 'adi', 'FrmCinCoutSaat', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 21, 'form', 'FrmCinCoutSaat', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1121, 'adi', 'FrmGalaIslem', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 22, 'form', 'FrmGalaIslem', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1002, 'adi', 'Resepsiyon', 'tip', 2, 'modul', 1, 'ustmenuid', 1000, 'sirano', 2, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1122, 'adi', 'FrmFolio', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 1, 'form', 'FrmFolio', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1123, 'adi', 'FrmFolioList', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 2, 'form', 'FrmFolioList', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1124, 'adi', 'FrmExtraFolio', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 3, 'form', 'FrmExtraFolio', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1125, 'adi', 'FrmKaynakFolio', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 4, 'form', 'FrmKaynakFolio', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1126, 'adi', 'FrmExtraHrkList', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 5, 'form', 'FrmExtraHrkList', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1128, 'adi', 'FrmFaturaListesi', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 7, 'form', 'FrmFaturaListesi', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1129, 'adi', 'FrmFaturaBilgi', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 8, 'form', 'FrmFaturaBilgi', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1130, 'adi', 'Foturaci', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 9, 'form', 'Foturaci', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1131, 'adi', 'FrmKasaDevirList', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 10, 'form', 'FrmKasaDevirList', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1132, 'adi', 'FrmDovizCevrim', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 11, 'form', 'FrmDovizCevrim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1133, 'adi', 'FrmIslemNedeni', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 12, 'form', 'FrmIslemNedeni', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
