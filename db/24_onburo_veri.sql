@@ -7,7 +7,7 @@
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'id', 3000, 'parametre', 2, 'kodu', 'REFERANSLI', 'deger', 'false', 'silinmis', false, 'guncellemetarihi', now()));
 
--- A currency, a board type, a room type with a room, a price type, a market and an agency.
+-- A currency, a board type, a room type with a (clean) room, a price type, a market and an agency.
 CALL pg_temp.ekle('doviz', jsonb_build_object(
     'id', 3000, 'kodu', 'TL', 'adi', 'Türk Lirası', 'mbkodu', 'TRY', 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('pansiyon', jsonb_build_object(
@@ -16,8 +16,10 @@ CALL pg_temp.ekle('odakonum', jsonb_build_object(
     'id', 3000, 'kodu', 'DBL', 'adi', 'Double', 'max_pax', 2, 'max_pax_chi_beb', 3, 'odasayisi', 1, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('kat', jsonb_build_object(
     'id', 3000, 'kodu', '1', 'adi', '1. Kat', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('odatemiz', jsonb_build_object(
+    'id', 3000, 'kodu', 'T', 'adi', 'Temiz', 'temiz', 1, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('oda', jsonb_build_object(
-    'id', 3000, 'kodu', '101', 'adi', '101', 'kapasite', 2, 'odakonumid', 3000, 'katid', 3000, 'hayali', false, 'diskonaklama', false, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 3000, 'kodu', '101', 'adi', '101', 'kapasite', 2, 'odakonumid', 3000, 'katid', 3000, 'odatemizid', 3000, 'hayali', false, 'diskonaklama', false, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('fiyatkonum', jsonb_build_object(
     'id', 3000, 'kodu', 'DBL', 'adi', 'Double', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('pazar', jsonb_build_object(

@@ -28,6 +28,7 @@ namespace Velrevex.Tests.Onburo
         {
             var mesajlar = new TanimFormTests.KayitliMesajlar();
             var oncekiMesajlar = GenelStaticler.UserMessages;
+            var oncekiBaglam = System.Threading.SynchronizationContext.Current;
             GenelStaticler.UserMessages = mesajlar;
             OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
             string voucher = "V" + DateTime.Now.Ticks % 100000000;
@@ -58,8 +59,13 @@ namespace Velrevex.Tests.Onburo
             finally
             {
                 GenelStaticler.UserMessages = oncekiMesajlar;
+                // Closed as a user closes them (the saved one closes itself, the save opens a new one): a closed form leaves the data updates.
+                foreach (var f in Application.OpenForms.OfType<OzelForm>().ToList()) f.Close();
+                Application.DoEvents();
                 foreach (var f in Application.OpenForms.OfType<OzelForm>().ToList()) f.Dispose();
                 form.Dispose();
+                // The forms installed WinForms' context on this thread; later tests wait without pumping its messages.
+                System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
             }
 
             Assert.Contains("İşlem Başarılı", mesajlar.Mesajlar);
