@@ -55,6 +55,8 @@ namespace Velrevex.Tests.Onburo
 
                 form.OnKaydet(new VelrevexSimpleButton(), EventArgs.Empty);
                 Assert.True(form.RezIslemTamamlandimi);
+                // The saved reservation reaches RAM by its change notice, whose handlers call into the open forms on this thread.
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Rez>(r => r.Voucher == voucher).Any(); }));
             }
             finally
             {
