@@ -22,5 +22,6 @@ namespace Velrevex.Data.Model.Onburo
         /// <summary>When the deposit was taken and when it was given back.</summary>
         public DateTime? AlinmaTarih { get; set; }
         public DateTime? IadeTarih { get; set; }
+        public string Aciklama { get; set; }
     }
 }

@@ -57,11 +57,12 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>The value; a DBNull is held as null, as .NET's binding pushes a null field (Mono's pushes DBNull into an object property).</summary>
         [Bindable(true)]
         public virtual object EditValue
         {
             get => editValue;
-            set => SetEditValue(value, true);
+            set => SetEditValue(value is DBNull ? null : value, true);
         }
 
         public object OldEditValue { get; private set; }
