@@ -24,7 +24,7 @@ CALL pg_temp.ekle('odatemiz', jsonb_build_object(
 CALL pg_temp.ekle('oda', jsonb_build_object(
     'id', 3000, 'kodu', '101', 'adi', '101', 'kapasite', 2, 'odakonumid', 3000, 'katid', 3000, 'odatemizid', 3100, 'hayali', false, 'diskonaklama', false, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('fiyatkonum', jsonb_build_object(
-    'id', 3000, 'kodu', 'DBL', 'adi', 'Double', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 3000, 'kodu', '1', 'adi', 'Double', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('pazar', jsonb_build_object(
     'id', 3000, 'kodu', 'TR', 'adi', 'Yurt İçi', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('acenta', jsonb_build_object(

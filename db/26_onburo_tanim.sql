@@ -19,3 +19,7 @@ CALL pg_temp.ekle('sirketbilgi', jsonb_build_object(
     'id', 3200, 'kodu', 'MERKEZ', 'adi', 'Merkez Tesis', 'onbreferansid', 3200, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('formul', jsonb_build_object(
     'id', 3200, 'kodu', 'STD', 'adi', 'Standart', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- A deposit department (extra department code): a deposit is taken for one, and its editor reads it back when it opens.
+CALL pg_temp.ekle('extradepkod', jsonb_build_object(
+    'id', 3200, 'kodu', 'DEP', 'adi', 'Depozito', 'dovizid', 3000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
