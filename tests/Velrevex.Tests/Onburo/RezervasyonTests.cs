@@ -28,6 +28,7 @@ namespace Velrevex.Tests.Onburo
         {
             var mesajlar = new TanimFormTests.KayitliMesajlar();
             var oncekiMesajlar = GenelStaticler.UserMessages;
+            var oncekiBaglam = System.Threading.SynchronizationContext.Current;
             GenelStaticler.UserMessages = mesajlar;
             OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
             string voucher = "V" + DateTime.Now.Ticks % 100000000;
@@ -54,12 +55,19 @@ namespace Velrevex.Tests.Onburo
 
                 form.OnKaydet(new VelrevexSimpleButton(), EventArgs.Empty);
                 Assert.True(form.RezIslemTamamlandimi);
+                // The saved reservation reaches RAM by its change notice, whose handlers call into the open forms on this thread.
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Rez>(r => r.Voucher == voucher).Any(); }));
             }
             finally
             {
                 GenelStaticler.UserMessages = oncekiMesajlar;
+                // Closed as a user closes them (the saved one closes itself, the save opens a new one): a closed form leaves the data updates.
+                foreach (var f in Application.OpenForms.OfType<OzelForm>().ToList()) f.Close();
+                Application.DoEvents();
                 foreach (var f in Application.OpenForms.OfType<OzelForm>().ToList()) f.Dispose();
                 form.Dispose();
+                // The forms installed WinForms' context on this thread; later tests wait without pumping its messages.
+                System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
             }
 
             Assert.Contains("İşlem Başarılı", mesajlar.Mesajlar);

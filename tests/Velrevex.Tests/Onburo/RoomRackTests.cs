@@ -38,7 +38,7 @@ namespace Velrevex.Tests.Onburo
             Veritabani.BaskaBaglantidan("insert into odatemiz (temiz, kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) values (@p0, @p1, 'Kirli oda', false, 1, now(), false)", (int)TipOdaTemiz.Kirli, kodu);
             Veritabani.BaskaBaglantidan("insert into oda (kapasite, odatemizid, hayali, kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) " +
                                         "select 2, id, false, @p0, 'Test odası', false, 1, now(), false from odatemiz where kodu = @p0", kodu);
-            Assert.True(Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<Oda>(o => o.Kodu == kodu).Any()));
+            Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Oda>(o => o.Kodu == kodu).Any(); }));
 
             var onceki = SynchronizationContext.Current;
             var kuyruk = new Kuyruk();
