@@ -64,12 +64,6 @@ namespace Velrevex.Admin
             base.OnKaydet(sender, e);
         }
 
-        /// <summary>The read company is the model DataSourceAt binds (as the other definition forms do).</summary>
-        public override void BasedenView()
-        {
-            ViewModel = AnaModel;
-        }
-
         #endregion
 
         #region InitializeComponent
