@@ -196,8 +196,10 @@ namespace Velrevex.Interface
         /// <summary>
         /// One entry per action interface of this assembly (those that extend IRenvivelIslem),
         /// numbered in name order so the ids stay the same from run to run (rights rows keep
-        /// them). Form actions (IFormIslem, IFormIslemDar) get edit-form buttons, the others list
-        /// buttons; the caption and image name are the interface name without its leading I.
+        /// them). Form actions (IFormIslem, IFormIslemDar) and IEdit, whose edit-form button is the
+        /// save button, get edit-form entries (their buttons and actions are set by the desktop's
+        /// FuncButon), the others list entries; the caption and image name are the interface name
+        /// without its leading I.
         /// </summary>
         static Dictionary<Type, InterfaceBilgiBase> InterfaceListeAdiOlustur()
         {
@@ -208,7 +210,7 @@ namespace Velrevex.Interface
             int sira = 1;
             foreach (var t in tipler)
             {
-                bool form = typeof(IFormIslem).IsAssignableFrom(t) || typeof(IFormIslemDar).IsAssignableFrom(t);
+                bool form = typeof(IFormIslem).IsAssignableFrom(t) || typeof(IFormIslemDar).IsAssignableFrom(t) || t == typeof(IEdit);
                 InterfaceBilgiBase bilgi = form ? (InterfaceBilgiBase)new InterfaceBilgileri() : new InterfaceListeBilgileri();
                 string ad = t.Name.Substring(1);
                 bilgi.Id = sira;

@@ -390,11 +390,21 @@ namespace DevExpress.XtraEditors
             ShowDropDownControl?.Invoke(this, EventArgs.Empty);
             if (DropDownControl is DevExpress.XtraBars.PopupMenu pm) pm.ShowPopup(PointToScreen(new Point(0, Height)));
             else if (DropDownControl is ContextMenuStrip cms) cms.Show(this, new Point(0, Height));
+            else if (DropDownControl is DevExpress.Utils.Menu.DXPopupMenu dm) dm.ShowPopup(this, new Point(0, Height));
         }
+        /// <summary>A click on the arrow part (the right 16 pixels, marked by a small triangle) of a split button opens its menu instead.</summary>
+        bool OkaBasildi => !ActAsDropDown && DropDownControl != null && DropDownArrowStyle != DropDownArrowStyle.Hide && PointToClient(MousePosition).X >= Width - 16;
         protected override void OnClick(EventArgs e)
         {
+            if (OkaBasildi) { PerformArrowClick(); return; }
             base.OnClick(e);
-            if (ActAsDropDown || DropDownArrowStyle == DropDownArrowStyle.Default && DropDownControl != null && ActAsDropDown) ShowDropDown();
+            if (ActAsDropDown) ShowDropDown();
+        }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (DropDownControl != null && DropDownArrowStyle != DropDownArrowStyle.Hide)
+                e.Graphics.FillPolygon(SystemBrushes.ControlText, new[] { new Point(Width - 13, Height / 2 - 2), new Point(Width - 5, Height / 2 - 2), new Point(Width - 9, Height / 2 + 2) });
         }
         public void PerformArrowClick() { ArrowButtonClick?.Invoke(this, EventArgs.Empty); ShowDropDown(); }
     }

@@ -87,7 +87,6 @@ namespace Velrevex.Tests.Interface
         {
             var cin = GenelStaticler.GetInterfaceListeAdi(typeof(ICin));
             Assert.IsType<InterfaceBilgileri>(cin);
-            Assert.Equal("Cin", cin.ButonAdi);
             var idler = GenelStaticler.InterfaceListeAdi.Values.Select(v => v.Id).ToList();
             Assert.Equal(idler.Count, idler.Distinct().Count());
             Assert.True(GenelStaticler.InterfaceListeAdi[typeof(IEdit)].Id < GenelStaticler.InterfaceListeAdi[typeof(IKaydet)].Id);

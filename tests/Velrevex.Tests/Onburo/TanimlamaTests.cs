@@ -19,10 +19,10 @@ namespace Velrevex.Tests.Onburo
     {
         /// <summary>
         /// Row 1203 opens the operators' list; its add button opens OperatorTanim on a new operator,
-        /// whose editors are bound through the layout's source (DataSourceAt), and saving stores it.
+        /// whose editors are bound through the layout's source (DataSourceAt), and its save button stores it.
         /// </summary>
         [Fact]
-        public void OperatorListesi_EkleIleAcilanEditorYeniOperatoruKaydeder()
+        public void OperatorListesi_EkleIleAcilanEditorunKaydetButonuYeniOperatoruKaydeder()
         {
             var oncekiMesajlar = GenelStaticler.UserMessages;
             GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
@@ -46,7 +46,8 @@ namespace Velrevex.Tests.Onburo
                     koduEdit.EditValue = kodu;
                     adiEdit.EditValue = "Test Operatörü";
                     Assert.True(editor.ValidateChildren());
-                    editor.OnKaydet(null, EventArgs.Empty);
+                    // The model's IEdit gives the editor its save button, which saves through OnKaydet.
+                    Alt(editor.funcButon1).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet").PerformClick();
                     Assert.True(editor.IsDisposed);
                     liste.Close();
                 }

@@ -44,6 +44,78 @@ namespace Velrevex.Base.Components.UserContol
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// The edit-form entries of GenelStaticler.InterfaceListeAdi: the form's own save (IEdit) and
+        /// close (IKapat) are buttons, the model's other actions items of the "İşlemler" dropdown.
+        /// Each runs the form's handler for it and is offered while the form's check allows it.
+        /// </summary>
+        static FuncButon()
+        {
+            FormButonu<IEdit>("Kaydet", f => f.OnKaydet, f => f.KayitYapilabilrmi, ButonTip.Tarayici).AlternateButtonAdi = "Tamam";
+            FormButonu<IKapat>("Kapat", f => f.OnKapat, f => f.Kapatabilirmiyim, ButonTip.Tarayici);
+            FormButonu<IBakimOlustur>("Bakım Oluştur", f => f.OnBakimOlusturAc, f => f.OnBakimOlusturAcIzin);
+            FormButonu<IBilbordAc>("Bilbord", f => f.OnBilbordAc, f => f.OnBilbordAcIzin);
+            FormButonu<IBlokajIptal>("Blokaj İptal", f => f.OnBlokajIptalAc, f => f.OnBlokajIptalAcIzin);
+            FormButonu<IBlokajKilit>("Blokaj Kilit", f => f.OnBlokajKilit, f => f.OnBlokajKilitIzin);
+            FormButonu<ICin>("Check In", f => f.OnCin, f => f.CinYapabilirmi);
+            FormButonu<ICinIptal>("Check In İptal", f => f.OnCinIptal, f => f.CinIptalYapabilirmi);
+            FormButonu<ICogalt>("Çoğalt", f => f.OnCogalt, f => f.OnCogaltIzin);
+            FormButonu<ICout>("Check Out", f => f.OnCout, f => f.CoutYapabilirmi);
+            FormButonu<ICoutIptal>("Check Out İptal", f => f.OnCoutIptal, f => f.CoutIptalYapabilirmi);
+            FormButonu<IDokumanYazdir>("Yazdır", f => f.OnDokumanYazdirAc, f => f.OnDokumanYazdirAcIzin);
+            FormButonu<IDysOperasyon>("Dokümanlar", f => f.DysOperasyon, f => f.DysOperasyonIzin);
+            FormButonu<IErkenCout>("Erken Check Out", f => f.OnErkenCout, f => f.OnErkenCoutIzin);
+            FormButonu<IExtention>("Uzatma", f => f.OnUzatmaYap, f => f.OnUzatmaYapabilirmi);
+            FormButonu<IExtraFolioAc>("Extra Folio", f => f.OnExtraFolioAc, f => f.OnExtraFolioAcYapabilirmi);
+            FormButonu<IExtraHrkGir>("Extra Hareket", f => f.OnExtraHrk, f => f.OnExtraHrkIzin);
+            FormButonu<IFaturaGoruntule>("Fatura Görüntüle", f => f.OnFaturaGoruntule, f => f.OnFaturaGoruntuleIzin);
+            FormButonu<IFaturaIptal>("Fatura İptal", f => f.OnFaturaIptal, f => f.OnFaturaIptalIzin);
+            FormButonu<IFaturaKullanimAc>("Fatura Kullanıma Aç", f => f.OnFaturaKullanimAc, f => f.OnFaturaKullanimAcIzin);
+            FormButonu<IFiyatHesapla>("Fiyat Hesapla", f => f.OnFiyatHesapla, f => f.OnFiyatHesaplaIzin);
+            FormButonu<IFiyatPlanlama>("Fiyat Planlama", f => f.OnFiyatPlanlama, f => f.OnFiyatPlanlamaIzin);
+            FormButonu<IFolioAcikHesap>("Açık Hesap", f => f.OnFolioAcikHesap, f => f.OnFolioAcikHesapIzin);
+            FormButonu<IFolioGit>("Folio", f => f.OnFolioAc, f => f.OnFolioAcIzin);
+            FormButonu<IFolioHesapKapat>("Hesap Kapat", f => f.OnFolioHesapKapat, f => f.OnFolioHesapKapatIzin);
+            FormButonu<IFolioKapat>("Folio Kapat", f => f.OnFolioKapat, f => f.OnFolioKapatIzin);
+            FormButonu<IFolioRouteYap>("Folio Route", f => f.OnFolioRouteYap, f => f.OnFolioRouteYapIzin);
+            FormButonu<IGecelemeAc>("Geceleme", f => f.OnGeceleme, null);
+            FormButonu<IHesayrAc>("Hesap Ayrıntı", f => f.OnHesayr, null);
+            FormButonu<IHesSorgula>("HES Sorgula", f => f.HesSorgula, f => f.HesSorgulaIzin);
+            FormButonu<IIptal>("İptal", f => f.OnIptal, f => f.IptalYapabilirmi);
+            FormButonu<IIslemLog>("İşlem Log", f => f.OnIslemLogGor, null);
+            FormButonu<IKaynakFolio>("Kaynak Folio", f => f.IKaynakFolio, f => f.IKaynakFolioIzin);
+            FormButonu<IKontenjanAc>("Kontenjan", f => f.OnKontenjanAc, f => f.OnKontenjanAcIzin);
+            FormButonu<IKopyala>("Kopyala", f => f.OnKopyala, f => f.OnKopyalaIzin);
+            FormButonu<IKvkkSoru>("KVKK", f => f.OnKvkkSoru, f => f.OnKvkkSoruIzin);
+            FormButonu<ILogGor>("Log", f => f.OnLogGor, f => f.LogGorebilirmiyim);
+            FormButonu<INotluModel>("Notlar", f => f.OnNotluModel, null);
+            FormButonu<IOnlineRezBilgi>("Online Rez. Bilgi", f => f.OnOnlineRezBilgi, f => f.OnOnlineRezBilgiIzin);
+            FormButonu<IOtelDefaultuAta>("Otel Varsayılanı Yap", f => f.OnOtelDefaultOlarakAta, null);
+            FormButonu<IPosKartTanim>("Pos Kart", f => f.OnPosKartTanim, f => f.PosKartTanimlayabilirmi);
+            FormButonu<IPreCin>("Ön Check In", f => f.OnPreCin, f => f.OnPreCinIzin);
+            FormButonu<IRezDetayBilgi>("Detay Bilgi", f => f.OnRezDetayBilgi, f => f.OnRezDetayBilgiIzin);
+            FormButonu<IRezExtraIndirim>("Extra İndirim", f => f.IRezExtraIndirim, f => f.RezExtraIndirimIzin);
+            FormButonu<IRoomChange>("Oda Değişim", f => f.OnDegisimYap, f => f.OnDegisimYapabilirmi);
+            FormButonu<IShareCoz>("Share Çöz", f => f.OnShareCoz, f => f.OnShareCozIzin);
+            FormButonu<IShareEt>("Share Et", f => f.OnShareEt, f => f.OnShareEtIzin);
+            FormButonu<IShareEt2>("Share Et 2", f => f.OnShareEt2, f => f.OnShareEt2Izin);
+            FormButonu<ISil>("Sil", f => f.OnSil, f => f.SilYapabilirmi);
+            FormButonu<ISilRezGeriAl>("Silineni Geri Al", f => f.OnSilRezGeriAl, f => f.SilRezGeriAlYapabilirmi);
+            FormButonu<IUzakKopyala>("Uzak Kopyala", f => f.OnUzakKopyalaBilgi, f => f.OnUzakKopyalaBilgiIzin);
+            FormButonu<IVarsayilanKaydet>("Varsayılan", f => f.OnVarsayilanAc, f => f.OnVarsayilanAcIzin);
+        }
+
+        static InterfaceBilgileri FormButonu<T>(string ad, Func<BaseTanimForm, Action<object, EventArgs>> action, Func<BaseTanimForm, Func<bool>> izin, ButonTip tip = ButonTip.Iptal)
+        {
+            var bilgi = (InterfaceBilgileri)GenelStaticler.InterfaceListeAdi[typeof(T)];
+            bilgi.ButonAdi = ad;
+            bilgi.ButonTip = tip;
+            bilgi.ButonYerlesim = ButonYerlesim.Duzenle;
+            bilgi.ButonAction = f => action((BaseTanimForm)f);
+            if (izin != null) bilgi.ButonActionIzin = f => izin((BaseTanimForm)f);
+            return bilgi;
+        }
         public bool hatavar
         {
             get { return _hatavar; }
