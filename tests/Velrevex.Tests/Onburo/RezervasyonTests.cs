@@ -53,7 +53,8 @@ namespace Velrevex.Tests.Onburo
                 Assert.True(form.ValidateChildren());
                 Assert.Equal(2, ((Rez)form.AnaModel).KalisGun);
 
-                form.OnKaydet(new VelrevexSimpleButton(), EventArgs.Empty);
+                // The form's save button (the reservation's IEdit), as a user saves.
+                form.funcButon1.Buttonlar.OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet").PerformClick();
                 Assert.True(form.RezIslemTamamlandimi);
                 // The saved reservation reaches RAM by its change notice, whose handlers call into the open forms on this thread.
                 Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Rez>(r => r.Voucher == voucher).Any(); }));
