@@ -113,7 +113,9 @@ namespace DevExpress.XtraLayout
         public bool AllowHotTrack { get; set; } = true;
         public bool AllowHtmlStringInCaption { get; set; }
         public bool ShowInCustomizationForm { get; set; } = true;
-        public bool Enabled { get; set; } = true;
+        /// <summary>An item's control is enabled with the item.</summary>
+        public bool Enabled { get => enabled; set { enabled = value; if (this is LayoutControlItem li && li.Control != null) li.Control.Enabled = value; } }
+        private bool enabled = true;
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceItemCaptionDisabled { get; } = new AppearanceObject();
         public BaseLayoutItemOptionsToolTip OptionsToolTip { get; } = new BaseLayoutItemOptionsToolTip();
