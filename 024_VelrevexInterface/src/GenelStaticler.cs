@@ -223,7 +223,41 @@ namespace Velrevex.Interface
                 liste.Add(t, bilgi);
                 sira++;
             }
+            ListeButonlariEkle(liste, sira);
             return liste;
+        }
+        /// <summary>
+        /// The list toolbar's entries (RapButon), numbered after the action interfaces: each runs
+        /// its handler on the list form's RenvivelGridExportService. The reference and company
+        /// filters are lookups (SecimliKutucuk); RapButon tells the company one by its "Şirket".
+        /// </summary>
+        static void ListeButonlariEkle(Dictionary<Type, InterfaceBilgiBase> liste, int sira)
+        {
+            var butonlar = new Dictionary<Type, Func<IRenvivelListForm, Action<object, EventArgs>>>
+            {
+                { typeof(IEditYap), f => f.RenvivelGridExportService.OnEdit },
+                { typeof(IUpdateKaydet), f => f.RenvivelGridExportService.OnUpdateKaydet },
+                { typeof(IExcelAt), f => f.RenvivelGridExportService.OnExcel },
+                { typeof(IExcelAt2), f => f.RenvivelGridExportService.OnExcel2 },
+                { typeof(IPdfAt), f => f.RenvivelGridExportService.OnPdf },
+                { typeof(IRtfAt), f => f.RenvivelGridExportService.OnRtf },
+                { typeof(IOnizleme), f => f.RenvivelGridExportService.OnOnizleme },
+                { typeof(IPreviewAt), f => f.RenvivelGridExportService.OnPreview },
+                { typeof(IKolonKaydet), f => f.RenvivelGridExportService.OnKolonKaydet },
+                { typeof(IReferansGoruntule), f => f.RenvivelGridExportService.OnReferansGoruntule },
+                { typeof(ISirketGoruntule), f => f.RenvivelGridExportService.OnSirketGoruntule },
+            };
+            foreach (var b in butonlar)
+            {
+                bool kutucuk = b.Key == typeof(IReferansGoruntule) || b.Key == typeof(ISirketGoruntule);
+                string ad = b.Key == typeof(ISirketGoruntule) ? "Şirket" : b.Key.Name.Substring(1);
+                liste.Add(b.Key, new InterfaceListeBilgileri
+                {
+                    Id = sira, ButonSira = sira, IslemAdi = ad, ButonAdi = ad, ButonHint = ad, ButonResim = ad, ButonResimBuyuk = ad,
+                    ButonTip = kutucuk ? ButonTip.SecimliKutucuk : ButonTip.Tek, ButonYerlesim = ButonYerlesim.Bar, ButonAction = b.Value
+                });
+                sira++;
+            }
         }
         public static InterfaceBilgiBase GetInterfaceListeAdi(Type t)
         {

@@ -23,5 +23,9 @@ namespace Velrevex.Interface
         bool Secmeli { get; set; }
         object ListeDonus { get; set; }
         DialogResultRenvivel ShowDialogRenvivel();
+        /// <summary>
+        /// Builds the form's button bar and runs its buttons' actions.
+        /// </summary>
+        IRenvivelGridExportService RenvivelGridExportService { get; set; }
     }
 }

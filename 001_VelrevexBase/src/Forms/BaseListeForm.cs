@@ -47,7 +47,8 @@ namespace Velrevex.Base.Forms
             {
 
                 _UpdateEdilirViewModelLink = value;
-                gcListe.Glink = new LinkIlist { DataSource = _UpdateEdilirViewModelLink, VeriTip = LinkVeriTipi.ListeAction };
+                // Raporting: the bar's save (RenvivelGridExportService.OnUpdateKaydet) saves such a link.
+                gcListe.Glink = new LinkIlist { DataSource = _UpdateEdilirViewModelLink, VeriTip = LinkVeriTipi.Raporting };
 
             }
         }
@@ -92,7 +93,7 @@ namespace Velrevex.Base.Forms
                 EklenecekTip = _updatePredicate.GetTip();
                 EklenecekEditor = _updatePredicate.YeniEditor;
 
-                gcListe.Glink = new LinkIlist { DataSource = _updatePredicate, defaultislem = new DIsl(typeof(IEdit), _updatePredicate.GetTip()), mergefield = MergeField, VeriTip = LinkVeriTipi.ListeAction };
+                gcListe.Glink = new LinkIlist { DataSource = _updatePredicate, defaultislem = new DIsl(typeof(IEdit), _updatePredicate.GetTip()), mergefield = MergeField, VeriTip = LinkVeriTipi.Raporting };
                 // When the grid has a "<TypeName>.Silinmis" column, rows where it is true are
                 // filtered out. For type Cari, the column is "Cari.Silinmis".
                 if (gcListe.gvListe.Columns[EklenecekTip.Name + ".Silinmis"] != null)
@@ -229,6 +230,7 @@ namespace Velrevex.Base.Forms
         {
             Init("");
             gcListe.ParentForm = this;
+            UpdateEdilirViewModelLink = UpdateLink;
         }
         /// <summary>
         /// Accepts "Type" or "Type@Field=Value". For example, "Cari@Kod=100" gives vt "Cari",

@@ -123,6 +123,50 @@ namespace Velrevex.Tests.Desktop
             }
         }
 
+        /// <summary>
+        /// An editable list (FrmParametre's yearly accounting companies: BaseListeForm over
+        /// YillikParam's IUpdateEdilirViewModelLink): a cell changed in the grid is saved by the bar's
+        /// UpdateKaydet button (the registry's IUpdateKaydet entry).
+        /// </summary>
+        [Fact]
+        public void DuzenlenebilirListe_BarinKaydetButonuDegisikligiKaydeder()
+        {
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = mesajlar;
+            int yil = 2000 + (int)(DateTime.Now.Ticks % 900);
+            Veritabani.BaskaBaglantidan("insert into yillikparam (paramtipi, yil, parametre1, guncellemetarihi, silinmis) values (1, @p0, 'ESKI', now(), false)", yil);
+            try
+            {
+                using (var anaForm = new Form { IsMdiContainer = true })
+                {
+                    anaForm.Show();
+                    var link = new YillikParam().GetList<YillikParam, YillikParam>(s => s.Silinmis == false).GetAwaiter().GetResult();
+                    var liste = new BaseListeForm(link) { MdiParent = anaForm };
+                    liste.Show();
+                    Application.DoEvents();
+                    var gv = liste.gcListe.gvListe;
+                    gv.SetRowCellValue(Enumerable.Range(0, gv.RowCount).Single(h => (gv.GetRow(h) as YillikParam)?.Yil == yil), "parametre1", "YENI");
+
+                    AltKontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "UpdateKaydet").PerformClick();
+
+                    Assert.Contains(" Kayıtlar KAydedildi", mesajlar.Mesajlar);
+                    using (var con = new Npgsql.NpgsqlConnection(Veritabani.TestDb))
+                    using (var cmd = new Npgsql.NpgsqlCommand("select parametre1 from yillikparam where yil = @yil", con))
+                    {
+                        con.Open();
+                        cmd.Parameters.AddWithValue("yil", yil);
+                        Assert.Equal("YENI", cmd.ExecuteScalar());
+                    }
+                    liste.Close();
+                }
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+            }
+        }
+
         /// <summary>Waits (up to 10 s, the forms' messages handled) until kosul holds.</summary>
         static bool Bekle(Func<bool> kosul)
         {
