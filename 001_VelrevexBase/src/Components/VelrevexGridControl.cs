@@ -320,10 +320,15 @@ namespace Velrevex.Base.Components
             reg?.GHandler?.OnListeDoubleClick(gvListe, EventArgs.Empty);
         }
 
-        /// <summary>Shows only the rows of one reference (0: all).</summary>
+        /// <summary>
+        /// Shows only the rows of one reference (0: all): the reference column of a table
+        /// (onbreferans_id), else, on a list of models, a hidden one on their OnbReferansId (their
+        /// lists show no ids).
+        /// </summary>
         public void ReferansGoruntule(int deger)
         {
-            var kolon = gvListe.Columns.FirstOrDefault(c => c.FieldName.EndsWith("OnbReferansId"));
+            var kolon = gvListe.Columns.FirstOrDefault(c => c.FieldName.Replace("_", "").EndsWith("OnbReferansId", StringComparison.OrdinalIgnoreCase));
+            if (kolon == null && DataSourceTip == DataSourceEnum.View && VelrevexDataTip.GetProperty("OnbReferansId") != null) kolon = gvListe.Columns.AddField("OnbReferansId");
             if (kolon == null) return;
             kolon.FilterInfo = deger > 0
                 ? new DevExpress.XtraGrid.Columns.ColumnFilterInfo("[" + kolon.FieldName + "] = " + deger)

@@ -176,7 +176,9 @@ namespace DevExpress.XtraGrid.Columns
         public DefaultBoolean AllowSummaryMenu { get; set; }
         public UnboundColumnType UnboundType { get; set; }
         public string UnboundExpression { get; set; } = "";
-        public ColumnFilterInfo FilterInfo { get; set; } = new ColumnFilterInfo();
+        private ColumnFilterInfo filterInfo = new ColumnFilterInfo();
+        /// <summary>The column's filter; setting it filters the view's rows again.</summary>
+        public ColumnFilterInfo FilterInfo { get => filterInfo; set { filterInfo = value ?? new ColumnFilterInfo(); ViewInternal?.RefreshData(); } }
         public ColumnFilterMode FilterMode { get; set; }
         public GridColumnSummaryItem SummaryItem { get { if (summaryItem == null) summaryItem = new GridColumnSummaryItem { Column = this }; return summaryItem; } }
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
