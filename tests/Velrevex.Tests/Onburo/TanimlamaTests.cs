@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Npgsql;
 using Velrevex.Base.Components;
+using Velrevex.Base.Components.UserContol;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Context;
 using Velrevex.Data.Model.Ortak;
@@ -63,6 +64,50 @@ namespace Velrevex.Tests.Onburo
                 cmd.Parameters.AddWithValue("kodu", kodu);
                 Assert.Equal("Test Operatörü", cmd.ExecuteScalar());
             }
+        }
+
+        /// <summary>
+        /// With planning mode on (PlanlamaModu), row 1201's room list gets the bar's reference filter
+        /// (the registry's IReferansGoruntule); picking a property leaves only its rooms.
+        /// </summary>
+        [Fact]
+        public void OdaListesi_ReferansSecilinceYalnizOnunOdalariKalir()
+        {
+            string kodu = "RF" + DateTime.Now.Ticks % 100000000;
+            Veritabani.BaskaBaglantidan("insert into oda (kapasite, kodu, onbreferansid, pasif, sirketid, guncellemetarihi, silinmis) values (2, @p0, 3200, false, 1, now(), false), (2, @p1, null, false, 1, now(), false)", kodu, kodu + "X");
+            Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Onburo.Oda>(o => o.Kodu.StartsWith(kodu)).Count() == 2; }));
+            PlanlamaModu("true");
+            try
+            {
+                using (var anaForm = new Form { IsMdiContainer = true })
+                {
+                    anaForm.Show();
+                    var satir = VelrevexDbManager.Instance.GetRepository<AnaMenu>().GetAll(c => c.Id == 1201).Single();
+                    var liste = (BaseListeForm)Activator.CreateInstance(typeof(BaseListeForm), satir.Parametre.Split(','));
+                    liste.MdiParent = anaForm;
+                    liste.Show();
+                    Application.DoEvents();
+                    var gv = liste.gcListe.gvListe;
+                    Func<Velrevex.Data.Model.Onburo.Oda[]> odalar = () => Enumerable.Range(0, gv.RowCount).Select(h => (Velrevex.Data.Model.Onburo.Oda)gv.GetRow(h)).ToArray();
+                    Assert.Contains(odalar(), o => o.Kodu == kodu + "X");
+
+                    Alt(liste).OfType<RapButon>().Single().lkp.EditValue = 3200;
+
+                    Assert.Contains(odalar(), o => o.Kodu == kodu);
+                    Assert.All(odalar(), o => Assert.Equal(3200, o.OnbReferansId));
+                    liste.Close();
+                }
+            }
+            finally
+            {
+                PlanlamaModu("false");
+            }
+        }
+
+        static void PlanlamaModu(string deger)
+        {
+            Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 563", deger);
+            Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<OnbParam>(p => p.Parametre == OnbParamTip.PlanlamaModu).Single().Deger == deger; }));
         }
 
         static System.Collections.Generic.IEnumerable<Control> Alt(Control c) =>
