@@ -53,6 +53,19 @@ namespace Velrevex.Base.Components
             GrafikController = new List<IRenvivelGrafikControl>();
             GrafikAlanlar = new List<IGrafikAlan>();
             MouseClick += OnGridControlMouseClick;
+            gvListe.CellValueChanged += OnUpdateSatirDegisti;
+        }
+
+        /// <summary>
+        /// A changed row of an editable link is marked changed, or failed when its model's check
+        /// fails (UpdateSatirlar): the bar's save prepares the changed ones and refuses failed ones.
+        /// </summary>
+        void OnUpdateSatirDegisti(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            var model = DataSourceTip == DataSourceEnum.ViewModel ? (gvListe.GetRow(e.RowHandle) as IViewModel)?.GetAnaModel() as BaseModel : null;
+            if (model == null) return;
+            model.ModelValidate("");
+            UpdateSatirlar[model] = model.HataVar() ? satirdurumlari.EskiHatali : satirdurumlari.EskiDegismis;
         }
 
         /// <summary>A right click opens the grid's menu of row actions.</summary>

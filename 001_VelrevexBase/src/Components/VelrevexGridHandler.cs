@@ -155,6 +155,7 @@ namespace Velrevex.Base.Components
                     DataUpdateCondition(15000);
                     break;
                 case DataSourceEnum.DefaultView:
+                case DataSourceEnum.ViewModel: // an editable link's rows (VelrevexGridControl.Glink)
                     OnGenerateColumnsUpdate();
                     break;
                 case DataSourceEnum.View:

@@ -125,8 +125,8 @@ namespace Velrevex.Tests.Desktop
 
         /// <summary>
         /// An editable list (FrmParametre's yearly accounting companies: BaseListeForm over
-        /// YillikParam's IUpdateEdilirViewModelLink): a cell changed in the grid is saved by the bar's
-        /// UpdateKaydet button (the registry's IUpdateKaydet entry).
+        /// YillikParam's IUpdateEdilirViewModelLink): a cell changed in its editable column is saved
+        /// by the bar's UpdateKaydet button (the registry's IUpdateKaydet entry).
         /// </summary>
         [Fact]
         public void DuzenlenebilirListe_BarinKaydetButonuDegisikligiKaydeder()
@@ -146,7 +146,7 @@ namespace Velrevex.Tests.Desktop
                     liste.Show();
                     Application.DoEvents();
                     var gv = liste.gcListe.gvListe;
-                    gv.SetRowCellValue(Enumerable.Range(0, gv.RowCount).Single(h => (gv.GetRow(h) as YillikParam)?.Yil == yil), "parametre1", "YENI");
+                    gv.SetRowCellValue(Enumerable.Range(0, gv.RowCount).Single(h => (gv.GetRow(h) as YillikParam)?.Yil == yil), gv.Columns["parametre1"], "YENI");
 
                     AltKontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "UpdateKaydet").PerformClick();
 
