@@ -93,7 +93,7 @@ namespace Velrevex.Base.Forms
                 EklenecekTip = _updatePredicate.GetTip();
                 EklenecekEditor = _updatePredicate.YeniEditor;
 
-                gcListe.Glink = new LinkIlist { DataSource = _updatePredicate, defaultislem = new DIsl(typeof(IEdit), _updatePredicate.GetTip()), mergefield = MergeField, VeriTip = LinkVeriTipi.Raporting };
+                gcListe.Glink = new LinkIlist { DataSource = _updatePredicate, defaultislem = new DIsl(typeof(IEdit), _updatePredicate.GetTip()), mergefield = MergeField, VeriTip = LinkVeriTipi.ListeAction };
                 // When the grid has a "<TypeName>.Silinmis" column, rows where it is true are
                 // filtered out. For type Cari, the column is "Cari.Silinmis".
                 if (gcListe.gvListe.Columns[EklenecekTip.Name + ".Silinmis"] != null)
