@@ -53,6 +53,19 @@ namespace Velrevex.Base.Components
             GrafikController = new List<IRenvivelGrafikControl>();
             GrafikAlanlar = new List<IGrafikAlan>();
             MouseClick += OnGridControlMouseClick;
+            gvListe.CellValueChanged += OnUpdateSatirDegisti;
+        }
+
+        /// <summary>
+        /// A changed row of an editable link is marked changed, or failed when its model's check
+        /// fails (UpdateSatirlar): the bar's save prepares the changed ones and refuses failed ones.
+        /// </summary>
+        void OnUpdateSatirDegisti(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            var model = DataSourceTip == DataSourceEnum.ViewModel ? (gvListe.GetRow(e.RowHandle) as IViewModel)?.GetAnaModel() as BaseModel : null;
+            if (model == null) return;
+            model.ModelValidate("");
+            UpdateSatirlar[model] = model.HataVar() ? satirdurumlari.EskiHatali : satirdurumlari.EskiDegismis;
         }
 
         /// <summary>A right click opens the grid's menu of row actions.</summary>
@@ -320,10 +333,15 @@ namespace Velrevex.Base.Components
             reg?.GHandler?.OnListeDoubleClick(gvListe, EventArgs.Empty);
         }
 
-        /// <summary>Shows only the rows of one reference (0: all).</summary>
+        /// <summary>
+        /// Shows only the rows of one reference (0: all): the reference column of a table
+        /// (onbreferans_id), else, on a list of models, a hidden one on their OnbReferansId (their
+        /// lists show no ids).
+        /// </summary>
         public void ReferansGoruntule(int deger)
         {
-            var kolon = gvListe.Columns.FirstOrDefault(c => c.FieldName.EndsWith("OnbReferansId"));
+            var kolon = gvListe.Columns.FirstOrDefault(c => c.FieldName.Replace("_", "").EndsWith("OnbReferansId", StringComparison.OrdinalIgnoreCase));
+            if (kolon == null && DataSourceTip == DataSourceEnum.View && VelrevexDataTip.GetProperty("OnbReferansId") != null) kolon = gvListe.Columns.AddField("OnbReferansId");
             if (kolon == null) return;
             kolon.FilterInfo = deger > 0
                 ? new DevExpress.XtraGrid.Columns.ColumnFilterInfo("[" + kolon.FieldName + "] = " + deger)
