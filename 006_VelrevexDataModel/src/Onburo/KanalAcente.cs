@@ -17,8 +17,7 @@ namespace Velrevex.Data.Model.Onburo
         public virtual Acenta Acenta { get; set; }
         public string Kodu { get; set; }
         public string Adi { get; set; }
-        [NotMapped]
-        public List<KanalEsitleme> KanalEsitlemeler { get; set; } = new List<KanalEsitleme>();
+        public virtual List<KanalEsitleme> KanalEsitlemeler { get; set; } = new List<KanalEsitleme>();
         public bool Pasif { get; set; }
     }
 }

@@ -9,7 +9,8 @@ namespace Velrevex.Data.Model.Ortak
     public class Servisler : BaseModelData, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "ServisTanim" }; }
-        public ServisTipi? ServisTipi { get; set; }
+        /// <summary>A new service starts as a file export, as the service program reads a service with no type.</summary>
+        public ServisTipi? ServisTipi { get; set; } = Velrevex.Interface.ServisTipi.DosyaHazirla;
         public int? RaporId { get; set; }
         public virtual Rapor Rapor { get; set; }
         public ServisKategori Kategori { get; set; }
