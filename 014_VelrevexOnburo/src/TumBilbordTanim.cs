@@ -47,8 +47,13 @@ namespace Velrevex.Onburo
         public TumBilbordTanim(LinkIViewModel entity) {
             this.kaydetsiz = true;
             Load += TumBilbordTanim_Load;
-            var Acenta = (Acenta)entity.Model;
-
+            var Acenta = entity.Model as Acenta;
+            // A board opened from its own list (TumBilbord.IEditRun) comes by its id, with no
+            // agency: it is read with its TumBilbordEk and its boards' price positions.
+            if (Acenta == null)
+                baseentity = (TumBilbord)GenelStaticler.RenvivelData.CreateModel(entity.ViewType, entity, "TumBilbordEk", "Bilbordlar", "Bilbordlar.BilbordFiyatKonumlar");
+            else
+            {
             // Only the agency's TumBilbord reference is loaded here, with its TumBilbordEk; the
             // next statement reads Acenta.TumBilbord, so it assumes the agency already has a set
             // and would throw if none loaded.
@@ -66,6 +71,7 @@ namespace Velrevex.Onburo
                 .Include(x => x.BilbordFiyatKonumlar)
                 .Load();
             baseentity = ((Acenta)entity.Model).TumBilbord;
+            }
             this.TumBilbord = (Velrevex.Data.Model.Onburo.TumBilbord)baseentity;
             AnaModel = (Velrevex.Interface.IBaseModel)baseentity;
             this.InitializeComponent();

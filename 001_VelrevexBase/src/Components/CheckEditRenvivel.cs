@@ -35,9 +35,14 @@ namespace Velrevex.Base.Components
     }
 
     [UserRepositoryItem("RegisterCheckEditRenvivel")]
-    public class RepositoryItemCheckEditRenvivel : RepositoryItemCheckEdit
+    public class RepositoryItemCheckEditRenvivel : RepositoryItemCheckEdit, IRenvivelReprository
     {
         public const string CustomEditName = "CheckEditRenvivel";
+
+        /// <summary>A grid column's check box (VelrevexGridHandler): it has no list of its own to read.</summary>
+        public System.Windows.Forms.Control OwnerRenvivel { get; set; }
+        public bool bindli { get; set; }
+        public void BindData(string BindField, System.Windows.Forms.Binding BindingObject) { }
 
         static RepositoryItemCheckEditRenvivel()
         {

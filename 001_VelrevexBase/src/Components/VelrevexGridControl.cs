@@ -178,8 +178,27 @@ namespace Velrevex.Base.Components
         /// <summary>Row class of a GridTopluData grid; it lists its columns (GridDataColumns).</summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Type ListType { get; set; }
+        private object _gridTopluData;
+        /// <summary>
+        /// A list of rows that name their own columns (IGridTopluData, e.g. a board's Bilbordlar):
+        /// setting it shows the rows with the columns the row class lists (ListType).
+        /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public object GridTopluData { get; set; }
+        public object GridTopluData
+        {
+            get { return _gridTopluData; }
+            set
+            {
+                _gridTopluData = value;
+                if (value == null) return;
+                ListType = value.GetType().IsGenericType ? value.GetType().GetGenericArguments()[0] : ListType;
+                DataSourceTip = DataSourceEnum.GridTopluData;
+                gvListe.Columns.Clear();
+                DataSource = value;
+                ForceInitialize();
+                reg?.GHandler?.DisTipInit();
+            }
+        }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public object RSource { get; set; }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
