@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class Maid : BaseModelTanim
+    public class Maid : BaseModelTanim, IEdit, IEkle
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "MaidTanim" }; }
         public int? MaidSefId { get; set; }
         public virtual MaidSef MaidSef { get; set; }
     }

@@ -12,7 +12,7 @@ namespace Velrevex.Data.Model.Onburo
     /// </summary>
     [VelrevexTablo(TabloAdi = "Ulke", Ramde = true)]
     [Serializable]
-    public class Ulke : BaseModelTanim
+    public class Ulke : BaseModelTanim, IEdit, IEkle
     {
         /// <summary>
         /// The collections are created up front so a new country can be added to without null
