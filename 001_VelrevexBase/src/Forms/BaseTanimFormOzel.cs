@@ -65,8 +65,7 @@ namespace Velrevex.Base.Forms
             Type tip = GetEntityType();
             string[] incler = GetIncler();
             LinkIViewModel okunan = entity;
-            // A form that names no includes reads the model whole, with the related rows TamOku lists for its type.
-            OkumaTask = Task.Run(() => (IBaseModel)(incler == null ? GenelStaticler.RenvivelData.CreateModel(tip, okunan) : GenelStaticler.RenvivelData.CreateModel(tip, okunan, incler)));
+            OkumaTask = Task.Run(() => (IBaseModel)GenelStaticler.RenvivelData.CreateModel(tip, okunan, incler));
         }
 
         private async void BaseTanimFormOzel_Shown(object sender, EventArgs e)

@@ -305,11 +305,12 @@ namespace Velrevex.Data.Context
     public static class DbSetIncludeHelper
     {
         /// <summary>
-        /// TamOku's form set.Includela(query on the set, paths): the query with the paths included.
+        /// TamOku's form set.Includela(query on the set, paths): the query with the paths included
+        /// (none when a form names none: BaseTanimBosForm.Incler is null unless the form sets it).
         /// </summary>
         public static IQueryable<T> Includela<T>(this DbSet<T> set, IQueryable<T> sorgu, string[] incler) where T : EnBaseModel
         {
-            return sorgu.Includela(incler);
+            return incler == null ? sorgu : sorgu.Includela(incler);
         }
     }
 }
