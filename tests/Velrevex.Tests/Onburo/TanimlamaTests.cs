@@ -65,6 +65,129 @@ namespace Velrevex.Tests.Onburo
             }
         }
 
+        /// <summary>
+        /// Row 1188's list: a channel agency's row opens KanalAcenteTanimlama on that agency. Its read
+        /// includes the agency's mappings (KanalEsitlemeler), which must be the model's navigation.
+        /// </summary>
+        [Fact]
+        public void KanalAcenteListesi_SatirinDuzenlemesiOSatiriAcar()
+        {
+            int id = Ekle("insert into kanalacente (onbreferansid, kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) values (3200, 'KA', 'Kanal', false, 1, now(), false) returning id");
+            SatiriAc<Velrevex.Onburo.Tanimlamalar.KanalAcenteTanimlama>(1188, id, editor => Assert.Equal(id, ((EnBaseModel)editor.baseentity).Id));
+        }
+
+        /// <summary>
+        /// Row 1161's list: the seeded agency opens AcentaTanim on it. The editor reads its model after it
+        /// is shown, naming no includes.
+        /// </summary>
+        [Fact]
+        public void AcentaListesi_SatirinDuzenlemesiAcentayiOkur()
+        {
+            SatiriAc<Velrevex.Onburo.AcentaTanim>(1161, 3000, editor =>
+            {
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return editor.baseentity != null; }));
+                Assert.Equal(3000, ((EnBaseModel)editor.baseentity).Id);
+            });
+        }
+
+        /// <summary>
+        /// Row 1214's list: a board opens TumBilbordTanim on that board (no agency comes with it), and its
+        /// grid shows the board's rows (GridTopluData).
+        /// </summary>
+        [Fact]
+        public void TumBilbordListesi_SatirinDuzenlemesiBilbordunSatirlariniGosterir()
+        {
+            int id = Ekle("insert into tumbilbord (bilbordkaynak, tip, kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) values (0, 0, 'TB', 'Bilbord', false, 1, now(), false) returning id");
+            Ekle("insert into bilbord (tumbilbordid, singlekolon, forecastkonumid, sirketid, guncellemetarihi, silinmis) values (@p0, false, 3000, 1, now(), false) returning id", id);
+            Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Onburo.TumBilbord>(id) != null; }));
+            SatiriAc<Velrevex.Onburo.TumBilbordTanim>(1214, id, editor =>
+            {
+                Assert.Equal(id, editor.TumBilbord.Id);
+                Assert.Equal(1, ((VelrevexGridControl)editor.Controls.Find("BilbordlarVelrevexGridControl", true).Single()).gvListe.RowCount);
+            });
+        }
+
+        /// <summary>
+        /// Row 1210's list: Ekle opens ServisTanim on a new service, whose Load reads the service's type
+        /// (a new service is a file export, as the service program takes a service with none).
+        /// </summary>
+        [Fact]
+        public void ServisListesi_EkleIleAcilanYeniServisDosyaHazirlaTipindeAcilir()
+        {
+            var hatalar = new System.Collections.Generic.List<Exception>();
+            System.Threading.ThreadExceptionEventHandler yakala = (s, e) => hatalar.Add(e.Exception);
+            Application.ThreadException += yakala;
+            try
+            {
+                using (var anaForm = new Form { IsMdiContainer = true })
+                {
+                    anaForm.Show();
+                    var liste = ListeAc(1210, anaForm);
+                    Alt(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
+                    Application.DoEvents();
+                    var editor = Application.OpenForms.OfType<Velrevex.Onburo.ServisTanim>().Single();
+                    Assert.Empty(hatalar);
+                    Assert.Equal(ServisTipi.DosyaHazirla, ((DevExpress.XtraEditors.LookUpEdit)editor.Controls.Find("servistip", true).Single()).EditValue);
+                    editor.Dispose();
+                    liste.Close();
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= yakala;
+            }
+        }
+
+        /// <summary>The list of menu row id, opened in ana as BaseAnaForm opens it.</summary>
+        static BaseListeForm ListeAc(int id, Form ana)
+        {
+            var satir = VelrevexDbManager.Instance.GetRepository<AnaMenu>().GetAll(c => c.Id == id).Single();
+            var liste = (BaseListeForm)Activator.CreateInstance(typeof(BaseAnaForm).Assembly.GetTypes().First(x => x.Name == satir.Form), satir.Parametre.Split(','));
+            liste.MdiParent = ana;
+            liste.Show();
+            Application.DoEvents();
+            return liste;
+        }
+
+        /// <summary>
+        /// Opens row kayitId of menu row menuId's list with the row's edit action (IEditRun on its default
+        /// editor, as the list's first row action runs it) and checks the editor it opens.
+        /// </summary>
+        static void SatiriAc<T>(int menuId, int kayitId, Action<T> kontrol) where T : Form
+        {
+            using (var ana = new Form { IsMdiContainer = true })
+            {
+                ana.Show();
+                var liste = ListeAc(menuId, ana);
+                EnBaseModel satir = null;
+                Assert.True(Veritabani.Bekle(() =>
+                {
+                    Application.DoEvents();
+                    var gv = liste.gcListe.gvListe;
+                    for (int h = 0; h < gv.RowCount; h++)
+                        if ((gv.GetRow(h) as EnBaseModel)?.Id == kayitId) satir = (EnBaseModel)gv.GetRow(h);
+                    return satir != null;
+                }));
+                IRenvivelParam prm = new BasitParams();
+                ((IEdit)satir).IEditRun(ref prm, ((IEdit)satir).DefEditor());
+                Application.DoEvents();
+                var editor = Application.OpenForms.OfType<T>().Single();
+                try { kontrol(editor); }
+                finally { editor.Dispose(); liste.Close(); }
+            }
+        }
+
+        static int Ekle(string sql, params object[] degerler)
+        {
+            using (var db = new NpgsqlConnection(Veritabani.TestDb))
+            using (var cmd = new NpgsqlCommand(sql, db))
+            {
+                db.Open();
+                for (int i = 0; i < degerler.Length; i++) cmd.Parameters.AddWithValue("p" + i, degerler[i]);
+                return (int)cmd.ExecuteScalar();
+            }
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Alt(Control c) =>
             c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Alt(x)));
     }
