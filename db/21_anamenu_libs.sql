@@ -11,7 +11,8 @@
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2000, 'adi', 'Muhasebe', 'tip', 1, 'modul', 1, 'sirano', 20, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2010, 'adi', 'Muhasebe Tanımları', 'tip', 2, 'modul', 1, 'ustmenuid', 2000, 'sirano', 1, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2050, 'adi', 'FrmKurumsal', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 1, 'form', 'BaseListeForm', 'parametre', 'Kurumsal', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2051, 'adi', 'FrmKurumsalHesap', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 2, 'form', 'BaseListeForm', 'parametre', 'KurumsalHesap', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- KurumsalHesap (an account of a corporate customer) has no row: its editor FrmKurumsalHesap only
+-- hands its record back to FrmKurumsal's account grid (OnKaydet sets DialogResult), which saves it.
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2052, 'adi', 'FrmEFaturaSirketTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 3, 'form', 'BaseListeForm', 'parametre', 'EFaturaSirket', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2053, 'adi', 'EFaturaSubeTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 4, 'form', 'BaseListeForm', 'parametre', 'EFaturaSube', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2054, 'adi', 'FrmEFaturaBirimKodlari', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 5, 'form', 'BaseListeForm', 'parametre', 'EFaturaBirimKodlari', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));

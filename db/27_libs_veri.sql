@@ -8,8 +8,7 @@ CALL pg_temp.ekle('raporsql', jsonb_build_object('id', 3300, 'raporid', 3300, 'a
 
 -- One plain row of each definition list on the libraries' pages (db/21), so a list's row can be
 -- opened in its editor: an account and a corporate customer with its address and account link,
--- the e-invoice company and branch with their one-to-one parts, the Muhasebe and CRM definitions
--- (a health record belongs to a guest's stay, which the seed does not have: none here).
+-- the e-invoice company and branch with their one-to-one parts, the Muhasebe and CRM definitions.
 CALL pg_temp.ekle('hesap', jsonb_build_object('id', 3300, 'kodu', '120.01', 'adi', 'Alıcılar', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('adres', jsonb_build_object('id', 3300, 'adrestext', 'Merkez', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('kurumsal', jsonb_build_object('id', 3300, 'unvan', 'Örnek Ticaret', 'tcknvkn', '1234567890', 'vergidaire', 'Merkez', 'adresid', 3300, 'silinmis', false, 'guncellemetarihi', now()));
@@ -32,3 +31,12 @@ CALL pg_temp.ekle('bakimtipi', jsonb_build_object('id', 3300, 'kodu', 'HAFTALIK'
 CALL pg_temp.ekle('crmsemptom', jsonb_build_object('id', 3300, 'kodu', 'ATES', 'adi', 'Ateş', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('ankettema', jsonb_build_object('id', 3300, 'kodu', 'GENEL', 'adi', 'Genel Anket', 'isactive', true, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('cevap', jsonb_build_object('id', 3300, 'kodu', 'MEMNUNIYET', 'adi', 'Memnuniyet', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- A health record belongs to a guest's stay (FrmCrmSaglik picks a room, then a guest who stayed
+-- in it, and rebuilds a saved record's guest list from its reservation's nights): a past stay of
+-- one night in room 101 (db/24) with its guest, checked out (status 8), and a record on it.
+CALL pg_temp.ekle('musteri', jsonb_build_object('id', 3300, 'ad', 'Ayşe', 'soyadi', 'Yılmaz', 'adsoyad', 'Ayşe Yılmaz', 'profiltipi', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('rez', jsonb_build_object('id', 3300, 'adi', 'Ayşe Yılmaz', 'satistarih', '2025-01-05', 'cintarih', '2025-01-10', 'couttarih', '2025-01-11', 'status', 8, 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('geceleme', jsonb_build_object('id', 3300, 'rezid', 3300, 'odaid', 3000, 'odakonumid', 3000, 'fiyatkonumid', 3000, 'pansiyonid', 3000, 'acentaid', 3000, 'gun', '2025-01-10', 'pax', 1, 'odasayisi', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelememusteri', jsonb_build_object('id', 3300, 'gecelemeid', 3300, 'musteriid', 3300, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('crmsaglik', jsonb_build_object('id', 3300, 'musteriid', 3300, 'odaid', 3000, 'rezid', 3300, 'kayittarih', '2025-01-10', 'aciklama', 'Baş ağrısı', 'aktif', true, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));

@@ -344,7 +344,10 @@ namespace Velrevex.Interface
         public static void StaticEkle(string editor, IRenvivelListForm liste)
         {
             IRenvivelParam parametreler = new BasitParams();
-            formacstatic(editor, ref parametreler, 0, liste.EklenecekTip, false);
+            var form = formacstatic(editor, ref parametreler, 0, liste.EklenecekTip, false);
+            // A model outside the RAM cache sends the list no change notice: the list reads its
+            // rows again once the editor is closed.
+            if (form is System.ComponentModel.IComponent editorForm && liste is IDataUpdateAlici alici) editorForm.Disposed += (s, e) => alici.RamTopluUpdateEt();
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Velrevex.Data.Model.Ortak
     /// HesapId and KurumsalId, in that order.
     /// </summary>
     [Serializable]
-    public class KurumsalHesap : BaseModel, IEdit, IEkle, IslemYetkiKontrol
+    public class KurumsalHesap : BaseModel, IEdit, IslemYetkiKontrol
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "FrmKurumsalHesap" }; }
         private int _ColumnOrder;
