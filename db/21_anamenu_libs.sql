@@ -60,8 +60,9 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2082, 'adi', 'TreeListTani
 CALL pg_temp.ekle('grup', jsonb_build_object('id', 2000, 'kodu', 'GENEL', 'adi', 'Genel', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('altgrup', jsonb_build_object('id', 2000, 'grupid', 2000, 'kodu', 'GENEL', 'adi', 'Genel', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 -- A survey theme (FrmAnketTema) offers the questions of the default survey language (CRM
--- parameter VarsayilanAnketDili = 74, a language code).
-CALL pg_temp.ekle('dil', jsonb_build_object('id', 2000, 'kodu', 'TR', 'kisakod', 'tr', 'adi', 'Türkçe', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- parameter VarsayilanAnketDili = 74, a language code). Its id is 276, the language TreeListTanimForm
+-- gives every question it adds.
+CALL pg_temp.ekle('dil', jsonb_build_object('id', 276, 'kodu', 'TR', 'kisakod', 'tr', 'adi', 'Türkçe', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('crmparam', jsonb_build_object('id', 2000, 'parametre', 74, 'kodu', 'VarsayilanAnketDili', 'deger', 'TR', 'silinmis', false, 'guncellemetarihi', now()));
 ALTER TABLE rezervasyon ADD COLUMN IF NOT EXISTS rezervasyonad text, ADD COLUMN IF NOT EXISTS rezervasyonsoyad text;
 ALTER TABLE sikayet ADD COLUMN IF NOT EXISTS adi text;

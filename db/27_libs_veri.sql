@@ -40,3 +40,10 @@ CALL pg_temp.ekle('rez', jsonb_build_object('id', 3300, 'adi', 'Ayşe Yılmaz', 
 CALL pg_temp.ekle('geceleme', jsonb_build_object('id', 3300, 'rezid', 3300, 'odaid', 3000, 'odakonumid', 3000, 'fiyatkonumid', 3000, 'pansiyonid', 3000, 'acentaid', 3000, 'gun', '2025-01-10', 'pax', 1, 'odasayisi', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('gecelememusteri', jsonb_build_object('id', 3300, 'gecelemeid', 3300, 'musteriid', 3300, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('crmsaglik', jsonb_build_object('id', 3300, 'musteriid', 3300, 'odaid', 3000, 'rezid', 3300, 'kayittarih', '2025-01-10', 'aciklama', 'Baş ağrısı', 'aktif', true, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- The CRM trees (db/21 2075/2079 sections, 2076 job types, 2082 survey questions): a job type joins
+-- a department (the first one when added at the top); VelrevexTreeListTanimlama adds beside or under
+-- a focused node, so its trees start from a section and a question group.
+CALL pg_temp.ekle('departman', jsonb_build_object('id', 3300, 'kodu', 'TEKNIK', 'adi', 'Teknik Servis', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('bolumyer', jsonb_build_object('id', 3300, 'kodu', 'RESTORAN', 'adi', 'Restoran', 'bolumyeroda', 1, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anketsoru', jsonb_build_object('id', 3300, 'kodu', 'ONBURO', 'adi', 'Ön Büro', 'anketsorutipi', 1, 'dilid', 276, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));

@@ -490,6 +490,7 @@ namespace Velrevex.Base.Components
             {
                 test = Type.GetType(assemblyLocation2);
             }
+            if (test == null) test = Type.GetType(assemblyLocation.Replace(".Ortak.", ".Onburo.")); // OnbReferans (BolumYer, AnketSoru)
             // Throws if neither name resolves, because Activator.CreateInstance gets a null type;
             // the instance is only needed for its runtime type.
             EnBaseModel cls = (EnBaseModel)Activator.CreateInstance(test);

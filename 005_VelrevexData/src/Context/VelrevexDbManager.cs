@@ -936,7 +936,7 @@ namespace Velrevex.Data.Context
             using (var repository = GetRepository<T>())
             {
                 repository.Add(entity);
-                SaveChanges();
+                repository.Save();
             }
 
         }
@@ -945,7 +945,7 @@ namespace Velrevex.Data.Context
             using (var repository = GetRepository<T>())
             {
                 repository.Update(entity);
-                SaveChanges();
+                repository.Save();
             }
         }
         public void GetSubAll<T>(T entity) where T : EnBaseModel

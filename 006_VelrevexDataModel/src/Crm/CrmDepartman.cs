@@ -13,6 +13,7 @@ namespace Velrevex.Data.Model.Crm
         public virtual Velrevex.Data.Model.Onburo.OnbReferans OnbReferans { get; set; }
         public int? UstKirilimId { get; set; }
         public virtual CrmDepartman UstKirilim { get; set; }
-        public CrmDepartmanKirilim? CrmDepartmanKirilimlar { get; set; }
+        /// <summary>The level of the department; VelrevexTreeListTanim sets it from an int, as for BolumYer.BolumYerOda.</summary>
+        public CrmDepartmanKirilim CrmDepartmanKirilimlar { get; set; }
     }
 }

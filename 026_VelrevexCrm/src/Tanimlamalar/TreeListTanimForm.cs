@@ -46,6 +46,7 @@ namespace Velrevex.Crm.Tanimlamalar
             // Key is the tree depth: 0 is the top level, 1 the level below it.
             velrevexTreelistTanimForm.KirilimTanimlari.Add(0, "Departman");
             velrevexTreelistTanimForm.KirilimTanimlari.Add(1, "Soru Tipi");
+            velrevexTreelistTanimForm.Populate();
 
             // Subscribed after the data source is set, so only records the user adds reach the
             // handler.

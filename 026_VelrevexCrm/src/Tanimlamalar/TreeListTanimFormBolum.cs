@@ -37,6 +37,7 @@ namespace Velrevex.Crm.Tanimlamalar
             velrevexTreeListTanimlama.KirilimTanimlari.Add(0, "Bölüm");
             velrevexTreeListTanimlama.KirilimTanimlari.Add(1, "Yer");
             velrevexTreeListTanimlama.KirilimTanimlari.Add(2, "Oda");
+            velrevexTreeListTanimlama.Populate();
         }
 
         protected override void Dispose(bool disposing)

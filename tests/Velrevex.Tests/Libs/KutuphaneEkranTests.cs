@@ -139,7 +139,7 @@ namespace Velrevex.Tests.Libs
 
         /// <summary>
         /// A new e-invoice branch joins the defined e-invoice company (seeded in db/27, read through
-        /// EF) and is saved under the current company.
+        /// EF), is saved under the current company and shows in the open list.
         /// </summary>
         [Fact]
         public void EFaturaSubeListesi_YeniSubeTanimliSirketeBaglanirVeKaydedilir()
@@ -161,6 +161,10 @@ namespace Velrevex.Tests.Libs
                     var sube = VelrevexDbManager.Instance.GetRepository<Velrevex.Data.Model.Muhasebe.EFaturaSube>().GetAll(x => x.SubeUnvani == unvan).Single();
                     Assert.Equal(3300, sube.EFaturaSirketId);
                     Assert.Equal(OnburoParams.Sid, sube.SirketId);
+                    // The model is not kept in RAM: the list reads its rows again once the editor is closed.
+                    var liste = anaForm.MdiChildren.OfType<BaseListeForm>().Single();
+                    Assert.True(Velrevex.Tests.Data.Veritabani.Bekle(() => { Application.DoEvents(); return Enumerable.Range(0, liste.gcListe.gvListe.RowCount)
+                        .Any(i => (liste.gcListe.gvListe.GetRow(i) as Velrevex.Data.Model.Muhasebe.EFaturaSube)?.SubeUnvani == unvan); }));
                 }
             }
             finally
