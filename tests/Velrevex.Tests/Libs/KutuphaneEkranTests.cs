@@ -172,5 +172,86 @@ namespace Velrevex.Tests.Libs
                 GenelStaticler.UserMessages = oncekiMesajlar;
             }
         }
+            /// <summary>
+        /// A health record opened from the CRM records screen (CrmSaglik.FrmHrkFormAc) on the record
+        /// seeded on a past stay (db/27): the guest list is rebuilt from the stay's nights and shows
+        /// the record's guest.
+        /// </summary>
+        [Fact]
+        public void SaglikKaydi_KonaklamadakiMisafiriyleAcilir()
+        {
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = new Velrevex.Tests.Desktop.TanimFormTests.KayitliMesajlar();
+            try
+            {
+                Velrevex.Data.Model.Crm.CrmSaglik.FrmHrkFormAc(3300);
+                using (var editor = Application.OpenForms.OfType<Velrevex.Crm.Saglik.FrmCrmSaglik>().Single())
+                {
+                    var misafir = (Velrevex.Data.Model.Crm.Views.HistoryMusteriView)((Control)editor.Controls.Find("lkpEditMusteri", true).Single() as DevExpress.XtraEditors.BaseEdit).EditValue;
+                    Assert.Equal(3300, misafir.MusteriId);
+                    Assert.Equal("Ayşe Yılmaz", misafir.Adsoyad);
+                }
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+            }
+        }
+
+        /// <summary>
+        /// The CRM definition trees (VelrevexTreeListTanim) add a first record from their menu: a
+        /// department (its level is set from the tree's int) and a job type, which joins the first
+        /// department in RAM.
+        /// </summary>
+        [Theory]
+        [InlineData(2074, "crmdepartman")]
+        [InlineData(2076, "istipitum")]
+        public void CrmAgaci_MenudenIlkKaydiEkler(int menuId, string tablo)
+        {
+            using (var anaForm = new Form { IsMdiContainer = true })
+            {
+                anaForm.Show();
+                var form = MenudenAc(menuId, anaForm);
+                var agac = AltKontroller(form).OfType<DevExpress.XtraTreeList.TreeList>().Single();
+                long once = Sayi(tablo);
+                var menu = (System.Collections.Generic.List<DevExpress.Utils.Menu.DXMenuItem>)agac.GetType().GetMethod("GetPopupMenuItems").Invoke(agac, null);
+                menu.Single(m => (string)m.Tag == "NullBreak").GenerateClickEvent();
+
+                Assert.Equal(once + 1, Sayi(tablo));
+                form.Close();
+            }
+        }
+
+        static long Sayi(string tablo)
+        {
+            using (var con = new Npgsql.NpgsqlConnection(Velrevex.Tests.Data.Veritabani.TestDb))
+            using (var cmd = new Npgsql.NpgsqlCommand("select count(*) from " + tablo + " where not silinmis", con))
+            {
+                con.Open();
+                return (long)cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>
+        /// The survey-question tree (VelrevexTreeListTanimlama) shows the seeded question group and
+        /// adds a group beside it, saved under the survey language.
+        /// </summary>
+        [Fact]
+        public void AnketSoruAgaci_SoruGrubuEkler()
+        {
+            using (var anaForm = new Form { IsMdiContainer = true })
+            {
+                anaForm.Show();
+                var form = MenudenAc(2082, anaForm);
+                var agac = AltKontroller(form).OfType<Velrevex.Base.Components.VelrevexTreeListTanimlama<Velrevex.Data.Model.Crm.AnketSoru>>().Single();
+                agac.FocusedNode = agac.Nodes[0];
+                long once = Sayi("anketsoru");
+                agac.ObjeEkle(null);
+
+                Assert.Equal(once + 1, Sayi("anketsoru"));
+                Assert.Equal(276, VelrevexDbManager.Instance.GetRepository<Velrevex.Data.Model.Crm.AnketSoru>().GetAll().OrderByDescending(x => x.Id).First().DilId);
+                form.Close();
+            }
+        }
     }
 }
