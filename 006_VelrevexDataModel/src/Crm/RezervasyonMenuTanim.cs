@@ -10,7 +10,7 @@ namespace Velrevex.Data.Model.Crm
     /// <summary>
     /// Set menu definition; its rows are opened in their own editor form and kept in memory.
     /// </summary>
-    public class RezervasyonMenuTanim : BaseModelTanim
+    public class RezervasyonMenuTanim : BaseModelTanim, IEkle
     {
         private string _MenuAdi;
         public string MenuAdi
