@@ -17,6 +17,8 @@ namespace Velrevex.Data.Model.Ortak
         public string Kodu { get; set; }
         public virtual ICollection<RaporFiltre> RaporFiltreler { get; set; } = new List<RaporFiltre>();
         public virtual ICollection<RaporSql> RaporSqller { get; set; } = new List<RaporSql>();
+        /// <summary>The report's preview designs (RenvivelReportPreviewDesign.RaporId); the report editor reads them with the report.</summary>
+        public virtual ICollection<RenvivelReportPreviewDesign> RenvivelReportPreviewDesign { get; set; } = new List<RenvivelReportPreviewDesign>();
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public string RaporAdi { get => Adi; set => Adi = value; }
         /// <summary>Kept in memory: the ribbon's report search and the report screens read reports with ReadRam.</summary>

@@ -253,5 +253,18 @@ namespace Velrevex.Tests.Libs
                 form.Close();
             }
         }
+            /// <summary>
+        /// The report list's edit (Raporlar, column Düzenle) opens the report editor on a saved
+        /// report with its SQL and preview designs.
+        /// </summary>
+        [Fact]
+        public void RaporEditoru_KayitliRaporuAcar()
+        {
+            using (var editor = new Velrevex.Report.RaporEdit(3300))
+            {
+                Assert.Equal("ODALISTE", editor.Controls.Find("txtRaporKodu", true).Single().Text);
+                Assert.Equal("Oda Listesi", editor.Controls.Find("txtRaporBaslik", true).Single().Text);
+            }
+        }
     }
 }
