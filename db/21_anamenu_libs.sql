@@ -25,7 +25,8 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2011, 'adi', 'Raporlar', '
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2059, 'adi', 'RaporArama', 'tip', 6, 'modul', 1, 'ustmenuid', 2011, 'sirano', 1, 'form', 'RaporArama', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2060, 'adi', 'Raporlar', 'tip', 6, 'modul', 1, 'ustmenuid', 2011, 'sirano', 2, 'form', 'Raporlar', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2061, 'adi', 'RaporEdit', 'tip', 6, 'modul', 1, 'ustmenuid', 2011, 'sirano', 3, 'form', 'RaporEdit', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2062, 'adi', 'RaporEditSql', 'tip', 6, 'modul', 1, 'ustmenuid', 2011, 'sirano', 4, 'form', 'RaporEditSql', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- RaporEditSql (a report's SQL part) has no row: it adds its part to the report RaporEdit hands it
+-- (its Ekle and Düzenle buttons) and writes nothing itself.
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2002, 'adi', 'Yönetim', 'tip', 1, 'modul', 1, 'sirano', 22, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2012, 'adi', 'Yönetim', 'tip', 2, 'modul', 1, 'ustmenuid', 2002, 'sirano', 1, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2063, 'adi', 'MenuTanimla', 'tip', 6, 'modul', 1, 'ustmenuid', 2012, 'sirano', 1, 'form', 'MenuTanimla', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));

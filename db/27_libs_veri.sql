@@ -47,3 +47,5 @@ CALL pg_temp.ekle('crmsaglik', jsonb_build_object('id', 3300, 'musteriid', 3300,
 CALL pg_temp.ekle('departman', jsonb_build_object('id', 3300, 'kodu', 'TEKNIK', 'adi', 'Teknik Servis', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('bolumyer', jsonb_build_object('id', 3300, 'kodu', 'RESTORAN', 'adi', 'Restoran', 'bolumyeroda', 1, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anketsoru', jsonb_build_object('id', 3300, 'kodu', 'ONBURO', 'adi', 'Ön Büro', 'anketsorutipi', 1, 'dilid', 276, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- A fault-tracking permission group, which ArizaTakipDepartmanKullaniciTanimlama (2070) gives users.
+CALL pg_temp.ekle('atkpgrupizin', jsonb_build_object('id', 3300, 'kodu', 'TEKNIK', 'adi', 'Teknik Ekip', 'durum', true, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
