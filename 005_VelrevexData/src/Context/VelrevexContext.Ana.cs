@@ -309,7 +309,7 @@ namespace Velrevex.Data.Context
         /// </summary>
         public static IQueryable<T> Includela<T>(this DbSet<T> set, IQueryable<T> sorgu, string[] incler) where T : EnBaseModel
         {
-            return sorgu.Includela(incler);
+            return incler == null ? sorgu : sorgu.Includela(incler); // a form that names no paths (Incler) passes null
         }
     }
 }
