@@ -413,7 +413,7 @@ namespace Velrevex.Interface
         KarHesap = 449,
         KdvOran = 450,
         KimlikBildrmSistm = 451,
-        KonayTarih_Param = 452,
+        KonayTarih_Param = CALISMA_TARIHI,
         MAKSSATIS = 453,
         MaksimumBellekGunSayisi = 454,
         MhpAciklamaTip = 455,

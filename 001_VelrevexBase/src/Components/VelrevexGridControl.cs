@@ -158,10 +158,14 @@ namespace Velrevex.Base.Components
                 Type liste = kaynak.GetType();
                 satir = liste.IsGenericType ? liste.GetGenericArguments()[0] : null;
             }
-            if (satir == null) return sonuc;
-            IEnumerable<Type> tipler = typeof(EnBaseModel).IsAssignableFrom(satir)
+            if (satir == null && !(kaynak is DataTable)) return sonuc;
+            // Rows that are no model also name models by id, as VelrevexGridView.GetModelID reads them: a
+            // "<Model>Id" property, a "<model>id" or "<model>_id" column (the reservation lists' RezId, rez_id).
+            IEnumerable<Type> tipler = satir != null && typeof(EnBaseModel).IsAssignableFrom(satir)
                 ? new[] { satir }
-                : satir.GetProperties().Select(p => p.PropertyType).Where(t => typeof(EnBaseModel).IsAssignableFrom(t)).Distinct();
+                : (satir?.GetProperties().Select(p => p.PropertyType).Where(t => typeof(EnBaseModel).IsAssignableFrom(t)) ?? new Type[0])
+                    .Concat(GenelStaticler.Modeller.Values.Where(m => kaynak is DataTable dt
+                        ? dt.Columns.Contains(m.Name + "id") || dt.Columns.Contains(m.Name + "_id") : satir.GetProperty(m.Name + "Id") != null)).Distinct();
             foreach (Type tip in tipler)
                 sonuc[tip] = tip.GetInterfaces().Where(i => typeof(IRenvivelIslem).IsAssignableFrom(i) && i != typeof(IRenvivelIslem)).ToArray();
             return sonuc;

@@ -9,6 +9,11 @@ namespace Velrevex.Data.Model.Onburo
 {
     public partial class Folio : BaseModelData
     {
+        /// <summary>Folios are kept in memory (ReadRam): a reservation's operations find its folios there.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
         public int? RezId { get; set; }
         public virtual Rez Rez { get; set; }
         public int? FaturaId { get; set; }

@@ -54,6 +54,12 @@ namespace Velrevex.Data.Model.Onburo
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public GecelemeMusteri RezSahibi => GecelemeMusteriler?.Where(x => !x.Silinmis).OrderBy(x => x.ColumnOrder).FirstOrDefault();
 
+        /// <summary>Nights are kept in memory (ReadRam): a reservation read from RAM finds its default night there.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
+
         /// <summary>A failed check is recorded on the night.</summary>
         public bool HataVarmi()
         {

@@ -14,6 +14,9 @@ namespace Velrevex.Data.Model.Onburo
 {
     public partial class Rez : BaseModelData, ITumBilbordlu
     {
+        /// <summary>A save (IKaydetRun) prepares the reservation: its nights, guests, price and folio.</summary>
+        public override void KaydetHazirlik() => KaydetHazirlik(true, false);
+
         public void KaydetHazirlik(bool fiyathesapla = true, bool webten = false)
         {
             yenirez = Id == 0;

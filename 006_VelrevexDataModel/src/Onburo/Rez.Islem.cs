@@ -203,13 +203,15 @@ namespace Velrevex.Data.Model.Onburo
         }
 
         /// <summary>
-        /// The reservation an operation works on: this one when it is the one asked for (or id
-        /// is 0), else the stored one read fully with its nights and folios.
+        /// The reservation an operation works on (id 0: this one): this one when it is held by a
+        /// repository, else the stored one read with one (so it can be saved) with its nights and
+        /// folios; a row from RAM or a list is not attached to a context.
         /// </summary>
         public Rez CheckAndReturnModel(int id)
         {
-            if (id == 0 || id == Id) return this;
-            return Data.ReadSrv<Rez>(id, GetShareIncler());
+            if (id == 0) id = Id;
+            if (id == Id && aktifrep != null) return this;
+            return Data.ReadWrite<Rez>(id, GetShareIncler()).Data;
         }
 
         /// <summary>
@@ -266,20 +268,17 @@ namespace Velrevex.Data.Model.Onburo
 
         #region Islemler
         /// <summary>
-        /// The reservations an operation runs on: the ids of a list selection, else this one.
+        /// The reservations an operation runs on, read to be saved: the ids of a list selection, else this one.
         /// </summary>
         List<Rez> IslemRezleri(IRenvivelParam parametreler, Func<Rez, bool> runable)
         {
             var liste = new List<Rez>();
-            if ((parametreler as BasitParams)?.CheckParamsIfExist("CollectiveData") == true)
+            var idler = (parametreler as BasitParams)?.CheckParamsIfExist("CollectiveData") == true ? parametreler.GetParam("CollectiveData") as List<int?> : null;
+            foreach (var id in idler ?? new List<int?> { 0 })
             {
-                foreach (var id in (parametreler.GetParam("CollectiveData") as List<int?>) ?? new List<int?>())
-                {
-                    var rez = CheckAndReturnModel(Convert.ToInt32(id));
-                    if (rez != null && runable(rez)) liste.Add(rez);
-                }
+                var rez = CheckAndReturnModel(Convert.ToInt32(id));
+                if (rez != null && runable(rez)) liste.Add(rez);
             }
-            else if (runable(this)) liste.Add(this);
             return liste;
         }
 
