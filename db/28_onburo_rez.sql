@@ -34,3 +34,27 @@ CALL pg_temp.ekle('depkod', jsonb_build_object(
 CALL pg_temp.ekle('postingtarih', jsonb_build_object(
     'id', 3400, 'tarih', current_date, 'depkodid', 3400, 'ilktarih', current_date, 'sontarih', current_date, 'silindimi', false,
     'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- A stay in house in the same room, arrived the day before and leaving on the working date, with
+-- its (balanced) room folio: it checks out, and the arriving one takes the room.
+CALL pg_temp.ekle('rez', jsonb_build_object(
+    'id', 3401, 'no', 3401, 'adi', 'Konaklayan Misafir', 'satistarih', current_date - 1, 'cintarih', current_date - 1, 'couttarih', current_date,
+    'status', 7, 'tipi', 1, 'turu', 1, 'voucher', 'SEED3401', 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('rezdetayek', jsonb_build_object(
+    'id', 3401, 'islenmetarih', current_date, 'opsiyontarih', current_date - 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('geceleme', jsonb_build_object(
+    'id', 3401, 'rezid', 3401, 'gun', '1900-01-01', 'odaid', 3000, 'acentaid', 3000, 'odakonumid', 3000, 'pansiyonid', 3000, 'fiyatkonumid', 3000,
+    'pax', 1, 'odasayisi', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('geceleme', jsonb_build_object(
+    'id', 3402, 'rezid', 3401, 'gun', current_date - 1, 'odaid', 3000, 'acentaid', 3000, 'odakonumid', 3000, 'pansiyonid', 3000, 'fiyatkonumid', 3000,
+    'pax', 1, 'odasayisi', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', 3401, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', 3402, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('musteri', jsonb_build_object(
+    'id', 3401, 'ad', 'Konaklayan', 'soyadi', 'Misafir', 'adsoyad', 'Konaklayan Misafir', 'profiltipi', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
+    'id', 3401, 'columnorder', 1, 'gecelemeid', 3401, 'musteriid', 3401, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
+    'id', 3402, 'columnorder', 1, 'gecelemeid', 3402, 'musteriid', 3401, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('folio', jsonb_build_object(
+    'id', 3401, 'rezid', 3401, 'tipi', 1, 'durumu', 1, 'no', '3401-1', 'foliobakiyetutarram', 0, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));

@@ -25,5 +25,7 @@ case "${1:-start}" in
     # One session for all files, so that a pg_temp helper one file defines serves the later ones.
     files=(); for f in "$top"/db/*.sql; do [ -e "$f" ] && files+=(-f "$f"); done
     [ ${#files[@]} -eq 0 ] || $psql -d "$db" "${files[@]}"
+    # Statistics for the planner: on never-analyzed tables a full reservation read (EF's ~200-join query) takes minutes.
+    $psql -d "$db" -c "ANALYZE"
     echo "db: $db on 127.0.0.1:$port" ;;
 esac

@@ -134,7 +134,9 @@ namespace Velrevex.Data.Model.Onburo
         public double Hesapla(bool ilkGece = false, bool planKorunsun = false, bool online = false, bool sessiz = false, bool hesayrYaz = true)
         {
             var satirlar = new List<(DateTime tarih, int? rateId, int? konumHamFiyatId, int? formulSiraId, int? paketId, double tutar)>();
-            using (var baglanti = datastatic.staticbag.GetNpgsqlConnection())
+            // The program's one shared connection: used under its lock (as baglanti's own reads are), not closed.
+            var baglanti = datastatic.staticbag.GetNpgsqlConnection();
+            lock (datastatic.staticbag)
             {
                 if (baglanti.State != ConnectionState.Open) baglanti.Open();
                 using (var komut = new NpgsqlCommand("select * from fiyathesapla(@istek::json)", baglanti))

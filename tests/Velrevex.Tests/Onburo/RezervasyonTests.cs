@@ -70,7 +70,8 @@ namespace Velrevex.Tests.Onburo
                 System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
             }
 
-            Assert.Contains("İşlem Başarılı", mesajlar.Mesajlar);
+            // A new reservation's save names its number before "İşlem Başarılı" (BaseTanimForm.basarilidonus).
+            Assert.Contains(mesajlar.Mesajlar, m => m.EndsWith("İşlem Başarılı"));
             using (var db = new NpgsqlConnection(Veritabani.TestDb))
             {
                 db.Open();
