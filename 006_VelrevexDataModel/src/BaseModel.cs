@@ -12,10 +12,11 @@ namespace Velrevex.Data.Model
     /// <summary>
     /// Base of every table of the model. The table is the lower-cased class name and each column
     /// the lower-cased property name (the context's conventions). It adds to EnBaseModel the
-    /// update time and the operation rights, which are kept in the model's own tables.
+    /// update time and the operation rights, which are kept in the model's own tables. Every
+    /// record's form can be closed and show its logs (the edit form's Kapat and Esc, Log, İşlem Log).
     /// </summary>
     [Serializable]
-    public abstract class BaseModel : EnBaseModel
+    public abstract class BaseModel : EnBaseModel, IKapat, ILogGor, IIslemLog
     {
         [Index]
         public DateTime GuncellemeTarihi { get; set; }

@@ -160,7 +160,8 @@ namespace Velrevex.Base.Components
 
         /// <summary>
         /// The model classes the rows carry, each with the action interfaces it implements: the
-        /// element type of a list of models, or the model-typed properties of a row class.
+        /// element type of a list of models, or the model-typed properties of a row class. The form
+        /// actions every record has (BaseModel's: Kapat, the logs) are no row actions.
         /// </summary>
         private Dictionary<Type, Type[]> ModelTipleri(object kaynak)
         {
@@ -180,7 +181,7 @@ namespace Velrevex.Base.Components
                     .Concat(GenelStaticler.Modeller.Values.Where(m => kaynak is DataTable dt
                         ? dt.Columns.Contains(m.Name + "id") || dt.Columns.Contains(m.Name + "_id") : satir.GetProperty(m.Name + "Id") != null)).Distinct();
             foreach (Type tip in tipler)
-                sonuc[tip] = tip.GetInterfaces().Where(i => typeof(IRenvivelIslem).IsAssignableFrom(i) && i != typeof(IRenvivelIslem)).ToArray();
+                sonuc[tip] = tip.GetInterfaces().Where(i => typeof(IRenvivelIslem).IsAssignableFrom(i) && i != typeof(IRenvivelIslem)).Except(typeof(BaseModel).GetInterfaces()).ToArray();
             return sonuc;
         }
 

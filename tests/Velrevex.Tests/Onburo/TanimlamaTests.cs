@@ -234,6 +234,23 @@ namespace Velrevex.Tests.Onburo
             }
         }
 
+        /// <summary>
+        /// A saved operator opened in its editor, as the list's edit opens it (IEditRun), closes with
+        /// the editor's Kapat (Esc runs the same handler): every record can be closed (BaseModel's
+        /// IKapat), not only the models that name it, whose forms alone could be closed before.
+        /// </summary>
+        [Fact]
+        public void OperatorEditoru_KapatIleKapanir()
+        {
+            int id = Ekle("insert into operator (kodu, adi, efatura, pasif, sirketid, guncellemetarihi, silinmis) values (@p0, 'Kapatılacak', false, false, 1, now(), false) returning id", "KP" + DateTime.Now.Ticks % 100000000);
+            IRenvivelParam p = new BasitParams();
+            new Velrevex.Data.Model.Onburo.Operator { Id = id }.IEditRun(ref p, "");
+            var editor = (Velrevex.Onburo.Tanimlamalar.OperatorTanim)p.GetParam("Form");
+            Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return editor.AnaModel?.Id == id; }));
+            Alt(editor.funcButon1).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kapat").PerformClick();
+            Assert.True(editor.IsDisposed);
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Alt(Control c) =>
             c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Alt(x)));
     }
