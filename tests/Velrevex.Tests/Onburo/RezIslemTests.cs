@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Npgsql;
+using Velrevex.Base.Components;
+using Velrevex.Data;
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
+using Velrevex.Onburo;
+using Velrevex.Tests.Data;
+using Velrevex.Tests.Desktop;
+using Xunit;
+
+namespace Velrevex.Tests.Onburo
+{
+    /// <summary>
+    /// A reservation's own actions (the model's I&lt;X&gt;Run) run from the reservation list's row menu
+    /// (FrmRezList, its "İşlenen Rezervasyonlar": a RenvivelBarButtonItem per action, Run on the
+    /// focused row), over db/28's reservations: 3400 arriving today for room 101, 3401 in room 101
+    /// since yesterday and leaving today.
+    /// </summary>
+    [Collection("Veritabani")]
+    public class RezIslemTests
+    {
+        /// <summary>
+        /// Runs the screens' awaited continuations on the test's thread (as RoomRackTests does): Mono's
+        /// WinForms context posts them to the process's first UI thread, another test's.
+        /// </summary>
+        class Kuyruk : System.Threading.SynchronizationContext
+        {
+            public readonly System.Collections.Concurrent.ConcurrentQueue<Action> Isler = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+            public override void Post(System.Threading.SendOrPostCallback d, object state) => Isler.Enqueue(() => d(state));
+            public void Calistir() { while (Isler.TryDequeue(out Action is_)) is_(); }
+        }
+        static readonly Kuyruk kuyruk = new Kuyruk();
+
+        static void Pump(Func<bool> kosul)
+        {
+            for (int i = 0; i < 500 && !kosul(); i++) { Application.DoEvents(); kuyruk.Calistir(); System.Threading.Thread.Sleep(20); }
+        }
+
+        static IEnumerable<Control> Kontroller(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
+
+        /// <summary>
+        /// Runs the action named islem from the list's row menu on reservation rezId, as a click on
+        /// the item does; each screen the action opens (modal) is closed once hazir holds for it
+        /// (or after 20 s). Returns the action's result and the messages it gave.
+        /// </summary>
+        static bool SatirIslemi(int rezId, string islem, out List<string> mesajlar, Func<Form, bool> hazir = null)
+        {
+            var kayit = new TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            var oncekiBaglam = System.Threading.SynchronizationContext.Current;
+            GenelStaticler.UserMessages = kayit;
+            mesajlar = kayit.Mesajlar;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
+            OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+            var liste = new FrmRezList();
+            var zaman = new Timer { Interval = 100 };
+            int tik = 0;
+            zaman.Tick += (o, e) =>
+            {
+                tik++;
+                kuyruk.Calistir();
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && tik > 5 && (tik > 200 || hazir == null || hazir(f))).ToList()) f.Close();
+            };
+            try
+            {
+                liste.Show();
+                VelrevexGridControl grid = null;
+                Pump(() => (grid = Kontroller(liste).OfType<VelrevexGridControl>().FirstOrDefault(g => Enumerable.Range(0, g.gvListe.DataRowCount).Any(h => (g.gvListe.GetRow(h) as SqlTumRezList)?.RezId == rezId))) != null);
+                Assert.NotNull(grid);
+                grid.gvListe.FocusedRowHandle = Enumerable.Range(0, grid.gvListe.DataRowCount).First(h => (grid.gvListe.GetRow(h) as SqlTumRezList)?.RezId == rezId);
+                var buton = grid.CustomMenuItems.OfType<RenvivelBarButtonItem>().Single(b => b.mtype.Name == islem);
+                Assert.True(buton.Runable());
+                zaman.Start();
+                return buton.Run();
+            }
+            finally
+            {
+                zaman.Stop();
+                liste.Close();
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+        }
+
+        static int Durum(int rezId)
+        {
+            using (var db = new NpgsqlConnection(Veritabani.TestDb))
+            using (var cmd = new NpgsqlCommand("select status from rez where id = @id", db))
+            {
+                db.Open();
+                cmd.Parameters.AddWithValue("id", rezId);
+                return Convert.ToInt32(cmd.ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void Giris_OdayiKonaklayanlaDoluGosterir()
+        {
+            Assert.True(SatirIslemi(3400, "ICin", out var mesajlar));
+            Assert.Equal((int)TipRezStatus.Cin, Durum(3400));
+            // The room rack's row of room 101 on the working date holds the stay, in house (its night made by the save).
+            OdaViewPredicateData oda = null;
+            Pump(() => (oda = OdaViewPredicateData.RamdenOku().FirstOrDefault(o => o.OdaId == 3000 && o.RezId == 3400))?.Rez?.Status == TipRezStatus.Cin);
+            Assert.NotNull(oda);
+            Assert.Equal(TipRezStatus.Cin, oda.Rez.Status);
+        }
+
+        [Fact]
+        public void Folio_KonaklamaninFoliosunuAcar()
+        {
+            FrmFolio folio = null;
+            string misafir = null;
+            Assert.True(SatirIslemi(3401, "IFolioGit", out var mesajlar, f =>
+            {
+                folio = f as FrmFolio;
+                misafir = f.Controls.Find("txtAd", true).FirstOrDefault()?.Text;
+                return (folio?.AnaModel as Rez)?.Foliolar.Any(x => x.No == "3401-1") == true && misafir == "Konaklayan";
+            }));
+            Assert.Equal(3401, ((Rez)folio.AnaModel).Id);
+            Assert.Equal("Konaklayan", misafir);
+            Assert.Empty(mesajlar);
+        }
+
+        [Fact]
+        public void Cikis_KonaklamayiKapatir()
+        {
+            Assert.True(SatirIslemi(3401, "ICout", out var mesajlar));
+            Assert.Equal((int)TipRezStatus.Cout, Durum(3401));
+        }
+
+        [Fact]
+        public void RezervasyonunEkranlari_RezervasyonlaAcilir()
+        {
+            var acilan = new List<string>();
+            foreach (var islem in new[] { "IGecelemeAc", "IRezDetayBilgi", "IFiyatPlanlama" })
+            {
+                Assert.True(SatirIslemi(3400, islem, out var mesajlar, f => { acilan.Add(f.GetType().Name + ":" + ((f as Velrevex.Base.Forms.BaseTanimForm)?.AnaModel as Rez)?.Id); return true; }));
+                Assert.Empty(mesajlar);
+            }
+            Assert.Contains("FrmGeceleme:3400", acilan);
+            Assert.Contains(acilan, a => a.StartsWith("FrmRezDetayBilgi"));
+            Assert.Contains(acilan, a => a.StartsWith("FrmFiyatPlanlama"));
+        }
+    }
+}
