@@ -11,7 +11,8 @@
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2000, 'adi', 'Muhasebe', 'tip', 1, 'modul', 1, 'sirano', 20, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2010, 'adi', 'Muhasebe Tanımları', 'tip', 2, 'modul', 1, 'ustmenuid', 2000, 'sirano', 1, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2050, 'adi', 'FrmKurumsal', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 1, 'form', 'BaseListeForm', 'parametre', 'Kurumsal', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2051, 'adi', 'FrmKurumsalHesap', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 2, 'form', 'BaseListeForm', 'parametre', 'KurumsalHesap', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- KurumsalHesap (an account of a corporate customer) has no row: its editor FrmKurumsalHesap only
+-- hands its record back to FrmKurumsal's account grid (OnKaydet sets DialogResult), which saves it.
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2052, 'adi', 'FrmEFaturaSirketTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 3, 'form', 'BaseListeForm', 'parametre', 'EFaturaSirket', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2053, 'adi', 'EFaturaSubeTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 4, 'form', 'BaseListeForm', 'parametre', 'EFaturaSube', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2054, 'adi', 'FrmEFaturaBirimKodlari', 'tip', 6, 'modul', 1, 'ustmenuid', 2010, 'sirano', 5, 'form', 'BaseListeForm', 'parametre', 'EFaturaBirimKodlari', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
@@ -24,7 +25,8 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2011, 'adi', 'Raporlar', '
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2059, 'adi', 'RaporArama', 'tip', 6, 'modul', 1, 'ustmenuid', 2011, 'sirano', 1, 'form', 'RaporArama', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2060, 'adi', 'Raporlar', 'tip', 6, 'modul', 1, 'ustmenuid', 2011, 'sirano', 2, 'form', 'Raporlar', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2061, 'adi', 'RaporEdit', 'tip', 6, 'modul', 1, 'ustmenuid', 2011, 'sirano', 3, 'form', 'RaporEdit', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2062, 'adi', 'RaporEditSql', 'tip', 6, 'modul', 1, 'ustmenuid', 2011, 'sirano', 4, 'form', 'RaporEditSql', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- RaporEditSql (a report's SQL part) has no row: it adds its part to the report RaporEdit hands it
+-- (its Ekle and Düzenle buttons) and writes nothing itself.
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2002, 'adi', 'Yönetim', 'tip', 1, 'modul', 1, 'sirano', 22, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2012, 'adi', 'Yönetim', 'tip', 2, 'modul', 1, 'ustmenuid', 2002, 'sirano', 1, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2063, 'adi', 'MenuTanimla', 'tip', 6, 'modul', 1, 'ustmenuid', 2012, 'sirano', 1, 'form', 'MenuTanimla', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
@@ -38,7 +40,7 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2068, 'adi', 'FrmCrmSaglik
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2069, 'adi', 'MusteriAraCinCout', 'tip', 6, 'modul', 1, 'ustmenuid', 2013, 'sirano', 3, 'form', 'MusteriAraCinCout', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2070, 'adi', 'ArizaTakipDepartmanKullaniciTanimlama', 'tip', 6, 'modul', 1, 'ustmenuid', 2013, 'sirano', 4, 'form', 'ArizaTakipDepartmanKullaniciTanimlama', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2014, 'adi', 'CRM Tanımları', 'tip', 2, 'modul', 1, 'ustmenuid', 2003, 'sirano', 2, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2071, 'adi', 'FrmRezervasyonMenuTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 2014, 'sirano', 1, 'form', 'FrmRezervasyonMenuTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2071, 'adi', 'FrmRezervasyonMenuTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 2014, 'sirano', 1, 'form', 'BaseListeForm', 'parametre', 'RezervasyonMenuTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2072, 'adi', 'FrmDayEvent', 'tip', 6, 'modul', 1, 'ustmenuid', 2014, 'sirano', 2, 'form', 'BaseListeForm', 'parametre', 'DayEvent', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2073, 'adi', 'FrmCrmBilOnemTuru', 'tip', 6, 'modul', 1, 'ustmenuid', 2014, 'sirano', 3, 'form', 'BaseListeForm', 'parametre', 'CrmBilOnemTuru', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2074, 'adi', 'FrmCrmDepartman', 'tip', 6, 'modul', 1, 'ustmenuid', 2014, 'sirano', 4, 'form', 'FrmCrmDepartman', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
@@ -59,8 +61,9 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2082, 'adi', 'TreeListTani
 CALL pg_temp.ekle('grup', jsonb_build_object('id', 2000, 'kodu', 'GENEL', 'adi', 'Genel', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('altgrup', jsonb_build_object('id', 2000, 'grupid', 2000, 'kodu', 'GENEL', 'adi', 'Genel', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 -- A survey theme (FrmAnketTema) offers the questions of the default survey language (CRM
--- parameter VarsayilanAnketDili = 74, a language code).
-CALL pg_temp.ekle('dil', jsonb_build_object('id', 2000, 'kodu', 'TR', 'kisakod', 'tr', 'adi', 'Türkçe', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- parameter VarsayilanAnketDili = 74, a language code). Its id is 276, the language TreeListTanimForm
+-- gives every question it adds.
+CALL pg_temp.ekle('dil', jsonb_build_object('id', 276, 'kodu', 'TR', 'kisakod', 'tr', 'adi', 'Türkçe', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('crmparam', jsonb_build_object('id', 2000, 'parametre', 74, 'kodu', 'VarsayilanAnketDili', 'deger', 'TR', 'silinmis', false, 'guncellemetarihi', now()));
 ALTER TABLE rezervasyon ADD COLUMN IF NOT EXISTS rezervasyonad text, ADD COLUMN IF NOT EXISTS rezervasyonsoyad text;
 ALTER TABLE sikayet ADD COLUMN IF NOT EXISTS adi text;

@@ -196,8 +196,10 @@ namespace Velrevex.Interface
         /// <summary>
         /// One entry per action interface of this assembly (those that extend IRenvivelIslem),
         /// numbered in name order so the ids stay the same from run to run (rights rows keep
-        /// them). Form actions (IFormIslem, IFormIslemDar) get edit-form buttons, the others list
-        /// buttons; the caption and image name are the interface name without its leading I.
+        /// them). Form actions (IFormIslem, IFormIslemDar) and IEdit, whose edit-form button is the
+        /// save button, get edit-form entries (their buttons and actions are set by the desktop's
+        /// FuncButon), the others list entries; the caption and image name are the interface name
+        /// without its leading I.
         /// </summary>
         static Dictionary<Type, InterfaceBilgiBase> InterfaceListeAdiOlustur()
         {
@@ -208,7 +210,7 @@ namespace Velrevex.Interface
             int sira = 1;
             foreach (var t in tipler)
             {
-                bool form = typeof(IFormIslem).IsAssignableFrom(t) || typeof(IFormIslemDar).IsAssignableFrom(t);
+                bool form = typeof(IFormIslem).IsAssignableFrom(t) || typeof(IFormIslemDar).IsAssignableFrom(t) || t == typeof(IEdit);
                 InterfaceBilgiBase bilgi = form ? (InterfaceBilgiBase)new InterfaceBilgileri() : new InterfaceListeBilgileri();
                 string ad = t.Name.Substring(1);
                 bilgi.Id = sira;
@@ -223,7 +225,41 @@ namespace Velrevex.Interface
                 liste.Add(t, bilgi);
                 sira++;
             }
+            ListeButonlariEkle(liste, sira);
             return liste;
+        }
+        /// <summary>
+        /// The list toolbar's entries (RapButon), numbered after the action interfaces: each runs
+        /// its handler on the list form's RenvivelGridExportService. The reference and company
+        /// filters are lookups (SecimliKutucuk); RapButon tells the company one by its "Şirket".
+        /// </summary>
+        static void ListeButonlariEkle(Dictionary<Type, InterfaceBilgiBase> liste, int sira)
+        {
+            var butonlar = new Dictionary<Type, Func<IRenvivelListForm, Action<object, EventArgs>>>
+            {
+                { typeof(IEditYap), f => f.RenvivelGridExportService.OnEdit },
+                { typeof(IUpdateKaydet), f => f.RenvivelGridExportService.OnUpdateKaydet },
+                { typeof(IExcelAt), f => f.RenvivelGridExportService.OnExcel },
+                { typeof(IExcelAt2), f => f.RenvivelGridExportService.OnExcel2 },
+                { typeof(IPdfAt), f => f.RenvivelGridExportService.OnPdf },
+                { typeof(IRtfAt), f => f.RenvivelGridExportService.OnRtf },
+                { typeof(IOnizleme), f => f.RenvivelGridExportService.OnOnizleme },
+                { typeof(IPreviewAt), f => f.RenvivelGridExportService.OnPreview },
+                { typeof(IKolonKaydet), f => f.RenvivelGridExportService.OnKolonKaydet },
+                { typeof(IReferansGoruntule), f => f.RenvivelGridExportService.OnReferansGoruntule },
+                { typeof(ISirketGoruntule), f => f.RenvivelGridExportService.OnSirketGoruntule },
+            };
+            foreach (var b in butonlar)
+            {
+                bool kutucuk = b.Key == typeof(IReferansGoruntule) || b.Key == typeof(ISirketGoruntule);
+                string ad = b.Key == typeof(ISirketGoruntule) ? "Şirket" : b.Key.Name.Substring(1);
+                liste.Add(b.Key, new InterfaceListeBilgileri
+                {
+                    Id = sira, ButonSira = sira, IslemAdi = ad, ButonAdi = ad, ButonHint = ad, ButonResim = ad, ButonResimBuyuk = ad,
+                    ButonTip = kutucuk ? ButonTip.SecimliKutucuk : ButonTip.Tek, ButonYerlesim = ButonYerlesim.Bar, ButonAction = b.Value
+                });
+                sira++;
+            }
         }
         public static InterfaceBilgiBase GetInterfaceListeAdi(Type t)
         {

@@ -139,7 +139,7 @@ namespace Velrevex.Tests.Libs
 
         /// <summary>
         /// A new e-invoice branch joins the defined e-invoice company (seeded in db/27, read through
-        /// EF) and is saved under the current company.
+        /// EF), is saved under the current company and shows in the open list.
         /// </summary>
         [Fact]
         public void EFaturaSubeListesi_YeniSubeTanimliSirketeBaglanirVeKaydedilir()
@@ -161,11 +161,125 @@ namespace Velrevex.Tests.Libs
                     var sube = VelrevexDbManager.Instance.GetRepository<Velrevex.Data.Model.Muhasebe.EFaturaSube>().GetAll(x => x.SubeUnvani == unvan).Single();
                     Assert.Equal(3300, sube.EFaturaSirketId);
                     Assert.Equal(OnburoParams.Sid, sube.SirketId);
+                    // The model is not kept in RAM: the list reads its rows again once the editor is closed.
+                    var liste = anaForm.MdiChildren.OfType<BaseListeForm>().Single();
+                    Assert.True(Velrevex.Tests.Data.Veritabani.Bekle(() => { Application.DoEvents(); return Enumerable.Range(0, liste.gcListe.gvListe.RowCount)
+                        .Any(i => (liste.gcListe.gvListe.GetRow(i) as Velrevex.Data.Model.Muhasebe.EFaturaSube)?.SubeUnvani == unvan); }));
                 }
             }
             finally
             {
                 GenelStaticler.UserMessages = oncekiMesajlar;
+            }
+        }
+            /// <summary>
+        /// A health record opened from the CRM records screen (CrmSaglik.FrmHrkFormAc) on the record
+        /// seeded on a past stay (db/27): the guest list is rebuilt from the stay's nights and shows
+        /// the record's guest.
+        /// </summary>
+        [Fact]
+        public void SaglikKaydi_KonaklamadakiMisafiriyleAcilir()
+        {
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = new Velrevex.Tests.Desktop.TanimFormTests.KayitliMesajlar();
+            try
+            {
+                Velrevex.Data.Model.Crm.CrmSaglik.FrmHrkFormAc(3300);
+                using (var editor = Application.OpenForms.OfType<Velrevex.Crm.Saglik.FrmCrmSaglik>().Single())
+                {
+                    var misafir = (Velrevex.Data.Model.Crm.Views.HistoryMusteriView)((Control)editor.Controls.Find("lkpEditMusteri", true).Single() as DevExpress.XtraEditors.BaseEdit).EditValue;
+                    Assert.Equal(3300, misafir.MusteriId);
+                    Assert.Equal("Ayşe Yılmaz", misafir.Adsoyad);
+                }
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+            }
+        }
+
+        /// <summary>
+        /// The CRM definition trees (VelrevexTreeListTanim) add a first record from their menu: a
+        /// department (its level is set from the tree's int) and a job type, which joins the first
+        /// department in RAM.
+        /// </summary>
+        [Theory]
+        [InlineData(2074, "crmdepartman")]
+        [InlineData(2076, "istipitum")]
+        public void CrmAgaci_MenudenIlkKaydiEkler(int menuId, string tablo)
+        {
+            using (var anaForm = new Form { IsMdiContainer = true })
+            {
+                anaForm.Show();
+                var form = MenudenAc(menuId, anaForm);
+                var agac = AltKontroller(form).OfType<DevExpress.XtraTreeList.TreeList>().Single();
+                long once = Sayi(tablo);
+                var menu = (System.Collections.Generic.List<DevExpress.Utils.Menu.DXMenuItem>)agac.GetType().GetMethod("GetPopupMenuItems").Invoke(agac, null);
+                menu.Single(m => (string)m.Tag == "NullBreak").GenerateClickEvent();
+
+                Assert.Equal(once + 1, Sayi(tablo));
+                form.Close();
+            }
+        }
+
+        static long Sayi(string tablo)
+        {
+            using (var con = new Npgsql.NpgsqlConnection(Velrevex.Tests.Data.Veritabani.TestDb))
+            using (var cmd = new Npgsql.NpgsqlCommand("select count(*) from " + tablo + " where not silinmis", con))
+            {
+                con.Open();
+                return (long)cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>
+        /// The survey-question tree (VelrevexTreeListTanimlama) shows the seeded question group and
+        /// adds a group beside it, saved under the survey language.
+        /// </summary>
+        [Fact]
+        public void AnketSoruAgaci_SoruGrubuEkler()
+        {
+            using (var anaForm = new Form { IsMdiContainer = true })
+            {
+                anaForm.Show();
+                var form = MenudenAc(2082, anaForm);
+                var agac = AltKontroller(form).OfType<Velrevex.Base.Components.VelrevexTreeListTanimlama<Velrevex.Data.Model.Crm.AnketSoru>>().Single();
+                agac.FocusedNode = agac.Nodes[0];
+                long once = Sayi("anketsoru");
+                agac.ObjeEkle(null);
+
+                Assert.Equal(once + 1, Sayi("anketsoru"));
+                Assert.Equal(276, VelrevexDbManager.Instance.GetRepository<Velrevex.Data.Model.Crm.AnketSoru>().GetAll().OrderByDescending(x => x.Id).First().DilId);
+                form.Close();
+            }
+        }
+            /// <summary>
+        /// The report list's edit (Raporlar, column Düzenle) opens the report editor on a saved
+        /// report with its SQL and preview designs.
+        /// </summary>
+        [Fact]
+        public void RaporEditoru_KayitliRaporuAcar()
+        {
+            using (var editor = new Velrevex.Report.RaporEdit(3300))
+            {
+                Assert.Equal("ODALISTE", editor.Controls.Find("txtRaporKodu", true).Single().Text);
+                Assert.Equal("Oda Listesi", editor.Controls.Find("txtRaporBaslik", true).Single().Text);
+            }
+        }
+            /// <summary>
+        /// The program-passwords screen (db/21 2064) reads its rights group when shown, though the
+        /// form names no include paths.
+        /// </summary>
+        [Fact]
+        public void ProgramSifreleri_YetkiGrubunuOkur()
+        {
+            using (var anaForm = new Form { IsMdiContainer = true })
+            {
+                anaForm.Show();
+                var form = (Velrevex.Admin.FrmMenuIslemSifreleri)MenudenAc(2064, anaForm);
+                Assert.True(Velrevex.Tests.Data.Veritabani.Bekle(() => { Application.DoEvents(); return form.AnaModel != null; }));
+                Assert.Equal(GenelStaticler.Siftrelermenuyetkiid, form.AnaModel.Id);
+                form.Close();
             }
         }
     }
