@@ -13,6 +13,12 @@ namespace Velrevex.Tests.Data
     [Collection("Veritabani")]
     public class DataKatmaniBaslangicTests
     {
+        /// <summary>The programs always have a message sink: a reservation's save (Rez.KaydetHazirlik) logs through it.</summary>
+        public DataKatmaniBaslangicTests()
+        {
+            if (GenelStaticler.UserMessages == null) GenelStaticler.UserMessages = new Velrevex.Tests.Desktop.TanimFormTests.KayitliMesajlar();
+        }
+
         [Fact]
         public void The_working_date_is_read_from_the_cached_parameters()
         {
@@ -43,7 +49,7 @@ namespace Velrevex.Tests.Data
             Assert.True(rez.Id > 0);
 
             var sunucudan = Velrevex.Interface.Data.ReadSrv<Rez>(r => r.Id == rez.Id, new[] { "Gecelemeler.GecelemeMusteriler.Musteri" }).Single();
-            Assert.Equal("Zeynep Kaya", sunucudan.Gecelemeler.Single().GecelemeMusteriler.Single().Musteri.Adsoyad);
+            Assert.Equal("Zeynep Kaya", sunucudan.Gecelemeler.Single(g => g.Gun == GenelStaticler.NullDay).GecelemeMusteriler.Single().Musteri.Adsoyad);
             Assert.True(Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<Rez>(rez.Id)?.Adi == "Kayıt Testi"));
             Assert.True(Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<Musteri>(misafir.Id)?.Adsoyad == "Zeynep Kaya"));
         }
