@@ -58,3 +58,13 @@ CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
     'id', 3402, 'columnorder', 1, 'gecelemeid', 3402, 'musteriid', 3401, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('folio', jsonb_build_object(
     'id', 3401, 'rezid', 3401, 'tipi', 1, 'durumu', 1, 'no', '3401-1', 'foliobakiyetutarram', 0, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- A booking for tomorrow, entered today (the list shows the working date's entries): it is cancelled.
+CALL pg_temp.ekle('rez', jsonb_build_object(
+    'id', 3402, 'no', 3402, 'adi', 'Gelecek Misafir', 'satistarih', current_date, 'cintarih', current_date + 1, 'couttarih', current_date + 2,
+    'status', 3, 'tipi', 1, 'turu', 1, 'voucher', 'SEED3402', 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('rezdetayek', jsonb_build_object(
+    'id', 3402, 'islenmetarih', current_date, 'opsiyontarih', current_date, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('geceleme', jsonb_build_object(
+    'id', 3403, 'rezid', 3402, 'gun', '1900-01-01', 'acentaid', 3000, 'odakonumid', 3000, 'pansiyonid', 3000, 'fiyatkonumid', 3000,
+    'pax', 1, 'odasayisi', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));

@@ -19,7 +19,7 @@ namespace Velrevex.Tests.Onburo
     /// A reservation's own actions (the model's I&lt;X&gt;Run) run from the reservation list's row menu
     /// (FrmRezList, its "İşlenen Rezervasyonlar": a RenvivelBarButtonItem per action, Run on the
     /// focused row), over db/28's reservations: 3400 arriving today for room 101, 3401 in room 101
-    /// since yesterday and leaving today.
+    /// since yesterday and leaving today, 3402 booked for tomorrow.
     /// </summary>
     [Collection("Veritabani")]
     public class RezIslemTests
@@ -148,6 +148,21 @@ namespace Velrevex.Tests.Onburo
             Assert.Contains("FrmGeceleme:3400", acilan);
             Assert.Contains(acilan, a => a.StartsWith("FrmRezDetayBilgi"));
             Assert.Contains(acilan, a => a.StartsWith("FrmFiyatPlanlama"));
+        }
+
+        /// <summary>A booking not yet arrived (status Confirmed, which IIptalRunable names Giristen_acik) is cancelled after its reason's OK.</summary>
+        [Fact]
+        public void Iptal_GelecekRezervasyonuIptalEder()
+        {
+            bool tiklandi = false;
+            Assert.True(SatirIslemi(3402, "IIptal", out var mesajlar, f =>
+            {
+                var tamam = (Button)f.Controls.Find("btniptal", true).Single();
+                if (!tiklandi) f.BeginInvoke(new Action(tamam.PerformClick));
+                tiklandi = true;
+                return false;
+            }));
+            Assert.Equal((int)TipRezStatus.Iptal, Durum(3402));
         }
     }
 }
