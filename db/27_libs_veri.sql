@@ -49,3 +49,6 @@ CALL pg_temp.ekle('bolumyer', jsonb_build_object('id', 3300, 'kodu', 'RESTORAN',
 CALL pg_temp.ekle('anketsoru', jsonb_build_object('id', 3300, 'kodu', 'ONBURO', 'adi', 'Ön Büro', 'anketsorutipi', 1, 'dilid', 276, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 -- A fault-tracking permission group, which ArizaTakipDepartmanKullaniciTanimlama (2070) gives users.
 CALL pg_temp.ekle('atkpgrupizin', jsonb_build_object('id', 3300, 'kodu', 'TEKNIK', 'adi', 'Teknik Ekip', 'durum', true, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- The program passwords' rights group (GenelStaticler.Siftrelermenuyetkiid), which FrmMenuIslemSifreleri
+-- (2064) edits; it inserts the row itself when its RAM cache does not hold it yet.
+CALL pg_temp.ekle('yetkigrup', jsonb_build_object('id', 999999, 'adi', 'ProgramSifreleri', 'silinmis', false, 'guncellemetarihi', now()));
