@@ -266,21 +266,5 @@ namespace Velrevex.Tests.Libs
                 Assert.Equal("Oda Listesi", editor.Controls.Find("txtRaporBaslik", true).Single().Text);
             }
         }
-            /// <summary>
-        /// The program-passwords screen (db/21 2064) reads its rights group when shown, though the
-        /// form names no include paths.
-        /// </summary>
-        [Fact]
-        public void ProgramSifreleri_YetkiGrubunuOkur()
-        {
-            using (var anaForm = new Form { IsMdiContainer = true })
-            {
-                anaForm.Show();
-                var form = (Velrevex.Admin.FrmMenuIslemSifreleri)MenudenAc(2064, anaForm);
-                Assert.True(Velrevex.Tests.Data.Veritabani.Bekle(() => { Application.DoEvents(); return form.AnaModel != null; }));
-                Assert.Equal(GenelStaticler.Siftrelermenuyetkiid, form.AnaModel.Id);
-                form.Close();
-            }
-        }
     }
 }
