@@ -266,5 +266,40 @@ namespace Velrevex.Tests.Libs
                 Assert.Equal("Oda Listesi", editor.Controls.Find("txtRaporBaslik", true).Single().Text);
             }
         }
+            /// <summary>Runs the awaited continuations of a form shown here on the test's thread (see RoomRackTests).</summary>
+        class Kuyruk : System.Threading.SynchronizationContext
+        {
+            public readonly System.Collections.Concurrent.ConcurrentQueue<Action> Isler = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+            public override void Post(System.Threading.SendOrPostCallback d, object state) => Isler.Enqueue(() => d(state));
+        }
+
+        /// <summary>
+        /// The program-passwords screen (db/21 2064) reads its rights group when shown, though the
+        /// form names no include paths.
+        /// </summary>
+        [Fact]
+        public void ProgramSifreleri_YetkiGrubunuOkur()
+        {
+            var onceki = System.Threading.SynchronizationContext.Current;
+            var kuyruk = new Kuyruk();
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
+            try
+            {
+                using (var anaForm = new Form { IsMdiContainer = true })
+                {
+                    anaForm.Show();
+                    var form = (Velrevex.Admin.FrmMenuIslemSifreleri)MenudenAc(2064, anaForm);
+                    Assert.True(Velrevex.Tests.Data.Veritabani.Bekle(() => { Application.DoEvents(); while (kuyruk.Isler.TryDequeue(out Action is_)) is_(); return form.AnaModel != null; }));
+                    Assert.Equal(GenelStaticler.Siftrelermenuyetkiid, form.AnaModel.Id);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(onceki);
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+        }
     }
 }
