@@ -53,6 +53,19 @@ namespace Velrevex.Base.Components
             GrafikController = new List<IRenvivelGrafikControl>();
             GrafikAlanlar = new List<IGrafikAlan>();
             MouseClick += OnGridControlMouseClick;
+            gvListe.CellValueChanged += OnUpdateSatirDegisti;
+        }
+
+        /// <summary>
+        /// A changed row of an editable link is marked changed, or failed when its model's check
+        /// fails (UpdateSatirlar): the bar's save prepares the changed ones and refuses failed ones.
+        /// </summary>
+        void OnUpdateSatirDegisti(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            var model = DataSourceTip == DataSourceEnum.ViewModel ? (gvListe.GetRow(e.RowHandle) as IViewModel)?.GetAnaModel() as BaseModel : null;
+            if (model == null) return;
+            model.ModelValidate("");
+            UpdateSatirlar[model] = model.HataVar() ? satirdurumlari.EskiHatali : satirdurumlari.EskiDegismis;
         }
 
         /// <summary>A right click opens the grid's menu of row actions.</summary>
@@ -158,10 +171,14 @@ namespace Velrevex.Base.Components
                 Type liste = kaynak.GetType();
                 satir = liste.IsGenericType ? liste.GetGenericArguments()[0] : null;
             }
-            if (satir == null) return sonuc;
-            IEnumerable<Type> tipler = typeof(EnBaseModel).IsAssignableFrom(satir)
+            if (satir == null && !(kaynak is DataTable)) return sonuc;
+            // Rows that are no model also name models by id, as VelrevexGridView.GetModelID reads them: a
+            // "<Model>Id" property, a "<model>id" or "<model>_id" column (the reservation lists' RezId, rez_id).
+            IEnumerable<Type> tipler = satir != null && typeof(EnBaseModel).IsAssignableFrom(satir)
                 ? new[] { satir }
-                : satir.GetProperties().Select(p => p.PropertyType).Where(t => typeof(EnBaseModel).IsAssignableFrom(t)).Distinct();
+                : (satir?.GetProperties().Select(p => p.PropertyType).Where(t => typeof(EnBaseModel).IsAssignableFrom(t)) ?? new Type[0])
+                    .Concat(GenelStaticler.Modeller.Values.Where(m => kaynak is DataTable dt
+                        ? dt.Columns.Contains(m.Name + "id") || dt.Columns.Contains(m.Name + "_id") : satir.GetProperty(m.Name + "Id") != null)).Distinct();
             foreach (Type tip in tipler)
                 sonuc[tip] = tip.GetInterfaces().Where(i => typeof(IRenvivelIslem).IsAssignableFrom(i) && i != typeof(IRenvivelIslem)).ToArray();
             return sonuc;
@@ -178,8 +195,27 @@ namespace Velrevex.Base.Components
         /// <summary>Row class of a GridTopluData grid; it lists its columns (GridDataColumns).</summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Type ListType { get; set; }
+        private object _gridTopluData;
+        /// <summary>
+        /// A list of rows that name their own columns (IGridTopluData, e.g. a board's Bilbordlar):
+        /// setting it shows the rows with the columns the row class lists (ListType).
+        /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public object GridTopluData { get; set; }
+        public object GridTopluData
+        {
+            get { return _gridTopluData; }
+            set
+            {
+                _gridTopluData = value;
+                if (value == null) return;
+                ListType = value.GetType().IsGenericType ? value.GetType().GetGenericArguments()[0] : ListType;
+                DataSourceTip = DataSourceEnum.GridTopluData;
+                gvListe.Columns.Clear();
+                DataSource = value;
+                ForceInitialize();
+                reg?.GHandler?.DisTipInit();
+            }
+        }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public object RSource { get; set; }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -320,10 +356,15 @@ namespace Velrevex.Base.Components
             reg?.GHandler?.OnListeDoubleClick(gvListe, EventArgs.Empty);
         }
 
-        /// <summary>Shows only the rows of one reference (0: all).</summary>
+        /// <summary>
+        /// Shows only the rows of one reference (0: all): the reference column of a table
+        /// (onbreferans_id), else, on a list of models, a hidden one on their OnbReferansId (their
+        /// lists show no ids).
+        /// </summary>
         public void ReferansGoruntule(int deger)
         {
-            var kolon = gvListe.Columns.FirstOrDefault(c => c.FieldName.EndsWith("OnbReferansId"));
+            var kolon = gvListe.Columns.FirstOrDefault(c => c.FieldName.Replace("_", "").EndsWith("OnbReferansId", StringComparison.OrdinalIgnoreCase));
+            if (kolon == null && DataSourceTip == DataSourceEnum.View && VelrevexDataTip.GetProperty("OnbReferansId") != null) kolon = gvListe.Columns.AddField("OnbReferansId");
             if (kolon == null) return;
             kolon.FilterInfo = deger > 0
                 ? new DevExpress.XtraGrid.Columns.ColumnFilterInfo("[" + kolon.FieldName + "] = " + deger)

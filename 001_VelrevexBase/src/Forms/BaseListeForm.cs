@@ -47,7 +47,8 @@ namespace Velrevex.Base.Forms
             {
 
                 _UpdateEdilirViewModelLink = value;
-                gcListe.Glink = new LinkIlist { DataSource = _UpdateEdilirViewModelLink, VeriTip = LinkVeriTipi.ListeAction };
+                // Raporting: the bar's save (RenvivelGridExportService.OnUpdateKaydet) saves such a link.
+                gcListe.Glink = new LinkIlist { DataSource = _UpdateEdilirViewModelLink, VeriTip = LinkVeriTipi.Raporting };
 
             }
         }
@@ -229,6 +230,7 @@ namespace Velrevex.Base.Forms
         {
             Init("");
             gcListe.ParentForm = this;
+            UpdateEdilirViewModelLink = UpdateLink;
         }
         /// <summary>
         /// Accepts "Type" or "Type@Field=Value". For example, "Cari@Kod=100" gives vt "Cari",
