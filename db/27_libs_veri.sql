@@ -36,9 +36,15 @@ CALL pg_temp.ekle('cevap', jsonb_build_object('id', 3300, 'kodu', 'MEMNUNIYET', 
 -- in it, and rebuilds a saved record's guest list from its reservation's nights): a past stay of
 -- one night in room 101 (db/24) with its guest, checked out (status 8), and a record on it.
 CALL pg_temp.ekle('musteri', jsonb_build_object('id', 3300, 'ad', 'Ayşe', 'soyadi', 'Yılmaz', 'adsoyad', 'Ayşe Yılmaz', 'profiltipi', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('rez', jsonb_build_object('id', 3300, 'adi', 'Ayşe Yılmaz', 'satistarih', '2025-01-05', 'cintarih', '2025-01-10', 'couttarih', '2025-01-11', 'status', 8, 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('geceleme', jsonb_build_object('id', 3300, 'rezid', 3300, 'odaid', 3000, 'odakonumid', 3000, 'fiyatkonumid', 3000, 'pansiyonid', 3000, 'acentaid', 3000, 'gun', '2025-01-10', 'pax', 1, 'odasayisi', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('gecelememusteri', jsonb_build_object('id', 3300, 'gecelemeid', 3300, 'musteriid', 3300, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('rez', jsonb_build_object('id', 3300, 'no', 3300, 'adi', 'Ayşe Yılmaz', 'satistarih', '2025-01-05', 'cintarih', '2025-01-10', 'couttarih', '2025-01-11', 'status', 8, 'tipi', 1, 'turu', 1, 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('rezdetayek', jsonb_build_object('id', 3300, 'islenmetarih', '2025-01-05', 'opsiyontarih', '2025-01-05', 'silinmis', false, 'guncellemetarihi', now()));
+-- The default night (1900-01-01, as in db/28) and the night stayed, each with the guest.
+CALL pg_temp.ekle('geceleme', jsonb_build_object('id', 3300, 'rezid', 3300, 'odaid', 3000, 'odakonumid', 3000, 'fiyatkonumid', 3000, 'pansiyonid', 3000, 'acentaid', 3000, 'gun', '1900-01-01', 'pax', 1, 'odasayisi', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('geceleme', jsonb_build_object('id', 3301, 'rezid', 3300, 'odaid', 3000, 'odakonumid', 3000, 'fiyatkonumid', 3000, 'pansiyonid', 3000, 'acentaid', 3000, 'gun', '2025-01-10', 'pax', 1, 'odasayisi', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', 3300, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', 3301, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelememusteri', jsonb_build_object('id', 3300, 'columnorder', 1, 'gecelemeid', 3300, 'musteriid', 3300, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelememusteri', jsonb_build_object('id', 3301, 'columnorder', 1, 'gecelemeid', 3301, 'musteriid', 3300, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('crmsaglik', jsonb_build_object('id', 3300, 'musteriid', 3300, 'odaid', 3000, 'rezid', 3300, 'kayittarih', '2025-01-10', 'aciklama', 'Baş ağrısı', 'aktif', true, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
 -- The CRM trees (db/21 2075/2079 sections, 2076 job types, 2082 survey questions): a job type joins

@@ -56,7 +56,9 @@ namespace Velrevex.Data.Context
         {
             if (string.IsNullOrEmpty(ad)) return null;
             if (Modeller.TryGetValue(ad, out Type tip)) return tip;
-            return Modeller.FirstOrDefault(s => string.Equals(s.Key, ad, StringComparison.OrdinalIgnoreCase)).Value;
+            return Modeller.FirstOrDefault(s => string.Equals(s.Key, ad, StringComparison.OrdinalIgnoreCase)).Value
+                // A table a cache made on first use listens to (a library's model outside the program's module, e.g. Muhasebe's in the front office).
+                ?? VelrevexDbManager.CacheTables._dict.FirstOrDefault(s => string.Equals(s.Key, ad, StringComparison.OrdinalIgnoreCase)).Value?.GetType().GetGenericArguments()[0];
         }
 
         public static string CreateConnectionString(string Server, string User, string Port, string Password, string Database,
