@@ -301,5 +301,27 @@ namespace Velrevex.Tests.Libs
                 WindowsFormsSynchronizationContext.AutoInstall = true;
             }
         }
+            /// <summary>
+        /// In the front office (the model list of module ONB, as BaseAnaForm sets it), a Muhasebe
+        /// definition cached in RAM follows a row written by another connection: its notice finds
+        /// the model of the table its cache listens to.
+        /// </summary>
+        [Fact]
+        public void OnBuroda_MuhasebeTanimiRamdeDegisikligiIzler()
+        {
+            string kodu = "K" + DateTime.Now.Ticks % 100000000;
+            var onceki = Velrevex.Data.Context.staticContext.Modeller;
+            Velrevex.Data.Context.staticContext.Modeller = Velrevex.Data.Context.staticContext.GetModeller(MenuModul.ONB, true);
+            try
+            {
+                Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Muhasebe.OzelKod>();
+                Velrevex.Tests.Data.Veritabani.BaskaBaglantidan("insert into ozelkod (kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) values (@p0, 'Özel', false, 1, now(), false)", kodu);
+                Assert.True(Velrevex.Tests.Data.Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Muhasebe.OzelKod>(o => o.Kodu == kodu).Any()));
+            }
+            finally
+            {
+                Velrevex.Data.Context.staticContext.Modeller = onceki;
+            }
+        }
     }
 }
