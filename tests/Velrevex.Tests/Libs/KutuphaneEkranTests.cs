@@ -266,20 +266,61 @@ namespace Velrevex.Tests.Libs
                 Assert.Equal("Oda Listesi", editor.Controls.Find("txtRaporBaslik", true).Single().Text);
             }
         }
-            /// <summary>
+            /// <summary>Runs the awaited continuations of a form shown here on the test's thread (see RoomRackTests).</summary>
+        class Kuyruk : System.Threading.SynchronizationContext
+        {
+            public readonly System.Collections.Concurrent.ConcurrentQueue<Action> Isler = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+            public override void Post(System.Threading.SendOrPostCallback d, object state) => Isler.Enqueue(() => d(state));
+        }
+
+        /// <summary>
         /// The program-passwords screen (db/21 2064) reads its rights group when shown, though the
         /// form names no include paths.
         /// </summary>
         [Fact]
         public void ProgramSifreleri_YetkiGrubunuOkur()
         {
-            using (var anaForm = new Form { IsMdiContainer = true })
+            var onceki = System.Threading.SynchronizationContext.Current;
+            var kuyruk = new Kuyruk();
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
+            try
             {
-                anaForm.Show();
-                var form = (Velrevex.Admin.FrmMenuIslemSifreleri)MenudenAc(2064, anaForm);
-                Assert.True(Velrevex.Tests.Data.Veritabani.Bekle(() => { Application.DoEvents(); return form.AnaModel != null; }));
-                Assert.Equal(GenelStaticler.Siftrelermenuyetkiid, form.AnaModel.Id);
-                form.Close();
+                using (var anaForm = new Form { IsMdiContainer = true })
+                {
+                    anaForm.Show();
+                    var form = (Velrevex.Admin.FrmMenuIslemSifreleri)MenudenAc(2064, anaForm);
+                    Assert.True(Velrevex.Tests.Data.Veritabani.Bekle(() => { Application.DoEvents(); while (kuyruk.Isler.TryDequeue(out Action is_)) is_(); return form.AnaModel != null; }));
+                    Assert.Equal(GenelStaticler.Siftrelermenuyetkiid, form.AnaModel.Id);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(onceki);
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+        }
+            /// <summary>
+        /// In the front office (the model list of module ONB, as BaseAnaForm sets it), a Muhasebe
+        /// definition cached in RAM follows a row written by another connection: its notice finds
+        /// the model of the table its cache listens to.
+        /// </summary>
+        [Fact]
+        public void OnBuroda_MuhasebeTanimiRamdeDegisikligiIzler()
+        {
+            string kodu = "K" + DateTime.Now.Ticks % 100000000;
+            var onceki = Velrevex.Data.Context.staticContext.Modeller;
+            Velrevex.Data.Context.staticContext.Modeller = Velrevex.Data.Context.staticContext.GetModeller(MenuModul.ONB, true);
+            try
+            {
+                Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Muhasebe.OzelKod>();
+                Velrevex.Tests.Data.Veritabani.BaskaBaglantidan("insert into ozelkod (kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) values (@p0, 'Özel', false, 1, now(), false)", kodu);
+                Assert.True(Velrevex.Tests.Data.Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Muhasebe.OzelKod>(o => o.Kodu == kodu).Any()));
+            }
+            finally
+            {
+                Velrevex.Data.Context.staticContext.Modeller = onceki;
             }
         }
     }
