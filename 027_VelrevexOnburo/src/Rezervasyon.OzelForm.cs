@@ -179,6 +179,8 @@ namespace Velrevex.Onburo
         public OzelForm()
         {
             Init();
+            // The menu opens the form this way too; closing it clears the suggestions panel.
+            PanelEkle();
         }
         
         public object panel { get; set; }

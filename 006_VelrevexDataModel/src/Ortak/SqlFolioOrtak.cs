@@ -13,7 +13,7 @@ namespace Velrevex.Data.Model.Ortak
 
         public int RezId { get; set; }
         public int FolioId { get; set; }
-        public int folio_no { get; set; }
+        public string folio_no { get; set; }   // folio.no is text (FolioAc writes "<rez no>-<n>")
         public string musteri_adi { get; set; }
         public string musteri_soyadi { get; set; }
         public string acenta_kodu { get; set; }
