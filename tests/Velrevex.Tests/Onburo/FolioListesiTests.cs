@@ -1,0 +1,80 @@
+using System.Linq;
+using System.Windows.Forms;
+using Npgsql;
+using Velrevex.Base.Components;
+using Velrevex.Interface;
+using Velrevex.Tests.Data;
+using Velrevex.Tests.Desktop;
+using Xunit;
+
+namespace Velrevex.Tests.Onburo
+{
+    /// <summary>Menu rows 1123 (FrmFolioList) and 1101 (OzelForm) over the seeded data, under Xvfb.</summary>
+    [Collection("Veritabani")]
+    public class FolioListesiTests
+    {
+        /// <summary>
+        /// The folio list shows the folios of the stays in house: folio numbers are text
+        /// ("&lt;rez no&gt;-&lt;n&gt;", Hrk.FolioAc), which the list's row type read as an int and
+        /// so showed "Input string was not in a correct format" and no rows.
+        /// </summary>
+        [Fact]
+        public void FolioListesi_KonaklayanlarinFoliolariniGosterir()
+        {
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            GenelStaticler.UserMessages = mesajlar;
+            try
+            {
+                var beklenen = new System.Collections.Generic.List<string>();
+                using (var con = new NpgsqlConnection(Veritabani.TestDb))
+                using (var cmd = new NpgsqlCommand("select f.no from folio f join rez r on r.id = f.rezid where r.status = 7 and not f.silinmis and f.no is not null", con))
+                {
+                    con.Open();
+                    using (var rd = cmd.ExecuteReader()) while (rd.Read()) beklenen.Add(rd.GetString(0));
+                }
+                using (var liste = new Velrevex.Onburo.FrmFolioList())
+                {
+                    liste.Show();
+                    Application.DoEvents();
+                    var gorunen = Alt(liste).OfType<VelrevexGridControl>()
+                        .SelectMany(g => Enumerable.Range(0, g.gvListe.DataRowCount).Select(i => g.gvListe.GetRowCellValue(i, "folio_no") as string)).ToList();
+                    Assert.Empty(mesajlar.Mesajlar);
+                    Assert.All(beklenen, no => Assert.Contains(no, gorunen));
+                    liste.Close();
+                }
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+            }
+        }
+
+        /// <summary>
+        /// The reservation form opened from its menu row (no reservation) closes into the form cache
+        /// (BaseForm.OnClosing hides it for reuse): its closing cleared a suggestions panel that only
+        /// the constructor taking a reservation made, and threw.
+        /// </summary>
+        [Fact]
+        public void MenudenAcilanRezervasyonFormuKapanir()
+        {
+            using (var anaForm = new Form { IsMdiContainer = true })
+            {
+                anaForm.Show();
+                var form = new Velrevex.Onburo.OzelForm { MdiParent = anaForm };
+                form.Show();
+                Application.DoEvents();
+                System.Exception hata = null;
+                System.Threading.ThreadExceptionEventHandler yakala = (s, e) => hata = e.Exception;
+                Application.ThreadException += yakala;
+                try { form.Close(); }
+                finally { Application.ThreadException -= yakala; }
+                Assert.Null(hata);
+                Assert.False(form.Visible);
+            }
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Alt(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Alt(x)));
+    }
+}
