@@ -20,6 +20,7 @@ namespace Velrevex.Data.Model.Onburo
         public void KaydetHazirlik(bool fiyathesapla = true, bool webten = false)
         {
             yenirez = Id == 0;
+            if (yenirez && No == 0) No = rezfisnoal();
             #region batu alanlarinin doldurulması
 
             WebServiceLog.LogYaz("RezMethod-KaydetHazirlik-1988-girdi", "");

@@ -76,7 +76,7 @@ namespace Velrevex.Tests.Onburo
             using (var db = new NpgsqlConnection(Veritabani.TestDb))
             {
                 db.Open();
-                using (var cmd = new NpgsqlCommand("select r.couttarih - r.cintarih, g.acentaid, g.odakonumid, g.pax from rez r join geceleme g on g.rezid = r.id " +
+                using (var cmd = new NpgsqlCommand("select r.couttarih - r.cintarih, g.acentaid, g.odakonumid, g.pax, r.no from rez r join geceleme g on g.rezid = r.id " +
                                                    "where r.voucher = @voucher and not r.silinmis and not g.silinmis order by g.gun limit 1", db))
                 {
                     cmd.Parameters.AddWithValue("voucher", voucher);
@@ -87,6 +87,9 @@ namespace Velrevex.Tests.Onburo
                         Assert.Equal(3000, oku.GetInt32(1));
                         Assert.Equal(3000, oku.GetInt32(2));
                         Assert.Equal(2, oku.GetInt32(3));
+                        // The save numbered the new reservation (KaydetHazirlik), and the message names that number.
+                        Assert.True(oku.GetInt32(4) > 0);
+                        Assert.Contains(mesajlar.Mesajlar, m => m.StartsWith("Rezervasyon No : <b>" + oku.GetInt32(4) + "</b>"));
                     }
                 }
             }
