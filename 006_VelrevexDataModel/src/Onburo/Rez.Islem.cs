@@ -368,6 +368,7 @@ namespace Velrevex.Data.Model.Onburo
         /// <summary>Moves the check-out date to the working date, drops the later nights and checks out.</summary>
         public bool IErkenCoutRun(ref IRenvivelParam parametreler)
         {
+            if (aktifrep == null && Id != 0) return CheckAndReturnModel(0)?.IErkenCoutRun(ref parametreler) == true;
             if (!IErkenCoutRunable(ref parametreler)) return false;
             var eskiCout = CoutTarih;
             CoutTarih = OnburoParams.OnburoTarihi.Date;
@@ -484,6 +485,7 @@ namespace Velrevex.Data.Model.Onburo
         /// <summary>Joins this reservation to the share (same room) of the one given as "Rez".</summary>
         public bool IShareEt2Run(ref IRenvivelParam parametreler)
         {
+            if (aktifrep == null && Id != 0) return CheckAndReturnModel(0)?.IShareEt2Run(ref parametreler) == true;
             var kaynak = parametreler.GetParam("Rez") as Rez ?? ShareEdilecekRez;
             if (kaynak == null) return FormAc("FrmShare", ref parametreler);
             ShareAt(kaynak);
@@ -493,6 +495,7 @@ namespace Velrevex.Data.Model.Onburo
         /// <summary>Leaves the share: the nights get a share of their own.</summary>
         public bool IShareCozRun(ref IRenvivelParam parametreler)
         {
+            if (aktifrep == null && Id != 0) return CheckAndReturnModel(0)?.IShareCozRun(ref parametreler) == true;
             ShareCoz();
             return Kaydet(this);
         }
@@ -511,6 +514,7 @@ namespace Velrevex.Data.Model.Onburo
         /// <summary>Locks (or unlocks) the reservation's room block and notes who did it.</summary>
         public bool IBlokajKilitRun(ref IRenvivelParam parametreler)
         {
+            if (aktifrep == null && Id != 0) return CheckAndReturnModel(0)?.IBlokajKilitRun(ref parametreler) == true;
             BlokajKilitli = !BlokajKilitli;
             BlokajKilitText = BlokajKilitli ? "Kilitleyen: " + OnburoParams.KullaniciId + " " + DateTime.Now.ToString("dd.MM.yyyy HH:mm") : null;
             return Kaydet(this);
