@@ -21,6 +21,7 @@ namespace Velrevex.Data.Model.Onburo
         public double AlinanTutar { get => _AlinanTutar; set { _AlinanTutar = value; Hesapla(); } }
         public double IslemKur { get => _IslemKur; set { _IslemKur = value; Hesapla(); } }
         public double VerilenTutar { get; set; }
+        public virtual List<Hrk> DovbozHrkler { get; set; } = new List<Hrk>();
 
         /// <summary>While set (on the exchange form), the amount given is worked out as amount taken times the rate.</summary>
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]

@@ -9,7 +9,8 @@ namespace Velrevex.Data.Model.Onburo
     public class FormulSira : BaseModel
     {
         public int? PaketindirimTipiId { get; set; }
-        public virtual PaketindirimTipi PaketindirimTipi { get; set; }
+        [ForeignKey(nameof(PaketindirimTipiId))]
+        public virtual PaketindirimTipi PaketIndirimTipi { get; set; }
         public int? FormulId { get; set; }
         public virtual Formul Formul { get; set; }
         public int Sira { get; set; }

@@ -15,5 +15,6 @@ namespace Velrevex.Data.Model.Onburo
         public DateTime BasTarih { get; set; }
         public DateTime BitTarih { get; set; }
         public OutOfDurum Durumu { get; set; }
+        public virtual List<OutOfOrderSira> OutOfOrderSiralar { get; set; } = new List<OutOfOrderSira>();
     }
 }

@@ -17,5 +17,8 @@ namespace Velrevex.Data.Model.Onburo
         public DateTime KonaklamaBaslangic { get; set; }
         public DateTime KonaklamaBitis { get; set; }
         public string Aciklama { get; set; }
+        public virtual List<StopSaleAcenta> StopSaleAcentalar { get; set; } = new List<StopSaleAcenta>();
+        public virtual List<StopSalePazar> StopSalePazarlar { get; set; } = new List<StopSalePazar>();
+        public virtual List<StopSaleOdaKonumu> StopSaleOdaKonumular { get; set; } = new List<StopSaleOdaKonumu>();
     }
 }

@@ -30,6 +30,11 @@ namespace Velrevex.Data.Model.Ortak
 
         /// <summary>The permission groups the user belongs to.</summary>
         public virtual ICollection<YetkiGrupKullanici> YetkiGrupKullanicilar { get; set; } = new List<YetkiGrupKullanici>();
+        /// <summary>The user's own rights and special permissions (the editor reads them with the user).</summary>
+        public virtual ICollection<IslemYetkiKullanici> IslemYetkiKullanicilar { get; set; } = new List<IslemYetkiKullanici>();
+        public virtual ICollection<MenuYetkiKullanici> MenuYetkiKullanicilar { get; set; } = new List<MenuYetkiKullanici>();
+        public virtual ICollection<RaporYetkiKullanici> RaporYetkiKullanicilar { get; set; } = new List<RaporYetkiKullanici>();
+        public virtual ICollection<KullaniciOzelYetki> KullaniciOzelYetkiler { get; set; } = new List<KullaniciOzelYetki>();
 
         System.Threading.CancellationTokenSource dinleme;
 
