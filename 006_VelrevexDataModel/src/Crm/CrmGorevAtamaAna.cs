@@ -16,5 +16,6 @@ namespace Velrevex.Data.Model.Crm
         public int? Guncelleyenkullaniciid { get; set; }
         public string Guncelleyenkullaniciadi { get; set; }
         public bool Aktif { get; set; }
+        public virtual List<CrmGorevAtamaSira> CrmGorevAtamaSiralar { get; set; } = new List<CrmGorevAtamaSira>();
     }
 }

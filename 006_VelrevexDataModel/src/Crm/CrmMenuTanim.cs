@@ -10,5 +10,7 @@ namespace Velrevex.Data.Model.Crm
     {
         public int? SiraNo { get; set; }
         public bool Efatura { get; set; }
+        public virtual List<CrmMenuTanimMenuYemek> CrmMenuTanimMenuYemekler { get; set; } = new List<CrmMenuTanimMenuYemek>();
+        public virtual List<RestoranBolumMasaTanimCrmMenuTanim> RestoranBolumMasaTanimCrmMenuTanimlar { get; set; } = new List<RestoranBolumMasaTanimCrmMenuTanim>();
     }
 }

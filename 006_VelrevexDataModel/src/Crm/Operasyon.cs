@@ -22,5 +22,6 @@ namespace Velrevex.Data.Model.Crm
         public OperasyonTakipKonu Konu { get; set; }
         public int No { get; set; }
         public virtual ICollection<Velrevex.Data.Model.Onburo.Teknik> Teknikler { get; set; } = new List<Velrevex.Data.Model.Onburo.Teknik>();
+        public virtual ICollection<CrmRezervasyonMenu> CrmRezervasyonMenuler { get; set; } = new List<CrmRezervasyonMenu>();
     }
 }

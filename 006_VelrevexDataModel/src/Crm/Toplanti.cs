@@ -10,5 +10,7 @@ namespace Velrevex.Data.Model.Crm
     {
         public int? Salonid { get; set; }
         public virtual Salon Salon { get; set; }
+        public virtual List<Gundem> Gundemler { get; set; } = new List<Gundem>();
+        public virtual List<ToplantiKisi> ToplantiKisiler { get; set; } = new List<ToplantiKisi>();
     }
 }

@@ -24,5 +24,6 @@ namespace Velrevex.Data.Model.Stok
         public TimeSpan Saat { get; set; }
         public int? StokhrkAnaId { get; set; }
         public virtual StokhrkAna StokhrkAna { get; set; }
+        public virtual List<ReceteHrkDetay> ReceteHrkDetaylar { get; set; } = new List<ReceteHrkDetay>();
     }
 }

@@ -19,5 +19,6 @@ namespace Velrevex.Data.Model.Stok
         public int SipHrkDetayId { get; set; }
         public int Miktar { get; set; }
         public string Aciklama { get; set; }
+        public virtual List<SipHrkTeklif> SipHrkTeklifler { get; set; } = new List<SipHrkTeklif>();
     }
 }

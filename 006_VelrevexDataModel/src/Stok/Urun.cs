@@ -28,5 +28,6 @@ namespace Velrevex.Data.Model.Stok
         public string Adi { get; set; }
         public string Kodu { get; set; }
         public virtual ICollection<Recete> Receteler { get; set; } = new List<Recete>();
+        public virtual ICollection<UrunOzelBarkod> UrunOzelBarkodlar { get; set; } = new List<UrunOzelBarkod>();
     }
 }
