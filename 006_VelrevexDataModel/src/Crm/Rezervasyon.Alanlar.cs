@@ -20,12 +20,14 @@ namespace Velrevex.Data.Model.Crm
         public int No { get; set; }
         public DateTime? RezervasyonKayitTarihi { get; set; }
         public int? KullaniciId { get; set; }
+        public virtual Velrevex.Data.Model.Ortak.Kullanici Kullanici { get; set; }
         public KayitTipi? KayitTipi { get; set; }
         public int? WebdeKaydedenId { get; set; }
         public int RestoranBolumMasaTanimId { get; set; }
         public int? RezervasyonBeb { get; set; }
         public int? RezervasyonFree { get; set; }
         public int? RezId { get; set; }
+        public virtual Onburo.Rez Rez { get; set; }
         public int? MusteriId { get; set; }
         public int RezervasyonPax { get; set; }
         public int RezervasyonChild { get; set; }

@@ -22,6 +22,7 @@ namespace Velrevex.Tests.Data
         [InlineData(typeof(StopSale))]
         [InlineData(typeof(Dovboz))]
         [InlineData(typeof(OutOfOrder))]
+        [InlineData(typeof(Velrevex.Data.Model.Crm.Toplanti))]
         public void Duzenleyici_kayitli_satiri_tam_okur(Type tip)
         {
             var kayit = (BaseModel)Activator.CreateInstance(tip);
