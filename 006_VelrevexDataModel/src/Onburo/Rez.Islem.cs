@@ -526,8 +526,15 @@ namespace Velrevex.Data.Model.Onburo
             return !Silinmis && Id != 0 && Status != TipRezStatus.Cout && Status != TipRezStatus.Iptal;
         }
 
+        /// <summary>
+        /// FrmUpgrade reads its price row (UpgradeOdaFiyat, the 1184 definitions) under "BasitParams":
+        /// the one from the stay's room type whose period holds the working date.
+        /// </summary>
         public bool IKonumUpgradeRun(ref IRenvivelParam parametreler)
         {
+            int? konumId = DefGeceleme2()?.OdaKonumId;
+            DateTime tarih = OnburoParams.OnburoTarihi.Date;
+            parametreler.PutParam("BasitParams", Data.ReadRam<UpgradeOdaFiyat>(x => !x.Silinmis && x.EskiOdaKonumId == konumId && x.BasTar <= tarih && x.BitTar >= tarih).FirstOrDefault());
             IcFormAc("FrmUpgrade", new object[] { this, parametreler }, ref parametreler);
             return true;
         }

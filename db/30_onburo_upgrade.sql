@@ -1,0 +1,12 @@
+-- Velrevex: the room upgrade of a reservation (Rez.IKonumUpgradeRun, FrmUpgrade) over
+-- 28_onburo_rez.sql's reservations: a better room type and the price of moving a Double (odakonum
+-- 3000, db/24) to it, per person, over a period holding the working date. Ids 3700-3799.
+-- pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
+
+CALL pg_temp.ekle('odakonum', jsonb_build_object(
+    'id', 3700, 'kodu', 'SUI', 'adi', 'Suite', 'max_pax', 2, 'max_pax_chi_beb', 3, 'odasayisi', 1, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- upgredetipi 3 UpGrade, upgrcarpan 4 Person.
+CALL pg_temp.ekle('upgradeodafiyat', jsonb_build_object(
+    'id', 3700, 'upgredetipi', 3, 'upgrcarpan', 4, 'eskiodakonumid', 3000, 'yeniodakonumid', 3700,
+    'bastar', current_date - 30, 'bittar', current_date + 365, 'dovizid', 3000, 'tutar', 20, 'ss', 0, 'cind', 0, 'cind3', 0,
+    'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
