@@ -459,7 +459,9 @@ namespace Velrevex.Data.Model.Onburo
 
         public bool IHesayrAcRun(ref IRenvivelParam parametreler)
         {
-            return FormAc("FrmFiyatHesaplaYeni", ref parametreler);
+            // A plain form taking the id list, as IFiyatHesaplaRun opens FrmFiyatHesapla.
+            IcFormAc("FrmFiyatHesaplaYeni", new List<int?> { Id }, ref parametreler);
+            return true;
         }
 
         public bool IFiyatHesaplaRunable(ref IRenvivelParam parametreler)
