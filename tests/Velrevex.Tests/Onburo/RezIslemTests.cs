@@ -164,5 +164,49 @@ namespace Velrevex.Tests.Onburo
             }));
             Assert.Equal((int)TipRezStatus.Iptal, Durum(3402));
         }
+
+        /// <summary>
+        /// Clicks the item named islem of the reservation editor's (OzelForm) "İşlemler" on rezId,
+        /// opened as the list's edit opens it; returns the screens it opened (modal, each closed).
+        /// </summary>
+        static List<string> FormIslemi(int rezId, string islem)
+        {
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
+            var oncekiBaglam = System.Threading.SynchronizationContext.Current;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
+            OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+            var acilan = new List<string>();
+            IRenvivelParam p = new BasitParams();
+            new Rez { Id = rezId }.IEditRun(ref p, "OzelForm");
+            var form = (OzelForm)p.GetParam("Form");
+            var zaman = new Timer { Interval = 100 };
+            zaman.Tick += (o, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList()) { acilan.Add(f.GetType().Name); f.Close(); } };
+            try
+            {
+                Pump(() => form.AnaModel?.Id == rezId);
+                zaman.Start();
+                form.funcButon1.Buttonlar.OfType<VelrevexDXMenuItem>().Single(b => b.Caption.Trim() == islem).GenerateClickEvent();
+                return acilan;
+            }
+            finally
+            {
+                zaman.Stop();
+                form.Close();
+                Application.DoEvents();
+                form.Dispose();
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+        }
+
+        /// <summary>The editor's "Hesap Ayrıntı" opens the price breakdown (FrmFiyatHesaplaYeni, a plain form taking the id list).</summary>
+        [Fact]
+        public void HesapAyrinti_FiyatDokumunuAcar()
+        {
+            Assert.Contains("FrmFiyatHesaplaYeni", FormIslemi(3400, "Hesap Ayrıntı"));
+        }
     }
 }
