@@ -17,7 +17,8 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 # $HOME/.mono/registry; MONO_REGISTRY_PATH moves only HKLM. The run gets a home of its own, so that
 # runs side by side (other checkouts, other ports) do not overwrite each other's saved connection.
 realhome=$HOME; export HOME="$out/home"; mkdir -p "$HOME"
-xvfb-run -a mono "$runner" tests/Velrevex.Tests/bin/Debug/net48/Velrevex.Tests.dll -noshadow -xml "$out/net48.xml"
+# Mono at times stays up after the runner has written its results ("Finished"): timeout ends it.
+xvfb-run -a timeout -k 30 1800 mono "$runner" tests/Velrevex.Tests/bin/Debug/net48/Velrevex.Tests.dll -noshadow -xml "$out/net48.xml"
 export HOME=$realhome
 dotnet test tests/Velrevex.WebApis.Tests --no-build -nologo --logger "trx;LogFileName=$out/net10.trx"
 python3 - "$out" <<'PY'
