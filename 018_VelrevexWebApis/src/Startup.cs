@@ -114,6 +114,8 @@ namespace Velrevex.WebApis
             });
             
             app.UseRouting();
+            // Each request reads through a context of its own (datastatic._dbContext), disposed when it ends.
+            app.Use(async (context, next) => { using (var istek = new VelrevexContext("istek")) { datastatic.IstekContext = istek; await next(); } });
             // Order matters: the header check and API logging run before authentication, so they
             // also see requests with no token.
             app.UseHeaderCheckMiddleware();

@@ -42,6 +42,7 @@ namespace Velrevex.Interface
         /// </summary>
         [NotMapped]
         [field: NonSerialized]
+        [Newtonsoft.Json.JsonIgnore]
         public IBaseRepository aktifrep { get; set; }
 
         [NotMapped]

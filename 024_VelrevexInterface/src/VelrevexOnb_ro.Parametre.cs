@@ -468,10 +468,15 @@ namespace Velrevex.Interface
 
     public static class datastatic
     {
+        static DbContext ortakContext;
+        static readonly System.Threading.AsyncLocal<DbContext> istekContext = new System.Threading.AsyncLocal<DbContext>();
         /// <summary>
-        /// A single shared context, separate from the fresh ones handed out by _dbContextyeni.
+        /// A single shared context, separate from the fresh ones handed out by _dbContextyeni; in
+        /// a web request the request's own (IstekContext), so that requests do not share one.
         /// </summary>
-        public static DbContext _dbContext;
+        public static DbContext _dbContext { get { return istekContext.Value ?? ortakContext; } set { ortakContext = value; } }
+        /// <summary>The context of the running request (the web API gives each request one).</summary>
+        public static DbContext IstekContext { get { return istekContext.Value; } set { istekContext.Value = value; } }
         /// <summary>
         /// Values kept in memory by key (RamCache.GetOrSetRam).
         /// </summary>

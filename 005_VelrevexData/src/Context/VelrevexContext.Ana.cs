@@ -14,6 +14,9 @@ namespace Velrevex.Data.Context
     {
         public VelrevexContext() : base(connectionString)
         {
+            // The web API hands what it reads to the serializer: that gets what the read included,
+            // not what walking the proxies would load later (on a context that may be gone by then).
+            Configuration.LazyLoadingEnabled = GenelStaticler.UserMessages?.Webmi != true;
         }
 
         /// <summary>
