@@ -33,8 +33,8 @@ namespace Velrevex.WebApis.Controllers.Ortak
                         Tablo = TypeName,
                         RamLastUpdateTime = tablo.LastUpdateTime.ToString(),
                         RamLastUpdateXmin = tablo.LastUpdateXmin.ToString(),
-                        LastUpdateTime = _ntfhelper.Where(s => s.Tablo == TypeName).Select(s => s.LastUpdateTime).FirstOrDefault(),
-                        LastUpdateXmin = _ntfhelper.Where(s => s.Tablo == TypeName).Select(s => s.LastUpdateXmin).FirstOrDefault()
+                        LastUpdateTime = _ntfhelper.Where(s => s.Tablo == TypeName.ToLowerInvariant()).Select(s => s.LastUpdateTime).FirstOrDefault(),
+                        LastUpdateXmin = _ntfhelper.Where(s => s.Tablo == TypeName.ToLowerInvariant()).Select(s => s.LastUpdateXmin).FirstOrDefault()
                     }
                 }
             };
