@@ -703,6 +703,7 @@ namespace Npgsql
                     // round(x, n) exists for numeric only.
                     return args.Count == 1 ? "round(" + args[0] + ")"
                         : "CAST(round(CAST(" + args[0] + " AS numeric), " + args[1] + ") AS " + StoreName(f.ResultType) + ")";
+                case "TruncateTime": return "date_trunc('day', " + args[0] + ")";
                 case "CurrentDateTime": return "LOCALTIMESTAMP";
                 case "CurrentUtcDateTime": return "(now() AT TIME ZONE 'UTC')";
             }
