@@ -934,7 +934,7 @@ namespace Velrevex.Interface
         Kaydet = 4,
         ProformaHrk = 5,
         normal = 6,
-       
+        CekIsleModel = 7,
     }
     public enum CekNoTipi
     {

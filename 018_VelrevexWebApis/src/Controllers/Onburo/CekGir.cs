@@ -118,7 +118,7 @@ namespace Velrevex.WebApis.Controllers.Onburo
                     var folio = rez.Foliolar.FirstOrDefault();
                     cekIsle.FolioId = folio.Id;
                     int DepartmanId = 0;
-                    var ekparam = Velrevex.Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParametre.OtoAcmaDefault).FirstOrDefault();
+                    var ekparam = Velrevex.Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.OtoAcmaDefault).FirstOrDefault();
                     if (ekparam != null)
                     {
                         if (ekparam.Deger != null)
@@ -127,7 +127,7 @@ namespace Velrevex.WebApis.Controllers.Onburo
                         }
                         else
                         {
-                            DepartmanId = Velrevex.Interface.Data.ReadRam<Data.Model.Onburo.Depkod>(s=>s.DepartmanTipi == DepartmanTipi.OdaID).FirstOrDefault().Id;
+                            DepartmanId = Velrevex.Interface.Data.ReadRam<Data.Model.Onburo.Depkod>(s=>s.DepartmanTipi == DepartmanTipi.Oda).FirstOrDefault().Id;
                         }
                     }
                     if(cekIsle.DepID != 0)
