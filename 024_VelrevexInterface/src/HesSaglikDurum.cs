@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace Velrevex.Interface
 {
     /// <summary>
-    /// Health check result 1 to 5; IslemHatali's Description contains a space.
+    /// Health check result 1 to 5 (6: no result); IslemHatali's Description contains a space.
     /// </summary>
     public enum HesSaglikDurum
     {
@@ -16,6 +16,9 @@ namespace Velrevex.Interface
         [Description("Hatalı")]
         Hatali=4,
         [Description("İşlem Hatalı")]
-        IslemHatali=5
+        IslemHatali=5,
+        /// <summary>The code was not found, or the query failed.</summary>
+        [Description("Bulunamadı")]
+        BulunamadiVeyaIstisna=6
     }
 }
