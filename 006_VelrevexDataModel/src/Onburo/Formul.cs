@@ -12,5 +12,10 @@ namespace Velrevex.Data.Model.Onburo
         public string Kodu { get; set; }
         public string Adi { get; set; }
         public virtual List<FormulSira> FormulSiralar { get; set; } = new List<FormulSira>();
+        /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
     }
 }

@@ -17,5 +17,10 @@ namespace Velrevex.Data.Model.Onburo
         [System.ComponentModel.DataAnnotations.Schema.NotMapped] public int? PaketIndirimTipiId { get => PaketindirimTipiId; set => PaketindirimTipiId = value; }
         /// <summary>The step works on the running total (cumulative) rather than on the base price.</summary>
         public bool Kumule { get; set; }
+        /// <summary>Held in the memory cache: the code reads it with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
     }
 }

@@ -39,11 +39,12 @@ namespace Velrevex.Data.Model.Onburo
         }
 
         /// <summary>
-        /// The default night as loaded, else as cached; null when the reservation has none.
+        /// The default night as loaded, else as cached; an unsaved reservation gets one on first
+        /// use (DefGeceleme), a saved one without any gives null.
         /// </summary>
         public Geceleme DefGeceleme2()
         {
-            return Gecelemeler?.FirstOrDefault(x => x.Gun == GenelStaticler.NullDay && !x.Silinmis) ?? RamdenDefGeceleme();
+            return Gecelemeler?.FirstOrDefault(x => x.Gun == GenelStaticler.NullDay && !x.Silinmis) ?? RamdenDefGeceleme() ?? (Id == 0 ? DefGeceleme() : null);
         }
 
         public Geceleme RamdenDefGeceleme()

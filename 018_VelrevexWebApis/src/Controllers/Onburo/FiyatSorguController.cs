@@ -190,7 +190,7 @@ namespace Velrevex.WebApis.Controllers.Onburo
 					{
 						foreach (FiyatlarFiyatInd toplamIndirimler in fiyatlarFiyat.ToplamIndirimler)
 						{
-							if (toplamIndirimler != null && !list.Contains(toplamIndirimler.Adi))
+							if (toplamIndirimler != null && !string.IsNullOrEmpty(toplamIndirimler.Adi) && !list.Contains(toplamIndirimler.Adi))
 								list.Add(toplamIndirimler.Adi);
 						}
 					}
@@ -218,7 +218,7 @@ namespace Velrevex.WebApis.Controllers.Onburo
 					{
 						foreach (FiyatlarFiyatInd toplamIndirimler in fiyatlarFiyat1.ToplamIndirimler)
 						{
-							if (toplamIndirimler != null)
+							if (toplamIndirimler != null && !string.IsNullOrEmpty(toplamIndirimler.Adi))
 								toplamIndirimler.Adi = dictionary.Where<KeyValuePair<int, string>>(x => x.Key == Convert.ToInt32(toplamIndirimler.Adi)).FirstOrDefault<KeyValuePair<int, string>>().Value;
 						}
 					}
