@@ -9,7 +9,7 @@ namespace Velrevex.Data.Model.Onburo
     public class KanalAcente : BaseModelData, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "KanalAcenteTanimlama" }; }
-        public int OnbReferansId { get; set; }
+        public int? OnbReferansId { get; set; }
         public virtual OnbReferans OnbReferans { get; set; }
         public int? KanalGirisId { get; set; }
         public virtual KanalGiris KanalGiris { get; set; }

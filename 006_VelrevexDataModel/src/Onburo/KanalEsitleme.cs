@@ -8,7 +8,7 @@ namespace Velrevex.Data.Model.Onburo
 {
     public class KanalEsitleme : BaseModelData
     {
-        public int OnbReferansId { get; set; }
+        public int? OnbReferansId { get; set; }
         public virtual OnbReferans OnbReferans { get; set; }
         public int? KanalAcenteId { get; set; }
         public virtual KanalAcente KanalAcente { get; set; }
