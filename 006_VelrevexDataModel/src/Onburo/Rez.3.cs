@@ -143,7 +143,9 @@ namespace Velrevex.Data.Model.Onburo
                 // last case sets onaylimi, so only it can write extension data.
                 if ((Status == TipRezStatus.BlokajluRez && CoutTarih != burdasoneneshare.Gun && CoutTarih >= Velrevex.Interface.OnburoParams.OnburoTarihi) || EarylCout == true || (onaylimi = (burdasoneneshare.Gun > (OnburoParams.OnburoTarihi >= defsistarih() ? OnburoParams.OnburoTarihi : Velrevex.Interface.OnburoParams.OnburoTarihi) && burdasoneneshare.FiyatDegisimDurum == false)) == true)
                 {
-                    if (onaylimi == true && !RezForm.RezIslemTamamlandimi)
+                    // Only a stay open in its form (RezForm) writes extension data; one a service
+                    // saves (no form) goes on to its nights.
+                    if (onaylimi == true && RezForm?.RezIslemTamamlandimi == false)
                     {
                         // The last live night on the departure day must exist and have a detail
                         // record, otherwise this lookup throws.

@@ -15,21 +15,17 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Linq;
 using Velrevex.Data.Model.EntegrasyonlarClass.BookLogic.Api;
-using Velrevex.Data.Model.EntegrasyonlarClass.BookLogic.Models;
 using Velrevex.Data.Model.EntegrasyonlarClass.HotelLinkage;
-using Velrevex.Data.Model.EntegrasyonlarClass.HotelLinkage.GetOrders;
+using static Velrevex.Data.Model.EntegrasyonlarClass.HotelLinkage.GetOrders;
 using Velrevex.Data.Model.EntegrasyonlarClass.HotelRunner.Models;
 using Velrevex.Data.Model.EntegrasyonlarClass.OnlineRezervasyon;
-using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other.KolayRez;
-using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other.OnlineRezervasyon;
+using static Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other.KolayRez;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Services.OrtakServices;
-using Velrevex.Data.Service;
 using Velrevex.Interface;
-using Velrevex.Data.Model.Rapor;
 using Velrevex.Data.Models.KolayRezService;
-using Velrevex.Interface.datastatic;
+using static Velrevex.Interface.datastatic;
 using RestSharp;
 using System.Reflection;
 using System.Net;
@@ -48,7 +44,7 @@ namespace Velrevex.WebApis.Controllers.Onburo
         {
             XDocument document = XDocument.Parse(soapXml);
             XNamespace soapenv = "http://schemas.xmlsoap.org/soap/envelope/";
-            XNamespace ns = "http://tempuri.org/renvivel/renvivel2web";
+            XNamespace ns = "http://tempuri.org/renvivel/rentatia";
             var m = document.Element(soapenv + "Envelope")
                 .Element(soapenv + "Body")
                 .Element(ns + "asyareservation");
@@ -317,7 +313,7 @@ namespace Velrevex.WebApis.Controllers.Onburo
             try
             {
                 HotellinkageService hotellinkageService = new HotellinkageService();
-                KanalGiris kanalGiris = Velrevex.Interface.Data.ReadRam<KanalGiris>(x => x.Silinmis == false && x.KanalEntegrasyonFirmasi == EnKanalEntegrasyonFirmasi.HotelLinkage).FirstOrDefault();
+                KanalGiris kanalGiris = Velrevex.Interface.Data.ReadRam<KanalGiris>(x => x.Silinmis == false && x.KanalEntegrasyonFirmasi == KanalEntegrasyonFirmasi.HotelLinkage).FirstOrDefault();
                 if (kanalGiris == null)
                 {
                     return "Bağlantı Hatası HotelLinkage Servisine Erişim Sağlanamadı...-Kanal giriş kodu tanımsız...";

@@ -1,0 +1,35 @@
+-- Velrevex: the channel mappings the reservation intake (OnlineRezIsleMethod) reads, over
+-- 24_onburo_veri.sql's master data and 26_onburo_tanim.sql's property MERKEZ. Ids 3440-3459.
+-- pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
+
+-- The country the reservations name (a reservation's country is looked up by its ISO code).
+CALL pg_temp.ekle('ulke', jsonb_build_object(
+    'id', 3440, 'isokodu', 'TR', 'kodu', 'TR', 'adi', 'Türkiye', 'pazarid', 3000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- The booking engine's agency WEBREZ is the hotel's agency WALK; its room code STD is the Double
+-- room type with bed and breakfast.
+CALL pg_temp.ekle('kanalacente', jsonb_build_object(
+    'id', 3440, 'onbreferansid', 3200, 'acentaid', 3000, 'kodu', 'WEBREZ', 'adi', 'Web Rezervasyon', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('kanalesitleme', jsonb_build_object(
+    'id', 3440, 'onbreferansid', 3200, 'kanalacenteid', 3440, 'odakonumid', 3000, 'pansiyonid', 3000, 'kodu', 'STD', 'adi', 'Standart Oda',
+    'kanalesitlemetipi', 10, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- The channel manager HotelRunner (its token and hotel id, as its reservation calls send them):
+-- its channel "booking" is the agency WALK, the room code HR:DBL the Double room type with bed
+-- and breakfast.
+CALL pg_temp.ekle('kanalgiris', jsonb_build_object(
+    'id', 3440, 'onbreferansid', 3200, 'kanalentegrasyonfirmasi', 2, 'kodu', 'HR', 'adi', 'HotelRunner', 'paximumkodu', 'HRTOKEN', 'sifre', '3440',
+    'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('kanalacente', jsonb_build_object(
+    'id', 3441, 'onbreferansid', 3200, 'kanalgirisid', 3440, 'acentaid', 3000, 'kodu', 'booking', 'adi', 'Booking.com', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('kanalesitleme', jsonb_build_object(
+    'id', 3441, 'onbreferansid', 3200, 'kanalacenteid', 3441, 'odakonumid', 3000, 'pansiyonid', 3000, 'kodu', 'HR:DBL', 'adi', 'Double Room',
+    'kanalesitlemetipi', 10, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- The integration service's HOTELRUNNER mode: its timed service (the reader requires a report
+-- id, which this service does not use) and the web API it hands the reservations to.
+CALL pg_temp.ekle('servisler', jsonb_build_object(
+    'id', 3440, 'servistipi', 2, 'raporid', 3300, 'kategori', 0, 'dosyaturu', 0, 'dosyaayrac', 0, 'dakika', 1, 'baslangic', '00:00', 'bitis', '23:59',
+    'kodu', 'HR', 'adi', 'HotelRunner', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('onbparam', jsonb_build_object(
+    'id', 3440, 'parametre', 36, 'kodu', 'WEB_SERVIS_ADRES', 'deger', 'http://localhost:5005', 'silinmis', false, 'guncellemetarihi', now()));
