@@ -648,7 +648,8 @@ public class Manager
                             //runner
                             if (item.renvivelRezId > 0 && item.NewReservation)
                             {
-                                hotelRunnerService.HotelRunnerConfirmDeliveration(item.messageUid, item.renvivelRezId.ToString());
+                                var teslim = hotelRunnerService.HotelRunnerConfirmDeliveration(item.messageUid, item.renvivelRezId.ToString());
+                                await TextLog.WriteToIslemLog("HotelRunner", $"Zaman : {DateTime.Now.ToString()} Teslim : {item.hrNumber} RezId : {item.renvivelRezId} Cevap : {teslim?.status} {teslim?.message}");
                             }
                         }
                     }

@@ -118,55 +118,58 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.HotelRunner.Api
 
         private void HotelRunnerUrls()
         {
+            // The channel manager's address: the setting ASYAHOTELRUNNERURL points it elsewhere
+            // (its stand-in, stubs/HotelRunner, on this machine).
+            string adres = Environment.GetEnvironmentVariable("ASYAHOTELRUNNERURL") ?? "https://app.hotelrunner.com";
             _Urls.Add(new UrlModel()
             {
                 Key = "rooms",
-                Url = "https://app.hotelrunner.com/api/v2/apps/rooms",
+                Url = adres + "/api/v2/apps/rooms",
             });
 
             _Urls.Add(new UrlModel()
             {
                 Key = "reservations",
-                Url = "https://app.hotelrunner.com/api/v2/apps/reservations",
+                Url = adres + "/api/v2/apps/reservations",
             });
 
             _Urls.Add(new UrlModel()
             {
                 Key = "channels",
-                Url = "https://app.hotelrunner.com/api/v2/apps/infos/connected_channels",
+                Url = adres + "/api/v2/apps/infos/connected_channels",
             });
 
             // The "~" stays a literal path segment; nothing here substitutes it.
             _Urls.Add(new UrlModel()
             {
                 Key = "updateRooms",
-                Url = "https://app.hotelrunner.com/api/v2/apps/rooms/~",
+                Url = adres + "/api/v2/apps/rooms/~",
             });
 
             _Urls.Add(new UrlModel()
             {
                 Key = "updateRoomsDaily",
-                Url = "https://app.hotelrunner.com/api/v2/apps/rooms/daily",
+                Url = adres + "/api/v2/apps/rooms/daily",
             });
 
             _Urls.Add(new UrlModel()
             {
                 Key = "retrieveReservations",
-                Url = "https://app.hotelrunner.com/api/v2/apps/reservations",
+                Url = adres + "/api/v2/apps/reservations",
                 ModelType = typeof(HotelRunnerReservations),
             });
 
             _Urls.Add(new UrlModel()
             {
                 Key = "reservationStateUpdate",
-                Url = "https://app.hotelrunner.com/api/v2/apps/reservations/fire",
+                Url = adres + "/api/v2/apps/reservations/fire",
                 ModelType = typeof(HotelRunnerReservations),
             });
 
             _Urls.Add(new UrlModel()
             {
                 Key = "confirmReservationDelivery",
-                Url = "https://app.hotelrunner.com/api/v2/apps/reservations/~",
+                Url = adres + "/api/v2/apps/reservations/~",
             });
         }
     }
