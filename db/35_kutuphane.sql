@@ -1,0 +1,13 @@
+-- Velrevex: the settings screens' menu rows, and rows the library screens need (Velrevex.Admin,
+-- .Crm, .Muhasebe, .Report). Loaded after 21_anamenu_libs.sql and 27_libs_veri.sql; ids 3500-3599.
+-- pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
+
+-- The settings forms of Velrevex.Base that BaseAnaForm.OnFormAc names in its administrator check
+-- (FrmParametre, FrmCrmParametre, FrmMuhasebeParametre), with the stock and IFS settings beside
+-- them, on the Yönetim page (2002) in a category of their own.
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 3500, 'adi', 'Parametreler', 'tip', 2, 'modul', 1, 'ustmenuid', 2002, 'sirano', 2, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 3501, 'adi', 'FrmParametre', 'tip', 4, 'modul', 1, 'ustmenuid', 3500, 'sirano', 1, 'form', 'FrmParametre', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 3502, 'adi', 'FrmCrmParametre', 'tip', 4, 'modul', 1, 'ustmenuid', 3500, 'sirano', 2, 'form', 'FrmCrmParametre', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 3503, 'adi', 'FrmMuhasebeParametre', 'tip', 4, 'modul', 1, 'ustmenuid', 3500, 'sirano', 3, 'form', 'FrmMuhasebeParametre', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 3504, 'adi', 'FrmStokParametre', 'tip', 4, 'modul', 1, 'ustmenuid', 3500, 'sirano', 4, 'form', 'FrmStokParametre', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 3505, 'adi', 'FrmIFSParametre', 'tip', 4, 'modul', 1, 'ustmenuid', 3500, 'sirano', 5, 'form', 'FrmIFSParametre', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
