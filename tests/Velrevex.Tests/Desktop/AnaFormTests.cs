@@ -28,7 +28,7 @@ namespace Velrevex.Tests.Desktop
             using (var cmd = new NpgsqlCommand(
                 "with s as (insert into anamenu (adi, modul, tip, sirano, simge, simgeboyut, guncellemetarihi, silinmis) values ('Genel', 0, 1, 1, '', 0, now(), false) returning id), " +
                 "k as (insert into anamenu (adi, modul, tip, ustmenuid, sirano, simge, simgeboyut, guncellemetarihi, silinmis) select 'Tanımlar', 0, 2, id, 1, '', 0, now(), false from s returning id) " +
-                "insert into anamenu (adi, modul, tip, ustmenuid, sirano, form, simge, simgeboyut, guncellemetarihi, silinmis) select @form, 0, 6, id, 1, @form, '', 0, now(), false from k returning id", con))
+                "insert into anamenu (adi, modul, tip, ustmenuid, sirano, form, simge, simgeboyut, guncellemetarihi, silinmis) select @form, 0, 4, id, 1, @form, '', 0, now(), false from k returning id", con))
             {
                 con.Open();
                 cmd.Parameters.AddWithValue("form", formAdi);
