@@ -1641,10 +1641,13 @@ namespace Velrevex.Base.Forms
         /// </summary>
         public void MenuYenidenAc()
         {
+            // The pages not built from menu rows (the skin page of OnGenerateSkinMenu) are kept.
+            var menusuzSayfalar = rcAnaSayfa.Pages.Where(p => !AcilanMenuItems.ContainsValue(p)).ToList();
             this.AcilanMenuItems.Clear();
 
             rcAnaSayfa.Pages.Clear();
             OnGenerateMenu(this.Modul);
+            foreach (var sayfa in menusuzSayfalar) rcAnaSayfa.Pages.Add(sayfa);
 
             this.YetkiUpdateler();
         }
