@@ -26,7 +26,7 @@ namespace Velrevex.Interface
     }
     /// <summary>
     /// Values follow declaration order from 1 up to GecikerekTamamlanan at 7. Appending new states
-    /// at the end keeps the existing numbers.
+    /// at the end keeps the existing numbers. Tamamlandı is Tamamlandi spelled with a dotless ı.
     /// </summary>
     public enum OperasyonDurumu
     {
@@ -48,6 +48,6 @@ namespace Velrevex.Interface
         Planlandi = 16,
         Planlaniyor = 17,
         Tamamlanan = 18,
-        Tamamlandı = 19,
+        Tamamlandı = Tamamlandi,
     }
 }
