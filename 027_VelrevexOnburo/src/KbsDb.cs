@@ -11,7 +11,7 @@ namespace Velrevex.Onburo
     /// <summary>
     /// The hotel's own guest lists for the police/gendarmerie report (KBS): the guests in house,
     /// those checking out, and those of one room, each as a MusteriView row. A reference id of 0
-    /// means every reference (hotel).
+    /// means every reference (hotel); a room that belongs to no reference counts for each.
     /// </summary>
     public class KbsDb
     {
@@ -23,7 +23,7 @@ namespace Velrevex.Onburo
             var gunBos = GenelStaticler.NullDay;
             return Velrevex.Interface.Data.ReadSrv<GecelemeMusteri>(x => !x.Silinmis && !x.Geceleme.Silinmis && x.Geceleme.Gun == gunBos, incler)
                 .Where(x => x.Geceleme.Rez != null && kosul(x.Geceleme)
-                            && (referenceId == 0 || x.Geceleme.Oda?.OnbReferansId == referenceId))
+                            && (referenceId == 0 || x.Geceleme.Oda?.OnbReferansId == null || x.Geceleme.Oda.OnbReferansId == referenceId))
                 .Select(x =>
                 {
                     var ek = x.Musteri.MusteriKonaklamaEk;
@@ -47,7 +47,8 @@ namespace Velrevex.Onburo
                         DogumYeri = ek?.DogumYeri,
                         UyrukAdi = ek?.Uyruk?.Adi,
                         UyrukIso = ek?.Uyruk?.IsoKodu,
-                        Cinsiyet = ek?.Cinsiyet.ToString(),
+                        // As the guest views show it (1 Erkek, 2 Kadın): the reports send "Erkek" as male.
+                        Cinsiyet = ek?.Cinsiyet == Cinsiyet.Erkek ? "Erkek" : ek?.Cinsiyet == Cinsiyet.Kadin ? "Kadın" : null,
                         TipRezStatus = (int)rez.Status,
                         KbsCinBildirimDurumu = ek?.KbsCinBildirimDurumu,
                         KbsCoutBildirimDurumu = ek?.KbsCoutBildirimDurumu,

@@ -1,4 +1,5 @@
-// The contract SrvShsYtkTmlClient calls and the data types its operations carry.
+// The contract SrvShsYtkTmlClient calls and the data types its operations carry: plain classes,
+// which the data-contract serializer writes and reads member by member, by name.
 namespace Velrevex.Data.Model.VelrevexJandarmaWebService {
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="VelrevexJandarmaWebService.ISrvShsYtkTml")]
     public interface ISrvShsYtkTml {
@@ -73,19 +74,16 @@ namespace Velrevex.Data.Model.VelrevexJandarmaWebService {
     }
 
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class MusteriKimlikNoCikisTalep {
         public long KIMLIKNO { get; set; }
         public snfEnumKonaklayanCikisTurleri CKSTIP { get; set; }
         public System.DateTime CKSTRH { get; set; }
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class MusteriKimlikNoGirisSonuc {
         public Sonuc sonuc { get; set; }
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class MusteriKimlikNoGirisTalep {
         public long KIMLIKNO { get; set; }
         public System.DateTime GRSTRH { get; set; }
@@ -97,28 +95,23 @@ namespace Velrevex.Data.Model.VelrevexJandarmaWebService {
         public snfEnumUlkeler ULKKOD { get; set; }
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class MusteriKimlikNoGuncelleTalep {
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class MusteriKimlikNoListe {
         public MusteriKimlikNo[] mItems { get; set; }
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class MusteriYabanciCikisTalep {
         public string BELGENO { get; set; }
         public snfEnumKonaklayanCikisTurleri CKSTIP { get; set; }
         public System.DateTime CKSTRH { get; set; }
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class MusteriYabanciGirisSonuc {
         public Sonuc sonuc { get; set; }
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class MusteriYabanciGirisTalep {
         public string ADI { get; set; }
         public string SOYADI { get; set; }
@@ -136,61 +129,47 @@ namespace Velrevex.Data.Model.VelrevexJandarmaWebService {
         public snfEnumUlkeler ULKKOD { get; set; }
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class MusteriYabanciGuncelleTalep {
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class MusteriYabanciListe {
         public MusteriYabanci[] mItems { get; set; }
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class Parametreler {
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class PersonelKimlikNoCikisTalep {
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class PersonelKimlikNoGirisSonuc {
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class PersonelKimlikNoGirisTalep {
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class PersonelKimlikNoGuncelleTalep {
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class PersonelKimlikNoListe {
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class PersonelYabanciCikisTalep {
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class PersonelYabanciGirisSonuc {
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class PersonelYabanciGirisTalep {
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class PersonelYabanciGuncelleTalep {
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class PersonelYabanciListe {
     }
 
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class Sonuc {
         public bool Basarili { get; set; }
         public SrvShsYtkTmlKodlar HataKodu { get; set; }
@@ -198,45 +177,39 @@ namespace Velrevex.Data.Model.VelrevexJandarmaWebService {
     }
 
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public enum snfEnumServisUstKodParametreler {
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public enum snfEnumCinsiyet {
         TANIMSIZ,
         ERKEK,
         KADIN,
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public enum snfEnumKonaklayanKullanimSekli {
         SHSNORMAL,
         SHSDEPREMZEDE,
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public enum snfEnumKonaklayanCikisTurleri {
         SHSNORMAL,
         CHK24,
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class MusteriKimlikNo {
         public string ADI { get; set; }
         public string SOYADI { get; set; }
         public long KIMLIKNO { get; set; }
-        public int ULKKOD { get; set; }
+        public snfEnumUlkeler ULKKOD { get; set; }
         public System.DateTime GRSTRH { get; set; }
         public string ODANO { get; set; }
     }
 
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
     public partial class MusteriYabanci {
         public string ADI { get; set; }
         public string SOYADI { get; set; }
         public string BELGENO { get; set; }
-        public int ULKKOD { get; set; }
+        public snfEnumUlkeler ULKKOD { get; set; }
         public System.DateTime GRSTRH { get; set; }
         public System.DateTime DOGUMTARIHI { get; set; }
         public string ODANO { get; set; }

@@ -1,0 +1,56 @@
+-- Velrevex: the rows the jobs that call outside services read (the replacements in stubs/, README
+-- "Outside services"). Ids 3600-3699. pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/
+-- in one session).
+
+-- Guest reporting (FrmKbsPolis): the system reported to (onbparam 26 KIMLIK_BILDIRIM_SISTEMI,
+-- "Jandarma": the gendarmerie's web service, stubs/KbsServis), the hotel's KBS user (27, an identity
+-- number) and password (28), and the facility code (5 TESIS_KODU, and that of the property the screen
+-- reports for, onbreferans 3200 of db/26).
+CALL pg_temp.ekle('onbparam', jsonb_build_object(
+    'id', 3600, 'parametre', 26, 'kodu', 'KIMLIK_BILDIRIM_SISTEMI', 'deger', 'Jandarma', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('onbparam', jsonb_build_object(
+    'id', 3601, 'parametre', 27, 'kodu', 'KIMLIK_BILDIRIM_SISTEMI_KODU', 'deger', '10000000078', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('onbparam', jsonb_build_object(
+    'id', 3602, 'parametre', 28, 'kodu', 'KIMLIK_BILDIRIM_SISTEMI_SIFRESI', 'deger', 'kbs1234', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('onbparam', jsonb_build_object(
+    'id', 3603, 'parametre', 5, 'kodu', 'TESIS_KODU', 'deger', '4711', 'silinmis', false, 'guncellemetarihi', now()));
+UPDATE onbreferans SET tesiskodu = '4711' WHERE id = 3200;
+
+-- Nationalities under the names the service's country list (snfEnumUlkeler) has.
+CALL pg_temp.ekle('uyruk', jsonb_build_object(
+    'id', 3600, 'kodu', 'DE', 'adi', 'Germany', 'isokodu', 'DE', 'isokoduuc', 'DEU', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('uyruk', jsonb_build_object(
+    'id', 3601, 'kodu', 'TR', 'adi', 'Turkiye', 'isokodu', 'TR', 'isokoduuc', 'TUR', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- The identity of 28_onburo_rez.sql's in-house guest (musteri 3401): a citizen's identity card
+-- (kimlikbelgeturu 10 Kimlik).
+CALL pg_temp.ekle('musterikonaklamaek', jsonb_build_object(
+    'id', 3401, 'tcno', '10000000146', 'kimlikbelgeturu', 10, 'uyrukid', 3601, 'cinsiyet', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- A second stay in house, in a room of its own, staying two more nights: a foreign guest with her
+-- passport (kimlikbelgeturu 21 YabanciPasaport).
+CALL pg_temp.ekle('oda', jsonb_build_object(
+    'id', 3600, 'kodu', '102', 'adi', '102', 'kapasite', 2, 'odakonumid', 3000, 'katid', 3000, 'odatemizid', 3100, 'hayali', false, 'diskonaklama', false, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('rez', jsonb_build_object(
+    'id', 3600, 'no', 3600, 'adi', 'Anna Schmidt', 'satistarih', current_date - 1, 'cintarih', current_date - 1, 'couttarih', current_date + 2,
+    'status', 7, 'tipi', 1, 'turu', 1, 'voucher', 'SEED3600', 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('rezdetayek', jsonb_build_object(
+    'id', 3600, 'islenmetarih', current_date, 'opsiyontarih', current_date - 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('musteri', jsonb_build_object(
+    'id', 3600, 'ad', 'Anna', 'soyadi', 'Schmidt', 'adsoyad', 'Anna Schmidt', 'dogumtarihi', '1985-04-12', 'profiltipi', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('musterikonaklamaek', jsonb_build_object(
+    'id', 3600, 'kimlikserino', 'C01X00T47', 'kimlikbelgeturu', 21, 'uyrukid', 3600, 'cinsiyet', 2, 'silinmis', false, 'guncellemetarihi', now()));
+-- Its nights: the default one (dated 1900-01-01) and the three of its stay, each with the guest.
+DO $$ BEGIN
+    FOR g IN 3600..3603 LOOP
+        CALL pg_temp.ekle('geceleme', jsonb_build_object(
+            'id', g, 'rezid', 3600, 'gun', CASE g WHEN 3600 THEN '1900-01-01'::date ELSE current_date + (g - 3602) END, 'odaid', 3600,
+            'acentaid', 3000, 'odakonumid', 3000, 'pansiyonid', 3000, 'fiyatkonumid', 3000, 'pax', 1, 'odasayisi', 1, 'sirketid', 1,
+            'silinmis', false, 'guncellemetarihi', now()));
+        CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', g, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
+        CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
+            'id', g, 'columnorder', 1, 'gecelemeid', g, 'musteriid', 3600, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    END LOOP;
+END $$;
+CALL pg_temp.ekle('folio', jsonb_build_object(
+    'id', 3600, 'rezid', 3600, 'tipi', 1, 'durumu', 1, 'no', '3600-1', 'foliobakiyetutarram', 0, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));

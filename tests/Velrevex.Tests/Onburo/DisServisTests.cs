@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Npgsql;
+using Velrevex.Base.Components;
+using Velrevex.Data.Model.EntegrasyonlarClass.PolisKbs;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
+using Velrevex.Onburo;
+using Velrevex.Tests.Data;
+using Velrevex.Tests.Desktop;
+using Xunit;
+
+namespace Velrevex.Tests.Onburo
+{
+    /// <summary>
+    /// The front office's jobs that end at an outside service, each against its replacement in
+    /// stubs/, started here as the README starts it, at the address the program's settings name.
+    /// </summary>
+    [Collection("Veritabani")]
+    public class DisServisTests
+    {
+        /// <summary>Starts the replacement stubs/&lt;proje&gt; (built with the solution) and waits until it listens on port.</summary>
+        internal static Process Baslat(string proje, int port, string arguman)
+        {
+            var kok = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", ".."));
+            var servis = Process.Start(new ProcessStartInfo("dotnet", "\"" + Path.Combine(kok, "stubs", proje, "bin", "Debug", "net10.0", proje + ".dll") + "\" " + arguman)
+            { UseShellExecute = false, RedirectStandardOutput = true });
+            servis.OutputDataReceived += (s, e) => { };
+            servis.BeginOutputReadLine();
+            Assert.True(Veritabani.Bekle(() =>
+            {
+                try { using (new TcpClient("127.0.0.1", port)) return true; }
+                catch (SocketException) { return false; }
+            }), proje + " did not start");
+            return servis;
+        }
+
+        static T Bul<T>(Control kap, string ad) where T : Control => (T)kap.Controls.Find(ad, true).Single();
+
+        static int Satir(VelrevexGridControl grid, int musteriId)
+        {
+            for (int h = 0; h < grid.gvListe.DataRowCount; h++)
+                if ((grid.gvListe.GetRow(h) as MusteriView)?.MusteriId == musteriId) return h;
+            return -1;
+        }
+
+        /// <summary>The control a user meets at the row's place on the form is the grid's own table.</summary>
+        static void SatirGorunur(Form form, VelrevexGridControl grid, int satir)
+        {
+            var tablo = grid.Controls.OfType<DataGridView>().Single();
+            var alan = tablo.GetRowDisplayRectangle(satir, true);
+            Assert.False(alan.IsEmpty);
+            Control c = form;
+            var nokta = form.PointToClient(tablo.PointToScreen(new System.Drawing.Point(alan.X + 5, alan.Y + alan.Height / 2)));
+            for (Control alt; (alt = c.GetChildAtPoint(nokta, GetChildAtPointSkip.Invisible)) != null; c = alt)
+                nokta = alt.PointToClient(c.PointToScreen(nokta));
+            Assert.Same(tablo, c);
+        }
+
+        /// <summary>
+        /// Guest reporting (FrmKbsPolis, KIMLIK_BILDIRIM_SISTEMI "Jandarma", db/36): the in-house
+        /// foreign guest of db/36 (rez 3600, passport C01X00T47) listed as waiting is sent to the
+        /// gendarmerie's service (stubs/KbsServis at Velrevex.Tests.dll.config's address); the service
+        /// takes her in, the screen drops her from the waiting list, her stay record says reported
+        /// (Gonderildi) and the "Bildirilenler" list shows her; the comparison report reads her back
+        /// from the service.
+        /// </summary>
+        [Fact]
+        public void KbsPolis_KonaklayanMisafirBildirilirVeBildirilenlerdeGorunur()
+        {
+            Veritabani.BaskaBaglantidan("update musterikonaklamaek set kbscinbildirimdurumu = null where id = 3600");
+            OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = mesajlar;
+            using (var servis = Baslat("KbsServis", 18081, "http://127.0.0.1:18081/"))
+            using (var form = new FrmKbsPolis())
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                var bekleyenler = Bul<VelrevexGridControl>(form, "velrevexGridControl1");
+                int satir = Satir(bekleyenler, 3600);
+                Assert.True(satir >= 0, string.Join(" | ", mesajlar.Mesajlar));
+                SatirGorunur(form, bekleyenler, satir);
+
+                Bul<VelrevexSimpleButton>(form, "sendBtn").PerformClick();
+                Application.DoEvents();
+
+                Assert.Contains("Bildirim İşlemi Tamamlandı. Sonuçları Kontrol Ediniz.", mesajlar.Mesajlar);
+                Assert.Equal(-1, Satir(bekleyenler, 3600));
+                using (var con = new NpgsqlConnection(Veritabani.TestDb))
+                using (var cmd = new NpgsqlCommand("select kbscinbildirimdurumu from musterikonaklamaek where id = 3600", con))
+                {
+                    con.Open();
+                    Assert.Equal((int)KbsBildirimDurumu.Gonderildi, cmd.ExecuteScalar());
+                }
+                Bul<ComboBoxEdit>(form, "comboBoxEdit1").SelectedIndex = 2;
+                Application.DoEvents();
+                satir = Satir(bekleyenler, 3600);
+                Assert.True(satir >= 0);
+                SatirGorunur(form, bekleyenler, satir);
+
+                var sekmeler = Bul<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1");
+                sekmeler.SelectedTabPage = Bul<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPage1");
+                Application.DoEvents();
+                Bul<VelrevexSimpleButton>(form, "getReport").PerformClick();
+                var servisListesi = (List<MusteriView>)Bul<DevExpress.XtraGrid.GridControl>(form, "gridControl2").DataSource;
+                Assert.Contains(servisListesi, m => m.PassportNumber == "C01X00T47" && m.kbsReportState == KbsReportState.success);
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                form.Close();
+                if (!servis.HasExited) servis.Kill();
+            }
+        }
+    }
+}
