@@ -28,7 +28,7 @@ namespace Velrevex.Tests.Onburo
             {
                 var beklenen = new System.Collections.Generic.List<string>();
                 using (var con = new NpgsqlConnection(Veritabani.TestDb))
-                using (var cmd = new NpgsqlCommand("select f.no from folio f join rez r on r.id = f.rezid where r.status = 7 and not f.silinmis and f.no is not null", con))
+                using (var cmd = new NpgsqlCommand("select f.no from folio f join rez r on r.id = f.rezid where r.status = 7 and r.turu = 1 and not f.silinmis and f.no is not null", con))
                 {
                     con.Open();
                     using (var rd = cmd.ExecuteReader()) while (rd.Read()) beklenen.Add(rd.GetString(0));
