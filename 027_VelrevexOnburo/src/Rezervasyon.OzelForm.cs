@@ -176,11 +176,12 @@ namespace Velrevex.Onburo
         private int? uyrukId = 0;
         private string musteriAdSoyad = "";
 
-        public OzelForm()
+        /// <summary>
+        /// The menu opens the form this way: on a new reservation, as a list's add opens its
+        /// editor (a new record of the model on id 0).
+        /// </summary>
+        public OzelForm() : this(new LinkIViewModel(typeof(Data.Model.Onburo.Rez), new Dictionary<Type, int> { { typeof(Data.Model.Onburo.Rez), 0 } }, new BasitParams()))
         {
-            Init();
-            // The menu opens the form this way too; closing it clears the suggestions panel.
-            PanelEkle();
         }
         
         public object panel { get; set; }
