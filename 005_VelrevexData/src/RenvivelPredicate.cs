@@ -8,18 +8,18 @@ using Velrevex.Interface;
 namespace Velrevex.Data
 {
     /// <summary>
-    /// A list limited further by a filter of its caller (RenvivelSqller.GetRenvivelPre).
+    /// A named list read with its caller's own filter (RenvivelSqller.GetRenvivelPre).
     /// </summary>
-    public interface IRenvivelPredicateDaralt<TModel> where TModel : EnBaseModel
+    public interface IRenvivelPredicateDisPre<TModel> where TModel : EnBaseModel
     {
-        IRenvivelPredicate Daralt(Expression<Func<TModel, bool>> dis);
+        IRenvivelPredicate DisPreIle(Expression<Func<TModel, bool>> dis);
     }
 
     /// <summary>
     /// A named list: the memory cache rows of TModel that pass Predicate, turned into view rows
     /// (TView) by Cevir, with the grid columns KolInfolar.
     /// </summary>
-    public class RenvivelPredicate<TModel, TView> : IRenvivelPredicate, IRenvivelPredicateDaralt<TModel> where TModel : EnBaseModel
+    public class RenvivelPredicate<TModel, TView> : IRenvivelPredicate, IRenvivelPredicateDisPre<TModel> where TModel : EnBaseModel
     {
         public Expression<Func<TModel, bool>> Predicate { get; }
         public Func<List<TModel>, IControlRenvivel, BindingList<TView>> Cevir { get; }
@@ -72,13 +72,12 @@ namespace Velrevex.Data
         }
 
         /// <summary>
-        /// The same list limited further by dis (the rows must pass both).
+        /// The same rows, columns and actions over the caller's filter dis in place of this list's
+        /// own: the block screen's date range, the end-of-day check's reservations.
         /// </summary>
-        public IRenvivelPredicate Daralt(Expression<Func<TModel, bool>> dis)
+        public IRenvivelPredicate DisPreIle(Expression<Func<TModel, bool>> dis)
         {
-            var ikisi = Expression.Lambda<Func<TModel, bool>>(
-                Expression.AndAlso(Predicate.Body, Expression.Invoke(dis, Predicate.Parameters)), Predicate.Parameters);
-            return new RenvivelPredicate<TModel, TView>(ikisi, Cevir, KolInfolar, isCheck, DisabledTotalRow, cikmayacakListes, Kolsira) { YeniEditor = YeniEditor };
+            return new RenvivelPredicate<TModel, TView>(dis, Cevir, KolInfolar, isCheck, DisabledTotalRow, cikmayacakListes, Kolsira) { YeniEditor = YeniEditor };
         }
     }
 }

@@ -50,12 +50,13 @@ namespace Velrevex.Data
         }
 
         /// <summary>
-        /// The list registered under the name, limited further to the rows DisPre passes.
+        /// The list registered under the name (its rows, columns and actions) over the rows DisPre
+        /// passes, in place of the registered filter.
         /// </summary>
         public static IRenvivelPredicate GetRenvivelPre<T>(string s, Expression<Func<T, bool>> DisPre) where T : EnBaseModel
         {
             var pre = GetRenvivelPre(s);
-            return DisPre == null || pre == null ? pre : ((IRenvivelPredicateDaralt<T>)pre).Daralt(DisPre);
+            return DisPre == null || pre == null ? pre : ((IRenvivelPredicateDisPre<T>)pre).DisPreIle(DisPre);
         }
 
         /// <summary>

@@ -438,14 +438,15 @@ namespace Velrevex.Onburo
             #endregion Grid
 
             // Only arrivals whose check-in date is inside the range are listed. Deleted
-            // reservations, statuses other than Giris, and day-use reservations are left out.
+            // reservations, those not open for check-in (Giris is in house) and day-use
+            // reservations are left out.
             IRenvivelPredicate gelistPre = RenvivelSqller.GetRenvivelPre<Rez>
             (
                 "PreBlokajRez",
                 s => s.CinTarih >= dateTarih.DateTime &&
                 s.CinTarih <= bittar.DateTime &&
                 s.Silinmis == false &&
-                s.Status == TipRezStatus.Giris &&
+                s.Status == TipRezStatus.Giristen_acik &&
                 s.Status != TipRezStatus.DayUse
                 , GridGelist
             );
