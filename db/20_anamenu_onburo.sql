@@ -5,12 +5,16 @@
 -- IslemGenel's "KasaAvans"). Screens whose constructors take only objects (FrmBlokajListesi,
 -- FrmDovboz, FrmFolioHesapKapat, FrmGrupDagilim, FrmGunSonuList, FrmKasaAvans, FrmOutOfOrder,
 -- FrmRoute, MasterFolioCekGir) are opened from other screens and have no menu row; so are a reservation's
--- own screens whose parameterless constructor is the designer's (FrmGeceleme, FrmRezDetayBilgi, FrmUpgrade: its actions),
+-- own screens whose parameterless constructor is the designer's (FrmGeceleme, FrmRezDetayBilgi, FrmUpgrade,
+-- FrmUzatma, FrmOdaDegisim, FrmRezCogalt, FrmRezExtraIndirim, FrmOnlineRezBilgi, FrmKaynakFolio, FrmCokluKapiKart,
+-- FrmUzakAktar, FrmRezIslem and FrmIslemNedeni: its actions and their questions),
 -- and the screens whose Load works on the object they are opened on: FrmFatura (an invoice, from the
--- folio's invoicing), FrmDuzeltmeTalep (a folio, from the folio) and FrmFiyatPlanlama (a
+-- folio's invoicing), FrmFaturaBilgi (an invoice, from its actions), ArizaTanim (a room, from the rack),
+-- ExtraHrkTanim (a folio, from the folio), FrmDuzeltmeTalep (a folio, from the folio) and FrmFiyatPlanlama (a
 -- reservation, from its price-plan action); FrmFolio (a folio, from the folio list) and Foturaci
 -- (an invoice) say so in their parameterless constructors, which only the designer uses.
--- Ids 1000-1299 are the front office's.
+-- The reservation editors a list's add opens (OzelForm, GrupRezForm, FrmExtraFolio) open from their
+-- menu rows on a new record. Ids 1000-1299 are the front office's.
 -- A definition screen (the editor a model names) has its model's list instead: Form BaseListeForm,
 -- Parametre the model's class; the list's add button and its rows open the screen on a record.
 
@@ -26,26 +30,16 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1104, 'adi', 'FrmBlokaj', 
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1105, 'adi', 'FrmBlokajRack', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 6, 'form', 'FrmBlokajRack', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1106, 'adi', 'FrmRespList', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 7, 'form', 'FrmRespList', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1107, 'adi', 'FrmRespListESKI', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 8, 'form', 'FrmRespListESKI', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1108, 'adi', 'FrmOnlineRezBilgi', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 9, 'form', 'FrmOnlineRezBilgi', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1110, 'adi', 'FrmRezCogalt', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 11, 'form', 'FrmRezCogalt', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1112, 'adi', 'FrmRezExtraIndirim', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 13, 'form', 'FrmRezExtraIndirim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1113, 'adi', 'FrmRezIslem', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 14, 'form', 'FrmRezIslem', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1116, 'adi', 'FrmUzatma', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 17, 'form', 'FrmUzatma', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1117, 'adi', 'FrmOdaDegisim', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 18, 'form', 'FrmOdaDegisim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1118, 'adi', 'FrmCokluKapiKart', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 19, 'form', 'FrmCokluKapiKart', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1119, 'adi', 'FrmUyandirma', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 20, 'form', 'FrmUyandirma', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1120, 'adi', 'FrmCinCoutSaat', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 21, 'form', 'FrmCinCoutSaat', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1121, 'adi', 'FrmGalaIslem', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 22, 'form', 'FrmGalaIslem', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1002, 'adi', 'Resepsiyon', 'tip', 2, 'modul', 1, 'ustmenuid', 1000, 'sirano', 2, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1123, 'adi', 'FrmFolioList', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 2, 'form', 'FrmFolioList', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1124, 'adi', 'FrmExtraFolio', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 3, 'form', 'FrmExtraFolio', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1125, 'adi', 'FrmKaynakFolio', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 4, 'form', 'FrmKaynakFolio', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1126, 'adi', 'FrmExtraHrkList', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 5, 'form', 'FrmExtraHrkList', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1128, 'adi', 'FrmFaturaListesi', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 7, 'form', 'FrmFaturaListesi', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1129, 'adi', 'FrmFaturaBilgi', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 8, 'form', 'FrmFaturaBilgi', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1131, 'adi', 'FrmKasaDevirList', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 10, 'form', 'FrmKasaDevirList', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1132, 'adi', 'FrmDovizCevrim', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 11, 'form', 'FrmDovizCevrim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1133, 'adi', 'FrmIslemNedeni', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 12, 'form', 'FrmIslemNedeni', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1135, 'adi', 'FrmGunSonu', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 14, 'form', 'FrmGunSonu', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1136, 'adi', 'Kasa Avans Aktar', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 15, 'form', 'IslemGenel', 'parametre', 'KasaAvans', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1137, 'adi', 'FrmKbsPolis', 'tip', 6, 'modul', 1, 'ustmenuid', 1002, 'sirano', 16, 'form', 'FrmKbsPolis', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
@@ -76,7 +70,6 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1159, 'adi', 'FrmProfilLis
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1160, 'adi', 'FrmOzelIslemler', 'tip', 6, 'modul', 1, 'ustmenuid', 1005, 'sirano', 4, 'form', 'FrmOzelIslemler', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1006, 'adi', 'Tanımlamalar', 'tip', 2, 'modul', 1, 'ustmenuid', 1000, 'sirano', 6, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1161, 'adi', 'AcentaTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 1, 'form', 'BaseListeForm', 'parametre', 'Acenta', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1162, 'adi', 'ArizaTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 2, 'form', 'ArizaTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1163, 'adi', 'ArizaTanimIc', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 3, 'form', 'BaseListeForm', 'parametre', 'Teknik', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1164, 'adi', 'BankaTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 4, 'form', 'BaseListeForm', 'parametre', 'Banka', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1165, 'adi', 'CarpanTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 5, 'form', 'BaseListeForm', 'parametre', 'Carpan', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
@@ -84,7 +77,6 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1166, 'adi', 'DepkodTanim'
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1167, 'adi', 'DovizTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 7, 'form', 'BaseListeForm', 'parametre', 'Doviz', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1168, 'adi', 'ExtraDepkodTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 8, 'form', 'BaseListeForm', 'parametre', 'ExtraDepkod', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1169, 'adi', 'ExtraHrkIcTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 9, 'form', 'BaseListeForm', 'parametre', 'ExtraHrk', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1170, 'adi', 'ExtraHrkTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 10, 'form', 'ExtraHrkTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1171, 'adi', 'FaturaSeriTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 11, 'form', 'BaseListeForm', 'parametre', 'FaturaSeri', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1172, 'adi', 'FiyatKonumTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 12, 'form', 'BaseListeForm', 'parametre', 'FiyatKonum', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1173, 'adi', 'FrmBavelBilgiTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 13, 'form', 'BaseListeForm', 'parametre', 'BavelBilgiTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
@@ -99,7 +91,6 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1181, 'adi', 'FrmMaidSefTa
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1182, 'adi', 'FrmMerkezAcenta', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 22, 'form', 'BaseListeForm', 'parametre', 'MerkezAcenta', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1183, 'adi', 'FrmOnbGrupTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 23, 'form', 'FrmOnbGrupTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1184, 'adi', 'FrmUpgradeTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 24, 'form', 'BaseListeForm', 'parametre', 'UpgradeOdaFiyat', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1185, 'adi', 'FrmUzakAktar', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 25, 'form', 'FrmUzakAktar', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1186, 'adi', 'FrmYaskodTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 26, 'form', 'BaseListeForm', 'parametre', 'YasKod', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1187, 'adi', 'HkKodTanim', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 27, 'form', 'BaseListeForm', 'parametre', 'OdaTemiz', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1188, 'adi', 'KanalAcenteTanimlama', 'tip', 6, 'modul', 1, 'ustmenuid', 1006, 'sirano', 28, 'form', 'BaseListeForm', 'parametre', 'KanalAcente', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));

@@ -27,9 +27,12 @@ namespace Velrevex.Onburo
     public partial class FrmExtraFolio : BaseTanimFormOzel, IEditForm
     {
        
-        public FrmExtraFolio()
+        /// <summary>
+        /// The menu opens the form this way: on a new extra folio, as the folio list's add opens it
+        /// (a new record of the model on id 0).
+        /// </summary>
+        public FrmExtraFolio() : this(new LinkIViewModel(typeof(Rez), new System.Collections.Generic.Dictionary<Type, int> { { typeof(Rez), 0 } }, new BasitParams()))
         {
-            Init();
         }
 
         public FrmExtraFolio(LinkIViewModel entity)

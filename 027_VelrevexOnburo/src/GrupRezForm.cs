@@ -143,9 +143,12 @@ namespace Velrevex.Onburo
 		private List<Excel2GrupRez> listem = null;
 		private bool kaydetclose = false;
 		private IContainer components = null;
-		public GrupRezForm()
+		/// <summary>
+		/// The menu opens the form this way: on a new group reservation, as its list's add opens it
+		/// (a new record of the model on id 0).
+		/// </summary>
+		public GrupRezForm() : this(new LinkIViewModel(typeof(Rez), new Dictionary<Type, int> { { typeof(Rez), 0 } }, new BasitParams()))
 		{
-			Init();
 		}
 		protected override Type GetEntityType()
 		{
