@@ -117,13 +117,20 @@ namespace Velrevex.Data
 
         /// <summary>
         /// One row per room from the memory cache, with the reservation that holds the room on the
-        /// working date (OnburoParams.OnburoTarihi).
+        /// working date (OnburoParams.OnburoTarihi): a stay in house keeps its room until it is
+        /// checked out, also on its departure day, which has no night (the rack's query: INHOUSE,
+        /// GITREZ); else the night dated that day (an arrival's).
         /// </summary>
         public static List<OdaViewPredicateData> RamdenOku()
         {
             var gun = OnburoParams.OnburoTarihi.Date;
             var geceler = Interface.Data.ReadRam<Geceleme>(g => g.Gun == gun && g.OdaId != null && !g.Silinmis)
                 .GroupBy(g => g.OdaId.Value).ToDictionary(g => g.Key, g => g.First());
+            var icerdekiler = new HashSet<int>(Interface.Data.ReadRam<Rez>(r => r.Status == TipRezStatus.Cin && !r.Silinmis && r.CoutTarih >= gun).Select(r => r.Id));
+            foreach (var gece in Interface.Data.ReadRam<Geceleme>(g => g.RezId != null && g.OdaId != null && !g.Silinmis && (g.Gun == gun || g.Gun == GenelStaticler.NullDay))
+                         .Where(g => icerdekiler.Contains(g.RezId.Value)).OrderBy(g => g.Gun == gun ? 0 : 1))
+                if (!geceler.TryGetValue(gece.OdaId.Value, out Geceleme onceki) || !icerdekiler.Contains(onceki.RezId ?? 0))
+                    geceler[gece.OdaId.Value] = gece;
             return Interface.Data.ReadRam<Oda>(o => true).Select(oda =>
             {
                 geceler.TryGetValue(oda.Id, out Geceleme gece);

@@ -213,6 +213,15 @@ namespace Velrevex.Onburo
 
         private async void FrmRoomRack_Load(object sender, EventArgs e)
         {
+            // The reference mode must be resolved before anything reads onbRefNereden.
+            this.ReferansOku();
+            // The PM room option is applied only when the parameter row exists. Its Deger must
+            // parse with Convert.ToBoolean, or Load throws.
+            bool existsOnbParam = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.IncludePmOnvaleable).FirstOrDefault() != null;
+            if (existsOnbParam)
+                this.includePmRoomsCb.Checked = Convert.ToBoolean(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.IncludePmOnvaleable).FirstOrDefault().Deger);
+            searchGuestTextEdit.Select();
+
             simpleButton1.Click += SimpleButton1_Click;
             dockbtn.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Hidden;
             cancelGuestSearchBtn.Click += CancelGuestSearchBtn_Click;
