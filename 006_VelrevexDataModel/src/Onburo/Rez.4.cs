@@ -138,6 +138,9 @@ namespace Velrevex.Data.Model.Onburo
                 // Nights are synced before guests, so Musteri_Changed walks the updated night
                 // list.
                 Geceleme_Changed();
+                // A room change (FrmOdaDegisim) puts the default night's new room on the nights from
+                // the working date on.
+                if (odadegisim) GecelemeAlanlari_Changed(nameof(Geceleme.OdaId));
             }
             catch (Exception y)
             {
