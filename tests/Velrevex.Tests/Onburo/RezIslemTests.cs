@@ -28,20 +28,20 @@ namespace Velrevex.Tests.Onburo
         /// Runs the screens' awaited continuations on the test's thread (as RoomRackTests does): Mono's
         /// WinForms context posts them to the process's first UI thread, another test's.
         /// </summary>
-        class Kuyruk : System.Threading.SynchronizationContext
+        internal class Kuyruk : System.Threading.SynchronizationContext
         {
             public readonly System.Collections.Concurrent.ConcurrentQueue<Action> Isler = new System.Collections.Concurrent.ConcurrentQueue<Action>();
             public override void Post(System.Threading.SendOrPostCallback d, object state) => Isler.Enqueue(() => d(state));
             public void Calistir() { while (Isler.TryDequeue(out Action is_)) is_(); }
         }
-        static readonly Kuyruk kuyruk = new Kuyruk();
+        internal static readonly Kuyruk kuyruk = new Kuyruk();
 
-        static void Pump(Func<bool> kosul)
+        internal static void Pump(Func<bool> kosul)
         {
             for (int i = 0; i < 500 && !kosul(); i++) { Application.DoEvents(); kuyruk.Calistir(); System.Threading.Thread.Sleep(20); }
         }
 
-        static IEnumerable<Control> Kontroller(Control c) =>
+        internal static IEnumerable<Control> Kontroller(Control c) =>
             c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace Velrevex.Tests.Onburo
         /// the item does; each screen the action opens (modal) is closed once hazir holds for it
         /// (or after 20 s). Returns the action's result and the messages it gave.
         /// </summary>
-        static bool SatirIslemi(int rezId, string islem, out List<string> mesajlar, Func<Form, bool> hazir = null)
+        internal static bool SatirIslemi(int rezId, string islem, out List<string> mesajlar, Func<Form, bool> hazir = null)
         {
             var kayit = new TanimFormTests.KayitliMesajlar();
             var oncekiMesajlar = GenelStaticler.UserMessages;
@@ -66,7 +66,7 @@ namespace Velrevex.Tests.Onburo
             {
                 tik++;
                 kuyruk.Calistir();
-                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && tik > 5 && (tik > 200 || hazir == null || hazir(f))).ToList()) f.Close();
+                foreach (var f in Application.OpenForms.Cast<Form>().ToList().Where(f => f.Modal && f.Visible && tik > 5 && (tik > 200 || hazir == null || hazir(f))).ToList()) f.Close();
             };
             try
             {
@@ -90,7 +90,7 @@ namespace Velrevex.Tests.Onburo
             }
         }
 
-        static int Durum(int rezId)
+        internal static int Durum(int rezId)
         {
             using (var db = new NpgsqlConnection(Veritabani.TestDb))
             using (var cmd = new NpgsqlCommand("select status from rez where id = @id", db))

@@ -1,0 +1,234 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Npgsql;
+using Velrevex.Base.Components;
+using Velrevex.Data;
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
+using Velrevex.Onburo;
+using Velrevex.Tests.Data;
+using Velrevex.Tests.Desktop;
+using Xunit;
+using static Velrevex.Tests.Onburo.RezIslemTests;
+
+namespace Velrevex.Tests.Onburo
+{
+    /// <summary>
+    /// A reservation's life through the screens the front office opens (issue 20), over db/31's rows:
+    /// rez 31000 in house in room 102 (31000) since yesterday, leaving tomorrow at a fixed 100 a night,
+    /// with its folio; rez 31001 booked for tomorrow with no room; rooms 103 and 104; a cash
+    /// department; the working date's exchange rates.
+    /// </summary>
+    [Collection("Veritabani")]
+    public class RezYasamTests
+    {
+        static object Deger(string sql, params object[] degerler)
+        {
+            using (var db = new NpgsqlConnection(Veritabani.TestDb))
+            using (var cmd = new NpgsqlCommand(sql, db))
+            {
+                db.Open();
+                for (int i = 0; i < degerler.Length; i++) cmd.Parameters.AddWithValue("p" + i, degerler[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static DateTime CalismaTarihi() =>
+            OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+
+        /// <summary>
+        /// What a user sees at the control's point: walking down the form's tree with
+        /// GetChildAtPoint from the form to the deepest visible control there, which must be the
+        /// control itself or one of its parts.
+        /// </summary>
+        static bool Gorunur(Control hedef, Point nokta)
+        {
+            var ekran = hedef.PointToScreen(nokta);
+            Control c = hedef.FindForm();
+            for (Control alt; (alt = c.GetChildAtPoint(c.PointToClient(ekran), GetChildAtPointSkip.Invisible)) != null; ) c = alt;
+            return c == hedef || hedef.Contains(c);
+        }
+
+        static int RezSatiri(VelrevexGridControl g, int rezId) =>
+            Enumerable.Range(0, g.gvListe.DataRowCount).Where(h => (g.gvListe.GetRow(h) as SqlTumRezList)?.RezId == rezId).DefaultIfEmpty(-1).First();
+
+        static void Ayarla(Control form, string ad, object deger) =>
+            ((DevExpress.XtraEditors.BaseEdit)form.Controls.Find(ad, true).Single()).EditValue = deger;
+
+        static void Kaydet(Form form) =>
+            ((Velrevex.Base.Forms.BaseTanimForm)form).funcButon1.Buttonlar.OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet").PerformClick();
+
+        /// <summary>
+        /// The menu's OzelForm row (1101) opens the form as BaseAnaForm does (its parameterless
+        /// constructor): on a new reservation with its save. A typed guest for tomorrow, two nights,
+        /// the seeded room and board types: saved with its number, and shown in the reservation list.
+        /// </summary>
+        [Fact]
+        public void MenudenYeniRezervasyon_KaydedilirVeListedeGorunur()
+        {
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            var oncekiBaglam = System.Threading.SynchronizationContext.Current;
+            GenelStaticler.UserMessages = mesajlar;
+            var yarin = CalismaTarihi().AddDays(1);
+            string voucher = "Y" + DateTime.Now.Ticks % 100000000;
+            var form = (OzelForm)Activator.CreateInstance(typeof(OzelForm));
+            try
+            {
+                form.Show();
+                Pump(() => form.ViewModel is RezViewer rv && rv.rez == form.AnaModel);
+                Assert.Equal(0, form.AnaModel.Id);
+                Ayarla(form, "rezCinTarihDateEdit", yarin);
+                Ayarla(form, "rezCoutTarihDateEdit", yarin.AddDays(2));
+                foreach (var ad in new[] { "gecelemeAcentaIdLookUpEditRenvivel", "gecelemeOdaKonumIdLookUpEditRenvivel", "gecelemePansiyonIdLookUpEditRenvivel", "gecelemeFiyatKonumIdLookUpEditRenvivel", "rezDovizIdLookUpEditRenvivel" })
+                    Ayarla(form, ad, 3000);
+                Ayarla(form, "gecelemePaxTextRenvivel", 2);
+                Ayarla(form, "rezVoucherTextEditRenvivel", voucher);
+                // The guest typed in the first row of the guests, as leaving the row takes it.
+                var misafir = Kontroller(form).OfType<MTekMusteri>().First();
+                misafir.Controls.Find("textEdit1", true).Single().Text = "Yeni";
+                misafir.Controls.Find("textEdit2", true).Single().Text = "Konuk";
+                misafir.LeaveIslem(misafir, EventArgs.Empty).Wait(5000);
+                Assert.True(form.ValidateChildren());
+                Kaydet(form);
+                Assert.True(form.RezIslemTamamlandimi);
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                foreach (var f in Application.OpenForms.OfType<OzelForm>().ToList()) f.Close();
+                Application.DoEvents();
+                foreach (var f in Application.OpenForms.OfType<OzelForm>().ToList()) f.Dispose();
+                form.Dispose();
+                System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
+            }
+
+            int rezId = Convert.ToInt32(Deger("select id from rez where voucher = @p0", voucher));
+            int no = Convert.ToInt32(Deger("select no from rez where id = @p0", rezId));
+            Assert.Contains("Rezervasyon No : <b>" + no + "</b>\n\nİşlem Başarılı", mesajlar.Mesajlar);
+            Assert.Equal(yarin, Convert.ToDateTime(Deger("select cintarih from rez where id = @p0", rezId)));
+            Assert.Equal(2L, Convert.ToInt64(Deger("select count(*) from geceleme where rezid = @p0 and gun <> '1900-01-01' and not silinmis and odakonumid = 3000 and pansiyonid = 3000", rezId)));
+            Assert.Equal("KONUK", Deger("select upper(m.soyadi) from gecelememusteri gm join geceleme g on g.id = gm.gecelemeid join musteri m on m.id = gm.musteriid where g.rezid = @p0 and g.gun = '1900-01-01' and upper(m.ad) = 'YENI'", rezId));
+
+            // The reservation list shows it among the working date's entries, where a user sees it.
+            Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Rez>(rezId) != null; }));
+            var liste = new FrmRezList();
+            try
+            {
+                liste.Show();
+                VelrevexGridControl grid = null;
+                Pump(() => (grid = Kontroller(liste).OfType<VelrevexGridControl>().FirstOrDefault(g => RezSatiri(g, rezId) >= 0)) != null);
+                Assert.NotNull(grid);
+                grid.gvListe.FocusedRowHandle = RezSatiri(grid, rezId);
+            }
+            finally
+            {
+                liste.Close();
+                liste.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// The stay's "Uzatma" from the list's row menu opens FrmUzatma on it: saved with the
+        /// note left empty, the form gives its own message and writes nothing; with the new
+        /// departure a night later, a new nightly price and the note, the reservation is saved.
+        /// </summary>
+        [Fact]
+        public void Uzatma_BosAciklamadaUyarirVeBirGeceUzatir()
+        {
+            var bugun = CalismaTarihi();
+            int adim = 0;
+            string uyari = null;
+            Assert.True(SatirIslemi(31000, "IExtention", out var mesajlar, f =>
+            {
+                if (!(f is FrmUzatma uzatma) || uzatma.AnaModel?.Id != 31000 || adim > 1) return adim > 1;
+                if (adim++ == 0)
+                {
+                    Kaydet(f);
+                    uyari = ((TanimFormTests.KayitliMesajlar)GenelStaticler.UserMessages).Mesajlar.LastOrDefault();
+                    return false;
+                }
+                Ayarla(f, "rezCoutTarihDateEdit", bugun.AddDays(2));
+                Ayarla(f, "rezGunlukTutarTextEditRenvivel", 120.0);
+                f.Controls.Find("rezAciklamaTextEditRenvivel", true).Single().Text = "Bir gece daha";
+                Assert.True(f.ValidateChildren());
+                Kaydet(f);
+                return true;
+            }));
+            Assert.Equal("Açıklama Boş Geçilemez!", uyari);
+            Assert.Equal(bugun.AddDays(2), Convert.ToDateTime(Deger("select couttarih from rez where id = 31000")));
+            Assert.Equal(120.0, Convert.ToDouble(Deger("select gunluktutar from rez where id = 31000")));
+            Assert.Equal(1L, Convert.ToInt64(Deger("select count(*) from geceleme where rezid = 31000 and gun = @p0 and not silinmis and odaid is not null", bugun.AddDays(1))));
+        }
+
+        /// <summary>
+        /// The stay's "Oda Değişim" from the list's row menu opens FrmOdaDegisim on it: room 103
+        /// chosen among the vacant rooms with a note; the stay's nights from the working date on
+        /// and its default night move there.
+        /// </summary>
+        [Fact]
+        public void OdaDegisim_KonaklamayiBaskaOdayaTasir()
+        {
+            var bugun = CalismaTarihi();
+            bool secildi = false;
+            Assert.True(SatirIslemi(31000, "IRoomChange", out var mesajlar, f =>
+            {
+                if (!(f is FrmOdaDegisim degisim) || degisim.AnaModel?.Id != 31000 || secildi) return secildi;
+                var oda = (DevExpress.XtraEditors.BaseEdit)f.Controls.Find("blokajSearchLookupEdit1", true).Single();
+                Assert.Contains(((IEnumerable)((DevExpress.XtraEditors.LookUpEditBase)oda).Properties.DataSource).OfType<Rez.VacantRooms>(), v => v.OdaId == 31001);
+                oda.EditValue = 31001;
+                f.Controls.Find("rezAciklamaTextEditRenvivel", true).Single().Text = "Klima arızası";
+                Assert.True(f.ValidateChildren());
+                Kaydet(f);
+                secildi = true;
+                return true;
+            }));
+            Assert.Equal(31001, Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31000 and gun = '1900-01-01' and not silinmis")));
+            Assert.Equal(31001, Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31000 and gun = @p0 and not silinmis", bugun)));
+            Assert.Equal(31000, Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31000 and gun = @p0 and not silinmis", bugun.AddDays(-1))));
+        }
+
+        /// <summary>
+        /// The menu's Room Rack (FrmRoomRack "Room") shows the stays in house in their rooms, where
+        /// a user sees the rack: 31000, and 31002 in room 104 leaving today, which has no night
+        /// dated then.
+        /// </summary>
+        [Fact]
+        public void RoomRack_KonaklayaniOdasindaGosterir()
+        {
+            CalismaTarihi();
+            var onceki = System.Threading.SynchronizationContext.Current;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
+            OdaViewPredicateData satir = null, giden = null;
+            try
+            {
+                using (var rack = new FrmRoomRack("Room"))
+                {
+                    rack.Show();
+                    VelrevexGridControl grid = null;
+                    Pump(() => (satir = Kontroller(rack).OfType<VelrevexGridControl>().Select(g => (grid = g).DataSource).OfType<IEnumerable>()
+                        .SelectMany(l => l.OfType<OdaViewPredicateData>()).FirstOrDefault(s => s.RezId == 31000)) != null);
+                    giden = ((IEnumerable)grid.DataSource).OfType<OdaViewPredicateData>().FirstOrDefault(s => s.Oda.Id == 31002);
+                    Assert.NotNull(satir);
+                    Assert.True(Gorunur(grid, new Point(grid.Width / 3, Math.Min(grid.Height - 5, 30))));
+                    rack.Close();
+                }
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(onceki);
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+            Assert.Equal(TipRezStatus.Cin, satir.Rez.Status);
+            Assert.Equal(Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31000 and gun = '1900-01-01' and not silinmis")), satir.Oda.Id);
+            Assert.Equal(31002, giden.RezId);
+            Assert.Equal(TipRezStatus.Cin, giden.Rez.Status);
+        }
+    }
+}
