@@ -67,6 +67,7 @@ namespace Velrevex.Pos
             StartPosition = FormStartPosition.CenterScreen;
             grid.MainView = view;
             view.OptionsBehavior.Editable = false;
+            dockbtn.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Hidden;
             Controls.Add(grid);
         }
     }

@@ -11,6 +11,7 @@ using Velrevex.Data.Model.Pos;
 using Velrevex.Data.Model.Pos.Views;
 using Velrevex.Data.Model.Services.POSServices;
 using Velrevex.Interface;
+using Velrevex.Pos.OperationForms;
 
 namespace Velrevex.Pos
 {
@@ -124,72 +125,211 @@ namespace Velrevex.Pos
         }
     }
 
-    /// <summary>The in-house guests (checked-in stays) a bill can be charged to.</summary>
+    /// <summary>
+    /// The in-house guests (checked-in stays) a bill can be charged to; "Seç" (or a double click)
+    /// closes it with the chosen stay's reservation (SecilenRezId).
+    /// </summary>
     public class FrmPosInhouseList : PosListeForm
     {
+        private readonly List<int?> rezler;
+        public readonly SimpleButton btnSec = new SimpleButton { Dock = DockStyle.Bottom, Height = 45, Text = "Seç" };
+
+        public int? SecilenRezId { get; private set; }
+
         public FrmPosInhouseList() : base("Konaklayan Misafirler")
         {
             var pcw = new PosCommonWorks(new Data.Context.VelrevexContext());
-            grid.DataSource = pcw.PosOperationServices.GetRezForFolioBind().ToList()
+            var konaklayanlar = pcw.PosOperationServices.GetRezForFolioBind().ToList();
+            rezler = konaklayanlar.Select(x => x.RezId).ToList();
+            grid.DataSource = konaklayanlar
                 .Select(x => new { Oda = x.Oda?.Adi, x.RezId, Misafir = string.Join(", ", x.GecelemeMusteriler.Select(m => m.Musteri?.Adsoyad)), Pansiyon = x.Pansiyon?.Adi }).ToList();
+            Controls.Add(btnSec);
+            btnSec.Click += (s, e) => Sec();
+            view.DoubleClick += (s, e) => Sec();
+        }
+
+        private void Sec()
+        {
+            if (view.FocusedRowHandle < 0 || view.FocusedRowHandle >= rezler.Count) return;
+            SecilenRezId = rezler[view.FocusedRowHandle];
+            DialogResult = DialogResult.OK;
         }
     }
 
     /// <summary>
     /// The order of a table (PosSipAna from the link's back-reference): its lines, the products of
-    /// the department to add, and the bill totals. "Kaydet" writes the lines.
+    /// a group priced for the table's department, the line operations (add, quantity up and down,
+    /// cancel with a reason) and the bill totals. "Kaydet" writes the lines (new ones become
+    /// ordered); "Ödeme" saves and goes on to the bill's payment.
     /// </summary>
     public class FrmPosSipAna : Base.Forms.BaseForm
     {
         private readonly PosCommonWorks _PosCommonWorks = new PosCommonWorks(new Data.Context.VelrevexContext());
         private readonly PosSipAna _PosSipAna;
-        private readonly GridControl satirlar = new GridControl { Dock = DockStyle.Fill };
-        private readonly LabelControl toplam = new LabelControl { Dock = DockStyle.Bottom, Height = 30 };
+        private List<PosSipDetay> gorunenSatirlar = new List<PosSipDetay>();
+        public readonly GridControl satirlar = new GridControl { Dock = DockStyle.Fill };
+        public readonly GridView satirView = new GridView();
+        public readonly ListBox gruplar = new ListBox { Dock = DockStyle.Top, Height = 150, DisplayMember = "Adi" };
+        public readonly ListBox urunler = new ListBox { Dock = DockStyle.Fill, FormattingEnabled = true };
+        public readonly LabelControl toplam = new LabelControl { Dock = DockStyle.Bottom, Height = 30, AutoSizeMode = LabelAutoSizeMode.None };
+        public readonly SimpleButton btnEkle = Tus("Ürün Ekle"), btnArttir = Tus("Miktar +"), btnAzalt = Tus("Miktar -"),
+            btnIptal = Tus("Ürün İptal"), btnKaydet = Tus("Kaydet"), btnOdeme = Tus("Ödeme");
 
         public FrmPosSipAna(LinkIViewModel entity)
         {
-            Text = "Sipariş";
             Size = new Size(1000, 650);
             StartPosition = FormStartPosition.CenterScreen;
+            dockbtn.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Hidden;
             _PosSipAna = _PosCommonWorks.PosOperationServices.GetById(entity.idler[typeof(PosSipAna)]);
+            _PosSipAna.ReCalculate();
             Text = "Sipariş - " + _PosSipAna.PosMasa?.Adi + " / Fiş " + _PosSipAna.FisNo;
 
-            satirlar.MainView = new GridView { GridControl = satirlar };
-            ((GridView)satirlar.MainView).OptionsBehavior.Editable = false;
-            var urunler = new ListBox { Dock = DockStyle.Right, Width = 320, DisplayMember = "Adi" };
-            urunler.DataSource = _PosCommonWorks.PosSatKodOperationService.CreateModel(x => x.Silinmis == false);
-            var btnEkle = new SimpleButton { Dock = DockStyle.Bottom, Height = 45, Text = "Ürün Ekle" };
-            var btnKaydet = new SimpleButton { Dock = DockStyle.Bottom, Height = 45, Text = "Kaydet" };
+            satirlar.MainView = satirView;
+            satirView.GridControl = satirlar;
+            satirView.OptionsBehavior.Editable = false;
+            var sag = new Panel { Dock = DockStyle.Right, Width = 320 };
+            sag.Controls.Add(urunler);
+            sag.Controls.Add(gruplar);
+            var tuslar = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 55 };
+            tuslar.Controls.AddRange(new Control[] { btnEkle, btnArttir, btnAzalt, btnIptal, btnKaydet, btnOdeme });
             Controls.Add(satirlar);
-            Controls.Add(urunler);
+            Controls.Add(sag);
             Controls.Add(toplam);
-            Controls.Add(btnEkle);
-            Controls.Add(btnKaydet);
+            Controls.Add(tuslar);
+
+            urunler.Format += (s, e) => { if (e.ListItem is PosSatKod u) e.Value = u.Adi + "   " + u.GecerliFiyat.ToString("n2"); };
+            gruplar.DataSource = Interface.Data.ReadRam<PosAltKategoriler>(x => x.Silinmis == false).OrderBy(x => x.Adi).ToList();
+            gruplar.SelectedIndexChanged += (s, e) => UrunleriGetir();
+            UrunleriGetir();
             Yenile();
 
-            btnEkle.Click += (s, e) =>
+            btnEkle.Click += (s, e) => UrunEkle();
+            btnArttir.Click += (s, e) => SatirIslem(PosSipDetayService.IMiktarRunOperation);
+            btnAzalt.Click += (s, e) => SatirIslem(PosSipDetayService.IMiktarAzaltRunOperation);
+            btnIptal.Click += (s, e) => UrunIptal();
+            btnKaydet.Click += (s, e) => { Kaydet(); Yenile(); };
+            btnOdeme.Click += (s, e) =>
             {
-                if (!(urunler.SelectedItem is PosSatKod satKod)) return;
-                var sonuc = _PosCommonWorks.PosOperationServices.CreateNewSaleIntoRecipe(_PosSipAna, satKod, 1, OnburoParams.GarsonId);
-                if (!sonuc.OperationResultStatus)
-                {
-                    AnaForm.ShowMessageBox(string.Join(Environment.NewLine, sonuc.OperationResultMessages));
-                    return;
-                }
-                Yenile();
-            };
-            btnKaydet.Click += (s, e) =>
-            {
-                _PosCommonWorks.Complete();
+                Kaydet();
                 DialogResult = DialogResult.OK;
+                new FrmOdeme(_PosSipAna.Id).ShowDialog();
             };
+        }
+
+        static SimpleButton Tus(string yazi)
+        {
+            return new SimpleButton { Text = yazi, Size = new Size(130, 45) };
+        }
+
+        /// <summary>The chosen group's products that have a price in the table's department.</summary>
+        private void UrunleriGetir()
+        {
+            var grup = gruplar.SelectedItem as PosAltKategoriler;
+            urunler.DataSource = grup == null ? new List<PosSatKod>()
+                : _PosCommonWorks.PosSatKodOperationService.GetListByCategory(grup.Id, _PosSipAna.PosMasa?.PosDepId, _PosSipAna);
+        }
+
+        /// <summary>The line focused in the grid (null when none).</summary>
+        public PosSipDetay SeciliSatir()
+        {
+            int i = satirView.FocusedRowHandle;
+            return i >= 0 && i < gorunenSatirlar.Count ? gorunenSatirlar[i] : null;
+        }
+
+        private void UrunEkle()
+        {
+            if (!(urunler.SelectedItem is PosSatKod satKod)) return;
+            var servis = _PosCommonWorks.PosOperationServices;
+            var sonuc = servis.CreateNewSaleIntoReceiptValidation(_PosSipAna, null, satKod, false);
+            if (sonuc.OperationResultStatus)
+            {
+                sonuc = servis.CreateNewSaleIntoRecipe(_PosSipAna, satKod, 1, OnburoParams.GarsonId);
+                if (sonuc.OperationResultStatus) sonuc = servis.CreateNewSaleIntoReceiptCommit(_PosSipAna, sonuc.GetData());
+            }
+            Sonuc(sonuc);
+        }
+
+        private void SatirIslem(Func<PosSipDetay, IRenvivelParam, OperationResult> islem)
+        {
+            var satir = SeciliSatir();
+            if (satir == null) return;
+            Sonuc(islem(satir, new BasitParams()));
+        }
+
+        /// <summary>Cancels the focused line, all of it, with the reason chosen.</summary>
+        private void UrunIptal()
+        {
+            var satir = SeciliSatir();
+            if (satir == null) return;
+            var kontrol = PosSipDetayService.IUrunIptalRunable(satir, new BasitParams());
+            if (!kontrol.OperationResultStatus)
+            {
+                Sonuc(kontrol);
+                return;
+            }
+            var sebep = new FrmIptalSebep();
+            if (sebep.ShowDialog() != DialogResult.OK) return;
+            Sonuc(_PosCommonWorks.PosSipDetayService.IUrunIptalRun(_PosSipAna, satir, sebep.PosIptalSebepId, satir.Miktar, new BasitParams()));
+        }
+
+        private void Sonuc(OperationResult sonuc)
+        {
+            _PosSipAna.ReCalculate();
+            Yenile();
+            if (!sonuc.OperationResultStatus && sonuc.OperationResultMessages != null)
+                AnaForm.ShowMessageBox(string.Join(Environment.NewLine, sonuc.OperationResultMessages));
+        }
+
+        /// <summary>Writes the order; its new lines are ordered from now on.</summary>
+        public void Kaydet()
+        {
+            foreach (var satir in _PosSipAna.PosSipDetaylar.Where(x => x.PosMutfakDurum == PosMutfakDurum.YeniSiparis))
+                satir.PosMutfakDurum = PosMutfakDurum.Siparis;
+            _PosSipAna.ReCalculate();
+            _PosCommonWorks.Complete();
         }
 
         private void Yenile()
         {
-            satirlar.DataSource = _PosSipAna.PosSipDetaylar.Where(x => !x.Silinmis)
-                .Select(x => new { Urun = x.PosSatKod?.Adi, x.Miktar, x.BirimFiyat, Tutar = x.Miktar * x.BirimFiyat }).ToList();
-            toplam.Text = "Toplam : " + _PosSipAna.PosSipDetaylar.Where(x => !x.Silinmis).Sum(x => x.Miktar * x.BirimFiyat).ToString("n2");
+            int odak = satirView.FocusedRowHandle;
+            gorunenSatirlar = _PosSipAna.PosSipDetaylar.Where(x => !x.Silinmis).ToList();
+            satirlar.DataSource = gorunenSatirlar.Select(x => new
+            {
+                Urun = x.PosSatKod?.Adi,
+                x.Miktar,
+                x.BirimFiyat,
+                Tutar = x.ToplamFiyat,
+                Net = x.NetFiyat,
+                Durum = x.PosSiparisDurumu == PosSiparisDurumu.Iptal ? "İptal" : ""
+            }).ToList();
+            if (odak >= 0 && odak < gorunenSatirlar.Count) satirView.FocusedRowHandle = odak;
+            toplam.Text = "Toplam : " + _PosSipAna.Toplam.ToString("n2") + "    Net : " + _PosSipAna.SipNetfiyat.ToString("n2") + "    Bakiye : " + _PosSipAna.Bakiye.ToString("n2");
+        }
+    }
+
+    /// <summary>Asks the reason a line is cancelled with (PosIptalSebep).</summary>
+    public class FrmIptalSebep : XtraForm
+    {
+        public readonly LookUpEdit sebep = new LookUpEdit { Dock = DockStyle.Top };
+        public readonly SimpleButton btnTamam = new SimpleButton { Dock = DockStyle.Bottom, Height = 40, Text = "Tamam" };
+
+        public int? PosIptalSebepId => sebep.EditValue == null ? (int?)null : Convert.ToInt32(sebep.EditValue);
+
+        public FrmIptalSebep()
+        {
+            Text = "İptal Sebebi";
+            Size = new Size(380, 150);
+            StartPosition = FormStartPosition.CenterScreen;
+            sebep.Properties.DataSource = Interface.Data.ReadRam<PosIptalSebep>(x => x.Silinmis == false);
+            sebep.Properties.DisplayMember = "Adi";
+            sebep.Properties.ValueMember = "Id";
+            Controls.Add(sebep);
+            Controls.Add(btnTamam);
+            btnTamam.Click += (s, e) =>
+            {
+                if (PosIptalSebepId == null) return;
+                DialogResult = DialogResult.OK;
+            };
         }
     }
 }

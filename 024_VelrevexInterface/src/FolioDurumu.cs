@@ -14,7 +14,7 @@ namespace Velrevex.Interface
         [Description("AçıkHesap")]
         AcikHesap=3,
         Acik_Hesap = 4,
-        Açık = 5,
+        Açık = Acik,
         C = 6,
         Hesap_Kapandi = 7,
         Iptal = 8,

@@ -77,7 +77,7 @@ namespace Velrevex.Data.Model.Onburo
             return CekIsleHrkCommit(new List<CekIsle> { cek }, tip);
         }
 
-        /// <summary>Posts the charges and saves them together; the first refused one stops the lot.</summary>
+        /// <summary>Posts the charges and saves them together (Kaydet: only makes them); the first refused one stops the lot.</summary>
         public static ReturnService CekIsleHrkCommit(List<CekIsle> cekler, CekIsleHrkTip tip)
         {
             var hrkler = new List<Hrk>();
@@ -90,6 +90,8 @@ namespace Velrevex.Data.Model.Onburo
                 hrk.HrkKaydetHazirlik(ref p);
                 hrkler.Add(hrk);
             }
+            // Kaydet: the caller (the POS's bill closing) adds the rows to its own context and saves them with the bill.
+            if (tip == CekIsleHrkTip.Kaydet) return new ReturnService(ReturnServiceKodu.Ok, "", hrkler);
             foreach (var hrk in hrkler)
             {
                 IRenvivelParam p = new BasitParams();

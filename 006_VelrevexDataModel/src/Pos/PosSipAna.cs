@@ -81,15 +81,23 @@ namespace Velrevex.Data.Model.Pos
         public double Bakiye { get; set; }
 
         /// <summary>
-        /// Totals the order again from its live lines and payments: Toplam and SipNetfiyat the
-        /// lines' totals less the fixed discount, Bakiye what is still unpaid.
+        /// Totals the order again: each line's amount is its quantity times its unit price
+        /// (ToplamFiyat), less its discounts (NetFiyat, IndirimTutari; the fixed discount is one
+        /// of them); Toplam and SipNetfiyat add up the live lines (not deleted, not cancelled),
+        /// Bakiye is what the live payments leave unpaid.
         /// </summary>
         public void ReCalculate()
         {
+            foreach (var satir in PosSipDetaylar)
+            {
+                satir.ToplamFiyat = Math.Round(satir.Miktar * satir.BirimFiyat, 2);
+                satir.NetFiyat = Velrevex.Data.Model.Services.POSServices.PosSipDetayService.CalcNetFiyat(satir);
+                satir.IndirimTutari = Math.Round(satir.ToplamFiyat - satir.NetFiyat, 2);
+            }
             var satirlar = PosSipDetaylar.Where(x => !x.Silinmis && x.PosSiparisDurumu != PosSiparisDurumu.Iptal).ToList();
-            Toplam = satirlar.Sum(x => x.ToplamTutar);
-            SipNetfiyat = Toplam - (SabitIndirim ?? 0);
-            Bakiye = SipNetfiyat - PosOdemeler.Where(x => !x.Silinmis).Sum(x => x.Tutar);
+            Toplam = Math.Round(satirlar.Sum(x => x.ToplamFiyat), 2);
+            SipNetfiyat = Math.Round(satirlar.Sum(x => x.NetFiyat), 2);
+            Bakiye = Math.Round(SipNetfiyat - PosOdemeler.Where(x => !x.Silinmis).Sum(x => x.Tutar), 2);
         }
 
         /// <summary>

@@ -48,15 +48,22 @@ namespace Velrevex.Data.Model.Pos
         [NotMapped]
         public string PosSipDetayCondimentlerRawText => string.Join(", ", PosSipDetayCondimentler.Select(x => x.PosSatKodCondimentlerTanim?.PosSatKodCondiment?.Adi));
         [NotMapped]
-        public ChangeTrackingView ChangeTrackingView { get; set; }
+        public ChangeTrackingView ChangeTrackingView { get; set; } = new ChangeTrackingView();
         /// <summary>The recipe of the line's product in its department, found for the sale (not stored).</summary>
         [NotMapped]
         public PosSatKodRecete PosSatKodRecete { get; set; }
 
-        /// <summary>A detached copy of the line (kept as its state before an edit).</summary>
+        /// <summary>
+        /// A detached copy of the line (kept as its state before an edit): a plain PosSipDetay with
+        /// the line's values and references; a copy of the EF proxy itself would share the
+        /// proxy's tie to its context and fail when read.
+        /// </summary>
         public object Clone()
         {
-            return MemberwiseClone();
+            var kopya = new PosSipDetay();
+            foreach (var p in typeof(PosSipDetay).GetProperties().Where(x => x.CanRead && x.CanWrite && x.GetIndexParameters().Length == 0))
+                p.SetValue(kopya, p.GetValue(this));
+            return kopya;
         }
 
         /// <summary>Marks the line changed since it was sent to the kitchen.</summary>

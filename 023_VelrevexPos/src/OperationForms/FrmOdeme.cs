@@ -73,6 +73,8 @@ namespace Velrevex.Pos.OperationForms
             _PosOdemelerOperationView.PosOdemeler = new BindingList<PosOdemeler>(_PosOdemelerService.GetByPosSipAnaId(_PosSipAna.Id).ToList());
             _PosOdemelerOperationView.PosSipDetayView = _PosSipDetayService.CreateViewForPayment(_PosSipAna.PosSipDetaylar.ToList());
             _PosOdemelerOperationView.PosSipAna = _PosSipAna;
+            _PosOdemelerOperationView.ReCalculate();
+            OdaGoster();
 
             #endregion
 
@@ -119,6 +121,8 @@ namespace Velrevex.Pos.OperationForms
 
 
             amountToBePaidTxt.TextChanged += AmountToBePaidTxt_TextChanged;
+            _PosOdemelerOperationView.PropertyChanged += (s, a) => TutarlariYenile();
+            _PosOdemelerProcessView.PropertyChanged += (s, a) => TutarlariYenile();
 
 
             selectAllQuantityNavBtn.Click += SelectAllQuantityBtn_Click;
@@ -221,8 +225,61 @@ namespace Velrevex.Pos.OperationForms
             }
         }
 
+        /// <summary>
+        /// "Masa Kapat": closes the paid bill (CommitAndClose: its charges and payments go to the
+        /// front office, a room charge to the guest's folio, the others to the department's cash
+        /// folio) and saves it.
+        /// </summary>
         private void ProcessAccountBtn_Click(object sender, EventArgs e)
         {
+            _PosOdemelerOperationView.CreateCashFolio = _PosOdemelerOperationView.PosOdemeler.Any(x => x.PosOdemeTipi.PosOdemeTipiEnum != PosOdemeTipiEnum.OdaHesabi
+                && x.PosOdemeTipi.PosOdemeTipiEnum != PosOdemeTipiEnum.Kredi && x.PosOdemeTipi.PosOdemeTipiEnum != PosOdemeTipiEnum.NoPost);
+            var sonuc = _PosOdemelerService.CommitAndClose(_PosOdemelerOperationView);
+            if (!sonuc.OperationResultStatus)
+            {
+                GenelStaticler.UserMessages.MesajVer(string.Join(Environment.NewLine, sonuc.OperationResultMessages));
+                return;
+            }
+            _VelrevexContext.SaveChanges();
+            GenelStaticler.UserMessages.MesajVer("Masa Kapatıldı");
+            DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>The amount labels read their values again when the views' totals change.</summary>
+        private void TutarlariYenile()
+        {
+            foreach (Control c in new Control[] { amountToBePaidTxt, totalAmountLbl, receivedPaymentsLbl, balanceLbl })
+                foreach (Binding b in c.DataBindings) b.ReadValue();
+        }
+
+        /// <summary>The room and guest of the folio the bill is charged to.</summary>
+        private void OdaGoster()
+        {
+            var oda = _PosSipAna.Folio?.RezId == null ? null : _PosOperationServices.SearchRoomByRezId(_PosSipAna.Folio.RezId.Value);
+            roomNumberLbl.Text = oda?.RoomNumber ?? "-";
+            guestNameLbl.Text = oda?.BaseGuest ?? "-";
+        }
+
+        /// <summary>
+        /// A room charge needs the bill bound to a guest's folio: the in-house guest is chosen
+        /// and the bill is bound to the folio of the stay (opened when it has none).
+        /// </summary>
+        private bool FolioBagla()
+        {
+            if (_PosSipAna.Folio != null) return true;
+            var kontrol = _PosOperationServices.BindFolioToRecipeValidation(_PosSipAna);
+            if (!kontrol.OperationResultStatus)
+            {
+                GenelStaticler.UserMessages.MesajVer(string.Join(Environment.NewLine, kontrol.OperationResultMessages));
+                return false;
+            }
+            var liste = new FrmPosInhouseList();
+            if (liste.ShowDialog() != DialogResult.OK || liste.SecilenRezId == null) return false;
+            var oda = _PosOperationServices.SearchRoomByRezId(liste.SecilenRezId.Value);
+            if (oda == null) return false;
+            _PosOperationServices.BindFolioToRecipe(_PosSipAna, _PosOperationServices.GetFolioFromRezSearchResult(oda.Rez, true));
+            OdaGoster();
+            return true;
         }
 
         private void AmountToBePaidTxt_TextChanged(object sender, EventArgs e)
@@ -355,8 +412,34 @@ namespace Velrevex.Pos.OperationForms
             SavePayments();
         }
 
+        /// <summary>
+        /// A payment-type tile takes the amount received for the lines moved to payment in that
+        /// type; a room charge first binds the bill to the guest's folio. When the lines are paid
+        /// in full the payments are saved.
+        /// </summary>
         private void PaymentTypesTileView_ItemClick(object sender, DevExpress.XtraGrid.Views.Tile.TileViewItemClickEventArgs e)
         {
+            var tip = paymentTypesTileView.GetRow(e.Item.RowHandle) as PosOdemeTipi;
+            if (tip == null) return;
+            if (_PosOdemelerProcessView.PosSipDetayList.Count == 0)
+            {
+                GenelStaticler.UserMessages.MesajVer("İşlem İçin Öncelikle Ürün Seçiniz");
+                return;
+            }
+            if (!double.TryParse(receivedAmountTxt.Text, out double tutar) || tutar <= 0) tutar = _PosOdemelerProcessView.ToplamFiyat;
+            if (tip.PosOdemeTipiEnum == PosOdemeTipiEnum.OdaHesabi && !FolioBagla()) return;
+            int sonuc = _PosOdemelerService.CreatePayment(_PosOdemelerOperationView, _PosOdemelerProcessView, tutar, tip);
+            if (sonuc == 0)
+            {
+                GenelStaticler.UserMessages.MesajVer("Ödeme Alınamadı");
+                return;
+            }
+            receivedAmountTxt.Text = _PosOdemelerProcessView.ToplamFiyat.ToString("n2");
+            readyForPaymenGridControl.RefreshDataSource();
+            tempPaymentGridControl.RefreshDataSource();
+            paidListGridControl.RefreshDataSource();
+            salesDetailsGridControl.RefreshDataSource();
+            if (sonuc == 1) GenelStaticler.UserMessages.MesajVer("Ödeme İşlemi Tamamlandı.");
         }
 
         private void RevertreadyToPaymentBtn_Click(object sender, EventArgs e)
