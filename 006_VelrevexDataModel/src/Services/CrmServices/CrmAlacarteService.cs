@@ -124,7 +124,7 @@ namespace Velrevex.Data.Model.Services.CrmServices
         {
 			// Page numbers start at 1: page 1 skips 0 rows and page 3 skips 10, each returning at
 			// most 5 bookings with their table and section hours.
-			return dbSet.Where(x => x.Silinmis == false && x.MusteriId == musteriId).Include("RestoranBolumMasaTanim").Include("RestoranBolumMasaTanim.BolumSaat").Skip(5 * page - 5).Take(5).ToList();
+			return dbSet.Where(x => x.Silinmis == false && x.MusteriId == musteriId).Include("RestoranBolumMasaTanim").Include("RestoranBolumMasaTanim.BolumSaat").OrderBy(x => x.Id).Skip(5 * page - 5).Take(5).ToList();
 		}
 
 		public List<RezervasyonRaporView> RestaurantGunlukRezervasyonRaporuOlustur(int restId, DateTime sorguTarihi)

@@ -132,7 +132,8 @@ namespace Velrevex.Data.Model.Services.CrmServices
             var tablId = BaseModel.TablId(typeof(Velrevex.Data.Model.Ortak.Departman));
             var idler = new CrmArizaTakipErisimIzinService(_ctx).KullaniciErisimIdleri(kullaniciId, tablId);
             var db = _ctx as DbContext;
-            return db.Set<Velrevex.Data.Model.Ortak.Departman>().Where(x => !x.Silinmis && (idler.Length == 0 || idler.Contains(x.Id))).OrderBy(x => x.Adi).ToList();
+            bool hepsi = idler.Length == 0;
+            return db.Set<Velrevex.Data.Model.Ortak.Departman>().Where(x => !x.Silinmis && (hepsi || idler.Contains(x.Id))).OrderBy(x => x.Adi).ToList();
         }
     }
 }

@@ -205,6 +205,7 @@ namespace Velrevex.Data.Model.Services.CrmServices
         .Where(x => x.Silinmis == false && x.MusteriId == musteriId)
         .Include("CrmYorumSiralar")
         .Include("CrmYorumSiralar.CrmDurumTip")
+        .OrderBy(x => x.Id)
         .Skip(5 * page - 5)
         .Take(5)
         .ToList();
