@@ -96,3 +96,6 @@ CALL pg_temp.ekle('crmbildirimtur', jsonb_build_object(
 -- room card number, anything else by room name among the rooms in house.
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'id', 33002, 'parametre', 130, 'kodu', 'POSKARTNOILEARA', 'deger', 'False', 'silinmis', false, 'guncellemetarihi', now()));
+-- A table of 22's restaurant the mobile waiter opens an account on (Tables/OpenNewAccount).
+CALL pg_temp.ekle('posmasa', jsonb_build_object(
+    'id', 33000, 'kodu', 'M33', 'adi', 'Masa 33', 'posdepid', 1, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
