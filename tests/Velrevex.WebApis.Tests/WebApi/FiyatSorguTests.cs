@@ -1,0 +1,61 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Velrevex.Tests.WebApi
+{
+    /// <summary>
+    /// The price queries (FiyatSorgu) over db/33's web room type, priced at 1000 a night for agency
+    /// WEB, the agency of guests from the Netherlands (NL).
+    /// </summary>
+    [Collection("WebApi")]
+    public class FiyatSorguTests
+    {
+        private readonly WebApiIstemci api;
+
+        public FiyatSorguTests(WebApiFixture fixture)
+        {
+            api = new WebApiIstemci(fixture);
+        }
+
+        static string Gun(int ileri) => DateTime.Today.AddDays(ileri).ToString("dd.MM.yyyy");
+
+        [Fact]
+        public async Task Iki_gecenin_fiyati_gecelik_fiyattan_hesaplanir()
+        {
+            var tekOda = await api.Al($"api/FiyatSorgu/GetTekOdaFiyat?Baslangic={Gun(1)}&Bitis={Gun(3)}&Pax=2&UlkeKodu=NL");
+            Assert.Equal(HttpStatusCode.OK, tekOda.StatusCode);
+            var geceler = XDocument.Parse(await tekOda.Content.ReadAsStringAsync()).Descendants("GunlukFiyat").ToList();
+            Assert.Equal(2, geceler.Count);
+            Assert.All(geceler, g => Assert.Equal("1000", (string)g.Element("ToplamTutar")));
+            Assert.All(geceler, g => Assert.Equal("33", (string)g.Element("KonumKodu")));
+
+            var paxsiz = await api.Al($"api/FiyatSorgu/GetTekOdaFiyat?Baslangic={Gun(1)}&Bitis={Gun(3)}&Pax=0&UlkeKodu=NL");
+            Assert.Equal(HttpStatusCode.BadRequest, paxsiz.StatusCode);
+            Assert.Contains("Pax Değeri 0 Olamaz", await paxsiz.Content.ReadAsStringAsync());
+        }
+
+        /// <summary>The quick query (POST) lays the stay out night by night by the agency's formula.</summary>
+        [Fact]
+        public async Task Hizli_sorgu_geceleri_formule_gore_doker()
+        {
+            var sorgu = new JObject
+            {
+                ["Cin"] = DateTime.Today.AddDays(1), ["Cout"] = DateTime.Today.AddDays(3), ["Satis"] = DateTime.Today,
+                ["acentaId"] = 33000, ["konumId"] = 33000, ["pax"] = 2, ["pansiyonId"] = 3000, ["manuelkisi"] = true
+            };
+            var cevap = await api.Gonder("api/FiyatSorgu/FiyatSorgu", sorgu);
+            Assert.Equal(HttpStatusCode.OK, cevap.StatusCode);
+            var geceler = JArray.Parse(JToken.Parse(await cevap.Content.ReadAsStringAsync()).Value<string>());
+            Assert.Equal(2, geceler.Count);
+            Assert.All(geceler, g => Assert.Equal(1000.0, (double)g["HAM"]));
+
+            sorgu.Remove("pansiyonId");
+            Assert.Equal("HATA-Pansiyon Tanımsız", JToken.Parse(await (await api.Gonder("api/FiyatSorgu/FiyatSorgu", sorgu)).Content.ReadAsStringAsync()).Value<string>());
+        }
+    }
+}
