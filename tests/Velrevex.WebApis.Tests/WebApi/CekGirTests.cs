@@ -12,31 +12,26 @@ namespace Velrevex.Tests.WebApi
     /// (3000) and whose charge department is onbparam 525's (3400).
     /// </summary>
     [Collection("WebApi")]
-    public class CekGirTests
+    public class CekGirTests : WebApiIstemci
     {
-        private readonly WebApiIstemci api;
-
-        public CekGirTests(WebApiFixture fixture)
-        {
-            api = new WebApiIstemci(fixture);
-        }
+        public CekGirTests(WebApiFixture fixture) : base(fixture) { }
 
         [Fact]
         public async Task Masraf_rezervasyonun_folyosuna_islenir()
         {
-            var cevap = await api.Gonder("api/CekGir/CekIsleModel", new JObject { ["RezNo"] = 33000, ["Tutar"] = 75.5, ["TutarDv"] = 75.5, ["IslemTipi"] = 1, ["Aciklama"] = "Restoran test" });
+            var cevap = await Gonder("api/CekGir/CekIsleModel", new JObject { ["RezNo"] = 33000, ["Tutar"] = 75.5, ["TutarDv"] = 75.5, ["IslemTipi"] = 1, ["Aciklama"] = "Restoran test" });
             Assert.Equal(HttpStatusCode.OK, cevap.StatusCode);
             int hrkId = (int)JObject.Parse(await cevap.Content.ReadAsStringAsync())["dataObject"];
-            Assert.Equal("33000 3400 3000 75.5", WebApiIstemci.Sorgu("select folioid || ' ' || depkodid || ' ' || dovizid || ' ' || tutar from hrk where id = @id", ("id", hrkId)));
+            Assert.Equal("33000 3400 3000 75.5", Sorgu("select folioid || ' ' || depkodid || ' ' || dovizid || ' ' || tutar from hrk where id = @id", ("id", hrkId)));
 
             string soap = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><PostTransaction xmlns=\"http://tempuri.org/\"><transaction>" +
                 "<FolioId>33000</FolioId><DepID>3400</DepID><DovizId>3000</DovizId><Aciklama>Telefon test</Aciklama><Tutar>12.25</Tutar><CekNo>TEL-33</CekNo>" +
                 "</transaction></PostTransaction></soap:Body></soap:Envelope>";
-            var soapCevap = await api.Al("api/CekGir?base64data=" + Uri.EscapeDataString(Convert.ToBase64String(Encoding.UTF8.GetBytes(soap))));
+            var soapCevap = await Al("api/CekGir?base64data=" + Uri.EscapeDataString(Convert.ToBase64String(Encoding.UTF8.GetBytes(soap))));
             Assert.Equal(HttpStatusCode.OK, soapCevap.StatusCode);
-            Assert.Equal(12.25, Convert.ToDouble(WebApiIstemci.Sorgu("select tutar from hrk where folioid = 33000 and hrkcekno = 'TEL-33' and islemtipi = 1")));
+            Assert.Equal(12.25, Convert.ToDouble(Sorgu("select tutar from hrk where folioid = 33000 and hrkcekno = 'TEL-33' and islemtipi = 1")));
 
-            var bozuk = await api.Al("api/CekGir?base64data=%25%25");
+            var bozuk = await Al("api/CekGir?base64data=%25%25");
             Assert.Equal(HttpStatusCode.BadRequest, bozuk.StatusCode);
             Assert.Contains("Base64Data Convert Islemi", await bozuk.Content.ReadAsStringAsync());
         }

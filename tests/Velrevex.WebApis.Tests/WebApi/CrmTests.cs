@@ -9,14 +9,9 @@ namespace Velrevex.Tests.WebApi
 {
     /// <summary>The CRM app's routes: guest comments (Crm/Mgb) and fault tracking (Operasyon, ArizaTakip), over db/27 and db/33's definitions.</summary>
     [Collection("WebApi")]
-    public class CrmTests
+    public class CrmTests : WebApiIstemci
     {
-        private readonly WebApiIstemci api;
-
-        public CrmTests(WebApiFixture fixture)
-        {
-            api = new WebApiIstemci(fixture);
-        }
+        public CrmTests(WebApiFixture fixture) : base(fixture) { }
 
         /// <summary>A guest's comment is saved and comes back on the guest's comment pages.</summary>
         [Fact]
@@ -28,12 +23,14 @@ namespace Velrevex.Tests.WebApi
                 ["MusteriId"] = 3400, ["RezId"] = 3400, ["CrmPersonelId"] = 33000,
                 ["CrmYorumSiralar"] = new JArray(new JObject { ["CrmYorumKaynakId"] = 33000, ["CrmDepartmanId"] = 33000, ["CrmBildirimTurId"] = 33000, ["BildirimAciklama"] = metin })
             };
-            var kayit = await api.Gonder("api/Crm/Mgb/Yorum?status=Detayli", yorum);
+            var kayit = await Gonder("api/Crm/Mgb/Yorum?status=Detayli", yorum);
             Assert.Equal(HttpStatusCode.OK, kayit.StatusCode);
             Assert.True((bool)JObject.Parse(await kayit.Content.ReadAsStringAsync())["Result"]);
 
-            int sayfa = (int)JObject.Parse(await (await api.Al("api/Crm/Mgb/GetYorumSiraPage/3400")).Content.ReadAsStringAsync())["Data"];
-            var yorumlar = JObject.Parse(await (await api.Al($"api/Crm/Mgb/GetYorumSiralarTumu/3400/{sayfa}")).Content.ReadAsStringAsync())["Data"];
+            // The guest's comment lines, five a page in the order they were saved: the new one is on the last page.
+            int adet = (int)JObject.Parse(await (await Al("api/Crm/Mgb/GetYorumSiraPage/3400")).Content.ReadAsStringAsync())["Data"];
+            int sayfa = (adet + 4) / 5;
+            var yorumlar = JObject.Parse(await (await Al($"api/Crm/Mgb/GetYorumSiralarTumu/3400/{sayfa}")).Content.ReadAsStringAsync())["Data"];
             Assert.Contains(yorumlar.SelectMany(y => y["CrmYorumSiralar"]), s => (string)s["BildirimAciklama"] == metin);
         }
 
@@ -43,19 +40,19 @@ namespace Velrevex.Tests.WebApi
         {
             string metin = "Test arızası " + Guid.NewGuid().ToString("N");
             var ariza = new JObject { ["Turu"] = 3, ["Konu"] = 1, ["Istek"] = true, ["IsTipiTumId"] = 33000, ["BolumYerOdaId"] = 3300, ["Aciklama"] = metin, ["BildirenDepartmanId"] = 3300 };
-            var acilan = await api.Gonder("api/Operasyon/CreateOperasyon", ariza);
+            var acilan = await Gonder("api/Operasyon/CreateOperasyon", ariza);
             Assert.Equal(HttpStatusCode.OK, acilan.StatusCode);
 
-            var liste = JObject.Parse(await (await api.Al("api/Operasyon/GetAllOperasyon")).Content.ReadAsStringAsync())["data"];
+            var liste = JObject.Parse(await (await Al("api/Operasyon/GetAllOperasyon")).Content.ReadAsStringAsync())["data"];
             var satir = liste.Single(o => (string)o["aciklama"] == metin);
             Assert.Equal("Teknik Servis", (string)satir["bidirenDepartmanAdi"]);
 
             ariza.Remove("Turu");
-            var eksik = await api.Gonder("api/Operasyon/CreateOperasyon", ariza);
+            var eksik = await Gonder("api/Operasyon/CreateOperasyon", ariza);
             Assert.Equal(HttpStatusCode.BadRequest, eksik.StatusCode);
             Assert.Equal("Operasyon Türü Seçin", (string)JObject.Parse(await eksik.Content.ReadAsStringAsync())["message"]);
 
-            var departmanlar = JObject.Parse(await (await api.Al("api/ArizaTakip/Tanim/Departmanlar/1")).Content.ReadAsStringAsync())["Data"];
+            var departmanlar = JObject.Parse(await (await Al("api/ArizaTakip/Tanim/Departmanlar/1")).Content.ReadAsStringAsync())["Data"];
             Assert.Contains(departmanlar, d => (string)d["Adi"] == "Teknik Servis");
         }
     }

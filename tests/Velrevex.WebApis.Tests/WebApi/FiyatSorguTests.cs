@@ -13,28 +13,23 @@ namespace Velrevex.Tests.WebApi
     /// WEB, the agency of guests from the Netherlands (NL).
     /// </summary>
     [Collection("WebApi")]
-    public class FiyatSorguTests
+    public class FiyatSorguTests : WebApiIstemci
     {
-        private readonly WebApiIstemci api;
-
-        public FiyatSorguTests(WebApiFixture fixture)
-        {
-            api = new WebApiIstemci(fixture);
-        }
+        public FiyatSorguTests(WebApiFixture fixture) : base(fixture) { }
 
         static string Gun(int ileri) => DateTime.Today.AddDays(ileri).ToString("dd.MM.yyyy");
 
         [Fact]
         public async Task Iki_gecenin_fiyati_gecelik_fiyattan_hesaplanir()
         {
-            var tekOda = await api.Al($"api/FiyatSorgu/GetTekOdaFiyat?Baslangic={Gun(1)}&Bitis={Gun(3)}&Pax=2&UlkeKodu=NL");
+            var tekOda = await Al($"api/FiyatSorgu/GetTekOdaFiyat?Baslangic={Gun(1)}&Bitis={Gun(3)}&Pax=2&UlkeKodu=NL");
             Assert.Equal(HttpStatusCode.OK, tekOda.StatusCode);
             var geceler = XDocument.Parse(await tekOda.Content.ReadAsStringAsync()).Descendants("GunlukFiyat").ToList();
             Assert.Equal(2, geceler.Count);
             Assert.All(geceler, g => Assert.Equal("1000", (string)g.Element("ToplamTutar")));
             Assert.All(geceler, g => Assert.Equal("33", (string)g.Element("KonumKodu")));
 
-            var paxsiz = await api.Al($"api/FiyatSorgu/GetTekOdaFiyat?Baslangic={Gun(1)}&Bitis={Gun(3)}&Pax=0&UlkeKodu=NL");
+            var paxsiz = await Al($"api/FiyatSorgu/GetTekOdaFiyat?Baslangic={Gun(1)}&Bitis={Gun(3)}&Pax=0&UlkeKodu=NL");
             Assert.Equal(HttpStatusCode.BadRequest, paxsiz.StatusCode);
             Assert.Contains("Pax Değeri 0 Olamaz", await paxsiz.Content.ReadAsStringAsync());
         }
@@ -48,14 +43,14 @@ namespace Velrevex.Tests.WebApi
                 ["Cin"] = DateTime.Today.AddDays(1), ["Cout"] = DateTime.Today.AddDays(3), ["Satis"] = DateTime.Today,
                 ["acentaId"] = 33000, ["konumId"] = 33000, ["pax"] = 2, ["pansiyonId"] = 3000, ["manuelkisi"] = true
             };
-            var cevap = await api.Gonder("api/FiyatSorgu/FiyatSorgu", sorgu);
+            var cevap = await Gonder("api/FiyatSorgu/FiyatSorgu", sorgu);
             Assert.Equal(HttpStatusCode.OK, cevap.StatusCode);
             var geceler = JArray.Parse(JToken.Parse(await cevap.Content.ReadAsStringAsync()).Value<string>());
             Assert.Equal(2, geceler.Count);
             Assert.All(geceler, g => Assert.Equal(1000.0, (double)g["HAM"]));
 
             sorgu.Remove("pansiyonId");
-            Assert.Equal("HATA-Pansiyon Tanımsız", JToken.Parse(await (await api.Gonder("api/FiyatSorgu/FiyatSorgu", sorgu)).Content.ReadAsStringAsync()).Value<string>());
+            Assert.Equal("HATA-Pansiyon Tanımsız", JToken.Parse(await (await Gonder("api/FiyatSorgu/FiyatSorgu", sorgu)).Content.ReadAsStringAsync()).Value<string>());
         }
     }
 }

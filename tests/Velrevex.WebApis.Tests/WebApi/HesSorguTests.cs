@@ -16,14 +16,9 @@ namespace Velrevex.Tests.WebApi
     /// the hotel's account (OTEL / 1234).
     /// </summary>
     [Collection("WebApi")]
-    public class HesSorguTests
+    public class HesSorguTests : WebApiIstemci
     {
-        private readonly WebApiIstemci api;
-
-        public HesSorguTests(WebApiFixture fixture)
-        {
-            api = new WebApiIstemci(fixture);
-        }
+        public HesSorguTests(WebApiFixture fixture) : base(fixture) { }
 
         [Fact]
         public async Task Hes_kodu_sorgulanir_ve_sonucu_kaydedilir()
@@ -56,14 +51,14 @@ namespace Velrevex.Tests.WebApi
                 }
                 Environment.SetEnvironmentVariable("ASYAHESSERVISURL", $"http://127.0.0.1:{port}/");
 
-                var cevap = await api.Al("api/HesSorgu/Sorgu?HesKodu=t3s7k0d122");
+                var cevap = await Al("api/HesSorgu/Sorgu?HesKodu=t3s7k0d122");
                 Assert.Equal(HttpStatusCode.OK, cevap.StatusCode);
                 var sonuc = JObject.Parse(await cevap.Content.ReadAsStringAsync());
                 Assert.Equal("Risksiz", (string)sonuc["durum"]);
                 Assert.Equal("A** R***", (string)sonuc["ad"]);
-                Assert.Equal("A** R*** T***", WebApiIstemci.Sorgu("select gizliad || ' ' || gizlisoyad from hessorgusonuc where heskodu = 'T3S7-K0D1-22' order by id desc"));
+                Assert.Equal("A** R*** T***", Sorgu("select gizliad || ' ' || gizlisoyad from hessorgusonuc where heskodu = 'T3S7-K0D1-22' order by id desc"));
 
-                var bilinmeyen = await api.Al("api/HesSorgu/Sorgu?HesKodu=YOK0-0000-00");
+                var bilinmeyen = await Al("api/HesSorgu/Sorgu?HesKodu=YOK0-0000-00");
                 Assert.Equal(HttpStatusCode.BadRequest, bilinmeyen.StatusCode);
                 Assert.Contains("İşlem Hatalı", await bilinmeyen.Content.ReadAsStringAsync());
             }

@@ -12,28 +12,23 @@ namespace Velrevex.Tests.WebApi
     /// disposed or shared context).
     /// </summary>
     [Collection("WebApi")]
-    public class OnburoListeTests
+    public class OnburoListeTests : WebApiIstemci
     {
-        private readonly WebApiIstemci api;
-
-        public OnburoListeTests(WebApiFixture fixture)
-        {
-            api = new WebApiIstemci(fixture);
-        }
+        public OnburoListeTests(WebApiFixture fixture) : base(fixture) { }
 
         [Fact]
         public async Task Okunan_kayitlar_okundugu_gibi_doner()
         {
-            var acentalar = await api.Al("api/onburo/Fiyat/Acentalar");
+            var acentalar = await Al("api/onburo/Fiyat/Acentalar");
             Assert.Equal(HttpStatusCode.OK, acentalar.StatusCode);
             Assert.Contains(JObject.Parse(await acentalar.Content.ReadAsStringAsync())["data"], a => (string)a["kodu"] == "WALK");
 
-            WebApiIstemci.Sorgu("insert into stopsale (id, stopsaledurumu, satisbaslangic, satisbitis, anlasmatarihi, konaklamabaslangic, konaklamabitis, sirketid, guncellemetarihi, silinmis) " +
+            Sorgu("insert into stopsale (id, stopsaledurumu, satisbaslangic, satisbitis, anlasmatarihi, konaklamabaslangic, konaklamabitis, sirketid, guncellemetarihi, silinmis) " +
                 "values (33050, 1, current_date, current_date, current_date, current_date, current_date, 1, now(), false); " +
                 "insert into stopsaleacenta (id, stopsaleid, acentaid, guncellemetarihi, silinmis) values (33050, 33050, 3000, now(), false)");
             try
             {
-                var stoplar = await api.Al("api/StopSale/stopsale");
+                var stoplar = await Al("api/StopSale/stopsale");
                 Assert.Equal(HttpStatusCode.OK, stoplar.StatusCode);
                 var stop = JArray.Parse(await stoplar.Content.ReadAsStringAsync()).Single(s => (int)s["id"] == 33050);
                 Assert.Equal(3000, (int)stop["stopSaleAcentalar"].Single()["acentaId"]);
@@ -41,10 +36,10 @@ namespace Velrevex.Tests.WebApi
             }
             finally
             {
-                WebApiIstemci.Sorgu("delete from stopsaleacenta where id = 33050; delete from stopsale where id = 33050");
+                Sorgu("delete from stopsaleacenta where id = 33050; delete from stopsale where id = 33050");
             }
 
-            var ayni = await Task.WhenAll(Enumerable.Range(0, 20).Select(_ => api.Al("api/Depkod/3400")));
+            var ayni = await Task.WhenAll(Enumerable.Range(0, 20).Select(_ => Al("api/Depkod/3400")));
             Assert.All(ayni, c => Assert.Equal(HttpStatusCode.OK, c.StatusCode));
         }
     }

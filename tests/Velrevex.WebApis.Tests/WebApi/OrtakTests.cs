@@ -8,23 +8,18 @@ namespace Velrevex.Tests.WebApi
 {
     /// <summary>The cache check (NtfVerify) and the accounting export's cash/bank query (IFS).</summary>
     [Collection("WebApi")]
-    public class OrtakTests
+    public class OrtakTests : WebApiIstemci
     {
-        private readonly WebApiIstemci api;
-
-        public OrtakTests(WebApiFixture fixture)
-        {
-            api = new WebApiIstemci(fixture);
-        }
+        public OrtakTests(WebApiFixture fixture) : base(fixture) { }
 
         /// <summary>A model's table named by its type: the database side is the table's last change, as RAM holds it.</summary>
         [Fact]
         public async Task NtfVerify_tablonun_veritabani_ve_ram_surumunu_verir()
         {
-            var cevap = await api.Al("api/NtfVerify/TekTablo?TypeName=Oda");
+            var cevap = await Al("api/NtfVerify/TekTablo?TypeName=Oda");
             Assert.Equal(HttpStatusCode.OK, cevap.StatusCode);
             var oda = JObject.Parse(await cevap.Content.ReadAsStringAsync())["liste"][0];
-            Assert.Equal(Convert.ToString(WebApiIstemci.Sorgu("select max(xmin::text::bigint) from oda")), (string)oda["lastUpdateXmin"]);
+            Assert.Equal(Convert.ToString(Sorgu("select max(xmin::text::bigint) from oda")), (string)oda["lastUpdateXmin"]);
             Assert.False(string.IsNullOrEmpty((string)oda["lastUpdateTime"]));
         }
 
@@ -32,7 +27,7 @@ namespace Velrevex.Tests.WebApi
         [Fact]
         public async Task KasaBankaOdeme_hareketsiz_gunu_bildirir()
         {
-            var cevap = await api.Gonder("api/IFS/KasaBankaOdeme", new JObject { ["Tarih"] = "1999-01-01" });
+            var cevap = await Gonder("api/IFS/KasaBankaOdeme", new JObject { ["Tarih"] = "1999-01-01" });
             Assert.Equal(HttpStatusCode.BadRequest, cevap.StatusCode);
             Assert.Equal("Seçilen Tarihte Kasa / Banka Hareketi Bulunamadı", (string)JObject.Parse(await cevap.Content.ReadAsStringAsync())["message"]);
         }

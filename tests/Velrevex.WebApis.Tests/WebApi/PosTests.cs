@@ -8,27 +8,22 @@ namespace Velrevex.Tests.WebApi
 {
     /// <summary>The mobile waiter's routes (Tables): an account opened on db/33's table 33000 of the restaurant (department 1).</summary>
     [Collection("WebApi")]
-    public class PosTests
+    public class PosTests : WebApiIstemci
     {
-        private readonly WebApiIstemci api;
-
-        public PosTests(WebApiFixture fixture)
-        {
-            api = new WebApiIstemci(fixture);
-        }
+        public PosTests(WebApiFixture fixture) : base(fixture) { }
 
         [Fact]
         public async Task Masaya_hesap_acilir_ve_acik_masalarda_gorunur()
         {
-            WebApiIstemci.Sorgu("update possipana set possipanamasadurum = 2 where posmasaid = 33000");
-            var acilan = await api.Gonder("api/Tables/OpenNewAccount", new JObject { ["TableId"] = 33000, ["WaiterId"] = 1 });
+            Sorgu("update possipana set possipanamasadurum = 2 where posmasaid = 33000");
+            var acilan = await Gonder("api/Tables/OpenNewAccount", new JObject { ["TableId"] = 33000, ["WaiterId"] = 1 });
             Assert.Equal(HttpStatusCode.OK, acilan.StatusCode);
             int hesapId = (int)JObject.Parse(await acilan.Content.ReadAsStringAsync())["Data"]["Id"];
 
-            var acik = JObject.Parse(await (await api.Al("api/Tables/GetTablesAndDepartmentJustOpen/1")).Content.ReadAsStringAsync())["Data"]["Tables"];
+            var acik = JObject.Parse(await (await Al("api/Tables/GetTablesAndDepartmentJustOpen/1")).Content.ReadAsStringAsync())["Data"]["Tables"];
             Assert.Equal(hesapId, (int)acik.Single(m => (int)m["TableId"] == 33000)["PosSipAnaId"]);
 
-            var ikinci = await api.Gonder("api/Tables/OpenNewAccount", new JObject { ["TableId"] = 33000, ["WaiterId"] = 1 });
+            var ikinci = await Gonder("api/Tables/OpenNewAccount", new JObject { ["TableId"] = 33000, ["WaiterId"] = 1 });
             Assert.Equal(HttpStatusCode.BadRequest, ikinci.StatusCode);
             Assert.Contains("Hesabı Açık Masaya Yeni Hesap Açılamaz", await ikinci.Content.ReadAsStringAsync());
         }

@@ -9,15 +9,15 @@ using Npgsql;
 namespace Velrevex.Tests.WebApi
 {
     /// <summary>
-    /// A client of the test host signed in as the seeded ADMIN (Bearer token), and the test
-    /// database (VELREVEX_TEST_DB) for what a route wrote.
+    /// The base of the route groups' tests: a client of the test host signed in as the seeded
+    /// ADMIN (Bearer token), and the test database (VELREVEX_TEST_DB) for what a route wrote.
     /// </summary>
-    public class WebApiIstemci
+    public abstract class WebApiIstemci
     {
         public HttpClient Client { get; }
         string token;
 
-        public WebApiIstemci(WebApiFixture fixture)
+        protected WebApiIstemci(WebApiFixture fixture)
         {
             Client = fixture.Factory.CreateClient();
             Client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
