@@ -301,11 +301,13 @@ namespace Velrevex.Interface
         }
         /// <summary>
         /// Saves the context of aktifrep; a new row made with new (a log entry...) is first added
-        /// to a new context. False for a read row with no repository or when the save fails.
+        /// to its context (a new one, or the one it already read related rows with, as a channel
+        /// reservation reads a known guest). False for a read row with no repository or when the
+        /// save fails.
         /// </summary>
         public virtual bool IKaydetRun(ref IRenvivelParam parametreler)
         {
-            if (aktifrep == null && Id == 0)
+            if (Id == 0)
                 GetRep().Add(this);
             if (aktifrep == null) return false;
             KaydetHazirlik();
