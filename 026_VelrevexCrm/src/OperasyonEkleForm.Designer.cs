@@ -88,6 +88,19 @@ namespace Velrevex.Crm
             this.velrevexDataLayoutControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.operasyonBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radioGroup1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.KonuRadioGroup.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.istekCheckEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sikayetCheckEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.IstipiTumIdIsTipiLookup.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bolumYerLookup2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.OperasyonEk2DepartmanIdLookUpEditRenvivel.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ArizaNedeniIdLookUpEditRenvivel.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BildirenPersonelTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.iletisimTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.aciklamaMemoEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ilkTarihDateEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ilkZamanTimeEdit.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // velrevexDataLayoutControl1
@@ -307,6 +320,19 @@ namespace Velrevex.Crm
             this.velrevexDataLayoutControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.operasyonBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radioGroup1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.KonuRadioGroup.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.istekCheckEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sikayetCheckEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.IstipiTumIdIsTipiLookup.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bolumYerLookup2.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.OperasyonEk2DepartmanIdLookUpEditRenvivel.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ArizaNedeniIdLookUpEditRenvivel.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BildirenPersonelTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.iletisimTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.aciklamaMemoEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ilkTarihDateEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ilkZamanTimeEdit.Properties)).EndInit();
             this.ResumeLayout(false);
         }
 

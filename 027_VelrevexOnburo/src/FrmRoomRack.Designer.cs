@@ -33,6 +33,9 @@ namespace Velrevex.Onburo
             foreach (var ad in new[] { "DetailsTemplate", "ShortTemplate", "CleanTemplate", "CleanTemplateSearch", "TechnicalTemplate", "HKRequest" })
                 myTileView1.Templates.Add(new TileViewTemplate { Name = ad });
             velrevexGridControl1.MainView = myTileView1;
+            // The tile view is the grid's first view: the row menu's items act on Views[0] when it is a TileView (VelrevexGridHandler).
+            velrevexGridControl1.ViewCollection.Remove(myTileView1);
+            velrevexGridControl1.ViewCollection.Insert(0, myTileView1);
             velrevexGridControl1.Dock = DockStyle.Fill;
 
             allRoomFilter.Text = "Tümü";

@@ -6,8 +6,10 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Crm
 {
-    public class Operasyon : BaseModelData
+    /// <summary>An operation (fault, request) order; its edit form is OperasyonEkleForm, whose save writes it.</summary>
+    public class Operasyon : BaseModelData, IEdit
     {
+        public override string DefEditor() { return "OperasyonEkleForm"; }
         public int? RezId { get; set; }
         public virtual Velrevex.Data.Model.Onburo.Rez Rez { get; set; }
         public int? Gunlukno { get; set; }

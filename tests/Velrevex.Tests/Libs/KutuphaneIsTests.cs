@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Npgsql;
+using Velrevex.Base.Components;
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Interface;
+using Velrevex.Tests.Data;
+using Velrevex.Tests.Desktop;
+using Xunit;
+
+namespace Velrevex.Tests.Libs
+{
+    /// <summary>
+    /// The jobs of the library screens and settings, each through the screens the front office
+    /// opens, over the seeded database (db/35_kutuphane.sql) and the logged-in ADMIN.
+    /// </summary>
+    [Collection("Veritabani")]
+    public class KutuphaneIsTests
+    {
+        public KutuphaneIsTests()
+        {
+            OnburoParams.LoginUser = Velrevex.Base.Forms.BaseGirisForm.KullaniciBul("ADMIN", "1234");
+            OnburoParams.KullaniciId = OnburoParams.LoginUser.Id;
+        }
+
+        /// <summary>Runs the screens' awaited continuations on the test's thread (see RezIslemTests).</summary>
+        class Kuyruk : System.Threading.SynchronizationContext
+        {
+            public readonly System.Collections.Concurrent.ConcurrentQueue<Action> Isler = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+            public override void Post(System.Threading.SendOrPostCallback d, object state) => Isler.Enqueue(() => d(state));
+            public void Calistir() { while (Isler.TryDequeue(out Action is_)) is_(); }
+        }
+        static readonly Kuyruk kuyruk = new Kuyruk();
+
+        static void Pump(Func<bool> kosul)
+        {
+            for (int i = 0; i < 500 && !kosul(); i++) { Application.DoEvents(); kuyruk.Calistir(); System.Threading.Thread.Sleep(20); }
+        }
+
+        static IEnumerable<Control> Kontroller(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
+
+        /// <summary>Runs is with the test's message sink and continuation queue in place.</summary>
+        static void Ortamda(Action<TanimFormTests.KayitliMesajlar> is_)
+        {
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            var oncekiBaglam = System.Threading.SynchronizationContext.Current;
+            GenelStaticler.UserMessages = mesajlar;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
+            try { is_(mesajlar); }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+        }
+
+        /// <summary>While is_ runs, every modal screen that opens is handed to ekranda once it holds its record.</summary>
+        static void ModaldaIken(Func<Form, bool> ekranda, Action is_)
+        {
+            var zaman = new Timer { Interval = 100 };
+            bool mesgul = false;
+            zaman.Tick += (o, e) =>
+            {
+                if (mesgul) return;
+                mesgul = true;
+                try { kuyruk.Calistir(); foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList()) if (ekranda(f)) f.Close(); }
+                finally { mesgul = false; }
+            };
+            zaman.Start();
+            try { is_(); } finally { zaman.Stop(); }
+        }
+
+        static object Deger(string sql, params object[] degerler)
+        {
+            using (var con = new NpgsqlConnection(Veritabani.TestDb))
+            using (var cmd = new NpgsqlCommand(sql, con))
+            {
+                con.Open();
+                for (int i = 0; i < degerler.Length; i++) cmd.Parameters.AddWithValue("p" + i, degerler[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>The edit form's save button (captioned Tamam on a dialog), clicked.</summary>
+        static void Kaydet(Velrevex.Base.Forms.BaseForm form) =>
+            form.funcButon1.Buttonlar.OfType<VelrevexSimpleButton>().Single(b => b.InterfaceId == GenelStaticler.InterfaceListeAdi[typeof(IEdit)].Id).PerformClick();
+
+        /// <summary>
+        /// The room rack's (db/20 "Room Rack") row menu on room 101, OperasyonTakipAriza: the
+        /// operation form opens on the room's place (db/35 bolumyer 3500); a job type that takes the
+        /// room out of service is chosen and saved: the order and the room's fault record are written.
+        /// </summary>
+        [Fact]
+        public void OdaArizasi_OdaRafindanOperasyonAcilirVeKaydedilir()
+        {
+            Ortamda(mesajlar =>
+            {
+                long once = Convert.ToInt64(Deger("select count(*) from teknik where odaid = 3000"));
+                Velrevex.Crm.OperasyonEkleForm acilan = null;
+                using (var rack = new Velrevex.Onburo.FrmRoomRack("Room"))
+                {
+                    rack.Show();
+                    VelrevexGridControl grid = null;
+                    // The rack shows its rooms as tiles; a click on a room's tile focuses and selects it.
+                    var tile = (DevExpress.XtraGrid.Views.Tile.TileView)null;
+                    Func<int, bool> oda101 = h => (tile.GetRow(h) as Velrevex.Data.OdaViewPredicateData)?.Oda?.Id == 3000;
+                    Pump(() => (grid = Kontroller(rack).OfType<VelrevexGridControl>().FirstOrDefault(g => (tile = g.MainView as DevExpress.XtraGrid.Views.Tile.TileView) != null
+                        && Enumerable.Range(0, tile.DataRowCount).Any(oda101))) != null);
+                    Assert.NotNull(grid);
+                    tile.FocusedRowHandle = Enumerable.Range(0, tile.DataRowCount).First(oda101);
+                    tile.ClearSelection();
+                    tile.SelectRow(tile.FocusedRowHandle);
+                    var buton = grid.CustomMenuItems.OfType<RenvivelBarButtonItem>().Single(b => b.mtype == typeof(IOperasyonTakipAriza));
+                    Assert.True(buton.Runable());
+                    ModaldaIken(f =>
+                    {
+                        var form = f as Velrevex.Crm.OperasyonEkleForm;
+                        if (form?.AnaModel == null) return false;
+                        acilan = form;
+                        var isTipi = Kontroller(form).OfType<LookUpEditRenvivel>().Single(k => k.Name == "IstipiTumIdIsTipiLookup");
+                        isTipi.EditValue = 3501;
+                        isTipi.DataBindings[0].WriteValue();
+                        Kaydet(form);
+                        return !form.IsDisposed;
+                    }, () => buton.Run());
+                    rack.Close();
+                }
+
+                Assert.NotNull(acilan);
+                Assert.Contains("İşlem Başarılı", mesajlar.Mesajlar);
+                Assert.Equal(3500, Convert.ToInt32(Deger("select bolumyerid from operasyon order by id desc limit 1")));
+                Assert.Equal(once + 1, Convert.ToInt64(Deger("select count(*) from teknik where odaid = 3000")));
+            });
+        }
+    }
+}
