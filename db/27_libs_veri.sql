@@ -2,8 +2,9 @@
 -- menu (Velrevex.Muhasebe, .Report, .Admin, .Crm); ids 3300-3399. Loaded after 21_anamenu_libs.sql.
 -- pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
 
--- A report, for the ribbon's report search (BaseAnaForm opens Velrevex.Report's RaporArama on it).
-CALL pg_temp.ekle('rapor', jsonb_build_object('id', 3300, 'adi', 'Oda Listesi', 'kodu', 'ODALISTE', 'menumodul', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- A report, for the ribbon's report search (BaseAnaForm opens Velrevex.Report's RaporArama on it),
+-- of the front office's report module (RaporArama lists Velrevex.Onburo's reports: RENVIVELOnburo, 14).
+CALL pg_temp.ekle('rapor', jsonb_build_object('id', 3300, 'adi', 'Oda Listesi', 'kodu', 'ODALISTE', 'menumodul', 14, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('raporsql', jsonb_build_object('id', 3300, 'raporid', 3300, 'adi', 'Odalar', 'sql', 'select kodu, adi from oda where silinmis = false', 'sira', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
 -- One plain row of each definition list on the libraries' pages (db/21), so a list's row can be

@@ -18,3 +18,9 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 3505, 'adi', 'FrmIFSParame
 CALL pg_temp.ekle('bolumyer', jsonb_build_object('id', 3500, 'kodu', '101', 'adi', '101', 'odaadi', '101', 'bolumyeroda', 3, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('istipitum', jsonb_build_object('id', 3500, 'kodu', 'TEKNIK', 'adi', 'Teknik Servis', 'istipi', 1, 'departmanid', 3300, 'nodebase', 'Teknik Servis', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('istipitum', jsonb_build_object('id', 3501, 'kodu', 'KLIMA', 'adi', 'Klima Arızası', 'istipi', 2, 'ustistipitumid', 3500, 'departmanid', 3300, 'odayiarizayaal', true, 'sure', '60', 'nodebase', 'Teknik Servis', 'nodemiddle', 'Klima Arızası', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- The report tree of RaporArama (Raporlar 2059): the menu rows that carry a report code, with the
+-- menus above them, of the report module (14); db/27's report ODALISTE under a page and category.
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 3510, 'adi', 'Ön Büro Raporları', 'tip', 1, 'modul', 14, 'sirano', 1, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 3511, 'adi', 'Oda Raporları', 'tip', 2, 'modul', 14, 'ustmenuid', 3510, 'sirano', 1, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 3512, 'adi', 'Oda Listesi', 'tip', 4, 'modul', 14, 'ustmenuid', 3511, 'sirano', 1, 'raporkodu', 'ODALISTE', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));

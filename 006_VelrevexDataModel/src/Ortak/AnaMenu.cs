@@ -25,5 +25,7 @@ namespace Velrevex.Data.Model.Ortak
         /// <summary>Type name of the form the menu opens and its comma-separated parameters.</summary>
         public string Form { get; set; }
         public string Parametre { get; set; }
+        /// <summary>Kept in RAM: the report search (RaporArama) and the menu rights trees read the menu rows with ReadRam.</summary>
+        public override bool GetRamde() { return true; }
     }
 }

@@ -87,6 +87,23 @@ namespace Velrevex.Tests.Libs
             }
         }
 
+        /// <summary>A click on the middle of the control, as the mouse gives it.</summary>
+        static void Tikla(Control c)
+        {
+            Cursor.Position = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>The control at the middle of hedef, found from the form down the tree, is hedef or inside it.</summary>
+        static bool Gorunur(Form form, Control hedef)
+        {
+            var nokta = form.PointToClient(hedef.PointToScreen(new System.Drawing.Point(hedef.Width / 2, hedef.Height / 2)));
+            Control c = form;
+            for (Control alt; (alt = c.GetChildAtPoint(c == form ? nokta : c.PointToClient(form.PointToScreen(nokta)), GetChildAtPointSkip.Invisible)) != null; c = alt)
+                if (alt == hedef) return true;
+            return false;
+        }
+
         /// <summary>The edit form's save button (captioned Tamam on a dialog), clicked.</summary>
         static void Kaydet(Velrevex.Base.Forms.BaseForm form) =>
             form.funcButon1.Buttonlar.OfType<VelrevexSimpleButton>().Single(b => b.InterfaceId == GenelStaticler.InterfaceListeAdi[typeof(IEdit)].Id).PerformClick();
@@ -136,6 +153,40 @@ namespace Velrevex.Tests.Libs
                 Assert.Contains("İşlem Başarılı", mesajlar.Mesajlar);
                 Assert.Equal(3500, Convert.ToInt32(Deger("select bolumyerid from operasyon order by id desc limit 1")));
                 Assert.Equal(once + 1, Convert.ToInt64(Deger("select count(*) from teknik where odaid = 3000")));
+            });
+        }
+
+        /// <summary>
+        /// Raporlar → RaporArama (db/21 2059): its tree holds the seeded report under its menus
+        /// (db/35); a double-click opens the report's filters, "Rapor" runs it: the result tab's
+        /// grid shows the rooms of the database.
+        /// </summary>
+        [Fact]
+        public void RaporArama_SeciliRaporCalisirVeOdalariGosterir()
+        {
+            Ortamda(mesajlar =>
+            {
+                using (var arama = new Velrevex.Report.RaporArama())
+                {
+                    arama.Show();
+                    var agac = Kontroller(arama).OfType<VelrevexTreeList>().Single();
+                    var dugum = agac.GetNodeList().Single(n => (string)n.GetValue("Adi") == "ODALISTE-Oda Listesi");
+                    Assert.Equal("Oda Raporları", dugum.ParentNode.GetValue("Adi"));
+                    agac.FocusedNode = dugum;
+                    typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(agac, new object[] { EventArgs.Empty });
+                    Application.DoEvents();
+
+                    var rapor = Kontroller(arama).OfType<DevExpress.XtraEditors.DropDownButton>().Single(b => b.Text == "Rapor");
+                    Tikla(rapor);
+                    Application.DoEvents();
+
+                    var sonuc = Kontroller(arama).OfType<DevExpress.XtraTab.XtraTabControl>().Single().TabPages.Single(p => p.Text == "Rapor");
+                    var grid = Kontroller(sonuc).OfType<DevExpress.XtraGrid.GridControl>().Single();
+                    var tablo = (System.Data.DataTable)grid.DataSource;
+                    Assert.Contains(tablo.Rows.Cast<System.Data.DataRow>(), r => (string)r["kodu"] == "101");
+                    Assert.True(Gorunur(arama, grid), "the result grid is on screen");
+                    arama.Close();
+                }
             });
         }
     }
