@@ -1310,7 +1310,7 @@ namespace Velrevex.Base.Forms
 
         /// <summary>
         /// Fills the connection, server, database and date fields in the status bar. It then stores
-        /// LoginUser and applies the user's saved skin when one is set.
+        /// LoginUser, reads the program passwords and applies the user's saved skin when one is set.
         /// </summary>
         public void SetAllDurumCubugu(Velrevex.Data.Model.Ortak.Kullanici LoginUser)
         {
@@ -1324,6 +1324,10 @@ namespace Velrevex.Base.Forms
 
 
             OnburoParams.LoginUser = LoginUser;
+            // The program passwords (the rights group FrmMenuIslemSifreleri edits), which the menu and
+            // operation checks read.
+            OnburoParams.ProSifreleri = Velrevex.Interface.Data.ReadSrv<YetkiGrup>(s => s.Id == GenelStaticler.Siftrelermenuyetkiid,
+                new[] { "MenuYetkiYetkiGruplar.MenuYetki", "IslemYetkiYetkiGruplar.IslemYetki" }, null).FirstOrDefault();
 
             if (LoginUser.Skin != null && LoginUser.Skin.Length > 0)
                 DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = LoginUser.Skin.ToString();

@@ -84,7 +84,7 @@ namespace Velrevex.Data.Model.Ortak
         }
         /// <summary>
         /// Adds the module's menu rows (AnaMenu, under their parent menu or under ustId) to
-        /// liste with the rights of yetkiKaynagi (the edited user's or group's MenuYetki links)
+        /// liste, named in ModelAdi (the column the menu tree shows beside the module rows), with the rights of yetkiKaynagi (the edited user's or group's MenuYetki links)
         /// and of the user's groups.
         /// </summary>
         public static void DataOlusturMenuYetki(MenuModul modul, int ustId, object yetkiKaynagi, List<YetkiGrupKullanici> gruplari, List<IslemYetkiTree> liste)
@@ -98,7 +98,7 @@ namespace Velrevex.Data.Model.Ortak
                 var yetki = kendi.FirstOrDefault(x => x.MenuId == menu.Id);
                 var satir = new IslemYetkiTree
                 {
-                    Id = menu.Id, UstId = menu.UstMenuId ?? ustId, IslemAdi = menu.Adi, ModelAdi = modul.ToString(), MenuId = menu.Id, AnaMenu = menu,
+                    Id = menu.Id, UstId = menu.UstMenuId ?? ustId, IslemAdi = menu.Adi, ModelAdi = menu.Adi, MenuId = menu.Id, AnaMenu = menu,
                     MenuYetki = yetki, MenuYetkiId = yetki?.Id, Yetki = yetki?.Yetki, Sifre = yetki?.Sifre, SirketId = yetki?.SirketId,
                     GrupYetki = GrupYetki(grupYetkileri.Where(x => x.MenuId == menu.Id).Select(x => x.Yetki))
                 };

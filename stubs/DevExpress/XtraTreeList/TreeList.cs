@@ -352,10 +352,16 @@ namespace DevExpress.XtraTreeList
             RebuildDisplay();
         }
 
+        /// <summary>A node's row: the display texts of the visible columns that have one, in column order.</summary>
         internal string GetNodeText(TreeListNode node)
         {
-            var column = Columns.VisibleColumns.FirstOrDefault();
-            var value = column != null ? node.GetValue(column) : node.DataRecord;
+            if (!Columns.VisibleColumns.Any()) return node.DataRecord?.ToString() ?? "";
+            return string.Join("  |  ", Columns.VisibleColumns.Select(c => GetCellText(node, c)).Where(t => t.Length > 0));
+        }
+
+        private string GetCellText(TreeListNode node, TreeListColumn column)
+        {
+            var value = node.GetValue(column);
             string text = value?.ToString() ?? "";
             if (CustomColumnDisplayText != null)
             {
@@ -365,6 +371,9 @@ namespace DevExpress.XtraTreeList
             }
             return text;
         }
+
+        /// <summary>A column shown or hidden: the rows show the visible columns again.</summary>
+        internal void ColumnsChanged() { if (Nodes.Count > 0) RebuildDisplay(); }
 
         private void RebuildDisplay()
         {
@@ -558,8 +567,8 @@ namespace DevExpress.XtraTreeList.Columns
         public string Name { get; set; } = "";
         public string FieldName { get; set; } = "";
         public string Caption { get; set; } = "";
-        public bool Visible { get => visibleIndex >= 0; set { if (value == Visible) return; visibleIndex = value ? (Collection?.Where(c => c != this).Select(c => c.VisibleIndex).DefaultIfEmpty(-1).Max() + 1 ?? 0) : -1; } }
-        public int VisibleIndex { get => visibleIndex; set => visibleIndex = value; }
+        public bool Visible { get => visibleIndex >= 0; set { if (value == Visible) return; visibleIndex = value ? (Collection?.Where(c => c != this).Select(c => c.VisibleIndex).DefaultIfEmpty(-1).Max() + 1 ?? 0) : -1; TreeList?.ColumnsChanged(); } }
+        public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; TreeList?.ColumnsChanged(); } }
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; } = 20;
         public int AbsoluteIndex => Collection?.IndexOf(this) ?? -1;

@@ -189,5 +189,61 @@ namespace Velrevex.Tests.Libs
                 }
             });
         }
+
+        /// <summary>
+        /// Yönetim → FrmMenuIslemSifreleri (db/21 2064): the menu rights tree names the menu rows;
+        /// a password typed in the row of MenuTanimla (2063) is saved with Kaydet, in the program
+        /// passwords' rights group the login reads.
+        /// </summary>
+        [Fact]
+        public void ProgramSifreleri_MenuSifresiKaydedilir()
+        {
+            Ortamda(mesajlar =>
+            {
+                using (var form = new Velrevex.Admin.FrmMenuIslemSifreleri())
+                {
+                    form.Show();
+                    Pump(() => form.AnaModel != null);
+                    var agac = (Velrevex.Base.Components.UserContol.YetkiTree)form.Controls.Find("MenuYetkiYetkiGruplarYetkiTree", true).Single();
+                    var dugum = agac.FindNodeByKeyID(2063);
+                    Assert.Equal("MenuTanimla", dugum.GetValue("ModelAdi"));
+                    dugum.SetValue("Sifre", "4321");
+                    Kaydet(form);
+                    Application.DoEvents();
+                }
+                Assert.Equal("4321", Deger("select m.sifre from menuyetkiyetkigrup g join menuyetki m on m.id = g.menuyetkiid where g.yetkigrupid = @p0 and m.menuid = 2063 and not g.silinmis",
+                    GenelStaticler.Siftrelermenuyetkiid));
+            });
+        }
+
+        /// <summary>
+        /// CRM → ArizaTakipDepartmanKullaniciTanimlama (db/21 2070): with the fault-tracking group
+        /// (db/27 3300) chosen, a double-click on a user of the full list puts the user in the group.
+        /// </summary>
+        [Fact]
+        public void ArizaTakip_KullaniciGrubaAtanir()
+        {
+            Ortamda(mesajlar =>
+            {
+                using (var form = new Velrevex.Crm.ArizaTakipDepartmanKullaniciTanimlama())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    var grup = (LookUpEditRenvivel)form.Controls.Find("lkpGrup", true).Single();
+                    grup.EditValue = 3300;
+                    var tumu = (DevExpress.XtraGrid.GridControl)form.Controls.Find("grdKullanicilar", true).Single();
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)tumu.MainView;
+                    view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).First(h => (view.GetRow(h) as Velrevex.Data.Model.Ortak.Kullanici)?.Kodu == "ADMIN");
+                    // A double-click on the focused row (the grid's view raises it).
+                    typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { EventArgs.Empty });
+                    Application.DoEvents();
+
+                    var gruptakiler = (DevExpress.XtraGrid.GridControl)form.Controls.Find("grdGruptakiKullanicilar", true).Single();
+                    Assert.Contains(((System.Collections.IEnumerable)gruptakiler.DataSource).Cast<Velrevex.Data.Model.Ortak.Kullanici>(), k => k.Kodu == "ADMIN");
+                    form.Close();
+                }
+                Assert.Equal(1L, Deger("select count(*) from atkpdepklnc where atkpgrupizinid = 3300 and kullaniciid = @p0 and not silinmis", OnburoParams.KullaniciId));
+            });
+        }
     }
 }
