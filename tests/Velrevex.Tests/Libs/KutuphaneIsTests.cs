@@ -1,0 +1,249 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Npgsql;
+using Velrevex.Base.Components;
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Interface;
+using Velrevex.Tests.Data;
+using Velrevex.Tests.Desktop;
+using Xunit;
+
+namespace Velrevex.Tests.Libs
+{
+    /// <summary>
+    /// The jobs of the library screens and settings, each through the screens the front office
+    /// opens, over the seeded database (db/35_kutuphane.sql) and the logged-in ADMIN.
+    /// </summary>
+    [Collection("Veritabani")]
+    public class KutuphaneIsTests
+    {
+        public KutuphaneIsTests()
+        {
+            OnburoParams.LoginUser = Velrevex.Base.Forms.BaseGirisForm.KullaniciBul("ADMIN", "1234");
+            OnburoParams.KullaniciId = OnburoParams.LoginUser.Id;
+        }
+
+        /// <summary>Runs the screens' awaited continuations on the test's thread (see RezIslemTests).</summary>
+        class Kuyruk : System.Threading.SynchronizationContext
+        {
+            public readonly System.Collections.Concurrent.ConcurrentQueue<Action> Isler = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+            public override void Post(System.Threading.SendOrPostCallback d, object state) => Isler.Enqueue(() => d(state));
+            public void Calistir() { while (Isler.TryDequeue(out Action is_)) is_(); }
+        }
+        static readonly Kuyruk kuyruk = new Kuyruk();
+
+        static void Pump(Func<bool> kosul)
+        {
+            for (int i = 0; i < 500 && !kosul(); i++) { Application.DoEvents(); kuyruk.Calistir(); System.Threading.Thread.Sleep(20); }
+        }
+
+        static IEnumerable<Control> Kontroller(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
+
+        /// <summary>Runs is with the test's message sink and continuation queue in place.</summary>
+        static void Ortamda(Action<TanimFormTests.KayitliMesajlar> is_)
+        {
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            var oncekiBaglam = System.Threading.SynchronizationContext.Current;
+            GenelStaticler.UserMessages = mesajlar;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
+            try { is_(mesajlar); }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+        }
+
+        /// <summary>While is_ runs, every modal screen that opens is handed to ekranda once it holds its record.</summary>
+        static void ModaldaIken(Func<Form, bool> ekranda, Action is_)
+        {
+            var zaman = new Timer { Interval = 100 };
+            bool mesgul = false;
+            zaman.Tick += (o, e) =>
+            {
+                if (mesgul) return;
+                mesgul = true;
+                try { kuyruk.Calistir(); foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList()) if (ekranda(f)) f.Close(); }
+                finally { mesgul = false; }
+            };
+            zaman.Start();
+            try { is_(); } finally { zaman.Stop(); }
+        }
+
+        static object Deger(string sql, params object[] degerler)
+        {
+            using (var con = new NpgsqlConnection(Veritabani.TestDb))
+            using (var cmd = new NpgsqlCommand(sql, con))
+            {
+                con.Open();
+                for (int i = 0; i < degerler.Length; i++) cmd.Parameters.AddWithValue("p" + i, degerler[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>A click on the middle of the control, as the mouse gives it.</summary>
+        static void Tikla(Control c)
+        {
+            Cursor.Position = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>The control at the middle of hedef, found from the form down the tree, is hedef or inside it.</summary>
+        static bool Gorunur(Form form, Control hedef)
+        {
+            var nokta = form.PointToClient(hedef.PointToScreen(new System.Drawing.Point(hedef.Width / 2, hedef.Height / 2)));
+            Control c = form;
+            for (Control alt; (alt = c.GetChildAtPoint(c == form ? nokta : c.PointToClient(form.PointToScreen(nokta)), GetChildAtPointSkip.Invisible)) != null; c = alt)
+                if (alt == hedef) return true;
+            return false;
+        }
+
+        /// <summary>The edit form's save button (captioned Tamam on a dialog), clicked.</summary>
+        static void Kaydet(Velrevex.Base.Forms.BaseForm form) =>
+            form.funcButon1.Buttonlar.OfType<VelrevexSimpleButton>().Single(b => b.InterfaceId == GenelStaticler.InterfaceListeAdi[typeof(IEdit)].Id).PerformClick();
+
+        /// <summary>
+        /// The room rack's (db/20 "Room Rack") row menu on room 101, OperasyonTakipAriza: the
+        /// operation form opens on the room's place (db/35 bolumyer 3500); a job type that takes the
+        /// room out of service is chosen and saved: the order and the room's fault record are written.
+        /// </summary>
+        [Fact]
+        public void OdaArizasi_OdaRafindanOperasyonAcilirVeKaydedilir()
+        {
+            Ortamda(mesajlar =>
+            {
+                long once = Convert.ToInt64(Deger("select count(*) from teknik where odaid = 3000"));
+                Velrevex.Crm.OperasyonEkleForm acilan = null;
+                using (var rack = new Velrevex.Onburo.FrmRoomRack("Room"))
+                {
+                    rack.Show();
+                    VelrevexGridControl grid = null;
+                    // The rack shows its rooms as tiles; a click on a room's tile focuses and selects it.
+                    var tile = (DevExpress.XtraGrid.Views.Tile.TileView)null;
+                    Func<int, bool> oda101 = h => (tile.GetRow(h) as Velrevex.Data.OdaViewPredicateData)?.Oda?.Id == 3000;
+                    Pump(() => (grid = Kontroller(rack).OfType<VelrevexGridControl>().FirstOrDefault(g => (tile = g.MainView as DevExpress.XtraGrid.Views.Tile.TileView) != null
+                        && Enumerable.Range(0, tile.DataRowCount).Any(oda101))) != null);
+                    Assert.NotNull(grid);
+                    tile.FocusedRowHandle = Enumerable.Range(0, tile.DataRowCount).First(oda101);
+                    tile.ClearSelection();
+                    tile.SelectRow(tile.FocusedRowHandle);
+                    var buton = grid.CustomMenuItems.OfType<RenvivelBarButtonItem>().Single(b => b.mtype == typeof(IOperasyonTakipAriza));
+                    Assert.True(buton.Runable());
+                    ModaldaIken(f =>
+                    {
+                        var form = f as Velrevex.Crm.OperasyonEkleForm;
+                        if (form?.AnaModel == null) return false;
+                        acilan = form;
+                        var isTipi = Kontroller(form).OfType<LookUpEditRenvivel>().Single(k => k.Name == "IstipiTumIdIsTipiLookup");
+                        isTipi.EditValue = 3501;
+                        isTipi.DataBindings[0].WriteValue();
+                        Kaydet(form);
+                        return !form.IsDisposed;
+                    }, () => buton.Run());
+                    rack.Close();
+                }
+
+                Assert.NotNull(acilan);
+                Assert.Contains("İşlem Başarılı", mesajlar.Mesajlar);
+                Assert.Equal(3500, Convert.ToInt32(Deger("select bolumyerid from operasyon order by id desc limit 1")));
+                Assert.Equal(once + 1, Convert.ToInt64(Deger("select count(*) from teknik where odaid = 3000")));
+            });
+        }
+
+        /// <summary>
+        /// Raporlar → RaporArama (db/21 2059): its tree holds the seeded report under its menus
+        /// (db/35); a double-click opens the report's filters, "Rapor" runs it: the result tab's
+        /// grid shows the rooms of the database.
+        /// </summary>
+        [Fact]
+        public void RaporArama_SeciliRaporCalisirVeOdalariGosterir()
+        {
+            Ortamda(mesajlar =>
+            {
+                using (var arama = new Velrevex.Report.RaporArama())
+                {
+                    arama.Show();
+                    var agac = Kontroller(arama).OfType<VelrevexTreeList>().Single();
+                    var dugum = agac.GetNodeList().Single(n => (string)n.GetValue("Adi") == "ODALISTE-Oda Listesi");
+                    Assert.Equal("Oda Raporları", dugum.ParentNode.GetValue("Adi"));
+                    agac.FocusedNode = dugum;
+                    typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(agac, new object[] { EventArgs.Empty });
+                    Application.DoEvents();
+
+                    var rapor = Kontroller(arama).OfType<DevExpress.XtraEditors.DropDownButton>().Single(b => b.Text == "Rapor");
+                    Tikla(rapor);
+                    Application.DoEvents();
+
+                    var sonuc = Kontroller(arama).OfType<DevExpress.XtraTab.XtraTabControl>().Single().TabPages.Single(p => p.Text == "Rapor");
+                    var grid = Kontroller(sonuc).OfType<DevExpress.XtraGrid.GridControl>().Single();
+                    var tablo = (System.Data.DataTable)grid.DataSource;
+                    Assert.Contains(tablo.Rows.Cast<System.Data.DataRow>(), r => (string)r["kodu"] == "101");
+                    Assert.True(Gorunur(arama, grid), "the result grid is on screen");
+                    arama.Close();
+                }
+            });
+        }
+
+        /// <summary>
+        /// Yönetim → FrmMenuIslemSifreleri (db/21 2064): the menu rights tree names the menu rows;
+        /// a password typed in the row of MenuTanimla (2063) is saved with Kaydet, in the program
+        /// passwords' rights group the login reads.
+        /// </summary>
+        [Fact]
+        public void ProgramSifreleri_MenuSifresiKaydedilir()
+        {
+            Ortamda(mesajlar =>
+            {
+                using (var form = new Velrevex.Admin.FrmMenuIslemSifreleri())
+                {
+                    form.Show();
+                    Pump(() => form.AnaModel != null);
+                    var agac = (Velrevex.Base.Components.UserContol.YetkiTree)form.Controls.Find("MenuYetkiYetkiGruplarYetkiTree", true).Single();
+                    var dugum = agac.FindNodeByKeyID(2063);
+                    Assert.Equal("MenuTanimla", dugum.GetValue("ModelAdi"));
+                    dugum.SetValue("Sifre", "4321");
+                    Kaydet(form);
+                    Application.DoEvents();
+                }
+                Assert.Equal("4321", Deger("select m.sifre from menuyetkiyetkigrup g join menuyetki m on m.id = g.menuyetkiid where g.yetkigrupid = @p0 and m.menuid = 2063 and not g.silinmis",
+                    GenelStaticler.Siftrelermenuyetkiid));
+            });
+        }
+
+        /// <summary>
+        /// CRM → ArizaTakipDepartmanKullaniciTanimlama (db/21 2070): with the fault-tracking group
+        /// (db/27 3300) chosen, a double-click on a user of the full list puts the user in the group.
+        /// </summary>
+        [Fact]
+        public void ArizaTakip_KullaniciGrubaAtanir()
+        {
+            Ortamda(mesajlar =>
+            {
+                using (var form = new Velrevex.Crm.ArizaTakipDepartmanKullaniciTanimlama())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    var grup = (LookUpEditRenvivel)form.Controls.Find("lkpGrup", true).Single();
+                    grup.EditValue = 3300;
+                    var tumu = (DevExpress.XtraGrid.GridControl)form.Controls.Find("grdKullanicilar", true).Single();
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)tumu.MainView;
+                    view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).First(h => (view.GetRow(h) as Velrevex.Data.Model.Ortak.Kullanici)?.Kodu == "ADMIN");
+                    // A double-click on the focused row (the grid's view raises it).
+                    typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { EventArgs.Empty });
+                    Application.DoEvents();
+
+                    var gruptakiler = (DevExpress.XtraGrid.GridControl)form.Controls.Find("grdGruptakiKullanicilar", true).Single();
+                    Assert.Contains(((System.Collections.IEnumerable)gruptakiler.DataSource).Cast<Velrevex.Data.Model.Ortak.Kullanici>(), k => k.Kodu == "ADMIN");
+                    form.Close();
+                }
+                Assert.Equal(1L, Deger("select count(*) from atkpdepklnc where atkpgrupizinid = 3300 and kullaniciid = @p0 and not silinmis", OnburoParams.KullaniciId));
+            });
+        }
+    }
+}
