@@ -54,3 +54,34 @@ DO $$ BEGIN
 END $$;
 CALL pg_temp.ekle('folio', jsonb_build_object(
     'id', 3600, 'rezid', 3600, 'tipi', 1, 'durumu', 1, 'no', '3600-1', 'foliobakiyetutarram', 0, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- The accounting / e-invoice web service (stubs/MuhasebeServis) the web API's Fatura, EKullanici and
+-- EfaturaNoGuncelle routes call: its address (onbparam 39 MUHASEBE_SERVER_IP_XBIS, 40
+-- MUHASEBE_WS_PORT_XBIS).
+CALL pg_temp.ekle('onbparam', jsonb_build_object(
+    'id', 3610, 'parametre', 39, 'kodu', 'MUHASEBE_SERVER_IP_XBIS', 'deger', '127.0.0.1', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('onbparam', jsonb_build_object(
+    'id', 3611, 'parametre', 40, 'kodu', 'MUHASEBE_WS_PORT_XBIS', 'deger', '18082', 'silinmis', false, 'guncellemetarihi', now()));
+
+-- An invoice to send: series A no 1, today, to 27_libs_veri.sql's company (kurumsal 3300, account
+-- 3300), one line (a night, 100 + 10% VAT), over a folio of rez 3600's stay (a room charge of its department, of type Oda).
+CALL pg_temp.ekle('birim', jsonb_build_object(
+    'id', 3610, 'kodu', 'GECE', 'adi', 'Gece', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('kdv', jsonb_build_object(
+    'id', 3610, 'kodu', 'KDV10', 'adi', 'KDV %10', 'oran', 10, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('faturaseri', jsonb_build_object(
+    'id', 3610, 'kodu', 'A', 'adi', 'A Serisi', 'seri', 'A', 'baslangicno', 1, 'bitisno', 999999, 'baslangictarihi', current_date - 365,
+    'bitistarihi', current_date + 365, 'seritakip', false, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('fatura', jsonb_build_object(
+    'id', 3610, 'tarih', current_date, 'kurumsalid', 3300, 'hesapid', 3300, 'faturaseriid', 3610, 'dovizid', 3000, 'adresid', 3300,
+    'faturano', 1, 'durumu', 1, 'aciklama', 'Konaklama', 'kurdegeri', 1, 'tcknvkn', '1234567890', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('faturasira', jsonb_build_object(
+    'id', 3610, 'faturaid', 3610, 'sira', 1, 'birimid', 3610, 'hesap', '600.01', 'aciklama', 'Oda 102 konaklama', 'miktar', 1, 'birimfiyat', 100,
+    'matrah', 100, 'kdvid', 3610, 'kdvtutar', 10, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('depkod', jsonb_build_object(
+    'id', 3610, 'kodu', 'KONAK', 'adi', 'Konaklama', 'ba', 1, 'departmantipi', 1, 'dovizid', 3000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('folio', jsonb_build_object(
+    'id', 3610, 'rezid', 3600, 'tipi', 1, 'durumu', 1, 'no', '3600-2', 'faturaid', 3610, 'foliobakiyetutarram', 110, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('hrk', jsonb_build_object(
+    'id', 3610, 'no', 1, 'folioid', 3610, 'depkodid', 3610, 'dovizid', 3000, 'tutar', 110, 'tutardv', 110, 'tarih', current_date - 1,
+    'borcalacak', 1, 'aciklama', 'Oda 102', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
