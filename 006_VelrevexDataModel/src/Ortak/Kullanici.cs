@@ -223,5 +223,11 @@ namespace Velrevex.Data.Model.Ortak
         public Action YetkiUpdateler { get; set; }
         /// <summary>The password that authorises room upgrades.</summary>
         public string UpgradeSifre { get; set; }
+
+        /// <summary>Held in the memory cache: the code reads users with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
     }
 }
