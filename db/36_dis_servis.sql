@@ -85,3 +85,20 @@ CALL pg_temp.ekle('folio', jsonb_build_object(
 CALL pg_temp.ekle('hrk', jsonb_build_object(
     'id', 3610, 'no', 1, 'folioid', 3610, 'depkodid', 3610, 'dovizid', 3000, 'tutar', 110, 'tutardv', 110, 'tarih', current_date - 1,
     'borcalacak', 1, 'aciklama', 'Oda 102', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- Mail (006's MailSend) through the mail server on this machine (stubs/PostaSunucu): the server
+-- (host, port, no SSL), the hotel's sending account, linked to the system's customer (musteri 1,
+-- whose accounts are the senders) and to the RENVIVEL user's (musteri 3, who sends when no user is
+-- named), and a manager's address that gets the folio correction requests' codes (mailislemtipi 14
+-- TanginDuzeltme: the sending account is the one of musteri 1, the others are the recipients).
+CALL pg_temp.ekle('mailsunucu', jsonb_build_object(
+    'id', 3620, 'kodu', 'YEREL', 'adi', 'Bu makinedeki posta sunucusu', 'host', '127.0.0.1', 'port', 18025, 'ssl', false, 'pasif', false,
+    'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('email', jsonb_build_object(
+    'id', 3620, 'emailtext', 'otel@velrevex.example', 'sifre', 'posta1234', 'mailsunucuid', 3620, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('email', jsonb_build_object(
+    'id', 3621, 'emailtext', 'mudur@velrevex.example', 'mailsunucuid', 3620, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('musteriemail', jsonb_build_object('id', 3620, 'musteriid', 1, 'emailid', 3620, 'columnorder', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('musteriemail', jsonb_build_object('id', 3621, 'musteriid', 3, 'emailid', 3620, 'columnorder', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('mailislem', jsonb_build_object('id', 3620, 'emailid', 3620, 'mailislemtipi', 14, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('mailislem', jsonb_build_object('id', 3621, 'emailid', 3621, 'mailislemtipi', 14, 'silinmis', false, 'guncellemetarihi', now()));

@@ -9,6 +9,7 @@ using DevExpress.XtraEditors;
 using Npgsql;
 using Velrevex.Base.Components;
 using Velrevex.Data.Model.EntegrasyonlarClass.PolisKbs;
+using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using Velrevex.Onburo;
@@ -119,6 +120,64 @@ namespace Velrevex.Tests.Onburo
                 GenelStaticler.UserMessages = oncekiMesajlar;
                 form.Close();
                 if (!servis.HasExited) servis.Kill();
+            }
+        }
+
+        /// <summary>
+        /// Folio correction request (FrmDuzeltmeTalep, from the folio's "Düzeltme" button): opening it
+        /// mails a code (MailSend, db/36's server, sending account and manager) to the manager; the
+        /// mail server (stubs/PostaSunucu) receives it; a wrong code is refused (its message, and the
+        /// form stays open), the mailed one approves the correction.
+        /// </summary>
+        [Fact]
+        public void DuzeltmeTalebi_KoduPostaIleGiderVeOnaylar()
+        {
+            var klasor = Path.Combine(Path.GetTempPath(), "posta-" + Guid.NewGuid().ToString("N"));
+            OnburoParams.KullaniciId = 1;
+            OnburoParams.LoginUser = Velrevex.Interface.Data.ReadRam<Kullanici>(1);
+            int kutular = 0;
+            var zaman = new Timer { Interval = 100 };
+            zaman.Tick += (o, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    kutular++;
+                    f.Close();
+                }
+            };
+            using (var servis = Baslat("PostaSunucu", 18025, "18025 \"" + klasor + "\""))
+            using (var form = new FrmDuzeltmeTalep(Velrevex.Interface.Data.ReadWrite<Folio>(3600).Data))
+            try
+            {
+                zaman.Start();
+                form.Show();
+                string ileti = null;
+                Assert.True(Veritabani.Bekle(() =>
+                {
+                    Application.DoEvents();
+                    ileti = Directory.Exists(klasor) ? Directory.GetFiles(klasor, "*.eml").Select(File.ReadAllText).FirstOrDefault() : null;
+                    return ileti != null;
+                }), "no mail arrived");
+                Assert.Contains("To: mudur@velrevex.example", ileti);
+                Assert.Contains("From: otel@velrevex.example", ileti);
+                string kod = ileti.Split('\n').Single(l => l.StartsWith("Subject: ")).Substring("Subject: Subject ".Length).Trim();
+                Assert.Equal(4, kod.Length);
+
+                var girilen = Bul<Control>(form, "txtKod");
+                var dogrula = Bul<VelrevexSimpleButton>(form, "btnDogrula");
+                girilen.Text = kod == "0000" ? "1111" : "0000";
+                dogrula.PerformClick();
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                girilen.Text = kod;
+                dogrula.PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal(2, kutular);
+            }
+            finally
+            {
+                zaman.Stop();
+                if (!servis.HasExited) servis.Kill();
+                if (Directory.Exists(klasor)) Directory.Delete(klasor, true);
             }
         }
     }
