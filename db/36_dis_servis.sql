@@ -62,6 +62,20 @@ CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'id', 3610, 'parametre', 39, 'kodu', 'MUHASEBE_SERVER_IP_XBIS', 'deger', '127.0.0.1', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'id', 3611, 'parametre', 40, 'kodu', 'MUHASEBE_WS_PORT_XBIS', 'deger', '18082', 'silinmis', false, 'guncellemetarihi', now()));
+-- The front office reaches that service through the web API (README: 127.0.0.1:5005): the invoice
+-- export (Foturaci: 457 MuhasebeServerIp, 459 MuhasebeWSPort, company folder 458), the invoice screen
+-- (FrmFatura: 546, 547) and the e-invoice user and number queries (MuhasebeUIService: 553, 555,
+-- company 554).
+DO $$ BEGIN
+    CALL pg_temp.ekle('onbparam', jsonb_build_object('id', 3612, 'parametre', 457, 'kodu', 'MuhasebeServerIp', 'deger', '127.0.0.1', 'silinmis', false, 'guncellemetarihi', now()));
+    CALL pg_temp.ekle('onbparam', jsonb_build_object('id', 3613, 'parametre', 459, 'kodu', 'MuhasebeWSPort', 'deger', '5005', 'silinmis', false, 'guncellemetarihi', now()));
+    CALL pg_temp.ekle('onbparam', jsonb_build_object('id', 3614, 'parametre', 458, 'kodu', 'MuhasebeSirketKlasor', 'deger', 'OTEL01', 'silinmis', false, 'guncellemetarihi', now()));
+    CALL pg_temp.ekle('onbparam', jsonb_build_object('id', 3615, 'parametre', 546, 'kodu', 'OnburoXbisMuhasebeServerIp', 'deger', '127.0.0.1', 'silinmis', false, 'guncellemetarihi', now()));
+    CALL pg_temp.ekle('onbparam', jsonb_build_object('id', 3616, 'parametre', 547, 'kodu', 'OnburoXbisMuhasebeWsPort', 'deger', '5005', 'silinmis', false, 'guncellemetarihi', now()));
+    CALL pg_temp.ekle('onbparam', jsonb_build_object('id', 3617, 'parametre', 553, 'kodu', 'MuhaSplIP', 'deger', '127.0.0.1', 'silinmis', false, 'guncellemetarihi', now()));
+    CALL pg_temp.ekle('onbparam', jsonb_build_object('id', 3618, 'parametre', 555, 'kodu', 'MuhaWSPort', 'deger', '5005', 'silinmis', false, 'guncellemetarihi', now()));
+    CALL pg_temp.ekle('onbparam', jsonb_build_object('id', 3619, 'parametre', 554, 'kodu', 'MuhasebeSirketi', 'deger', 'OTEL01', 'silinmis', false, 'guncellemetarihi', now()));
+END $$;
 
 -- An invoice to send: series A no 1, today, to 27_libs_veri.sql's company (kurumsal 3300, account
 -- 3300), one line (a night, 100 + 10% VAT), over a folio of rez 3600's stay (a room charge of its department, of type Oda).
