@@ -15,6 +15,12 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.TcmbKurAlXml
     /// </summary>
     public static class TcmbKurAl
     {
+        /// <summary>
+        /// The folder of the daily rate files: the ASYAKURADRES setting where it is given (an address
+        /// on this machine, README), else the central bank's own.
+        /// </summary>
+        private static string KurAdresi => Environment.GetEnvironmentVariable("ASYAKURADRES") ?? "https://www.tcmb.gov.tr/kurlar/";
+
         private static bool YuzdeselKontrolGenel()
         {
             List<Banka> lst_banka = Velrevex.Interface.Data.ReadRam<Banka>(x => x.Silinmis == false);
@@ -169,7 +175,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.TcmbKurAlXml
             KurModelView kurModelView = new KurModelView();
             try
             {
-                var xml = ReturnXml("https://www.tcmb.gov.tr/kurlar/today.xml");
+                var xml = ReturnXml(KurAdresi + "today.xml");
                 if (xml != "")
                 {
                     List<KurModel> kurModels = KurModelMapping(xml);
@@ -216,11 +222,11 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.TcmbKurAlXml
                 DateTime dt = dateTime.AddDays(x);
                 // Path is yyyyMM/ddMMyyyy.xml, e.g. 5 March 2024 gives 202403/05032024.xml; a
                 // four-digit year is unaffected by "d2".
-                var xml = ReturnXml("https://www.tcmb.gov.tr/kurlar/" + dt.Year.ToString("d2") + dt.Month.ToString("d2") + "/" + dt.Day.ToString("d2") + dt.Month.ToString("d2") + dt.Year.ToString("d2") + ".xml");
+                var xml = ReturnXml(KurAdresi + dt.Year.ToString("d2") + dt.Month.ToString("d2") + "/" + dt.Day.ToString("d2") + dt.Month.ToString("d2") + dt.Year.ToString("d2") + ".xml");
                 if (xml != "")
                 {
                     onceki = false;
-                    KurLink = "https://www.tcmb.gov.tr/kurlar/" + dt.Year.ToString("d2") + dt.Month.ToString("d2") + "/" + dt.Day.ToString("d2") + dt.Month.ToString("d2") + dt.Year.ToString("d2") + ".xml";
+                    KurLink = KurAdresi + dt.Year.ToString("d2") + dt.Month.ToString("d2") + "/" + dt.Day.ToString("d2") + dt.Month.ToString("d2") + dt.Year.ToString("d2") + ".xml";
                 }
                 else
                 {
@@ -253,7 +259,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.TcmbKurAlXml
                 // Year is written in full, so the folder is yyyyMM, e.g. 202403.
                 string YearMonth = dateTime.Year.ToString(ci) + dateTime.Month.ToString("d2");
                 string DayMonthYear = dateTime.Day.ToString("d2") + dateTime.Month.ToString("d2") + dateTime.Year.ToString("d2");
-                var xml = ReturnXml("https://www.tcmb.gov.tr/kurlar/"+YearMonth+"/"+DayMonthYear+".xml");
+                var xml = ReturnXml(KurAdresi+YearMonth+"/"+DayMonthYear+".xml");
                 if (xml != "")
                 {
                     List<KurModel> kurModels = KurModelMapping(xml);
@@ -265,7 +271,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.TcmbKurAlXml
                 {
                     // On this fallback the returned KurTarih is the date in today's file, not the
                     // one asked for.
-                    var _xml = ReturnXml("https://www.tcmb.gov.tr/kurlar/today.xml");
+                    var _xml = ReturnXml(KurAdresi + "today.xml");
                     if (_xml != "")
                     {
                         List<KurModel> kurModels = KurModelMapping(_xml);
