@@ -261,6 +261,10 @@ public class Manager
                         GenelStaticler.Postgres_HangiBaglantiId = parambagId;
 
                     GenelStaticler.RenvivelData = VelrevexDbManager.Instance;
+                    // The raw-SQL connection the models' queries run on (Kur.getKurGetir, the PBX's
+                    // duplicate check), as the other programs' starts make it.
+                    baglanti.staticbag = new baglanti();
+                    datastatic.staticbag = baglanti.staticbag;
                     datastatic._dbContext = new VelrevexContext();
                     datastatic._dbContext.Database.Connection.Open();
                 }

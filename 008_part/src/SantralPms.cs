@@ -92,6 +92,7 @@ public class SantralPms
             DepkodId = getSantral.DepkodId,
             DovizId = getSantral.DovizId,
             KontorSaniye = getSantral.KontorSaniye,
+            Maliyet = getSantral.Maliyet, Satis = getSantral.Satis,
             IslemeTipi = (SantralIslemeTipi)getSantral.IslemeTipi,
             TellogAdres = getSantral.TellogAdres,
             SantralMarka = getSantral.Marka,

@@ -410,7 +410,7 @@ namespace Velrevex.Data.Model.Onburo
                 foreach (var item in geceleme)
                 {
                     rezBilgi.getRez = Interface.Data.ReadRam<Rez>(Convert.ToInt32(item.RezId));
-                    if (rezBilgi.getRez != null && rezBilgi.getRez.Silinmis == false && rezBilgi.getRez.Status != TipRezStatus.Iptal && rezBilgi.getRez.Status == TipRezStatus.OdaKonaklamaDurumu)
+                    if (rezBilgi.getRez != null && rezBilgi.getRez.Silinmis == false && rezBilgi.getRez.Status != TipRezStatus.Iptal && rezBilgi.getRez.Status == TipRezStatus.Cin)
                     {
                         bulundu = true;
                         break;
