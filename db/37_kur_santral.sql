@@ -25,3 +25,8 @@ CALL pg_temp.ekle('santral', jsonb_build_object(
 -- Room 101's telephone extension (dahiliteltipi 5: a room phone, charged to its stay's folio).
 CALL pg_temp.ekle('telkod', jsonb_build_object(
     'id', 37000, 'kodu', '101', 'adi', 'Oda 101', 'odaid', 3000, 'dahiliteltipi', 5, 'indirim', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- The document store (DysDokumanForm's upload, DysService): onbparam 491 (UrlDys) is the address of
+-- the web API whose api/Dys keeps the files (README's web API command, port 5005).
+CALL pg_temp.ekle('onbparam', jsonb_build_object(
+    'id', 37000, 'parametre', 491, 'kodu', 'UrlDys', 'deger', 'http://127.0.0.1:5005', 'silinmis', false, 'guncellemetarihi', now()));
