@@ -37,7 +37,7 @@ CALL pg_temp.ekle('onbparam', jsonb_build_object(
 -- The channel import screen (FrmHotel2Sejour) on the front office's reservation menu: it reads
 -- whether channel agencies are kept per property (ENK_OnlineRefKontrol, off) and offers the
 -- properties integrated through Hotelium.
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 3440, 'adi', 'FrmHotel2Sejour', 'tip', 6, 'modul', 1, 'ustmenuid', 1001, 'sirano', 23, 'form', 'FrmHotel2Sejour', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 3440, 'adi', 'FrmHotel2Sejour', 'tip', 4, 'modul', 1, 'ustmenuid', 1001, 'sirano', 23, 'form', 'FrmHotel2Sejour', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'id', 3441, 'parametre', 537, 'kodu', 'ENK_OnlineRefKontrol', 'deger', 'false', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('kanalgiris', jsonb_build_object(
