@@ -10,6 +10,17 @@ CALL pg_temp.ekle('onbparam', jsonb_build_object(
 -- A currency, a board type, a room type with a room, a price type, a market and an agency.
 CALL pg_temp.ekle('doviz', jsonb_build_object(
     'id', 3000, 'kodu', 'TL', 'adi', 'Türk Lirası', 'mbkodu', 'TRY', 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- The central bank: a bill's model reads its EUR, USD and GBP currencies (the bank with code "01"),
+-- the folio's balance summary lists them (a currency's code is a number: FrmFolio sorts by it), end of
+-- day takes their rates online (db/37), matched by their central-bank code (mbkodu).
+CALL pg_temp.ekle('banka', jsonb_build_object(
+    'id', 32000, 'kodu', '01', 'adi', 'Merkez Bankası', 'onlinekur', true, 'oran', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('doviz', jsonb_build_object(
+    'id', 32000, 'kodu', '1', 'adi', 'Euro', 'mbkodu', 'EUR', 'bankaid', 32000, 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('doviz', jsonb_build_object(
+    'id', 32001, 'kodu', '2', 'adi', 'ABD Doları', 'mbkodu', 'USD', 'bankaid', 32000, 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('doviz', jsonb_build_object(
+    'id', 32002, 'kodu', '3', 'adi', 'İngiliz Sterlini', 'mbkodu', 'GBP', 'bankaid', 32000, 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('pansiyon', jsonb_build_object(
     'id', 3000, 'kodu', 'BB', 'adi', 'Oda Kahvaltı', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('odakonum', jsonb_build_object(

@@ -78,10 +78,8 @@ CALL pg_temp.ekle('depkod', jsonb_build_object(
     'id', 31000, 'kodu', 'NAKIT', 'adi', 'Nakit', 'ba', 2, 'dovizid', 3000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
 -- The exchange rates of the working date that FrmDovizCevrim reads (kur: a currency's value in
--- lira on a day): the lira itself and a second currency.
-CALL pg_temp.ekle('doviz', jsonb_build_object(
-    'id', 31000, 'kodu', 'GBP', 'adi', 'İngiliz Sterlini', 'mbkodu', 'GBP', 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- lira on a day): the lira itself and db/24's pound.
 CALL pg_temp.ekle('kur', jsonb_build_object(
     'id', 31000, 'tarih', current_date, 'dovizid', 3000, 'kurtutar', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('kur', jsonb_build_object(
-    'id', 31001, 'tarih', current_date, 'dovizid', 31000, 'kurtutar', 40, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 31001, 'tarih', current_date, 'dovizid', 32002, 'kurtutar', 40, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));

@@ -2,15 +2,6 @@
 -- 24/28's currency, room 101 and in-house stay. Ids 32000-32099. Loaded after 03_seed.sql.
 -- pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
 
--- A bill's model reads the EUR, USD and GBP currencies of the bank with code "01".
-CALL pg_temp.ekle('banka', jsonb_build_object(
-    'id', 32000, 'kodu', '01', 'adi', 'Merkez Bankası', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('doviz', jsonb_build_object(
-    'id', 32000, 'kodu', 'EUR', 'adi', 'Euro', 'mbkodu', 'EUR', 'bankaid', 32000, 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('doviz', jsonb_build_object(
-    'id', 32001, 'kodu', 'USD', 'adi', 'ABD Doları', 'mbkodu', 'USD', 'bankaid', 32000, 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('doviz', jsonb_build_object(
-    'id', 32002, 'kodu', 'GBP', 'adi', 'İngiliz Sterlini', 'mbkodu', 'GBP', 'bankaid', 32000, 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 -- The POS's currency (PosVarsayilanDovizKodu, 479) for the front-office rows of a department with none: TL.
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'id', 32000, 'parametre', 479, 'kodu', 'PosVarsayilanDovizKodu', 'deger', '3000', 'silinmis', false, 'guncellemetarihi', now()));

@@ -30,7 +30,7 @@ CALL pg_temp.ekle('musterikonaklamaek', jsonb_build_object(
 -- A second stay in house, in a room of its own, staying two more nights: a foreign guest with her
 -- passport (kimlikbelgeturu 21 YabanciPasaport).
 CALL pg_temp.ekle('oda', jsonb_build_object(
-    'id', 3600, 'kodu', '102', 'adi', '102', 'kapasite', 2, 'odakonumid', 3000, 'katid', 3000, 'odatemizid', 3100, 'hayali', false, 'diskonaklama', false, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 3600, 'kodu', '105', 'adi', '105', 'kapasite', 2, 'odakonumid', 3000, 'katid', 3000, 'odatemizid', 3100, 'hayali', false, 'diskonaklama', false, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('rez', jsonb_build_object(
     'id', 3600, 'no', 3600, 'adi', 'Anna Schmidt', 'satistarih', current_date - 1, 'cintarih', current_date - 1, 'couttarih', current_date + 2,
     'status', 7, 'tipi', 1, 'turu', 1, 'voucher', 'SEED3600', 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
@@ -90,7 +90,7 @@ CALL pg_temp.ekle('fatura', jsonb_build_object(
     'id', 3610, 'tarih', current_date, 'kurumsalid', 3300, 'hesapid', 3300, 'faturaseriid', 3610, 'dovizid', 3000, 'adresid', 3300,
     'faturano', 1, 'durumu', 1, 'aciklama', 'Konaklama', 'kurdegeri', 1, 'tcknvkn', '1234567890', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('faturasira', jsonb_build_object(
-    'id', 3610, 'faturaid', 3610, 'sira', 1, 'birimid', 3610, 'hesap', '600.01', 'aciklama', 'Oda 102 konaklama', 'miktar', 1, 'birimfiyat', 100,
+    'id', 3610, 'faturaid', 3610, 'sira', 1, 'birimid', 3610, 'hesap', '600.01', 'aciklama', 'Oda 105 konaklama', 'miktar', 1, 'birimfiyat', 100,
     'matrah', 100, 'kdvid', 3610, 'kdvtutar', 10, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('depkod', jsonb_build_object(
     'id', 3610, 'kodu', 'KONAK', 'adi', 'Konaklama', 'ba', 1, 'departmantipi', 1, 'dovizid', 3000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
@@ -98,7 +98,7 @@ CALL pg_temp.ekle('folio', jsonb_build_object(
     'id', 3610, 'rezid', 3600, 'tipi', 1, 'durumu', 1, 'no', '3600-2', 'faturaid', 3610, 'foliobakiyetutarram', 110, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('hrk', jsonb_build_object(
     'id', 3610, 'no', 1, 'folioid', 3610, 'depkodid', 3610, 'dovizid', 3000, 'tutar', 110, 'tutardv', 110, 'tarih', current_date - 1,
-    'borcalacak', 1, 'aciklama', 'Oda 102', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'borcalacak', 1, 'aciklama', 'Oda 105', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
 -- Mail (006's MailSend) through the mail server on this machine (stubs/PostaSunucu): the server
 -- (host, port, no SSL), the hotel's sending account, linked to the system's customer (musteri 1,
