@@ -42,3 +42,27 @@ CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'id', 3441, 'parametre', 537, 'kodu', 'ENK_OnlineRefKontrol', 'deger', 'false', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('kanalgiris', jsonb_build_object(
     'id', 3441, 'onbreferansid', 3200, 'kanalentegrasyonfirmasi', 7, 'kodu', 'H2S', 'adi', 'Merkez Tesis (Hotel2Sejour)', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- The Hotel2Sejour channel's agency SEJ1 and its tour operator SEJTUR are the hotel's agency SEJ
+-- (its room code DBL the Double room type, its board code BB bed and breakfast), and that agency's price list: 1500 a night for
+-- the Double room type with bed and breakfast (the screen prices what it lists and sets aside a
+-- reservation it finds no price for). The agency is the channel's own, so the other seeded
+-- reservations keep their prices.
+CALL pg_temp.ekle('acenta', jsonb_build_object(
+    'id', 3440, 'kodu', 'SEJ', 'adi', 'Sejour Acentası', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('kanalacente', jsonb_build_object(
+    'id', 3442, 'onbreferansid', 3200, 'kanalgirisid', 3441, 'acentaid', 3440, 'kodu', 'SEJ1', 'adi', 'Sejour Tur', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('kanalesitleme', jsonb_build_object(
+    'id', 3444, 'onbreferansid', 3200, 'kanalacenteid', 3442, 'acentaid', 3440, 'kodu', 'SEJTUR', 'adi', 'Sejour Tur Operatör', 'kanalesitlemetipi', 1, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('kanalesitleme', jsonb_build_object(
+    'id', 3442, 'onbreferansid', 3200, 'kanalacenteid', 3442, 'odakonumid', 3000, 'kodu', 'DBL', 'adi', 'Double', 'kanalesitlemetipi', 9, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('kanalesitleme', jsonb_build_object(
+    'id', 3443, 'onbreferansid', 3200, 'kanalacenteid', 3442, 'pansiyonid', 3000, 'kodu', 'BB', 'adi', 'Bed & Breakfast', 'kanalesitlemetipi', 3, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('formulsira', jsonb_build_object('id', 3440, 'formulid', 3200, 'sira', 0, 'kumule', false, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('rate', jsonb_build_object(
+    'id', 3440, 'kodu', 'SEJ', 'adi', 'Sejour', 'dovizid', 3000, 'pansiyonid', 3000, 'formulid', 3200, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('rateacenta', jsonb_build_object('id', 3440, 'rateid', 3440, 'acentaid', 3440, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('periyot', jsonb_build_object('id', 3440, 'baslangic', current_date - 30, 'bitis', current_date + 730, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('rateperiyot', jsonb_build_object('id', 3440, 'rateid', 3440, 'periyotid', 3440, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('konumhamfiyat', jsonb_build_object('id', 3440, 'fiyatkonumid', 3000, 'tutar', 1500, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('rateperiyotkonumhamfiyat', jsonb_build_object('id', 3440, 'rateperiyotid', 3440, 'konumhamfiyatid', 3440, 'silinmis', false, 'guncellemetarihi', now()));

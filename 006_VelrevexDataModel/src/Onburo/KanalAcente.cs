@@ -9,6 +9,8 @@ namespace Velrevex.Data.Model.Onburo
     public class KanalAcente : BaseModelData, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "KanalAcenteTanimlama" }; }
+        /// <summary>Channel agencies are kept in memory: the channel import screen and BookLogic's room import read them with ReadRam.</summary>
+        public override bool GetRamde() { return true; }
         public int? OnbReferansId { get; set; }
         public virtual OnbReferans OnbReferans { get; set; }
         public int? KanalGirisId { get; set; }
