@@ -42,6 +42,37 @@ namespace Velrevex.Tests.Onburo
             return servis;
         }
 
+        /// <summary>
+        /// Runs a screen's job on the test's thread as the program runs it on its own UI thread:
+        /// with no other test's UI context current (Mono's WinForms context posts to the process's
+        /// first UI thread, which the service client's calls then wait on), and the message boxes it
+        /// shows (MessageBox.Show) closed as they open, counted.
+        /// </summary>
+        static void EkrandaCalistir(Action<Func<int>> is_)
+        {
+            var onceki = System.Threading.SynchronizationContext.Current;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            int kutular = 0;
+            var zaman = new Timer { Interval = 100 };
+            zaman.Tick += (o, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    kutular++;
+                    f.Close();
+                }
+            };
+            zaman.Start();
+            try { is_(() => kutular); }
+            finally
+            {
+                zaman.Stop();
+                System.Threading.SynchronizationContext.SetSynchronizationContext(onceki);
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+        }
+
         static T Bul<T>(Control kap, string ad) where T : Control => (T)kap.Controls.Find(ad, true).Single();
 
         static int Satir(VelrevexGridControl grid, int musteriId)
@@ -80,47 +111,51 @@ namespace Velrevex.Tests.Onburo
             var mesajlar = new TanimFormTests.KayitliMesajlar();
             var oncekiMesajlar = GenelStaticler.UserMessages;
             GenelStaticler.UserMessages = mesajlar;
-            using (var servis = Baslat("KbsServis", 18081, "http://127.0.0.1:18081/"))
-            using (var form = new FrmKbsPolis())
-            try
+            EkrandaCalistir(kutular =>
             {
-                form.Show();
-                Application.DoEvents();
-                var bekleyenler = Bul<VelrevexGridControl>(form, "velrevexGridControl1");
-                int satir = Satir(bekleyenler, 3600);
-                Assert.True(satir >= 0, string.Join(" | ", mesajlar.Mesajlar));
-                SatirGorunur(form, bekleyenler, satir);
-
-                Bul<VelrevexSimpleButton>(form, "sendBtn").PerformClick();
-                Application.DoEvents();
-
-                Assert.Contains("Bildirim İşlemi Tamamlandı. Sonuçları Kontrol Ediniz.", mesajlar.Mesajlar);
-                Assert.Equal(-1, Satir(bekleyenler, 3600));
-                using (var con = new NpgsqlConnection(Veritabani.TestDb))
-                using (var cmd = new NpgsqlCommand("select kbscinbildirimdurumu from musterikonaklamaek where id = 3600", con))
+                using (var servis = Baslat("KbsServis", 18081, "http://127.0.0.1:18081/"))
+                using (var form = new FrmKbsPolis())
+                try
                 {
-                    con.Open();
-                    Assert.Equal((int)KbsBildirimDurumu.Gonderildi, cmd.ExecuteScalar());
-                }
-                Bul<ComboBoxEdit>(form, "comboBoxEdit1").SelectedIndex = 2;
-                Application.DoEvents();
-                satir = Satir(bekleyenler, 3600);
-                Assert.True(satir >= 0);
-                SatirGorunur(form, bekleyenler, satir);
+                    form.Show();
+                    Application.DoEvents();
+                    var bekleyenler = Bul<VelrevexGridControl>(form, "velrevexGridControl1");
+                    int satir = Satir(bekleyenler, 3600);
+                    Assert.True(satir >= 0, string.Join(" | ", mesajlar.Mesajlar));
+                    SatirGorunur(form, bekleyenler, satir);
 
-                var sekmeler = Bul<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1");
-                sekmeler.SelectedTabPage = Bul<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPage1");
-                Application.DoEvents();
-                Bul<VelrevexSimpleButton>(form, "getReport").PerformClick();
-                var servisListesi = (List<MusteriView>)Bul<DevExpress.XtraGrid.GridControl>(form, "gridControl2").DataSource;
-                Assert.Contains(servisListesi, m => m.PassportNumber == "C01X00T47" && m.kbsReportState == KbsReportState.success);
-            }
-            finally
-            {
-                GenelStaticler.UserMessages = oncekiMesajlar;
-                form.Close();
-                if (!servis.HasExited) servis.Kill();
-            }
+                    Bul<VelrevexSimpleButton>(form, "sendBtn").PerformClick();
+                    Application.DoEvents();
+
+                    Assert.Contains("Bildirim İşlemi Tamamlandı. Sonuçları Kontrol Ediniz.", mesajlar.Mesajlar);
+                    Assert.Equal(-1, Satir(bekleyenler, 3600));
+                    using (var con = new NpgsqlConnection(Veritabani.TestDb))
+                    using (var cmd = new NpgsqlCommand("select kbscinbildirimdurumu from musterikonaklamaek where id = 3600", con))
+                    {
+                        con.Open();
+                        Assert.Equal((int)KbsBildirimDurumu.Gonderildi, cmd.ExecuteScalar());
+                    }
+                    Bul<ComboBoxEdit>(form, "comboBoxEdit1").SelectedIndex = 2;
+                    Application.DoEvents();
+                    satir = Satir(bekleyenler, 3600);
+                    Assert.True(satir >= 0);
+                    SatirGorunur(form, bekleyenler, satir);
+
+                    var sekmeler = Bul<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1");
+                    sekmeler.SelectedTabPage = Bul<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPage1");
+                    Application.DoEvents();
+                    Bul<VelrevexSimpleButton>(form, "getReport").PerformClick();
+                    var servisListesi = (List<MusteriView>)Bul<DevExpress.XtraGrid.GridControl>(form, "gridControl2").DataSource;
+                    Assert.Contains(servisListesi, m => m.PassportNumber == "C01X00T47" && m.kbsReportState == KbsReportState.success);
+                    Assert.Equal(0, kutular());
+                }
+                finally
+                {
+                    GenelStaticler.UserMessages = oncekiMesajlar;
+                    form.Close();
+                    if (!servis.HasExited) servis.Kill();
+                }
+            });
         }
 
         /// <summary>
@@ -135,50 +170,41 @@ namespace Velrevex.Tests.Onburo
             var klasor = Path.Combine(Path.GetTempPath(), "posta-" + Guid.NewGuid().ToString("N"));
             OnburoParams.KullaniciId = 1;
             OnburoParams.LoginUser = Velrevex.Interface.Data.ReadRam<Kullanici>(1);
-            int kutular = 0;
-            var zaman = new Timer { Interval = 100 };
-            zaman.Tick += (o, e) =>
+            EkrandaCalistir(kutular =>
             {
-                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList())
+                using (var servis = Baslat("PostaSunucu", 18025, "18025 \"" + klasor + "\""))
+                using (var form = new FrmDuzeltmeTalep(Velrevex.Interface.Data.ReadWrite<Folio>(3600).Data))
+                try
                 {
-                    kutular++;
-                    f.Close();
-                }
-            };
-            using (var servis = Baslat("PostaSunucu", 18025, "18025 \"" + klasor + "\""))
-            using (var form = new FrmDuzeltmeTalep(Velrevex.Interface.Data.ReadWrite<Folio>(3600).Data))
-            try
-            {
-                zaman.Start();
-                form.Show();
-                string ileti = null;
-                Assert.True(Veritabani.Bekle(() =>
-                {
-                    Application.DoEvents();
-                    ileti = Directory.Exists(klasor) ? Directory.GetFiles(klasor, "*.eml").Select(File.ReadAllText).FirstOrDefault() : null;
-                    return ileti != null;
-                }), "no mail arrived");
-                Assert.Contains("To: mudur@velrevex.example", ileti);
-                Assert.Contains("From: otel@velrevex.example", ileti);
-                string kod = ileti.Split('\n').Single(l => l.StartsWith("Subject: ")).Substring("Subject: Subject ".Length).Trim();
-                Assert.Equal(4, kod.Length);
+                    form.Show();
+                    string ileti = null;
+                    Assert.True(Veritabani.Bekle(() =>
+                    {
+                        Application.DoEvents();
+                        ileti = Directory.Exists(klasor) ? Directory.GetFiles(klasor, "*.eml").Select(File.ReadAllText).FirstOrDefault() : null;
+                        return ileti != null;
+                    }), "no mail arrived");
+                    Assert.Contains("To: mudur@velrevex.example", ileti);
+                    Assert.Contains("From: otel@velrevex.example", ileti);
+                    string kod = ileti.Split('\n').Single(l => l.StartsWith("Subject: ")).Substring("Subject: Subject ".Length).Trim();
+                    Assert.Equal(4, kod.Length);
 
-                var girilen = Bul<Control>(form, "txtKod");
-                var dogrula = Bul<VelrevexSimpleButton>(form, "btnDogrula");
-                girilen.Text = kod == "0000" ? "1111" : "0000";
-                dogrula.PerformClick();
-                Assert.NotEqual(DialogResult.OK, form.DialogResult);
-                girilen.Text = kod;
-                dogrula.PerformClick();
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-                Assert.Equal(2, kutular);
-            }
-            finally
-            {
-                zaman.Stop();
-                if (!servis.HasExited) servis.Kill();
-                if (Directory.Exists(klasor)) Directory.Delete(klasor, true);
-            }
+                    var girilen = Bul<Control>(form, "txtKod");
+                    var dogrula = Bul<VelrevexSimpleButton>(form, "btnDogrula");
+                    girilen.Text = kod == "0000" ? "1111" : "0000";
+                    dogrula.PerformClick();
+                    Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                    girilen.Text = kod;
+                    dogrula.PerformClick();
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    Assert.Equal(2, kutular());
+                }
+                finally
+                {
+                    if (!servis.HasExited) servis.Kill();
+                    if (Directory.Exists(klasor)) Directory.Delete(klasor, true);
+                }
+            });
         }
     }
 }
