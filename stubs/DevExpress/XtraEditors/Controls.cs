@@ -480,6 +480,13 @@ namespace DevExpress.XtraEditors
         public bool AllowFormSkin { get; set; } = true;
         public DefaultBoolean AllowMdiBar { get; set; }
         public bool ShowMdiChildCaptionInParentTitle { get; set; }
+        /// <summary>Mono's Form skips laying out its controls when an auto-sized form keeps its size (a panel docked or a bar
+        /// hidden after it is shown stays where it was); .NET's, and so the real form, lays them out.</summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            if (AutoSize) LayoutEngine.Layout(this, levent);
+        }
     }
 
     public class XtraUserControl : UserControl

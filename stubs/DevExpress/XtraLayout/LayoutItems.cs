@@ -166,6 +166,25 @@ namespace DevExpress.XtraLayout
         internal void SetPlacement(Rectangle r) { location = r.Location; size = r.Size; placed = true; }
         internal virtual void ArrangeContent(Rectangle rect, bool visible) { }
         internal virtual int PreferredHeight => size.Height > 0 ? size.Height : 24;
+
+        /// <summary>Given a place of its own (location and size): the designer's items, or items sized in code.</summary>
+        internal bool Designed => placed && size.Width > 0 && size.Height > 0;
+        /// <summary>An item with no place put left or right of another such item shares that item's row.</summary>
+        internal BaseLayoutItem rowBase;
+        internal InsertType rowSide;
+        /// <summary>A maximum size (below the 1000s code gives to mean "any") holds the item in that direction.</summary>
+        internal bool HeldBySize(bool vertical)
+        {
+            int max = vertical ? MaxSize.Height : MaxSize.Width;
+            return SizeConstraintsType == SizeConstraintsType.Custom && max > 0 && max < 1000;
+        }
+        /// <summary>Whether the item takes a share of space over its designed size in that direction.</summary>
+        internal virtual bool Stretches(bool vertical) => !HeldBySize(vertical);
+        /// <summary>Height in a row of items with no place.</summary>
+        internal virtual int AutoHeight => size.Height > 0 ? size.Height : HeldBySize(true) ? MaxSize.Height : Math.Max(PreferredHeight, MinSize.Height);
+        /// <summary>Fixed width in a row of items with no place; 0 when the item shares the row's free width.</summary>
+        internal virtual int AutoWidth => size.Width > 0 ? size.Width : HeldBySize(false) ? MaxSize.Width : 0;
+        internal virtual int MinAutoWidth => MinSize.Width;
     }
 
     public class LayoutItemDragController
@@ -198,13 +217,39 @@ namespace DevExpress.XtraLayout
         public bool FillControlToClientArea { get; set; } = true;
         internal Rectangle TextBounds { get; private set; }
         internal override int PreferredHeight => Size.Height > 0 ? Size.Height : Math.Max(control?.Height ?? 20, 20) + 4;
+        private int CaptionWidth => TextVisible && Text.Length > 0 && TextLocation != Locations.Top ? (TextSize.Width > 0 ? TextSize.Width : TextRenderer.MeasureText(Text, AppearanceItemCaption.Font).Width) + TextToControlDistance : 0;
+        private int CaptionHeight => TextVisible && Text.Length > 0 && TextLocation == Locations.Top ? TextRenderer.MeasureText(Text, AppearanceItemCaption.Font).Height + 2 : 0;
+
+        /// <summary>Single-line editors, check boxes, labels and buttons keep their height; grids, trees, memos and panels grow.</summary>
+        internal override bool Stretches(bool vertical)
+        {
+            if (!base.Stretches(vertical) || (vertical ? ControlMaxSize.Height : ControlMaxSize.Width) > 0) return false;
+            if (!vertical || control == null) return true;
+            return !(control is TextBoxBase t && !t.Multiline) && !(control is ButtonBase) && !(control is Label) && !(control is ProgressBar) && !(control is ComboBox);
+        }
+        internal override int AutoHeight => Size.Height > 0 || HeldBySize(true) ? base.AutoHeight
+            : ControlMaxSize.Height > 0 ? ControlMaxSize.Height + Padding.Height + CaptionHeight
+            : Math.Max(base.AutoHeight, ControlMinSize.Height + Padding.Height + CaptionHeight);
+        internal override int AutoWidth
+        {
+            get
+            {
+                if (base.AutoWidth > 0) return base.AutoWidth;
+                if (ControlMaxSize.Width > 0) return ControlMaxSize.Width + Padding.Width + CaptionWidth;
+                if (control is XtraEditors.SimpleButton b && b.AutoWidthInLayoutControl) return TextRenderer.MeasureText(b.Text, b.Font).Width + 24 + Padding.Width;
+                return 0;
+            }
+        }
+        internal override int MinAutoWidth => Math.Max(base.MinAutoWidth, ControlMinSize.Width > 0 ? ControlMinSize.Width + Padding.Width + CaptionWidth : 0);
 
         internal override void ArrangeContent(Rectangle rect, bool visible)
         {
             TextBounds = Rectangle.Empty;
             if (control == null) return;
             var owner = Owner;
-            if (owner != null && control.Parent != owner && !(control.Parent is Form)) owner.Controls.Add(control);
+            // The layout control holds its items' controls and sizes them itself.
+            if (owner != null && control.Parent != owner) owner.Controls.Add(control);
+            if (control.Dock != DockStyle.None) control.Dock = DockStyle.None;
             // A control is shown or hidden when its item's visibility changes, so code that hides a control itself is not undone.
             bool show = visible && ContentVisible;
             if (lastVisible != show) { if (!show || lastVisible.HasValue) control.Visible = show; lastVisible = show; }
@@ -238,8 +283,12 @@ namespace DevExpress.XtraLayout
         public EmptySpaceItem(LayoutControlGroup parent) : this() { parent?.Add(this); }
     }
 
-    public class SimpleSeparator : BaseLayoutItem { public SimpleSeparator() { TextVisible = false; } }
-    public class SimpleLabelItem : BaseLayoutItem { }
+    public class SimpleSeparator : BaseLayoutItem
+    {
+        public SimpleSeparator() { TextVisible = false; }
+        internal override bool Stretches(bool vertical) => Designed ? (vertical ? Height > Width : Width > Height) : !vertical;
+    }
+    public class SimpleLabelItem : BaseLayoutItem { internal override bool Stretches(bool vertical) => !vertical && base.Stretches(false); }
 
     public class SplitterItem : BaseLayoutItem
     {
@@ -247,6 +296,7 @@ namespace DevExpress.XtraLayout
         public DefaultBoolean IsCollapsible { get; set; }
         public bool IsCollapsed { get; set; }
         public SplitterItemFixedStyles FixedStyle { get; set; }
+        internal override bool Stretches(bool vertical) => Designed ? (vertical ? Height > Width : Width > Height) : !vertical;
     }
     public enum SplitterItemFixedStyles { None, LeftTop, RightBottom }
 
@@ -329,12 +379,22 @@ namespace DevExpress.XtraLayout
         public TabbedControlGroup AddTabbedGroup() { var t = new TabbedControlGroup(); Items.Add(t); return t; }
         public EmptySpaceItem AddEmptySpaceItem() { var e = new EmptySpaceItem(); Items.Add(e); return e; }
 
-        /// <summary>Puts an item beside a placed one: left or right halves its width, top or bottom halves its height.</summary>
+        /// <summary>
+        /// Puts an item beside another one. Beside a placed item, left or right halves its width, top or bottom adds a row;
+        /// beside an item with no place, the new item joins that item's row (left or right) or goes before or after it.
+        /// </summary>
         internal void InsertBeside(BaseLayoutItem item, BaseLayoutItem baseItem, InsertType type)
         {
             if (baseItem == null || baseItem.Parent != this) { Items.Add(item); return; }
+            if (!baseItem.Designed)
+            {
+                item.rowBase = type == InsertType.Left || type == InsertType.Right ? baseItem : null;
+                item.rowSide = type;
+                if (type == InsertType.Top) { Items.Remove(item); Items.Insert(Items.IndexOf(baseItem), item); }
+                else Items.Add(item);
+                return;
+            }
             Items.Add(item);
-            if (!baseItem.placed) { Owner?.Relayout(); return; }
             var b = baseItem.Bounds;
             switch (type)
             {
@@ -348,13 +408,19 @@ namespace DevExpress.XtraLayout
 
         private void ShiftDown(int fromY, int dy, BaseLayoutItem except)
         {
-            foreach (var i in Items) if (i != except && i.placed && i.Location.Y >= fromY) i.SetPlacement(new Rectangle(i.Location.X, i.Location.Y + dy, i.Size.Width, i.Size.Height));
+            foreach (var i in Items) if (i != except && i.Designed && i.Location.Y >= fromY) i.SetPlacement(new Rectangle(i.Location.X, i.Location.Y + dy, i.Size.Width, i.Size.Height));
         }
 
+        /// <summary>The inside of the group: below its caption and within its border; the top group keeps the margin its designed size leaves (at most 10).</summary>
         internal Rectangle ContentRect(Rectangle rect)
         {
             if (ParentTabbedGroup != null) return rect;
-            if (Parent == null && Owner != null) return Rectangle.Inflate(rect, -10, -10);
+            if (Parent == null && Owner != null)
+            {
+                int right = Items.Where(i => i.Designed).Select(i => i.Bounds.Right).DefaultIfEmpty(0).Max();
+                int indent = EnableIndentsWithoutBorders == DefaultBoolean.False || Size.Width <= 0 ? 0 : Math.Max(0, Math.Min(10, (Size.Width - right) / 2));
+                return Rectangle.Inflate(rect, -indent, -indent);
+            }
             if (!groupBordersVisible) return rect;
             int caption = TextVisible ? 22 : 2;
             return new Rectangle(rect.X + 2, rect.Y + caption, Math.Max(0, rect.Width - 4), Math.Max(0, rect.Height - caption - 2));
@@ -365,30 +431,98 @@ namespace DevExpress.XtraLayout
             get
             {
                 if (Size.Height > 0) return Size.Height;
-                int h = 0;
-                foreach (var i in Items) h = Math.Max(h, (i.placed ? i.Location.Y : 0) + i.PreferredHeight);
+                int h = Items.Where(i => i.Designed).Select(i => i.Bounds.Bottom).DefaultIfEmpty(0).Max() + Rows().Sum(r => r.Max(i => i.AutoHeight));
                 return h + (groupBordersVisible ? 26 : 4);
             }
         }
 
-        /// <summary>Places the items inside: designed positions scale with the group's width; items with no position stack below the rest.</summary>
+        internal override bool Stretches(bool vertical) => base.Stretches(vertical) && (Items.Count == 0 || Items.Any(i => i.Stretches(vertical)));
+
+        /// <summary>The items with no designed place, in rows: an item put left or right of another one shares its row.</summary>
+        private List<List<BaseLayoutItem>> Rows()
+        {
+            var rows = new List<List<BaseLayoutItem>>();
+            foreach (var item in Items.Where(i => !i.Designed))
+            {
+                var row = item.rowBase == null ? null : rows.FirstOrDefault(r => r.Contains(item.rowBase));
+                if (row == null) rows.Add(new List<BaseLayoutItem> { item });
+                else row.Insert(row.IndexOf(item.rowBase) + (item.rowSide == InsertType.Left ? 0 : 1), item);
+            }
+            return rows;
+        }
+
+        /// <summary>
+        /// Maps designed coordinates to the group's inside along one axis: the spans between item edges share the space
+        /// that is over or short; a span grows only when every item across it can grow (a grid, a group holding one, an
+        /// empty space), so single-line editors and buttons keep their size, as the real layout keeps them.
+        /// </summary>
+        private static Func<int, int> Scale(List<BaseLayoutItem> items, List<KeyValuePair<int, bool>> extraSpans, int available, bool vertical, out int[] extraSizes)
+        {
+            var edges = items.SelectMany(i => vertical ? new[] { i.Bounds.Top, i.Bounds.Bottom } : new[] { i.Bounds.Left, i.Bounds.Right }).Concat(new[] { 0 }).Distinct().OrderBy(x => x).ToList();
+            var spans = new List<KeyValuePair<int, bool>>();
+            for (int k = 0; k + 1 < edges.Count; k++)
+            {
+                int a = edges[k], b = edges[k + 1];
+                var across = items.Where(i => (vertical ? i.Bounds.Top : i.Bounds.Left) < b && (vertical ? i.Bounds.Bottom : i.Bounds.Right) > a).ToList();
+                spans.Add(new KeyValuePair<int, bool>(b - a, across.All(i => i.Stretches(vertical))));
+            }
+            spans.AddRange(extraSpans);
+            int total = spans.Sum(x => x.Key);
+            int growing = spans.Where(x => x.Value).Sum(x => x.Key);
+            int extra = available - total;
+            // Short of space, every span gives up its share (fixed ones too, as a narrowed form clips them); over, only growing spans take it.
+            double Factor(KeyValuePair<int, bool> sp) => extra < 0 ? (total > 0 ? (double)available / total : 1) : (growing > 0 && sp.Value ? 1 + (double)extra / growing : 1);
+            var sizes = spans.Select(sp => (int)Math.Round(sp.Key * Factor(sp))).ToArray();
+            extraSizes = sizes.Skip(spans.Count - extraSpans.Count).ToArray();
+            var starts = new List<int> { 0 };
+            foreach (var sz in sizes.Take(edges.Count - 1)) starts.Add(starts[starts.Count - 1] + sz);
+            return v =>
+            {
+                int k = edges.BinarySearch(v);
+                if (k >= 0) return starts[k];
+                k = ~k;
+                if (k == 0) return v;
+                if (k >= edges.Count) return starts[starts.Count - 1] + v - edges[edges.Count - 1];
+                return starts[k - 1] + (int)Math.Round((v - edges[k - 1]) * Factor(spans[k - 1]));
+            };
+        }
+
+        /// <summary>Places the items inside: designed places fill the group (see Scale); the other items follow in rows below.</summary>
         internal override void ArrangeContent(Rectangle rect, bool visible)
         {
             var content = ContentRect(rect);
-            int designedWidth = Size.Width > 0 ? ContentRect(new Rectangle(Point.Empty, Size)).Width : 0;
-            double scale = designedWidth > 0 && content.Width > 0 ? (double)content.Width / designedWidth : 1.0;
-            int bottom = 0;
-            foreach (var i in Items) if (i.placed && !i.Size.IsEmpty) bottom = Math.Max(bottom, i.Location.Y + i.Size.Height);
+            var designed = Items.Where(i => i.Designed).ToList();
+            var rows = Rows();
+            var rowSpans = rows.Select(r => new KeyValuePair<int, bool>(r.Max(i => i.AutoHeight), r.Any(i => i.Stretches(true)))).ToList();
+            var fx = Scale(designed, new List<KeyValuePair<int, bool>>(), content.Width, false, out _);
+            var fy = Scale(designed, rowSpans, content.Height, true, out var rowHeights);
+            var places = new Dictionary<BaseLayoutItem, Rectangle>();
+            foreach (var item in designed)
+            {
+                var b = item.Bounds;
+                places[item] = new Rectangle(content.X + fx(b.Left), content.Y + fy(b.Top), fx(b.Right) - fx(b.Left), fy(b.Bottom) - fy(b.Top));
+            }
+            int y = content.Y + fy(designed.Select(i => i.Bounds.Bottom).DefaultIfEmpty(0).Max());
+            for (int r = 0; r < rows.Count; r++)
+            {
+                // Items of fixed width keep it; the others share what is left.
+                var row = rows[r];
+                var fixedWidths = row.Select(i => i.AutoWidth).ToList();
+                int flexible = fixedWidths.Count(w => w == 0);
+                int share = flexible == 0 ? 0 : Math.Max(0, content.Width - fixedWidths.Sum()) / flexible;
+                int x = content.X;
+                for (int k = 0; k < row.Count; k++)
+                {
+                    int w = fixedWidths[k] > 0 ? fixedWidths[k] : Math.Max(share, row[k].MinAutoWidth);
+                    int h = row[k].Stretches(true) ? rowHeights[r] : Math.Min(rowHeights[r], row[k].AutoHeight);
+                    places[row[k]] = new Rectangle(x, y, w, h);
+                    x += w;
+                }
+                y += rowHeights[r];
+            }
             foreach (var item in Items)
             {
-                if (!item.placed || item.Size.IsEmpty)
-                {
-                    int h = item.PreferredHeight;
-                    item.SetPlacement(new Rectangle(0, bottom, designedWidth > 0 ? designedWidth : content.Width, h));
-                    bottom += h;
-                }
-                var b = item.Bounds;
-                var r = new Rectangle(content.X + (int)Math.Round(b.X * scale), content.Y + b.Y, (int)Math.Round(b.Width * scale), b.Height);
+                var r = places[item];
                 if (item.SizeConstraintsType == SizeConstraintsType.Custom)
                 {
                     if (item.MaxSize.Width > 0) r.Width = Math.Min(r.Width, item.MaxSize.Width);
@@ -482,6 +616,7 @@ namespace DevExpress.XtraLayout
         }
 
         internal override int PreferredHeight => Size.Height > 0 ? Size.Height : TabPages.Select(p => p.PreferredHeight).DefaultIfEmpty(24).Max() + 26;
+        internal override bool Stretches(bool vertical) => base.Stretches(vertical) && (TabPages.Count == 0 || TabPages.Any(p => p.Stretches(vertical)));
     }
 
 }

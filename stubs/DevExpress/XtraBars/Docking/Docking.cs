@@ -257,7 +257,12 @@ namespace DevExpress.XtraBars.Docking
         {
             panel.DockManager = this;
             if (!Panels.Contains(panel)) Panels.Add(panel);
-            if (panel.Parent == null) { form.Controls.Add(panel); panel.BringToFront(); }
+            if (panel.Parent != null) return;
+            // Docking takes the form's controls from the back: the panel goes just behind the filling controls (the MDI area,
+            // the form's body), so that it takes its edge before they fill the rest, and in front of bars and ribbons.
+            form.Controls.Add(panel);
+            int fill = form.Controls.Cast<Control>().Where(c => c != panel && c.Dock == DockStyle.Fill).Select(c => form.Controls.GetChildIndex(c)).DefaultIfEmpty(-1).Max();
+            if (fill >= 0) form.Controls.SetChildIndex(panel, fill + 1); else panel.BringToFront();
         }
 
         private void PlacePanels()
