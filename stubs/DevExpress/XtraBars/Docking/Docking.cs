@@ -86,6 +86,22 @@ namespace DevExpress.XtraBars.Docking
         public DockPanel() { }
         public DockPanel(DockManager manager) { DockManager = manager; }
 
+        /// <summary>A control added to the panel goes into its control container (made when it has none), as the real panel holds
+        /// its content there; containers and child panels stay on the panel itself.</summary>
+        protected override ControlCollection CreateControlsInstance() => new PanelControls(this);
+        private class PanelControls : ControlCollection
+        {
+            private readonly DockPanel panel;
+            public PanelControls(DockPanel panel) : base(panel) { this.panel = panel; }
+            public override void Add(Control value)
+            {
+                if (value == null || value is ControlContainer || value is DockPanel) { base.Add(value); return; }
+                var container = panel.ControlContainer;
+                if (container == null) { container = new ControlContainer(); base.Add(container); }
+                container.Controls.Add(value);
+            }
+        }
+
         public DockManager DockManager { get; internal set; }
         public DockPanelOptions Options { get; } = new DockPanelOptions();
         public DockPanelImageOptions ImageOptions { get; } = new DockPanelImageOptions();

@@ -335,9 +335,10 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             if (d == lastSelected) return;
             var prev = lastSelected;
             lastSelected = d;
+            // The chosen document is the active one (IsSelected) by the time its IsSelectedChanged is raised.
+            if (d != null && ActiveDocument != d) ActivateDocument(d.Control);
             prev?.RaiseIsSelectedChanged();
             d?.RaiseIsSelectedChanged();
-            if (d != null && ActiveDocument != d) ActivateDocument(d.Control);
         }
     }
 
