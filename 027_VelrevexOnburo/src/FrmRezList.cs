@@ -142,6 +142,7 @@ namespace Velrevex.Onburo
             panel.Dock = DockStyle.Fill;
             _Grid = new VelrevexGridControl();
             _Grid.BringToFront();
+            _Grid.Dock = DockStyle.Fill;
             panel.Controls.Add(_Grid);
 
             LayoutControl RezlistLayout = new LayoutControl();
