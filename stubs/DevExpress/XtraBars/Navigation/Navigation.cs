@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraBars.Navigation): page containers show the selected page
-// (SelectedPageChanged); nav buttons and accordion elements raise ElementClick when clicked (PerformClick).
+// (SelectedPageChanged; a tab pane draws a tab a page and selects the clicked one); nav buttons and accordion elements raise ElementClick when clicked (PerformClick).
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -143,7 +143,9 @@ namespace DevExpress.XtraBars.Navigation
         public string Caption { get; set; } = "";
         public NavElementImageOptions ImageOptions { get; } = new NavElementImageOptions();
         public NavigationPageProperties Properties { get; } = new NavigationPageProperties();
-        public string PageText { get => Caption; set => Caption = value; }
+        /// <summary>The text of the page's tab; the caption when it is empty (as the designer leaves it).</summary>
+        public string PageText { get; set; } = "";
+        internal string HeaderText => string.IsNullOrEmpty(PageText) ? Caption : PageText;
     }
 
     public class NavigationPage : NavigationPageBase
@@ -205,6 +207,7 @@ namespace DevExpress.XtraBars.Navigation
                 var old = selected;
                 selected = value;
                 foreach (var p in Pages) p.Visible = p == value;
+                Invalidate();
                 SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(old, value));
             }
         }
@@ -239,10 +242,47 @@ namespace DevExpress.XtraBars.Navigation
         public event StateChangingEventHandler StateChanging;
     }
 
+    /// <summary>Pages under a strip of tabs, one a page (its PageText or Caption); a click on a tab selects its page.</summary>
     public class TabPane : NavigationFrameBase
     {
+        private const int HeaderHeight = 24;
+        public TabPane() { Padding = new Padding(0, HeaderHeight, 0, 0); SetStyle(ControlStyles.ResizeRedraw, true); }
         public Size RegularSize { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+
+        private List<Rectangle> HeaderBounds()
+        {
+            var result = new List<Rectangle>();
+            int x = 2;
+            foreach (var p in Pages)
+            {
+                int w = TextRenderer.MeasureText(p.HeaderText, Font).Width + 16;
+                result.Add(new Rectangle(x, 2, w, HeaderHeight - 4));
+                x += w + 2;
+            }
+            return result;
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var bounds = HeaderBounds();
+            for (int i = 0; i < bounds.Count; i++)
+            {
+                bool selected = Pages[i] == SelectedPage;
+                if (selected) e.Graphics.FillRectangle(SystemBrushes.ControlLightLight, bounds[i]);
+                ControlPaint.DrawBorder(e.Graphics, bounds[i], selected ? SystemColors.Highlight : SystemColors.ControlDark, ButtonBorderStyle.Solid);
+                TextRenderer.DrawText(e.Graphics, Pages[i].HeaderText, Font, bounds[i], Pages[i].Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
+        }
+
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            var bounds = HeaderBounds();
+            for (int i = 0; i < bounds.Count; i++)
+                if (bounds[i].Contains(e.Location) && Pages[i].Enabled) { SelectedPage = Pages[i]; return; }
+        }
     }
 
     public class NavigationFrame : NavigationFrameBase { }
