@@ -215,8 +215,33 @@ namespace DevExpress.XtraCharts
         public ScaleType ArgumentScaleType { get; set; }
         public ScaleType ValueScaleType { get; set; }
         public DefaultBoolean LabelsVisibility { get; set; }
-        public SeriesViewBase View { get; set; } = new SideBySideBarSeriesView();
-        public SeriesLabelBase Label { get; set; } = new SeriesLabelBase();
+        private SeriesViewBase view = new SideBySideBarSeriesView();
+        private SeriesLabelBase label;
+        /// <summary>Setting a view gives the series a label of that view's kind (a pie's label for a pie...).</summary>
+        public SeriesViewBase View { get => view; set { view = value; label = null; } }
+        public SeriesLabelBase Label { get => label ?? (label = LabelOf(view)); set => label = value; }
+        private static SeriesLabelBase LabelOf(SeriesViewBase v) =>
+            v is PieSeriesView ? new PieSeriesLabel()
+            : v is StackedBarSeriesView || v is FullStackedBarSeriesView ? new StackedBarSeriesLabel()
+            : v is SideBySideBarSeriesView ? new SideBySideBarSeriesLabel()
+            : v is BarSeriesView ? new BarSeriesLabel()
+            : v is PointSeriesView || v is LineSeriesView || v is AreaSeriesView ? (SeriesLabelBase)new PointSeriesLabel()
+            : new SeriesLabelBase();
+        internal static SeriesViewBase ViewOf(ViewType type)
+        {
+            switch (type)
+            {
+                case ViewType.Pie: return new PieSeriesView();
+                case ViewType.Doughnut: return new DoughnutSeriesView();
+                case ViewType.StackedBar: case ViewType.SideBySideStackedBar: return new StackedBarSeriesView();
+                case ViewType.FullStackedBar: return new FullStackedBarSeriesView();
+                case ViewType.Line: return new LineSeriesView();
+                case ViewType.Spline: return new SplineSeriesView();
+                case ViewType.Point: return new PointSeriesView();
+                case ViewType.Area: case ViewType.StackedArea: return new AreaSeriesView();
+                default: return new SideBySideBarSeriesView();
+            }
+        }
         public bool CheckableInLegend { get; set; }
         public bool CheckedInLegend { get; set; } = true;
         public bool Visible { get; set; } = true;
@@ -237,7 +262,7 @@ namespace DevExpress.XtraCharts
     {
         private readonly SeriesPointCollection points = new SeriesPointCollection();
         public Series() { }
-        public Series(string name, ViewType viewType) { Name = name; }
+        public Series(string name, ViewType viewType) { Name = name; View = ViewOf(viewType); }
         public string Name { get; set; } = "";
         /// <summary>The points: those added, else one per row of DataSource (ArgumentDataMember, ValueDataMembers).</summary>
         public SeriesPointCollection Points
