@@ -10,10 +10,11 @@ namespace Velrevex.Interface
         Pie,
         Line,
         FullStackedBar,
-        BarGrafik = 6,
-        PieGrafik = 7,
-        SplineGrafik = 8,
-        Stacked100BarGrafik = 9,
-        StackedBarGrafik = 10,
+        // The names the chart managers' switches use for the same kinds.
+        BarGrafik = Bar,
+        PieGrafik = Pie,
+        SplineGrafik = Line,
+        Stacked100BarGrafik = FullStackedBar,
+        StackedBarGrafik = StackedBar,
     }
 }
