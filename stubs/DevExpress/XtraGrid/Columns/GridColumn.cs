@@ -244,7 +244,9 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn this[string fieldName] => ColumnByFieldName(fieldName) ?? ColumnByName(fieldName);
         public GridColumn ColumnByFieldName(string fieldName) { foreach (var c in this) if (string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) return c; return null; }
         public GridColumn ColumnByName(string name) { foreach (var c in this) if (c.Name == name) return c; return null; }
-        public GridColumn AddField(string fieldName) { var c = view?.CreateColumn() ?? new GridColumn(); c.FieldName = fieldName; c.Caption = fieldName; Add(c); return c; }
+        /// <summary>Named "col" and the field's name, as the real grid names the columns it makes (what is no letter or digit dropped).</summary>
+        public GridColumn AddField(string fieldName) { var c = view?.CreateColumn() ?? new GridColumn(); c.FieldName = fieldName; c.Caption = fieldName; c.Name = ColumnName(fieldName); Add(c); return c; }
+        internal static string ColumnName(string fieldName) => "col" + new string((fieldName ?? "").Where(ch => char.IsLetterOrDigit(ch) || ch == '_').ToArray());
         public GridColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
         public GridColumn AddVisible(string fieldName, string caption) { var c = AddVisible(fieldName); c.Caption = caption; return c; }
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }

@@ -564,7 +564,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (!pd.IsBrowsable) continue;
                     if (pd.PropertyType != typeof(string) && pd.PropertyType != typeof(byte[]) && typeof(IEnumerable).IsAssignableFrom(pd.PropertyType)) continue;
                     var column = CreateColumn();
-                    column.FieldName = pd.Name; column.Caption = pd.DisplayName; column.Name = "col" + pd.Name; column.VisibleIndex = i++;
+                    column.FieldName = pd.Name; column.Caption = pd.DisplayName; column.Name = GridColumnCollection.ColumnName(pd.Name); column.VisibleIndex = i++;
                     Columns.Add(column);
                 }
             }
