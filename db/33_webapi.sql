@@ -50,21 +50,25 @@ CALL pg_temp.ekle('geceleme', jsonb_build_object(
     'pax', 2, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', 33001, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
 
--- The charge to a folio (CekGir): a cash folio in house since yesterday (no room), whose folio
--- holds yesterday's charge in TL on 28's room department; a charge named by the reservation
--- goes to that department (onbparam 525, OtoAcmaDefault) in the currency of the folio's first
--- charge.
+-- The charge to a folio (CekGir): a guest in house since yesterday (no room given, so the rack and
+-- the room lists stay as 24 and 28 seed them), whose folio holds yesterday's charge in TL on 28's
+-- room department; a charge named by the reservation goes to that department (onbparam 525,
+-- OtoAcmaDefault) in the currency of the folio's first charge.
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'id', 33000, 'parametre', 525, 'kodu', 'OTOACMADEFAULT', 'deger', '3400', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('rez', jsonb_build_object(
-    'id', 33000, 'no', 33000, 'adi', 'Kasa Folyosu', 'satistarih', current_date - 1, 'cintarih', current_date - 1, 'couttarih', current_date + 1,
-    'status', 7, 'tipi', 1, 'turu', 3, 'voucher', 'SEED33000', 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 33000, 'no', 33000, 'adi', 'Masraf Misafiri', 'satistarih', current_date - 1, 'cintarih', current_date - 1, 'couttarih', current_date + 1,
+    'status', 7, 'tipi', 1, 'turu', 1, 'voucher', 'SEED33000', 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('rezdetayek', jsonb_build_object(
     'id', 33000, 'islenmetarih', current_date - 1, 'opsiyontarih', current_date - 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('geceleme', jsonb_build_object(
     'id', 33000, 'rezid', 33000, 'gun', '1900-01-01', 'acentaid', 3000, 'odakonumid', 3000, 'pansiyonid', 3000, 'fiyatkonumid', 3000,
     'pax', 1, 'odasayisi', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', 33000, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('musteri', jsonb_build_object(
+    'id', 33000, 'ad', 'Masraf', 'soyadi', 'Misafiri', 'adsoyad', 'Masraf Misafiri', 'profiltipi', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
+    'id', 33000, 'columnorder', 1, 'gecelemeid', 33000, 'musteriid', 33000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('folio', jsonb_build_object(
     'id', 33000, 'rezid', 33000, 'tipi', 1, 'durumu', 1, 'no', '33000-1', 'foliobakiyetutarram', 250, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('hrk', jsonb_build_object(
@@ -77,16 +81,10 @@ CALL pg_temp.ekle('hesbilgi', jsonb_build_object(
     'id', 33000, 'sirketbilgiid', 3200, 'kodu', 'HES', 'adi', 'HES Hesabı', 'kullaniciadi', 'OTEL', 'parola', '1234', 'pasif', false,
     'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
--- The fault-tracking app (Operasyon/CreateOperasyon): a work type of 27's technical department,
--- on the lowest level (a top-level one is refused).
-CALL pg_temp.ekle('istipitum', jsonb_build_object(
-    'id', 33000, 'kodu', 'KLIMA', 'adi', 'Klima', 'istipi', 3, 'departmanid', 3300, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
-
--- Guest comments (Crm/Mgb): the staff member, department, source and kind a comment names.
+-- Guest comments (Crm/Mgb): the staff member, source and kind a comment names (the CRM
+-- department trees stay empty: their screens add the first record).
 CALL pg_temp.ekle('crmpersonel', jsonb_build_object(
     'id', 33000, 'kodu', 'RSP', 'adi', 'Resepsiyon Şefi', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('crmdepartman', jsonb_build_object(
-    'id', 33000, 'kodu', 'ONB', 'adi', 'Ön Büro', 'crmdepartmankirilimlar', 1, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('crmyorumkaynak', jsonb_build_object(
     'id', 33000, 'adi', 'Anket', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('crmbildirimtur', jsonb_build_object(

@@ -7,11 +7,21 @@ using Xunit;
 
 namespace Velrevex.Tests.WebApi
 {
-    /// <summary>The CRM app's routes: guest comments (Crm/Mgb) and fault tracking (Operasyon, ArizaTakip), over db/27 and db/33's definitions.</summary>
+    /// <summary>
+    /// The CRM app's routes: guest comments (Crm/Mgb) and fault tracking (Operasyon, ArizaTakip),
+    /// over db/27 and db/33's definitions and a CRM department and a work type of the technical
+    /// department put in here (the seed leaves those trees empty for their screens' first record).
+    /// </summary>
     [Collection("WebApi")]
     public class CrmTests : WebApiIstemci
     {
-        public CrmTests(WebApiFixture fixture) : base(fixture) { }
+        public CrmTests(WebApiFixture fixture) : base(fixture)
+        {
+            Sorgu("insert into crmdepartman (id, kodu, adi, crmdepartmankirilimlar, pasif, sirketid, guncellemetarihi, silinmis) " +
+                "values (33000, 'ONB', 'Ön Büro', 1, false, 1, now(), false) on conflict do nothing; " +
+                "insert into istipitum (id, kodu, adi, istipi, departmanid, pasif, sirketid, guncellemetarihi, silinmis) " +
+                "values (33000, 'KLIMA', 'Klima', 3, 3300, false, 1, now(), false) on conflict do nothing");
+        }
 
         /// <summary>A guest's comment is saved and comes back on the guest's comment pages.</summary>
         [Fact]
