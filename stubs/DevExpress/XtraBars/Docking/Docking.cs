@@ -233,7 +233,18 @@ namespace DevExpress.XtraBars.Docking
         public DockManager(IContainer container) { container?.Add(this); }
 
         /// <summary>The form the panels are docked on; setting it puts the root panels on it.</summary>
-        public ContainerControl Form { get => form; set { form = value; PlacePanels(); } }
+        public ContainerControl Form
+        {
+            get => form;
+            set
+            {
+                if (form != null) form.ControlAdded -= OnFormControlAdded;
+                form = value;
+                if (form != null) form.ControlAdded += OnFormControlAdded;
+                PlacePanels();
+            }
+        }
+        private void OnFormControlAdded(object sender, ControlEventArgs e) => OrderPanels();
         public DockPanelCollection Panels { get; } = new DockPanelCollection();
         public DockPanelCollection RootPanels { get; } = new DockPanelCollection();
         public DockPanelCollection HiddenPanels { get; } = new DockPanelCollection();
@@ -273,12 +284,32 @@ namespace DevExpress.XtraBars.Docking
         {
             panel.DockManager = this;
             if (!Panels.Contains(panel)) Panels.Add(panel);
-            if (panel.Parent != null) return;
-            // Docking takes the form's controls from the back: the panel goes just behind the filling controls (the MDI area,
-            // the form's body), so that it takes its edge before they fill the rest, and in front of bars and ribbons.
-            form.Controls.Add(panel);
-            int fill = form.Controls.Cast<Control>().Where(c => c != panel && c.Dock == DockStyle.Fill).Select(c => form.Controls.GetChildIndex(c)).DefaultIfEmpty(-1).Max();
-            if (fill >= 0) form.Controls.SetChildIndex(panel, fill + 1); else panel.BringToFront();
+            if (panel.Parent == null) form.Controls.Add(panel);
+        }
+
+        private static readonly string[] OuterControls = { "DevExpress.XtraBars.Ribbon.RibbonControl", "DevExpress.XtraBars.Ribbon.RibbonStatusBar", "DevExpress.XtraBars.BarDockControl", "DevExpress.XtraBars.StandaloneBarDockControl", "System.Windows.Forms.MenuStrip", "System.Windows.Forms.StatusStrip", "System.Windows.Forms.StatusBar" };
+        private bool ordering;
+        /// <summary>
+        /// The form's docked panels take their edges before its other controls fill the rest, and after the ribbons, bars and
+        /// menus (TopZIndexControls), as the real manager lays them out: docking takes a form's controls from the back, so the
+        /// panels go behind the other controls and in front of those.
+        /// </summary>
+        private void OrderPanels()
+        {
+            if (form == null || ordering || initCount > 0) return;
+            ordering = true;
+            try
+            {
+                var controls = form.Controls.Cast<Control>().ToList();
+                var panels = controls.Where(c => c is DockPanel p && p.DockManager == this && c.Dock != DockStyle.Fill && c.Dock != DockStyle.None).ToList();
+                if (panels.Count == 0) return;
+                var outer = controls.Where(c => OuterControls.Contains(c.GetType().FullName) || TopZIndexControls.Contains(c.GetType().FullName)
+                                                || OuterControls.Contains(c.GetType().BaseType?.FullName)).Except(panels).ToList();
+                var wanted = controls.Except(panels).Except(outer).Concat(panels).Concat(outer).ToList();
+                if (wanted.SequenceEqual(controls)) return;
+                for (int i = 0; i < wanted.Count; i++) form.Controls.SetChildIndex(wanted[i], i);
+            }
+            finally { ordering = false; }
         }
 
         private void PlacePanels()
@@ -286,6 +317,7 @@ namespace DevExpress.XtraBars.Docking
             if (form == null || initCount > 0) return;
             foreach (var p in RootPanels.Concat(HiddenPanels).ToList()) Attach(p);
             foreach (var p in HiddenPanels) p.Visibility = DockVisibility.Hidden;
+            OrderPanels();
         }
 
         internal void RaiseVisibilityChanged(DockPanel p, DockVisibility v, DockVisibility old) { VisibilityChanged?.Invoke(this, new VisibilityChangedEventArgs(p, v, old)); }
