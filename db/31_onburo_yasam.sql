@@ -85,3 +85,9 @@ CALL pg_temp.ekle('kur', jsonb_build_object(
     'id', 31000, 'tarih', current_date, 'dovizid', 3000, 'kurtutar', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('kur', jsonb_build_object(
     'id', 31001, 'tarih', current_date, 'dovizid', 31000, 'kurtutar', 40, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- The tables a program password can guard (tablo): the folio's charge entry, closing and
+-- check-out look theirs up by name (FrmFolio.ProgSifreKontrol), the reservation's too.
+CALL pg_temp.ekle('tablo', jsonb_build_object('id', 31000, 'ad', 'Hrk', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('tablo', jsonb_build_object('id', 31001, 'ad', 'Folio', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('tablo', jsonb_build_object('id', 31002, 'ad', 'Rez', 'silinmis', false, 'guncellemetarihi', now()));

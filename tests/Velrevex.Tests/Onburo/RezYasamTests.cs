@@ -230,5 +230,46 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal(31002, giden.RezId);
             Assert.Equal(TipRezStatus.Cin, giden.Rez.Status);
         }
+
+        /// <summary>
+        /// The stay's "Folio" from the list's row menu opens its folio (FrmFolio): "Hareket İşle"
+        /// opens the charge panel, where a room charge of 250 and then a cash payment of 250 are
+        /// entered and saved; the folio holds both and its balance is nil. Saved with no
+        /// department, the panel gives its own message.
+        /// </summary>
+        [Fact]
+        public void Folio_HarcamaVeOdemeIsler()
+        {
+            int adim = 0;
+            string uyari = null;
+            Assert.True(SatirIslemi(31000, "IFolioGit", out var mesajlar, f =>
+            {
+                if (!(f is FrmFolio) || adim > 0) return adim > 0;
+                var isle = Kontroller(f).OfType<DevExpress.XtraEditors.DropDownButton>().FirstOrDefault(b => b.Text == "Hareket İşle" && (b.Tag as Folio)?.Id == 31000);
+                if (isle == null) return false;
+                adim++;
+                // A click on the button's main part (its right edge opens the minibar menu), with the
+                // folio window on the screen.
+                f.Location = Point.Empty;
+                Application.DoEvents();
+                Cursor.Position = isle.PointToScreen(new Point(5, 5));
+                isle.PerformClick();
+                var panel = Kontroller(f).OfType<Velrevex.Base.Components.UserContol.FolioCekgir>().Single(c => c.Visible && (c.Tag as Folio)?.Id == 31000);
+                panel.btnCekgirKaydet.PerformClick();
+                uyari = ((TanimFormTests.KayitliMesajlar)GenelStaticler.UserMessages).Mesajlar.LastOrDefault();
+                foreach (var depkod in new[] { 3400, 31000 })
+                {
+                    panel.depkodLookUp.EditValue = depkod;
+                    panel.tutarTxt.EditValue = 250.0;
+                    panel.btnCekgirKaydet.PerformClick();
+                }
+                return true;
+            }));
+            Assert.Equal("Departman Seçiniz.", uyari);
+            Assert.Equal(250.0, Convert.ToDouble(Deger("select sum(tutar) from hrk where folioid = 31000 and depkodid = 3400 and not silinmis")));
+            Assert.Equal(250.0, Convert.ToDouble(Deger("select sum(tutar) from hrk where folioid = 31000 and depkodid = 31000 and not silinmis")));
+            // The folio lists (viewfoliolist) show a debit and a credit of 250, balanced.
+            Assert.Equal("250/250/0", Deger("select borc || '/' || alacak || '/' || bakiye from viewfoliolist where folio_id = 31000"));
+        }
     }
 }
