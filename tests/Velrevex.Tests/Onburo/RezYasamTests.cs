@@ -271,5 +271,67 @@ namespace Velrevex.Tests.Onburo
             // The folio lists (viewfoliolist) show a debit and a credit of 250, balanced.
             Assert.Equal("250/250/0", Deger("select borc || '/' || alacak || '/' || bakiye from viewfoliolist where folio_id = 31000"));
         }
+
+        /// <summary>
+        /// FrmBlokaj lists tomorrow's arrivals waiting for a room (its dates set to tomorrow,
+        /// Güncelle); with 31001 chosen, a double click on room 104 among its vacant rooms blocks
+        /// it there; the block rack (FrmBlokajRack) shows the stay in that room.
+        /// </summary>
+        [Fact]
+        public void Blokaj_OdayiBloklarVeRacktaGosterir()
+        {
+            var yarin = CalismaTarihi().AddDays(1);
+            // The named lists, as the front office's main form makes them when it loads.
+            RenvivelSqller.staticpreler = RenvivelSqller.CreateprelerOnburo();
+            var onceki = System.Threading.SynchronizationContext.Current;
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
+            try
+            {
+                using (var blokaj = new FrmBlokaj())
+                {
+                    blokaj.Show();
+                    Application.DoEvents();
+                    Ayarla(blokaj, "dateTarih", yarin);
+                    Ayarla(blokaj, "bittar", yarin);
+                    ((Button)blokaj.Controls.Find("btnGuncelle", true).Single()).PerformClick();
+                    int satir = -1;
+                    Pump(() => (satir = Enumerable.Range(0, blokaj.GridGelist.gvListe.DataRowCount).Where(h => (blokaj.GridGelist.gvListe.GetRow(h) as RezViewPredicate)?.Rez.Id == 31001).DefaultIfEmpty(-1).First()) >= 0);
+                    Assert.True(satir >= 0);
+                    Assert.True(Gorunur(blokaj.GridGelist, new Point(30, Math.Min(blokaj.GridGelist.Height - 5, 30))));
+                    blokaj.GridGelist.gvListe.FocusedRowHandle = satir;
+                    blokaj.GetFocusedRowRezSec(false);
+                    var liste = Kontroller(blokaj).OfType<Velrevex.Base.Components.UserContol.BlokajListesi>().Single();
+                    int oda = -1;
+                    Pump(() => (oda = Enumerable.Range(0, liste.GridOdaList.gvListe.DataRowCount).Where(h => (liste.GridOdaList.gvListe.GetRow(h) as Rez.VacantRooms)?.OdaId == 31002).DefaultIfEmpty(-1).First()) >= 0);
+                    Assert.True(oda >= 0);
+                    liste.GridOdaList.gvListe.FocusedRowHandle = oda;
+                    liste.GridDoubleClick(new MouseEventArgs(MouseButtons.Left, 2, 20, 30, 0), liste.secRez, liste.GridOdaList, liste.PopupRenvivel);
+                    blokaj.Close();
+                }
+                Assert.Equal(31002, Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31001 and gun = '1900-01-01' and not silinmis")));
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Geceleme>(g => g.RezId == 31001 && g.OdaId == 31002).Any(); }));
+
+                using (var rack = new FrmBlokajRack())
+                {
+                    rack.Show();
+                    DevExpress.XtraScheduler.Appointment bar = null;
+                    var depo = (DevExpress.XtraScheduler.SchedulerDataStorage)typeof(FrmBlokajRack).GetField("schedulerDataStorage1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(rack);
+                    Pump(() => (bar = depo.Appointments.Items.FirstOrDefault(a => Velrevex.Base.DevTools.FrmBlokajRackDomain.AppointmentUzanti.GetBlokajRackView(a)?.RezId == 31001)) != null);
+                    Assert.NotNull(bar);
+                    Assert.Equal(31002, Convert.ToInt32(bar.ResourceId));
+                    Assert.Equal(yarin, bar.Start.Date);
+                    rack.Close();
+                }
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(onceki);
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+        }
     }
 }
