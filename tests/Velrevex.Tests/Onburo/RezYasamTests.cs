@@ -333,5 +333,69 @@ namespace Velrevex.Tests.Onburo
                 WindowsFormsSynchronizationContext.AutoInstall = true;
             }
         }
+
+        /// <summary>A user's answers: yes to every question, the messages kept.</summary>
+        class EvetMesajlar : IUserMessages
+        {
+            public readonly List<string> Mesajlar = new List<string>();
+            public bool Webmi => false;
+            public bool SoruSor(string s) => true;
+            public bool SoruSor(string s, string baslik) => true;
+            public void MesajVer(string s) => Mesajlar.Add(s);
+            public DialogResultRenvivel MesajVer(string mesaj, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon) { Mesajlar.Add(mesaj); return button == RenvivelMessageBoxButtons.YesNo ? DialogResultRenvivel.Yes : DialogResultRenvivel.OK; }
+            public DialogResultRenvivel MesajVer(string mesaj, string baslik, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon) => MesajVer(mesaj, button, icon);
+            public DialogResultRenvivel MesajVer(string mesaj, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon, RenvivelMessageBoxDefaultButton defbutton) => MesajVer(mesaj, button, icon);
+            public DialogResultRenvivel MesajVer(string mesaj, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon, RenvivelMessageBoxDefaultButton defbutton, int delay) => MesajVer(mesaj, button, icon);
+            public System.Threading.Tasks.Task<object> RenvivelInvoke(Action Act, IControlRenvivel cont) { Act(); return System.Threading.Tasks.Task.FromResult<object>(null); }
+            public object ListedenDegerDondur(string s) => null;
+            public object DegerDondur(string sql, string donulecekKolon) => null;
+        }
+
+        /// <summary>
+        /// End of day (FrmGunSonu) on a working date with nothing left to arrive or leave: its checks
+        /// pass (Kontrol), the in-house stays are posted (Başla), and closing the day (Günü Kapat)
+        /// moves the working date (onbparam 1) to the next day. The seeded date is put back after.
+        /// </summary>
+        [Fact]
+        public void GunSonu_CalismaTarihiniIlerletir()
+        {
+            var asil = CalismaTarihi();
+            var gun = asil.AddDays(30);
+            var mesajlar = new EvetMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = mesajlar;
+            Func<DateTime, bool> tarihte = t => Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger == t.ToString("yyyy-MM-dd");
+            Veritabani.BaskaBaglantidan("update onbparam set deger = @p0, guncellemetarihi = now() where parametre = 1", gun.ToString("yyyy-MM-dd"));
+            try
+            {
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return tarihte(gun); }));
+                OnburoParams.OnburoTarihi = gun;
+                using (var gunSonu = new FrmGunSonu())
+                {
+                    gunSonu.Show();
+                    Application.DoEvents();
+                    var dugme = new Func<string, Button>(ad => (Button)gunSonu.Controls.Find(ad, true).Single());
+                    Assert.True(dugme("btnKontrol").Enabled);
+                    dugme("btnKontrol").PerformClick();
+                    Pump(() => dugme("btnBasla").Enabled);
+                    Assert.True(dugme("btnBasla").Enabled, string.Join("|", mesajlar.Mesajlar));
+                    dugme("btnBasla").PerformClick();
+                    Pump(() => dugme("btnGunKapat").Enabled);
+                    Assert.True(Gorunur(dugme("btnGunKapat"), new Point(5, 5)));
+                    dugme("btnGunKapat").PerformClick();
+                    Pump(() => mesajlar.Mesajlar.Contains("Gün Sonu İşlemi Tamamlandı."));
+                    gunSonu.Close();
+                }
+                Assert.Contains("Gün Sonu İşlemi Tamamlandı.", mesajlar.Mesajlar);
+                Assert.Equal(gun.AddDays(1).ToString("yyyy-MM-dd"), Deger("select deger from onbparam where parametre = 1"));
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0, guncellemetarihi = now() where parametre = 1", asil.ToString("yyyy-MM-dd"));
+                Veritabani.Bekle(() => { Application.DoEvents(); return tarihte(asil); });
+                OnburoParams.OnburoTarihi = asil;
+            }
+        }
     }
 }
