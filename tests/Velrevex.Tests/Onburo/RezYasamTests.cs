@@ -397,5 +397,30 @@ namespace Velrevex.Tests.Onburo
                 OnburoParams.OnburoTarihi = asil;
             }
         }
+
+        /// <summary>
+        /// The currency exchange (FrmDovizCevrim) converts 100 pounds on the working date's
+        /// rates (db/31: the pound at 40): the grid shows 100 pounds and 4,000 lira.
+        /// </summary>
+        [Fact]
+        public void DovizCevrim_TutariKurlarlaCevirir()
+        {
+            CalismaTarihi();
+            using (var cevrim = new FrmDovizCevrim())
+            {
+                cevrim.Show();
+                Application.DoEvents();
+                Ayarla(cevrim, "lookDoviz", 31000);
+                cevrim.Controls.Find("txtTutar", true).Single().Text = "100";
+                ((Button)cevrim.Controls.Find("btnHesapla", true).Single()).PerformClick();
+                Application.DoEvents();
+                var grid = (VelrevexGridControl)cevrim.Controls.Find("gridCevrim", true).Single();
+                var satirlar = ((IEnumerable)grid.DataSource).Cast<FrmDovizCevrim.Cevrim>().ToDictionary(c => c.Doviz, c => c.CevrimTutar);
+                Assert.Equal(100.0, satirlar["İngiliz Sterlini"]);
+                Assert.Equal(4000.0, satirlar["Türk Lirası"]);
+                Assert.True(Gorunur(grid, new Point(20, Math.Min(grid.Height - 5, 30))));
+                cevrim.Close();
+            }
+        }
     }
 }
