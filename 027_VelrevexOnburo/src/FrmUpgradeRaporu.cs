@@ -60,7 +60,7 @@ namespace Velrevex.Onburo
             // empty.
             if (rapor == null)
             {
-                GenelStaticler.UserMessages.MesajVer("F004 Raporu Bulunamadı");
+                GenelStaticler.UserMessages.MesajVer("K011 Raporu Bulunamadı");
                 return;
             }
 
