@@ -230,5 +230,197 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal(31002, giden.RezId);
             Assert.Equal(TipRezStatus.Cin, giden.Rez.Status);
         }
+
+        /// <summary>
+        /// The stay's "Folio" from the list's row menu opens its folio (FrmFolio): "Hareket İşle"
+        /// opens the charge panel, where a room charge of 250 and then a cash payment of 250 are
+        /// entered and saved; the folio holds both and its balance is nil. Saved with no
+        /// department, the panel gives its own message.
+        /// </summary>
+        [Fact]
+        public void Folio_HarcamaVeOdemeIsler()
+        {
+            int adim = 0;
+            string uyari = null;
+            Assert.True(SatirIslemi(31000, "IFolioGit", out var mesajlar, f =>
+            {
+                if (!(f is FrmFolio) || adim > 0) return adim > 0;
+                var isle = Kontroller(f).OfType<DevExpress.XtraEditors.DropDownButton>().FirstOrDefault(b => b.Text == "Hareket İşle" && (b.Tag as Folio)?.Id == 31000);
+                if (isle == null) return false;
+                adim++;
+                // A click on the button's main part (its right edge opens the minibar menu), with the
+                // folio window on the screen.
+                f.Location = Point.Empty;
+                Application.DoEvents();
+                Cursor.Position = isle.PointToScreen(new Point(5, 5));
+                isle.PerformClick();
+                var panel = Kontroller(f).OfType<Velrevex.Base.Components.UserContol.FolioCekgir>().Single(c => c.Visible && (c.Tag as Folio)?.Id == 31000);
+                panel.btnCekgirKaydet.PerformClick();
+                uyari = ((TanimFormTests.KayitliMesajlar)GenelStaticler.UserMessages).Mesajlar.LastOrDefault();
+                foreach (var depkod in new[] { 3400, 31000 })
+                {
+                    panel.depkodLookUp.EditValue = depkod;
+                    panel.tutarTxt.EditValue = 250.0;
+                    panel.btnCekgirKaydet.PerformClick();
+                }
+                return true;
+            }));
+            Assert.Equal("Departman Seçiniz.", uyari);
+            Assert.Equal(250.0, Convert.ToDouble(Deger("select sum(tutar) from hrk where folioid = 31000 and depkodid = 3400 and not silinmis")));
+            Assert.Equal(250.0, Convert.ToDouble(Deger("select sum(tutar) from hrk where folioid = 31000 and depkodid = 31000 and not silinmis")));
+            // The folio lists (viewfoliolist) show a debit and a credit of 250, balanced.
+            Assert.Equal("250/250/0", Deger("select borc || '/' || alacak || '/' || bakiye from viewfoliolist where folio_id = 31000"));
+        }
+
+        /// <summary>
+        /// FrmBlokaj lists tomorrow's arrivals waiting for a room (its dates set to tomorrow,
+        /// Güncelle); with 31001 chosen, a double click on room 104 among its vacant rooms blocks
+        /// it there; the block rack (FrmBlokajRack) shows the stay in that room.
+        /// </summary>
+        [Fact]
+        public void Blokaj_OdayiBloklarVeRacktaGosterir()
+        {
+            var yarin = CalismaTarihi().AddDays(1);
+            // The named lists, as the front office's main form makes them when it loads.
+            RenvivelSqller.staticpreler = RenvivelSqller.CreateprelerOnburo();
+            var onceki = System.Threading.SynchronizationContext.Current;
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
+            try
+            {
+                using (var blokaj = new FrmBlokaj())
+                {
+                    blokaj.Show();
+                    Application.DoEvents();
+                    Ayarla(blokaj, "dateTarih", yarin);
+                    Ayarla(blokaj, "bittar", yarin);
+                    ((Button)blokaj.Controls.Find("btnGuncelle", true).Single()).PerformClick();
+                    int satir = -1;
+                    Pump(() => (satir = Enumerable.Range(0, blokaj.GridGelist.gvListe.DataRowCount).Where(h => (blokaj.GridGelist.gvListe.GetRow(h) as RezViewPredicate)?.Rez.Id == 31001).DefaultIfEmpty(-1).First()) >= 0);
+                    Assert.True(satir >= 0);
+                    Assert.True(Gorunur(blokaj.GridGelist, new Point(30, Math.Min(blokaj.GridGelist.Height - 5, 30))));
+                    blokaj.GridGelist.gvListe.FocusedRowHandle = satir;
+                    blokaj.GetFocusedRowRezSec(false);
+                    var liste = Kontroller(blokaj).OfType<Velrevex.Base.Components.UserContol.BlokajListesi>().Single();
+                    int oda = -1;
+                    Pump(() => (oda = Enumerable.Range(0, liste.GridOdaList.gvListe.DataRowCount).Where(h => (liste.GridOdaList.gvListe.GetRow(h) as Rez.VacantRooms)?.OdaId == 31002).DefaultIfEmpty(-1).First()) >= 0);
+                    Assert.True(oda >= 0);
+                    liste.GridOdaList.gvListe.FocusedRowHandle = oda;
+                    liste.GridDoubleClick(new MouseEventArgs(MouseButtons.Left, 2, 20, 30, 0), liste.secRez, liste.GridOdaList, liste.PopupRenvivel);
+                    blokaj.Close();
+                }
+                Assert.Equal(31002, Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31001 and gun = '1900-01-01' and not silinmis")));
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Geceleme>(g => g.RezId == 31001 && g.OdaId == 31002).Any(); }));
+
+                using (var rack = new FrmBlokajRack())
+                {
+                    rack.Show();
+                    DevExpress.XtraScheduler.Appointment bar = null;
+                    var depo = (DevExpress.XtraScheduler.SchedulerDataStorage)typeof(FrmBlokajRack).GetField("schedulerDataStorage1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(rack);
+                    Pump(() => (bar = depo.Appointments.Items.FirstOrDefault(a => Velrevex.Base.DevTools.FrmBlokajRackDomain.AppointmentUzanti.GetBlokajRackView(a)?.RezId == 31001)) != null);
+                    Assert.NotNull(bar);
+                    Assert.Equal(31002, Convert.ToInt32(bar.ResourceId));
+                    Assert.Equal(yarin, bar.Start.Date);
+                    rack.Close();
+                }
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(onceki);
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+        }
+
+        /// <summary>A user's answers: yes to every question, the messages kept.</summary>
+        class EvetMesajlar : IUserMessages
+        {
+            public readonly List<string> Mesajlar = new List<string>();
+            public bool Webmi => false;
+            public bool SoruSor(string s) => true;
+            public bool SoruSor(string s, string baslik) => true;
+            public void MesajVer(string s) => Mesajlar.Add(s);
+            public DialogResultRenvivel MesajVer(string mesaj, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon) { Mesajlar.Add(mesaj); return button == RenvivelMessageBoxButtons.YesNo ? DialogResultRenvivel.Yes : DialogResultRenvivel.OK; }
+            public DialogResultRenvivel MesajVer(string mesaj, string baslik, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon) => MesajVer(mesaj, button, icon);
+            public DialogResultRenvivel MesajVer(string mesaj, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon, RenvivelMessageBoxDefaultButton defbutton) => MesajVer(mesaj, button, icon);
+            public DialogResultRenvivel MesajVer(string mesaj, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon, RenvivelMessageBoxDefaultButton defbutton, int delay) => MesajVer(mesaj, button, icon);
+            public System.Threading.Tasks.Task<object> RenvivelInvoke(Action Act, IControlRenvivel cont) { Act(); return System.Threading.Tasks.Task.FromResult<object>(null); }
+            public object ListedenDegerDondur(string s) => null;
+            public object DegerDondur(string sql, string donulecekKolon) => null;
+        }
+
+        /// <summary>
+        /// End of day (FrmGunSonu) on a working date with nothing left to arrive or leave: its checks
+        /// pass (Kontrol), the in-house stays are posted (Başla), and closing the day (Günü Kapat)
+        /// moves the working date (onbparam 1) to the next day. The seeded date is put back after.
+        /// </summary>
+        [Fact]
+        public void GunSonu_CalismaTarihiniIlerletir()
+        {
+            var asil = CalismaTarihi();
+            var gun = asil.AddDays(30);
+            var mesajlar = new EvetMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = mesajlar;
+            Func<DateTime, bool> tarihte = t => Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger == t.ToString("yyyy-MM-dd");
+            Veritabani.BaskaBaglantidan("update onbparam set deger = @p0, guncellemetarihi = now() where parametre = 1", gun.ToString("yyyy-MM-dd"));
+            try
+            {
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return tarihte(gun); }));
+                OnburoParams.OnburoTarihi = gun;
+                using (var gunSonu = new FrmGunSonu())
+                {
+                    gunSonu.Show();
+                    Application.DoEvents();
+                    var dugme = new Func<string, Button>(ad => (Button)gunSonu.Controls.Find(ad, true).Single());
+                    Assert.True(dugme("btnKontrol").Enabled);
+                    dugme("btnKontrol").PerformClick();
+                    Pump(() => dugme("btnBasla").Enabled);
+                    Assert.True(dugme("btnBasla").Enabled, string.Join("|", mesajlar.Mesajlar));
+                    dugme("btnBasla").PerformClick();
+                    Pump(() => dugme("btnGunKapat").Enabled);
+                    Assert.True(Gorunur(dugme("btnGunKapat"), new Point(5, 5)));
+                    dugme("btnGunKapat").PerformClick();
+                    Pump(() => mesajlar.Mesajlar.Contains("Gün Sonu İşlemi Tamamlandı."));
+                    gunSonu.Close();
+                }
+                Assert.Contains("Gün Sonu İşlemi Tamamlandı.", mesajlar.Mesajlar);
+                Assert.Equal(gun.AddDays(1).ToString("yyyy-MM-dd"), Deger("select deger from onbparam where parametre = 1"));
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0, guncellemetarihi = now() where parametre = 1", asil.ToString("yyyy-MM-dd"));
+                Veritabani.Bekle(() => { Application.DoEvents(); return tarihte(asil); });
+                OnburoParams.OnburoTarihi = asil;
+            }
+        }
+
+        /// <summary>
+        /// The currency exchange (FrmDovizCevrim) converts 100 pounds on the working date's
+        /// rates (db/31: the pound at 40): the grid shows 100 pounds and 4,000 lira.
+        /// </summary>
+        [Fact]
+        public void DovizCevrim_TutariKurlarlaCevirir()
+        {
+            CalismaTarihi();
+            using (var cevrim = new FrmDovizCevrim())
+            {
+                cevrim.Show();
+                Application.DoEvents();
+                Ayarla(cevrim, "lookDoviz", 31000);
+                cevrim.Controls.Find("txtTutar", true).Single().Text = "100";
+                ((Button)cevrim.Controls.Find("btnHesapla", true).Single()).PerformClick();
+                Application.DoEvents();
+                var grid = (VelrevexGridControl)cevrim.Controls.Find("gridCevrim", true).Single();
+                var satirlar = ((IEnumerable)grid.DataSource).Cast<FrmDovizCevrim.Cevrim>().ToDictionary(c => c.Doviz, c => c.CevrimTutar);
+                Assert.Equal(100.0, satirlar["İngiliz Sterlini"]);
+                Assert.Equal(4000.0, satirlar["Türk Lirası"]);
+                Assert.True(Gorunur(grid, new Point(20, Math.Min(grid.Height - 5, 30))));
+                cevrim.Close();
+            }
+        }
     }
 }
