@@ -27,6 +27,7 @@ namespace Velrevex.Crm
             this.dtCout = new Velrevex.Base.Components.DateEditRenvivel();
             this.dtCin = new Velrevex.Base.Components.DateEditRenvivel();
             this.btnAra = new Velrevex.Base.Components.VelrevexSimpleButton();
+            this.simpleButton1 = new Velrevex.Base.Components.VelrevexSimpleButton();
             this.velrevexLabel1 = new Velrevex.Base.Components.VelrevexLabel();
             this.txtAra = new Velrevex.Base.Components.VelrevexTextEdit();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
@@ -91,6 +92,7 @@ namespace Velrevex.Crm
             this.panelRenvivel1.Controls.Add(this.dtCout);
             this.panelRenvivel1.Controls.Add(this.dtCin);
             this.panelRenvivel1.Controls.Add(this.btnAra);
+            this.panelRenvivel1.Controls.Add(this.simpleButton1);
             this.panelRenvivel1.Controls.Add(this.velrevexLabel1);
             this.panelRenvivel1.Controls.Add(this.txtAra);
             this.panelRenvivel1.Dock = System.Windows.Forms.DockStyle.Top;
@@ -157,6 +159,15 @@ namespace Velrevex.Crm
             this.btnAra.TabIndex = 1;
             this.btnAra.TabloId = 0;
             this.btnAra.Text = "Ara";
+            // 
+            // simpleButton1
+            // 
+            this.simpleButton1.Location = new System.Drawing.Point(719, 12);
+            this.simpleButton1.Name = "simpleButton1";
+            this.simpleButton1.Size = new System.Drawing.Size(60, 23);
+            this.simpleButton1.TabIndex = 2;
+            this.simpleButton1.Text = "Vazgeç";
+            this.simpleButton1.Click += new System.EventHandler(this.SimpleButton1_Click);
             // 
             // velrevexLabel1
             // 
@@ -318,6 +329,7 @@ namespace Velrevex.Crm
         private Velrevex.DesktopUtil.PanelRenvivel panelRenvivel1;
         private Velrevex.Base.Components.VelrevexTextEdit txtAra;
         private Velrevex.Base.Components.VelrevexSimpleButton btnAra;
+        private Velrevex.Base.Components.VelrevexSimpleButton simpleButton1;
         private Velrevex.Base.Components.VelrevexLabel velrevexLabel1;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;

@@ -99,11 +99,11 @@ namespace Velrevex.Crm
                                 x.Geceleme.Rez.Status == TipRezStatus.Cout)) && x.Geceleme.Oda != null && x.Geceleme.Gun == GenelStaticler.NullDay,
                                 new string[] { "Musteri", "Geceleme.Rez", "Geceleme.Oda" }, null);
 
-                // The name filter runs in memory after the date query, and the search text is
-                // upper-cased with the invariant culture, so it matches only if Adsoyad is stored
-                // in upper case. The match is a case-sensitive substring test.
+                // The name filter runs in memory after the date query: the search text and the
+                // stored name are both upper-cased with the invariant culture, so the substring
+                // test ignores case.
                 var gecelenenAramaSonuc = gecelenenler.
-                    Where(x => x.Musteri.Adsoyad.Contains(arananAdBuyuk));
+                    Where(x => x.Musteri.Adsoyad.ToUpperInvariant().Contains(arananAdBuyuk));
                 List<MusteriAraView> dt = gecelenenAramaSonuc.Select(snc => new MusteriAraView
                 {
                     Ad = snc.Musteri.Ad,

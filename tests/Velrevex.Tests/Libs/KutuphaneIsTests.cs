@@ -65,15 +65,22 @@ namespace Velrevex.Tests.Libs
         {
             var zaman = new Timer { Interval = 100 };
             bool mesgul = false;
+            Exception hata = null;
             zaman.Tick += (o, e) =>
             {
                 if (mesgul) return;
                 mesgul = true;
-                try { kuyruk.Calistir(); foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList()) if (ekranda(f)) f.Close(); }
-                finally { mesgul = false; }
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    // A screen the test cannot handle (or a failed step) is closed, and its failure kept.
+                    try { kuyruk.Calistir(); if (hata != null || ekranda(f)) f.Close(); }
+                    catch (Exception ex) { hata = ex; f.Close(); }
+                }
+                mesgul = false;
             };
             zaman.Start();
             try { is_(); } finally { zaman.Stop(); }
+            if (hata != null) throw new Exception("on a modal screen", hata);
         }
 
         static object Deger(string sql, params object[] degerler)
@@ -243,6 +250,59 @@ namespace Velrevex.Tests.Libs
                     form.Close();
                 }
                 Assert.Equal(1L, Deger("select count(*) from atkpdepklnc where atkpgrupizinid = 3300 and kullaniciid = @p0 and not silinmis", OnburoParams.KullaniciId));
+            });
+        }
+
+        /// <summary>
+        /// CRM → FrmCrmSaglik (db/21 2068, the health records' list), Ekle: the editor's search
+        /// (MusteriAraCinCout) finds the in-house guest of room 101 (db/28 rez 3401, staying since
+        /// yesterday) by a typed part of the name, "Seçim" takes the row; the guest is chosen from the
+        /// room's guests and the record is saved with the guest and the stay.
+        /// </summary>
+        [Fact]
+        public void SaglikKaydi_KonaklayanMisafireKaydedilir()
+        {
+            Ortamda(mesajlar =>
+            {
+                long once = Convert.ToInt64(Deger("select count(*) from crmsaglik where musteriid = 3401"));
+                var calisma = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.OnbParam>(x => x.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+                OnburoParams.OnburoTarihi = calisma;
+                using (var liste = new Velrevex.Base.Forms.BaseListeForm("CrmSaglik"))
+                {
+                    liste.Show();
+                    Kontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
+                    var editor = Application.OpenForms.OfType<Velrevex.Crm.Saglik.FrmCrmSaglik>().Single();
+                    Pump(() => editor.AnaModel != null);
+
+                    Velrevex.Crm.MusteriAraCinCout arama = null;
+                    ModaldaIken(f =>
+                    {
+                        arama = f as Velrevex.Crm.MusteriAraCinCout;
+                        if (arama == null) return false;
+                        ((DevExpress.XtraEditors.BaseEdit)arama.Controls.Find("txtAra", true).Single()).EditValue = "konaklayan";
+                        ((DevExpress.XtraEditors.BaseEdit)arama.Controls.Find("dtCin", true).Single()).EditValue = calisma.AddDays(-1);
+                        ((Button)arama.Controls.Find("btnAra", true).Single()).PerformClick();
+                        var grid = (DevExpress.XtraGrid.GridControl)arama.Controls.Find("gridControl1", true).Single();
+                        var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+                        view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).Single(h => (view.GetRow(h) as Velrevex.Data.Model.Crm.Views.MusteriAraView)?.MusteriId == 3401);
+                        // The "Seçim" link of the row.
+                        typeof(DevExpress.XtraEditors.Repository.RepositoryItem).GetMethod("RaiseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Invoke(view.Columns["Secim"].ColumnEdit, new object[] { EventArgs.Empty });
+                        return false;
+                    }, () => ((Button)editor.Controls.Find("btnAra", true).Single()).PerformClick());
+                    Assert.Equal(DialogResult.OK, arama.DialogResult);
+
+                    var musteri = (LookUpEditRenvivel)editor.Controls.Find("lkpEditMusteri", true).Single();
+                    var konaklayan = ((IEnumerable<Velrevex.Data.Model.Crm.Views.HistoryMusteriView>)musteri.Properties.DataSource).Single(m => m.MusteriId == 3401 && m.RezId == 3401);
+                    // The guest picked in the lookup's list.
+                    musteri.Properties.RaiseCloseUp(new DevExpress.XtraEditors.Controls.CloseUpEventArgs(konaklayan));
+                    musteri.EditValue = konaklayan;
+                    Kaydet(editor);
+                    // The save opens a new, empty record (CrmSaglik.YeniFormAc): it is put away unsaved.
+                    foreach (var yeni in Application.OpenForms.OfType<Velrevex.Crm.Saglik.FrmCrmSaglik>().ToList()) yeni.Dispose();
+                    liste.Close();
+                }
+                Assert.Equal(once + 1, Convert.ToInt64(Deger("select count(*) from crmsaglik where musteriid = 3401 and rezid = 3401 and odaid = 3000")));
             });
         }
     }
