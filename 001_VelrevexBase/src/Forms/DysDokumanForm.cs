@@ -201,10 +201,10 @@ namespace Velrevex.Base.Forms
 
         public void LoadGrid()
         {
-            // Documents are looked up by the record's runtime type name and its Id. Saved
-            // documents belong to a record of one exact type.
+            // Documents are looked up by the record's model name (an EF proxy's too) and its Id.
+            // Saved documents belong to a record of one exact type.
             var data = _DysService.GetDysAnaFromDataModel(
-                _BaseDataObject.GetType().Name,
+                _BaseDataObject.GetModelTipi().Name,
                 _BaseDataObject.Id, false);
 
             velrevexEditableGridviewInheritance1.DataSource = data.DysDokumanlar;
@@ -242,7 +242,7 @@ namespace Velrevex.Base.Forms
                 // The list grid is reloaded from the service, so documents just uploaded appear on
                 // the other tab.
                 velrevexEditableGridviewInheritance1.DataSource = _DysService.GetDysAnaFromDataModel(
-                    _BaseDataObject.GetType().Name,
+                    _BaseDataObject.GetModelTipi().Name,
                     _BaseDataObject.Id, false).DysDokumanlar;
 
                 velrevexEditableGridviewInheritance1.RefreshDataSource();

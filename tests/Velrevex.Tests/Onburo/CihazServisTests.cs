@@ -1,9 +1,15 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Windows.Forms;
 using Npgsql;
+using Velrevex.Base.Components.UserContol;
+using Velrevex.Base.Forms;
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using Velrevex.Onburo;
 using Velrevex.Tests.Data;
@@ -40,6 +46,18 @@ namespace Velrevex.Tests.Onburo
             l.Stop();
             return port;
         }
+
+        /// <summary>A connection file of the project (a program's folder) pointed at the test database.</summary>
+        static string BaglantiDosyasi(string ornek)
+        {
+            string dosya = Path.GetTempFileName();
+            File.WriteAllText(dosya, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(Path.Combine(Kok, ornek)),
+                "\"Port\":\"\\d+\"", "\"Port\":\"" + new NpgsqlConnectionStringBuilder(Veritabani.TestDb).Port + "\""));
+            return dosya;
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Kontroller(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
 
         [Fact]
         public void GunSonu_KurlariGununDosyasindanKuraYazar()
@@ -87,7 +105,7 @@ namespace Velrevex.Tests.Onburo
             string gun = Convert.ToDateTime(Deger("select deger from onbparam where parametre = 1")).ToString("yyyy-MM-dd");
             string tellog = Path.Combine(Path.GetTempPath(), "velrevex-tellog-" + Guid.NewGuid().ToString("N") + ".txt");
             string numara = "0532" + DateTime.Now.Ticks % 10000000;
-            string baglantiDosyasi = Path.GetTempFileName();
+            string baglantiDosyasi = BaglantiDosyasi("008_part/asyaconnection.cfg");
             Veritabani.BaskaBaglantidan("update santral set tellogadres = @p0 where id = 37000", tellog);
             // A stay of the test's own in room 101, in house since the working date, with its open
             // folio: copies of db/28's stay 3401 (its reservation, default night, folio) with new ids.
@@ -108,10 +126,6 @@ namespace Velrevex.Tests.Onburo
                 hat.StandardInput.Close();
                 Assert.True(hat.WaitForExit(30000));
 
-                // The service's connection file (README), pointed at the test database.
-                var cs = new NpgsqlConnectionStringBuilder(Veritabani.TestDb);
-                File.WriteAllText(baglantiDosyasi, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(Path.Combine(Kok, "008_part/asyaconnection.cfg")),
-                    "\"Port\":\"\\d+\"", "\"Port\":\"" + cs.Port + "\""));
                 var bilgi = new ProcessStartInfo("mono", "RenvivelExportService.exe SANTRAL")
                 { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "008_part/bin/Debug/net48"), RedirectStandardOutput = true };
                 bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
@@ -140,6 +154,116 @@ namespace Velrevex.Tests.Onburo
                 Veritabani.BaskaBaglantidan(@"update rez set silinmis = true where id = (select rezid from folio where id = @p0);
                     update geceleme set silinmis = true where rezid = (select rezid from folio where id = @p0); update folio set silinmis = true where id = @p0", folioId);
                 File.Delete(tellog);
+                File.Delete(baglantiDosyasi);
+            }
+        }
+
+        /// <summary>
+        /// A reservation's "Dokümanlar" action (Rez.IDysOperasyonRun, as the row menu and the edit
+        /// form's İşlemler run it) opens the document form; a file picked in its file dialog is
+        /// sent on "Dökümanları Ekle" to the document store, the web API's api/Dys at onbparam 491
+        /// (its own program, README's command), which keeps the file and its row; the form's list
+        /// then shows it where the user looks.
+        /// </summary>
+        [Fact]
+        public void Dokuman_RezervasyonaDosyadanSecilenBelgeyiEkler()
+        {
+            int port = BosPort();
+            string baglantiDosyasi = BaglantiDosyasi("018_VelrevexWebApis/asyaconnection.cfg");
+            string belge = Path.Combine(Path.GetTempPath(), "velrevex-belge-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(belge, "Pasaport " + belge);
+            Directory.CreateDirectory("/renvivel/ytl/dys/compass");
+            string oncekiAdres = Convert.ToString(Deger("select deger from onbparam where parametre = 491"));
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            Process api = null;
+            var zaman = new Timer { Interval = 200 };
+            try
+            {
+                var bilgi = new ProcessStartInfo("dotnet", "Velrevex.WebApis.dll")
+                { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "018_VelrevexWebApis/bin/Debug/net10.0"), RedirectStandardOutput = true };
+                bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
+                bilgi.EnvironmentVariables["ASYAWEBAPIBAGLANTIID"] = "local";
+                bilgi.EnvironmentVariables["ASYAWEBAPIURLPORT"] = port.ToString();
+                api = Process.Start(bilgi);
+                bool hazir = false;
+                api.OutputDataReceived += (o, e) => { if (e.Data?.Contains("Application started") == true) hazir = true; };
+                api.BeginOutputReadLine();
+                for (int i = 0; i < 180 && !hazir; i++) System.Threading.Thread.Sleep(1000);
+                Assert.True(hazir);
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 491", "http://127.0.0.1:" + port);
+                Assert.True(Veritabani.Bekle(() => Convert.ToString(OnbParam.GetParam(OnbParamTip.UrlDys)) == "http://127.0.0.1:" + port));
+
+                GenelStaticler.UserMessages = mesajlar;
+                DysDokumanForm form = null;
+                Control gorunen = null;
+                int adim = 0;
+                zaman.Tick += (o, e) =>
+                {
+                    var acik = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+                    form = form ?? acik.OfType<DysDokumanForm>().FirstOrDefault();
+                    if (form == null) return;
+                    var ekleGrid = (VelrevexEditableGridviewInheritance)form.Controls.Find("velrevexEditableGridviewInheritance2", true).Single();
+                    var listeGrid = (VelrevexEditableGridviewInheritance)form.Controls.Find("velrevexEditableGridviewInheritance1", true).Single();
+                    var dosyaPenceresi = acik.FirstOrDefault(f => f.GetType().Name == "DialogForm");
+                    if (adim == 0)
+                    {
+                        adim = 1;
+                        // After this tick: the file dialog's own loop runs in the click, and a
+                        // timer does not tick again inside its own tick.
+                        var sec = (Button)form.Controls.Find("chooseDocumentsBtn", true).Single();
+                        form.BeginInvoke((MethodInvoker)sec.PerformClick);
+                    }
+                    else if (adim == 1 && dosyaPenceresi != null)
+                    {
+                        // The file dialog: the file's name typed, then Open.
+                        adim = 2;
+                        Kontroller(dosyaPenceresi).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = belge;
+                        Kontroller(dosyaPenceresi).OfType<Button>().Single(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                    }
+                    else if (adim == 2 && dosyaPenceresi == null && ekleGrid.MainView.DataRowCount == 1)
+                    {
+                        adim = 3;
+                        ((Button)form.Controls.Find("simpleButton2", true).Single()).PerformClick();
+                    }
+                    else if (adim == 3 && mesajlar.Mesajlar.Count > 0)
+                    {
+                        // The list tab, as the user opens it: what lies at its first row's point.
+                        adim = 4;
+                        var sekmeler = (DevExpress.XtraLayout.TabbedControlGroup)form.GetType().GetField("tabbedControlGroup1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                        sekmeler.SelectedTabPage = sekmeler.TabPages.Cast<DevExpress.XtraLayout.LayoutControlGroup>().Single(g => g.Text == "Döküman Listesi");
+                        Application.DoEvents();
+                        var tablo = listeGrid.Controls.OfType<DataGridView>().Single();
+                        if (tablo.RowCount > 0)
+                        {
+                            var r = tablo.GetRowDisplayRectangle(0, true);
+                            var nokta = tablo.PointToScreen(new System.Drawing.Point(r.X + 5, r.Y + r.Height / 2));
+                            Control c = form;
+                            for (Control alt; (alt = c.GetChildAtPoint(c.PointToClient(nokta), GetChildAtPointSkip.Invisible)) != null;) c = alt;
+                            gorunen = c;
+                        }
+                        form.Close();
+                    }
+                };
+                zaman.Start();
+                var rez = Velrevex.Interface.Data.ReadWrite<Rez>(3400).Data;
+                IRenvivelParam p = new BasitParams();
+                Assert.True(rez.IDysOperasyonRun(ref p));
+                Assert.Equal(new[] { "Döküman Yükleme İşlemi Başarılı" }, mesajlar.Mesajlar);
+                Assert.Equal(4, adim);
+                Assert.Same(form.Controls.Find("velrevexEditableGridviewInheritance1", true).Single(), gorunen?.Parent);
+                // The row and the kept file.
+                string indeks = Convert.ToString(Deger(@"select d.dokumanindex from dysdokuman d join dysana a on a.id = d.dysanaid
+                    where a.datamodel = 'Rez' and a.datamodelid = 3400 and d.dokumankaynakindex = @p0 and not d.silinmis", belge));
+                Assert.Equal(File.ReadAllText(belge), File.ReadAllText(Path.Combine("/renvivel/ytl/dys/compass", indeks)));
+            }
+            finally
+            {
+                zaman.Stop();
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                if (api != null && !api.HasExited) api.Kill();
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 491", oncekiAdres);
+                File.Delete(belge);
                 File.Delete(baglantiDosyasi);
             }
         }

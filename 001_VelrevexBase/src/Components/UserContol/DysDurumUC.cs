@@ -71,7 +71,7 @@ namespace Velrevex.Base.Components.UserContol
 
 
             // The record is found by the operation's type name together with its Id.
-            var anaModel = _DysService.GetDysAnaFromDataModel(_DysOperasyon.GetType().Name, ((EnBaseModel)_DysOperasyon).Id, false);
+            var anaModel = _DysService.GetDysAnaFromDataModel(((EnBaseModel)_DysOperasyon).GetModelTipi().Name, ((EnBaseModel)_DysOperasyon).Id, false);
 
             // The label accepts HTML, so a count of 3 shows as a bold 3 inside the message.
             this.labelControl1.Text = "'<b>" + (anaModel.DysDokumanlar.Count).ToString() + "</b>' Adet Döküman Kaydı Bulunmuştur.";

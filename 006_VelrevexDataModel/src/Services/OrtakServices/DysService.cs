@@ -272,7 +272,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
             // The type name and Id tell the server which record owns the files. The Id cast
             // requires DataModel to derive from BaseModel.
-            request.AddParameter("DataModel", ((object)DataModel).GetType().Name);
+            request.AddParameter("DataModel", (DataModel as BaseModel).GetModelTipi().Name);
             request.AddParameter("DataModelId", (DataModel as BaseModel).Id);
 
 
