@@ -2,14 +2,9 @@
 -- (README, "Outside services and devices"). Ids 37000-37099.
 -- pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
 
--- End of day's rates (FrmGunSonu.GunSonuKurAl): the currencies whose bank takes its rates online,
--- matched to the daily file by their central-bank code (mbkodu).
-CALL pg_temp.ekle('banka', jsonb_build_object(
-    'id', 37000, 'kodu', 'MB', 'adi', 'Merkez Bankası', 'onlinekur', true, 'oran', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('doviz', jsonb_build_object(
-    'id', 37000, 'kodu', 'USD', 'adi', 'ABD Doları', 'mbkodu', 'USD', 'bankaid', 37000, 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('doviz', jsonb_build_object(
-    'id', 37001, 'kodu', 'EUR', 'adi', 'Euro', 'mbkodu', 'EUR', 'bankaid', 37000, 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- End of day's rates (FrmGunSonu.GunSonuKurAl): db/32's central bank takes its rates online, so its
+-- currencies (EUR, USD, GBP) get theirs from the daily file, matched by their central-bank code.
+UPDATE banka SET onlinekur = true WHERE id = 32000;
 
 -- The PBX (the integration service's SANTRAL mode): a Tellog link whose call records arrive in the
 -- file at tellogadres, one a line, priced by units (islemetipi 3) at satis a unit, charged to the

@@ -82,15 +82,15 @@ namespace Velrevex.Tests.Onburo
                     form.GunSonuKurAl();
                 Assert.Empty(mesajlar.Mesajlar);
                 // The working date's buying rates, stored for the next working date (5 places).
-                Assert.Equal(34.50123, Convert.ToDouble(Deger("select kurtutar from kur where dovizid = 37000 and tarih = @p0 and not silinmis", gun.AddDays(1))));
-                Assert.Equal(36.204, Convert.ToDouble(Deger("select kurtutar from kur where dovizid = 37001 and tarih = @p0 and not silinmis", gun.AddDays(1))));
+                Assert.Equal(34.50123, Convert.ToDouble(Deger("select kurtutar from kur where dovizid = 32001 and tarih = @p0 and not silinmis", gun.AddDays(1))));
+                Assert.Equal(36.204, Convert.ToDouble(Deger("select kurtutar from kur where dovizid = 32000 and tarih = @p0 and not silinmis", gun.AddDays(1))));
             }
             finally
             {
                 Environment.SetEnvironmentVariable("ASYAKURADRES", null);
                 GenelStaticler.UserMessages = oncekiMesajlar;
                 File.Delete(dosya);
-                Deger("delete from kur where dovizid in (37000, 37001)");
+                Deger("delete from kur where dovizid in (32000, 32001, 32002) and tarih = @p0", gun.AddDays(1));
             }
         }
 
