@@ -2,9 +2,8 @@
 -- (README, "Outside services and devices"). Ids 37000-37099.
 -- pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
 
--- End of day's rates (FrmGunSonu.GunSonuKurAl): db/32's central bank takes its rates online, so its
--- currencies (EUR, USD, GBP) get theirs from the daily file, matched by their central-bank code.
-UPDATE banka SET onlinekur = true WHERE id = 32000;
+-- End of day's rates (FrmGunSonu.GunSonuKurAl): the currencies of db/24's central bank, which takes its
+-- rates online, matched to the daily file by their central-bank code (mbkodu).
 
 -- The PBX (the integration service's SANTRAL mode): a Tellog link whose call records arrive in the
 -- file at tellogadres, one a line, priced by units (islemetipi 3) at satis a unit, charged to the
