@@ -410,7 +410,7 @@ namespace Velrevex.Tests.Onburo
             {
                 cevrim.Show();
                 Application.DoEvents();
-                Ayarla(cevrim, "lookDoviz", 31000);
+                Ayarla(cevrim, "lookDoviz", 32002);
                 cevrim.Controls.Find("txtTutar", true).Single().Text = "100";
                 ((Button)cevrim.Controls.Find("btnHesapla", true).Single()).PerformClick();
                 Application.DoEvents();
