@@ -12,6 +12,9 @@ out=$(mktemp -d)
 # the web API reads its connection file: the same one, pointed at this run's port
 sed "s/\"Port\":\"55432\"/\"Port\":\"${VELREVEX_PGPORT:-55432}\"/" 018_VelrevexWebApis/asyaconnection.cfg > "$out/asyaconnection.cfg"
 export ASYACONNECTIONCFG="$out/asyaconnection.cfg"
+# end of day's exchange rates are read from this machine (a test that wants rates starts stubs/KurDosyasi
+# and points this at it), never from the central bank's own address
+export ASYAKURADRES=http://127.0.0.1:9/kurlar/
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 # Mono keeps HKCU (where the tests save the connection the programs they start read) under
 # $HOME/.mono/registry; MONO_REGISTRY_PATH moves only HKLM. The run gets a home of its own, so that
