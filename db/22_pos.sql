@@ -2,7 +2,9 @@
 -- data its screens open over: the POS working date (onbparam 237, POSCALISMATARIHI) and the
 -- day-end's date (463, ONB_POS_ALTERNATIF_OTO_TARIH), both today like the front office's date; a
 -- waiter for the login (user GARSON, password 1234, with its musteri and posgarson); a department
--- with two tables; and the AnaMenu rows of every POS screen (ids 2200-2299). Loaded after 03_seed.sql.
+-- with two tables; and the AnaMenu rows of every POS screen (ids 2200-2299). A definition screen (the
+-- editor a model names) has its model's list instead: Form BaseListeForm, Parametre the model's class;
+-- the list's add button and its rows open the editor on a record. Loaded after 03_seed.sql.
 
 -- pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
 
@@ -37,9 +39,14 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2232, 'adi', 'FrmDepartman
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2233, 'adi', 'FrmPosInhouseList', 'tip', 6, 'modul', 11, 'ustmenuid', 2210, 'sirano', 4, 'form', 'FrmPosInhouseList', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2234, 'adi', 'RaporArama', 'tip', 6, 'modul', 11, 'ustmenuid', 2210, 'sirano', 5, 'form', 'RaporArama', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2211, 'adi', 'POS Tanımları', 'tip', 2, 'modul', 11, 'ustmenuid', 2200, 'sirano', 2, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2235, 'adi', 'FrmPosSatKod', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 1, 'form', 'FrmPosSatKod', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2235, 'adi', 'FrmPosSatKod', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 1, 'form', 'BaseListeForm', 'parametre', 'PosSatKod', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2236, 'adi', 'FrmPosTopluFiyat', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 2, 'form', 'FrmPosTopluFiyat', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2237, 'adi', 'FrmPosDepBaglanti', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 3, 'form', 'FrmPosDepBaglanti', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2238, 'adi', 'FrmPosYaziciBaglantiTanim', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 4, 'form', 'FrmPosYaziciBaglantiTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2239, 'adi', 'FrmPosYaziciDizayn', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 5, 'form', 'FrmPosYaziciDizayn', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2237, 'adi', 'FrmPosDepBaglanti', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 3, 'form', 'BaseListeForm', 'parametre', 'PosDepBaglanti', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2238, 'adi', 'FrmPosYaziciBaglantiTanim', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 4, 'form', 'BaseListeForm', 'parametre', 'PosYaziciBaglanti', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2239, 'adi', 'FrmPosYaziciDizayn', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 5, 'form', 'BaseListeForm', 'parametre', 'PosYaziciDizayn', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2240, 'adi', 'FrmPosPrintSignals', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 6, 'form', 'FrmPosPrintSignals', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2241, 'adi', 'PosDepTanim', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 7, 'form', 'BaseListeForm', 'parametre', 'PosDep', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2242, 'adi', 'PosMasaTanim', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 8, 'form', 'BaseListeForm', 'parametre', 'PosMasa', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2243, 'adi', 'PosAltKategorilerTanim', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 9, 'form', 'BaseListeForm', 'parametre', 'PosAltKategoriler', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2244, 'adi', 'PosGarsonTanim', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 10, 'form', 'BaseListeForm', 'parametre', 'PosGarson', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2245, 'adi', 'PosOdemeTipiTanim', 'tip', 6, 'modul', 11, 'ustmenuid', 2211, 'sirano', 11, 'form', 'BaseListeForm', 'parametre', 'PosOdemeTipi', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));

@@ -6,7 +6,7 @@ namespace Velrevex.Data.Model.Pos
     /// <summary>
     /// Sub-category definition grouping sales codes under a category type.
     /// </summary>
-    public class PosAltKategoriler : BaseModelTanim, IslemYetkiKontrol
+    public class PosAltKategoriler : BaseModelTanim, IslemYetkiKontrol, IEkle
     {
         public PosKategoriTip PosKategoriTip { get; set; }
 

@@ -11,7 +11,7 @@ namespace Velrevex.Data.Model.Pos
     /// An outlet department: status, type, service-charge settings, linked room, reference,
     /// currency and main department.
     /// </summary>
-    public class PosDep : BaseModelTanim, IslemYetkiKontrol
+    public class PosDep : BaseModelTanim, IslemYetkiKontrol, IEkle
     {
         public PosDep()
         {

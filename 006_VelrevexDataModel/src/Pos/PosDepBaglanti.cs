@@ -11,7 +11,7 @@ namespace Velrevex.Data.Model.Pos
     /// Maps a department plus category type, sub-category or sales code to account codes, tax type
     /// and a discount account code.
     /// </summary>
-    public class PosDepBaglanti : BaseModelTanim, IEdit, IYetkiliIslem, IListeIslem, IRenvivelIslem, ICokluSecenek, IslemYetkiKontrol
+    public class PosDepBaglanti : BaseModelTanim, IEdit, IYetkiliIslem, IListeIslem, IRenvivelIslem, ICokluSecenek, IslemYetkiKontrol, IEkle
     {
         private int _PosDepId;
         public int PosDepId

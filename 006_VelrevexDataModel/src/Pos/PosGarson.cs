@@ -6,7 +6,7 @@ namespace Velrevex.Data.Model.Pos
     /// <summary>
     /// Waiter definition tied to a user account; validated on its name and code fields.
     /// </summary>
-    public class PosGarson:BaseModelTanim,IslemYetkiKontrol
+    public class PosGarson:BaseModelTanim,IslemYetkiKontrol, IEkle
     {
         int _KullaniciId;
 

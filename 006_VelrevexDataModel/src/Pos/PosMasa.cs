@@ -7,7 +7,7 @@ namespace Velrevex.Data.Model.Pos
     /// <summary>
     /// Table definition, optionally placed in a department, holding its order headers.
     /// </summary>
-    public class PosMasa:BaseModelTanim,IslemYetkiKontrol
+    public class PosMasa:BaseModelTanim,IslemYetkiKontrol, IEkle
     {
         public PosMasa()
         {

@@ -8,7 +8,7 @@ namespace Velrevex.Data.Model.Pos
     /// Payment type definition with an enum kind, an optional department code and an optional
     /// currency.
     /// </summary>
-    public class PosOdemeTipi:BaseModelTanim,IslemYetkiKontrol
+    public class PosOdemeTipi:BaseModelTanim,IslemYetkiKontrol, IEkle
     {
       
         public PosOdemeTipi()

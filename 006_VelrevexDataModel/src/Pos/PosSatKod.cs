@@ -7,7 +7,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Pos
 {
-    public class PosSatKod : BaseModelTanim
+    public class PosSatKod : BaseModelTanim, IEkle
     {
         public int? PosAltKategorilerId { get; set; }
         public virtual PosAltKategoriler PosAltKategoriler { get; set; }

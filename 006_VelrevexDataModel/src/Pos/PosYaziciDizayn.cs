@@ -5,7 +5,7 @@ namespace Velrevex.Data.Model.Pos
     /// <summary>
     /// Print design whose layout is held as XML text, with an optional design type.
     /// </summary>
-    public class PosYaziciDizayn : BaseModelTanim, IslemYetkiKontrol
+    public class PosYaziciDizayn : BaseModelTanim, IslemYetkiKontrol, IEkle
     {
         private string _DizaynXml;
         private PosDizaynTipi? _PosDizaynTipi;

@@ -281,9 +281,8 @@ namespace Velrevex.Data.Model.Services.POSServices
 
         public ServiceOperationResult<PosSatKod> PosSatKodFiyatCreateValidation(PosSatKodFiyat posSatKodFiyat, PosSatKod posSatKod)
         {
-            // The error is returned when the permission check returns true, so that result is
-            // treated as the lack of edit rights.
-            if (BaseModel.IslemYetkiKontrol(BaseModel.TablId(typeof(PosSatKodFiyat)), BaseModel.InterfaceId(typeof(IEdit))))
+            // Without the edit permission on prices a price is refused.
+            if (!BaseModel.IslemYetkiKontrol(BaseModel.TablId(typeof(PosSatKodFiyat)), BaseModel.InterfaceId(typeof(IEdit))))
             {
                 return new ServiceOperationResult<PosSatKod>(false, false, posSatKodFiyat, new List<string>() { "Fiyat Değiştirme ve Düzenleme Yetkiniz Bulunmamaktadır" }, null);
             }

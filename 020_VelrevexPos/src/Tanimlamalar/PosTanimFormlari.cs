@@ -1,0 +1,78 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Velrevex.Base.Components;
+using Velrevex.Base.Forms;
+using Velrevex.Data.Model.Pos;
+using Velrevex.Interface;
+
+namespace Velrevex.Pos.Tanimlamalar
+{
+    /// <summary>
+    /// A POS definition editor the models name (DefEditor) and no folder holds: the record's
+    /// fields (Alanlar) one under the other, each in the editor its type takes (a text, an enum's
+    /// choices, a lookup of the model an "...Id" names, a check box), bound to the record, which
+    /// is read as the other definition forms read theirs (AsenkronOku) and saved by the form's
+    /// save.
+    /// </summary>
+    public abstract class PosTanimForm : BaseTanimFormOzel, IEditForm
+    {
+        private readonly BindingSource kaynak = new BindingSource();
+
+        protected PosTanimForm(LinkIViewModel entity, Type modelTipi, params string[] alanlar)
+        {
+            this.entity = entity;
+            AsenkronOku();
+            kaynak.DataSource = modelTipi;
+            Text = (Activator.CreateInstance(modelTipi) as EnBaseModel)?.modellisteadi() ?? modelTipi.Name;
+            foreach (var alan in new[] { "Kodu", "Adi" }.Concat(alanlar))
+            {
+                var tip = modelTipi.GetProperty(alan).PropertyType;
+                var duz = Nullable.GetUnderlyingType(tip) ?? tip;
+                Control editor = duz == typeof(bool) ? new CheckEditRenvivel()
+                    : duz.IsEnum ? new ComboBoxEditRenvivel()
+                    : alan.EndsWith("Id") ? new LookUpEditRenvivel()
+                    : (Control)new TextEditRenvivel();
+                editor.Name = alan + "Edit";
+                editor.DataBindings.Add(new Binding(duz == typeof(bool) ? "Checked" : "EditValue", kaynak, alan, true));
+                velrevexDataLayoutControl1.Controls.Add(editor);
+                layoutControlGroup1.AddItem(alan.EndsWith("Id") ? alan.Substring(0, alan.Length - 2) : alan, editor);
+            }
+        }
+
+        public override void DataSourceAt()
+        {
+            kaynak.DataSource = ViewModel;
+        }
+    }
+
+    /// <summary>An outlet (POS department).</summary>
+    public class FrmPosDep : PosTanimForm
+    {
+        public FrmPosDep(LinkIViewModel entity) : base(entity, typeof(PosDep), "Durum", "DovizId", "Pasif") { }
+    }
+
+    /// <summary>A table and the outlet it stands in.</summary>
+    public class FrmPosMasa : PosTanimForm
+    {
+        public FrmPosMasa(LinkIViewModel entity) : base(entity, typeof(PosMasa), "PosDepId", "Pasif") { }
+    }
+
+    /// <summary>A product group and whether it is food, drink or other.</summary>
+    public class FrmPosAltKategoriler : PosTanimForm
+    {
+        public FrmPosAltKategoriler(LinkIViewModel entity) : base(entity, typeof(PosAltKategoriler), "PosKategoriTip", "Pasif") { }
+    }
+
+    /// <summary>A waiter and the user who logs in as them.</summary>
+    public class FrmPosGarson : PosTanimForm
+    {
+        public FrmPosGarson(LinkIViewModel entity) : base(entity, typeof(PosGarson), "KullaniciId", "Pasif") { }
+    }
+
+    /// <summary>A payment type, its kind and the front-office department its payments go to.</summary>
+    public class FrmPosOdemeTipi : PosTanimForm
+    {
+        public FrmPosOdemeTipi(LinkIViewModel entity) : base(entity, typeof(PosOdemeTipi), "PosOdemeTipiEnum", "DepkodId", "Pasif") { }
+    }
+}
