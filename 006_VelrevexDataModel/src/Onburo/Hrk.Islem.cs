@@ -101,10 +101,10 @@ namespace Velrevex.Data.Model.Onburo
             return new ReturnService(ReturnServiceKodu.Ok, "", hrkler.Count == 1 ? (object)hrkler[0] : hrkler);
         }
 
-        /// <summary>A movement may be saved only on a live, open folio.</summary>
+        /// <summary>A movement may be saved only on a live, open folio (one opened a moment ago, not yet in RAM, is read from the database).</summary>
         public bool HrkKaydetKontroller(ref IRenvivelParam parametreler)
         {
-            var folio = Folio ?? (FolioId == null ? null : Data.ReadRam<Folio>(FolioId.Value));
+            var folio = Folio ?? (FolioId == null ? null : Data.ReadRam<Folio>(FolioId.Value) ?? Data.ReadSrv<Folio>(x => x.Id == FolioId).FirstOrDefault());
             return folio != null && !folio.Silinmis && folio.Durumu != FolioDurumu.Kapali;
         }
 
