@@ -143,11 +143,22 @@ namespace DevExpress.Data
             set { if (manager != null && value >= 0 && value < manager.Count && manager.Position != value) manager.Position = value; }
         }
 
-        /// <summary>Adds a row at the end of the source; returns its source index or -1.</summary>
+        /// <summary>
+        /// Adds a row at the end of the source; returns its source index or -1. A plain list (a
+        /// List&lt;T&gt;, which has no AddNew) gets a new T.
+        /// </summary>
         public int AddNewRow()
         {
             if (manager == null) return -1;
-            try { manager.AddNew(); } catch (Exception ex) when (ex is NotSupportedException || ex is InvalidOperationException || ex is MissingMethodException) { return -1; }
+            try { manager.AddNew(); }
+            catch (Exception ex) when (ex is NotSupportedException || ex is InvalidOperationException || ex is MissingMethodException)
+            {
+                var itemType = manager.List.GetType().GetInterfaces().Where(t => t.IsGenericType && t.GetGenericTypeDefinition() == typeof(IList<>))
+                    .Select(t => t.GetGenericArguments()[0]).FirstOrDefault();
+                if (manager.List is IBindingList || manager.List.IsFixedSize || manager.List.IsReadOnly || itemType == null || itemType.IsAbstract || itemType.GetConstructor(Type.EmptyTypes) == null) return -1;
+                manager.List.Add(Activator.CreateInstance(itemType));
+                manager.Refresh();
+            }
             RebuildVisibleIndexes();
             return manager.Count - 1;
         }

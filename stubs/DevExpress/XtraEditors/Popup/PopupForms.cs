@@ -149,9 +149,56 @@ namespace DevExpress.XtraEditors.Popup
         protected override object GetRowValue(object row) => OwnerEdit.Properties.GetRowValue(row);
     }
 
+    /// <summary>
+    /// A grid lookup's rows; with the view's CheckBoxRowSelect and a CheckBoxSelectorField, each
+    /// row has a check box that sets that (bool) field of the row, and the editor's text is shown
+    /// again when the drop-down closes.
+    /// </summary>
     public class PopupGridLookUpEditForm : PopupLookUpEditForm
     {
-        public PopupGridLookUpEditForm(GridLookUpEditBase ownerEdit) : base(ownerEdit) { }
+        private readonly CheckedListBox checks = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false };
+        private IList checkRows = new object[0];
+
+        public PopupGridLookUpEditForm(GridLookUpEditBase ownerEdit) : base(ownerEdit)
+        {
+            checks.ItemCheck += (s, e) =>
+            {
+                if (e.Index < checkRows.Count) checkRows[e.Index]?.GetType().GetProperty(SelectorField)?.SetValue(checkRows[e.Index], e.NewValue == CheckState.Checked);
+            };
+            Controls.Add(checks);
+        }
+
+        private string SelectorField
+        {
+            get
+            {
+                var o = ((GridLookUpEditBase)OwnerEdit).Properties.View.OptionsSelection;
+                return o.MultiSelect && o.MultiSelectMode == DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect ? o.CheckBoxSelectorField : "";
+            }
+        }
+
+        public override void ShowPopupForm()
+        {
+            checking = !string.IsNullOrEmpty(SelectorField);
+            if (checking)
+            {
+                checkRows = GetRows();
+                checks.Items.Clear();
+                foreach (var row in checkRows) checks.Items.Add(GetRowText(row), true.Equals(row?.GetType().GetProperty(SelectorField)?.GetValue(row)));
+                checks.BringToFront();
+            }
+            else List.BringToFront();
+            base.ShowPopupForm();
+            if (checking) checks.Focus();
+        }
+
+        private bool checking;
+
+        public override void HidePopupForm()
+        {
+            base.HidePopupForm();
+            if (checking) OwnerEdit.UpdateDisplayText();
+        }
     }
 
     public class PopupSearchLookUpEditForm : PopupGridLookUpEditForm
