@@ -15,7 +15,20 @@ CALL pg_temp.ekle('doviz', jsonb_build_object(
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'id', 32000, 'parametre', 479, 'kodu', 'PosVarsayilanDovizKodu', 'deger', '3000', 'silinmis', false, 'guncellemetarihi', now()));
 
--- Two product groups (food, drink) with a product each, priced in the restaurant, and a reason to cancel a line with.
+-- Three more tables of the restaurant, one for each sale the tests make.
+CALL pg_temp.ekle('posmasa', jsonb_build_object(
+    'id', 32000, 'kodu', 'M3', 'adi', 'Masa 3', 'posdepid', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('posmasa', jsonb_build_object(
+    'id', 32001, 'kodu', 'M4', 'adi', 'Masa 4', 'posdepid', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('posmasa', jsonb_build_object(
+    'id', 32002, 'kodu', 'M5', 'adi', 'Masa 5', 'posdepid', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- The VAT type prices are given with (a price needs one), two product groups (food, drink) with
+-- a product each, priced in the restaurant, and a reason to cancel a line with.
+CALL pg_temp.ekle('kdv', jsonb_build_object(
+    'id', 32000, 'kodu', 'KDV10', 'adi', 'KDV %10', 'oran', 10, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('poskdvtipi', jsonb_build_object(
+    'id', 32000, 'kodu', 'K10', 'adi', 'KDV %10', 'kdvid', 32000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('posaltkategoriler', jsonb_build_object(
     'id', 32000, 'kodu', 'YIY', 'adi', 'Yiyecekler', 'poskategoritip', 1, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('posaltkategoriler', jsonb_build_object(
@@ -23,24 +36,24 @@ CALL pg_temp.ekle('posaltkategoriler', jsonb_build_object(
 CALL pg_temp.ekle('possatkod', jsonb_build_object(
     'id', 32000, 'kodu', 'KOFTE', 'adi', 'Köfte', 'posaltkategorilerid', 32000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('possatkodfiyat', jsonb_build_object(
-    'id', 32000, 'possatkodid', 32000, 'posdepid', 1, 'birincifiyat', 250, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 32000, 'possatkodid', 32000, 'posdepid', 1, 'birincifiyat', 250, 'poskdvtipiid', 32000, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('possatkod', jsonb_build_object(
     'id', 32001, 'kodu', 'AYRAN', 'adi', 'Ayran', 'posaltkategorilerid', 32001, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('possatkodfiyat', jsonb_build_object(
-    'id', 32001, 'possatkodid', 32001, 'posdepid', 1, 'birincifiyat', 40, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 32001, 'possatkodid', 32001, 'posdepid', 1, 'birincifiyat', 40, 'poskdvtipiid', 32000, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('posiptalsebep', jsonb_build_object(
     'id', 32000, 'kodu', 'VAZ', 'adi', 'Misafir Vazgeçti', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
 -- The front-office departments a closed bill posts to: the restaurant's sales (by product type)
--- and the cash it took; the payment types cash and room charge.
+-- at that VAT type and the cash it took; the payment types cash and room charge.
 CALL pg_temp.ekle('depkod', jsonb_build_object(
     'id', 32000, 'kodu', 'RES', 'adi', 'Restoran Geliri', 'ba', 1, 'dovizid', 3000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('depkod', jsonb_build_object(
     'id', 32001, 'kodu', 'NAKIT', 'adi', 'Nakit Tahsilat', 'ba', 2, 'dovizid', 3000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('posdepbaglanti', jsonb_build_object(
-    'id', 32000, 'kodu', 'RES-Y', 'adi', 'Restoran Yiyecek', 'posdepid', 1, 'poskategoritip', 1, 'depkodid', 32000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 32000, 'kodu', 'RES-Y', 'adi', 'Restoran Yiyecek', 'posdepid', 1, 'poskategoritip', 1, 'poskdvtipiid', 32000, 'depkodid', 32000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('posdepbaglanti', jsonb_build_object(
-    'id', 32001, 'kodu', 'RES-I', 'adi', 'Restoran İçecek', 'posdepid', 1, 'poskategoritip', 2, 'depkodid', 32000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 32001, 'kodu', 'RES-I', 'adi', 'Restoran İçecek', 'posdepid', 1, 'poskategoritip', 2, 'poskdvtipiid', 32000, 'depkodid', 32000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('posodemetipi', jsonb_build_object(
     'id', 32000, 'kodu', 'NKT', 'adi', 'Nakit', 'posodemetipienum', 1, 'depkodid', 32001, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('posodemetipi', jsonb_build_object(

@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -20,19 +22,28 @@ namespace Velrevex.Tests.Pos
     public class PosBaslangicTests
     {
         /// <summary>
-        /// Plays the user on the POS's UI thread (a timer there): logs the seeded waiter in, waits
-        /// for the main window to be shown, clicks the menu button of the AnaMenu row "menu", keeps
-        /// the MDI children that opened and the waiter id, then closes the program.
+        /// Plays the user on the POS's UI thread, a step every 300 ms (a thread of the test hands
+        /// each step to an open window's thread, so steps go on inside the modal windows the
+        /// program opens): logs the seeded waiter in, waits for the main window to load, then
+        /// either clicks the menu button of the AnaMenu row "menu" and keeps the MDI children that
+        /// opened and the waiter id, or plays the steps of the scenario "senaryo" (an iterator of
+        /// PosSatisTests, the messages the program gives recorded); then closes the program.
         /// </summary>
         static void Kullanici()
         {
             var alan = AppDomain.CurrentDomain;
-            var zaman = new System.Windows.Forms.Timer { Interval = 300 };
+            var mesajlar = new Velrevex.Tests.Desktop.TanimFormTests.KayitliMesajlar();
             int adim = 0;
-            zaman.Tick += (s, e) =>
+            IEnumerator senaryo = null;
+            bool bitti = false;
+            BaseAnaForm ana = null;
+            // An exception a window's handler lets through fails the run too.
+            Application.ThreadException += (s, e) => alan.SetData("hata", e.Exception.ToString());
+            MethodInvoker tik = () =>
             {
                 try
                 {
+                    alan.SetData("durum", "step " + adim + ", open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "" : "(hidden)"))));
                     var giris = Application.OpenForms.OfType<BaseGarsonGirisForm>().FirstOrDefault();
                     if (adim == 0 && giris != null)
                     {
@@ -43,37 +54,63 @@ namespace Velrevex.Tests.Pos
                         panel.simpleButton1.PerformClick();
                         return;
                     }
-                    var ana = Application.OpenForms.OfType<BaseAnaForm>().FirstOrDefault(f => f.Visible);
-                    if (adim == 1 && ana != null)
+                    ana = ana ?? Application.OpenForms.OfType<BaseAnaForm>().FirstOrDefault(f => f.Visible);
+                    if (adim == 1 && ana != null) adim = 2;
+                    // The main window has loaded once its Load has read the POS working date.
+                    if (adim < 2 || OnburoParams.PosTarihi == default(DateTime)) return;
+                    if (alan.GetData("senaryo") is string ad)
                     {
-                        adim = 2;
-                        ana.Shown += (a, b) => adim = 3;
+                        if (senaryo == null)
+                        {
+                            GenelStaticler.UserMessages = mesajlar;
+                            senaryo = (IEnumerator)typeof(PosSatisTests).GetMethod(ad, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { ana });
+                        }
+                        if (senaryo.MoveNext()) return;
+                        alan.SetData("mesajlar", mesajlar.Mesajlar.ToArray());
                     }
-                    if (adim != 3 || OnburoParams.PosTarihi == default(DateTime)) return;
-                    zaman.Stop();
-                    ((BarItem)ana.AcilanMenuItems[(int)alan.GetData("menu")]).PerformClick();
-                    alan.SetData("acilanlar", ana.MdiChildren.Select(f => f.GetType().Name).ToArray());
-                    alan.SetData("garson", OnburoParams.GarsonId);
-                    GenelStaticler.FastTerminate = true;
-                    ana.Close();
+                    else
+                    {
+                        ((BarItem)ana.AcilanMenuItems[(int)alan.GetData("menu")]).PerformClick();
+                        alan.SetData("acilanlar", ana.MdiChildren.Select(f => f.GetType().Name).ToArray());
+                        alan.SetData("garson", OnburoParams.GarsonId);
+                    }
                 }
                 catch (Exception ex)
                 {
-                    zaman.Stop();
-                    alan.SetData("hata", ex.ToString());
-                    Application.ExitThread();
+                    alan.SetData("hata", (ex is TargetInvocationException ? ex.InnerException : ex).ToString() + Environment.NewLine + "Messages: " + string.Join(" | ", mesajlar.Mesajlar));
                 }
+                bitti = true;
+                // The windows left open (modal ones last) close first, then the program.
+                GenelStaticler.FastTerminate = true;
+                foreach (var f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
+                Application.ExitThread();
             };
-            zaman.Start();
+            new Thread(() =>
+            {
+                while (!bitti)
+                {
+                    Thread.Sleep(300);
+                    try
+                    {
+                        var pencere = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.IsHandleCreated && !f.IsDisposed);
+                        pencere?.Invoke(tik);
+                    }
+                    catch (Exception) { }   // a window closing meanwhile: the next round takes another
+                }
+            }) { IsBackground = true }.Start();
         }
 
-        [Fact]
-        public void Pos_GarsonGirerAnaPenceredenSatisEkraniAcilir()
+        /// <summary>
+        /// Starts the POS with the user above, the domain's data set from the name/value pairs
+        /// ("menu" or "senaryo", and what a scenario reads), and waits until it has closed; the
+        /// caller reads the domain's data and unloads it.
+        /// </summary>
+        internal static AppDomain Calistir(params object[] veriler)
         {
             // BaseAnaForm.CheckCommandLineParameters: the saved connection named by ASYADATABASE.
             Environment.SetEnvironmentVariable("ASYADATABASE", Veritabani.BaglantiId);
             var alan = AppDomain.CreateDomain("Velrevex.Pos", null, AppDomain.CurrentDomain.SetupInformation);
-            alan.SetData("menu", 2230);   // db/22_pos.sql: FrmPosSatis
+            for (int i = 0; i + 1 < veriler.Length; i += 2) alan.SetData((string)veriler[i], veriler[i + 1]);
             var t = new Thread(() =>
             {
                 alan.DoCallBack(Kullanici);
@@ -82,8 +119,15 @@ namespace Velrevex.Tests.Pos
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
 
-            Assert.True(t.Join(TimeSpan.FromMinutes(4)), "the POS did not close");
-            Assert.Null(alan.GetData("hata"));
+            Assert.True(t.Join(TimeSpan.FromMinutes(5)), "the POS did not close: " + alan.GetData("hata") + alan.GetData("durum"));
+            Assert.True(alan.GetData("hata") == null, (string)alan.GetData("hata"));
+            return alan;
+        }
+
+        [Fact]
+        public void Pos_GarsonGirerAnaPenceredenSatisEkraniAcilir()
+        {
+            var alan = Calistir("menu", 2230);   // db/22_pos.sql: FrmPosSatis
             Assert.Contains("FrmPosSatis", (string[])alan.GetData("acilanlar"));   // beside the dashboard (BaseWidgetForm)
             Assert.Equal(1, alan.GetData("garson"));   // posgarson 1 of the user GARSON
             AppDomain.Unload(alan);   // the POS has closed: its database listener goes with its domain (see OnburoBaslangicTests)

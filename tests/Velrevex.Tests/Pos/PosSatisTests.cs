@@ -1,0 +1,324 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using Npgsql;
+using Velrevex.Base.Components;
+using Velrevex.Base.Components.UserContol;
+using Velrevex.Base.Forms;
+using Velrevex.Data.Model.Pos;
+using Velrevex.Interface;
+using Velrevex.Pos;
+using Velrevex.Pos.OperationForms;
+using Velrevex.Pos.Tanimlamalar;
+using Velrevex.Tests.Data;
+using Xunit;
+
+namespace Velrevex.Tests.Pos
+{
+    /// <summary>
+    /// The POS's jobs played as a waiter plays them, through the screens the program opens from
+    /// its menus (PosBaslangicTests.Calistir runs each scenario below in the started program, one
+    /// step a tick); what they leave is read from the database afterwards. The tables, products,
+    /// payment types and cash folio are db/32_pos_satis.sql's, room 101's in-house guest db/28's.
+    /// </summary>
+    [Collection("Veritabani")]
+    public class PosSatisTests
+    {
+        /// <summary>
+        /// POS setup: the products' list (menu row 2235) adds one (its add button opens
+        /// FrmPosSatKod), named, in a group and with a price for the restaurant; it is saved with
+        /// that price.
+        /// </summary>
+        [Fact]
+        public void UrunTanimi_ListedenEklenenUrunDepartmanFiyatiylaKaydedilir()
+        {
+            string ad = "Mercimek " + DateTime.Now.Ticks % 100000000;
+            var alan = PosBaslangicTests.Calistir("senaryo", nameof(UrunTanimla), "urun", ad);
+            var mesajlar = (string[])alan.GetData("mesajlar");
+            AppDomain.Unload(alan);
+            Assert.True(mesajlar.Contains("Kayıt İşlemi Başarılı"), string.Join(" | ", mesajlar));
+            Assert.Equal(75d, Sql("select f.birincifiyat from possatkod u join possatkodfiyat f on f.possatkodid = u.id where u.adi = @p0 and f.posdepid = 1", ad));
+        }
+
+        /// <summary>
+        /// A table is opened (Masa Aç), two products ordered at the restaurant's prices, one's
+        /// quantity raised and the other cancelled with a reason: the screen and the saved bill
+        /// total the live line only.
+        /// </summary>
+        [Fact]
+        public void Siparis_MiktarDegisenVeIptalEdilenSatirlaToplamlarDogru()
+        {
+            var alan = PosBaslangicTests.Calistir("senaryo", nameof(Siparis));
+            Assert.Equal("Toplam : " + 500.ToString("n2") + "    Net : " + 500.ToString("n2") + "    Bakiye : " + 500.ToString("n2"), alan.GetData("toplam"));
+            int hesap = (int)alan.GetData("hesap");
+            AppDomain.Unload(alan);
+            Assert.Equal(500d, Sql("select sipnetfiyat from possipana where id = @p0 and kisisayisi = 2", hesap));
+            Assert.Equal(500d, Sql("select toplamfiyat from possipdetay where possipanaid = @p0 and possatkodid = 32000 and miktar = 2", hesap));
+            Assert.Equal(32000, Sql("select posiptalsebepid from possipdetay where possipanaid = @p0 and possatkodid = 32001 and possiparisdurumu = @p1", hesap, (int)PosSiparisDurumu.Iptal));
+        }
+
+        /// <summary>
+        /// A bill paid in cash (Hızlı Nakit Öde) and closed (Masa Kapat) goes to the restaurant's
+        /// cash folio; the outlet summary (FrmDepOzet) of the restaurant then shows the day's food
+        /// sales and cash.
+        /// </summary>
+        [Fact]
+        public void NakitOdeme_KapananHesapCashFolioyaGiderVeGunOzetindeGorunur()
+        {
+            var alan = PosBaslangicTests.Calistir("senaryo", nameof(NakitOde));
+            Assert.Contains("Masa Kapatıldı", (string[])alan.GetData("mesajlar"));
+            int hesap = (int)alan.GetData("hesap");
+            var ozet = ((string[])alan.GetData("ozet")).Select(x => x.Split('=')).ToDictionary(x => x[0], x => double.Parse(x[1]));
+            AppDomain.Unload(alan);
+            Assert.Equal((int)PosSipAnaDurum.Kapandı, Sql("select possipanamasadurum from possipana where id = @p0", hesap));
+            Assert.Equal(2L, Sql("select count(*) from hrk h join posodemeler o on o.id = h.posodemelerid where o.possipanaid = @p0 and h.folioid = 32000 and h.tutar = 250", hesap));
+            Assert.True(ozet["YIYECEK"] >= 250 && ozet["Nakit"] >= 250, string.Join(", ", ozet));
+        }
+
+        /// <summary>
+        /// A bill charged to a room: the room-charge tile binds it to the chosen in-house guest of
+        /// room 101 (FrmPosInhouseList), Masa Kapat posts the product to that stay's folio.
+        /// </summary>
+        [Fact]
+        public void OdaHesabi_HesapOda101inFoliosunaAktarilir()
+        {
+            var alan = PosBaslangicTests.Calistir("senaryo", nameof(OdayaAktar));
+            Assert.Contains("Masa Kapatıldı", (string[])alan.GetData("mesajlar"));
+            int hesap = (int)alan.GetData("hesap");
+            AppDomain.Unload(alan);
+            Assert.Equal("101", Sql("select o.adi from possipana s join folio f on f.id = s.folioid join geceleme g on g.rezid = f.rezid and g.gun = '1900-01-01' join oda o on o.id = g.odaid where s.id = @p0", hesap));
+            Assert.Equal(40d, Sql("select sum(h.tutar) from possipana s join hrk h on h.folioid = s.folioid join posodemeler o on o.id = h.posodemelerid and o.possipanaid = s.id where s.id = @p0", hesap));
+        }
+
+        static object Sql(string sql, params object[] degerler)
+        {
+            using (var bag = new NpgsqlConnection(Veritabani.TestDb))
+            using (var komut = new NpgsqlCommand(sql, bag))
+            {
+                bag.Open();
+                for (int i = 0; i < degerler.Length; i++) komut.Parameters.AddWithValue("p" + i, degerler[i]);
+                return komut.ExecuteScalar();
+            }
+        }
+
+        #region Scenarios (run in the POS's domain)
+
+        static IEnumerator UrunTanimla(BaseAnaForm ana)
+        {
+            foreach (var x in MenudenAc<BaseListeForm>(ana, 2235)) yield return x;
+            var liste = ana.MdiChildren.OfType<BaseListeForm>().Last();
+            Alt(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
+            foreach (var x in Bekle(() => Acik<FrmPosSatKod>() != null, "FrmPosSatKod")) yield return x;
+            var urun = Acik<FrmPosSatKod>();
+            Yaz(urun, "AdiTextEditRenvivel", AppDomain.CurrentDomain.GetData("urun"));
+            Yaz(urun, "PosAltKategorilerIdLookUpEditRenvivel", 32000);
+            var fiyatlar = Alan<VelrevexEditableGridviewInheritance>(urun, "PosSatKodFiyatlarVelrevexEditableGridviewInheritance");
+            Gorunur(fiyatlar);
+            var view = fiyatlar.GetView();
+            view.AddNewRow();
+            view.SetRowCellValue(view.FocusedRowHandle, "PosDepId", 1);
+            view.SetRowCellValue(view.FocusedRowHandle, "BirinciFiyat", 75d);
+            view.SetRowCellValue(view.FocusedRowHandle, "PosKdvTipiId", 32000);
+            view.UpdateCurrentRow();
+            Assert.Equal(75d, ((PosSatKod)urun.baseentity).PosSatKodFiyatlar.Single(x => x.PosDepId == 1).BirinciFiyat);
+            urun.OnKaydet(null, EventArgs.Empty);
+            foreach (var x in Bekle(() => urun.IsDisposed, "FrmPosSatKod closed")) yield return x;
+        }
+
+        static IEnumerator Siparis(BaseAnaForm ana)
+        {
+            foreach (var x in MasaAc(ana, "Masa 3")) yield return x;
+            var siparis = Acik<FrmPosSipAna>();
+            UrunEkle(siparis, "İçecekler", "Ayran");
+            UrunEkle(siparis, "Yiyecekler", "Köfte");
+            siparis.btnKaydet.PerformClick();
+            SatirSec(siparis, "Köfte");
+            siparis.btnArttir.PerformClick();
+            SatirSec(siparis, "Ayran");
+            Tikla(siparis.btnIptal);
+            foreach (var x in Bekle(() => Acik<FrmIptalSebep>() != null, "FrmIptalSebep")) yield return x;
+            var sebep = Acik<FrmIptalSebep>();
+            sebep.sebep.EditValue = 32000;
+            sebep.btnTamam.PerformClick();
+            foreach (var x in Bekle(() => siparis.SeciliSatir().PosSiparisDurumu == PosSiparisDurumu.Iptal, "line cancelled")) yield return x;
+            siparis.btnKaydet.PerformClick();
+            AppDomain.CurrentDomain.SetData("toplam", siparis.toplam.Text);
+            AppDomain.CurrentDomain.SetData("hesap", Alan<PosSipAna>(siparis, "_PosSipAna").Id);
+            var ac = Application.OpenForms.OfType<FrmMasaAc>().Single();
+            siparis.Close();
+            foreach (var x in Bekle(() => ac.IsDisposed, "FrmMasaAc closed")) yield return x;
+        }
+
+        static IEnumerator NakitOde(BaseAnaForm ana)
+        {
+            foreach (var x in Odeme(ana, "Masa 4", "Yiyecekler", "Köfte")) yield return x;
+            var odeme = Acik<FrmOdeme>();
+            Alan<SimpleButton>(odeme, "fastCashPaymentBtn").PerformClick();
+            foreach (var x in Kapat(odeme)) yield return x;
+
+            foreach (var x in MenudenAc<FrmDepOzet>(ana, 2231)) yield return x;
+            var ozet = ana.MdiChildren.OfType<FrmDepOzet>().Last();
+            var departman = Alan<GridLookUpEdit>(ozet, "gridLookUpEdit1");
+            departman.ShowPopup();
+            var secim = departman.PopupForm.Controls.OfType<CheckedListBox>().Single();
+            secim.SetItemChecked(secim.Items.IndexOf("Restoran"), true);
+            departman.ClosePopup();
+            Assert.Equal("Restoran,", departman.Text);
+            Alan<SimpleButton>(ozet, "simpleButton1").PerformClick();
+            var satirlar = Alan<VelrevexEditableGridviewInheritance>(ozet, "gridControl2");
+            Gorunur(satirlar);
+            AppDomain.CurrentDomain.SetData("ozet", ((IEnumerable<PosDepOzet>)satirlar.DataSource).Select(x => x.Adi + "=" + x.Tutar).ToArray());
+        }
+
+        static IEnumerator OdayaAktar(BaseAnaForm ana)
+        {
+            foreach (var x in Odeme(ana, "Masa 5", "İçecekler", "Ayran")) yield return x;
+            var odeme = Acik<FrmOdeme>();
+            Alan<SimpleButton>(odeme, "payByTotalAmountBtn").PerformClick();
+            var tipler = Alan<GridControl>(odeme, "paymentTypesGridControl");
+            int oda = Satir(Alan<ColumnView>(odeme, "paymentTypesTileView"), x => ((PosOdemeTipi)x).PosOdemeTipiEnum == PosOdemeTipiEnum.OdaHesabi);
+            Tikla(tipler, () => SatiraTikla(tipler, oda));
+            foreach (var x in Bekle(() => Acik<FrmPosInhouseList>() != null, "FrmPosInhouseList")) yield return x;
+            var konaklayanlar = Acik<FrmPosInhouseList>();
+            var grid = Alan<GridControl>(konaklayanlar, "grid");
+            Gorunur(grid);
+            var view = Alan<ColumnView>(konaklayanlar, "view");
+            int satir = Enumerable.Range(0, view.RowCount).First(i => (string)view.GetRowCellValue(i, "Oda") == "101");
+            SatiraTikla(grid, satir);
+            konaklayanlar.btnSec.PerformClick();
+            foreach (var x in Bekle(() => Mesajlar().Contains("Ödeme İşlemi Tamamlandı."), "room charge paid")) yield return x;
+            Assert.Equal("101", Alan<LabelControl>(odeme, "roomNumberLbl").Text);
+            foreach (var x in Kapat(odeme)) yield return x;
+        }
+
+        /// <summary>Opens the sales screen, picks the table and opens it (Masa Aç, two guests): the order screen is left open.</summary>
+        static IEnumerable MasaAc(BaseAnaForm ana, string masa)
+        {
+            foreach (var x in MenudenAc<FrmPosSatis>(ana, 2230)) yield return x;
+            var satis = ana.MdiChildren.OfType<FrmPosSatis>().Last();
+            var masalar = Alan<GridControl>(satis, "tablesGridControl");
+            Gorunur(masalar);
+            var view = Alan<ColumnView>(satis, "tablesTileView");
+            int satir = Satir(view, x => ((PosMasa)x).Adi == masa);
+            SatiraTikla(masalar, satir);
+            Alan<SimpleButton>(satis, "openNewAccountBtn").PerformClick();
+            foreach (var x in Bekle(() => Acik<FrmMasaAc>() != null, "FrmMasaAc")) yield return x;
+            var ac = Acik<FrmMasaAc>();
+            ac.kisiSayisi.Value = 2;
+            Tikla(ac.btnAc);
+            foreach (var x in Bekle(() => Acik<FrmPosSipAna>() != null, "FrmPosSipAna")) yield return x;
+            Gorunur(Acik<FrmPosSipAna>().satirlar);
+            Gorunur(Acik<FrmPosSipAna>().urunler);
+        }
+
+        /// <summary>Opens the table with one product ordered and goes on to its payment (FrmOdeme left open).</summary>
+        static IEnumerable Odeme(BaseAnaForm ana, string masa, string grup, string urun)
+        {
+            foreach (var x in MasaAc(ana, masa)) yield return x;
+            var siparis = Acik<FrmPosSipAna>();
+            UrunEkle(siparis, grup, urun);
+            Tikla(siparis.btnOdeme);
+            foreach (var x in Bekle(() => Acik<FrmOdeme>() != null, "FrmOdeme")) yield return x;
+            Gorunur(Alan<GridControl>(Acik<FrmOdeme>(), "salesDetailsGridControl"));
+            AppDomain.CurrentDomain.SetData("hesap", Alan<PosSipAna>(siparis, "_PosSipAna").Id);
+        }
+
+        /// <summary>Masa Kapat on the paid bill: the payment, order and table-opening windows close.</summary>
+        static IEnumerable Kapat(FrmOdeme odeme)
+        {
+            var ac = Application.OpenForms.OfType<FrmMasaAc>().Single();
+            Alan<SimpleButton>(odeme, "processAccountBtn").PerformClick();
+            return Bekle(() => ac.IsDisposed, "payment, order and table-opening windows closed");
+        }
+
+        static void UrunEkle(FrmPosSipAna siparis, string grup, string urun)
+        {
+            siparis.gruplar.SelectedIndex = siparis.gruplar.FindStringExact(grup);
+            siparis.urunler.SelectedItem = siparis.urunler.Items.Cast<PosSatKod>().Single(x => x.Adi == urun);
+            siparis.btnEkle.PerformClick();
+        }
+
+        static void SatirSec(FrmPosSipAna siparis, string urun)
+        {
+            SatiraTikla(siparis.satirlar, Satir(siparis.satirView, x => (string)x.GetType().GetProperty("Urun").GetValue(x) == urun));
+            Assert.Equal(urun, siparis.SeciliSatir().PosSatKod.Adi);
+        }
+
+        static void Yaz(Form form, string kontrol, object deger)
+        {
+            var edit = (BaseEdit)form.Controls.Find(kontrol, true).Single();
+            edit.EditValue = deger;
+            edit.DataBindings[0].WriteValue();
+        }
+
+        #endregion
+
+        #region Playing the user
+
+        static T Alan<T>(object nesne, string ad)
+        {
+            for (var t = nesne.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(nesne);
+            }
+            throw new MissingFieldException(nesne.GetType().Name, ad);
+        }
+
+        /// <summary>Ticks until the condition holds (a minute at most).</summary>
+        static IEnumerable Bekle(Func<bool> kosul, string ne)
+        {
+            for (int i = 0; i < 200 && !kosul(); i++) yield return null;
+            if (!kosul()) throw new TimeoutException(ne + " (open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name)) + ")");
+        }
+
+        static T Acik<T>() where T : Form => Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
+
+        static List<string> Mesajlar() => ((Velrevex.Tests.Desktop.TanimFormTests.KayitliMesajlar)GenelStaticler.UserMessages).Mesajlar;
+
+        /// <summary>A click whose handler opens a modal window: made after this step ends, so the steps go on inside that window's loop.</summary>
+        static void Tikla(Control dugme, Action tik = null)
+        {
+            dugme.BeginInvoke(new MethodInvoker(tik ?? (() => ((IButtonControl)dugme).PerformClick())));
+        }
+
+        /// <summary>A click on a grid's row, as the grid's display reports it.</summary>
+        static void SatiraTikla(GridControl grid, int satir)
+        {
+            var ekran = Alt(grid).OfType<DataGridView>().First();
+            ekran.CurrentCell = ekran.Rows[satir].Cells[0];
+            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(ekran, new object[] { new DataGridViewCellMouseEventArgs(0, satir, 2, 2, new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0)) });
+        }
+
+        static IEnumerable<Control> Alt(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Alt(x)));
+
+        /// <summary>The control is what a user sees at its middle: the window's control there, down the tree, is it or inside it.</summary>
+        static void Gorunur(Control kontrol)
+        {
+            var nokta = kontrol.PointToScreen(new Point(kontrol.Width / 2, Math.Min(kontrol.Height / 2, 40)));
+            Control bulunan = kontrol.FindForm();
+            for (var alt = bulunan; alt != null; alt = bulunan.GetChildAtPoint(bulunan.PointToClient(nokta), GetChildAtPointSkip.Invisible))
+                bulunan = alt;
+            Assert.True(bulunan == kontrol || kontrol.Contains(bulunan), kontrol.Name + " is not visible, " + bulunan.Name + " is at its place");
+        }
+
+        static int Satir(ColumnView view, Func<object, bool> kosul) => Enumerable.Range(0, view.RowCount).First(i => kosul(view.GetRow(i)));
+
+        static IEnumerable MenudenAc<T>(BaseAnaForm ana, int menu) where T : Form
+        {
+            ((BarItem)ana.AcilanMenuItems[menu]).PerformClick();
+            return Bekle(() => ana.MdiChildren.OfType<T>().Any(), typeof(T).Name);
+        }
+
+        #endregion
+    }
+}
