@@ -316,14 +316,27 @@ namespace DevExpress.XtraEditors
             foreach (var b in Properties.Buttons)
             {
                 if (!b.Visible) continue;
-                var btn = new Button { Text = ButtonText(b), Dock = DockStyle.Right, Width = b.Width > 0 ? b.Width : 18, Enabled = b.Enabled, TabStop = false, Tag = b, FlatStyle = FlatStyle.Flat };
-                btn.FlatAppearance.BorderSize = 0;
+                var btn = new ButtonFace { Text = ButtonText(b), Dock = DockStyle.Right, Enabled = b.Enabled, Tag = b };
+                btn.Width = b.Width > 0 ? b.Width : Math.Max(18, TextRenderer.MeasureText(btn.Text, btn.Font).Width + 6);
                 var captured = b;
                 btn.Click += (s, e) => PerformClick(captured);
                 buttonPanel.Controls.Add(btn);
                 width += btn.Width;
             }
             buttonPanel.Width = width;
+        }
+
+        /// <summary>An editor button drawn by itself: Mono draws no text on a Button inside a text box.</summary>
+        private sealed class ButtonFace : Control
+        {
+            public ButtonFace() { SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true); SetStyle(ControlStyles.Selectable, false); TabStop = false; Cursor = Cursors.Default; }
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                e.Graphics.Clear(SystemColors.Control);
+                ControlPaint.DrawBorder3D(e.Graphics, ClientRectangle, Border3DStyle.RaisedInner);
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? SystemColors.ControlText : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+            }
         }
 
         private static string ButtonText(EditorButton b)

@@ -20,13 +20,15 @@ namespace DevExpress.XtraEditors.Controls
     {
         public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public EditorButton(ButtonPredefines kind, string caption) : this(kind) { Caption = caption; }
+        /// <summary>A button of a kind with a tool tip (the text the project's ButtonClick handlers tell their buttons by).</summary>
+        public EditorButton(ButtonPredefines kind, string toolTip) : this(kind) { ToolTip = toolTip ?? ""; }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             EditorButtonImageOptions imageOptions, KeyShortcut shortcut, SerializableAppearanceObject appearance,
             SerializableAppearanceObject appearanceHovered, SerializableAppearanceObject appearancePressed,
             SerializableAppearanceObject appearanceDisabled, string toolTip, object tag, object superTip, ToolTipAnchor toolTipAnchor)
-            : this(kind, caption)
+            : this(kind)
         {
+            Caption = caption ?? "";
             Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
             if (imageOptions != null) ImageOptions = imageOptions;
             Shortcut = shortcut; ToolTip = toolTip; Tag = tag;

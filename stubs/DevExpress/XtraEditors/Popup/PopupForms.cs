@@ -109,7 +109,7 @@ namespace DevExpress.XtraEditors.Popup
         }
     }
 
-    /// <summary>Lists rows or items; double click or Enter closes with the chosen one.</summary>
+    /// <summary>Lists rows or items; a click on one, or Enter, closes with the chosen one.</summary>
     public class PopupListForm : PopupBaseForm
     {
         protected readonly ListBox List = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
@@ -117,7 +117,7 @@ namespace DevExpress.XtraEditors.Popup
         public PopupListForm(PopupBaseEdit ownerEdit) : base(ownerEdit)
         {
             Controls.Add(List);
-            List.DoubleClick += (s, e) => OwnerEdit.ClosePopup();
+            List.MouseClick += (s, e) => { if (e.Button == MouseButtons.Left && List.IndexFromPoint(e.Location) >= 0) OwnerEdit.ClosePopup(); };
         }
         protected virtual IList GetRows() => new object[0];
         protected virtual string GetRowText(object row) => row?.ToString() ?? "";
