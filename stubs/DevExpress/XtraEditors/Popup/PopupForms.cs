@@ -138,6 +138,9 @@ namespace DevExpress.XtraEditors.Popup
             ActiveControl = List;
             base.ShowPopupForm();
         }
+
+        /// <summary>Shows the form without filling its list (forms that show their rows otherwise).</summary>
+        protected void ShowFormOnly() => base.ShowPopupForm();
     }
 
     public class PopupLookUpEditForm : PopupListForm
@@ -149,9 +152,47 @@ namespace DevExpress.XtraEditors.Popup
         protected override object GetRowValue(object row) => OwnerEdit.Properties.GetRowValue(row);
     }
 
+    /// <summary>
+    /// A grid lookup's rows; when its view selects rows by check boxes (CheckBoxRowSelect), each row has a check box that
+    /// writes the row's CheckBoxSelectorField at once, and the popup stays open until Enter or a click outside.
+    /// </summary>
     public class PopupGridLookUpEditForm : PopupLookUpEditForm
     {
-        public PopupGridLookUpEditForm(GridLookUpEditBase ownerEdit) : base(ownerEdit) { }
+        private readonly CheckedListBox checks = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false, Visible = false };
+        private readonly System.Collections.Generic.HashSet<object> checkedRows = new System.Collections.Generic.HashSet<object>();
+        private IList checkRows = new object[0];
+        private bool filling;
+
+        public PopupGridLookUpEditForm(GridLookUpEditBase ownerEdit) : base(ownerEdit)
+        {
+            Controls.Add(checks);
+            checks.ItemCheck += (s, e) => { if (!filling && e.Index < checkRows.Count) SetChecked(checkRows[e.Index], e.NewValue == CheckState.Checked); };
+        }
+
+        private DevExpress.XtraGrid.Views.Grid.GridView View => ((GridLookUpEditBase)OwnerEdit).Properties.View;
+        private bool CheckBoxes => View.OptionsSelection.MultiSelect && View.OptionsSelection.MultiSelectMode == DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
+        private string CheckField => View.OptionsSelection.CheckBoxSelectorField;
+        private bool IsChecked(object row) => string.IsNullOrEmpty(CheckField) ? checkedRows.Contains(row) : EditValueHelper.GetValue(row, CheckField) is bool b && b;
+        private void SetChecked(object row, bool value)
+        {
+            if (!string.IsNullOrEmpty(CheckField)) EditValueHelper.SetValue(row, CheckField, value);
+            else if (value) checkedRows.Add(row); else checkedRows.Remove(row);
+        }
+        public override object ResultValue => CheckBoxes ? OwnerEdit.EditValue : base.ResultValue;
+
+        public override void ShowPopupForm()
+        {
+            checks.Visible = CheckBoxes;
+            List.Visible = !CheckBoxes;
+            if (!CheckBoxes) { base.ShowPopupForm(); return; }
+            checkRows = GetRows();
+            filling = true;
+            checks.Items.Clear();
+            foreach (var row in checkRows) checks.Items.Add(GetRowText(row), IsChecked(row));
+            filling = false;
+            ActiveControl = checks;
+            ShowFormOnly();
+        }
     }
 
     public class PopupSearchLookUpEditForm : PopupGridLookUpEditForm
