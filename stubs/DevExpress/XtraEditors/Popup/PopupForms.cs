@@ -109,7 +109,7 @@ namespace DevExpress.XtraEditors.Popup
         }
     }
 
-    /// <summary>Lists rows or items; double click or Enter closes with the chosen one.</summary>
+    /// <summary>Lists rows or items; a click on one, or Enter, closes with the chosen one.</summary>
     public class PopupListForm : PopupBaseForm
     {
         protected readonly ListBox List = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
@@ -117,7 +117,7 @@ namespace DevExpress.XtraEditors.Popup
         public PopupListForm(PopupBaseEdit ownerEdit) : base(ownerEdit)
         {
             Controls.Add(List);
-            List.DoubleClick += (s, e) => OwnerEdit.ClosePopup();
+            List.MouseClick += (s, e) => { if (e.Button == MouseButtons.Left && List.IndexFromPoint(e.Location) >= 0) OwnerEdit.ClosePopup(); };
         }
         protected virtual IList GetRows() => new object[0];
         protected virtual string GetRowText(object row) => row?.ToString() ?? "";
@@ -138,6 +138,9 @@ namespace DevExpress.XtraEditors.Popup
             ActiveControl = List;
             base.ShowPopupForm();
         }
+
+        /// <summary>Shows the form without filling its list (forms that show their rows otherwise).</summary>
+        protected void ShowFormOnly() => base.ShowPopupForm();
     }
 
     public class PopupLookUpEditForm : PopupListForm
@@ -150,54 +153,45 @@ namespace DevExpress.XtraEditors.Popup
     }
 
     /// <summary>
-    /// A grid lookup's rows; with the view's CheckBoxRowSelect and a CheckBoxSelectorField, each
-    /// row has a check box that sets that (bool) field of the row, and the editor's text is shown
-    /// again when the drop-down closes.
+    /// A grid lookup's rows; when its view selects rows by check boxes (CheckBoxRowSelect), each row has a check box that
+    /// writes the row's CheckBoxSelectorField at once, and the popup stays open until Enter or a click outside.
     /// </summary>
     public class PopupGridLookUpEditForm : PopupLookUpEditForm
     {
-        private readonly CheckedListBox checks = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false };
+        private readonly CheckedListBox checks = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false, Visible = false };
+        private readonly System.Collections.Generic.HashSet<object> checkedRows = new System.Collections.Generic.HashSet<object>();
         private IList checkRows = new object[0];
+        private bool filling;
 
         public PopupGridLookUpEditForm(GridLookUpEditBase ownerEdit) : base(ownerEdit)
         {
-            checks.ItemCheck += (s, e) =>
-            {
-                if (e.Index < checkRows.Count) checkRows[e.Index]?.GetType().GetProperty(SelectorField)?.SetValue(checkRows[e.Index], e.NewValue == CheckState.Checked);
-            };
             Controls.Add(checks);
+            checks.ItemCheck += (s, e) => { if (!filling && e.Index < checkRows.Count) SetChecked(checkRows[e.Index], e.NewValue == CheckState.Checked); };
         }
 
-        private string SelectorField
+        private DevExpress.XtraGrid.Views.Grid.GridView View => ((GridLookUpEditBase)OwnerEdit).Properties.View;
+        private bool CheckBoxes => View.OptionsSelection.MultiSelect && View.OptionsSelection.MultiSelectMode == DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
+        private string CheckField => View.OptionsSelection.CheckBoxSelectorField;
+        private bool IsChecked(object row) => string.IsNullOrEmpty(CheckField) ? checkedRows.Contains(row) : EditValueHelper.GetValue(row, CheckField) is bool b && b;
+        private void SetChecked(object row, bool value)
         {
-            get
-            {
-                var o = ((GridLookUpEditBase)OwnerEdit).Properties.View.OptionsSelection;
-                return o.MultiSelect && o.MultiSelectMode == DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect ? o.CheckBoxSelectorField : "";
-            }
+            if (!string.IsNullOrEmpty(CheckField)) EditValueHelper.SetValue(row, CheckField, value);
+            else if (value) checkedRows.Add(row); else checkedRows.Remove(row);
         }
+        public override object ResultValue => CheckBoxes ? OwnerEdit.EditValue : base.ResultValue;
 
         public override void ShowPopupForm()
         {
-            checking = !string.IsNullOrEmpty(SelectorField);
-            if (checking)
-            {
-                checkRows = GetRows();
-                checks.Items.Clear();
-                foreach (var row in checkRows) checks.Items.Add(GetRowText(row), true.Equals(row?.GetType().GetProperty(SelectorField)?.GetValue(row)));
-                checks.BringToFront();
-            }
-            else List.BringToFront();
-            base.ShowPopupForm();
-            if (checking) checks.Focus();
-        }
-
-        private bool checking;
-
-        public override void HidePopupForm()
-        {
-            base.HidePopupForm();
-            if (checking) OwnerEdit.UpdateDisplayText();
+            checks.Visible = CheckBoxes;
+            List.Visible = !CheckBoxes;
+            if (!CheckBoxes) { base.ShowPopupForm(); return; }
+            checkRows = GetRows();
+            filling = true;
+            checks.Items.Clear();
+            foreach (var row in checkRows) checks.Items.Add(GetRowText(row), IsChecked(row));
+            filling = false;
+            ActiveControl = checks;
+            ShowFormOnly();
         }
     }
 
