@@ -199,7 +199,7 @@ namespace Velrevex.Tests.Libs
 
         /// <summary>
         /// Yönetim → FrmMenuIslemSifreleri (db/21 2064): the menu rights tree names the menu rows;
-        /// a password typed in the row of MenuTanimla (2063) is saved with Kaydet, in the program
+        /// a password typed in the row of FrmDenemeForm (2058) is saved with Kaydet, in the program
         /// passwords' rights group the login reads.
         /// </summary>
         [Fact]
@@ -212,13 +212,13 @@ namespace Velrevex.Tests.Libs
                     form.Show();
                     Pump(() => form.AnaModel != null);
                     var agac = (Velrevex.Base.Components.UserContol.YetkiTree)form.Controls.Find("MenuYetkiYetkiGruplarYetkiTree", true).Single();
-                    var dugum = agac.FindNodeByKeyID(2063);
-                    Assert.Equal("MenuTanimla", dugum.GetValue("ModelAdi"));
+                    var dugum = agac.FindNodeByKeyID(2058);
+                    Assert.Equal("FrmDenemeForm", dugum.GetValue("ModelAdi"));
                     dugum.SetValue("Sifre", "4321");
                     Kaydet(form);
                     Application.DoEvents();
                 }
-                Assert.Equal("4321", Deger("select m.sifre from menuyetkiyetkigrup g join menuyetki m on m.id = g.menuyetkiid where g.yetkigrupid = @p0 and m.menuid = 2063 and not g.silinmis",
+                Assert.Equal("4321", Deger("select m.sifre from menuyetkiyetkigrup g join menuyetki m on m.id = g.menuyetkiid where g.yetkigrupid = @p0 and m.menuid = 2058 and not g.silinmis",
                     GenelStaticler.Siftrelermenuyetkiid));
             });
         }

@@ -1,0 +1,194 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraTreeList;
+using Velrevex.Base.Forms;
+using Velrevex.Interface;
+using Velrevex.Tests.Data;
+using Xunit;
+
+namespace Velrevex.Tests.Libs
+{
+    /// <summary>
+    /// The menu editor and the program passwords as a user meets them: the front office started by
+    /// its own entry point in a domain of its own (see OnburoBaslangicTests), twice, so that the
+    /// second start reads the menu and the passwords the first one saved.
+    /// </summary>
+    [Collection("Veritabani")]
+    public class MenuEditoruTests
+    {
+        static T Bekle<T>(Func<T> bul) where T : class
+        {
+            for (int i = 0; i < 1200; i++)
+            {
+                T bulunan = null;
+                try { bulunan = bul(); } catch (InvalidOperationException) { }
+                if (bulunan != null) return bulunan;
+                Thread.Sleep(100);
+            }
+            throw new TimeoutException(typeof(T).Name);
+        }
+
+        static System.Collections.Generic.IEnumerable<Button> Dugmeler(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(k => (k is Button b ? new[] { b } : new Button[0]).Concat(Dugmeler(k)));
+
+        /// <summary>Presses the button named dugme (Yes, OK) of the message box shown.</summary>
+        static void Cevapla(string dugme)
+        {
+            Func<Form, Button> bul = f => Dugmeler(f).FirstOrDefault(b => b.Text.Replace("&", "") == dugme);
+            var kutu = Bekle(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm" && bul(f) != null));
+            kutu.Invoke((MethodInvoker)(() => bul(kutu).PerformClick()));
+            Bekle(() => kutu.IsDisposed || !kutu.Visible ? kutu : null);
+        }
+
+        static T UIda<T>(Control c, Func<T> is_) => (T)c.Invoke(is_);
+
+        /// <summary>Logs ADMIN in and waits for the main window to finish loading.</summary>
+        static Velrevex.Onburo.AnaForm Gir()
+        {
+            var giris = Bekle(() => Application.OpenForms.OfType<BaseGirisForm>().FirstOrDefault(f => f.Visible));
+            giris.Invoke((MethodInvoker)(() => { giris.txtKullanici.Text = "ADMIN"; giris.txtSifre.Text = "1234"; giris.btnGiris.PerformClick(); }));
+            return Bekle(() => Application.OpenForms.OfType<Velrevex.Onburo.AnaForm>().FirstOrDefault(f => f.Visible && GenelStaticler.UpdateKabulet));
+        }
+
+        /// <summary>Clicks the menu button of row menuId (not waiting: it may open a dialog).</summary>
+        static void Tikla(Velrevex.Onburo.AnaForm ana, int menuId) =>
+            ana.BeginInvoke((MethodInvoker)(() => ((BarItem)ana.AcilanMenuItems[menuId]).PerformClick()));
+
+        /// <summary>Answers the administrator's password box (YoneticiGirisKontrol) that a settings row asks.</summary>
+        static void YoneticiSifresi()
+        {
+            var kutu = Bekle(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Yönetici Girişi"));
+            kutu.Invoke((MethodInvoker)(() =>
+            {
+                kutu.Controls.OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = "<ADMIN_PASSWORD>";
+                ((Button)kutu.AcceptButton).PerformClick();
+            }));
+        }
+
+        static void Kapat(Velrevex.Onburo.AnaForm ana)
+        {
+            ana.Invoke((MethodInvoker)(() => { GenelStaticler.FastTerminate = true; ana.Close(); }));
+        }
+
+        static void Hata(Exception ex)
+        {
+            var acik = Application.OpenForms.Cast<Form>().ToArray();
+            AppDomain.CurrentDomain.SetData("hata", ex + "\nopen: " + string.Join(", ", acik.Select(f => f.GetType().Name + " '" + f.Text + "'")));
+            GenelStaticler.FastTerminate = true;
+            foreach (var f in acik.Where(f => f.IsHandleCreated).Reverse())
+            {
+                f.BeginInvoke((MethodInvoker)f.Close);
+                Thread.Sleep(500);
+            }
+        }
+
+        /// <summary>
+        /// First start: Yönetim → MenuTanimla (past the administrator's password), module ONB, the
+        /// category Yönetim's right-click "Buton Ekle"; the editor closed, the ribbon is rebuilt with
+        /// the new button and keeps Arayüz. Then Yönetim → FrmMenuIslemSifreleri: a password in the
+        /// row of FrmSirketTanim (2065), Kaydet.
+        /// </summary>
+        static void IlkKullanici()
+        {
+            var alan = AppDomain.CurrentDomain;
+            try
+            {
+                var ana = Gir();
+                Tikla(ana, 2063);
+                YoneticiSifresi();
+                var editor = Bekle(() => UIda(ana, () => ana.MdiChildren.OfType<Velrevex.Admin.MenuTanimla>().FirstOrDefault(f => f.Visible)));
+                ana.Invoke((MethodInvoker)(() =>
+                {
+                    var modul = (DevExpress.XtraEditors.ComboBoxEdit)editor.Controls.Find("Combomodul", true).Single();
+                    modul.SelectedItem = MenuModul.ONB;
+                    var agac = (TreeList)editor.Controls.Find("Agac", true).Single();
+                    var onceki = agac.GetNodeList().Select(n => ((Velrevex.Data.Model.Ortak.AnaMenu)agac.GetDataRecordByNode(n)).Id).ToList();
+                    var kategori = agac.FindNodeByKeyID(2012);
+                    agac.FocusedNode = kategori;
+                    // A right-click on the category's row: the editor fills the row's menu.
+                    var menu = new DevExpress.XtraTreeList.Menu.TreeListNodeMenu(agac) { Node = kategori };
+                    var olay = (Delegate)typeof(TreeList).GetField("PopupMenuShowing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(agac);
+                    olay.DynamicInvoke(agac, new PopupMenuShowingEventArgs(menu, System.Drawing.Point.Empty));
+                    menu.Items.Cast<DevExpress.Utils.Menu.DXMenuItem>().Single(m => m.Caption == "Buton Ekle").GenerateClickEvent();
+                    int yeni = agac.GetNodeList().Select(n => (Velrevex.Data.Model.Ortak.AnaMenu)agac.GetDataRecordByNode(n)).Single(m => !onceki.Contains(m.Id)).Id;
+                    alan.SetData("yeni", yeni);
+                    editor.Close();
+                    alan.SetData("yenidenSeritte", ana.AcilanMenuItems.ContainsKey(yeni));
+                    alan.SetData("sayfalar", ana.rcAnaSayfa.Pages.Cast<DevExpress.XtraBars.Ribbon.RibbonPage>().Select(p => p.Text).ToArray());
+                }));
+
+                Tikla(ana, 2064);
+                YoneticiSifresi();
+                var sifreler = Bekle(() => UIda(ana, () => ana.MdiChildren.OfType<Velrevex.Admin.FrmMenuIslemSifreleri>().FirstOrDefault(f => f.Visible && f.AnaModel != null)));
+                ana.BeginInvoke((MethodInvoker)(() =>
+                {
+                    var agac = (TreeList)sifreler.Controls.Find("MenuYetkiYetkiGruplarYetkiTree", true).Single();
+                    // The password typed in the row's Sifre cell.
+                    agac.FindNodeByKeyID(2065).SetValue("Sifre", "4321");
+                    sifreler.funcButon1.Buttonlar.OfType<Velrevex.Base.Components.VelrevexSimpleButton>()
+                        .Single(b => b.InterfaceId == GenelStaticler.InterfaceListeAdi[typeof(IEdit)].Id).PerformClick();
+                }));
+                // "Kaydedilecektir. Emin Misiniz?": yes; then "İşlem Başarılı": OK.
+                Cevapla("Yes");
+                Cevapla("OK");
+                Bekle(() => UIda(ana, () => sifreler.IsDisposed ? sifreler : null));
+                Kapat(ana);
+            }
+            catch (Exception ex) { Hata(ex); }
+        }
+
+        /// <summary>Second start: the new button is on the ribbon; FrmSirketTanim's button asks its password.</summary>
+        static void IkinciKullanici()
+        {
+            var alan = AppDomain.CurrentDomain;
+            try
+            {
+                var ana = Gir();
+                alan.SetData("seritte", UIda(ana, () => ana.AcilanMenuItems.ContainsKey((int)alan.GetData("yeni"))));
+                Tikla(ana, 2065);
+                var soru = Bekle(() => Application.OpenForms.OfType<ProgramSifre>().FirstOrDefault(f => f.Visible));
+                alan.SetData("soruldu", true);
+                soru.Invoke((MethodInvoker)(() => soru.btnIptal.PerformClick()));
+                Kapat(ana);
+            }
+            catch (Exception ex) { Hata(ex); }
+        }
+
+        static AppDomain Baslat()
+        {
+            Environment.SetEnvironmentVariable("ASYADATABASE", Veritabani.BaglantiId);
+            var alan = AppDomain.CreateDomain("Velrevex.Onburo", null, AppDomain.CurrentDomain.SetupInformation);
+            alan.ExecuteAssembly(typeof(Velrevex.Onburo.AnaForm).Assembly.Location);
+            return alan;
+        }
+
+        [Fact]
+        public void MenuEditoru_EklenenButonYenidenBaslayincaSeritteSifresiSorulur()
+        {
+            var ilk = Baslat();
+            ilk.DoCallBack(IlkKullanici);
+            var hata = (string)ilk.GetData("hata");
+            var yeni = ilk.GetData("yeni");
+            var yenidenSeritte = ilk.GetData("yenidenSeritte");
+            var sayfalar = (string[])ilk.GetData("sayfalar");
+            AppDomain.Unload(ilk);
+            if (hata != null) Assert.Fail(hata);
+            Assert.Equal(true, yenidenSeritte);
+            Assert.Contains("Arayüz", sayfalar);
+
+            var ikinci = Baslat();
+            ikinci.SetData("yeni", yeni);
+            ikinci.DoCallBack(IkinciKullanici);
+            hata = (string)ikinci.GetData("hata");
+            var seritte = ikinci.GetData("seritte");
+            var soruldu = ikinci.GetData("soruldu");
+            AppDomain.Unload(ikinci);
+            if (hata != null) Assert.Fail(hata);
+            Assert.Equal(true, seritte);
+            Assert.Equal(true, soruldu);
+        }
+    }
+}
