@@ -13,11 +13,8 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 3504, 'adi', 'FrmStokParam
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 3505, 'adi', 'FrmIFSParametre', 'tip', 4, 'modul', 1, 'ustmenuid', 3500, 'sirano', 5, 'form', 'FrmIFSParametre', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
 -- A room's fault action (Oda.IOperasyonTakipAriza) opens the operation form on the section/place
--- row of the room (BolumYer of kind Oda named as the room, 101 of db/24); the order takes a job
--- type (IstipiTum) below a department's, one that takes the room out of service (a fault).
+-- row of the room: a BolumYer of kind Oda (3) named as the room, 101 of db/24.
 CALL pg_temp.ekle('bolumyer', jsonb_build_object('id', 3500, 'kodu', '101', 'adi', '101', 'odaadi', '101', 'bolumyeroda', 3, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('istipitum', jsonb_build_object('id', 3500, 'kodu', 'TEKNIK', 'adi', 'Teknik Servis', 'istipi', 1, 'departmanid', 3300, 'nodebase', 'Teknik Servis', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('istipitum', jsonb_build_object('id', 3501, 'kodu', 'KLIMA', 'adi', 'Klima Arızası', 'istipi', 2, 'ustistipitumid', 3500, 'departmanid', 3300, 'odayiarizayaal', true, 'sure', '60', 'nodebase', 'Teknik Servis', 'nodemiddle', 'Klima Arızası', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
 -- The report tree of RaporArama (Raporlar 2059): the menu rows that carry a report code, with the
 -- menus above them, of the report module (14); db/27's report ODALISTE under a page and category.

@@ -366,7 +366,9 @@ namespace Velrevex.Interface
         Ayar1Tarih = 407,
         BesinGrupları = 408,
         BugunTarihi = CALISMA_TARIHI,
-        BuyukKucukSifre = 409,
+        /// <summary>The advanced password option (KullaniciGelismisSifre reads parameter 146), a bool.</summary>
+        [DefaultValue(typeof(bool), "false")]
+        BuyukKucukSifre = 146,
         CalismaTarihi = CALISMA_TARIHI,
         Calisma_Tarihi = CALISMA_TARIHI,
         Coklu_Muhasebe_Baglantisi = 410,
@@ -415,7 +417,7 @@ namespace Velrevex.Interface
         KimlikBildrmSistm = 451,
         KonayTarih_Param = CALISMA_TARIHI,
         MAKSSATIS = 453,
-        MaksimumBellekGunSayisi = 454,
+        MaksimumBellekGunSayisi = BELLEK_GUN_SAYISI,
         MhpAciklamaTip = 455,
         MuhKasaListeKonfi = 456,
         MuhasebeServerIp = 457,

@@ -123,44 +123,56 @@ namespace Velrevex.Tests.Libs
         [Fact]
         public void OdaArizasi_OdaRafindanOperasyonAcilirVeKaydedilir()
         {
-            Ortamda(mesajlar =>
+            // A job type of the technical department (db/27) that takes the room out of service, as the
+            // job types' tree (IstipiTanimlama) makes them; deleted again at the end, so that tree's own
+            // test still finds it empty.
+            Veritabani.BaskaBaglantidan("update istipitum set silinmis = false where kodu = 'KLIMA'; " +
+                "insert into istipitum (kodu, adi, istipi, departmanid, odayiarizayaal, sure, nodebase, pasif, sirketid, guncellemetarihi, silinmis) " +
+                "select 'KLIMA', 'Klima Arızası', 2, 3300, true, '60', 'Klima Arızası', false, 1, now(), false where not exists (select 1 from istipitum where kodu = 'KLIMA')");
+            Assert.True(Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Crm.IstipiTum>(x => x.Kodu == "KLIMA" && !x.Silinmis).Any()));
+            int isTipi = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Crm.IstipiTum>(x => x.Kodu == "KLIMA").First().Id;
+            try
             {
-                long once = Convert.ToInt64(Deger("select count(*) from teknik where odaid = 3000"));
-                Velrevex.Crm.OperasyonEkleForm acilan = null;
-                using (var rack = new Velrevex.Onburo.FrmRoomRack("Room"))
+                Ortamda(mesajlar =>
                 {
-                    rack.Show();
-                    VelrevexGridControl grid = null;
-                    // The rack shows its rooms as tiles; a click on a room's tile focuses and selects it.
-                    var tile = (DevExpress.XtraGrid.Views.Tile.TileView)null;
-                    Func<int, bool> oda101 = h => (tile.GetRow(h) as Velrevex.Data.OdaViewPredicateData)?.Oda?.Id == 3000;
-                    Pump(() => (grid = Kontroller(rack).OfType<VelrevexGridControl>().FirstOrDefault(g => (tile = g.MainView as DevExpress.XtraGrid.Views.Tile.TileView) != null
-                        && Enumerable.Range(0, tile.DataRowCount).Any(oda101))) != null);
-                    Assert.NotNull(grid);
-                    tile.FocusedRowHandle = Enumerable.Range(0, tile.DataRowCount).First(oda101);
-                    tile.ClearSelection();
-                    tile.SelectRow(tile.FocusedRowHandle);
-                    var buton = grid.CustomMenuItems.OfType<RenvivelBarButtonItem>().Single(b => b.mtype == typeof(IOperasyonTakipAriza));
-                    Assert.True(buton.Runable());
-                    ModaldaIken(f =>
+                    long once = Convert.ToInt64(Deger("select count(*) from teknik where odaid = 3000"));
+                    Velrevex.Crm.OperasyonEkleForm acilan = null;
+                    using (var rack = new Velrevex.Onburo.FrmRoomRack("Room"))
                     {
-                        var form = f as Velrevex.Crm.OperasyonEkleForm;
-                        if (form?.AnaModel == null) return false;
-                        acilan = form;
-                        var isTipi = Kontroller(form).OfType<LookUpEditRenvivel>().Single(k => k.Name == "IstipiTumIdIsTipiLookup");
-                        isTipi.EditValue = 3501;
-                        isTipi.DataBindings[0].WriteValue();
-                        Kaydet(form);
-                        return !form.IsDisposed;
-                    }, () => buton.Run());
-                    rack.Close();
-                }
+                        rack.Show();
+                        VelrevexGridControl grid = null;
+                        // The rack shows its rooms as tiles; a click on a room's tile focuses and selects it.
+                        var tile = (DevExpress.XtraGrid.Views.Tile.TileView)null;
+                        Func<int, bool> oda101 = h => (tile.GetRow(h) as Velrevex.Data.OdaViewPredicateData)?.Oda?.Id == 3000;
+                        Pump(() => (grid = Kontroller(rack).OfType<VelrevexGridControl>().FirstOrDefault(g => (tile = g.MainView as DevExpress.XtraGrid.Views.Tile.TileView) != null
+                            && Enumerable.Range(0, tile.DataRowCount).Any(oda101))) != null);
+                        Assert.NotNull(grid);
+                        tile.FocusedRowHandle = Enumerable.Range(0, tile.DataRowCount).First(oda101);
+                        tile.ClearSelection();
+                        tile.SelectRow(tile.FocusedRowHandle);
+                        var buton = grid.CustomMenuItems.OfType<RenvivelBarButtonItem>().Single(b => b.mtype == typeof(IOperasyonTakipAriza));
+                        Assert.True(buton.Runable());
+                        ModaldaIken(f =>
+                        {
+                            var form = f as Velrevex.Crm.OperasyonEkleForm;
+                            if (form?.AnaModel == null) return false;
+                            acilan = form;
+                            var isTipiEdit = Kontroller(form).OfType<LookUpEditRenvivel>().Single(k => k.Name == "IstipiTumIdIsTipiLookup");
+                            isTipiEdit.EditValue = isTipi;
+                            isTipiEdit.DataBindings[0].WriteValue();
+                            Kaydet(form);
+                            return !form.IsDisposed;
+                        }, () => buton.Run());
+                        rack.Close();
+                    }
 
-                Assert.NotNull(acilan);
-                Assert.Contains("İşlem Başarılı", mesajlar.Mesajlar);
-                Assert.Equal(3500, Convert.ToInt32(Deger("select bolumyerid from operasyon order by id desc limit 1")));
-                Assert.Equal(once + 1, Convert.ToInt64(Deger("select count(*) from teknik where odaid = 3000")));
-            });
+                    Assert.NotNull(acilan);
+                    Assert.Contains("İşlem Başarılı", mesajlar.Mesajlar);
+                    Assert.Equal(3500, Convert.ToInt32(Deger("select bolumyerid from operasyon order by id desc limit 1")));
+                    Assert.Equal(once + 1, Convert.ToInt64(Deger("select count(*) from teknik where odaid = 3000")));
+                });
+            }
+            finally { Veritabani.BaskaBaglantidan("update istipitum set silinmis = true where kodu = 'KLIMA'"); }
         }
 
         /// <summary>
@@ -303,6 +315,62 @@ namespace Velrevex.Tests.Libs
                     liste.Close();
                 }
                 Assert.Equal(once + 1, Convert.ToInt64(Deger("select count(*) from crmsaglik where musteriid = 3401 and rezid = 3401 and odaid = 3000")));
+            });
+        }
+
+        /// <summary>The settings screen of a Yönetim → Parametreler row, opened as the ribbon opens it (its Form, no parameters).</summary>
+        static Form AyarEkrani(int menuId)
+        {
+            var satir = Velrevex.Data.Context.VelrevexDbManager.Instance.GetRepository<Velrevex.Data.Model.Ortak.AnaMenu>().GetAll(c => c.Id == menuId).Single();
+            var form = (Form)Activator.CreateInstance(typeof(Velrevex.Base.Forms.BaseForm).Assembly.GetTypes().Single(t => t.Name == satir.Form));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>The settings grid's row of the parameter kodu.</summary>
+        static object AyarSatiri(Form form, string kodu)
+        {
+            var view = Kontroller(form).OfType<VelrevexGridControl>().First().gvListe;
+            return Enumerable.Range(0, view.RowCount).Select(h => view.GetRow(h)).Single(r => (string)r.GetType().GetProperty("Kodu").GetValue(r) == kodu);
+        }
+
+        /// <summary>
+        /// Yönetim → Parametreler (db/35): each settings screen opens from its row; its rows
+        /// distributed ("Parametreleri Dağıt"), a value typed in a row's Deger and saved
+        /// ("Parametreleri Kaydet") is in its table and in the row when the screen opens again.
+        /// </summary>
+        [Theory]
+        [InlineData(3501, "onbparam", "IFS_BASE_ADRESS", "http://127.0.0.1/ifs")]
+        [InlineData(3502, "crmparam", "Servis_S", "1")]
+        [InlineData(3503, "muhasebeparam", "EntegrasyonTipi", "1")]
+        [InlineData(3504, "stokparam", "STOK_BIRIM_FIYAT_DEGISIM_ORANI", "5")]
+        public void Ayarlar_DegisenDegerKaydedilirVeYenidenOkunur(int menuId, string tablo, string kodu, string deger)
+        {
+            Ortamda(mesajlar =>
+            {
+                using (var form = AyarEkrani(menuId))
+                {
+                    Tikla(Kontroller(form).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Parametreleri Dağıt"));
+                    // The user reads the new rows before saving (the save distributes again, over the rows
+                    // the program reads: kept in RAM, they follow the database's change notice).
+                    var model = AyarSatiri(form, kodu).GetType();
+                    var tablo_ = typeof(Velrevex.Data.Context.VelrevexDbManager).GetMethod("GetTable").MakeGenericMethod(model);
+                    Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return ((IQueryable<object>)tablo_.Invoke(Velrevex.Data.Context.VelrevexDbManager.Instance, null))
+                        .AsEnumerable().Any(r => (string)model.GetProperty("Kodu").GetValue(r) == kodu); }));
+                    var satir = AyarSatiri(form, kodu);
+                    // What the row's Deger cell writes.
+                    satir.GetType().GetProperty("Deger").SetValue(satir, deger);
+                    Tikla(Kontroller(form).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Parametreleri Kaydet"));
+                    form.Close();
+                }
+                Assert.Equal(deger, Deger("select deger from " + tablo + " where kodu = @p0 and not silinmis", kodu));
+                using (var form = AyarEkrani(menuId))
+                {
+                    var satir = AyarSatiri(form, kodu);
+                    Assert.Equal(deger, satir.GetType().GetProperty("Deger").GetValue(satir));
+                    form.Close();
+                }
             });
         }
     }
