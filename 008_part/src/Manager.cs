@@ -261,6 +261,10 @@ public class Manager
                         GenelStaticler.Postgres_HangiBaglantiId = parambagId;
 
                     GenelStaticler.RenvivelData = VelrevexDbManager.Instance;
+                    // The raw-SQL connection the models' queries run on (Kur.getKurGetir, the PBX's
+                    // duplicate check), as the other programs' starts make it.
+                    baglanti.staticbag = new baglanti();
+                    datastatic.staticbag = baglanti.staticbag;
                     datastatic._dbContext = new VelrevexContext();
                     datastatic._dbContext.Database.Connection.Open();
                 }
@@ -648,7 +652,8 @@ public class Manager
                             //runner
                             if (item.renvivelRezId > 0 && item.NewReservation)
                             {
-                                hotelRunnerService.HotelRunnerConfirmDeliveration(item.messageUid, item.renvivelRezId.ToString());
+                                var teslim = hotelRunnerService.HotelRunnerConfirmDeliveration(item.messageUid, item.renvivelRezId.ToString());
+                                await TextLog.WriteToIslemLog("HotelRunner", $"Zaman : {DateTime.Now.ToString()} Teslim : {item.hrNumber} RezId : {item.renvivelRezId} Cevap : {teslim?.status} {teslim?.message}");
                             }
                         }
                     }

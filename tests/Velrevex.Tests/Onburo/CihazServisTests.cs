@@ -1,0 +1,271 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using Npgsql;
+using Velrevex.Base.Components.UserContol;
+using Velrevex.Base.Forms;
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
+using Velrevex.Onburo;
+using Velrevex.Tests.Data;
+using Velrevex.Tests.Desktop;
+using Xunit;
+
+namespace Velrevex.Tests.Onburo
+{
+    /// <summary>
+    /// The outside services and devices the jobs call, each against its replacement on this machine
+    /// (stubs/, README "Outside services and devices"), over db/37's rows.
+    /// </summary>
+    [Collection("Veritabani")]
+    public class CihazServisTests
+    {
+        static readonly string Kok = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
+
+        static object Deger(string sql, params object[] degerler)
+        {
+            using (var db = new NpgsqlConnection(Veritabani.TestDb))
+            using (var cmd = new NpgsqlCommand(sql, db))
+            {
+                db.Open();
+                for (int i = 0; i < degerler.Length; i++) cmd.Parameters.AddWithValue("p" + i, degerler[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static int BosPort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        /// <summary>A connection file of the project (a program's folder) pointed at the test database.</summary>
+        static string BaglantiDosyasi(string ornek)
+        {
+            string dosya = Path.GetTempFileName();
+            File.WriteAllText(dosya, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(Path.Combine(Kok, ornek)),
+                "\"Port\":\"\\d+\"", "\"Port\":\"" + new NpgsqlConnectionStringBuilder(Veritabani.TestDb).Port + "\""));
+            return dosya;
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Kontroller(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
+
+        [Fact]
+        public void GunSonu_KurlariGununDosyasindanKuraYazar()
+        {
+            DateTime gun = Convert.ToDateTime(Deger("select deger from onbparam where parametre = 1"));
+            string dosya = Path.GetTempFileName();
+            File.WriteAllLines(dosya, new[]
+            {
+                gun.AddDays(-1).ToString("dd.MM.yyyy") + ";USD;ABD DOLARI;30.00000;30.10000;29.90000;30.20000",
+                gun.ToString("dd.MM.yyyy") + ";USD;ABD DOLARI;34.501234;34.5633;34.4770;34.6152",
+                gun.ToString("dd.MM.yyyy") + ";EUR;EURO;36.2040;36.2692;36.1787;36.3236",
+            });
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = mesajlar;
+            int port = BosPort();
+            Environment.SetEnvironmentVariable("ASYAKURADRES", "http://127.0.0.1:" + port + "/kurlar/");
+            try
+            {
+                using (new KurDosyasi.KurSunucu(port, dosya))
+                using (var form = new FrmGunSonu())
+                    form.GunSonuKurAl();
+                Assert.Empty(mesajlar.Mesajlar);
+                // The working date's buying rates, stored for the next working date (5 places).
+                Assert.Equal(34.50123, Convert.ToDouble(Deger("select kurtutar from kur where dovizid = 32001 and tarih = @p0 and not silinmis", gun.AddDays(1))));
+                Assert.Equal(36.204, Convert.ToDouble(Deger("select kurtutar from kur where dovizid = 32000 and tarih = @p0 and not silinmis", gun.AddDays(1))));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ASYAKURADRES", null);
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                File.Delete(dosya);
+                Deger("delete from kur where dovizid in (32000, 32001, 32002) and tarih = @p0", gun.AddDays(1));
+            }
+        }
+
+        /// <summary>
+        /// The integration service in SANTRAL mode (its own program, README's command) over a stay
+        /// in house in room 101 on the working date: a call record typed into the PBX line's
+        /// stand-in is charged to the stay's folio, priced by the santral row (4 units at 2.5).
+        /// </summary>
+        [Fact]
+        public void Santral_HattaYazilanGorusmeyiOdaninFoliosunaIsler()
+        {
+            string gun = Convert.ToDateTime(Deger("select deger from onbparam where parametre = 1")).ToString("yyyy-MM-dd");
+            string tellog = Path.Combine(Path.GetTempPath(), "velrevex-tellog-" + Guid.NewGuid().ToString("N") + ".txt");
+            string numara = "0532" + DateTime.Now.Ticks % 10000000;
+            string baglantiDosyasi = BaglantiDosyasi("008_part/asyaconnection.cfg");
+            Veritabani.BaskaBaglantidan("update santral set tellogadres = @p0 where id = 37000", tellog);
+            // A stay of the test's own in room 101, in house since the working date, with its open
+            // folio: copies of db/28's stay 3401 (its reservation, default night, folio) with new ids.
+            int folioId = Convert.ToInt32(Deger(@"
+                with n as (select nextval('rez_id_seq')::int id),
+                r as (insert into rez select (jsonb_populate_record(null::rez, to_jsonb(x) || jsonb_build_object(
+                          'id', n.id, 'no', n.id, 'cintarih', @p0::date, 'couttarih', @p0::date + 1))).* from rez x, n where x.id = 3401 returning id),
+                g as (insert into geceleme select (jsonb_populate_record(null::geceleme, to_jsonb(x) || jsonb_build_object(
+                          'id', nextval('geceleme_id_seq'), 'rezid', r.id, 'gun', d))).* from geceleme x, r, unnest(array['1900-01-01', @p0::date]) d where x.id = 3401)
+                insert into folio select (jsonb_populate_record(null::folio, to_jsonb(x) || jsonb_build_object(
+                          'id', nextval('folio_id_seq'), 'rezid', r.id, 'no', r.id || '-1'))).* from folio x, r where x.id = 3401 returning id", gun));
+            Process servis = null;
+            try
+            {
+                var hat = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SantralHatti.exe") + "\" \"" + tellog + "\"")
+                { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
+                hat.StandardInput.WriteLine("101  " + numara.PadRight(15) + " 14:05 00:03:20 0004");
+                hat.StandardInput.Close();
+                Assert.True(hat.WaitForExit(30000));
+
+                var bilgi = new ProcessStartInfo("mono", "RenvivelExportService.exe SANTRAL")
+                { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "008_part/bin/Debug/net48"), RedirectStandardOutput = true };
+                bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
+                servis = Process.Start(bilgi);
+                servis.OutputDataReceived += (o, e) => { };
+                servis.BeginOutputReadLine();
+                // The service reads the Tellog file every 50 s, after its start.
+                object folio = null;
+                for (int i = 0; i < 240 && folio == null; i++)
+                {
+                    System.Threading.Thread.Sleep(1000);
+                    folio = Deger("select folioid from hrk where aciklama like @p0 and depkodid = 37000 and tutardv = 10", "%" + numara + "%");
+                }
+                Assert.NotNull(folio);
+                // The folio of a stay in house in room 101 on the working date (another test's
+                // checked-in stay there may take the call first).
+                Assert.Equal(1L, Convert.ToInt64(Deger(@"select count(*) from folio f join rez r on r.id = f.rezid
+                    join geceleme g on g.rezid = r.id and g.gun = @p1::date and g.odaid = 3000 and not g.silinmis
+                    where f.id = @p0 and r.status = 7", folio, gun)));
+                Assert.Equal(0L, new FileInfo(tellog).Length);
+            }
+            finally
+            {
+                if (servis != null && !servis.HasExited) servis.Kill();
+                Veritabani.BaskaBaglantidan("update santral set tellogadres = '/tmp/velrevex-tellog.txt' where id = 37000");
+                Veritabani.BaskaBaglantidan(@"update rez set silinmis = true where id = (select rezid from folio where id = @p0);
+                    update geceleme set silinmis = true where rezid = (select rezid from folio where id = @p0); update folio set silinmis = true where id = @p0", folioId);
+                File.Delete(tellog);
+                File.Delete(baglantiDosyasi);
+            }
+        }
+
+        /// <summary>
+        /// A reservation's "Dokümanlar" action (Rez.IDysOperasyonRun, as the row menu and the edit
+        /// form's İşlemler run it) opens the document form; a file picked in its file dialog is
+        /// sent on "Dökümanları Ekle" to the document store, the web API's api/Dys at onbparam 491
+        /// (its own program, README's command), which keeps the file and its row; the form's list
+        /// then shows it where the user looks.
+        /// </summary>
+        [Fact]
+        public void Dokuman_RezervasyonaDosyadanSecilenBelgeyiEkler()
+        {
+            int port = BosPort();
+            string baglantiDosyasi = BaglantiDosyasi("018_VelrevexWebApis/asyaconnection.cfg");
+            string belge = Path.Combine(Path.GetTempPath(), "velrevex-belge-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(belge, "Pasaport " + belge);
+            Directory.CreateDirectory("/renvivel/ytl/dys/compass");
+            string oncekiAdres = Convert.ToString(Deger("select deger from onbparam where parametre = 491"));
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            Process api = null;
+            var zaman = new Timer { Interval = 200 };
+            try
+            {
+                var bilgi = new ProcessStartInfo("dotnet", "Velrevex.WebApis.dll")
+                { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "018_VelrevexWebApis/bin/Debug/net10.0"), RedirectStandardOutput = true };
+                bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
+                bilgi.EnvironmentVariables["ASYAWEBAPIBAGLANTIID"] = "local";
+                bilgi.EnvironmentVariables["ASYAWEBAPIURLPORT"] = port.ToString();
+                api = Process.Start(bilgi);
+                bool hazir = false;
+                api.OutputDataReceived += (o, e) => { if (e.Data?.Contains("Application started") == true) hazir = true; };
+                api.BeginOutputReadLine();
+                for (int i = 0; i < 180 && !hazir; i++) System.Threading.Thread.Sleep(1000);
+                Assert.True(hazir);
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 491", "http://127.0.0.1:" + port);
+                Assert.True(Veritabani.Bekle(() => Convert.ToString(OnbParam.GetParam(OnbParamTip.UrlDys)) == "http://127.0.0.1:" + port));
+
+                GenelStaticler.UserMessages = mesajlar;
+                DysDokumanForm form = null;
+                Control gorunen = null;
+                int adim = 0;
+                zaman.Tick += (o, e) =>
+                {
+                    var acik = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+                    form = form ?? acik.OfType<DysDokumanForm>().FirstOrDefault();
+                    if (form == null) return;
+                    var ekleGrid = (VelrevexEditableGridviewInheritance)form.Controls.Find("velrevexEditableGridviewInheritance2", true).Single();
+                    var listeGrid = (VelrevexEditableGridviewInheritance)form.Controls.Find("velrevexEditableGridviewInheritance1", true).Single();
+                    var dosyaPenceresi = acik.FirstOrDefault(f => f.GetType().Name == "DialogForm");
+                    if (adim == 0)
+                    {
+                        adim = 1;
+                        // After this tick: the file dialog's own loop runs in the click, and a
+                        // timer does not tick again inside its own tick.
+                        var sec = (Button)form.Controls.Find("chooseDocumentsBtn", true).Single();
+                        form.BeginInvoke((MethodInvoker)sec.PerformClick);
+                    }
+                    else if (adim == 1 && dosyaPenceresi != null)
+                    {
+                        // The file dialog: the file's name typed, then Open.
+                        adim = 2;
+                        Kontroller(dosyaPenceresi).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = belge;
+                        Kontroller(dosyaPenceresi).OfType<Button>().Single(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                    }
+                    else if (adim == 2 && dosyaPenceresi == null && ekleGrid.MainView.DataRowCount == 1)
+                    {
+                        adim = 3;
+                        ((Button)form.Controls.Find("simpleButton2", true).Single()).PerformClick();
+                    }
+                    else if (adim == 3 && mesajlar.Mesajlar.Count > 0)
+                    {
+                        // The list tab, as the user opens it: what lies at its first row's point.
+                        adim = 4;
+                        var sekmeler = (DevExpress.XtraLayout.TabbedControlGroup)form.GetType().GetField("tabbedControlGroup1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                        sekmeler.SelectedTabPage = sekmeler.TabPages.Cast<DevExpress.XtraLayout.LayoutControlGroup>().Single(g => g.Text == "Döküman Listesi");
+                        Application.DoEvents();
+                        var tablo = listeGrid.Controls.OfType<DataGridView>().Single();
+                        if (tablo.RowCount > 0)
+                        {
+                            var r = tablo.GetRowDisplayRectangle(0, true);
+                            var nokta = tablo.PointToScreen(new System.Drawing.Point(r.X + 5, r.Y + r.Height / 2));
+                            Control c = form;
+                            for (Control alt; (alt = c.GetChildAtPoint(c.PointToClient(nokta), GetChildAtPointSkip.Invisible)) != null;) c = alt;
+                            gorunen = c;
+                        }
+                        form.Close();
+                    }
+                };
+                zaman.Start();
+                var rez = Velrevex.Interface.Data.ReadWrite<Rez>(3400).Data;
+                IRenvivelParam p = new BasitParams();
+                Assert.True(rez.IDysOperasyonRun(ref p));
+                Assert.Equal(new[] { "Döküman Yükleme İşlemi Başarılı" }, mesajlar.Mesajlar);
+                Assert.Equal(4, adim);
+                Assert.Same(form.Controls.Find("velrevexEditableGridviewInheritance1", true).Single(), gorunen?.Parent);
+                // The row and the kept file.
+                string indeks = Convert.ToString(Deger(@"select d.dokumanindex from dysdokuman d join dysana a on a.id = d.dysanaid
+                    where a.datamodel = 'Rez' and a.datamodelid = 3400 and d.dokumankaynakindex = @p0 and not d.silinmis", belge));
+                Assert.Equal(File.ReadAllText(belge), File.ReadAllText(Path.Combine("/renvivel/ytl/dys/compass", indeks)));
+            }
+            finally
+            {
+                zaman.Stop();
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                if (api != null && !api.HasExited) api.Kill();
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 491", oncekiAdres);
+                File.Delete(belge);
+                File.Delete(baglantiDosyasi);
+            }
+        }
+    }
+}
