@@ -23,6 +23,8 @@ realhome=$HOME; export HOME="$out/home"; mkdir -p "$HOME"
 # Mono at times stays up after the runner has written its results ("Finished"): timeout ends it.
 xvfb-run -a timeout -k 30 1800 mono "$runner" tests/Velrevex.Tests/bin/Debug/net48/Velrevex.Tests.dll -noshadow -xml "$out/net48.xml"
 export HOME=$realhome
+# the web API's tests start from the seeded database again, not from what the desktop tests left
+bash scripts/db.sh start >/dev/null || { echo "0 passed, 1 failed"; exit 1; }
 dotnet test tests/Velrevex.WebApis.Tests --no-build -nologo --logger "trx;LogFileName=$out/net10.trx"
 python3 - "$out" <<'PY'
 import sys, glob, re
