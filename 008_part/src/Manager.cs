@@ -267,6 +267,12 @@ public class Manager
                     datastatic.staticbag = baglanti.staticbag;
                     datastatic._dbContext = new VelrevexContext();
                     datastatic._dbContext.Database.Connection.Open();
+                    // The service loads its caches on first use: change notices are taken from the
+                    // start (else each waits the notice handler's 100 s fallback).
+                    lock (GenelStaticler.Lockobject)
+                    {
+                        GenelStaticler.UpdateKabulet = true;
+                    }
                 }
 
                 #region Log Ayarları
