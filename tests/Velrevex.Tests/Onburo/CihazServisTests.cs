@@ -107,25 +107,20 @@ namespace Velrevex.Tests.Onburo
             string numara = "0532" + DateTime.Now.Ticks % 10000000;
             string baglantiDosyasi = BaglantiDosyasi("008_part/asyaconnection.cfg");
             Veritabani.BaskaBaglantidan("update santral set tellogadres = @p0 where id = 37000", tellog);
-            // A stay of the test's own in room 101, in house since the working date, with its open
-            // folio: copies of db/28's stay 3401 (its reservation, default night, folio) with new ids.
-            int folioId = Convert.ToInt32(Deger(@"
-                with n as (select nextval('rez_id_seq')::int id),
-                r as (insert into rez select (jsonb_populate_record(null::rez, to_jsonb(x) || jsonb_build_object(
-                          'id', n.id, 'no', n.id, 'cintarih', @p0::date, 'couttarih', @p0::date + 1))).* from rez x, n where x.id = 3401 returning id),
-                g as (insert into geceleme select (jsonb_populate_record(null::geceleme, to_jsonb(x) || jsonb_build_object(
-                          'id', nextval('geceleme_id_seq'), 'rezid', r.id, 'gun', d))).* from geceleme x, r, unnest(array['1900-01-01', @p0::date]) d where x.id = 3401)
-                insert into folio select (jsonb_populate_record(null::folio, to_jsonb(x) || jsonb_build_object(
-                          'id', nextval('folio_id_seq'), 'rezid', r.id, 'no', r.id || '-1'))).* from folio x, r where x.id = 3401 returning id", gun));
-            Process servis = null;
-            try
+            void Yaz(string no)
             {
                 var hat = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SantralHatti.exe") + "\" \"" + tellog + "\"")
                 { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
-                hat.StandardInput.WriteLine("101  " + numara.PadRight(15) + " 14:05 00:03:20 0004");
+                hat.StandardInput.WriteLine("101  " + no.PadRight(15) + " 14:05 00:03:20 0004");
                 hat.StandardInput.Close();
                 Assert.True(hat.WaitForExit(30000));
-
+            }
+            Process servis = null;
+            int folioId = 0;
+            try
+            {
+                // A first call, read before the stay is in house: the service has loaded what it reads.
+                Yaz(numara + "0");
                 var bilgi = new ProcessStartInfo("mono", "RenvivelExportService.exe SANTRAL")
                 { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "008_part/bin/Debug/net48"), RedirectStandardOutput = true };
                 bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
@@ -133,11 +128,25 @@ namespace Velrevex.Tests.Onburo
                 servis.OutputDataReceived += (o, e) => { };
                 servis.BeginOutputReadLine();
                 // The service reads the Tellog file every 50 s, after its start.
+                for (int i = 0; i < 240 && Deger("select id from teldata where numara like @p0", numara + "0%") == null; i++)
+                    System.Threading.Thread.Sleep(1000);
+                // A stay of the test's own in room 101, in house since the working date, with its open
+                // folio: copies of db/28's stay 3401 (its reservation, default night, folio) with new ids.
+                // The running service learns of it from the database's change notices.
+                folioId = Convert.ToInt32(Deger(@"
+                with n as (select nextval('rez_id_seq')::int id),
+                r as (insert into rez select (jsonb_populate_record(null::rez, to_jsonb(x) || jsonb_build_object(
+                          'id', n.id, 'no', n.id, 'cintarih', @p0::date, 'couttarih', @p0::date + 1))).* from rez x, n where x.id = 3401 returning id),
+                g as (insert into geceleme select (jsonb_populate_record(null::geceleme, to_jsonb(x) || jsonb_build_object(
+                          'id', nextval('geceleme_id_seq'), 'rezid', r.id, 'gun', d))).* from geceleme x, r, unnest(array['1900-01-01', @p0::date]) d where x.id = 3401)
+                insert into folio select (jsonb_populate_record(null::folio, to_jsonb(x) || jsonb_build_object(
+                          'id', nextval('folio_id_seq'), 'rezid', r.id, 'no', r.id || '-1'))).* from folio x, r where x.id = 3401 returning id", gun));
+                Yaz(numara);
                 object folio = null;
                 for (int i = 0; i < 240 && folio == null; i++)
                 {
                     System.Threading.Thread.Sleep(1000);
-                    folio = Deger("select folioid from hrk where aciklama like @p0 and depkodid = 37000 and tutardv = 10", "%" + numara + "%");
+                    folio = Deger("select folioid from hrk where aciklama like @p0 and depkodid = 37000 and tutardv = 10", "%" + numara + " %");
                 }
                 Assert.NotNull(folio);
                 // The folio of a stay in house in room 101 on the working date (another test's
