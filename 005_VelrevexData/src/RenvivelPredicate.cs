@@ -26,7 +26,7 @@ namespace Velrevex.Data
         public List<RamKolInfo> KolInfolar { get; }
         public bool isCheck { get; }
         public bool DisabledTotalRow { get; }
-        public string YeniEditor { get; set; }
+        public string YeniEditor { get; set; } = "";
         public List<CikmayacakListe> cikmayacakListes { get; set; }
         /// <summary>
         /// The columns the list is sorted by (column name, descending or not).

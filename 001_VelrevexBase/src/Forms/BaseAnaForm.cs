@@ -402,7 +402,7 @@ namespace Velrevex.Base.Forms
                 if (GenelStaticler.MigrationDurum != GenelStaticler.EnumMigrationDurum.MigrationYenile)
                 {
                     Console.WriteLine("Register_RenvivelFunctionTools(ValidateSeviye.BeforeMigration)");
-                    ((Validateler)GenelStaticler.ValidatelerObject).Register_RenvivelFunctionTools_Step1(ValidateSeviye.BeforeMigration);
+                    ((Validateler)(GenelStaticler.ValidatelerObject = GenelStaticler.ValidatelerObject ?? new Validateler())).Register_RenvivelFunctionTools_Step1(ValidateSeviye.BeforeMigration);
                 }
 
                 // The query on the context is what triggers the pending migration; the value
