@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Base.Components;
@@ -18,6 +19,7 @@ namespace Velrevex.Pos.Tanimlamalar
     public abstract class PosTanimForm : BaseTanimFormOzel, IEditForm
     {
         private readonly BindingSource kaynak = new BindingSource();
+        private readonly List<Control> editorler = new List<Control>();
 
         protected PosTanimForm(LinkIViewModel entity, Type modelTipi, params string[] alanlar)
         {
@@ -35,6 +37,7 @@ namespace Velrevex.Pos.Tanimlamalar
                     : (Control)new TextEditRenvivel();
                 editor.Name = alan + "Edit";
                 editor.DataBindings.Add(new Binding(duz == typeof(bool) ? "Checked" : "EditValue", kaynak, alan, true));
+                editorler.Add(editor);
                 velrevexDataLayoutControl1.Controls.Add(editor);
                 layoutControlGroup1.AddItem(alan.EndsWith("Id") ? alan.Substring(0, alan.Length - 2) : alan, editor);
             }
@@ -42,6 +45,9 @@ namespace Velrevex.Pos.Tanimlamalar
 
         public override void DataSourceAt()
         {
+            // Each editor binds in the form's context: all but the first had none when the record came (under the
+            // layout stand-in), and Mono bound them to nothing, so they showed and saved nothing.
+            foreach (var editor in editorler) editor.BindingContext = BindingContext;
             kaynak.DataSource = ViewModel;
         }
     }

@@ -56,8 +56,9 @@ namespace Velrevex.Tests.Pos
                     }
                     ana = ana ?? Application.OpenForms.OfType<BaseAnaForm>().FirstOrDefault(f => f.Visible);
                     if (adim == 1 && ana != null) adim = 2;
-                    // The main window has loaded once its Load has read the POS working date.
-                    if (adim < 2 || OnburoParams.PosTarihi == default(DateTime)) return;
+                    // The main window has loaded once its Load has built the named lists (its last step: the
+                    // setup lists and their add buttons are those from then on).
+                    if (adim < 2 || Velrevex.Data.RenvivelSqller.staticpreler.Count == 0) return;
                     if (alan.GetData("senaryo") is string ad)
                     {
                         if (senaryo == null)
