@@ -43,7 +43,7 @@ namespace Velrevex.Tests.Pos
             {
                 try
                 {
-                    alan.SetData("durum", "step " + adim + ", open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "" : "(hidden)"))));
+                    alan.SetData("durum", "step " + adim + ", open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + "[" + f.Text + "]" + (f.Visible ? "" : "(hidden)"))));
                     var giris = Application.OpenForms.OfType<BaseGarsonGirisForm>().FirstOrDefault();
                     if (adim == 0 && giris != null)
                     {

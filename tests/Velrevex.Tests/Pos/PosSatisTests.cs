@@ -49,6 +49,23 @@ namespace Velrevex.Tests.Pos
         }
 
         /// <summary>
+        /// POS setup: a row of the tables' list (menu row 2242) opens the table's editor (FrmPosMasa)
+        /// with its name and outlet shown; a name changed there is saved.
+        /// </summary>
+        [Fact]
+        public void MasaTanimi_ListedenAcilanMasaGorunurVeDegisikligiKaydedilir()
+        {
+            string eski = (string)Sql("select adi from posmasa where id = 2"), yeni = "Masa " + DateTime.Now.Ticks % 100000000;
+            var alan = PosBaslangicTests.Calistir("senaryo", nameof(MasaDuzenle), "ad", yeni);
+            var okunan = (string)alan.GetData("okunan");
+            var mesajlar = (string[])alan.GetData("mesajlar");
+            AppDomain.Unload(alan);
+            Assert.Equal(eski + " / Restoran", okunan);
+            Assert.True(mesajlar.Contains("İşlem Başarılı"), string.Join(" | ", mesajlar));
+            Assert.Equal(yeni, Sql("select adi from posmasa where id = 2"));
+        }
+
+        /// <summary>
         /// A table is opened (Masa Aç), two products ordered at the restaurant's prices, one's
         /// quantity raised and the other cancelled with a reason: the screen and the saved bill
         /// total the live line only.
@@ -133,6 +150,23 @@ namespace Velrevex.Tests.Pos
             foreach (var x in Bekle(() => urun.IsDisposed, "FrmPosSatKod closed")) yield return x;
         }
 
+        static IEnumerator MasaDuzenle(BaseAnaForm ana)
+        {
+            foreach (var x in MenudenAc<BaseListeForm>(ana, 2242)) yield return x;
+            var liste = ana.MdiChildren.OfType<BaseListeForm>().Last();
+            Gorunur(liste.gcListe);
+            int satir = Satir(liste.gcListe.gvListe, x => ((PosMasa)x.GetType().GetProperty("PosMasa").GetValue(x)).Id == 2);
+            Tikla(liste.gcListe, () => SatiraTikla(liste.gcListe, satir, true));
+            foreach (var x in Bekle(() => Acik<FrmPosMasa>() != null, "FrmPosMasa")) yield return x;
+            var masa = Acik<FrmPosMasa>();
+            var adi = (BaseEdit)masa.Controls.Find("AdiEdit", true).Single();
+            foreach (var x in Bekle(() => adi.EditValue != null, "the table read")) yield return x;
+            Gorunur(adi);
+            AppDomain.CurrentDomain.SetData("okunan", adi.Text + " / " + masa.Controls.Find("PosDepIdEdit", true).Single().Text);
+            Yaz(masa, "AdiEdit", AppDomain.CurrentDomain.GetData("ad"));
+            masa.OnKaydet(null, EventArgs.Empty);
+        }
+
         static IEnumerator Siparis(BaseAnaForm ana)
         {
             foreach (var x in MasaAc(ana, "Masa 3")) yield return x;
@@ -209,7 +243,7 @@ namespace Velrevex.Tests.Pos
             var view = Alan<ColumnView>(satis, "tablesTileView");
             int satir = Satir(view, x => ((PosMasa)x).Adi == masa);
             SatiraTikla(masalar, satir);
-            Alan<SimpleButton>(satis, "openNewAccountBtn").PerformClick();
+            Tikla(Alan<SimpleButton>(satis, "openNewAccountBtn"));   // a table with a bill open shows its order screen modally
             foreach (var x in Bekle(() => Acik<FrmMasaAc>() != null, "FrmMasaAc")) yield return x;
             var ac = Acik<FrmMasaAc>();
             ac.kisiSayisi.Value = 2;
@@ -290,13 +324,13 @@ namespace Velrevex.Tests.Pos
             dugme.BeginInvoke(new MethodInvoker(tik ?? (() => ((IButtonControl)dugme).PerformClick())));
         }
 
-        /// <summary>A click on a grid's row, as the grid's display reports it.</summary>
-        static void SatiraTikla(GridControl grid, int satir)
+        /// <summary>A click (or a double-click) on a grid's row, as the grid's display reports it.</summary>
+        static void SatiraTikla(GridControl grid, int satir, bool cift = false)
         {
             var ekran = Alt(grid).OfType<DataGridView>().First();
             ekran.CurrentCell = ekran.Rows[satir].Cells[0];
-            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(ekran, new object[] { new DataGridViewCellMouseEventArgs(0, satir, 2, 2, new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0)) });
+            typeof(DataGridView).GetMethod(cift ? "OnCellMouseDoubleClick" : "OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(ekran, new object[] { new DataGridViewCellMouseEventArgs(0, satir, 2, 2, new MouseEventArgs(MouseButtons.Left, cift ? 2 : 1, 2, 2, 0)) });
         }
 
         static IEnumerable<Control> Alt(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Alt(x)));
