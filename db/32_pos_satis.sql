@@ -57,7 +57,7 @@ CALL pg_temp.ekle('oda', jsonb_build_object(
     'id', 32000, 'kodu', '9901', 'adi', '9901', 'kapasite', 1, 'odakonumid', 3000, 'katid', 3000, 'odatemizid', 3100, 'hayali', true, 'diskonaklama', false, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('rez', jsonb_build_object(
     'id', 32000, 'no', 32000, 'adi', 'Restoran', 'satistarih', current_date, 'cintarih', current_date, 'couttarih', current_date,
-    'status', 7, 'tipi', 1, 'turu', 3, 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'status', 7, 'tipi', 1, 'turu', 2, 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('rezdetayek', jsonb_build_object(
     'id', 32000, 'islenmetarih', current_date, 'opsiyontarih', current_date, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('geceleme', jsonb_build_object(

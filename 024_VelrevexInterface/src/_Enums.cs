@@ -838,21 +838,23 @@ namespace Velrevex.Interface
   {
     Oda = 1,
     Extra,
-    Casfolios = 3,
-    HOTEL = 4,
-    Konaklama = 5,
-    Normal = 6,
-    OdaHizmeti = 7,
-    Ontanimli = 8,
-    Reservation = 9,
-    Rez = 10,
-    Rezervasyon = 11,
-    Room = 12,
+    // The code names the two kinds (1: a room's stay, 2: a folio account such as the cash
+    // folio, FrmFolioList's cash tab) under other names too; the database holds only 1 and 2.
+    Casfolios = Extra,
+    HOTEL = Oda,
+    Konaklama = Oda,
+    Normal = Oda,
+    OdaHizmeti = Oda,
+    Ontanimli = Extra,
+    Reservation = Oda,
+    Rez = Oda,
+    Rezervasyon = Oda,
+    Room = Oda,
     Cash = Casfolios,
     Misafir = Oda,
     Giris = Casfolios,
-        Onbd = 13,
-    }
+    Onbd = Oda,
+  }
 
   public enum AnketTip
   {
