@@ -20,10 +20,13 @@ namespace Velrevex.Base.DevTools
                 .FirstOrDefault(a => a.AttributeType == typeof(DefaultValueAttribute) && a.ConstructorArguments.Count == 2);
         }
 
-        /// <summary>The default text of the key, e.g. "false"; empty when it has none.</summary>
+        /// <summary>
+        /// The default text of the key, e.g. "false"; null when it has none (a parameter distributed
+        /// with it reads as false or 0 through Convert, as its callers read it).
+        /// </summary>
         public static string GetDefaultValue(this Enum deger)
         {
-            return VarsayilanBilgi(deger)?.ConstructorArguments[1].Value as string ?? "";
+            return VarsayilanBilgi(deger)?.ConstructorArguments[1].Value as string;
         }
 
         /// <summary>The full name of the key's value type, e.g. "System.Boolean"; empty when it has none.</summary>
