@@ -1132,11 +1132,17 @@ namespace Velrevex.Base.Forms
         {
         }
 
+        /// <summary>
+        /// A form disposed without being closed (FormClosed does not come) leaves its RAM
+        /// subscriptions too: a notice handed to a disposed form throws, and the cache's update
+        /// worker retries that notice for ever, so no later change reached RAM.
+        /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && components != null)
+            if (disposing)
             {
-                components.Dispose();
+                UpdateCıkarmalar();
+                components?.Dispose();
             }
             base.Dispose(disposing);
         }
