@@ -189,6 +189,7 @@ namespace Velrevex.Tests.Libs
                 {
                     arama.Show();
                     var agac = Kontroller(arama).OfType<VelrevexTreeList>().Single();
+                    Assert.True(Gorunur(arama, agac), "the report tree is on screen");
                     var dugum = agac.GetNodeList().Single(n => (string)n.GetValue("Adi") == "ODALISTE-Oda Listesi");
                     Assert.Equal("Oda Raporları", dugum.ParentNode.GetValue("Adi"));
                     agac.FocusedNode = dugum;
@@ -326,6 +327,33 @@ namespace Velrevex.Tests.Libs
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        /// <summary>
+        /// Yönetim → FrmCrmParametre's "Parametreleri Dağıt" writes a row for every CRM key; a list
+        /// opened then (CRM → FrmCrmSaglik) still builds its toolbar, whose add button reads the
+        /// distributed CrmGirisSirketEki as a bool.
+        /// </summary>
+        [Fact]
+        public void CrmAyarlariDagitilinca_ListeEkleButonunuGosterir()
+        {
+            Ortamda(mesajlar =>
+            {
+                using (var form = AyarEkrani(3502))
+                {
+                    Tikla(Kontroller(form).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Parametreleri Dağıt"));
+                    form.Close();
+                }
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.CrmParam>(x => x.Parametre == CrmParamTip.CrmGirisSirketEki).Any(); }));
+                using (var liste = new Velrevex.Base.Forms.BaseListeForm("CrmSaglik"))
+                {
+                    liste.Show();
+                    Application.DoEvents();
+                    var ekle = Kontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle");
+                    Assert.True(Gorunur(liste, ekle), "the add button is on screen");
+                    liste.Close();
+                }
+            });
         }
 
         /// <summary>The settings grid's row of the parameter kodu.</summary>
