@@ -161,7 +161,9 @@ namespace Velrevex.Base.Components
         /// <summary>
         /// The model classes the rows carry, each with the action interfaces it implements: the
         /// element type of a list of models, or the model-typed properties of a row class. The form
-        /// actions every record has (BaseModel's: Kapat, the logs) are no row actions.
+        /// actions every record has (BaseModel's: Kapat, the logs) are no row actions, nor is an
+        /// interface without the "&lt;name&gt;Runable" its button calls (IVarsayilanKaydet, a form action
+        /// whose members are IVarsayilanAc...: its button threw and the menu was not shown).
         /// </summary>
         private Dictionary<Type, Type[]> ModelTipleri(object kaynak)
         {
@@ -181,7 +183,7 @@ namespace Velrevex.Base.Components
                     .Concat(GenelStaticler.Modeller.Values.Where(m => kaynak is DataTable dt
                         ? dt.Columns.Contains(m.Name + "id") || dt.Columns.Contains(m.Name + "_id") : satir.GetProperty(m.Name + "Id") != null)).Distinct();
             foreach (Type tip in tipler)
-                sonuc[tip] = tip.GetInterfaces().Where(i => typeof(IRenvivelIslem).IsAssignableFrom(i) && i != typeof(IRenvivelIslem)).Except(typeof(BaseModel).GetInterfaces()).ToArray();
+                sonuc[tip] = tip.GetInterfaces().Where(i => typeof(IRenvivelIslem).IsAssignableFrom(i) && i != typeof(IRenvivelIslem) && i.GetMethod(i.Name + "Runable") != null).Except(typeof(BaseModel).GetInterfaces()).ToArray();
             return sonuc;
         }
 
