@@ -46,7 +46,13 @@ namespace DevExpress.XtraBars.Docking2010
             return view.Documents.FirstOrDefault(d => d.Control == control) ?? view.AddDocument(control);
         }
 
-        private void Attach() { if (initCount == 0 && view != null && containerControl != null) view.AttachTo(containerControl); }
+        /// <summary>Shows the view on the container; the container's dock panels docked as MDI documents become its documents.</summary>
+        private void Attach()
+        {
+            if (initCount > 0 || view == null || containerControl == null) return;
+            view.AttachTo(containerControl);
+            foreach (var panel in containerControl.Controls.OfType<Docking.DockPanel>().Where(p => p.IsMdiDocument).ToList()) GetDocument(panel);
+        }
         public void BeginInit() { initCount++; }
         public void EndInit() { if (initCount > 0 && --initCount == 0) Attach(); }
     }
@@ -147,8 +153,8 @@ namespace DevExpress.XtraBars.Docking2010.Views
         private readonly BaseView view;
         internal BaseViewController(BaseView view) { this.view = view; }
         public BaseView View => view;
-        /// <summary>Makes a document of a dock panel or control (a dock panel docked as a tabbed document).</summary>
-        public bool Dock(Docking.DockPanel panel) { if (panel == null) return false; panel.DockedAsTabbedDocument = true; view.Manager?.GetDocument(panel); return true; }
+        /// <summary>Makes a document of a dock panel or control (a dock panel docked as a tabbed document, and shown).</summary>
+        public bool Dock(Docking.DockPanel panel) { if (panel == null) return false; panel.DockedAsTabbedDocument = true; view.Manager?.GetDocument(panel); view.ActivateDocument(panel); return true; }
         public bool Dock(Control control) => control != null && view.Manager?.GetDocument(control) != null;
         public bool Activate(BaseDocument document) { view.ActivateDocument(document?.Control); return document != null; }
         public bool Close(BaseDocument document)
