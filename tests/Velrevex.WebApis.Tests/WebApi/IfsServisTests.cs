@@ -31,7 +31,7 @@ namespace Velrevex.Tests.WebApi
         {
             if (!eskiler.ContainsKey(tip))
                 eskiler[tip] = Sorgu("select coalesce(deger, '') from onbparam where parametre = @p", ("p", (int)tip));
-            if (Sorgu("update onbparam set deger = @d where parametre = @p returning id", ("p", (int)tip), ("d", deger)) == null)
+            if (Sorgu("update onbparam set deger = @d where parametre = @p returning id", ("p", (int)tip), ("d", (object)deger ?? DBNull.Value)) == null)
                 Sorgu("insert into onbparam (parametre, kodu, deger, silinmis, guncellemetarihi) values (@p, @k, @d, false, now())", ("p", (int)tip), ("k", tip.ToString()), ("d", deger));
             for (int i = 0; i < 100 && OnbParam.GetParam(tip) != deger; i++) Thread.Sleep(100);
         }
@@ -82,9 +82,12 @@ namespace Velrevex.Tests.WebApi
             }
             finally
             {
+                // A row deleted from the table stays in the running program's memory: it is emptied first.
                 foreach (var eski in eskiler)
-                    Sorgu(eski.Value == null ? "delete from onbparam where parametre = @p" : "update onbparam set deger = @d where parametre = @p",
-                        ("p", (int)eski.Key), ("d", eski.Value ?? ""));
+                {
+                    Ayarla(eski.Key, (string)eski.Value);
+                    if (eski.Value == null) Sorgu("delete from onbparam where parametre = @p", ("p", (int)eski.Key));
+                }
                 Sorgu("delete from hrk where id in (22000, 22001, 22002)");
                 Sorgu("delete from depkod where id = 22000");
                 if (!servis.HasExited) servis.Kill();
