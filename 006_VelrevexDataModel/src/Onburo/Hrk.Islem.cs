@@ -31,13 +31,13 @@ namespace Velrevex.Data.Model.Onburo
         /// <summary>
         /// Posts the room price of the reservation's nights to its room folio: one room-type
         /// movement per night up to the working date (or only on gun), the night's price rows
-        /// summed; a night already posted gets its amount updated.
+        /// summed, on the posting department and its VAT; a night already posted gets its amount updated.
         /// </summary>
         public static bool PostingYap(Rez rez, PostingTuru tur, DateTime? gun = null)
         {
             var folio = FolioAc(rez, FolioTipi.Oda);
             if (folio.Hareketler == null) folio.Hareketler = new List<Hrk>();
-            int? depkod = Data.ReadRam<PostingTarih>(x => !x.Silinmis).OrderByDescending(x => x.IlkTarih).FirstOrDefault()?.DepkodId;
+            int? depkod = Data.ReadSrv<PostingTarih>(x => !x.Silinmis).OrderByDescending(x => x.IlkTarih).FirstOrDefault()?.DepkodId;
             foreach (var gece in rez.Gecelemeler.Where(x => !x.Silinmis && x.Gun != GenelStaticler.NullDay && x.Gun < rez.CoutTarih))
             {
                 if (gun == null ? gece.Gun > OnburoParams.OnburoTarihi : gece.Gun != gun.Value) continue;
@@ -45,12 +45,13 @@ namespace Velrevex.Data.Model.Onburo
                 var hrk = folio.Hareketler.FirstOrDefault(x => !x.Silinmis && x.IslemTipi == IslemTipi.Oda && x.Tarih == gece.Gun);
                 if (hrk == null)
                 {
-                    hrk = new Hrk { Folio = folio, IslemTipi = IslemTipi.Oda, Tarih = gece.Gun, DepkodId = depkod, DovizId = rez.DovizId == 0 ? (int?)null : rez.DovizId, SirketId = rez.SirketId, Aciklama = tur.ToString() };
+                    hrk = new Hrk { Folio = folio, KaynakFolio = folio, IslemTipi = IslemTipi.Oda, Tarih = gece.Gun, DepkodId = depkod, DovizId = rez.DovizId == 0 ? (int?)null : rez.DovizId, SirketId = rez.SirketId, Aciklama = tur.ToString() };
                     folio.Hareketler.Add(hrk);
                 }
                 hrk.Tutar = tutar;
                 hrk.TutarDv = tutar;
             }
+            folio.Hareketler.hrkKDVKontrol();
             return true;
         }
 
@@ -59,6 +60,7 @@ namespace Velrevex.Data.Model.Onburo
         {
             var hrk = cek.HrkId > 0 ? Data.ReadSrv<Hrk>(cek.HrkId.Value) : new Hrk();
             hrk.FolioId = cek.FolioId;
+            if (hrk.KaynakFolioId == null) hrk.KaynakFolioId = cek.FolioId;
             hrk.DovizId = cek.DovizId;
             hrk.DepkodId = cek.DepID;
             hrk.IslemTipi = cek.IslemTipi;
@@ -108,9 +110,10 @@ namespace Velrevex.Data.Model.Onburo
             return folio != null && !folio.Silinmis && folio.Durumu != FolioDurumu.Kapali;
         }
 
-        /// <summary>Fills what a movement takes from its context before saving: date, company, currency amount.</summary>
+        /// <summary>Fills what a movement takes from its context before saving: date, company, currency amount, its department's VAT.</summary>
         public void HrkKaydetHazirlik(ref IRenvivelParam parametreler)
         {
+            new List<Hrk> { this }.hrkKDVKontrol();
             if (Tarih == default(DateTime)) Tarih = OnburoParams.OnburoTarihi;
             if (SirketId == 0) SirketId = OnburoParams.Sid;
             if (TutarDv == 0) TutarDv = Tutar;

@@ -14,7 +14,7 @@ namespace Velrevex.Tests.Onburo
     public class FolioListesiTests
     {
         /// <summary>
-        /// The folio list shows the folios of the stays in house: folio numbers are text
+        /// The folio list shows the room and extra folios (its tabs) of the stays in house: folio numbers are text
         /// ("&lt;rez no&gt;-&lt;n&gt;", Hrk.FolioAc), which the list's row type read as an int and
         /// so showed "Input string was not in a correct format" and no rows.
         /// </summary>
@@ -28,7 +28,7 @@ namespace Velrevex.Tests.Onburo
             {
                 var beklenen = new System.Collections.Generic.List<string>();
                 using (var con = new NpgsqlConnection(Veritabani.TestDb))
-                using (var cmd = new NpgsqlCommand("select f.no from folio f join rez r on r.id = f.rezid where r.status = 7 and r.turu = 1 and not f.silinmis and f.no is not null", con))
+                using (var cmd = new NpgsqlCommand("select f.no from folio f join rez r on r.id = f.rezid where r.status = 7 and r.turu = 1 and f.tipi in (1, 2) and not f.silinmis and f.no is not null", con))
                 {
                     con.Open();
                     using (var rd = cmd.ExecuteReader()) while (rd.Read()) beklenen.Add(rd.GetString(0));

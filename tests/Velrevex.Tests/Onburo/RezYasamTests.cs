@@ -209,16 +209,18 @@ namespace Velrevex.Tests.Onburo
             try
             {
                 using (var rack = new FrmRoomRack("Room"))
-                {
-                    rack.Show();
-                    VelrevexGridControl grid = null;
-                    Pump(() => (satir = Kontroller(rack).OfType<VelrevexGridControl>().Select(g => (grid = g).DataSource).OfType<IEnumerable>()
-                        .SelectMany(l => l.OfType<OdaViewPredicateData>()).FirstOrDefault(s => s.RezId == 31000)) != null);
-                    giden = ((IEnumerable)grid.DataSource).OfType<OdaViewPredicateData>().FirstOrDefault(s => s.Oda.Id == 31002);
-                    Assert.NotNull(satir);
-                    Assert.True(Gorunur(grid, new Point(grid.Width / 3, Math.Min(grid.Height - 5, 30))));
-                    rack.Close();
-                }
+                    try
+                    {
+                        rack.Show();
+                        VelrevexGridControl grid = null;
+                        Pump(() => (satir = Kontroller(rack).OfType<VelrevexGridControl>().Select(g => (grid = g).DataSource).OfType<IEnumerable>()
+                            .SelectMany(l => l.OfType<OdaViewPredicateData>()).FirstOrDefault(s => s.RezId == 31000)) != null);
+                        giden = ((IEnumerable)grid.DataSource).OfType<OdaViewPredicateData>().FirstOrDefault(s => s.Oda.Id == 31002);
+                        Assert.NotNull(satir);
+                        Assert.True(Gorunur(grid, new Point(grid.Width / 3, Math.Min(grid.Height - 5, 30))));
+                    }
+                    // Closed even when a check fails: a rack disposed unclosed keeps its refresh timer ticking into the next tests.
+                    finally { rack.Close(); }
             }
             finally
             {
@@ -273,6 +275,18 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
+        /// The program's main window as the screens reach it (GenelStaticler.RForm, set by
+        /// BaseAnaForm when the program starts): a closing rack stops its timer through it.
+        /// </summary>
+        class AnaPencere : Form, ICacheIzleyebilir
+        {
+            public void SetDurumCubugu(string key, string value) { }
+            public System.Threading.Tasks.Task BasitAlert(string baslik, string mesaj) => System.Threading.Tasks.Task.CompletedTask;
+            public void DoEvents() => Application.DoEvents();
+            public void MenuYenidenAc() { }
+        }
+
+        /// <summary>
         /// FrmBlokaj lists tomorrow's arrivals waiting for a room (its dates set to tomorrow,
         /// Güncelle); with 31001 chosen, a double click on room 104 among its vacant rooms blocks
         /// it there; the block rack (FrmBlokajRack) shows the stay in that room.
@@ -285,6 +299,10 @@ namespace Velrevex.Tests.Onburo
             RenvivelSqller.staticpreler = RenvivelSqller.CreateprelerOnburo();
             var onceki = System.Threading.SynchronizationContext.Current;
             var oncekiMesajlar = GenelStaticler.UserMessages;
+            var oncekiAnaForm = GenelStaticler.RForm;
+            var ana = new AnaPencere();
+            var tutamac = ana.Handle; // made on this thread, as the program makes its main window
+            GenelStaticler.RForm = ana;
             GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
             WindowsFormsSynchronizationContext.AutoInstall = false;
             System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
@@ -316,6 +334,8 @@ namespace Velrevex.Tests.Onburo
 
                 using (var rack = new FrmBlokajRack())
                 {
+                    bool kapandi = false;
+                    rack.FormClosed += (o, e) => kapandi = true;
                     rack.Show();
                     DevExpress.XtraScheduler.Appointment bar = null;
                     var depo = (DevExpress.XtraScheduler.SchedulerDataStorage)typeof(FrmBlokajRack).GetField("schedulerDataStorage1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(rack);
@@ -324,10 +344,15 @@ namespace Velrevex.Tests.Onburo
                     Assert.Equal(31002, Convert.ToInt32(bar.ResourceId));
                     Assert.Equal(yarin, bar.Start.Date);
                     rack.Close();
+                    // Its closing waits for the rack's refresh off the UI thread, then stops the timer through the main window.
+                    Pump(() => kapandi);
+                    Assert.True(kapandi);
                 }
             }
             finally
             {
+                GenelStaticler.RForm = oncekiAnaForm;
+                ana.Dispose();
                 GenelStaticler.UserMessages = oncekiMesajlar;
                 System.Threading.SynchronizationContext.SetSynchronizationContext(onceki);
                 WindowsFormsSynchronizationContext.AutoInstall = true;
