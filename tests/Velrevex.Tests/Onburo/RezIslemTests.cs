@@ -45,8 +45,8 @@ namespace Velrevex.Tests.Onburo
             c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
 
         /// <summary>
-        /// Runs the action named islem from the list's row menu on reservation rezId, as a click on
-        /// the item does; each screen the action opens (modal) is closed once hazir holds for it
+        /// Runs the action named islem from the list's row menu on reservation rezId (shown on the
+        /// row's right click), as a click on the item does; each screen the action opens (modal) is closed once hazir holds for it
         /// (or after 20 s). Returns the action's result and the messages it gave.
         /// </summary>
         internal static bool SatirIslemi(int rezId, string islem, out List<string> mesajlar, Func<Form, bool> hazir = null)
@@ -76,7 +76,9 @@ namespace Velrevex.Tests.Onburo
                 Assert.NotNull(grid);
                 grid.gvListe.FocusedRowHandle = Enumerable.Range(0, grid.gvListe.DataRowCount).First(h => (grid.gvListe.GetRow(h) as SqlTumRezList)?.RezId == rezId);
                 var buton = grid.CustomMenuItems.OfType<RenvivelBarButtonItem>().Single(b => b.mtype.Name == islem);
-                Assert.True(buton.Runable());
+                // The row's right click (the view's PopupMenuShowing) shows the items its row allows.
+                grid.reg.GHandler.sagtikliste(grid.CustomMenuItems, grid.gvListe, false);
+                Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, buton.Visibility);
                 zaman.Start();
                 return buton.Run();
             }
