@@ -159,7 +159,8 @@ namespace Velrevex.Base.Components
         }
 
         /// <summary>
-        /// The model classes the rows carry, each with the action interfaces it implements: the
+        /// The model classes the rows carry, each with the list actions it implements (the
+        /// interfaces that extend IListeIslem, as the room rack and the block rack take them): the
         /// element type of a list of models, or the model-typed properties of a row class. The form
         /// actions every record has (BaseModel's: Kapat, the logs) are no row actions.
         /// </summary>
@@ -181,7 +182,7 @@ namespace Velrevex.Base.Components
                     .Concat(GenelStaticler.Modeller.Values.Where(m => kaynak is DataTable dt
                         ? dt.Columns.Contains(m.Name + "id") || dt.Columns.Contains(m.Name + "_id") : satir.GetProperty(m.Name + "Id") != null)).Distinct();
             foreach (Type tip in tipler)
-                sonuc[tip] = tip.GetInterfaces().Where(i => typeof(IRenvivelIslem).IsAssignableFrom(i) && i != typeof(IRenvivelIslem)).Except(typeof(BaseModel).GetInterfaces()).ToArray();
+                sonuc[tip] = tip.GetInterfaces().Where(i => i.GetInterfaces().Contains(typeof(IListeIslem))).Except(typeof(BaseModel).GetInterfaces()).ToArray();
             return sonuc;
         }
 

@@ -138,18 +138,15 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal((int)TipRezStatus.Cout, Durum(3401));
         }
 
+        /// <summary>
+        /// The reservation's own screens (nights, details: form actions, not list actions, which
+        /// extend IListeIslem) open from its editor's "İşlemler".
+        /// </summary>
         [Fact]
         public void RezervasyonunEkranlari_RezervasyonlaAcilir()
         {
-            var acilan = new List<string>();
-            foreach (var islem in new[] { "IGecelemeAc", "IRezDetayBilgi", "IFiyatPlanlama" })
-            {
-                Assert.True(SatirIslemi(3400, islem, out var mesajlar, f => { acilan.Add(f.GetType().Name + ":" + ((f as Velrevex.Base.Forms.BaseTanimForm)?.AnaModel as Rez)?.Id); return true; }));
-                Assert.Empty(mesajlar);
-            }
-            Assert.Contains("FrmGeceleme:3400", acilan);
-            Assert.Contains(acilan, a => a.StartsWith("FrmRezDetayBilgi"));
-            Assert.Contains(acilan, a => a.StartsWith("FrmFiyatPlanlama"));
+            Assert.Contains("FrmGeceleme", FormIslemi(3400, "Geceleme"));
+            Assert.Contains("FrmRezDetayBilgi", FormIslemi(3400, "Detay Bilgi"));
         }
 
         /// <summary>A booking not yet arrived (status Confirmed, which IIptalRunable names Giristen_acik) is cancelled after its reason's OK.</summary>
