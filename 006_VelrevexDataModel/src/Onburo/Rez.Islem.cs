@@ -332,14 +332,20 @@ namespace Velrevex.Data.Model.Onburo
 
         /// <summary>
         /// Check-out: an in-house reservation leaving on the working date (or earlier) whose
-        /// folios are balanced.
+        /// folios are balanced: on each live folio its live charges less its payments are nil, as
+        /// the folio's balance (IFolioCagirRun) counts them. (HareketvarmiKontrol, which refuses a
+        /// folio with any movement, is the cancellation's check.)
         /// </summary>
         public bool ICoutRunable(ref IRenvivelParam parametreler)
         {
             if (Silinmis || Status != TipRezStatus.Cin) return false;
             if (CoutTarih.Date > OnburoParams.OnburoTarihi.Date) return false;
             int id = Id;
-            return HareketvarmiKontrol(Data.ReadRam<Folio>(x => !x.Silinmis && x.RezId == id));
+            return Data.ReadRam<Folio>(x => !x.Silinmis && x.RezId == id).All(f =>
+            {
+                int folioId = f.Id;
+                return Math.Abs(Data.ReadSrv<Hrk>(h => h.FolioId == folioId && !h.Silinmis).Sum(h => h.IslemTipi == IslemTipi.Odenti ? -h.Tutar : h.Tutar)) < 0.005;
+            });
         }
 
         /// <summary>Checks the reservations out: status out, the check-out logged, saved.</summary>
