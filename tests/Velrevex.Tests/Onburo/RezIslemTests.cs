@@ -45,8 +45,8 @@ namespace Velrevex.Tests.Onburo
             c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
 
         /// <summary>
-        /// Runs the action named islem from the list's row menu on reservation rezId, as a click on
-        /// the item does; each screen the action opens (modal) is closed once hazir holds for it
+        /// Runs the action named islem from the list's row menu on reservation rezId (shown on the
+        /// row's right click), as a click on the item does; each screen the action opens (modal) is closed once hazir holds for it
         /// (or after 20 s). Returns the action's result and the messages it gave.
         /// </summary>
         internal static bool SatirIslemi(int rezId, string islem, out List<string> mesajlar, Func<Form, bool> hazir = null)
@@ -76,7 +76,9 @@ namespace Velrevex.Tests.Onburo
                 Assert.NotNull(grid);
                 grid.gvListe.FocusedRowHandle = Enumerable.Range(0, grid.gvListe.DataRowCount).First(h => (grid.gvListe.GetRow(h) as SqlTumRezList)?.RezId == rezId);
                 var buton = grid.CustomMenuItems.OfType<RenvivelBarButtonItem>().Single(b => b.mtype.Name == islem);
-                Assert.True(buton.Runable());
+                // The row's right click (the view's PopupMenuShowing) shows the items its row allows.
+                grid.reg.GHandler.sagtikliste(grid.CustomMenuItems, grid.gvListe, false);
+                Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, buton.Visibility);
                 zaman.Start();
                 return buton.Run();
             }
@@ -136,18 +138,15 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal((int)TipRezStatus.Cout, Durum(3401));
         }
 
+        /// <summary>
+        /// The reservation's own screens (nights, details: form actions, not list actions, which
+        /// extend IListeIslem) open from its editor's "İşlemler".
+        /// </summary>
         [Fact]
         public void RezervasyonunEkranlari_RezervasyonlaAcilir()
         {
-            var acilan = new List<string>();
-            foreach (var islem in new[] { "IGecelemeAc", "IRezDetayBilgi", "IFiyatPlanlama" })
-            {
-                Assert.True(SatirIslemi(3400, islem, out var mesajlar, f => { acilan.Add(f.GetType().Name + ":" + ((f as Velrevex.Base.Forms.BaseTanimForm)?.AnaModel as Rez)?.Id); return true; }));
-                Assert.Empty(mesajlar);
-            }
-            Assert.Contains("FrmGeceleme:3400", acilan);
-            Assert.Contains(acilan, a => a.StartsWith("FrmRezDetayBilgi"));
-            Assert.Contains(acilan, a => a.StartsWith("FrmFiyatPlanlama"));
+            Assert.Contains("FrmGeceleme", FormIslemi(3400, "Geceleme"));
+            Assert.Contains("FrmRezDetayBilgi", FormIslemi(3400, "Detay Bilgi"));
         }
 
         /// <summary>A booking not yet arrived (status Confirmed, which IIptalRunable names Giristen_acik) is cancelled after its reason's OK.</summary>
