@@ -94,7 +94,9 @@ namespace Velrevex.Tests.Pos
                     try
                     {
                         var pencere = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.IsHandleCreated && !f.IsDisposed);
-                        pencere?.Invoke(tik);
+                        // Not Invoke: a window that closes meanwhile (the cache's alert closes itself) never
+                        // answers it, and the steps would stop for good; the next round takes another.
+                        pencere?.BeginInvoke(tik).AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(30));
                     }
                     catch (Exception) { }   // a window closing meanwhile: the next round takes another
                 }
