@@ -845,10 +845,11 @@ namespace Velrevex.Onburo
                                 bekleForm.Text = "İşlem Yapılıyor. Lütfen Bekleyiniz...";
                                 bekleForm.Load += (sender1, e1) =>
                                 {
-                                    // Loading is deferred to Activated so the wait dialog is
-                                    // already visible while the query runs; the dialog closes
+                                    // Loading is deferred to Shown so the wait dialog is
+                                    // already visible while the query runs (Mono raises no Activated
+                                    // where no window manager runs); the dialog closes
                                     // whether or not loading throws.
-                                    bekleForm.Activated += (sender2, e2) =>
+                                    bekleForm.Shown += (sender2, e2) =>
                                     {
                                         try
                                         {

@@ -15,7 +15,7 @@ namespace Velrevex.Base.DevTools.SqlFilterManagerFolder
 		// Names other screens give the same comparisons.
 		AND = Equal,
 		Or = Equal,
-		And = LessThan,
+		And = LessThanOrEqual,
 		Not = NotEqual,
 		EqBiggerThan = GreaterThanOrEqual,
 		EqSmallerThan = LessThanOrEqual
