@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -165,6 +166,107 @@ namespace Velrevex.Tests.Desktop
             {
                 GenelStaticler.UserMessages = oncekiMesajlar;
             }
+        }
+
+        /// <summary>
+        /// Row 1161's list (agencies) as a user sees it: the seeded rows under their headers, where the
+        /// grid is drawn (nothing lies over it), the add button wide enough for its caption, and a
+        /// double-click on a row opening the agency's editor.
+        /// </summary>
+        [Fact]
+        public void TanimListesi_SatirlarGorunurCiftTiklamaEditoruAcar()
+        {
+            using (var anaForm = new Form { IsMdiContainer = true })
+            {
+                anaForm.Show();
+                var liste = MenudenAc(1161, anaForm);
+                var satirlar = Satirlar(liste.gcListe);
+                Assert.True(Bekle(() => SatirGorunur(liste, liste.gcListe)));
+                Assert.Contains(satirlar.Columns.Cast<DataGridViewColumn>(), k => k.Visible && k.HeaderText != "");
+                var ekle = AltKontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle");
+                Assert.Same(ekle, Gorunen(liste, ekle, new Point(ekle.Width / 2, ekle.Height / 2)));
+                Assert.True(ekle.Width >= TextRenderer.MeasureText(ekle.Text, ekle.Font).Width);
+
+                var r = satirlar.GetCellDisplayRectangle(0, 0, true);
+                typeof(DataGridView).GetMethod("OnCellMouseDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(satirlar, new object[] { new DataGridViewCellMouseEventArgs(0, 0, 2, 2, new MouseEventArgs(MouseButtons.Left, 2, r.X + 2, r.Y + 2, 0)) });
+                Assert.True(Bekle(() => Application.OpenForms.OfType<Velrevex.Onburo.AcentaTanim>().Any()));
+                Application.OpenForms.OfType<Velrevex.Onburo.AcentaTanim>().Single().Dispose();
+                liste.Close();
+            }
+        }
+
+        /// <summary>FrmRezList: the "Tüm Rezervasyonlar" tab chosen and filtered as it opens shows the seeded reservations.</summary>
+        [Fact]
+        public void RezervasyonListesi_FiltreRezervasyonlariGosterir()
+        {
+            using (var anaForm = new Form { IsMdiContainer = true })
+            {
+                anaForm.Show();
+                var liste = new Velrevex.Onburo.FrmRezList { MdiParent = anaForm };
+                liste.Show();
+                Application.DoEvents();
+                var sekme = Sec(liste, "Tüm Rezervasyonlar");
+                ((DevExpress.XtraEditors.SimpleButton)liste.Controls.Find("btnFiltre", true).Single()).PerformClick();
+                Application.DoEvents();
+                var grid = AltKontroller(sekme).OfType<VelrevexGridControl>().Single();
+                Assert.Contains(Enumerable.Range(0, grid.gvListe.RowCount), h => Equals(grid.gvListe.GetRowCellValue(h, "Rez No"), 3400));
+                Assert.True(SatirGorunur(liste, grid));
+                liste.Close();
+            }
+        }
+
+        /// <summary>
+        /// FrmRespList: the in-house tab shows its stays; another tab, chosen, loads its list behind its
+        /// wait box and is shown in its place.
+        /// </summary>
+        [Fact]
+        public void ResepsiyonListesi_SecilenSekmeYuklenirVeGorunur()
+        {
+            using (var anaForm = new Form { IsMdiContainer = true })
+            {
+                anaForm.Show();
+                var liste = new Velrevex.Onburo.FrmRespList { MdiParent = anaForm, Size = new Size(1000, 600) };
+                liste.Show();
+                Application.DoEvents();
+                var inhouse = AltKontroller(Sec(liste, "Inhouse Listesi")).OfType<VelrevexGridControl>().Single();
+                Assert.True(SatirGorunur(liste, inhouse));
+
+                var gelen = AltKontroller(Sec(liste, "Gelmesi Beklenenler Listesi")).OfType<VelrevexGridControl>().Single();
+                Assert.NotNull(gelen.DataSource);
+                var satirlar = Satirlar(gelen);
+                Assert.Same(satirlar, Gorunen(liste, satirlar, new Point(satirlar.Width / 2, satirlar.Height / 2)));
+                liste.Close();
+            }
+        }
+
+        /// <summary>Chooses a tab of the form's tabbed documents, as a click on its header does.</summary>
+        static TabPage Sec(Form form, string baslik)
+        {
+            var sayfa = AltKontroller(form).OfType<TabPage>().Single(p => p.Text == baslik);
+            ((TabControl)sayfa.Parent).SelectedTab = sayfa;
+            Application.DoEvents();
+            return sayfa;
+        }
+
+        /// <summary>The grid's rows as they are drawn (the stand-in's grid shows them in a DataGridView).</summary>
+        static DataGridView Satirlar(DevExpress.XtraGrid.GridControl grid) => grid.Controls.OfType<DataGridView>().Single();
+
+        /// <summary>Whether the control at the middle of the grid's first row, as the form finds it, is the grid's.</summary>
+        static bool SatirGorunur(Form form, DevExpress.XtraGrid.GridControl grid)
+        {
+            var satirlar = Satirlar(grid);
+            var r = satirlar.RowCount == 0 ? Rectangle.Empty : satirlar.GetRowDisplayRectangle(0, true);
+            return !r.IsEmpty && Gorunen(form, satirlar, new Point(r.X + Math.Min(r.Width / 2, 40), r.Y + r.Height / 2)) == satirlar;
+        }
+
+        /// <summary>The control a user sees at point p of control c: GetChildAtPoint down the tree from the form.</summary>
+        static Control Gorunen(Form form, Control c, Point p)
+        {
+            for (; c != form; c = c.Parent) p.Offset(c.Left, c.Top);
+            Control bulunan = form;
+            for (Control alt; (alt = bulunan.GetChildAtPoint(p, GetChildAtPointSkip.Invisible)) != null; bulunan = alt) p.Offset(-alt.Left, -alt.Top);
+            return bulunan;
         }
 
         /// <summary>Waits (up to 10 s, the forms' messages handled) until kosul holds.</summary>
