@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -11,6 +12,7 @@ using Xunit;
 namespace Velrevex.Tests.Desktop
 {
     /// <summary>The desktop's editors and list grid over the DevExpress stand-in (run under Xvfb).</summary>
+    [Collection("Veritabani")]
     public class EditorGridTests
     {
         [Fact]
@@ -58,6 +60,26 @@ namespace Velrevex.Tests.Desktop
                 Assert.Equal("Bronz", kartlar[0].Adi);
                 Assert.Equal(1, odak);
                 Assert.Equal(1, hucre);
+            }
+        }
+
+        /// <summary>FrmCrmHrk: a click on the "Sağlık" tab of its strip shows that page where the pages are.</summary>
+        [Fact]
+        public void CrmHareketleri_SekmeTiklanincaSayfasiGorunur()
+        {
+            using (var form = new Velrevex.Crm.FrmCrmHrk { Size = new Size(1000, 600) })
+            {
+                form.Show();
+                Application.DoEvents();
+                var sekmeler = (DevExpress.XtraBars.Navigation.TabPane)form.Controls.Find("tabBtns", true).Single();
+                var saglik = form.Controls.Find("tabSaglik", true).Single();
+                var tikla = typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                for (int x = 2; x < sekmeler.Width && sekmeler.SelectedPage != saglik; x += 5)
+                    tikla.Invoke(sekmeler, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, 12, 0) });
+                Application.DoEvents();
+                var gorunen = ListeTests.Gorunen(form, saglik, new Point(saglik.Width / 2, saglik.Height / 2));
+                Assert.True(gorunen == saglik || saglik.Contains(gorunen));
+                form.Close();
             }
         }
     }

@@ -261,7 +261,7 @@ namespace Velrevex.Tests.Desktop
         }
 
         /// <summary>The control a user sees at point p of control c: GetChildAtPoint down the tree from the form.</summary>
-        static Control Gorunen(Form form, Control c, Point p)
+        internal static Control Gorunen(Form form, Control c, Point p)
         {
             for (; c != form; c = c.Parent) p.Offset(c.Left, c.Top);
             Control bulunan = form;
@@ -270,7 +270,7 @@ namespace Velrevex.Tests.Desktop
         }
 
         /// <summary>Waits (up to 10 s, the forms' messages handled) until kosul holds.</summary>
-        static bool Bekle(Func<bool> kosul)
+        internal static bool Bekle(Func<bool> kosul)
         {
             for (int i = 0; i < 100; i++)
             {
