@@ -189,6 +189,8 @@ namespace DevExpress.XtraTreeList
             display.NodeMouseDoubleClick += (s, e) => OnNodeMouse(e, true);
             display.KeyDown += (s, e) => OnKeyDown(e);
             display.MouseDown += (s, e) => OnMouseDown(e);
+            // A right-click off the nodes (an empty list too) asks for the list's own menu.
+            display.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right && display.GetNodeAt(e.Location) == null) ShowMenu(new Menu.TreeListMenu(this), e.Location); };
             display.DoubleClick += (s, e) => OnDoubleClick(e);
             Size = new Size(200, 200);
         }
@@ -416,15 +418,20 @@ namespace DevExpress.XtraTreeList
             if (node == null) return;
             if (e.Button == MouseButtons.Right)
             {
-                var menu = new Menu.TreeListNodeMenu(this) { Node = node };
-                var args = new PopupMenuShowingEventArgs(menu, e.Location) { HitInfo = CalcHitInfo(e.Location) };
-                PopupMenuShowing?.Invoke(this, args);
-                if (args.Allow && menu.Items.Count > 0) menu.ShowPopup(this, e.Location);
+                ShowMenu(new Menu.TreeListNodeMenu(this) { Node = node }, e.Location);
                 return;
             }
             FocusedNode = node;
             RowClick?.Invoke(this, new RowClickEventArgs(e, node));
             RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, node, Columns.VisibleColumns.FirstOrDefault()));
+        }
+
+        /// <summary>Raises PopupMenuShowing with the menu and shows what its handlers put in it.</summary>
+        private void ShowMenu(Menu.TreeListMenu menu, Point location)
+        {
+            var args = new PopupMenuShowingEventArgs(menu, location) { HitInfo = CalcHitInfo(location) };
+            PopupMenuShowing?.Invoke(this, args);
+            if (args.Allow && menu.Items.Count > 0) menu.ShowPopup(this, location);
         }
 
         protected virtual void OnLoaded() { }
