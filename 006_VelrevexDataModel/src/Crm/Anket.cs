@@ -11,8 +11,10 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Crm
 {
-    public class Anket : BaseModelData
+    public class Anket : BaseModelData, IEdit, IEkle
     {
+        /// <summary>The survey's editor, opened by FrmHrkFormAc and BosFormAc.</summary>
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FrmAnket" }; }
         public int? CrmOdaId { get; set; }
         public virtual CrmOda CrmOda { get; set; }
         public int? KullaniciId { get; set; }

@@ -17,6 +17,11 @@ namespace Velrevex.Data.Model.Crm
         {
             return true;
         }
+        /// <summary>The booking's editor, opened by YeniFormAc, DetayFormAc and BosFormAc.</summary>
+        public override List<string> IEditGetSecenekler()
+        {
+            return new List<string> { "FrmManuelAlacartGiris" };
+        }
         public int No { get; set; }
         public DateTime? RezervasyonKayitTarihi { get; set; }
         public int? KullaniciId { get; set; }

@@ -319,6 +319,84 @@ namespace Velrevex.Tests.Libs
             });
         }
 
+        /// <summary>The value picked in the editor's lookup (or typed in its box) named ad.</summary>
+        static DevExpress.XtraEditors.BaseEdit Sec(Form form, string ad, object deger)
+        {
+            var edit = (DevExpress.XtraEditors.BaseEdit)form.Controls.Find(ad, true).Single();
+            edit.EditValue = deger;
+            Application.DoEvents();
+            return edit;
+        }
+
+        /// <summary>The list of a CRM İşlemleri row (db/45), its Ekle clicked: the editor it opens.</summary>
+        static T ListedenEkle<T>(Velrevex.Base.Forms.BaseListeForm liste) where T : Form
+        {
+            liste.Show();
+            Kontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
+            var editor = Application.OpenForms.OfType<T>().Single();
+            Application.DoEvents();
+            return editor;
+        }
+
+        /// <summary>
+        /// CRM → FrmManuelAlacartGiris (db/45, the bookings' list), Ekle: a booking for the working
+        /// day; the in-house guest of room 101 (db/28 rez 3401) is picked (the party follows the
+        /// guest), then the restaurant, section and table (db/45) that the model offers; the booking
+        /// is saved with its guest.
+        /// </summary>
+        [Fact]
+        public void AlacarteRezervasyon_KonaklayanMisafireMasaAyrilir()
+        {
+            Ortamda(mesajlar =>
+            {
+                OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.OnbParam>(x => x.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+                using (var liste = new Velrevex.Base.Forms.BaseListeForm("Rezervasyon"))
+                {
+                    var editor = ListedenEkle<Velrevex.Crm.Alacart.FrmManuelAlacartGiris>(liste);
+                    Sec(editor, "lkpOda", 3000);
+                    Sec(editor, "lkpMusteri", 3401);
+                    Sec(editor, "lkpRestoran", 4500);
+                    Sec(editor, "lkpBolum", 4501);
+                    var masa = Sec(editor, "lkpMasa", 4502);
+                    Assert.True(Gorunur(editor, masa), "the table's lookup is on screen");
+                    Kaydet(editor);
+                    liste.Close();
+                }
+                Assert.Equal(1L, Convert.ToInt64(Deger("select count(*) from rezervasyon r join rezervasyonmusteri m on m.rezervasyonid = r.id " +
+                    "where r.rezid = 3401 and r.musteriid = 3401 and r.rezervasyonodaid = 3000 and r.restoranbolummasatanimid = 4502 and r.rezervasyonpax = 1 and m.musteriid = 3401 and not r.silinmis")));
+            });
+        }
+
+        /// <summary>
+        /// CRM → FrmAnket (db/45, the surveys' list), Ekle: the theme GENEL asks its question
+        /// (db/45), the in-house guest of room 101 is picked, the question answered in its row; the
+        /// survey is saved with the guest's stay and the answer.
+        /// </summary>
+        [Fact]
+        public void Anket_KonaklayanMisafirinCevabiKaydedilir()
+        {
+            Ortamda(mesajlar =>
+            {
+                using (var liste = new Velrevex.Base.Forms.BaseListeForm("Anket"))
+                {
+                    var editor = ListedenEkle<Velrevex.Crm.FrmAnket>(liste);
+                    Sec(editor, "lkpTema", 3300);
+                    Sec(editor, "lkpOda", 3000);
+                    Sec(editor, "lkpMusteri", 3401);
+                    var grid = (DevExpress.XtraGrid.GridControl)editor.Controls.Find("gridSoru", true).Single();
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+                    Assert.Equal(4500, ((Velrevex.Data.Model.Crm.AnketSira)view.GetRow(0)).AnketSoruId);
+                    Assert.True(Gorunur(editor, grid), "the questions' grid is on screen");
+                    // The answer chosen in the row's Cevap cell.
+                    view.SetRowCellValue(0, view.Columns["CevapIcerikId"], 4500);
+                    Kaydet(editor);
+                    liste.Close();
+                }
+                Assert.Equal(1L, Convert.ToInt64(Deger("select count(*) from anket a join anketsira s on s.anketid = a.id " +
+                    "where a.musteriid = 3401 and a.rezid = 3401 and a.odaid = 3000 and a.ankettemaid = 3300 and s.anketsoruid = 4500 and s.cevapicerikid = 4500 and not a.silinmis")));
+            });
+        }
+
         /// <summary>The settings screen of a Yönetim → Parametreler row, opened as the ribbon opens it (its Form, no parameters).</summary>
         static Form AyarEkrani(int menuId)
         {
