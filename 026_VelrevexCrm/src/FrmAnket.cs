@@ -72,8 +72,9 @@ namespace Velrevex.Crm
                 }
                 Anket.AnketHazirla();
             }
-            lkpTema.Properties.DataSource = OrtakMethod.AnketTemalar().Where(x => !x.Silinmis && x.IsActive).Select(x => new { x.Adi, x.Id }).ToList();
-            lkpOda.Properties.DataSource = OrtakMethod.TumOdalar().OrderBy(x => x.Adi).Select(x => new { x.Adi, x.Id }).ToList();
+            // The rows carry Pasif and Silinmis: a Renvivel lookup's popup lists the rows that are neither.
+            lkpTema.Properties.DataSource = OrtakMethod.AnketTemalar().Where(x => !x.Silinmis && x.IsActive).ToList();
+            lkpOda.Properties.DataSource = OrtakMethod.TumOdalar().OrderBy(x => x.Adi).ToList();
             MisafirDoldur();
             repSoru.DataSource = Velrevex.Interface.Data.ReadRam<AnketSoru>(x => !x.Silinmis).Select(x => new { x.Adi, x.Id }).ToList();
             repCevap.DataSource = Velrevex.Interface.Data.ReadRam<CevapIcerik>(x => !x.Silinmis).OrderBy(x => x.Sira).Select(x => new { x.Adi, x.Id }).ToList();
@@ -100,7 +101,7 @@ namespace Velrevex.Crm
         {
             var oda = lkpOda.EditValue as int? ?? Anket.OdaId;
             lkpMusteri.Properties.DataSource = oda == null ? null
-                : OrtakMethod.OdadaKalancheckInliMusteriler(oda.Value).Select(x => new { Adi = x.Musteri?.Adsoyad, Id = x.MusteriId, x.Geceleme.RezId, GecelemeMusteriId = x.Id }).ToList();
+                : OrtakMethod.OdadaKalancheckInliMusteriler(oda.Value).Select(x => new { Adi = x.Musteri?.Adsoyad, Id = x.MusteriId, x.Geceleme.RezId, GecelemeMusteriId = x.Id, Pasif = false, x.Silinmis }).ToList();
         }
 
         private void LkpMusteri_EditValueChanged(object sender, EventArgs e)

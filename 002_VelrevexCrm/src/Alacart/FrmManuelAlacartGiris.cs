@@ -74,8 +74,9 @@ namespace Velrevex.Crm.Alacart
                     ItemForOda.Enabled = ItemForMusteri.Enabled = false;
                 }
             }
-            lkpOda.Properties.DataSource = Rez.OdaDoldur().OrderBy(x => x.Adi).Select(x => new { x.Adi, x.Id }).ToList();
-            lkpKonum.Properties.DataSource = new[] { MasaKonumTipi.Balkon, MasaKonumTipi.Teras, MasaKonumTipi.WinterGarden }.Select(x => new { Adi = x.ToString(), Id = x }).ToList();
+            // The rows carry Pasif and Silinmis: a Renvivel lookup's popup lists the rows that are neither.
+            lkpOda.Properties.DataSource = Rez.OdaDoldur().OrderBy(x => x.Adi).ToList();
+            lkpKonum.Properties.DataSource = new[] { MasaKonumTipi.Balkon, MasaKonumTipi.Teras, MasaKonumTipi.WinterGarden }.Select(x => new { Adi = x.ToString(), Id = x, Pasif = false, Silinmis = false }).ToList();
             lkpKonum.EditValue = Rez.RestoranBolumMasaTanimId > 0 ? (Rez.MasaBilgisi(Rez.RestoranBolumMasaTanimId)?.MasaKonum ?? MasaKonumTipi.Balkon) : MasaKonumTipi.Balkon;
             MisafirDoldur();
             rezervasyonBindingSource.DataSource = ViewModel;
@@ -105,7 +106,7 @@ namespace Velrevex.Crm.Alacart
         {
             var oda = lkpOda.EditValue as int? ?? Rez.RezervasyonOdaId;
             lkpMusteri.Properties.DataSource = oda == null ? null
-                : Rez.OdadaKalancheckInliMusteriler(oda.Value).Select(x => new { Adi = x.Musteri?.Adsoyad, Id = x.MusteriId, x.Geceleme.RezId }).ToList();
+                : Rez.OdadaKalancheckInliMusteriler(oda.Value).Select(x => new { Adi = x.Musteri?.Adsoyad, Id = x.MusteriId, x.Geceleme.RezId, Pasif = false, x.Silinmis }).ToList();
         }
 
         /// <summary>The guest picked books for the stay they are in: the booking's guest list holds them.</summary>
@@ -146,7 +147,7 @@ namespace Velrevex.Crm.Alacart
         static object Liste(List<RestoranBolumMasaTanim> liste, RestoranBolumMasaTanim mevcut)
         {
             if (mevcut != null && liste.All(x => x.Id != mevcut.Id)) liste.Add(mevcut);
-            return liste.Select(x => new { x.Adi, x.Id }).ToList();
+            return liste;
         }
 
         void RestoranDoldur()
