@@ -336,7 +336,10 @@ namespace DevExpress.XtraGrid.Views.Base
             if (rowModified && IsValidRowHandle(focusedRowHandle) && !UpdateCurrentRow()) return;
             int prev = focusedRowHandle;
             focusedRowHandle = value;
-            if (!OptionsSelection.MultiSelect) { selectedRows.Clear(); if (value >= 0) selectedRows.Add(value); }
+            // The focused row is the selection, also in a multi-select grid that selects whole rows (without Ctrl or Shift held).
+            if (!OptionsSelection.MultiSelect || OptionsSelection is Grid.GridOptionsSelection g && g.MultiSelectMode == Grid.GridMultiSelectMode.RowSelect
+                                                 && (System.Windows.Forms.Control.ModifierKeys & (System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift)) == 0)
+            { selectedRows.Clear(); if (value >= 0) selectedRows.Add(value); }
             if (value >= 0)
             {
                 syncingPosition = true;
