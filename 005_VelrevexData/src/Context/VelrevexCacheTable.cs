@@ -150,14 +150,8 @@ namespace Velrevex.Data.Context
             lock (alicilar) alanlar = alicilar.ToArray();
             foreach (var alici in alanlar)
             {
-                // A receiver's failure is its own (the rows are in place already): thrown on, it kept the
-                // update worker on this notice for good, and no later change reached any receiver.
-                try
-                {
-                    foreach (var tek in liste) alici.RamUpdateEt(tek);
-                    alici.RamTopluUpdateEt();
-                }
-                catch (Exception) { }
+                foreach (var tek in liste) alici.RamUpdateEt(tek);
+                alici.RamTopluUpdateEt();
             }
         }
 
