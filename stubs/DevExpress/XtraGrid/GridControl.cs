@@ -228,7 +228,7 @@ namespace DevExpress.XtraGrid
                 for (int i = 0; i < cols.Count; i++)
                 {
                     display.Columns[i].HeaderText = cols[i].GetCaption();
-                    display.Columns[i].ReadOnly = !cols[i].OptionsColumn.AllowEdit || cols[i].OptionsColumn.ReadOnly;
+                    display.Columns[i].ReadOnly = !cols[i].OptionsColumn.AllowEdit || cols[i].OptionsColumn.ReadOnly || cols[i].ColumnEdit is RepositoryItemHyperLinkEdit;
                 }
                 display.ReadOnly = view == null || !view.Editable;
                 int rows = cols.Count == 0 || view == null ? 0 : view.RowCount;
@@ -303,6 +303,8 @@ namespace DevExpress.XtraGrid
             var me = new MouseEventArgs(e.Button, e.Clicks, rect.X + e.X, rect.Y + e.Y, e.Delta);
             if (e.Button == MouseButtons.Right && !doubleClick) view.OnRowRightClick(e.RowIndex, column, me);
             else view.OnRowClick(e.RowIndex, column, me, doubleClick);
+            // A hyperlink cell is not edited as text: a click on it raises the link's Click and OpenLink.
+            if (column?.ColumnEdit is RepositoryItemHyperLinkEdit link && e.Button == MouseButtons.Left && !doubleClick) link.RaiseLinkClick(view.GetRowCellValue(e.RowIndex, column));
         }
 
         internal int RowAt(Point pt)

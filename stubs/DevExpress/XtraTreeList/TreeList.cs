@@ -1,5 +1,6 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraTreeList): a tree bound to a list through KeyFieldName/ParentFieldName.
-// Nodes are made from the rows, shown in a WinForms TreeView; the focused and checked nodes and their events work; no cell editing.
+// Nodes are made from the rows, shown in a WinForms TreeView whose row shows the visible columns' texts; the focused and checked nodes and their events work;
+// a click on an editable cell of the focused node (or ShowEditor) edits it in a text box over the cell, whose value goes to the row (SetValue, CellValueChanged).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -173,6 +174,9 @@ namespace DevExpress.XtraTreeList
     public class TreeList : Control, ISupportInitialize
     {
         private readonly TreeView display = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
+        private const string Separator = "  |  ", EmptyCell = "          ";
+        private TextBox editor;
+        private TreeListNode editorNode;
         private object dataSource;
         private TreeListNode focusedNode;
         private bool syncing;
@@ -308,9 +312,88 @@ namespace DevExpress.XtraTreeList
         public void EndUpdate() { RebuildDisplay(); }
         public void BeginUnboundLoad() { }
         public void EndUnboundLoad() { RebuildDisplay(); }
-        public void ShowEditor() { }
-        public void CloseEditor() { }
-        public void PostEditor() { }
+        /// <summary>Edits the focused node's cell of FocusedColumn (else its first editable column) in a text box over the cell.</summary>
+        public void ShowEditor()
+        {
+            CloseEditor();
+            var column = FocusedColumn != null && CanEdit(FocusedColumn) ? FocusedColumn : Columns.VisibleColumns.FirstOrDefault(CanEdit);
+            var tn = AllTreeNodes(display.Nodes).FirstOrDefault(t => t.Tag == focusedNode);
+            if (column == null || tn == null) return;
+            var showing = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, showing);
+            if (showing.Cancel) return;
+            FocusedColumn = column;
+            var (start, width) = CellSpan(focusedNode, column);
+            editorNode = focusedNode;
+            editor = new TextBox { Text = focusedNode.GetValue(column)?.ToString() ?? "", Bounds = new Rectangle(tn.Bounds.X + start, tn.Bounds.Y, Math.Max(width, 100), tn.Bounds.Height + 4) };
+            editor.KeyDown += (s, e) =>
+            {
+                EditorKeyDown?.Invoke(this, e);
+                if (e.Handled) return;
+                if (e.KeyCode == Keys.Enter) { e.Handled = e.SuppressKeyPress = true; CloseEditor(); }
+                else if (e.KeyCode == Keys.Escape) { e.Handled = e.SuppressKeyPress = true; HideEditor(); }
+            };
+            editor.LostFocus += (s, e) => BeginInvoke((Action)CloseEditor);
+            display.Controls.Add(editor);
+            editor.Focus();
+            editor.SelectAll();
+            ShownEditor?.Invoke(this, EventArgs.Empty);
+        }
+        /// <summary>Writes the editor's value to the cell (when ValidatingEditor allows it) and closes the editor.</summary>
+        public void CloseEditor() { PostEditor(); HideEditor(); }
+        public void PostEditor()
+        {
+            if (editor == null || editorNode == null) return;
+            var column = FocusedColumn;
+            var e = new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(editor.Text);
+            ValidatingEditor?.Invoke(this, e);
+            if (!e.Valid || e.Cancel) return;
+            var node = editorNode;
+            editorNode = null;
+            if (!Equals(node.GetDisplayText(column), e.Value?.ToString())) SetCellValue(node, column, column.FieldName, e.Value);
+        }
+        public void HideEditor()
+        {
+            var box = editor;
+            editor = null;
+            editorNode = null;
+            if (box == null) return;
+            display.Controls.Remove(box);
+            box.Dispose();
+            display.Focus();
+        }
+
+        private bool CanEdit(TreeListColumn c) => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly;
+
+        /// <summary>Where a column's text lies in a node's row, from the row's start (pixels).</summary>
+        private (int start, int width) CellSpan(TreeListNode node, TreeListColumn column)
+        {
+            int x = 0;
+            foreach (var c in Columns.VisibleColumns)
+            {
+                var text = GetCellText(node, c);
+                if (text.Length == 0 && !CanEdit(c)) continue;
+                int w = TextRenderer.MeasureText(text.Length == 0 ? EmptyCell : text, display.Font).Width;
+                if (c == column) return (x, w);
+                x += w + TextRenderer.MeasureText(Separator, display.Font).Width;
+            }
+            return (0, 0);
+        }
+
+        /// <summary>The visible column whose text lies at x (display coordinates) in a node's row.</summary>
+        private TreeListColumn ColumnAt(TreeListNode node, int x)
+        {
+            var tn = AllTreeNodes(display.Nodes).FirstOrDefault(t => t.Tag == node);
+            if (tn == null) return Columns.VisibleColumns.FirstOrDefault();
+            TreeListColumn last = null;
+            foreach (var c in Columns.VisibleColumns)
+            {
+                var (start, width) = CellSpan(node, c);
+                if (width == 0 && start == 0 && last != null) continue;
+                if (x >= tn.Bounds.X + start) last = c;
+            }
+            return last ?? Columns.VisibleColumns.FirstOrDefault();
+        }
         public void ShowFindPanel() { }
         public void ShowRibbonPrintPreview() { }
         public void ShowPrintPreview() { }
@@ -333,7 +416,8 @@ namespace DevExpress.XtraTreeList
         public TreeListHitInfo CalcHitInfo(Point pt)
         {
             var tn = display.GetNodeAt(pt);
-            return new TreeListHitInfo { Node = tn?.Tag as TreeListNode, HitInfoType = tn == null ? HitInfoType.Empty : HitInfoType.Cell, MousePoint = pt, Column = Columns.VisibleColumns.FirstOrDefault() };
+            var node = tn?.Tag as TreeListNode;
+            return new TreeListHitInfo { Node = node, HitInfoType = tn == null ? HitInfoType.Empty : HitInfoType.Cell, MousePoint = pt, Column = node == null ? Columns.VisibleColumns.FirstOrDefault() : ColumnAt(node, pt.X) };
         }
 
         internal void SetNodeCheckState(TreeListNode node, CheckState state)
@@ -358,7 +442,8 @@ namespace DevExpress.XtraTreeList
         internal string GetNodeText(TreeListNode node)
         {
             if (!Columns.VisibleColumns.Any()) return node.DataRecord?.ToString() ?? "";
-            return string.Join("  |  ", Columns.VisibleColumns.Select(c => GetCellText(node, c)).Where(t => t.Length > 0));
+            // An empty cell is left out, unless it can be edited: then it keeps a blank place to click.
+            return string.Join(Separator, Columns.VisibleColumns.Select(c => (c, t: GetCellText(node, c))).Where(x => x.t.Length > 0 || CanEdit(x.c)).Select(x => x.t.Length == 0 ? EmptyCell : x.t));
         }
 
         private string GetCellText(TreeListNode node, TreeListColumn column)
@@ -421,9 +506,12 @@ namespace DevExpress.XtraTreeList
                 ShowMenu(new Menu.TreeListNodeMenu(this) { Node = node }, e.Location);
                 return;
             }
+            bool wasFocused = node == focusedNode;
             FocusedNode = node;
+            var column = ColumnAt(node, e.X);
             RowClick?.Invoke(this, new RowClickEventArgs(e, node));
-            RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, node, Columns.VisibleColumns.FirstOrDefault()));
+            RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, node, column));
+            if (!doubleClick && wasFocused && e.Button == MouseButtons.Left && column != null) { FocusedColumn = column; ShowEditor(); }
         }
 
         /// <summary>Raises PopupMenuShowing with the menu and shows what its handlers put in it.</summary>

@@ -111,6 +111,8 @@ namespace Velrevex.Tests.Libs
             return false;
         }
 
+        static IEnumerable<TreeNode> Dugumler(TreeNode n) => new[] { n }.Concat(n.Nodes.Cast<TreeNode>().SelectMany(Dugumler));
+
         /// <summary>The edit form's save button (captioned Tamam on a dialog), clicked.</summary>
         static void Kaydet(Velrevex.Base.Forms.BaseForm form) =>
             form.funcButon1.Buttonlar.OfType<VelrevexSimpleButton>().Single(b => b.InterfaceId == GenelStaticler.InterfaceListeAdi[typeof(IEdit)].Id).PerformClick();
@@ -227,7 +229,18 @@ namespace Velrevex.Tests.Libs
                     var agac = (Velrevex.Base.Components.UserContol.YetkiTree)form.Controls.Find("MenuYetkiYetkiGruplarYetkiTree", true).Single();
                     var dugum = agac.FindNodeByKeyID(2058);
                     Assert.Equal("FrmDenemeForm", dugum.GetValue("ModelAdi"));
-                    dugum.SetValue("Sifre", "4321");
+                    // A click on the row's Şifre cell (the row focused first), the password typed, Enter.
+                    var tv = Kontroller(agac).OfType<TreeView>().Single();
+                    var tn = tv.Nodes.Cast<TreeNode>().SelectMany(Dugumler).Single(t => t.Tag == dugum);
+                    tn.EnsureVisible();
+                    int x = Enumerable.Range(tn.Bounds.X, tv.Width).First(px => agac.CalcHitInfo(new System.Drawing.Point(px, tn.Bounds.Y + 2)).Column?.FieldName == "Sifre") + 4;
+                    var tikla = typeof(TreeView).GetMethod("OnNodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                    agac.FocusedNode = dugum;
+                    tikla.Invoke(tv, new object[] { new TreeNodeMouseClickEventArgs(tn, MouseButtons.Left, 1, x, tn.Bounds.Y + 2) });
+                    var kutu = Kontroller(agac).OfType<TextBox>().Single();
+                    kutu.Text = "4321";
+                    typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(kutu, new object[] { new KeyEventArgs(Keys.Enter) });
+                    Assert.Equal("4321", dugum.GetValue("Sifre"));
                     Kaydet(form);
                     Application.DoEvents();
                 }
@@ -298,9 +311,12 @@ namespace Velrevex.Tests.Libs
                         var grid = (DevExpress.XtraGrid.GridControl)arama.Controls.Find("gridControl1", true).Single();
                         var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
                         view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).Single(h => (view.GetRow(h) as Velrevex.Data.Model.Crm.Views.MusteriAraView)?.MusteriId == 3401);
-                        // The "Seçim" link of the row.
-                        typeof(DevExpress.XtraEditors.Repository.RepositoryItem).GetMethod("RaiseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                            .Invoke(view.Columns["Secim"].ColumnEdit, new object[] { EventArgs.Empty });
+                        // A click on the row's "Seçim" link cell.
+                        var tablo = Kontroller(grid).OfType<DataGridView>().Single();
+                        int sutun = tablo.Columns.Cast<DataGridViewColumn>().Single(c => c.Name == "Secim").Index;
+                        Assert.Equal("Seçim", tablo[sutun, view.FocusedRowHandle].FormattedValue);
+                        typeof(DataGridView).GetMethod("OnCellMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Invoke(tablo, new object[] { new DataGridViewCellMouseEventArgs(sutun, view.FocusedRowHandle, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
                         return false;
                     }, () => ((Button)editor.Controls.Find("btnAra", true).Single()).PerformClick());
                     Assert.Equal(DialogResult.OK, arama.DialogResult);

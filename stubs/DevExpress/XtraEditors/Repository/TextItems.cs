@@ -106,6 +106,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool SingleClick { get; set; }
         public event OpenLinkEventHandler OpenLink;
         internal void RaiseOpenLink(OpenLinkEventArgs e) { OpenLink?.Invoke(OwnerEdit ?? (object)this, e); }
+        /// <summary>A click on a cell that shows the link: the item's Click, then OpenLink with the cell's value.</summary>
+        internal void RaiseLinkClick(object cellValue) { RaiseClick(EventArgs.Empty); RaiseOpenLink(new OpenLinkEventArgs(cellValue)); }
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
