@@ -175,6 +175,7 @@ namespace DevExpress.XtraTreeList
     {
         private readonly TreeView display = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
         private const string Separator = "  |  ", EmptyCell = "          ";
+        private readonly Label header = new Label { Dock = DockStyle.Top, Height = 18, Visible = false, BorderStyle = BorderStyle.FixedSingle };
         private TextBox editor;
         private TreeListNode editorNode;
         private object dataSource;
@@ -187,6 +188,7 @@ namespace DevExpress.XtraTreeList
             Nodes = new TreeListNodes(this, null);
             Columns = new TreeListColumnCollection(this);
             Controls.Add(display);
+            Controls.Add(header);
             display.AfterSelect += (s, e) => { if (!syncing) FocusedNode = e.Node?.Tag as TreeListNode; };
             display.AfterCheck += (s, e) => { if (!syncing && e.Node.Tag is TreeListNode n) SetNodeCheckState(n, e.Node.Checked ? CheckState.Checked : CheckState.Unchecked); };
             display.NodeMouseClick += (s, e) => OnNodeMouse(e, false);
@@ -468,6 +470,9 @@ namespace DevExpress.XtraTreeList
             try
             {
                 display.CheckBoxes = OptionsView.ShowCheckBoxes;
+                // The column headers: the visible columns' captions, in the order a row shows its cells.
+                header.Text = string.Join(Separator, Columns.VisibleColumns.Select(c => c.ToString()));
+                header.Visible = OptionsView.ShowColumns && Columns.VisibleColumns.Any();
                 display.BeginUpdate();
                 display.Nodes.Clear();
                 foreach (var n in Nodes) display.Nodes.Add(n.CreateTreeNode());
