@@ -131,11 +131,32 @@ namespace Velrevex.Tests.Onburo
             Assert.Empty(mesajlar);
         }
 
+        /// <summary>
+        /// A stay leaving today whose folio is settled is checked out: a copy of db/28's stay 3401 (its
+        /// reservation and its details, nights, guests and folio, with new ids), since the POS tests leave a room charge unpaid on 3401.
+        /// </summary>
         [Fact]
         public void Cikis_KonaklamayiKapatir()
         {
-            Assert.True(SatirIslemi(3401, "ICout", out var mesajlar));
-            Assert.Equal((int)TipRezStatus.Cout, Durum(3401));
+            int rezId;
+            using (var db = new NpgsqlConnection(Veritabani.TestDb))
+            using (var cmd = new NpgsqlCommand(@"
+                with n as (select nextval('rez_id_seq')::int id),
+                r as (insert into rez select (jsonb_populate_record(null::rez, to_jsonb(x) || jsonb_build_object('id', n.id, 'no', n.id))).* from rez x, n where x.id = 3401 returning id),
+                d as (insert into rezdetayek select (jsonb_populate_record(null::rezdetayek, to_jsonb(x) || jsonb_build_object('id', r.id))).* from rezdetayek x, r where x.id = 3401),
+                g as (insert into geceleme select (jsonb_populate_record(null::geceleme, to_jsonb(x) || jsonb_build_object('id', nextval('geceleme_id_seq'), 'rezid', r.id))).* from geceleme x, r where x.rezid = 3401 and not x.silinmis returning id, gun),
+                m as (insert into gecelememusteri select (jsonb_populate_record(null::gecelememusteri, to_jsonb(x) || jsonb_build_object('id', nextval('gecelememusteri_id_seq'), 'gecelemeid', g.id))).*
+                      from gecelememusteri x join geceleme xg on xg.id = x.gecelemeid join g on g.gun = xg.gun where xg.rezid = 3401 and not xg.silinmis and not x.silinmis),
+                f as (insert into folio select (jsonb_populate_record(null::folio, to_jsonb(x) || jsonb_build_object('id', nextval('folio_id_seq'), 'rezid', r.id, 'no', r.id || '-1'))).* from folio x, r where x.id = 3401)
+                select id from r", db))
+            {
+                db.Open();
+                rezId = (int)cmd.ExecuteScalar();
+            }
+            // The program learns of it from the database's change notices.
+            Assert.True(Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<Rez>(r => r.Id == rezId).Any() && Velrevex.Interface.Data.ReadRam<Folio>(f => f.RezId == rezId).Any()));
+            Assert.True(SatirIslemi(rezId, "ICout", out var mesajlar));
+            Assert.Equal((int)TipRezStatus.Cout, Durum(rezId));
         }
 
         /// <summary>
