@@ -24,6 +24,12 @@ namespace Velrevex.Interface
         [DatabaseGenerated(DatabaseGeneratedOption.Computed)]
         public string xmin { get; set; }
 
+        /// <summary>
+        /// The original row version; list grids look its column up by name to hide it.
+        /// </summary>
+        [NotMapped]
+        public string orj_xmin { get; set; }
+
         private bool _Silinmis;
         public bool Silinmis
         {

@@ -1,5 +1,6 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraGrid.GridControl): holds the data source and the views; its MainView is shown
-// in a DataGridView in virtual mode (cells read and written through the view), whose current row, clicks and keys go back to the view.
+// in a DataGridView in virtual mode (cells read and written through the view, and the new-item row the view asks for), whose current row,
+// clicks and keys go back to the view.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -55,6 +56,7 @@ namespace DevExpress.XtraGrid
             display.CellValueNeeded += OnCellValueNeeded;
             display.CellValuePushed += OnCellValuePushed;
             display.CurrentCellChanged += OnCurrentCellChanged;
+            display.CellBeginEdit += (s, e) => { if (e.RowIndex == NewRowIndex(mainView as ColumnView)) { e.Cancel = true; ((ColumnView)mainView).AddNewRow(); } };
             display.CellMouseClick += (s, e) => OnCellMouse(e, false);
             display.CellMouseDoubleClick += (s, e) => OnCellMouse(e, true);
             display.DataError += (s, e) => e.ThrowException = false;
@@ -231,7 +233,7 @@ namespace DevExpress.XtraGrid
                     display.Columns[i].ReadOnly = !cols[i].OptionsColumn.AllowEdit || cols[i].OptionsColumn.ReadOnly;
                 }
                 display.ReadOnly = view == null || !view.Editable;
-                int rows = cols.Count == 0 || view == null ? 0 : view.RowCount;
+                int rows = cols.Count == 0 || view == null ? 0 : view.RowCount + (NewRowIndex(view) >= 0 ? 1 : 0);
                 if (display.RowCount != rows) display.RowCount = rows;
                 display.Invalidate();
                 if (view != null) SyncCurrentCell(view);
@@ -239,20 +241,27 @@ namespace DevExpress.XtraGrid
             finally { updatingDisplay = false; }
         }
 
-        internal void InvalidateRow(int rowHandle) { if (rowHandle >= 0 && rowHandle < display.RowCount) display.InvalidateRow(rowHandle); }
+        internal void InvalidateRow(int rowHandle) { if (rowHandle >= 0 && IndexOf(rowHandle) < display.RowCount) display.InvalidateRow(IndexOf(rowHandle)); }
 
         internal void MakeRowVisible(int rowHandle)
         {
-            if (rowHandle < 0 || rowHandle >= display.RowCount) return;
-            try { display.FirstDisplayedScrollingRowIndex = rowHandle; } catch (InvalidOperationException) { }
+            if (rowHandle < 0 || IndexOf(rowHandle) >= display.RowCount) return;
+            try { display.FirstDisplayedScrollingRowIndex = IndexOf(rowHandle); } catch (InvalidOperationException) { }
         }
+
+        /// <summary>The display row of the new-item row an editable GridView asks for (its NewItemRowPosition), else -1.</summary>
+        private static int NewRowIndex(ColumnView view) => view is GridView g && g.Editable && g.OptionsView.NewItemRowPosition != NewItemRowPosition.None
+            ? (g.OptionsView.NewItemRowPosition == NewItemRowPosition.Top ? 0 : g.RowCount) : -1;
+        /// <summary>The row handle a display row shows (the new-item row's is NewItemRowHandle), and back.</summary>
+        private int HandleAt(int index) { int n = NewRowIndex(mainView as ColumnView); return index == n ? NewItemRowHandle : n == 0 ? index - 1 : index; }
+        private int IndexOf(int rowHandle) => NewRowIndex(mainView as ColumnView) == 0 ? rowHandle + 1 : rowHandle;
 
         internal void OnViewFocusedRowChanged(ColumnView view) { if (view == mainView && !updatingDisplay) SyncCurrentCell(view); }
 
         private void SyncCurrentCell(ColumnView view)
         {
             if (syncingCell) return;
-            int row = view.FocusedRowHandle;
+            int row = view.FocusedRowHandle < 0 ? -1 : IndexOf(view.FocusedRowHandle);
             syncingCell = true;
             try
             {
@@ -269,20 +278,23 @@ namespace DevExpress.XtraGrid
         private void OnCurrentCellChanged(object sender, EventArgs e)
         {
             if (syncingCell || updatingDisplay || !(mainView is ColumnView view) || display.CurrentCell == null) return;
+            int handle = HandleAt(display.CurrentCell.RowIndex);
+            if (handle == NewItemRowHandle) return;
             syncingCell = true;
             try
             {
-                view.FocusedRowHandle = display.CurrentCell.RowIndex;
+                view.FocusedRowHandle = handle;
                 view.FocusedColumn = display.Columns[display.CurrentCell.ColumnIndex].Tag as GridColumn;
             }
             finally { syncingCell = false; }
-            if (view.FocusedRowHandle != display.CurrentCell.RowIndex) SyncCurrentCell(view);
+            if (view.FocusedRowHandle != handle) SyncCurrentCell(view);
         }
 
         private void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
-            if (mainView is ColumnView view && display.Columns[e.ColumnIndex].Tag is GridColumn c)
-                e.Value = view.GetRowCellDisplayText(e.RowIndex, c);
+            if (!(mainView is ColumnView view) || !(display.Columns[e.ColumnIndex].Tag is GridColumn c)) return;
+            if (HandleAt(e.RowIndex) != NewItemRowHandle) e.Value = view.GetRowCellDisplayText(HandleAt(e.RowIndex), c);
+            else if (e.ColumnIndex == 0) e.Value = (view as GridView)?.NewItemRowText;
         }
 
         private void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
@@ -292,23 +304,24 @@ namespace DevExpress.XtraGrid
             var lookup = c.ColumnEdit as RepositoryItemLookUpEditBase;
             if (lookup != null && value is string text) value = lookup.GetKeyValueByDisplayText(text);
             else try { value = EditValueHelper.ConvertTo(value, c.ColumnType); } catch (Exception) { }
-            view.SetRowCellValue(e.RowIndex, c, value);
+            view.SetRowCellValue(HandleAt(e.RowIndex), c, value);
         }
 
         private void OnCellMouse(DataGridViewCellMouseEventArgs e, bool doubleClick)
         {
             if (!(mainView is ColumnView view) || e.RowIndex < 0) return;
+            if (e.RowIndex == NewRowIndex(view)) { if (e.Button == MouseButtons.Left) view.AddNewRow(); return; }
             var column = e.ColumnIndex >= 0 ? display.Columns[e.ColumnIndex].Tag as GridColumn : null;
             var rect = display.GetCellDisplayRectangle(Math.Max(0, e.ColumnIndex), e.RowIndex, false);
             var me = new MouseEventArgs(e.Button, e.Clicks, rect.X + e.X, rect.Y + e.Y, e.Delta);
-            if (e.Button == MouseButtons.Right && !doubleClick) view.OnRowRightClick(e.RowIndex, column, me);
-            else view.OnRowClick(e.RowIndex, column, me, doubleClick);
+            if (e.Button == MouseButtons.Right && !doubleClick) view.OnRowRightClick(HandleAt(e.RowIndex), column, me);
+            else view.OnRowClick(HandleAt(e.RowIndex), column, me, doubleClick);
         }
 
         internal int RowAt(Point pt)
         {
             var hit = display.HitTest(pt.X, pt.Y);
-            return hit.RowIndex >= 0 ? hit.RowIndex : InvalidRowHandle;
+            return hit.RowIndex >= 0 ? HandleAt(hit.RowIndex) : InvalidRowHandle;
         }
 
         /// <summary>What is under a point of the display: a cell, a row or a column header.</summary>
@@ -319,8 +332,8 @@ namespace DevExpress.XtraGrid
             var column = hit.ColumnIndex >= 0 ? display.Columns[hit.ColumnIndex].Tag as GridColumn : null;
             switch (hit.Type)
             {
-                case DataGridViewHitTestType.Cell: info.HitTest = GridHitTest.RowCell; info.RowHandle = hit.RowIndex; info.Column = column; break;
-                case DataGridViewHitTestType.RowHeader: info.HitTest = GridHitTest.RowIndicator; info.RowHandle = hit.RowIndex; break;
+                case DataGridViewHitTestType.Cell: info.HitTest = GridHitTest.RowCell; info.RowHandle = HandleAt(hit.RowIndex); info.Column = column; break;
+                case DataGridViewHitTestType.RowHeader: info.HitTest = GridHitTest.RowIndicator; info.RowHandle = HandleAt(hit.RowIndex); break;
                 case DataGridViewHitTestType.ColumnHeader: info.HitTest = GridHitTest.Column; info.Column = column; break;
                 default: info.HitTest = GridHitTest.None; break;
             }

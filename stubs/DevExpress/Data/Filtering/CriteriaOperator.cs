@@ -31,6 +31,8 @@ namespace DevExpress.Data.Filtering
         public abstract object Evaluate(object row);
         /// <summary>True when the row meets the criteria.</summary>
         public virtual bool Fit(object row) { var v = Evaluate(row); return v is bool b && b; }
+        /// <summary>False when the criteria names a field the row does not have (a lookup's popup filter leaves such a row in).</summary>
+        public virtual bool Knows(object row) => true;
 
         public static CriteriaOperator operator &(CriteriaOperator a, CriteriaOperator b) => new GroupOperator(GroupOperatorType.And, a, b);
         public static CriteriaOperator operator |(CriteriaOperator a, CriteriaOperator b) => new GroupOperator(GroupOperatorType.Or, a, b);
@@ -155,6 +157,7 @@ namespace DevExpress.Data.Filtering
         public OperandProperty(string propertyName) { PropertyName = propertyName; }
         public string PropertyName { get; set; }
         public override object Evaluate(object row) => XtraEditors.EditValueHelper.GetValue(row, PropertyName);
+        public override bool Knows(object row) => row == null || System.ComponentModel.TypeDescriptor.GetProperties(row).Find(PropertyName.Split('.')[0], true) != null;
         public override string ToString() => "[" + PropertyName + "]";
     }
 
@@ -168,6 +171,7 @@ namespace DevExpress.Data.Filtering
         public CriteriaOperator LeftOperand { get; }
         public CriteriaOperator RightOperand { get; }
         public BinaryOperatorType OperatorType { get; }
+        public override bool Knows(object row) => LeftOperand?.Knows(row) != false && RightOperand?.Knows(row) != false;
         public override object Evaluate(object row)
         {
             int c = Compare(LeftOperand?.Evaluate(row), RightOperand?.Evaluate(row));
@@ -195,6 +199,7 @@ namespace DevExpress.Data.Filtering
         public UnaryOperator(UnaryOperatorType type, CriteriaOperator operand) { OperatorType = type; Operand = operand; }
         public UnaryOperatorType OperatorType { get; }
         public CriteriaOperator Operand { get; }
+        public override bool Knows(object row) => Operand?.Knows(row) != false;
         public override object Evaluate(object row)
         {
             var v = Operand?.Evaluate(row);
@@ -248,6 +253,7 @@ namespace DevExpress.Data.Filtering
         public GroupOperator(GroupOperatorType type, IEnumerable<CriteriaOperator> operands) { OperatorType = type; Operands = operands.ToList(); }
         public GroupOperatorType OperatorType { get; }
         public List<CriteriaOperator> Operands { get; }
+        public override bool Knows(object row) => Operands.All(o => ReferenceEquals(o, null) || o.Knows(row));
         public override object Evaluate(object row)
         {
             bool and = OperatorType == GroupOperatorType.And;

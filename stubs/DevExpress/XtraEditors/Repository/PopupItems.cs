@@ -198,7 +198,7 @@ namespace DevExpress.XtraEditors.Repository
             PopupFilter(OwnerEdit ?? (object)this, e);
             if (ReferenceEquals(e.Criteria, null)) return rows;
             var result = new ArrayList();
-            foreach (var r in rows) if (e.Criteria.Fit(r)) result.Add(r);
+            foreach (var r in rows) if (e.Criteria.Fit(r) || !e.Criteria.Knows(r)) result.Add(r);
             return result;
         }
 
@@ -234,7 +234,7 @@ namespace DevExpress.XtraEditors.Repository
             var result = new ArrayList();
             foreach (var r in rows)
             {
-                if (!ReferenceEquals(e.Criteria, null) && !e.Criteria.Fit(r)) continue;
+                if (!ReferenceEquals(e.Criteria, null) && !e.Criteria.Fit(r) && e.Criteria.Knows(r)) continue;
                 if (!string.IsNullOrEmpty(searchText) && GetRowDisplayText(r).IndexOf(searchText, StringComparison.CurrentCultureIgnoreCase) < 0) continue;
                 result.Add(r);
             }

@@ -117,14 +117,30 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnView View => ViewInternal;
         public string Name { get; set; } = "";
         public string FieldName { get => fieldName; set { fieldName = value ?? ""; ViewInternal?.OnColumnsChanged(); } }
-        public string Caption { get; set; } = "";
+        private string caption = "";
+        public string Caption { get => caption; set { caption = value; ViewInternal?.OnColumnsChanged(); } }
         public string CustomizationCaption { get; set; }
         public string ToolTip { get; set; }
         public object Tag { get; set; }
         public string GetCaption() => string.IsNullOrEmpty(Caption) ? FieldName : Caption;
         public override string ToString() => GetCaption();
 
-        public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; ViewInternal?.OnColumnsChanged(); } }
+        /// <summary>The column's place among the shown ones: set at run time it moves the column there and shifts the others.</summary>
+        public int VisibleIndex
+        {
+            get => visibleIndex;
+            set
+            {
+                visibleIndex = value;
+                if (value >= 0 && ViewInternal != null && !ViewInternal.IsLoading)
+                {
+                    var shown = ViewInternal.VisibleColumns.Where(c => c != this).ToList();
+                    shown.Insert(Math.Min(value, shown.Count), this);
+                    for (int i = 0; i < shown.Count; i++) shown[i].visibleIndex = i;
+                }
+                ViewInternal?.OnColumnsChanged();
+            }
+        }
         public bool Visible
         {
             get => visibleIndex >= 0;

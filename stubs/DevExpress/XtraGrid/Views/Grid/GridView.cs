@@ -30,7 +30,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowFooter { get; set; }
         public bool ShowAutoFilterRow { get; set; }
         public bool ColumnAutoWidth { get; set; } = true;
-        public NewItemRowPosition NewItemRowPosition { get; set; }
+        private NewItemRowPosition newItemRowPosition;
+        internal Action Changed;
+        /// <summary>Where the grid shows its new-item row (a click on it adds a row); set after binding, the grid shows it at once.</summary>
+        public NewItemRowPosition NewItemRowPosition { get => newItemRowPosition; set { newItemRowPosition = value; Changed?.Invoke(); } }
         public bool AllowCellMerge { get; set; }
         public bool AutoCalcPreviewLineCount { get; set; }
         public bool ShowPreview { get; set; }
@@ -197,7 +200,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private readonly GridOptionsBehavior optionsBehavior = new GridOptionsBehavior();
         private readonly GridOptionsSelection optionsSelection = new GridOptionsSelection();
 
-        public GridView() { GroupSummary.View = this; }
+        public GridView() { GroupSummary.View = this; OptionsView.Changed = LayoutChanged; }
         public GridView(GridControl grid) : this() { GridControl = grid; }
 
         protected override string ViewName => "GridView";
@@ -219,7 +222,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
         public string GroupFormat { get; set; } = "{0}: [#image]{1} {2}";
         public string GroupPanelText { get; set; } = "";
-        public string NewItemRowText { get; set; } = "";
+        private string newItemRowText = "";
+        /// <summary>Shown in the new-item row's first cell.</summary>
+        public string NewItemRowText { get => newItemRowText; set { newItemRowText = value; GridControl?.Invalidate(true); } }
         public string PreviewFieldName { get; set; } = "";
         public int PreviewLineCount { get; set; } = -1;
         public int PreviewIndent { get; set; } = -1;
