@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Velrevex.Base.Components;
 using Velrevex.Base.Components.UserContol;
+using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using Xunit;
@@ -80,6 +81,76 @@ namespace Velrevex.Tests.Desktop
                 var gorunen = ListeTests.Gorunen(form, saglik, new Point(saglik.Width / 2, saglik.Height / 2));
                 Assert.True(gorunen == saglik || saglik.Contains(gorunen));
                 form.Close();
+            }
+        }
+
+        /// <summary>The room rack's breakdown grid (ArizaUserControl): the room's open fault is drawn under HideColumn's columns and captions.</summary>
+        [Fact]
+        public void ArizaGridi_OdaninArizasiniKolonlariDuzenlenmisGosterir()
+        {
+            using (var form = new XtraForm { Size = new Size(700, 300) })
+            {
+                var uc = new ArizaUserControl { Dock = DockStyle.Fill };
+                form.Controls.Add(uc);
+                form.Show();
+                uc.Teknikler = new List<Teknik> { new Teknik { HouseKeepingTip = HouseKeepingTip.Ariza, ArizaAciklama = "Klima" } };
+                uc.BindToDgv(HouseKeepingTip.Teknik);
+                Application.DoEvents();
+                var tablo = uc.velrevexGridControl.Controls.OfType<DataGridView>().Single();
+                Assert.Equal(new[] { "Durumu", "Teknik Tarih", "Tip", "Teknik Açıklama" }, tablo.Columns.Cast<DataGridViewColumn>().Take(4).Select(c => c.HeaderText));
+                Assert.DoesNotContain(tablo.Columns.Cast<DataGridViewColumn>(), c => c.Name == "OperasyonId");
+                var satir = tablo.GetCellDisplayRectangle(3, 0, false);
+                Assert.Same(tablo, ListeTests.Gorunen(form, tablo, new Point(satir.X + 5, satir.Y + 5)));
+                Assert.Equal("Klima", tablo[3, 0].FormattedValue);
+            }
+        }
+
+        /// <summary>FrmCrmSaglik's room popup: LookUpEditRenvivel filters on [pasif] and [silinmis], which its {Adi, Id} rooms lack; they are listed.</summary>
+        [Fact]
+        public void LookupPopup_FiltreAlaniOlmayanSatirlariListeler()
+        {
+            using (var form = new Form())
+            {
+                var oda = new LookUpEditRenvivel { Name = "lkpEditOda" };
+                form.Controls.Add(oda);
+                form.Show();
+                oda.Properties.DisplayMember = "Adi";
+                oda.Properties.ValueMember = "Id";
+                oda.Properties.DataSource = new[] { new { Adi = "101", Id = 3000 }, new { Adi = "102", Id = 31000 } };
+                oda.ShowPopup();
+                var liste = oda.PopupForm.Controls.OfType<ListBox>().Single();
+                Assert.Equal(2, liste.Items.Count);
+                oda.ClosePopup();
+            }
+        }
+
+        /// <summary>FrmPosSatKod's price grid: the new-item row shows its text at the top, and a click on it adds a row through InitNewRow.</summary>
+        [Fact]
+        public void YeniSatirSatiri_GorunurTiklanincaSatirEkler()
+        {
+            var kartlar = new System.ComponentModel.BindingList<LoyalityCard> { new LoyalityCard { Adi = "Altın" } };
+            using (var form = new Form { Size = new Size(500, 300) })
+            {
+                var grid = new VelrevexEditableGridviewInheritance { Dock = DockStyle.Fill };
+                form.Controls.Add(grid);
+                form.Show();
+                grid.DataSource = kartlar;
+                grid.InitNewRow();
+                grid.GetView().NewItemRowText = "Fiyat Eklemek İçin Tıklayınız";
+                int yeni = 0;
+                grid.GetView().InitNewRow += (s, e) => yeni++;
+                Application.DoEvents();
+                var tablo = grid.Controls.OfType<DataGridView>().Single();
+                var satir = tablo.GetCellDisplayRectangle(0, 0, false);
+                Assert.Same(tablo, ListeTests.Gorunen(form, tablo, new Point(satir.X + 5, satir.Y + 5)));
+                Assert.Equal("Fiyat Eklemek İçin Tıklayınız", tablo[0, 0].FormattedValue);
+                Assert.Equal("Altın", tablo[tablo.Columns["Adi"].Index, 1].FormattedValue);
+
+                typeof(DataGridView).GetMethod("OnCellMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(tablo, new object[] { new DataGridViewCellMouseEventArgs(0, 0, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, satir.X + 5, satir.Y + 5, 0)) });
+                Assert.Equal(1, yeni);
+                Assert.Equal(2, kartlar.Count);
+                Assert.Equal(3, tablo.RowCount);
             }
         }
     }
