@@ -108,7 +108,7 @@ namespace Velrevex.Base.Components
             }
 
 
-			foreach (var item in liste)
+			foreach (var item in liste ?? new BindingList<GecelemeMusteri>())
 			{
 			}
 
