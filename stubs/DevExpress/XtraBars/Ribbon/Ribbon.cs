@@ -196,6 +196,8 @@ namespace DevExpress.XtraBars.Ribbon
         {
             rebuildPending = false;
             int selected = tabs.SelectedIndex;
+            // Mono's TabControl keeps its selected index while its pages are removed and paints the emptied control (the ribbon became a red cross)
+            tabs.SelectedIndex = -1;
             tabs.TabPages.Clear();
             foreach (var page in Pages.Where(p => p.Visible))
             {
