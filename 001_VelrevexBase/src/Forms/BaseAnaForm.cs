@@ -1941,7 +1941,8 @@ namespace Velrevex.Base.Forms
             // InvalidCastException here.
             foreach (BaseForm form in MdiChildren)
             {
-                if (form.uniqtext == formuniqtextal(type, parameters) )
+                // a form closed into CacheForm is only hidden: the menu opens a new one
+                if (form.uniqtext == formuniqtextal(type, parameters) && form.Visible)
                 {
                     if (form.uniqtext == "FrmRezList")
                         break;
