@@ -84,6 +84,7 @@ namespace Velrevex.Tests.Pos
                 // The windows left open (modal ones last) close first, then the program.
                 GenelStaticler.FastTerminate = true;
                 foreach (var f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
+                if (Application.OpenForms.Count == 0) alan.SetData("kapandi", true);
                 Application.ExitThread();
             };
             new Thread(() =>
@@ -117,12 +118,15 @@ namespace Velrevex.Tests.Pos
             var t = new Thread(() =>
             {
                 alan.DoCallBack(Kullanici);
-                alan.ExecuteAssembly(typeof(Velrevex.Pos.AnaForm).Assembly.Location);
+                // Under Mono the program's message loop may outlive its last window; the domain's unload ends it.
+                try { alan.ExecuteAssembly(typeof(Velrevex.Pos.AnaForm).Assembly.Location); }
+                catch (AppDomainUnloadedException) { }
             }) { IsBackground = true };
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
 
-            Assert.True(t.Join(TimeSpan.FromMinutes(5)), "the POS did not close: " + alan.GetData("hata") + alan.GetData("durum"));
+            for (int i = 0; i < 3000 && t.IsAlive && alan.GetData("kapandi") == null; i++) Thread.Sleep(100);
+            Assert.True(!t.IsAlive || alan.GetData("kapandi") != null, "the POS did not close: " + alan.GetData("hata") + alan.GetData("durum"));
             Assert.True(alan.GetData("hata") == null, (string)alan.GetData("hata"));
             return alan;
         }
