@@ -155,8 +155,16 @@ namespace Velrevex.Tests.Onburo
             }
             // The program learns of it from the database's change notices.
             Assert.True(Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<Rez>(r => r.Id == rezId).Any() && Velrevex.Interface.Data.ReadRam<Folio>(f => f.RezId == rezId).Any()));
-            Assert.True(SatirIslemi(rezId, "ICout", out var mesajlar));
-            Assert.Equal((int)TipRezStatus.Cout, Durum(rezId));
+            try
+            {
+                Assert.True(SatirIslemi(rezId, "ICout", out var mesajlar));
+                Assert.Equal((int)TipRezStatus.Cout, Durum(rezId));
+            }
+            finally
+            {
+                // The copy goes: the guest searches of later tests find 3401's guest alone.
+                Veritabani.BaskaBaglantidan("update rez set silinmis = true where id = @p0", rezId);
+            }
         }
 
         /// <summary>
