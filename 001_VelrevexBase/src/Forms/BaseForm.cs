@@ -229,9 +229,6 @@ namespace Velrevex.Base.Forms
             Icon = Properties.Resources._24x24_24bit;
             FormClosing += BaseForm_FormClosing;
             FormClosed += BaseForm_FormClosed;
-            // A form disposed without being closed (its MDI parent disposed first) leaves the cache's
-            // receivers too: the update worker would otherwise retry its notice on the dead form for good.
-            Disposed += (s, e) => UpdateCıkarmalar();
             // The SuggestForm field is still unset here, so this clears the pane and leaves it to
             // the lazy getter.
             Suggestpane = SuggestForm;
