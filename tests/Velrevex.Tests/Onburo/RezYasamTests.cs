@@ -295,7 +295,9 @@ namespace Velrevex.Tests.Onburo
         public void Blokaj_OdayiBloklarVeRacktaGosterir()
         {
             var yarin = CalismaTarihi().AddDays(1);
-            // The named lists, as the front office's main form makes them when it loads.
+            // The named lists, as the front office's main form makes them when it loads (put back after:
+            // a list opened by name lists models only while the lists are not there).
+            var oncekiListeler = RenvivelSqller.staticpreler;
             RenvivelSqller.staticpreler = RenvivelSqller.CreateprelerOnburo();
             var onceki = System.Threading.SynchronizationContext.Current;
             var oncekiMesajlar = GenelStaticler.UserMessages;
@@ -351,6 +353,7 @@ namespace Velrevex.Tests.Onburo
             }
             finally
             {
+                RenvivelSqller.staticpreler = oncekiListeler;
                 GenelStaticler.RForm = oncekiAnaForm;
                 ana.Dispose();
                 GenelStaticler.UserMessages = oncekiMesajlar;
