@@ -27,5 +27,18 @@ namespace Velrevex.Tests.WebApi
             Assert.Equal(HttpStatusCode.BadRequest, ikinci.StatusCode);
             Assert.Contains("Hesabı Açık Masaya Yeni Hesap Açılamaz", await ikinci.Content.ReadAsStringAsync());
         }
+
+        /// <summary>Two of db/32's Köfte (250 in department 1) sold to an account on table 32000: the line and the receipt total 500.</summary>
+        [Fact]
+        public async Task Satis_fiyatiyla_fise_islenir()
+        {
+            Sorgu("update possipana set possipanamasadurum = 2 where posmasaid = 32000");
+            var acilan = await Gonder("api/Tables/OpenNewAccount", new JObject { ["TableId"] = 32000, ["WaiterId"] = 1 });
+            int hesapId = (int)JObject.Parse(await acilan.Content.ReadAsStringAsync())["Data"]["Id"];
+
+            var satis = await Gonder("api/Sales/CreateNewProductSale", new JArray { new JObject { ["ProductId"] = 32000, ["Quantity"] = 2, ["WaiterId"] = 1, ["RecipeId"] = hesapId } });
+            Assert.Equal(HttpStatusCode.OK, satis.StatusCode);
+            Assert.Equal("500 500", Sorgu("select d.toplamfiyat || ' ' || a.toplam from possipdetay d join possipana a on a.id = d.possipanaid where a.id = @id", ("id", hesapId)));
+        }
     }
 }

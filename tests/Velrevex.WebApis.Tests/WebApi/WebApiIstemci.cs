@@ -41,7 +41,7 @@ namespace Velrevex.Tests.WebApi
         public async Task<HttpResponseMessage> Gonder(string adres, object govde)
         {
             var istek = await Istek(HttpMethod.Post, adres);
-            istek.Content = new StringContent(JObject.FromObject(govde).ToString(), Encoding.UTF8, "application/json");
+            istek.Content = new StringContent(JToken.FromObject(govde).ToString(), Encoding.UTF8, "application/json");
             return await Client.SendAsync(istek);
         }
 

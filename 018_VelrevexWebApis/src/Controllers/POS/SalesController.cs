@@ -60,6 +60,8 @@ namespace Velrevex.WebApis.Controllers.POS
                 if (dr.OperationResultStatus)
                 {
                     (dr.Data as PosSipDetay).Aciklama = _viewIterartion.Description;
+                    // the line's totals and the receipt's, as the POS screens do after adding a sale (they were saved as 0)
+                    posCommonWorks.PosOperationServices.CreateNewSaleIntoReceiptCommit(posSipAna, dr.Data as PosSipDetay);
                 }
                 else
                 {
