@@ -38,9 +38,6 @@ namespace Velrevex.Pos
             var a = staticContext.Modeller;
             Load += AnaForm_Load;
 
-            // The start's check (BaseAnaForm.Run) builds the database model on the shared context:
-            // the login reads through that context once it is done (the window's messages go on).
-            while (!StartTask.Wait(50)) Application.DoEvents();
             OnInit(MenuModul.Rzvrsyn);
 
 

@@ -42,9 +42,6 @@ namespace Velrevex.Onburo
             InitializeComponent();
             var test =  staticContext.Modeller;
             Load += AnaForm_Load;
-            // The start's check (BaseAnaForm.Run) builds the database model on the shared context:
-            // the login reads through that context once it is done (the window's messages go on).
-            while (!StartTask.Wait(50)) Application.DoEvents();
             this.OnInit(MenuModul.ONB);
             zm.bitir();
             var tvparam = (from v in Interface.Data.ReadSrv<OnbParam>(x => (x.Silinmis == false && x.Parametre == OnbParamTip.TvEntegrasyonSistemi)) select v).FirstOrDefault();

@@ -1281,6 +1281,9 @@ namespace Velrevex.Base.Forms
 
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
 
+            // The start's check (Run) builds the database model on the shared context:
+            // the login reads through that context once it is done (the window's messages go on).
+            while (!StartTask.Wait(50)) Application.DoEvents();
             Girisislemleri();
 
             OnGenerateMenu(appModul);
