@@ -148,7 +148,8 @@ BEGIN
     RETURN sayi;
 END $$;
 
--- Change history: gives a new record its izciid and logs the change (see izcihrk), unless the
+-- Change history: gives a new record its izciid, stamps the row's guncellemetarihi (the lists
+-- compare it to find a changed row) and logs the change (see izcihrk), unless the
 -- session has set RENVIVEL.NOTRIGGER to TRUE (as FrmGunSonu does for its bulk fix). The user
 -- is the session's renvivel.kullaniciid setting, when the program sets one.
 CREATE FUNCTION izci() RETURNS trigger LANGUAGE plpgsql AS $$
@@ -156,6 +157,7 @@ DECLARE hrkid integer; tid integer;
 BEGIN
     IF upper(coalesce(current_setting('renvivel.notrigger', true), '')) = 'TRUE' THEN RETURN NEW; END IF;
     IF coalesce(NEW.izciid, 0) = 0 THEN NEW.izciid := nextval('izciid_seq'); END IF;
+    NEW.guncellemetarihi := now();
     tid := (SELECT t.id FROM tablo t WHERE t.sqlad = TG_TABLE_NAME AND NOT t.silinmis LIMIT 1);
     INSERT INTO izcihrk (izciid, tipi, tabloid, kullaniciid)
     VALUES (NEW.izciid, CASE TG_OP WHEN 'INSERT' THEN 'I' ELSE 'U' END, tid,
