@@ -8,6 +8,11 @@ namespace Velrevex.Data.Model.Onburo
 {
     public partial class Hrk : BaseModelData
     {
+        /// <summary>Movements are kept in memory (ReadRam): the folio screens read them there and follow their changes.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
         public int? BilbordId { get; set; }
         public virtual Bilbord Bilbord { get; set; }
         public int? Upgradehrkid { get; set; }
