@@ -16,7 +16,7 @@ namespace Velrevex.Data.Model.Onburo
     {
         public int Id { get; set; }
         public bool Silinmis { get; set; }
-        public string Oda { get; set; }
+        public Oda Oda { get; set; }
         public OdaKonum Konum { get; set; }
         public Kat Kat { get; set; }
         public int Kapasite { get; set; }
@@ -46,7 +46,7 @@ namespace Velrevex.Data.Model.Onburo
             {
                 Id = o.Id,
                 Silinmis = o.Silinmis,
-                Oda = o.Kodu,
+                Oda = o,
                 Konum = o.OdaKonumId != null && konumlar.TryGetValue(o.OdaKonumId.Value, out var k) ? k : null,
                 Kat = o.KatId != null && katlar.TryGetValue(o.KatId.Value, out var kt) ? kt : null,
                 Kapasite = o.Kapasite,
@@ -122,7 +122,7 @@ namespace Velrevex.Data.Model.Onburo
         {
             public int Id { get; set; }
             public int OdaId { get; set; }
-            public string Oda { get; set; }
+            public Oda Oda { get; set; }
             public OdaKonum Konum { get; set; }
             public Kat Kat { get; set; }
             public int Kapasite { get; set; }

@@ -85,8 +85,10 @@ namespace Velrevex.Base.Components.UserContol
                 return;
             }
             GridOdaList.DataSource = secRez.getVacantRooms(secRez.getRezDefaultRoom(), blokajFiltre.chkBlokajBoz.Checked, blokajFiltre.chckHayaliDahil.Checked);
+            // The room by its code, and its state, as the room lookup of the reservation forms shows it.
             if (GridOdaList.gvListe.Columns.Count == 0)
-                GridOdaList.gvListe.PopulateColumns();
+                foreach (var alan in new[] { "Oda.Kodu", "OnDolu", "OnRezBilgi", "LCout", "ArkaDolu", "OdaTemiz.Temiz", "BlojajBozulacakRezlerString", "OdaServis.Durumu", "Konum.Adi", "Kat.Adi" })
+                    GridOdaList.gvListe.Columns.AddVisible(alan);
         }
     }
 }

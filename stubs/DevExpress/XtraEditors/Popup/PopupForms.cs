@@ -36,6 +36,7 @@ namespace DevExpress.XtraEditors.Popup
             var size = Properties.PopupFormSize;
             if (size.Width <= 0) size.Width = Math.Max(OwnerEdit.Width, Properties.PopupFormMinSize.Width > 0 ? Properties.PopupFormMinSize.Width : 150);
             if (size.Height <= 0) size.Height = Math.Max(DefaultPopupHeight, Properties.PopupFormMinSize.Height);
+            size.Height = Math.Max(size.Height, MinPopupHeight);
             ClientSize = size;
             try { Location = OwnerEdit.PointToScreen(new Point(0, OwnerEdit.Height)); } catch (Exception) { }
             var owner = OwnerEdit.FindForm();
@@ -44,6 +45,8 @@ namespace DevExpress.XtraEditors.Popup
         }
 
         protected virtual int DefaultPopupHeight => 200;
+        /// <summary>The least height the popup takes whatever its PopupFormSize says (its content's own minimum).</summary>
+        protected virtual int MinPopupHeight => 0;
         public virtual void HidePopupForm() { Hide(); }
         protected internal virtual void FocusFormControl(Control control) { control?.Focus(); }
 
@@ -179,6 +182,8 @@ namespace DevExpress.XtraEditors.Popup
             else if (value) checkedRows.Add(row); else checkedRows.Remove(row);
         }
         public override object ResultValue => CheckBoxes ? OwnerEdit.EditValue : base.ResultValue;
+        /// <summary>A grid's popup holds a few rows at least (with its find panel, more than a small PopupFormSize gives).</summary>
+        protected override int MinPopupHeight => DefaultPopupHeight;
 
         public override void ShowPopupForm()
         {
