@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraScheduler): the storage keeps appointments, resources and dependencies
-// (with their custom fields, ids and filters); the scheduler control keeps its selection and settings and draws nothing.
+// (with their custom fields, ids and filters); the scheduler control keeps its selection and settings and draws a plain timeline.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -446,7 +446,45 @@ namespace DevExpress.XtraScheduler
     /// <summary>A scheduler: its storage, the selected appointments, resource and interval; moving in time is kept, nothing is drawn.</summary>
     public class SchedulerControl : Control, ISupportInitialize
     {
-        public SchedulerControl() { }
+        public SchedulerControl() { DoubleBuffered = true; ResizeRedraw = true; }
+
+        /// <summary>
+        /// A plain timeline: a row a visible resource (its caption), a column a day from Start, and each appointment of the
+        /// resource as a bar over its days with its subject.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var g = e.Graphics;
+            int capW = 80, rowH = 22, dayW = (ActiveView as TimelineView)?.GetBaseTimeScale()?.Width ?? 80;
+            if (dayW <= 0) dayW = 80;
+            int days = Math.Max(1, (Width - capW) / dayW + 1);
+            var start = Start.Date;
+            for (int d = 0; d < days; d++)
+            {
+                var x = capW + d * dayW;
+                g.DrawRectangle(SystemPens.ControlDark, x, 0, dayW, rowH);
+                g.DrawString(start.AddDays(d).ToString("dd ddd"), Font, SystemBrushes.ControlText, x + 2, 4);
+            }
+            if (DataStorage == null) return;
+            var apts = DataStorage.GetAppointments(start, start.AddDays(days));
+            int y = rowH;
+            foreach (var r in DataStorage.Resources.Items.Where(r => r.Visible))
+            {
+                g.DrawRectangle(SystemPens.ControlDark, 0, y, Width - 1, rowH);
+                g.DrawString(r.Caption, Font, SystemBrushes.ControlText, 2, y + 4);
+                foreach (var a in apts.Where(a => ResourceBaseCollection.EditorsValuesEqual(a.ResourceId, r.Id)))
+                {
+                    int x1 = capW + (int)((a.Start - start).TotalDays * dayW), x2 = capW + (int)((a.End - start).TotalDays * dayW);
+                    var bar = new Rectangle(Math.Max(x1, capW), y + 3, Math.Max(x2 - Math.Max(x1, capW), 4), rowH - 6);
+                    g.FillRectangle(Brushes.LightSkyBlue, bar);
+                    g.DrawRectangle(Pens.Black, bar);
+                    g.DrawString(a.Subject, Font, Brushes.Black, bar, new StringFormat { FormatFlags = StringFormatFlags.NoWrap, Trimming = StringTrimming.EllipsisCharacter });
+                }
+                y += rowH;
+                if (y > Height) break;
+            }
+        }
         public SchedulerDataStorage DataStorage { get; set; }
         public SchedulerDataStorage Storage { get => DataStorage; set => DataStorage = value; }
         public SchedulerViewType ActiveViewType { get; set; }
