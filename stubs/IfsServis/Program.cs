@@ -8,9 +8,11 @@
 //                                    each day of a company is written, as received, to
 //                                    FOLDER/BankAndCashPayments-<Company>-<Dated>.json (sent again, replaced)
 //                                    and answered with its totals per currency.
+//   GET /ifs/Companies               with that token: the companies given at start (CODE=Name), as OData
+//                                    "value" rows {Company, Description}, for the settings screen's choice.
 // The front office's settings point at it: IFS_BASE_ADRESS http://127.0.0.1:PORT, IFS_TOKEN_ROOT token,
 // IFS_SERVICE_ROOT ifs, IFS_CLIENT_ID / IFS_CLIENT_SECRET as given here, IFS_COMPANY_ID the company.
-// Start: dotnet IfsServis.dll http://127.0.0.1:18083/ CLIENT_ID CLIENT_SECRET FOLDER
+// Start: dotnet IfsServis.dll http://127.0.0.1:18083/ CLIENT_ID CLIENT_SECRET FOLDER [CODE=Name ...]
 using System;
 using System.Collections.Concurrent;
 using System.Globalization;
@@ -30,7 +32,7 @@ static class Program
     {
         if (args.Length < 4)
         {
-            Console.WriteLine("dotnet IfsServis.dll ADRES CLIENT_ID CLIENT_SECRET KLASOR");
+            Console.WriteLine("dotnet IfsServis.dll ADRES CLIENT_ID CLIENT_SECRET KLASOR [KOD=Ad ...]");
             return;
         }
         Directory.CreateDirectory(args[3]);
@@ -43,7 +45,7 @@ static class Program
             var baglam = dinleyici.GetContext();
             int durum;
             object govde;
-            try { (durum, govde) = Isle(baglam.Request, args[1], args[2], args[3]); }
+            try { (durum, govde) = Isle(baglam.Request, args[1], args[2], args[3], args.Skip(4).ToArray()); }
             catch (Exception e) { (durum, govde) = (400, new { error = "invalid_request", error_description = e.Message }); }
             var bayt = Encoding.UTF8.GetBytes(JsonSerializer.Serialize(govde, Secenekler));
             baglam.Response.StatusCode = durum;
@@ -53,7 +55,7 @@ static class Program
         }
     }
 
-    static (int, object) Isle(HttpListenerRequest istek, string clientId, string clientSecret, string klasor)
+    static (int, object) Isle(HttpListenerRequest istek, string clientId, string clientSecret, string klasor, string[] sirketler)
     {
         string metin;
         using (var okuyucu = new StreamReader(istek.InputStream, Encoding.UTF8)) metin = okuyucu.ReadToEnd();
@@ -70,11 +72,16 @@ static class Program
             Tokenlar[token] = DateTime.UtcNow.AddSeconds(3600);
             return (200, new { access_token = token, token_type = "Bearer", expires_in = "3600" });
         }
+        string baslik = istek.Headers["Authorization"] ?? "";
+        bool yetkili = baslik.StartsWith("Bearer ") && Tokenlar.TryGetValue(baslik.Substring(7), out var bitis) && bitis >= DateTime.UtcNow;
+        if (istek.HttpMethod == "GET" && yol == "/ifs/Companies")
+        {
+            if (!yetkili) return (401, new { error = "invalid_token" });
+            return (200, new { value = sirketler.Select(s => s.Split(new[] { '=' }, 2)).Select(s => new { Company = s[0], Description = s.Length > 1 ? s[1] : s[0] }).ToList() });
+        }
         if (istek.HttpMethod == "POST" && yol == "/ifs/BankAndCashPayments")
         {
-            string baslik = istek.Headers["Authorization"] ?? "";
-            if (!baslik.StartsWith("Bearer ") || !Tokenlar.TryGetValue(baslik.Substring(7), out var bitis) || bitis < DateTime.UtcNow)
-                return (401, new { error = "invalid_token" });
+            if (!yetkili) return (401, new { error = "invalid_token" });
             var odeme = JsonNode.Parse(metin);
             string sirket = (string)odeme["Company"], gun = (string)odeme["Dated"];
             var satirlar = odeme["Data"] as JsonArray;
