@@ -8,13 +8,14 @@ namespace Velrevex.Data.Model.Ortak
 {
     public class AnaMenu : BaseModel
     {
+        /// <summary>First, the menu editor's first column: the one its F2 edits and its checks name.</summary>
+        public string Adi { get; set; }
         public string RaporKodu { get; set; }
         public int? RaporId { get; set; }
         public virtual Rapor Rapor { get; set; }
         public int? UstMenuId { get; set; }
         public virtual AnaMenu UstMenu { get; set; }
         public virtual ICollection<AnaMenu> AltMenuler { get; set; }
-        public string Adi { get; set; }
         public MenuModul Modul { get; set; }
         public MenuTip Tip { get; set; }
         public int? SiraNo { get; set; }

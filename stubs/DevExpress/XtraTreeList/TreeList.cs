@@ -370,17 +370,21 @@ namespace DevExpress.XtraTreeList
         /// <summary>Where a column's text lies in a node's row, from the row's start (pixels).</summary>
         private (int start, int width) CellSpan(TreeListNode node, TreeListColumn column)
         {
-            int x = 0;
+            // The row's text before the cell is measured whole (its blanks included, which a
+            // measure of a text alone drops), so the spans follow the painted row.
+            string before = "";
             foreach (var c in Columns.VisibleColumns)
             {
                 var text = GetCellText(node, c);
                 if (text.Length == 0 && !CanEdit(c)) continue;
-                int w = TextRenderer.MeasureText(text.Length == 0 ? EmptyCell : text, display.Font).Width;
-                if (c == column) return (x, w);
-                x += w + TextRenderer.MeasureText(Separator, display.Font).Width;
+                string cell = text.Length == 0 ? EmptyCell : text;
+                if (c == column) return (Measure(before), Measure(cell));
+                before += cell + Separator;
             }
             return (0, 0);
         }
+        private int Measure(string text) =>
+            TextRenderer.MeasureText(text + ".", display.Font, Size.Empty, TextFormatFlags.NoPadding).Width - TextRenderer.MeasureText(".", display.Font, Size.Empty, TextFormatFlags.NoPadding).Width;
 
         /// <summary>The visible column whose text lies at x (display coordinates) in a node's row.</summary>
         private TreeListColumn ColumnAt(TreeListNode node, int x)
