@@ -319,7 +319,9 @@ namespace DevExpress.XtraEditors
                 var btn = new ButtonFace { Text = ButtonText(b), Dock = DockStyle.Right, Enabled = b.Enabled, Tag = b };
                 btn.Width = b.Width > 0 ? b.Width : Math.Max(18, TextRenderer.MeasureText(btn.Text, btn.Font).Width + 6);
                 var captured = b;
-                btn.Click += (s, e) => PerformClick(captured);
+                // A click on a button focuses its editor first, as on a button drawn inside it: the
+                // value chosen (a lookup's row) is then written to the editor's binding when the focus leaves.
+                btn.Click += (s, e) => { if (CanFocus) Focus(); PerformClick(captured); };
                 buttonPanel.Controls.Add(btn);
                 width += btn.Width;
             }

@@ -77,8 +77,11 @@ namespace DevExpress.XtraEditors.Repository
             addingDefault = false;
             onlyDefaultButton = true;
         }
-        /// <summary>Buttons given by the designer replace the button made by default.</summary>
-        internal void DropDefaultButton() { if (onlyDefaultButton) { addingDefault = true; Buttons.Clear(); addingDefault = false; onlyDefaultButton = false; } }
+        /// <summary>
+        /// Buttons given by the designer (between BeginInit and EndInit) replace the button made by
+        /// default; buttons added later (a reference lookup's clear button) come beside it.
+        /// </summary>
+        internal void DropDefaultButton() { if (onlyDefaultButton && IsLoading) { addingDefault = true; Buttons.Clear(); addingDefault = false; onlyDefaultButton = false; } }
 
         internal void RaiseButtonPressed(ButtonPressedEventArgs e) { ButtonPressed?.Invoke(OwnerEdit ?? (object)this, e); }
         internal void RaiseButtonClick(ButtonPressedEventArgs e) { ButtonClick?.Invoke(OwnerEdit ?? (object)this, e); }
