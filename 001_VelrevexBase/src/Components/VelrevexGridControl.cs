@@ -360,13 +360,15 @@ namespace Velrevex.Base.Components
 
         /// <summary>
         /// Shows only the rows of one reference (0: all): the reference column of a table
-        /// (onbreferans_id), else, on a list of models, a hidden one on their OnbReferansId (their
-        /// lists show no ids).
+        /// (onbreferans_id) or of a named list (OdaKonum.OnbReferansId), else, on a list of models
+        /// or a named list of one (the rooms' "Oda"), a hidden one on the model's OnbReferansId
+        /// (their lists show no ids).
         /// </summary>
         public void ReferansGoruntule(int deger)
         {
             var kolon = gvListe.Columns.FirstOrDefault(c => c.FieldName.Replace("_", "").EndsWith("OnbReferansId", StringComparison.OrdinalIgnoreCase));
-            if (kolon == null && DataSourceTip == DataSourceEnum.View && VelrevexDataTip.GetProperty("OnbReferansId") != null) kolon = gvListe.Columns.AddField("OnbReferansId");
+            if (kolon == null && (DataSourceTip == DataSourceEnum.View || DataSourceTip == DataSourceEnum.RamData) && VelrevexDataTip.GetProperty("OnbReferansId") != null)
+                kolon = gvListe.Columns.AddField((DataSourceTip == DataSourceEnum.RamData ? VelrevexDataTip.Name + "." : "") + "OnbReferansId");
             if (kolon == null) return;
             kolon.FilterInfo = deger > 0
                 ? new DevExpress.XtraGrid.Columns.ColumnFilterInfo("[" + kolon.FieldName + "] = " + deger)
