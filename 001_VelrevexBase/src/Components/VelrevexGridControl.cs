@@ -91,7 +91,7 @@ namespace Velrevex.Base.Components
         private LinkIlist _glink;
 
         /// <summary>
-        /// What the grid shows: a predicate (read through GetList), an editable list link, a
+        /// What the grid shows: a predicate (its rows read again from the cache), an editable list link, a
         /// DataTable, a server-mode source or a list. Setting it rebinds the grid and rebuilds
         /// the columns and the action buttons.
         /// </summary>
@@ -116,7 +116,7 @@ namespace Velrevex.Base.Components
                     RamData = pre;
                     VelrevexDataTip = pre.GetTip();
                     DataSourceTip = DataSourceEnum.RamData;
-                    kaynak = pre.GetList(this, false);
+                    kaynak = pre.GetList(this, true);
                 }
                 else if (kaynak is IUpdateEdilirViewModelLink link)
                 {

@@ -134,6 +134,8 @@ namespace Velrevex.Base.Forms
                 gcListe.Glink = new LinkIlist { DataSource = _predicate, defaultislem = new DIsl(typeof(IEdit), _predicate.GetTip()), mergefield = MergeField, VeriTip = LinkVeriTipi.Liste, CiktiTaslakKodu = EklenecekTip.Name, excelbaslikadi = EklenecekTip.Name + " Listesi", cikmayacakListe = _predicate.cikmayacakListes };
                 if (gcListe.gvListe.Columns[EklenecekTip.Name + ".Silinmis"] != null)
                     gcListe.gvListe.Columns[EklenecekTip.Name + ".Silinmis"].FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo("[" + EklenecekTip.Name + ".Silinmis] == False");
+                // The named list follows its model's cache as a list of models does (RamTopluUpdateEt).
+                typeof(VelrevexDbManager).GetMethod("SetAction").MakeGenericMethod(EklenecekTip).Invoke(VelrevexDbManager.Instance, new object[] { this });
             }
         }
 
@@ -380,8 +382,9 @@ namespace Velrevex.Base.Forms
         }
         protected void OnFormClosed(Object sender, FormClosedEventArgs e)
         {
-            if (_tip != null)
-                typeof(VelrevexDbManager).GetMethod("UnSetAction").MakeGenericMethod(_tip).Invoke(VelrevexDbManager.Instance, new object[] { this });
+            var izlenen = _tip ?? _predicate?.GetTip();
+            if (izlenen != null)
+                typeof(VelrevexDbManager).GetMethod("UnSetAction").MakeGenericMethod(izlenen).Invoke(VelrevexDbManager.Instance, new object[] { this });
             // Forces a collection of the generations up to the one this form currently sits in.
             GC.Collect(GC.GetGeneration(this), GCCollectionMode.Forced);
         }
@@ -389,7 +392,7 @@ namespace Velrevex.Base.Forms
         /// <summary>The listed model's rows changed in the cache (a record saved here or elsewhere): read them again.</summary>
         public void RamTopluUpdateEt()
         {
-            if (IsHandleCreated && !IsDisposed) BeginInvoke((MethodInvoker)(() => Tip = _tip));
+            if (IsHandleCreated && !IsDisposed) BeginInvoke((MethodInvoker)(() => { if (_predicate != null) Predicate = _predicate; else Tip = _tip; }));
         }
         public LayoutControlItem litem;
         /// <summary>
