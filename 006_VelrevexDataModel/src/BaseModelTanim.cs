@@ -160,12 +160,13 @@ namespace Velrevex.Data.Model
         }
 
         /// <summary>
-        /// Reflection turns the runtime type into the T of CheckIt; the type must have a public
+        /// Reflection turns the runtime type into the T of CheckIt (a record read for editing is
+        /// a proxy of its entity: the entity's type); the type must have a public
         /// parameterless constructor or MakeGenericMethod throws.
         /// </summary>
         private bool KodKontrol(object val, object typeCurrent, bool getRamdeMi)
         {
-            var type = typeCurrent.GetType();
+            var type = System.Data.Entity.Core.Objects.ObjectContext.GetObjectType(typeCurrent.GetType());
 
             var func = typeof(BaseModelTanim).GetMethod("CheckIt");
             var generic = func.MakeGenericMethod(type);
