@@ -9,6 +9,8 @@ namespace Velrevex.Data.Model.Ortak
     public class Servisler : BaseModelData, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "ServisTanim" }; }
+        /// <summary>Kept in RAM: the named list "Servisler" (BagliServisGetirRAM) reads it from there.</summary>
+        public override bool GetRamde() { return true; }
         /// <summary>A new service starts as a file export, as the service program reads a service with no type.</summary>
         public ServisTipi? ServisTipi { get; set; } = Velrevex.Interface.ServisTipi.DosyaHazirla;
         public int? RaporId { get; set; }
