@@ -73,9 +73,15 @@ namespace Velrevex.Interface
         #region Değişiklik bildirimi
         [field: NonSerialized]
         public event PropertyChangedEventHandler PropertyChanged;
+        /// <summary>
+        /// Tells the bindings; a model whose errors a form shows (an error receiver) then checks the
+        /// changed property again (its ModelValidate cases) and shows the result, so a mended
+        /// field clears its error and the form's save comes back.
+        /// </summary>
         public virtual void OnPropertyChanged(string name)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+            if (_HataAlicilar?.Count > 0) Model_ValidateUpdate(name);
         }
         #endregion
 
