@@ -253,7 +253,7 @@ namespace Velrevex.Tests.Desktop
         static DataGridView Satirlar(DevExpress.XtraGrid.GridControl grid) => grid.Controls.OfType<DataGridView>().Single();
 
         /// <summary>Whether the control at the middle of the grid's first row, as the form finds it, is the grid's.</summary>
-        static bool SatirGorunur(Form form, DevExpress.XtraGrid.GridControl grid)
+        internal static bool SatirGorunur(Form form, DevExpress.XtraGrid.GridControl grid)
         {
             var satirlar = Satirlar(grid);
             var r = satirlar.RowCount == 0 ? Rectangle.Empty : satirlar.GetRowDisplayRectangle(0, true);

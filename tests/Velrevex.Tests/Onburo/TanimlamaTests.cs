@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
 using Npgsql;
 using Velrevex.Base.Components;
 using Velrevex.Base.Components.UserContol;
 using Velrevex.Base.Forms;
+using Velrevex.Data;
 using Velrevex.Data.Context;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
@@ -14,10 +17,27 @@ using Xunit;
 
 namespace Velrevex.Tests.Onburo
 {
-    /// <summary>The front office's definition screens (Ön Büro, Tanımlamalar) from their menu rows, under Xvfb.</summary>
+    /// <summary>
+    /// The front office's definition screens (Ön Büro, Tanımlamalar) from their menu rows, under Xvfb,
+    /// with the named lists the front office's main form installs when it loads (AnaForm:
+    /// RenvivelSqller.staticpreler = CreateprelerOnburo()): a menu row naming one (Acenta, Oda,
+    /// Servisler) lists its view rows, the others their models. The previous lists are put back after.
+    /// </summary>
     [Collection("Veritabani")]
-    public class TanimlamaTests
+    public class TanimlamaTests : IDisposable
     {
+        readonly Dictionary<string, IRenvivelPredicate> oncekiListeler = RenvivelSqller.staticpreler;
+
+        public TanimlamaTests()
+        {
+            RenvivelSqller.staticpreler = RenvivelSqller.CreateprelerOnburo();
+        }
+
+        public void Dispose()
+        {
+            RenvivelSqller.staticpreler = oncekiListeler;
+        }
+
         /// <summary>
         /// Row 1203 opens the operators' list; its add button opens OperatorTanim on a new operator,
         /// whose editors are bound through the layout's source (DataSourceAt), and its save button stores it.
@@ -33,12 +53,7 @@ namespace Velrevex.Tests.Onburo
                 using (var anaForm = new Form { IsMdiContainer = true })
                 {
                     anaForm.Show();
-                    var satir = VelrevexDbManager.Instance.GetRepository<AnaMenu>().GetAll(c => c.Id == 1203).Single();
-                    var liste = (BaseListeForm)Activator.CreateInstance(typeof(BaseAnaForm).Assembly.GetTypes().First(x => x.Name == satir.Form), satir.Parametre.Split(','));
-                    liste.MdiParent = anaForm;
-                    liste.Show();
-                    Application.DoEvents();
-
+                    var liste = ListeAc(1203, anaForm);
                     Alt(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
                     Application.DoEvents();
                     var editor = Application.OpenForms.OfType<Velrevex.Onburo.Tanimlamalar.OperatorTanim>().Single();
@@ -68,8 +83,9 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
-        /// With planning mode on (PlanlamaModu), row 1201's room list gets the bar's reference filter
-        /// (the registry's IReferansGoruntule); picking a property leaves only its rooms.
+        /// With planning mode on (PlanlamaModu), row 1201's room list (the named list "Oda") gets the
+        /// bar's reference lookup (the registry's IReferansGoruntule), whose drop-down opens from its
+        /// button; picking a property leaves only its rooms, though the list shows no reference id.
         /// </summary>
         [Fact]
         public void OdaListesi_ReferansSecilinceYalnizOnunOdalariKalir()
@@ -83,19 +99,20 @@ namespace Velrevex.Tests.Onburo
                 using (var anaForm = new Form { IsMdiContainer = true })
                 {
                     anaForm.Show();
-                    var satir = VelrevexDbManager.Instance.GetRepository<AnaMenu>().GetAll(c => c.Id == 1201).Single();
-                    var liste = (BaseListeForm)Activator.CreateInstance(typeof(BaseListeForm), satir.Parametre.Split(','));
-                    liste.MdiParent = anaForm;
-                    liste.Show();
-                    Application.DoEvents();
+                    var liste = ListeAc(1201, anaForm);
                     var gv = liste.gcListe.gvListe;
-                    Func<Velrevex.Data.Model.Onburo.Oda[]> odalar = () => Enumerable.Range(0, gv.RowCount).Select(h => (Velrevex.Data.Model.Onburo.Oda)gv.GetRow(h)).ToArray();
-                    Assert.Contains(odalar(), o => o.Kodu == kodu + "X");
+                    Func<OdaViewPredicate[]> odalar = () => Enumerable.Range(0, gv.RowCount).Select(h => (OdaViewPredicate)gv.GetRow(h)).ToArray();
+                    Assert.Contains(odalar(), o => o.Oda.Kodu == kodu + "X");
+                    Assert.True(ListeTests.SatirGorunur(anaForm, liste.gcListe));
 
-                    Alt(liste).OfType<RapButon>().Single().lkp.EditValue = 3200;
+                    var lkp = Alt(liste).OfType<RapButon>().Single().lkp;
+                    lkp.PerformClick(lkp.Properties.Buttons.Single(b => b.Kind == ButtonPredefines.Combo));
+                    Assert.True(lkp.IsPopupOpen);
+                    lkp.CancelPopup();
+                    lkp.EditValue = 3200;
 
-                    Assert.Contains(odalar(), o => o.Kodu == kodu);
-                    Assert.All(odalar(), o => Assert.Equal(3200, o.OnbReferansId));
+                    Assert.Contains(odalar(), o => o.Oda.Kodu == kodu);
+                    Assert.All(odalar(), o => Assert.Equal(3200, o.Oda.OnbReferansId));
                     liste.Close();
                 }
             }
@@ -119,21 +136,55 @@ namespace Velrevex.Tests.Onburo
         public void KanalAcenteListesi_SatirinDuzenlemesiOSatiriAcar()
         {
             int id = Ekle("insert into kanalacente (onbreferansid, kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) values (3200, 'KA', 'Kanal', false, 1, now(), false) returning id");
-            SatiriAc<Velrevex.Onburo.Tanimlamalar.KanalAcenteTanimlama>(1188, id, editor => Assert.Equal(id, ((EnBaseModel)editor.baseentity).Id));
+            SatiriAc<Velrevex.Onburo.Tanimlamalar.KanalAcenteTanimlama>(1188, r => (r as Velrevex.Data.Model.Onburo.KanalAcente)?.Id == id, editor => Assert.Equal(id, ((EnBaseModel)editor.baseentity).Id));
         }
 
         /// <summary>
-        /// Row 1161's list: the seeded agency opens AcentaTanim on it. The editor reads its model after it
-        /// is shown, naming no includes.
+        /// Row 1161's list (the named list "Acenta"): an agency's row opens AcentaTanim on it. An agency
+        /// without a formula is refused (its FormulId check) and its save is disabled until a formula
+        /// is chosen; then it saves, with no message (its unique-code check reads the cache by the
+        /// agency's entity type, not by the proxy's), and the list shows the new name.
         /// </summary>
         [Fact]
-        public void AcentaListesi_SatirinDuzenlemesiAcentayiOkur()
+        public void AcentaListesi_SatirinDuzenlemesiAcentayiAcarVeKaydeder()
         {
-            SatiriAc<Velrevex.Onburo.AcentaTanim>(1161, 3000, editor =>
+            int id = Ekle("insert into acenta (kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) values (@p0, 'Formülsüz', false, 1, now(), false) returning id", "AC" + DateTime.Now.Ticks % 100000000);
+            Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Onburo.Acenta>(id) != null; }));
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            GenelStaticler.UserMessages = mesajlar;
+            try
             {
-                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return editor.baseentity != null; }));
-                Assert.Equal(3000, ((EnBaseModel)editor.baseentity).Id);
-            });
+                SatiriAc<Velrevex.Onburo.AcentaTanim>(1161, r => (r as AcentaViewPredicate)?.Acenta.Id == id, (editor, liste) =>
+                {
+                    Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return (editor.baseentity as EnBaseModel)?.Id == id; }));
+                    var kaydet = Alt(editor.funcButon1).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet");
+                    ((TextEditRenvivel)editor.Controls.Find("AdiTextEditRenvivel", true).Single()).EditValue = "Formüllü";
+                    Assert.True(editor.ValidateChildren());
+                    kaydet.PerformClick();
+                    Assert.False(editor.IsDisposed);
+                    Assert.False(kaydet.Enabled);
+
+                    ((LookUpEditRenvivel)editor.Controls.Find("FormulIdLookUpEditRenvivel", true).Single()).EditValue = 3200;
+                    Assert.True(editor.ValidateChildren());
+                    Assert.True(kaydet.Enabled);
+                    kaydet.PerformClick();
+                    Assert.True(editor.IsDisposed);
+                    Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Enumerable.Range(0, liste.gcListe.gvListe.RowCount).Any(h => (liste.gcListe.gvListe.GetRow(h) as AcentaViewPredicate)?.Acenta.Adi == "Formüllü"); }));
+                });
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+            }
+            Assert.DoesNotContain(mesajlar.Mesajlar, m => m.Contains("okunamadi"));
+            using (var db = new NpgsqlConnection(Veritabani.TestDb))
+            using (var cmd = new NpgsqlCommand("select adi || ';' || formulid from acenta where id = @id", db))
+            {
+                db.Open();
+                cmd.Parameters.AddWithValue("id", id);
+                Assert.Equal("Formüllü;3200", cmd.ExecuteScalar());
+            }
         }
 
         /// <summary>
@@ -146,7 +197,7 @@ namespace Velrevex.Tests.Onburo
             int id = Ekle("insert into tumbilbord (bilbordkaynak, tip, kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) values (0, 0, 'TB', 'Bilbord', false, 1, now(), false) returning id");
             Ekle("insert into bilbord (tumbilbordid, singlekolon, forecastkonumid, sirketid, guncellemetarihi, silinmis) values (@p0, false, 3000, 1, now(), false) returning id", id);
             Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Onburo.TumBilbord>(id) != null; }));
-            SatiriAc<Velrevex.Onburo.TumBilbordTanim>(1214, id, editor =>
+            SatiriAc<Velrevex.Onburo.TumBilbordTanim>(1214, r => (r as Velrevex.Data.Model.Onburo.TumBilbord)?.Id == id, editor =>
             {
                 Assert.Equal(id, editor.TumBilbord.Id);
                 Assert.Equal(1, ((VelrevexGridControl)editor.Controls.Find("BilbordlarVelrevexGridControl", true).Single()).gvListe.RowCount);
@@ -154,8 +205,9 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
-        /// Row 1210's list: Ekle opens ServisTanim on a new service, whose Load reads the service's type
-        /// (a new service is a file export, as the service program takes a service with none).
+        /// Row 1210's list (the named list "Servisler", read from the cache) shows the seeded service;
+        /// Ekle opens ServisTanim on a new service, whose Load reads the service's type (a new service
+        /// is a file export, as the service program takes a service with none).
         /// </summary>
         [Fact]
         public void ServisListesi_EkleIleAcilanYeniServisDosyaHazirlaTipindeAcilir()
@@ -169,6 +221,7 @@ namespace Velrevex.Tests.Onburo
                 {
                     anaForm.Show();
                     var liste = ListeAc(1210, anaForm);
+                    Assert.Contains(Enumerable.Range(0, liste.gcListe.gvListe.RowCount).Select(h => liste.gcListe.gvListe.GetRow(h)), r => (r as RenvivelSqller.ServisViewPredicate)?.Servisler.Id == 3440);
                     Alt(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
                     Application.DoEvents();
                     var editor = Application.OpenForms.OfType<Velrevex.Onburo.ServisTanim>().Single();
@@ -196,29 +249,33 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
-        /// Opens row kayitId of menu row menuId's list with the row's edit action (IEditRun on its default
-        /// editor, as the list's first row action runs it) and checks the editor it opens.
+        /// Opens the row of menu row menuId's list that satirMi picks with the grid's default action,
+        /// as a double click runs it (the row's model's edit, IEdit, on its default editor), and
+        /// checks the editor it opens, beside the list.
         /// </summary>
-        static void SatiriAc<T>(int menuId, int kayitId, Action<T> kontrol) where T : Form
+        static void SatiriAc<T>(int menuId, Func<object, bool> satirMi, Action<T> kontrol) where T : Form =>
+            SatiriAc<T>(menuId, satirMi, (editor, liste) => kontrol(editor));
+
+        static void SatiriAc<T>(int menuId, Func<object, bool> satirMi, Action<T, BaseListeForm> kontrol) where T : Form
         {
             using (var ana = new Form { IsMdiContainer = true })
             {
                 ana.Show();
                 var liste = ListeAc(menuId, ana);
-                EnBaseModel satir = null;
+                var gv = liste.gcListe.gvListe;
+                int satir = -1;
                 Assert.True(Veritabani.Bekle(() =>
                 {
                     Application.DoEvents();
-                    var gv = liste.gcListe.gvListe;
-                    for (int h = 0; h < gv.RowCount; h++)
-                        if ((gv.GetRow(h) as EnBaseModel)?.Id == kayitId) satir = (EnBaseModel)gv.GetRow(h);
-                    return satir != null;
+                    satir = Enumerable.Range(0, gv.RowCount).Where(h => satirMi(gv.GetRow(h))).DefaultIfEmpty(-1).First();
+                    return satir >= 0;
                 }));
-                IRenvivelParam prm = new BasitParams();
-                ((IEdit)satir).IEditRun(ref prm, ((IEdit)satir).DefEditor());
+                Assert.True(ListeTests.SatirGorunur(ana, liste.gcListe));
+                gv.FocusedRowHandle = satir;
+                liste.gcListe.EditYap(null);
                 Application.DoEvents();
                 var editor = Application.OpenForms.OfType<T>().Single();
-                try { kontrol(editor); }
+                try { kontrol(editor, liste); }
                 finally { editor.Dispose(); liste.Close(); }
             }
         }
