@@ -153,11 +153,13 @@ namespace Velrevex.Interface
             return GetModelTipi().Name;
         }
         /// <summary>
-        /// The name of this record in action captions (#Kayit#).
+        /// The name of this record in action captions (#Kayit#): its ToString where the model gives
+        /// one, else none (a type name names no record).
         /// </summary>
         public virtual string kayitlisteadi()
         {
-            return ToString();
+            string ad = ToString();
+            return ad == GetType().ToString() ? "" : ad;
         }
 
         /// <summary>

@@ -198,8 +198,11 @@ namespace Velrevex.Interface
         /// numbered in name order so the ids stay the same from run to run (rights rows keep
         /// them). Form actions (IFormIslem, IFormIslemDar) and IEdit, whose edit-form button is the
         /// save button, get edit-form entries (their buttons and actions are set by the desktop's
-        /// FuncButon), the others list entries; the caption and image name are the interface name
-        /// without its leading I.
+        /// FuncButon), the others list entries; the button and image name are the interface name
+        /// without its leading I. The caption (IslemAdi) is that name in words; a row action
+        /// (IListeIslem) names the record it runs on first (#Kayit#, "101 adli Oda Durumu Deg"), as
+        /// the room rack reads its room's captions (FrmRoomRack.3.cs: the text before "adli", and
+        /// "Operasyon Takip" for the one it leaves out).
         /// </summary>
         static Dictionary<Type, InterfaceBilgiBase> InterfaceListeAdiOlustur()
         {
@@ -215,7 +218,9 @@ namespace Velrevex.Interface
                 string ad = t.Name.Substring(1);
                 bilgi.Id = sira;
                 bilgi.ButonSira = sira;
-                bilgi.IslemAdi = typeof(ICokluSecenek).IsAssignableFrom(t) ? ad + " #Secenek#" : ad;
+                string islem = System.Text.RegularExpressions.Regex.Replace(ad, "(?<=[a-zçğıöşü0-9])(?=[A-ZÇĞİÖŞÜ])", " ");
+                if (typeof(IListeIslem).IsAssignableFrom(t)) islem = "#Kayit# " + islem;
+                bilgi.IslemAdi = typeof(ICokluSecenek).IsAssignableFrom(t) ? islem + " #Secenek#" : islem;
                 bilgi.ButonAdi = ad;
                 bilgi.ButonHint = ad;
                 bilgi.ButonResim = ad;

@@ -194,6 +194,8 @@ namespace Velrevex.Crm
             // 
             this.IstipiTumIdIsTipiLookup.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.operasyonBindingSource, "IstipiTumId", true));
             this.IstipiTumIdIsTipiLookup.Name = "IstipiTumIdIsTipiLookup";
+            this.IstipiTumIdIsTipiLookup.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.IstipiTumIdIsTipiLookup.Size = new System.Drawing.Size(480, 20);
             this.IstipiTumIdIsTipiLookup.StyleController = this.velrevexDataLayoutControl1;
             this.IstipiTumIdIsTipiLookup.TabIndex = 8;
@@ -202,6 +204,8 @@ namespace Velrevex.Crm
             // 
             this.bolumYerLookup2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.operasyonBindingSource, "BolumYerId", true));
             this.bolumYerLookup2.Name = "bolumYerLookup2";
+            this.bolumYerLookup2.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.bolumYerLookup2.Size = new System.Drawing.Size(480, 20);
             this.bolumYerLookup2.StyleController = this.velrevexDataLayoutControl1;
             this.bolumYerLookup2.TabIndex = 9;
@@ -210,6 +214,8 @@ namespace Velrevex.Crm
             // 
             this.OperasyonEk2DepartmanIdLookUpEditRenvivel.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.operasyonBindingSource, "OperasyonEk2.DepartmanId", true));
             this.OperasyonEk2DepartmanIdLookUpEditRenvivel.Name = "OperasyonEk2DepartmanIdLookUpEditRenvivel";
+            this.OperasyonEk2DepartmanIdLookUpEditRenvivel.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.OperasyonEk2DepartmanIdLookUpEditRenvivel.Size = new System.Drawing.Size(480, 20);
             this.OperasyonEk2DepartmanIdLookUpEditRenvivel.StyleController = this.velrevexDataLayoutControl1;
             this.OperasyonEk2DepartmanIdLookUpEditRenvivel.TabIndex = 10;
@@ -218,6 +224,8 @@ namespace Velrevex.Crm
             // 
             this.ArizaNedeniIdLookUpEditRenvivel.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.operasyonBindingSource, "OperasyonEk2.ArizaNedeniId", true));
             this.ArizaNedeniIdLookUpEditRenvivel.Name = "ArizaNedeniIdLookUpEditRenvivel";
+            this.ArizaNedeniIdLookUpEditRenvivel.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.ArizaNedeniIdLookUpEditRenvivel.Size = new System.Drawing.Size(480, 20);
             this.ArizaNedeniIdLookUpEditRenvivel.StyleController = this.velrevexDataLayoutControl1;
             this.ArizaNedeniIdLookUpEditRenvivel.TabIndex = 11;

@@ -13,8 +13,8 @@ namespace Velrevex.Data.Model.Crm
     public class CrmSaglik : BaseModelData, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "FrmCrmSaglik" }; }
-        /// <summary>A new row belongs to the current company (OnburoParams.Sid), as the other company records do.</summary>
-        public CrmSaglik() { SirketId = OnburoParams.Sid; }
+        /// <summary>A new row belongs to the current company (OnburoParams.Sid), as the other company records do, and is dated today, as the other CRM records (AlacarteDepBaglantiEk, VipSetup).</summary>
+        public CrmSaglik() { SirketId = OnburoParams.Sid; KayitTarih = DateTime.Now.Date; }
         public int? CrmKurumId { get; set; }
         public virtual CrmKurum CrmKurum { get; set; }
         public int? MusteriId { get; set; }

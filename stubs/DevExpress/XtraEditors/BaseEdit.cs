@@ -320,6 +320,9 @@ namespace DevExpress.XtraEditors
                 btn.Width = b.Width > 0 ? b.Width : Math.Max(18, TextRenderer.MeasureText(btn.Text, btn.Font).Width + 6);
                 var captured = b;
                 btn.Click += (s, e) => PerformClick(captured);
+                // A press on a button focuses its editor, as DevExpress does: its value is then validated, and so written
+                // to its binding, when the focus moves on (a value picked from a lookup's popup reached no model).
+                btn.MouseDown += (s, e) => { if (!Focused) Focus(); };
                 buttonPanel.Controls.Add(btn);
                 width += btn.Width;
             }

@@ -224,13 +224,21 @@ namespace DevExpress.XtraGrid
                 {
                     display.RowCount = 0;
                     display.Columns.Clear();
+                    // A lookup column is edited in a list of its rows' display texts (a lookup's popup), any other as text.
                     foreach (var c in cols)
-                        display.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = c.GetCaption(), Name = c.FieldName, Width = Math.Max(20, c.Width), Tag = c, SortMode = DataGridViewColumnSortMode.NotSortable });
+                        display.Columns.Add(c.ColumnEdit is RepositoryItemLookUpEditBase
+                            ? new DataGridViewComboBoxColumn { HeaderText = c.GetCaption(), Name = c.FieldName, Width = Math.Max(20, c.Width), Tag = c, SortMode = DataGridViewColumnSortMode.NotSortable, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing }
+                            : (DataGridViewColumn)new DataGridViewTextBoxColumn { HeaderText = c.GetCaption(), Name = c.FieldName, Width = Math.Max(20, c.Width), Tag = c, SortMode = DataGridViewColumnSortMode.NotSortable });
                 }
                 for (int i = 0; i < cols.Count; i++)
                 {
                     display.Columns[i].HeaderText = cols[i].GetCaption();
                     display.Columns[i].ReadOnly = !cols[i].OptionsColumn.AllowEdit || cols[i].OptionsColumn.ReadOnly || cols[i].ColumnEdit is RepositoryItemHyperLinkEdit;
+                    if (display.Columns[i] is DataGridViewComboBoxColumn liste && cols[i].ColumnEdit is RepositoryItemLookUpEditBase lookup)
+                    {
+                        var metinler = new[] { "" }.Concat(lookup.GetRows().Cast<object>().Select(lookup.GetRowDisplayText)).Distinct().ToArray();
+                        if (!metinler.SequenceEqual(liste.Items.Cast<object>().Select(o => o?.ToString()))) { liste.Items.Clear(); liste.Items.AddRange(metinler); }
+                    }
                 }
                 display.ReadOnly = view == null || !view.Editable;
                 int rows = cols.Count == 0 || view == null ? 0 : view.RowCount + (NewRowIndex(view) >= 0 ? 1 : 0);

@@ -194,7 +194,8 @@ namespace DevExpress.XtraTreeList
             display.NodeMouseClick += (s, e) => OnNodeMouse(e, false);
             display.NodeMouseDoubleClick += (s, e) => OnNodeMouse(e, true);
             display.KeyDown += (s, e) => OnKeyDown(e);
-            display.MouseDown += (s, e) => OnMouseDown(e);
+            // A press on the list focuses it, as DevExpress's does (Mono's tree view keeps the focus where it was, so keys such as the menu editor's F2 went elsewhere).
+            display.MouseDown += (s, e) => { if (!display.Focused) display.Focus(); OnMouseDown(e); };
             // A right-click off the nodes (an empty list too) asks for the list's own menu.
             display.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right && display.GetNodeAt(e.Location) == null) ShowMenu(new Menu.TreeListMenu(this), e.Location); };
             display.DoubleClick += (s, e) => OnDoubleClick(e);
