@@ -153,6 +153,14 @@ namespace Velrevex.Tests.Libs
                         tile.ClearSelection();
                         tile.SelectRow(tile.FocusedRowHandle);
                         var buton = grid.CustomMenuItems.OfType<RenvivelBarButtonItem>().Single(b => b.mtype == typeof(IOperasyonTakipAriza));
+                        // A right-click on the room's row shows the room's menu (FrmRoomRack.3's check of its captions), with the fault action.
+                        var tablo = Kontroller(grid).OfType<DataGridView>().Single();
+                        var hucre = tablo.GetCellDisplayRectangle(0, tile.FocusedRowHandle, false);
+                        typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Invoke(tablo, new object[] { new MouseEventArgs(MouseButtons.Right, 1, hucre.X + 5, hucre.Y + 5, 0) });
+                        Assert.True(grid.puMenuGridControl.Visible, "the room's menu is shown");
+                        Assert.Contains(grid.puMenuGridControl.ItemLinks, l => l.Item == buton && l.Caption.StartsWith("101 adli"));
+                        grid.puMenuGridControl.HidePopup();
                         Assert.True(buton.Runable());
                         ModaldaIken(f =>
                         {
@@ -160,6 +168,7 @@ namespace Velrevex.Tests.Libs
                             if (form?.AnaModel == null) return false;
                             acilan = form;
                             var isTipiEdit = Kontroller(form).OfType<LookUpEditRenvivel>().Single(k => k.Name == "IstipiTumIdIsTipiLookup");
+                            Assert.Contains(isTipiEdit.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>(), b => b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo);
                             isTipiEdit.EditValue = isTipi;
                             isTipiEdit.DataBindings[0].WriteValue();
                             Kaydet(form);
@@ -299,6 +308,7 @@ namespace Velrevex.Tests.Libs
                     Kontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
                     var editor = Application.OpenForms.OfType<Velrevex.Crm.Saglik.FrmCrmSaglik>().Single();
                     Pump(() => editor.AnaModel != null);
+                    Assert.Equal(DateTime.Today, ((Velrevex.Data.Model.Crm.CrmSaglik)editor.AnaModel).KayitTarih);
 
                     Velrevex.Crm.MusteriAraCinCout arama = null;
                     ModaldaIken(f =>
@@ -403,8 +413,11 @@ namespace Velrevex.Tests.Libs
                     var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
                     Assert.Equal(4500, ((Velrevex.Data.Model.Crm.AnketSira)view.GetRow(0)).AnketSoruId);
                     Assert.True(Gorunur(editor, grid), "the questions' grid is on screen");
-                    // The answer chosen in the row's Cevap cell.
-                    view.SetRowCellValue(0, view.Columns["CevapIcerikId"], 4500);
+                    // The answer chosen from the list of the row's Cevap cell.
+                    var tablo = Kontroller(grid).OfType<DataGridView>().Single();
+                    var cevap = (DataGridViewComboBoxColumn)tablo.Columns["CevapIcerikId"];
+                    Assert.Contains("Memnun", cevap.Items.Cast<object>());
+                    tablo[cevap.Index, 0].Value = "Memnun";
                     Kaydet(editor);
                     liste.Close();
                 }
@@ -448,6 +461,61 @@ namespace Velrevex.Tests.Libs
                     liste.Close();
                 }
             });
+        }
+
+        /// <summary>
+        /// Yönetim → Parametreler → FrmIFSParametre (db/35 3505), once FrmParametre has distributed its rows: the
+        /// service's fields typed, "CLIENT ID AL" lists the IFS service's companies (stubs/IfsServis, as the README
+        /// starts it), one chosen, "KAYDET" writes the settings to onbparam, and the screen shows them again.
+        /// </summary>
+        [Fact]
+        public void IfsAyarlari_SirketSecilipKaydedilir()
+        {
+            var servis = Velrevex.Tests.Onburo.DisServisTests.Baslat("IfsServis", 18094,
+                "http://127.0.0.1:18094/ velrevex gizli \"" + System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ifs-ayar") + "\" OTEL01=Otel");
+            try
+            {
+                Ortamda(mesajlar =>
+                {
+                    using (var form = AyarEkrani(3501))
+                    {
+                        Tikla(Kontroller(form).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Parametreleri Dağıt"));
+                        form.Close();
+                    }
+                    Func<string> adres = () => Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.OnbParam>(x => x.Parametre == OnbParamTip.IFS_BASE_ADRESS).FirstOrDefault()?.Deger ?? "yok";
+                    Assert.Equal(1L, Convert.ToInt64(Deger("select count(*) from onbparam where parametre = @p0 and not silinmis", (int)OnbParamTip.IFS_BASE_ADRESS)));
+                    Func<Form, string, DevExpress.XtraEditors.BaseEdit> alan = (f, ad) => (DevExpress.XtraEditors.BaseEdit)f.Controls.Find(ad, true).Single();
+                    using (var form = AyarEkrani(3505))
+                    {
+                        foreach (var (ad, deger) in new[] { ("ClientIDTextEdit", "velrevex"), ("ClientSecretTextEdit", "gizli"), ("BaseAdressTextEdit", "http://127.0.0.1:18094"),
+                            ("ServiceRootTextEdit", "ifs"), ("TokenRootTextEdit", "token") })
+                        {
+                            alan(form, ad).EditValue = deger;
+                            alan(form, ad).DoValidate();
+                        }
+                        Tikla(form.Controls.Find("btnGenel", true).Single());
+                        var sirket = (DevExpress.XtraEditors.LookUpEdit)alan(form, "CompanyIdLookUpEdit");
+                        Assert.Contains(sirket.Properties.GetRows().Cast<object>(), r => sirket.Properties.GetRowDisplayText(r) == "Otel");
+                        sirket.EditValue = "OTEL01";
+                        sirket.DoValidate();
+                        Tikla(form.Controls.Find("btnKaydet", true).Single());
+                    }
+                    Assert.Contains("Kayıt İşlemi Başarılı", mesajlar.Mesajlar);
+                    Assert.Equal("OTEL01", Deger("select deger from onbparam where parametre = @p0 and not silinmis", (int)OnbParamTip.IFS_COMPANY_ID));
+                    Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); kuyruk.Calistir(); return adres() == "http://127.0.0.1:18094"; }), "the setting reaches the program's RAM");
+                    using (var form = AyarEkrani(3505))
+                    {
+                        Assert.Equal("http://127.0.0.1:18094", alan(form, "BaseAdressTextEdit").EditValue);
+                        form.Close();
+                    }
+                });
+            }
+            finally
+            {
+                servis.Kill();
+                // Set, they switch the accounting screens over to IFS.
+                Veritabani.BaskaBaglantidan("update onbparam set deger = '' where parametre between 433 and 438");
+            }
         }
 
         /// <summary>The settings grid's row of the parameter kodu.</summary>

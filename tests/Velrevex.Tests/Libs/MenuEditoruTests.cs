@@ -115,6 +115,11 @@ namespace Velrevex.Tests.Libs
                     menu.Items.Cast<DevExpress.Utils.Menu.DXMenuItem>().Single(m => m.Caption == "Buton Ekle").GenerateClickEvent();
                     int yeni = agac.GetNodeList().Select(n => (Velrevex.Data.Model.Ortak.AnaMenu)agac.GetDataRecordByNode(n)).Single(m => !onceki.Contains(m.Id)).Id;
                     alan.SetData("yeni", yeni);
+                    // F2 on the new row edits its name.
+                    agac.FocusedNode = agac.FindNodeByKeyID(yeni);
+                    editor.Treeeditac(agac, EventArgs.Empty);
+                    alan.SetData("f2", agac.FocusedColumn?.FieldName);
+                    agac.HideEditor();
                     editor.Close();
                     alan.SetData("yenidenSeritte", ana.AcilanMenuItems.ContainsKey(yeni));
                     alan.SetData("sayfalar", ana.rcAnaSayfa.Pages.Cast<DevExpress.XtraBars.Ribbon.RibbonPage>().Select(p => p.Text).ToArray());
@@ -174,10 +179,12 @@ namespace Velrevex.Tests.Libs
             var yeni = ilk.GetData("yeni");
             var yenidenSeritte = ilk.GetData("yenidenSeritte");
             var sayfalar = (string[])ilk.GetData("sayfalar");
+            var f2 = ilk.GetData("f2");
             AppDomain.Unload(ilk);
             if (hata != null) Assert.Fail(hata);
             Assert.Equal(true, yenidenSeritte);
             Assert.Contains("Arayüz", sayfalar);
+            Assert.Equal("Adi", f2);
 
             var ikinci = Baslat();
             ikinci.SetData("yeni", yeni);
