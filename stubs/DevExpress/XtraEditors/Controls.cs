@@ -374,6 +374,9 @@ namespace DevExpress.XtraEditors
         public Size CalcBestSize() => GetPreferredSize(Size.Empty);
         public void BeginInit() { }
         public void EndInit() { }
+        // Mono draws a Refresh (an Enabled change's) at once on the calling thread, and its drawing (libgdiplus, pango) is not
+        // thread-safe: asked for off the button's thread (a form's background work), it is drawn on that thread.
+        public override void Refresh() { if (InvokeRequired) BeginInvoke((MethodInvoker)Refresh); else base.Refresh(); }
     }
     public enum PaintStyles { Default, Light }
 

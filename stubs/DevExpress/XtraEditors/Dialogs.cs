@@ -46,23 +46,31 @@ namespace DevExpress.XtraEditors
     {
         public static bool AllowHtmlText { get; set; }
         public static bool SmartTextWrap { get; set; }
-        public static DialogResult Show(string text) => MessageBox.Show(text);
-        public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => MessageBox.Show(text, caption, buttons, icon, defaultButton);
-        public static DialogResult Show(IWin32Window owner, string text) => MessageBox.Show(owner, text);
-        public static DialogResult Show(IWin32Window owner, string text, string caption) => MessageBox.Show(owner, text, caption);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(owner, text, caption, buttons);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(owner, text, caption, buttons, icon);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => MessageBox.Show(owner, text, caption, buttons, icon, defaultButton);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, DevExpress.Utils.DefaultBoolean allowHtml) => MessageBox.Show(text, caption, buttons, icon);
+        public static DialogResult Show(string text) => Ui(() => MessageBox.Show(text));
+        public static DialogResult Show(string text, string caption) => Ui(() => MessageBox.Show(text, caption));
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => Ui(() => MessageBox.Show(text, caption, buttons));
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => Ui(() => MessageBox.Show(text, caption, buttons, icon));
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => Ui(() => MessageBox.Show(text, caption, buttons, icon, defaultButton));
+        public static DialogResult Show(IWin32Window owner, string text) => Ui(() => MessageBox.Show(owner, text));
+        public static DialogResult Show(IWin32Window owner, string text, string caption) => Ui(() => MessageBox.Show(owner, text, caption));
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) => Ui(() => MessageBox.Show(owner, text, caption, buttons));
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => Ui(() => MessageBox.Show(owner, text, caption, buttons, icon));
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => Ui(() => MessageBox.Show(owner, text, caption, buttons, icon, defaultButton));
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, DevExpress.Utils.DefaultBoolean allowHtml) => Ui(() => MessageBox.Show(text, caption, buttons, icon));
         public static DialogResult Show(XtraMessageBoxArgs args)
         {
             var b = args.Buttons ?? new[] { DialogResult.OK };
             var buttons = b.Contains(DialogResult.Yes) ? (b.Contains(DialogResult.Cancel) ? MessageBoxButtons.YesNoCancel : MessageBoxButtons.YesNo)
                 : b.Contains(DialogResult.Cancel) ? MessageBoxButtons.OKCancel : MessageBoxButtons.OK;
-            return args.Owner != null ? MessageBox.Show(args.Owner, args.Text, args.Caption, buttons) : MessageBox.Show(args.Text, args.Caption, buttons);
+            return Ui(() => args.Owner != null ? MessageBox.Show(args.Owner, args.Text, args.Caption, buttons) : MessageBox.Show(args.Text, args.Caption, buttons));
+        }
+
+        // Mono's drawing (libgdiplus, pango) is not thread-safe: a box asked for off the program's UI thread (a form's background
+        // work) is shown on it, and the asking thread waits for the answer.
+        private static DialogResult Ui(Func<DialogResult> show)
+        {
+            var ui = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated);
+            return ui != null && ui.InvokeRequired ? (DialogResult)ui.Invoke(show) : show();
         }
     }
 

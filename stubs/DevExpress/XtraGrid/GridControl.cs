@@ -212,6 +212,8 @@ namespace DevExpress.XtraGrid
         /// <summary>Shows the MainView's visible columns and rows.</summary>
         internal void UpdateDisplay()
         {
+            // A view refreshed off the grid's thread (a form's background work) is shown on the grid's thread: Mono's drawing is not thread-safe.
+            if (InvokeRequired) { BeginInvoke((MethodInvoker)UpdateDisplay); return; }
             if (updatingDisplay || updateCount > 0 || initCount > 0) return;
             updatingDisplay = true;
             try

@@ -180,7 +180,9 @@ namespace DevExpress.XtraBars.Ribbon
         public void BeginInit() { initCount++; }
         public void EndInit() { if (initCount > 0) initCount--; Rebuild(); }
         public void ForceInitialize() { RebuildNow(); }
-        public override void Refresh() { RebuildNow(); base.Refresh(); }
+        // Mono refreshes every control of a form that a modal box disables or enables, on the box's thread: the rebuild (new tabs
+        // and buttons) is done on the ribbon's own thread.
+        public override void Refresh() { if (InvokeRequired) { BeginInvoke((MethodInvoker)Refresh); return; } RebuildNow(); base.Refresh(); }
 
         internal void Rebuild()
         {
