@@ -44,6 +44,16 @@ namespace Velrevex.Data.Model
         }
 
         /// <summary>
+        /// A saved record carries the time it was saved: the lists compare it to find a changed
+        /// record (a reservation whose nights alone changed, as in a room change, is saved too).
+        /// </summary>
+        public override bool IKaydetRun(ref IRenvivelParam parametreler)
+        {
+            GuncellemeTarihi = DateTime.Now;
+            return base.IKaydetRun(ref parametreler);
+        }
+
+        /// <summary>
         /// Id under which an operation interface (ICin, IEdit...) is registered in
         /// GenelStaticler.InterfaceListeAdi; 0 when it is not registered.
         /// </summary>
