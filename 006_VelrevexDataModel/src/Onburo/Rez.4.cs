@@ -138,9 +138,9 @@ namespace Velrevex.Data.Model.Onburo
                 // Nights are synced before guests, so Musteri_Changed walks the updated night
                 // list.
                 Geceleme_Changed();
-                // A room change (FrmOdaDegisim) puts the default night's new room on the nights from
-                // the working date on.
-                if (odadegisim) GecelemeAlanlari_Changed(nameof(Geceleme.OdaId));
+                // A room change (FrmOdaDegisim) or a room block (the block screens' vacant-room
+                // pick) puts the default night's new room on the nights from the working date on.
+                if (odadegisim || VacantRoomArama) GecelemeAlanlari_Changed(nameof(Geceleme.OdaId));
             }
             catch (Exception y)
             {
