@@ -168,20 +168,22 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// The stay's "Oda Değişim" from the list's row menu opens FrmOdaDegisim on it: room 103
-        /// chosen among the vacant rooms with a note; the stay's nights from the working date on
-        /// and its default night move there.
+        /// chosen among the vacant rooms by its code, as its drop-down shows them, with a note; the
+        /// stay's nights from the working date on and its default night move there, and the stay's
+        /// row carries the save's time (the reservation list finds a changed row by it).
         /// </summary>
         [Fact]
         public void OdaDegisim_KonaklamayiBaskaOdayaTasir()
         {
             var bugun = CalismaTarihi();
+            var once = Convert.ToDateTime(Deger("select guncellemetarihi from rez where id = 31000"));
             bool secildi = false;
             Assert.True(SatirIslemi(31000, "IRoomChange", out var mesajlar, f =>
             {
                 if (!(f is FrmOdaDegisim degisim) || degisim.AnaModel?.Id != 31000 || secildi) return secildi;
                 var oda = (DevExpress.XtraEditors.BaseEdit)f.Controls.Find("blokajSearchLookupEdit1", true).Single();
                 Assert.Contains(((IEnumerable)((DevExpress.XtraEditors.LookUpEditBase)oda).Properties.DataSource).OfType<Rez.VacantRooms>(), v => v.OdaId == 31001);
-                oda.EditValue = 31001;
+                oda.EditValue = ((DevExpress.XtraEditors.LookUpEditBase)oda).Properties.GetKeyValueByDisplayText("103");
                 f.Controls.Find("rezAciklamaTextEditRenvivel", true).Single().Text = "Klima arızası";
                 Assert.True(f.ValidateChildren());
                 Kaydet(f);
@@ -191,6 +193,7 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal(31001, Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31000 and gun = '1900-01-01' and not silinmis")));
             Assert.Equal(31001, Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31000 and gun = @p0 and not silinmis", bugun)));
             Assert.Equal(31000, Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31000 and gun = @p0 and not silinmis", bugun.AddDays(-1))));
+            Assert.True(Convert.ToDateTime(Deger("select guncellemetarihi from rez where id = 31000")) > once);
         }
 
         /// <summary>
@@ -236,8 +239,8 @@ namespace Velrevex.Tests.Onburo
         /// <summary>
         /// The stay's "Folio" from the list's row menu opens its folio (FrmFolio): "Hareket İşle"
         /// opens the charge panel, where a room charge of 250 and then a cash payment of 250 are
-        /// entered and saved; the folio holds both and its balance is nil. Saved with no
-        /// department, the panel gives its own message.
+        /// entered and saved; the folio's grid shows both, the folio holds both and its balance is
+        /// nil. Saved with no department, the panel gives its own message.
         /// </summary>
         [Fact]
         public void Folio_HarcamaVeOdemeIsler()
@@ -246,7 +249,13 @@ namespace Velrevex.Tests.Onburo
             string uyari = null;
             Assert.True(SatirIslemi(31000, "IFolioGit", out var mesajlar, f =>
             {
-                if (!(f is FrmFolio) || adim > 0) return adim > 0;
+                if (!(f is FrmFolio) || adim > 1) return adim > 1;
+                if (adim == 1)
+                {
+                    // The window stays open until its grid shows the two movements (they reach it through the RAM cache).
+                    if (Kontroller(f).OfType<VelrevexGridControl>().Any(g => Enumerable.Range(0, g.gvListe.DataRowCount).Count(h => (g.gvListe.GetRow(h) as FolioList)?.FolioId == 31000) == 2)) adim++;
+                    return adim > 1;
+                }
                 var isle = Kontroller(f).OfType<DevExpress.XtraEditors.DropDownButton>().FirstOrDefault(b => b.Text == "Hareket İşle" && (b.Tag as Folio)?.Id == 31000);
                 if (isle == null) return false;
                 adim++;
@@ -265,8 +274,9 @@ namespace Velrevex.Tests.Onburo
                     panel.tutarTxt.EditValue = 250.0;
                     panel.btnCekgirKaydet.PerformClick();
                 }
-                return true;
+                return false;
             }));
+            Assert.Equal(2, adim);
             Assert.Equal("Departman Seçiniz.", uyari);
             Assert.Equal(250.0, Convert.ToDouble(Deger("select sum(tutar) from hrk where folioid = 31000 and depkodid = 3400 and not silinmis")));
             Assert.Equal(250.0, Convert.ToDouble(Deger("select sum(tutar) from hrk where folioid = 31000 and depkodid = 31000 and not silinmis")));
