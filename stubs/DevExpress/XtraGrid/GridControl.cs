@@ -56,7 +56,8 @@ namespace DevExpress.XtraGrid
             display.CellValueNeeded += OnCellValueNeeded;
             display.CellValuePushed += OnCellValuePushed;
             display.CurrentCellChanged += OnCurrentCellChanged;
-            display.CellBeginEdit += (s, e) => { if (e.RowIndex == NewRowIndex(mainView as ColumnView)) { e.Cancel = true; ((ColumnView)mainView).AddNewRow(); } };
+            // Typing on the new-item row adds a row; a click on it adds one in OnCellMouse (Mono also begins an edit on a click on the current cell).
+            display.CellBeginEdit += (s, e) => { if (e.RowIndex == NewRowIndex(mainView as ColumnView)) { e.Cancel = true; if (MouseButtons == MouseButtons.None) ((ColumnView)mainView).AddNewRow(); } else if (ButtonCell(e.ColumnIndex) != null) e.Cancel = true; };
             display.CellMouseClick += (s, e) => OnCellMouse(e, false);
             display.CellMouseDoubleClick += (s, e) => OnCellMouse(e, true);
             display.DataError += (s, e) => e.ThrowException = false;
@@ -318,7 +319,14 @@ namespace DevExpress.XtraGrid
             else view.OnRowClick(HandleAt(e.RowIndex), column, me, doubleClick);
             // A hyperlink cell is not edited as text: a click on it raises the link's Click and OpenLink.
             if (column?.ColumnEdit is RepositoryItemHyperLinkEdit link && e.Button == MouseButtons.Left && !doubleClick) link.RaiseLinkClick(view.GetRowCellValue(HandleAt(e.RowIndex), column));
+            // A cell that is all button (a button edit hiding its text) is pressed by a click, where the column can be edited
+            // (after the grid's own click, since the press may remove the row).
+            else if (ButtonCell(e.ColumnIndex) is RepositoryItemButtonEdit button && e.Button == MouseButtons.Left && !doubleClick && !display.ReadOnly && !display.Columns[e.ColumnIndex].ReadOnly)
+                BeginInvoke((MethodInvoker)(() => button.RaiseClick(EventArgs.Empty)));
         }
+
+        private RepositoryItemButtonEdit ButtonCell(int columnIndex) => columnIndex >= 0 && display.Columns[columnIndex].Tag is GridColumn c && c.ColumnEdit is RepositoryItemButtonEdit b
+            && !(b is RepositoryItemHyperLinkEdit) && b.TextEditStyle == DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor ? b : null;
 
         internal int RowAt(Point pt)
         {

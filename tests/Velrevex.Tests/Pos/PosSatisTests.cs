@@ -115,6 +115,21 @@ namespace Velrevex.Tests.Pos
             Assert.Equal(40d, Sql("select sum(h.tutar) from possipana s join hrk h on h.folioid = s.folioid join posodemeler o on o.id = h.posodemelerid and o.possipanaid = s.id where s.id = @p0", hesap));
         }
 
+        /// <summary>
+        /// Payment corrections: a line moved to payment goes back with its "Geri Al" cell, and a
+        /// recorded cash payment is taken back with its "sil" cell.
+        /// </summary>
+        [Fact]
+        public void OdemeDuzeltme_SatirGeriAlinirOdemeSilinir()
+        {
+            var alan = PosBaslangicTests.Calistir("senaryo", nameof(OdemeDuzelt));
+            int hesap = (int)alan.GetData("hesap");
+            var odenen = alan.GetData("odenen");
+            AppDomain.Unload(alan);
+            Assert.Equal(250d, odenen);
+            Assert.Equal(0L, Sql("select count(*) from posodemeler where possipanaid = @p0", hesap));
+        }
+
         static object Sql(string sql, params object[] degerler)
         {
             using (var bag = new NpgsqlConnection(Veritabani.TestDb))
@@ -233,6 +248,21 @@ namespace Velrevex.Tests.Pos
             foreach (var x in Kapat(odeme)) yield return x;
         }
 
+        static IEnumerator OdemeDuzelt(BaseAnaForm ana)
+        {
+            foreach (var x in Odeme(ana, "Masa 1", "Yiyecekler", "Köfte")) yield return x;
+            var odeme = Acik<FrmOdeme>();
+            Alan<SimpleButton>(odeme, "payByTotalAmountBtn").PerformClick();
+            var hazir = Alan<GridControl>(odeme, "readyForPaymenGridControl");
+            SatiraTikla(hazir, 0, kolon: "Geri Al");
+            foreach (var x in Bekle(() => hazir.MainView.RowCount == 0, "line taken back")) yield return x;
+            Alan<SimpleButton>(odeme, "fastCashPaymentBtn").PerformClick();
+            AppDomain.CurrentDomain.SetData("odenen", Sql("select sum(tutar) from posodemeler where possipanaid = @p0", AppDomain.CurrentDomain.GetData("hesap")));
+            var odenen = Alan<GridControl>(odeme, "paidListGridControl");
+            SatiraTikla(odenen, 0, kolon: "sil");
+            foreach (var x in Bekle(() => odenen.MainView.RowCount == 0, "payment deleted")) yield return x;
+        }
+
         /// <summary>Opens the sales screen, picks the table and opens it (Masa Aç, two guests): the order screen is left open.</summary>
         static IEnumerable MasaAc(BaseAnaForm ana, string masa)
         {
@@ -324,13 +354,14 @@ namespace Velrevex.Tests.Pos
             dugme.BeginInvoke(new MethodInvoker(tik ?? (() => ((IButtonControl)dugme).PerformClick())));
         }
 
-        /// <summary>A click (or a double-click) on a grid's row, as the grid's display reports it.</summary>
-        static void SatiraTikla(GridControl grid, int satir, bool cift = false)
+        /// <summary>A click (or a double-click) on a grid's row, in its first cell or the column of the caption given, as the grid's display reports it.</summary>
+        static void SatiraTikla(GridControl grid, int satir, bool cift = false, string kolon = null)
         {
             var ekran = Alt(grid).OfType<DataGridView>().First();
-            ekran.CurrentCell = ekran.Rows[satir].Cells[0];
+            int k = kolon == null ? 0 : ekran.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == kolon).Index;
+            ekran.CurrentCell = ekran.Rows[satir].Cells[k];
             typeof(DataGridView).GetMethod(cift ? "OnCellMouseDoubleClick" : "OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(ekran, new object[] { new DataGridViewCellMouseEventArgs(0, satir, 2, 2, new MouseEventArgs(MouseButtons.Left, cift ? 2 : 1, 2, 2, 0)) });
+                .Invoke(ekran, new object[] { new DataGridViewCellMouseEventArgs(k, satir, 2, 2, new MouseEventArgs(MouseButtons.Left, cift ? 2 : 1, 2, 2, 0)) });
         }
 
         static IEnumerable<Control> Alt(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Alt(x)));

@@ -402,7 +402,8 @@ namespace DevExpress.XtraGrid.Views.Base
             var row = GetRow(rowHandle);
             if (row == null) return null;
             if (column != null && column.IsUnbound) return GetUnboundValue(rowHandle, row, column);
-            return EditValueHelperGet(row, fieldName);
+            // A column bound to no field (a button column) has no value.
+            return string.IsNullOrEmpty(fieldName) ? null : EditValueHelperGet(row, fieldName);
         }
 
         /// <summary>An unbound column's value: its expression (fields joined by +) or the CustomUnboundColumnData handlers.</summary>
