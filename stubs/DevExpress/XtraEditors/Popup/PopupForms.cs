@@ -12,7 +12,7 @@ namespace DevExpress.XtraEditors.Popup
 {
     public enum BlobSimpleButtonType { None, Ok, Cancel }
 
-    public class PopupBaseForm : Form
+    public class PopupBaseForm : Form, IMessageFilter
     {
         public PopupBaseForm(PopupBaseEdit ownerEdit)
         {
@@ -41,10 +41,22 @@ namespace DevExpress.XtraEditors.Popup
             var owner = OwnerEdit.FindForm();
             if (owner != null && owner != this && owner.Visible) Show(owner); else Show();
             FocusFormControl(ActiveControl);
+            Application.AddMessageFilter(this);
+        }
+
+        /// <summary>A click outside the popup (and outside its editor, whose button toggles it) closes it, keeping what was chosen.</summary>
+        public bool PreFilterMessage(ref Message m)
+        {
+            if (m.Msg != 0x201 && m.Msg != 0x204 && m.Msg != 0x207 && m.Msg != 0xA1) return false;
+            for (var f = Control.FromChildHandle(m.HWnd)?.FindForm(); f != null; f = (f as PopupBaseForm)?.OwnerEdit.FindForm())
+                if (f == this) return false;
+            var c = Control.FromChildHandle(m.HWnd);
+            if (Visible && (c == null || (c != OwnerEdit && !OwnerEdit.Contains(c)))) OwnerEdit.ClosePopup(PopupCloseMode.Immediate);
+            return false;
         }
 
         protected virtual int DefaultPopupHeight => 200;
-        public virtual void HidePopupForm() { Hide(); }
+        public virtual void HidePopupForm() { Application.RemoveMessageFilter(this); Hide(); }
         protected internal virtual void FocusFormControl(Control control) { control?.Focus(); }
 
         protected override void OnKeyDown(KeyEventArgs e)
