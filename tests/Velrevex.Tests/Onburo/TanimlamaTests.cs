@@ -177,7 +177,7 @@ namespace Velrevex.Tests.Onburo
             {
                 GenelStaticler.UserMessages = oncekiMesajlar;
             }
-            Assert.DoesNotContain(mesajlar.Mesajlar, m => m.Contains("okunamadi"));
+            Assert.Equal(new[] { "İşlem Başarılı" }, mesajlar.Mesajlar);
             using (var db = new NpgsqlConnection(Veritabani.TestDb))
             using (var cmd = new NpgsqlCommand("select adi || ';' || formulid from acenta where id = @id", db))
             {
