@@ -137,7 +137,9 @@ namespace Velrevex.Base.Components
                 {
                     DataSourceTip = DataSourceEnum.BindingSource;
                 }
-                else if (kaynak is IBindingList)
+                // A list of rows that are no model (FrmFolioList's SqlFolioOrtak) names its models by
+                // "<Model>Id" properties, which GetModelID reads as it does a binding list's rows.
+                else if (kaynak is IBindingList || (kaynak?.GetType().IsGenericType == true && !typeof(IViewModel).IsAssignableFrom(kaynak.GetType().GetGenericArguments()[0])))
                 {
                     DataSourceTip = DataSourceEnum.BindingList;
                 }
