@@ -9,6 +9,8 @@ namespace Velrevex.Data.Model.Onburo
     public class BavelBilgiTanim : BaseModelData, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "FrmBavelBilgiTanim" }; }
+        /// <summary>Kept in RAM: the named list "BavelBilgiTanim" (BagliBavelBilgiGetirRAM) reads it from there.</summary>
+        public override bool GetRamde() { return true; }
         public string Kodu { get; set; }
         public string Aciklama { get; set; }
         public string Aktifmi { get; set; }

@@ -8,6 +8,8 @@ namespace Velrevex.Data.Model.Onburo
 {
     public class SirketBilgi : BaseModelData
     {
+        /// <summary>Kept in RAM: the named list "SirketBilgi" (BagliSirketBilgiGetirRAM) and the invoice list read it from there.</summary>
+        public override bool GetRamde() { return true; }
         public string Kodu { get; set; }
         public string Aciklama { get; set; }
         public string Aktifmi { get; set; }
