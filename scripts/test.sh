@@ -21,7 +21,11 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 # runs side by side (other checkouts, other ports) do not overwrite each other's saved connection.
 realhome=$HOME; export HOME="$out/home"; mkdir -p "$HOME"
 # Mono at times stays up after the runner has written its results ("Finished"): timeout ends it.
-xvfb-run -a timeout -k 30 1800 mono "$runner" tests/Velrevex.Tests/bin/Debug/net48/Velrevex.Tests.dll -noshadow -xml "$out/net48.xml"
+xvfb-run -a timeout -k 30 1800 mono "$runner" tests/Velrevex.Tests/bin/Debug/net48/Velrevex.Tests.dll -noshadow -verbose -xml "$out/net48.xml" > "$out/net48.log" 2>&1
+grep -v "\[STARTING\]\|\[FINISHED\]" "$out/net48.log"
+# a run that ends without its results (a crash) shows the tests it was in the middle of
+[ -f "$out/net48.xml" ] || { echo "--- the net48 run ended without its results; tests started and not finished:"
+  for t in STARTING FINISHED; do sed -n "s/^ *\(.*\) \[$t\]\$/\1/p" "$out/net48.log" | sort > "$out/$t"; done; comm -23 "$out/STARTING" "$out/FINISHED"; }
 export HOME=$realhome
 # the web API's tests start from the seeded database again, not from what the desktop tests left
 bash scripts/db.sh start >/dev/null || { echo "0 passed, 1 failed"; exit 1; }

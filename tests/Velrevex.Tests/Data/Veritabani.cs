@@ -80,10 +80,10 @@ namespace Velrevex.Tests.Data
             }
         }
 
-        /// <summary>Waits (up to 15 s) until kosul holds.</summary>
-        public static bool Bekle(Func<bool> kosul)
+        /// <summary>Waits (up to saniye seconds) until kosul holds.</summary>
+        public static bool Bekle(Func<bool> kosul, int saniye = 15)
         {
-            for (int i = 0; i < 150; i++)
+            for (int i = 0; i < saniye * 10; i++)
             {
                 if (kosul()) return true;
                 Thread.Sleep(100);

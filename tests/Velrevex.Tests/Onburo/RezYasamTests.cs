@@ -375,12 +375,13 @@ namespace Velrevex.Tests.Onburo
         /// <summary>A user's answers: yes to every question, the messages kept.</summary>
         class EvetMesajlar : IUserMessages
         {
-            public readonly List<string> Mesajlar = new List<string>();
+            // written by the form's background steps while the test reads it
+            public readonly System.Collections.Concurrent.ConcurrentQueue<string> Mesajlar = new System.Collections.Concurrent.ConcurrentQueue<string>();
             public bool Webmi => false;
             public bool SoruSor(string s) => true;
             public bool SoruSor(string s, string baslik) => true;
-            public void MesajVer(string s) => Mesajlar.Add(s);
-            public DialogResultRenvivel MesajVer(string mesaj, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon) { Mesajlar.Add(mesaj); return button == RenvivelMessageBoxButtons.YesNo ? DialogResultRenvivel.Yes : DialogResultRenvivel.OK; }
+            public void MesajVer(string s) => Mesajlar.Enqueue(s);
+            public DialogResultRenvivel MesajVer(string mesaj, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon) { Mesajlar.Enqueue(mesaj); return button == RenvivelMessageBoxButtons.YesNo ? DialogResultRenvivel.Yes : DialogResultRenvivel.OK; }
             public DialogResultRenvivel MesajVer(string mesaj, string baslik, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon) => MesajVer(mesaj, button, icon);
             public DialogResultRenvivel MesajVer(string mesaj, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon, RenvivelMessageBoxDefaultButton defbutton) => MesajVer(mesaj, button, icon);
             public DialogResultRenvivel MesajVer(string mesaj, RenvivelMessageBoxButtons button, RenvivelMessageBoxIcon icon, RenvivelMessageBoxDefaultButton defbutton, int delay) => MesajVer(mesaj, button, icon);
@@ -414,14 +415,20 @@ namespace Velrevex.Tests.Onburo
                     Application.DoEvents();
                     var dugme = new Func<string, Button>(ad => (Button)gunSonu.Controls.Find(ad, true).Single());
                     Assert.True(dugme("btnKontrol").Enabled);
+                    // Each step runs on a thread of its own and ends with its message, after it has enabled
+                    // the next step's button: the next step starts, and the form closes, once the message
+                    // is in, as a user answers it (a step still running on a closed form would throw).
+                    Func<string, bool> bitti = m => Veritabani.Bekle(() => { Application.DoEvents(); return mesajlar.Mesajlar.Any(x => x.Contains(m)); }, 120);
                     dugme("btnKontrol").PerformClick();
-                    Pump(() => dugme("btnBasla").Enabled);
+                    Assert.True(bitti("Gün Sonu Kontrol İşlemleri"), string.Join("|", mesajlar.Mesajlar));
                     Assert.True(dugme("btnBasla").Enabled, string.Join("|", mesajlar.Mesajlar));
                     dugme("btnBasla").PerformClick();
-                    Pump(() => dugme("btnGunKapat").Enabled);
+                    Assert.True(bitti("Adet Odaya Fiyat Basıldı"), string.Join("|", mesajlar.Mesajlar));
                     Assert.True(Gorunur(dugme("btnGunKapat"), new Point(5, 5)));
                     dugme("btnGunKapat").PerformClick();
-                    Pump(() => mesajlar.Mesajlar.Contains("Gün Sonu İşlemi Tamamlandı."));
+                    bitti("Gün Sonu İşlemi Tamamlandı.");
+                    // then the form is set for the new date (ekranAyarla): Kontrol comes back
+                    Veritabani.Bekle(() => { Application.DoEvents(); return dugme("btnKontrol").Enabled; });
                     gunSonu.Close();
                 }
                 Assert.Contains("Gün Sonu İşlemi Tamamlandı.", mesajlar.Mesajlar);
