@@ -52,6 +52,34 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
+        /// A right click on the in-house stay 3401's folio row shows its actions by their captions
+        /// (GenelStaticler's registry, set by each item's Runable) and only those its own checks allow:
+        /// not Check In, which a stay already in house refuses.
+        /// </summary>
+        [Fact]
+        public void FolioSatirininMenusuIzinliIslemleriAdlariylaGosterir()
+        {
+            using (var liste = new Velrevex.Onburo.FrmFolioList())
+            {
+                liste.Show();
+                Application.DoEvents();
+                var grid = Alt(liste).OfType<VelrevexGridControl>().First(g => Enumerable.Range(0, g.gvListe.DataRowCount).Any(h => g.gvListe.GetRowCellValue(h, "folio_no") as string == "3401-1"));
+                grid.gvListe.FocusedRowHandle = Enumerable.Range(0, grid.gvListe.DataRowCount).First(h => grid.gvListe.GetRowCellValue(h, "folio_no") as string == "3401-1");
+                var tablo = Alt(grid).OfType<DataGridView>().Single();
+                var hucre = tablo.GetCellDisplayRectangle(0, grid.gvListe.FocusedRowHandle, false);
+                Assert.Same(tablo, grid.GetChildAtPoint(new System.Drawing.Point(hucre.X + 5, hucre.Y + 5)));
+                var gorunen = new System.Collections.Generic.List<RenvivelBarButtonItem>();
+                grid.puMenuGridControl.Popup += (s, e) => gorunen.AddRange(grid.puMenuGridControl.ItemLinks.Where(l => l.Item.IsVisible).Select(l => (RenvivelBarButtonItem)l.Item));
+                typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(tablo, new object[] { new MouseEventArgs(MouseButtons.Right, 1, hucre.X + 5, hucre.Y + 5, 0) });
+                grid.puMenuGridControl.HidePopup();
+                Assert.DoesNotContain(gorunen, b => b.mtype == typeof(ICin));
+                Assert.Contains(gorunen, b => b.mtype == typeof(IFolioHesapKapat) && b.Caption.Trim() == "Folio Hesap Kapat");
+                liste.Close();
+            }
+        }
+
+        /// <summary>
         /// The reservation form opened from its menu row (no reservation) closes into the form cache
         /// (BaseForm.OnClosing hides it for reuse): its closing cleared a suggestions panel that only
         /// the constructor taking a reservation made, and threw.
