@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraCharts): the chart's series, views, axes and titles keep their settings;
-// a series reads its points from its DataSource; nothing is drawn.
+// a series reads its points from its DataSource; ChartDrawing.cs paints them.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -204,11 +204,19 @@ namespace DevExpress.XtraCharts
     }
     public class SeriesPointCollection : Collection<SeriesPoint> { public void AddRange(SeriesPoint[] points) { foreach (var p in points) Add(p); } }
 
-    public class ValueDataMemberCollection : List<string> { public void AddRange(string[] members) => base.AddRange(members); }
+    public class ValueDataMemberCollection : List<string>
+    {
+        public void AddRange(string[] members) => base.AddRange(members);
+        /// <summary>A series has a slot for each of its view's values: setting the first one (the code's ValueDataMembers[0] = ...) fills it.</summary>
+        public new string this[int index] { get => base[index]; set { while (Count <= index) Add(""); base[index] = value; } }
+    }
 
     public class SeriesBase : ChartElement
     {
-        public object DataSource { get; set; }
+        private object dataSource;
+        internal Control Chart;
+        /// <summary>A new data source repaints the chart that shows the series.</summary>
+        public object DataSource { get => dataSource; set { dataSource = value; Chart?.Invalidate(); } }
         public string ArgumentDataMember { get; set; } = "";
         public ValueDataMemberCollection ValueDataMembers { get; } = new ValueDataMemberCollection();
         public string ValueDataMembersSerializable { get => string.Join(";", ValueDataMembers); set { ValueDataMembers.Clear(); if (value != null) ValueDataMembers.AddRange(value.Split(';')); } }
@@ -282,6 +290,10 @@ namespace DevExpress.XtraCharts
 
     public class SeriesCollection : Collection<Series>
     {
+        private readonly Control chart;
+        public SeriesCollection() { }
+        internal SeriesCollection(Control chart) { this.chart = chart; }
+        protected override void InsertItem(int index, Series item) { item.Chart = chart; base.InsertItem(index, item); chart?.Invalidate(); }
         public Series Add(string name, ViewType viewType) { var s = new Series(name, viewType); Add(s); return s; }
         public void AddRange(Series[] series) { foreach (var s in series) Add(s); }
         public Series this[string name] { get { foreach (var s in this) if (s.Name == name) return s; return null; } }
@@ -369,13 +381,14 @@ namespace DevExpress.XtraCharts
     }
 
     /// <summary>A chart: series, diagram, legend and titles; with DataSource and SeriesTemplate a series per SeriesDataMember value.</summary>
-    public class ChartControl : Control, ISupportInitialize
+    public partial class ChartControl : Control, ISupportInitialize
     {
         private Diagram diagram = new XYDiagram();
-        public object DataSource { get; set; }
+        private object dataSource;
+        public object DataSource { get => dataSource; set { dataSource = value; Invalidate(); } }
         public string SeriesDataMember { get; set; } = "";
         public SeriesBase SeriesTemplate { get; } = new SeriesBase();
-        public SeriesCollection Series { get; } = new SeriesCollection();
+        public SeriesCollection Series { get; }
         public Series[] SeriesSerializable { get => Series.ToArray(); set { Series.Clear(); if (value != null) Series.AddRange(value); } }
         public Diagram Diagram { get => diagram; set => diagram = value; }
         public Legend Legend { get; } = new Legend();
@@ -404,7 +417,7 @@ namespace DevExpress.XtraCharts
         public ChartHitInfo CalcHitInfo(Point p) => new ChartHitInfo();
         public ChartHitInfo CalcHitInfo(int x, int y) => new ChartHitInfo();
         public ChartHitInfo CalcHitInfo(Point p, bool useCache) => new ChartHitInfo();
-        public void RefreshData() { BoundDataChanged?.Invoke(this, EventArgs.Empty); }
+        public void RefreshData() { Invalidate(); BoundDataChanged?.Invoke(this, EventArgs.Empty); }
         public void ClearCache() { }
         public void ExportToImage(string path, System.Drawing.Imaging.ImageFormat format) { }
         public void ShowPrintPreview() { }
