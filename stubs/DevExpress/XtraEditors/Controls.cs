@@ -326,7 +326,10 @@ namespace DevExpress.XtraEditors
         public LabelControlImageOptions ImageOptions { get; } = new LabelControlImageOptions();
         public ImageAlignToText ImageAlignToText { get => ImageOptions.ImageAlignToText; set => ImageOptions.ImageAlignToText = value; }
         public LabelAutoSizeMode AutoSizeMode { get => AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; set => AutoSize = value != LabelAutoSizeMode.None; }
-        public bool AllowHtmlString { get; set; }
+        private bool allowHtmlString;
+        /// <summary>With HTML text the caption's formatting tags are read, not shown: the stand-in drops them.</summary>
+        public bool AllowHtmlString { get => allowHtmlString; set { allowHtmlString = value; Text = base.Text; } }
+        public override string Text { get => base.Text; set => base.Text = allowHtmlString ? HtmlText.Strip(value) : value; }
         public Controls.BorderStyles BorderStyle { get; set; }
         public LineOrientation LineOrientation { get; set; }
         public bool LineVisible { get; set; }
@@ -362,7 +365,10 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public new Image Image { get => ImageOptions.Image; set { ImageOptions.Image = value; base.Image = value; } }
-        public DefaultBoolean AllowHtmlDraw { get; set; }
+        private DefaultBoolean allowHtmlDraw = DefaultBoolean.Default;
+        /// <summary>With HTML drawing the caption's formatting tags are read, not shown: the stand-in drops them.</summary>
+        public DefaultBoolean AllowHtmlDraw { get => allowHtmlDraw; set { allowHtmlDraw = value; Text = base.Text; } }
+        public override string Text { get => base.Text; set => base.Text = allowHtmlDraw == DefaultBoolean.True ? HtmlText.Strip(value) : value; }
         public bool AllowFocus { get; set; } = true;
         public bool AutoWidthInLayoutControl { get; set; }
         public IStyleController StyleController { get; set; }

@@ -1,4 +1,5 @@
-// Stand-in for the DevExpress WinForms suite (XtraMessageBox, XtraInputBox, XtraDialog): XtraMessageBox is the WinForms MessageBox;
+// Stand-in for the DevExpress WinForms suite (XtraMessageBox, XtraInputBox, XtraDialog): XtraMessageBox is the WinForms MessageBox
+// (the text's formatting tags taken out when HTML text is allowed);
 // the input box and the dialog are small modal forms with a text box or a given control and their buttons.
 using System;
 using System.Collections.Generic;
@@ -6,6 +7,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
@@ -46,24 +48,28 @@ namespace DevExpress.XtraEditors
     {
         public static bool AllowHtmlText { get; set; }
         public static bool SmartTextWrap { get; set; }
-        public static DialogResult Show(string text) => Ui(() => MessageBox.Show(text));
-        public static DialogResult Show(string text, string caption) => Ui(() => MessageBox.Show(text, caption));
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => Ui(() => MessageBox.Show(text, caption, buttons));
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => Ui(() => MessageBox.Show(text, caption, buttons, icon));
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => Ui(() => MessageBox.Show(text, caption, buttons, icon, defaultButton));
-        public static DialogResult Show(IWin32Window owner, string text) => Ui(() => MessageBox.Show(owner, text));
-        public static DialogResult Show(IWin32Window owner, string text, string caption) => Ui(() => MessageBox.Show(owner, text, caption));
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) => Ui(() => MessageBox.Show(owner, text, caption, buttons));
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => Ui(() => MessageBox.Show(owner, text, caption, buttons, icon));
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => Ui(() => MessageBox.Show(owner, text, caption, buttons, icon, defaultButton));
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, DevExpress.Utils.DefaultBoolean allowHtml) => Ui(() => MessageBox.Show(text, caption, buttons, icon));
+        public static DialogResult Show(string text) => Ui(() => MessageBox.Show(T(text)));
+        public static DialogResult Show(string text, string caption) => Ui(() => MessageBox.Show(T(text), caption));
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => Ui(() => MessageBox.Show(T(text), caption, buttons));
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => Ui(() => MessageBox.Show(T(text), caption, buttons, icon));
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => Ui(() => MessageBox.Show(T(text), caption, buttons, icon, defaultButton));
+        public static DialogResult Show(IWin32Window owner, string text) => Ui(() => MessageBox.Show(owner, T(text)));
+        public static DialogResult Show(IWin32Window owner, string text, string caption) => Ui(() => MessageBox.Show(owner, T(text), caption));
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) => Ui(() => MessageBox.Show(owner, T(text), caption, buttons));
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => Ui(() => MessageBox.Show(owner, T(text), caption, buttons, icon));
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => Ui(() => MessageBox.Show(owner, T(text), caption, buttons, icon, defaultButton));
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, DevExpress.Utils.DefaultBoolean allowHtml)
+            => Ui(() => MessageBox.Show(allowHtml == DevExpress.Utils.DefaultBoolean.True ? HtmlText.Strip(text) : allowHtml == DevExpress.Utils.DefaultBoolean.False ? text : T(text), caption, buttons, icon));
         public static DialogResult Show(XtraMessageBoxArgs args)
         {
             var b = args.Buttons ?? new[] { DialogResult.OK };
             var buttons = b.Contains(DialogResult.Yes) ? (b.Contains(DialogResult.Cancel) ? MessageBoxButtons.YesNoCancel : MessageBoxButtons.YesNo)
                 : b.Contains(DialogResult.Cancel) ? MessageBoxButtons.OKCancel : MessageBoxButtons.OK;
-            return Ui(() => args.Owner != null ? MessageBox.Show(args.Owner, args.Text, args.Caption, buttons) : MessageBox.Show(args.Text, args.Caption, buttons));
+            return Ui(() => args.Owner != null ? MessageBox.Show(args.Owner, T(args.Text), args.Caption, buttons) : MessageBox.Show(T(args.Text), args.Caption, buttons));
         }
+
+        /// <summary>The text as shown: with AllowHtmlText its formatting tags are read, not shown (the stand-in drops them).</summary>
+        private static string T(string text) => AllowHtmlText ? HtmlText.Strip(text) : text;
 
         // Mono's drawing (libgdiplus, pango) is not thread-safe: a box asked for off the program's UI thread (a form's background
         // work) is shown on it, and the asking thread waits for the answer.
