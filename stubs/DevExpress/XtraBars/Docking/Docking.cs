@@ -213,6 +213,14 @@ namespace DevExpress.XtraBars.Docking
         public event DockPanelEventHandler Docked;
         public event DockPanelEventHandler Undock;
 
+        /// <summary>Selecting a panel docked as a tabbed document brings its tab to the front, as the real view activates the
+        /// document that takes the focus.</summary>
+        protected override void Select(bool directed, bool forward)
+        {
+            if (Parent is TabPage page && page.Parent is TabControl tabs) tabs.SelectedTab = page;
+            base.Select(directed, forward);
+        }
+
         public void BeginInit() { }
         public void EndInit() { }
     }
