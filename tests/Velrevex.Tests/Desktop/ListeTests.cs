@@ -240,6 +240,40 @@ namespace Velrevex.Tests.Desktop
             }
         }
 
+        /// <summary>
+        /// FrmHotelStatus (row 1145) once loaded: its in-house board, agency, country and market charts
+        /// have the stays' points and are what a user sees where they are drawn.
+        /// </summary>
+        [Fact]
+        public void HotelStatus_GrafiklerNoktalariylaGorunur()
+        {
+            // The working date the program reads at its start.
+            var oncekiTarih = OnburoParams.OnburoTarihi;
+            OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+            try
+            {
+                using (var anaForm = new Form { IsMdiContainer = true, Size = new Size(1500, 1000) })
+                {
+                    anaForm.Show();
+                    var form = new Velrevex.Onburo.FrmHotelStatus { MdiParent = anaForm, Size = new Size(1400, 900) };
+                    form.Show();
+                    var yenile = form.Controls.Find("btnRefresh", true).Single();
+                    Assert.True(Bekle(() => yenile.Visible), "the screen has loaded");
+                    for (int i = 1; i <= 4; i++)
+                    {
+                        var grafik = form.Controls.Find("isleket2_grup" + i, true).Single().Controls.OfType<DevExpress.XtraCharts.ChartControl>().Single();
+                        Assert.NotEmpty(grafik.Series[0].Points);
+                        Assert.Same(grafik, Gorunen(form, grafik, new Point(grafik.Width / 2, grafik.Height / 2)));
+                    }
+                    form.Close();
+                }
+            }
+            finally
+            {
+                OnburoParams.OnburoTarihi = oncekiTarih;
+            }
+        }
+
         /// <summary>Chooses a tab of the form's tabbed documents, as a click on its header does.</summary>
         static TabPage Sec(Form form, string baslik)
         {

@@ -528,7 +528,7 @@ namespace Velrevex.Tests.Libs
         /// <summary>
         /// Yönetim → Parametreler (db/35): each settings screen opens from its row; its rows
         /// distributed ("Parametreleri Dağıt"), a value typed in a row's Deger and saved
-        /// ("Parametreleri Kaydet") is in its table and in the row when the screen opens again.
+        /// ("Parametreleri Kaydet") is in its table and in the row when the screen opens again, on its settings tab.
         /// </summary>
         [Theory]
         [InlineData(3501, "onbparam", "IFS_BASE_ADRESS", "http://127.0.0.1/ifs")]
@@ -559,6 +559,7 @@ namespace Velrevex.Tests.Libs
                 {
                     var satir = AyarSatiri(form, kodu);
                     Assert.Equal(deger, satir.GetType().GetProperty("Deger").GetValue(satir));
+                    Assert.True(Gorunur(form, Kontroller(form).OfType<VelrevexGridControl>().First()), "the screen opens on its settings tab");
                     form.Close();
                 }
             });
