@@ -17,7 +17,7 @@ namespace Velrevex.Tests.Onburo
         /// The folio list shows the room and extra folios of the stays in house (the POS's invoice
         /// folios, tipi 3, are on none of its tabs): folio numbers are text
         /// ("&lt;rez no&gt;-&lt;n&gt;", Hrk.FolioAc), which the list's row type read as an int and
-        /// so showed "Input string was not in a correct format" and no rows.
+        /// so showed "Input string was not in a correct format" and no rows. It opens on the room folios' tab.
         /// </summary>
         [Fact]
         public void FolioListesi_KonaklayanlarinFoliolariniGosterir()
@@ -42,6 +42,9 @@ namespace Velrevex.Tests.Onburo
                         .SelectMany(g => Enumerable.Range(0, g.gvListe.DataRowCount).Select(i => g.gvListe.GetRowCellValue(i, "folio_no") as string)).ToList();
                     Assert.Empty(mesajlar.Mesajlar);
                     Assert.All(beklenen, no => Assert.Contains(no, gorunen));
+                    // It opens on the room folios' tab its code selects (FirstPanel.Select()): their rows are what a user sees.
+                    var odaPaneli = Alt(liste).OfType<DevExpress.XtraBars.Docking.DockPanel>().Single(p => p.Text == "Oda Folio Listesi");
+                    Assert.True(ListeTests.SatirGorunur(liste, Alt(odaPaneli).OfType<VelrevexGridControl>().Single()));
                     liste.Close();
                 }
             }
