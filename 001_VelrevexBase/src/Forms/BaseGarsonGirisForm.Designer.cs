@@ -23,6 +23,7 @@ namespace Velrevex.Base.Forms
             dockbtn.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Hidden;
             dockbtn_Container.Visible = false;
             posKullaniciGiris1.simpleButton3.Click += SimpleButton3_Click;
+            AcceptButton = posKullaniciGiris1.simpleButton1;   // Return after the password logs in, as the front office's login does
         }
 
         private void SimpleButton3_Click(object sender, EventArgs e)

@@ -222,7 +222,8 @@ namespace DevExpress.XtraGrid
                 var view = mainView as ColumnView;
                 var cols = view?.VisibleColumns.ToList() ?? new System.Collections.Generic.List<GridColumn>();
                 bool same = display.Columns.Count == cols.Count;
-                for (int i = 0; same && i < cols.Count; i++) same = display.Columns[i].Tag == cols[i];
+                // A column given its lookup editor after it was first shown (the editable grid's PrepareLookup) is shown again as a list.
+                for (int i = 0; same && i < cols.Count; i++) same = display.Columns[i].Tag == cols[i] && display.Columns[i] is DataGridViewComboBoxColumn == cols[i].ColumnEdit is RepositoryItemLookUpEditBase;
                 if (!same)
                 {
                     display.RowCount = 0;
