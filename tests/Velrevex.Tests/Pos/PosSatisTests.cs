@@ -156,9 +156,14 @@ namespace Velrevex.Tests.Pos
             Gorunur(fiyatlar);
             var view = fiyatlar.GetView();
             view.AddNewRow();
-            view.SetRowCellValue(view.FocusedRowHandle, "PosDepId", 1);
+            var ekran = Alt(fiyatlar).OfType<DataGridView>().First();
+            foreach (var secim in new[] { "PosDepId=Restoran", "PosKdvTipiId=KDV %10" }.Select(x => x.Split('=')))
+            {   // the outlet and VAT are picked from their cells' lists, as the user picks them
+                var kolon = (DataGridViewComboBoxColumn)ekran.Columns[secim[0]];
+                Assert.Contains(secim[1], kolon.Items.Cast<string>());
+                ekran.Rows[ekran.CurrentCell.RowIndex].Cells[kolon.Index].Value = secim[1];
+            }
             view.SetRowCellValue(view.FocusedRowHandle, "BirinciFiyat", 75d);
-            view.SetRowCellValue(view.FocusedRowHandle, "PosKdvTipiId", 32000);
             view.UpdateCurrentRow();
             Assert.Equal(75d, ((PosSatKod)urun.baseentity).PosSatKodFiyatlar.Single(x => x.PosDepId == 1).BirinciFiyat);
             urun.OnKaydet(null, EventArgs.Empty);
