@@ -47,11 +47,13 @@ namespace Velrevex.Data.Model.Ortak
 
         /// <summary>
         /// A menu with no MenuYetki row is open to everyone; one with rows to the users linked to
-        /// one of them directly or through one of their permission groups.
+        /// one of them directly or through one of their permission groups. The rows of the program
+        /// passwords' group (FrmMenuIslemSifreleri) hold a menu's password, not who may use it.
         /// </summary>
         public bool MenuYetkiKontrol(int menuid)
         {
-            var yetkiler = Velrevex.Interface.Data.ReadRam<MenuYetki>(x => !x.Silinmis && x.MenuId == menuid).Select(x => x.Id).ToList();
+            var sifreler = Velrevex.Interface.Data.ReadRam<MenuYetkiYetkiGrup>(x => !x.Silinmis && x.YetkiGrupID == GenelStaticler.Siftrelermenuyetkiid).Select(x => x.MenuYetkiId).ToList();
+            var yetkiler = Velrevex.Interface.Data.ReadRam<MenuYetki>(x => !x.Silinmis && x.MenuId == menuid && !sifreler.Contains(x.Id)).Select(x => x.Id).ToList();
             return Yetkili(yetkiler,
                 k => Velrevex.Interface.Data.ReadRam<MenuYetkiKullanici>(x => !x.Silinmis && x.KullaniciId == k && yetkiler.Contains(x.MenuYetkiId)).Any(),
                 g => Velrevex.Interface.Data.ReadRam<MenuYetkiYetkiGrup>(x => !x.Silinmis && g.Contains(x.YetkiGrupID) && yetkiler.Contains(x.MenuYetkiId)).Any(), Id);

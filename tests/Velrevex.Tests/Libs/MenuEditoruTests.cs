@@ -145,7 +145,7 @@ namespace Velrevex.Tests.Libs
             catch (Exception ex) { Hata(ex); }
         }
 
-        /// <summary>Second start: the new button is on the ribbon; FrmSirketTanim's button asks its password.</summary>
+        /// <summary>Second start: the new button is on the ribbon; FrmSirketTanim's button stays enabled when the ribbon is rebuilt and asks its password.</summary>
         static void IkinciKullanici()
         {
             var alan = AppDomain.CurrentDomain;
@@ -153,6 +153,8 @@ namespace Velrevex.Tests.Libs
             {
                 var ana = Gir();
                 alan.SetData("seritte", UIda(ana, () => ana.AcilanMenuItems.ContainsKey((int)alan.GetData("yeni"))));
+                // The ribbon rebuilt (as the menu editor's close does) checks the rights: a password is none.
+                alan.SetData("acik", UIda(ana, () => { ana.MenuYenidenAc(); return ((BarItem)ana.AcilanMenuItems[2065]).Enabled; }));
                 Tikla(ana, 2065);
                 var soru = Bekle(() => Application.OpenForms.OfType<ProgramSifre>().FirstOrDefault(f => f.Visible));
                 alan.SetData("soruldu", true);
@@ -192,9 +194,11 @@ namespace Velrevex.Tests.Libs
             hata = (string)ikinci.GetData("hata");
             var seritte = ikinci.GetData("seritte");
             var soruldu = ikinci.GetData("soruldu");
+            var acik = ikinci.GetData("acik");
             AppDomain.Unload(ikinci);
             if (hata != null) Assert.Fail(hata);
             Assert.Equal(true, seritte);
+            Assert.Equal(true, acik);
             Assert.Equal(true, soruldu);
         }
     }
