@@ -135,6 +135,7 @@ namespace Velrevex.Data
             {
                 geceler.TryGetValue(oda.Id, out Geceleme gece);
                 var rez = gece?.RezId == null ? null : Interface.Data.ReadRam<Rez>(gece.RezId.Value);
+                var misafirler = Misafirler(rez);
                 return new OdaViewPredicateData
                 {
                     Oda = oda,
@@ -154,9 +155,19 @@ namespace Velrevex.Data
                     Acenta = Interface.Data.ReadRam<Acenta>(gece?.AcentaId ?? 0),
                     Pansiyon = Interface.Data.ReadRam<Pansiyon>(gece?.PansiyonId ?? 0),
                     FiyatKonum = Interface.Data.ReadRam<FiyatKonum>(gece?.FiyatKonumId ?? 0),
+                    Musteri = misafirler.FirstOrDefault(),
+                    TumMisafirler = string.Join(@"\ ", misafirler.Select(m => (m.Ad + " " + m.Soyadi).Trim())),
                     Odeme = new Odeme()
                 };
             }).ToList();
+        }
+
+        /// <summary>The guests of a stay, on its default night in their order (as the rack's query, getrezmusteriler, gives them).</summary>
+        static List<Musteri> Misafirler(Rez rez)
+        {
+            var gece = rez == null ? null : Interface.Data.ReadRam<Geceleme>(g => g.RezId == rez.Id && g.Gun == GenelStaticler.NullDay && !g.Silinmis).FirstOrDefault();
+            var idler = gece == null ? new List<int>() : Interface.Data.ReadRam<GecelemeMusteri>(m => m.GecelemeId == gece.Id && !m.Silinmis).OrderBy(m => m.ColumnOrder).Select(m => m.MusteriId).ToList();
+            return idler.Count == 0 ? new List<Musteri>() : Interface.Data.ReadSrv<Musteri>(m => idler.Contains(m.Id)).OrderBy(m => idler.IndexOf(m.Id)).ToList();
         }
     }
 

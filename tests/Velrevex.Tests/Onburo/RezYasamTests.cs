@@ -198,8 +198,8 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// The menu's Room Rack (FrmRoomRack "Room") shows the stays in house in their rooms, where
-        /// a user sees the rack: 31000, and 31002 in room 104 leaving today, which has no night
-        /// dated then.
+        /// a user sees the rack: 31000 with its guest's name, and 31002 in room 104 leaving today,
+        /// which has no night dated then.
         /// </summary>
         [Fact]
         public void RoomRack_KonaklayaniOdasindaGosterir()
@@ -209,6 +209,7 @@ namespace Velrevex.Tests.Onburo
             WindowsFormsSynchronizationContext.AutoInstall = false;
             System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
             OdaViewPredicateData satir = null, giden = null;
+            string ad = null;
             try
             {
                 using (var rack = new FrmRoomRack("Room"))
@@ -221,6 +222,9 @@ namespace Velrevex.Tests.Onburo
                         giden = ((IEnumerable)grid.DataSource).OfType<OdaViewPredicateData>().FirstOrDefault(s => s.Oda.Id == 31002);
                         Assert.NotNull(satir);
                         Assert.True(Gorunur(grid, new Point(grid.Width / 3, Math.Min(grid.Height - 5, 30))));
+                        // The room's guest, as its "Adı" shows it ("-" where the rack has none).
+                        var gorunum = (DevExpress.XtraGrid.Views.Base.ColumnView)grid.MainView;
+                        ad = gorunum.GetRowCellDisplayText(gorunum.LocateByValue("Oda.Id", satir.Oda.Id), "Musteri.Ad");
                     }
                     // Closed even when a check fails: a rack disposed unclosed keeps its refresh timer ticking into the next tests.
                     finally { rack.Close(); }
@@ -234,6 +238,7 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal(Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31000 and gun = '1900-01-01' and not silinmis")), satir.Oda.Id);
             Assert.Equal(31002, giden.RezId);
             Assert.Equal(TipRezStatus.Cin, giden.Rez.Status);
+            Assert.Equal("Uzun", ad);
         }
 
         /// <summary>
