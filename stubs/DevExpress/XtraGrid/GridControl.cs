@@ -64,7 +64,9 @@ namespace DevExpress.XtraGrid
             display.MouseDown += (s, e) => { (mainView as BaseView)?.RaiseMouseDown(e); OnMouseDown(e); };
             display.MouseUp += (s, e) => { mainView?.RaiseMouseUp(e); OnMouseUp(e); };
             display.MouseMove += (s, e) => { mainView?.RaiseMouseMove(e); OnMouseMove(e); };
-            display.MouseClick += (s, e) => OnMouseClick(e);
+            // A right click's MouseClick comes after the row's PopupMenuShowing, as DevExpress raises that on the press (Mono's grid raises
+            // MouseClick before CellMouseClick): a handler that shows a menu there shows it as the row's handlers left it.
+            display.MouseClick += (s, e) => { if (e.Button == MouseButtons.Right) BeginInvoke((MethodInvoker)(() => OnMouseClick(e))); else OnMouseClick(e); };
             display.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
             display.KeyDown += (s, e) => { ProcessGridKey?.Invoke(this, e); if (!e.Handled) mainView?.Handler.ProcessKeyDown(e); if (!e.Handled) OnKeyDown(e); };
             display.KeyUp += (s, e) => { mainView?.Handler.ProcessKeyUp(e); if (!e.Handled) OnKeyUp(e); };

@@ -158,6 +158,7 @@ namespace Velrevex.Tests.Libs
                         var hucre = tablo.GetCellDisplayRectangle(0, tile.FocusedRowHandle, false);
                         typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                             .Invoke(tablo, new object[] { new MouseEventArgs(MouseButtons.Right, 1, hucre.X + 5, hucre.Y + 5, 0) });
+                        Application.DoEvents(); // the grid's MouseClick follows the row's right click
                         Assert.True(grid.puMenuGridControl.Visible, "the room's menu is shown");
                         Assert.Contains(grid.puMenuGridControl.ItemLinks, l => l.Item == buton && l.Caption.StartsWith("101 adli"));
                         grid.puMenuGridControl.HidePopup();
