@@ -66,7 +66,8 @@ namespace Velrevex.Tests.Onburo
         /// <summary>
         /// The menu's OzelForm row (1101) opens the form as BaseAnaForm does (its parameterless
         /// constructor): on a new reservation with its save. A typed guest for tomorrow, two nights,
-        /// the seeded room and board types: saved with its number, and shown in the reservation list.
+        /// the seeded room and board types: saved with its number (the guest with the full name the
+        /// screens read), and shown in the reservation list.
         /// </summary>
         [Fact]
         public void MenudenYeniRezervasyon_KaydedilirVeListedeGorunur()
@@ -113,7 +114,7 @@ namespace Velrevex.Tests.Onburo
             Assert.Contains("Rezervasyon No : <b>" + no + "</b>\n\nİşlem Başarılı", mesajlar.Mesajlar);
             Assert.Equal(yarin, Convert.ToDateTime(Deger("select cintarih from rez where id = @p0", rezId)));
             Assert.Equal(2L, Convert.ToInt64(Deger("select count(*) from geceleme where rezid = @p0 and gun <> '1900-01-01' and not silinmis and odakonumid = 3000 and pansiyonid = 3000", rezId)));
-            Assert.Equal("KONUK", Deger("select upper(m.soyadi) from gecelememusteri gm join geceleme g on g.id = gm.gecelemeid join musteri m on m.id = gm.musteriid where g.rezid = @p0 and g.gun = '1900-01-01' and upper(m.ad) = 'YENI'", rezId));
+            Assert.Equal("KONUK/YENI KONUK", Deger("select upper(m.soyadi) || '/' || upper(m.adsoyad) from gecelememusteri gm join geceleme g on g.id = gm.gecelemeid join musteri m on m.id = gm.musteriid where g.rezid = @p0 and g.gun = '1900-01-01' and upper(m.ad) = 'YENI'", rezId));
 
             // The reservation list shows it among the working date's entries, where a user sees it.
             Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Rez>(rezId) != null; }));
