@@ -66,7 +66,8 @@ namespace Velrevex.Tests.Onburo
         /// <summary>
         /// The menu's OzelForm row (1101) opens the form as BaseAnaForm does (its parameterless
         /// constructor): on a new reservation with its save. A typed guest for tomorrow, two nights,
-        /// the seeded room and board types: saved with its number, and shown in the reservation list.
+        /// the seeded room and board types: saved with its number (the guest with the full name the
+        /// screens read), and shown in the reservation list.
         /// </summary>
         [Fact]
         public void MenudenYeniRezervasyon_KaydedilirVeListedeGorunur()
@@ -113,7 +114,7 @@ namespace Velrevex.Tests.Onburo
             Assert.Contains("Rezervasyon No : <b>" + no + "</b>\n\nİşlem Başarılı", mesajlar.Mesajlar);
             Assert.Equal(yarin, Convert.ToDateTime(Deger("select cintarih from rez where id = @p0", rezId)));
             Assert.Equal(2L, Convert.ToInt64(Deger("select count(*) from geceleme where rezid = @p0 and gun <> '1900-01-01' and not silinmis and odakonumid = 3000 and pansiyonid = 3000", rezId)));
-            Assert.Equal("KONUK", Deger("select upper(m.soyadi) from gecelememusteri gm join geceleme g on g.id = gm.gecelemeid join musteri m on m.id = gm.musteriid where g.rezid = @p0 and g.gun = '1900-01-01' and upper(m.ad) = 'YENI'", rezId));
+            Assert.Equal("KONUK/YENI KONUK", Deger("select upper(m.soyadi) || '/' || upper(m.adsoyad) from gecelememusteri gm join geceleme g on g.id = gm.gecelemeid join musteri m on m.id = gm.musteriid where g.rezid = @p0 and g.gun = '1900-01-01' and upper(m.ad) = 'YENI'", rezId));
 
             // The reservation list shows it among the working date's entries, where a user sees it.
             Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Rez>(rezId) != null; }));
@@ -198,8 +199,8 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// The menu's Room Rack (FrmRoomRack "Room") shows the stays in house in their rooms, where
-        /// a user sees the rack: 31000, and 31002 in room 104 leaving today, which has no night
-        /// dated then.
+        /// a user sees the rack: 31000 with its guest's name, and 31002 in room 104 leaving today,
+        /// which has no night dated then.
         /// </summary>
         [Fact]
         public void RoomRack_KonaklayaniOdasindaGosterir()
@@ -209,6 +210,7 @@ namespace Velrevex.Tests.Onburo
             WindowsFormsSynchronizationContext.AutoInstall = false;
             System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
             OdaViewPredicateData satir = null, giden = null;
+            string ad = null;
             try
             {
                 using (var rack = new FrmRoomRack("Room"))
@@ -221,6 +223,9 @@ namespace Velrevex.Tests.Onburo
                         giden = ((IEnumerable)grid.DataSource).OfType<OdaViewPredicateData>().FirstOrDefault(s => s.Oda.Id == 31002);
                         Assert.NotNull(satir);
                         Assert.True(Gorunur(grid, new Point(grid.Width / 3, Math.Min(grid.Height - 5, 30))));
+                        // The room's guest, as its "Adı" shows it ("-" where the rack has none).
+                        var gorunum = (DevExpress.XtraGrid.Views.Base.ColumnView)grid.MainView;
+                        ad = gorunum.GetRowCellDisplayText(gorunum.LocateByValue("Oda.Id", satir.Oda.Id), "Musteri.Ad");
                     }
                     // Closed even when a check fails: a rack disposed unclosed keeps its refresh timer ticking into the next tests.
                     finally { rack.Close(); }
@@ -234,6 +239,7 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal(Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31000 and gun = '1900-01-01' and not silinmis")), satir.Oda.Id);
             Assert.Equal(31002, giden.RezId);
             Assert.Equal(TipRezStatus.Cin, giden.Rez.Status);
+            Assert.Equal("Uzun", ad);
         }
 
         /// <summary>
