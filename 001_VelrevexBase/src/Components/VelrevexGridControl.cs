@@ -68,16 +68,11 @@ namespace Velrevex.Base.Components
             UpdateSatirlar[model] = model.HataVar() ? satirdurumlari.EskiHatali : satirdurumlari.EskiDegismis;
         }
 
-        /// <summary>
-        /// A right click opens the grid's menu of row actions, first set for the focused row (its
-        /// captions, and only the actions its Runable allows), as the room rack's own handler does.
-        /// </summary>
+        /// <summary>A right click opens the grid's menu of row actions.</summary>
         public void OnGridControlMouseClick(object sender, MouseEventArgs e)
         {
-            if (e.Button != MouseButtons.Right || puMenuGridControl.ItemLinks.Count == 0) return;
-            if (MainView == gvListe && gvListe.FocusedRowHandle >= 0)
-                reg?.GHandler?.sagtikliste(CustomMenuItems, gvListe, false);
-            puMenuGridControl.ShowPopup(MousePosition);
+            if (e.Button == MouseButtons.Right && puMenuGridControl.ItemLinks.Count > 0)
+                puMenuGridControl.ShowPopup(MousePosition);
         }
 
         protected override void RegisterAvailableViewsCore(InfoCollection collection)

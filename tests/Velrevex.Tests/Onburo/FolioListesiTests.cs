@@ -75,6 +75,7 @@ namespace Velrevex.Tests.Onburo
                 grid.puMenuGridControl.Popup += (s, e) => gorunen.AddRange(grid.puMenuGridControl.ItemLinks.Where(l => l.Item.IsVisible).Select(l => (RenvivelBarButtonItem)l.Item));
                 typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(tablo, new object[] { new MouseEventArgs(MouseButtons.Right, 1, hucre.X + 5, hucre.Y + 5, 0) });
+                Application.DoEvents();   // the grid's MouseClick, which shows the menu, follows the row's right click
                 grid.puMenuGridControl.HidePopup();
                 Assert.DoesNotContain(gorunen, b => b.mtype == typeof(ICin));
                 Assert.Contains(gorunen, b => b.mtype == typeof(IFolioHesapKapat) && b.Caption.Trim() == "Folio Hesap Kapat");
