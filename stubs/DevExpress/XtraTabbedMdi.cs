@@ -1,7 +1,9 @@
-// Stand-in for the DevExpress WinForms suite (DevExpress.XtraTabbedMdi, DevExpress.Accessibility): the tabbed MDI manager keeps its settings;
-// MDI child forms stay ordinary MDI windows. The accessibility type only names a kind for the editor registry.
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraTabbedMdi, DevExpress.Accessibility): the tabbed MDI manager keeps its settings
+// and shows each MDI child filling the parent's client area, as its tab page does (the child is maximized; no tab strip is drawn, the menu
+// that opened a form brings it back). The accessibility type only names a kind for the editor registry.
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraTabbedMdi
@@ -10,7 +12,17 @@ namespace DevExpress.XtraTabbedMdi
     {
         public XtraTabbedMdiManager() { }
         public XtraTabbedMdiManager(IContainer container) { container?.Add(this); }
-        public Form MdiParent { get => mdiParent; set { mdiParent = value; if (value != null) value.IsMdiContainer = true; } }
+        public Form MdiParent
+        {
+            get => mdiParent;
+            set
+            {
+                mdiParent = value;
+                if (value == null) return;
+                value.IsMdiContainer = true;
+                value.Controls.OfType<MdiClient>().First().ControlAdded += (s, e) => { if (e.Control is Form f) f.WindowState = FormWindowState.Maximized; };
+            }
+        }
         private Form mdiParent;
         public DevExpress.XtraTab.ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }

@@ -217,20 +217,24 @@ namespace Velrevex.Tests.Desktop
         }
 
         /// <summary>
-        /// FrmRespList: the in-house tab shows its stays; another tab, chosen, loads its list behind its
-        /// wait box and is shown in its place.
+        /// FrmRespList, opened in a main window with its tabbed MDI manager (as BaseAnaForm sets it up):
+        /// the in-house tab shows its stays across the window (not at the form's designed 440 pixels, the
+        /// detail panel's 270 beside it); another tab, chosen, loads its list behind its wait box and is
+        /// shown in its place.
         /// </summary>
         [Fact]
         public void ResepsiyonListesi_SecilenSekmeYuklenirVeGorunur()
         {
-            using (var anaForm = new Form { IsMdiContainer = true })
+            using (var anaForm = new Form { Size = new Size(1400, 800) })
             {
+                new DevExpress.XtraTabbedMdi.XtraTabbedMdiManager().MdiParent = anaForm;
                 anaForm.Show();
-                var liste = new Velrevex.Onburo.FrmRespList { MdiParent = anaForm, Size = new Size(1000, 600) };
+                var liste = new Velrevex.Onburo.FrmRespList { MdiParent = anaForm };
                 liste.Show();
                 Application.DoEvents();
                 var inhouse = AltKontroller(Sec(liste, "Inhouse Listesi")).OfType<VelrevexGridControl>().Single();
                 Assert.True(SatirGorunur(liste, inhouse));
+                Assert.True(inhouse.Width > anaForm.ClientSize.Width / 2, "the list fills the window: " + inhouse.Width);
 
                 var gelen = AltKontroller(Sec(liste, "Gelmesi Beklenenler Listesi")).OfType<VelrevexGridControl>().Single();
                 Assert.NotNull(gelen.DataSource);
