@@ -20,6 +20,7 @@ namespace DevExpress.XtraTabbedMdi
                 mdiParent = value;
                 if (value == null) return;
                 value.IsMdiContainer = true;
+                foreach (var f in value.MdiChildren) f.WindowState = FormWindowState.Maximized;
                 value.Controls.OfType<MdiClient>().First().ControlAdded += (s, e) => { if (e.Control is Form f) f.WindowState = FormWindowState.Maximized; };
             }
         }
