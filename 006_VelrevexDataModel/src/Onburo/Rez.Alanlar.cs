@@ -79,8 +79,8 @@ namespace Velrevex.Data.Model.Onburo
         [NotMapped] public bool EarylCout { get; set; }
         [NotMapped] public IRezForm RezForm { get; set; }
         [NotMapped] public VacantRooms SonSecilenOda { get; set; }
-        /// <summary>Nights of the stay (OzelForm's "Gün"): typing them moves the check-out date.</summary>
-        [NotMapped] public int KalisGun { get { return (CoutTarih - CinTarih).Days; } set { CoutTarih = CinTarih.AddDays(value); } }
+        /// <summary>Nights of the stay (OzelForm's "Gün"): typing them moves the check-out date, and the form's "Çıkış" is told.</summary>
+        [NotMapped] public int KalisGun { get { return (CoutTarih - CinTarih).Days; } set { CoutTarih = CinTarih.AddDays(value); OnPropertyChanged("CoutTarih"); } }
         /// <summary>The reservation form's hidden layout fields, and the notes the extension and room-change forms require.</summary>
         [NotMapped] public string Kodu { get; set; }
         [NotMapped] public int? VoucherId { get; set; }

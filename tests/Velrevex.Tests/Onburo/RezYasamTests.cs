@@ -46,7 +46,7 @@ namespace Velrevex.Tests.Onburo
         /// GetChildAtPoint from the form to the deepest visible control there, which must be the
         /// control itself or one of its parts.
         /// </summary>
-        static bool Gorunur(Control hedef, Point nokta)
+        internal static bool Gorunur(Control hedef, Point nokta)
         {
             var ekran = hedef.PointToScreen(nokta);
             Control c = hedef.FindForm();

@@ -43,13 +43,19 @@ namespace Velrevex.Tests.Onburo
                 // What a user types: the dates, the agency, the room and board types, the currency, two guests and a voucher.
                 var degerler = new Dictionary<string, object>
                 {
-                    { "rezCoutTarihDateEdit", OnburoParams.OnburoTarihi.AddDays(2) }, { "gecelemeAcentaIdLookUpEditRenvivel", 3000 },
+                    { "gecelemeAcentaIdLookUpEditRenvivel", 3000 },
                     { "gecelemeOdaKonumIdLookUpEditRenvivel", 3000 }, { "gecelemePansiyonIdLookUpEditRenvivel", 3000 },
                     { "gecelemeFiyatKonumIdLookUpEditRenvivel", 3000 }, { "rezDovizIdLookUpEditRenvivel", 3000 },
                     { "gecelemePaxTextRenvivel", 2 }, { "rezVoucherTextEditRenvivel", voucher }
                 };
                 foreach (var d in degerler)
                     ((DevExpress.XtraEditors.BaseEdit)form.Controls.Find(d.Key, true).Single()).EditValue = d.Value;
+                // The nights typed in "Gün" move the departure date that "Çıkış" shows.
+                var gun = (DevExpress.XtraEditors.BaseEdit)form.Controls.Find("rezKalisGunTextEditRenvivel", true).Single();
+                var cikis = (DevExpress.XtraEditors.DateEdit)form.Controls.Find("rezCoutTarihDateEdit", true).Single();
+                gun.Focus(); gun.Text = "2"; Assert.True(gun.DoValidate());
+                Assert.Equal(((Rez)form.AnaModel).CinTarih.AddDays(2), cikis.DateTime);
+                Assert.True(RezYasamTests.Gorunur(cikis, new System.Drawing.Point(cikis.Width / 2, cikis.Height / 2)));
                 Assert.True(form.ValidateChildren());
                 Assert.Equal(2, ((Rez)form.AnaModel).KalisGun);
 
