@@ -308,6 +308,27 @@ namespace Velrevex.Tests.Onburo
             Assert.True(editor.IsDisposed);
         }
 
+        /// <summary>
+        /// A seeded agency (db/24's WALK) opened from row 1161's list and left as it is has nothing for
+        /// the editor's close check (cikiskontrol: any Modified or Added entry of the record's context)
+        /// to ask about, once focus has passed to Kapat; a changed name has.
+        /// </summary>
+        [Fact]
+        public void AcentaEditoru_DegistirilmedenKapanirkenSormaz()
+        {
+            SatiriAc<Velrevex.Onburo.AcentaTanim>(1161, r => (r as AcentaViewPredicate)?.Acenta.Id == 3000, (editor, liste) =>
+            {
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return (editor.baseentity as EnBaseModel)?.Id == 3000; }));
+                Alt(editor.funcButon1).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kapat").Focus();
+                Assert.True(editor.ValidateChildren());
+                var izci = ((EnBaseModel)editor.baseentity).aktifrep._dbContext.ChangeTracker;
+                Assert.Empty(izci.Entries().Where(e => e.State != System.Data.Entity.EntityState.Unchanged).Select(e => e.Entity.GetType().Name));
+                ((TextEditRenvivel)editor.Controls.Find("AdiTextEditRenvivel", true).Single()).EditValue = "Walk In 2";
+                Assert.True(editor.ValidateChildren());
+                Assert.Contains(izci.Entries(), e => e.State == System.Data.Entity.EntityState.Modified);
+            });
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Alt(Control c) =>
             c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Alt(x)));
     }
