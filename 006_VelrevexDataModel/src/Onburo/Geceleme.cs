@@ -43,9 +43,11 @@ namespace Velrevex.Data.Model.Onburo
         public virtual ICollection<Hesayr> Hesayrler { get; set; } = new List<Hesayr>();
         public bool LockStatus { get; set; }
         public virtual ICollection<FiyatPlan> FiyatPlanlar { get; set; } = new List<FiyatPlan>();
-        /// <summary>The room the editor shows, put back to OdaId when a change is refused.</summary>
+        /// <summary>The room the editor shows: the stay's room (OdaId) until the editor sets it, put back to OdaId when a change is refused.</summary>
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
-        public int? OdaIdMirror { get; set; }
+        public int? OdaIdMirror { get => odaIdMirrorVar ? odaIdMirror : OdaId; set { odaIdMirror = value; odaIdMirrorVar = true; } }
+        [NonSerialized] int? odaIdMirror;
+        [NonSerialized] bool odaIdMirrorVar;
         /// <summary>The room type the stay had before the current change (kept by the blocking screens).</summary>
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public int? EskiOdaKonumId { get; set; }
