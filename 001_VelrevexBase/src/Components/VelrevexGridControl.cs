@@ -47,9 +47,6 @@ namespace Velrevex.Base.Components
 
         public VelrevexGridControl() : base()
         {
-            // Fills the container it is put in (FrmBlokaj, FrmFaturaListesi and FrmUpgradeRaporu add it with its bar and no size);
-            // a layout item or a caller's own Dock places it otherwise.
-            Dock = System.Windows.Forms.DockStyle.Fill;
             gvListe = (VelrevexGridView)CreateView("VelrevexGridView");
             ViewCollection.Add(gvListe);
             MainView = gvListe;

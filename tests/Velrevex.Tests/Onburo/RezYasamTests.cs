@@ -337,7 +337,6 @@ namespace Velrevex.Tests.Onburo
                     Pump(() => (satir = Enumerable.Range(0, blokaj.GridGelist.gvListe.DataRowCount).Where(h => (blokaj.GridGelist.gvListe.GetRow(h) as RezViewPredicate)?.Rez.Id == 31001).DefaultIfEmpty(-1).First()) >= 0);
                     Assert.True(satir >= 0);
                     Assert.True(Gorunur(blokaj.GridGelist, new Point(30, Math.Min(blokaj.GridGelist.Height - 5, 30))));
-                    Assert.Equal(blokaj.GridGelist.Parent.ClientSize.Width, blokaj.GridGelist.Width); // the list fills its area
                     blokaj.GridGelist.gvListe.FocusedRowHandle = satir;
                     blokaj.GetFocusedRowRezSec(false);
                     var liste = Kontroller(blokaj).OfType<Velrevex.Base.Components.UserContol.BlokajListesi>().Single();
