@@ -319,12 +319,10 @@ namespace DevExpress.XtraEditors
                 var btn = new ButtonFace { Text = ButtonText(b), Dock = DockStyle.Right, Enabled = b.Enabled, Tag = b };
                 btn.Width = b.Width > 0 ? b.Width : Math.Max(18, TextRenderer.MeasureText(btn.Text, btn.Font).Width + 6);
                 var captured = b;
-                // A press on a button focuses the editor, as on DevExpress's own: leaving it then writes its value to its binding.
-                btn.MouseDown += (s, e) => { if (!ContainsFocus) Focus(); };
-                btn.Click += (s, e) => PerformClick(captured);
                 // A press on a button focuses its editor, as DevExpress does: its value is then validated, and so written
                 // to its binding, when the focus moves on (a value picked from a lookup's popup reached no model).
                 btn.MouseDown += (s, e) => { if (!Focused) Focus(); };
+                btn.Click += (s, e) => PerformClick(captured);
                 buttonPanel.Controls.Add(btn);
                 width += btn.Width;
             }
