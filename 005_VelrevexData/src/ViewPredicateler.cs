@@ -131,11 +131,15 @@ namespace Velrevex.Data
                          .Where(g => icerdekiler.Contains(g.RezId.Value)).OrderBy(g => g.Gun == gun ? 0 : 1))
                 if (!geceler.TryGetValue(gece.OdaId.Value, out Geceleme onceki) || !icerdekiler.Contains(onceki.RezId ?? 0))
                     geceler[gece.OdaId.Value] = gece;
+            // The guests of the stays shown, read from the server at once (not a read per room).
+            var misafirIdleri = geceler.Values.Where(g => g.RezId != null).Select(g => g.RezId.Value).Distinct().ToDictionary(r => r, MisafirIdleri);
+            var idler = misafirIdleri.Values.SelectMany(l => l).Distinct().ToList();
+            var musteriler = idler.Count == 0 ? new Dictionary<int, Musteri>() : Interface.Data.ReadSrv<Musteri>(m => idler.Contains(m.Id)).ToDictionary(m => m.Id);
             return Interface.Data.ReadRam<Oda>(o => true).Select(oda =>
             {
                 geceler.TryGetValue(oda.Id, out Geceleme gece);
                 var rez = gece?.RezId == null ? null : Interface.Data.ReadRam<Rez>(gece.RezId.Value);
-                var misafirler = Misafirler(rez);
+                var misafirler = rez == null ? new List<Musteri>() : misafirIdleri[rez.Id].Distinct().Where(musteriler.ContainsKey).Select(i => musteriler[i]).ToList();
                 return new OdaViewPredicateData
                 {
                     Oda = oda,
@@ -162,12 +166,11 @@ namespace Velrevex.Data
             }).ToList();
         }
 
-        /// <summary>The guests of a stay, on its default night in their order (as the rack's query, getrezmusteriler, gives them).</summary>
-        static List<Musteri> Misafirler(Rez rez)
+        /// <summary>The guests' ids of a stay, on its default night in their order (as the rack's query, getrezmusteriler, gives them).</summary>
+        static List<int> MisafirIdleri(int rezId)
         {
-            var gece = rez == null ? null : Interface.Data.ReadRam<Geceleme>(g => g.RezId == rez.Id && g.Gun == GenelStaticler.NullDay && !g.Silinmis).FirstOrDefault();
-            var idler = gece == null ? new List<int>() : Interface.Data.ReadRam<GecelemeMusteri>(m => m.GecelemeId == gece.Id && !m.Silinmis).OrderBy(m => m.ColumnOrder).Select(m => m.MusteriId).ToList();
-            return idler.Count == 0 ? new List<Musteri>() : Interface.Data.ReadSrv<Musteri>(m => idler.Contains(m.Id)).OrderBy(m => idler.IndexOf(m.Id)).ToList();
+            var gece = Interface.Data.ReadRam<Geceleme>(g => g.RezId == rezId && g.Gun == GenelStaticler.NullDay && !g.Silinmis).FirstOrDefault();
+            return gece == null ? new List<int>() : Interface.Data.ReadRam<GecelemeMusteri>(m => m.GecelemeId == gece.Id && !m.Silinmis).OrderBy(m => m.ColumnOrder).Select(m => m.MusteriId).ToList();
         }
     }
 
