@@ -30,7 +30,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineRezervasyon
     public static class OnlineRezIsleMethod
     {
         private static readonly string[] Okunacaklar = { "Gecelemeler", "Gecelemeler.GecelemeDetayEk", "Gecelemeler.GecelemeMusteriler",
-            "Gecelemeler.GecelemeMusteriler.Musteri", "RezDetayEk", "Foliolar", "RezEntegrasyonBilgi", "RezWeb" };
+            "Gecelemeler.GecelemeMusteriler.Musteri", "Gecelemeler.Hesayrler", "Gecelemeler.FiyatPlanlar", "RezDetayEk", "Foliolar", "RezEntegrasyonBilgi", "RezWeb" };
 
         private static readonly KanalEsitlemeTipi[] OdaTipleri = { KanalEsitlemeTipi.OdaTipi, KanalEsitlemeTipi.Oda, KanalEsitlemeTipi.RoomType, KanalEsitlemeTipi.Konum };
 
@@ -41,6 +41,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineRezervasyon
             public DateTime SatisTarih, CinTarih, CoutTarih;
             public int AcentaId, OdaKonumId, PansiyonId, DovizId;
             public double Tutar;
+            public bool HotelRunner;
             public List<adlar> Adlar = new List<adlar>();
             public RezWeb Web;
         }
@@ -162,7 +163,8 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineRezervasyon
                     SatisTarih = gelen.completed_at == default(DateTime) ? OnburoParams.OnburoTarihi : gelen.completed_at.Date,
                     CinTarih = Tarih(oda.checkin_date ?? gelen.checkin_date) ?? OnburoParams.OnburoTarihi,
                     Tutar = oda.total,
-                    DovizId = DovizBul(gelen.currency)
+                    DovizId = DovizBul(gelen.currency),
+                    HotelRunner = true
                 };
                 k.CoutTarih = Tarih(oda.checkout_date ?? gelen.checkout_date) ?? k.CinTarih.AddDays(Math.Max(oda.nights, 1));
                 var cocuklar = (oda.child_ages ?? new object[0]).Select(x => Convert.ToInt32(x, CultureInfo.InvariantCulture)).ToList();
@@ -352,7 +354,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineRezervasyon
                     k.Web, k.Tutar, k.Voucher, 0, k.DovizId, k.Ulke, k.Json, k.VoucherUrl);
             var rez = new Rez(k.SatisTarih, k.CinTarih, k.CoutTarih, k.AcentaId, k.Aciklama, k.Voucher ?? "", k.Adlar, k.Logid, k.Anahtar, k.OdaKonumId, 1, k.VoucherUrl,
                 k.Email, k.Tel, k.PansiyonId, 0, k.Web, true, k.Json, k.Ulke);
-            if (k.Tutar > 0) FiyatSabitle(rez, k.Tutar, k.DovizId);
+            if (k.Tutar > 0) FiyatSabitle(rez, k.Tutar, k.DovizId, k.HotelRunner);
             return Kaydet(rez) ? rez : null;
         }
 
@@ -414,14 +416,24 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineRezervasyon
             def.Beb = yaslar?[3] ?? 0;
         }
 
-        /// <summary>The channel's amount as the stay's fixed price: its daily share, in its currency when the hotel has it.</summary>
-        private static void FiyatSabitle(Rez rez, double tutar, int dovizId)
+        /// <summary>
+        /// The channel's amount as the stay's fixed price: its daily share, in its currency when the
+        /// hotel has it, laid on each night as its price plan (Rez.FiyatPlanlamaYap, the nights made
+        /// first as the save makes them), which the save keeps and the night's posting charges.
+        /// </summary>
+        private static void FiyatSabitle(Rez rez, double tutar, int dovizId, bool hotelRunner = false)
         {
             rez.SabitFiyat = rez._SabitFiyat = true;
             rez.GunlukTutar = rez._GunlukTutar = tutar / Math.Max(rez.gunfarkibul(), 1);
             rez.RezDetayEk.SabitFiyat = true;
             rez.RezDetayEk.NetTutar = rez.RezDetayEk.GercekTutar = tutar;
             if (dovizId != 0) rez.DovizId = (int)(rez.RezDetayEk.DovizId = dovizId);
+            rez.Geceleme_Changed();
+            foreach (var gece in rez.Gecelemeler.Where(x => !x.Silinmis && x.Gun != GenelStaticler.NullDay && x.Gun < rez.CoutTarih).ToList())
+            {
+                foreach (var eski in gece.FiyatPlanlar.Where(x => !x.Silinmis)) eski.Silinmis = true;
+                rez.FiyatPlanlamaYap(null, gece, rez.GunlukTutar, hotelRunner);
+            }
         }
 
         /// <summary>Saves the reservation as the program saves one from a service (no messages, the "webservis" save).</summary>
