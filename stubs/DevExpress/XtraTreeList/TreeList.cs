@@ -466,8 +466,8 @@ namespace DevExpress.XtraTreeList
             return text;
         }
 
-        /// <summary>A column shown or hidden: the rows show the visible columns again.</summary>
-        internal void ColumnsChanged() { if (Nodes.Count > 0) RebuildDisplay(); }
+        /// <summary>A column shown, hidden or moved: the headers (an empty tree's too) and the rows show the visible columns again.</summary>
+        internal void ColumnsChanged() => RebuildDisplay();
 
         private void RebuildDisplay()
         {
@@ -673,7 +673,22 @@ namespace DevExpress.XtraTreeList.Columns
         public string FieldName { get; set; } = "";
         public string Caption { get; set; } = "";
         public bool Visible { get => visibleIndex >= 0; set { if (value == Visible) return; visibleIndex = value ? (Collection?.Where(c => c != this).Select(c => c.VisibleIndex).DefaultIfEmpty(-1).Max() + 1 ?? 0) : -1; TreeList?.ColumnsChanged(); } }
-        public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; TreeList?.ColumnsChanged(); } }
+        /// <summary>The column's place among the shown ones: setting it moves the column there and shifts the others.</summary>
+        public int VisibleIndex
+        {
+            get => visibleIndex;
+            set
+            {
+                visibleIndex = value;
+                if (value >= 0 && Collection != null)
+                {
+                    var shown = Collection.VisibleColumns.Where(c => c != this).ToList();
+                    shown.Insert(Math.Min(value, shown.Count), this);
+                    for (int i = 0; i < shown.Count; i++) shown[i].visibleIndex = i;
+                }
+                TreeList?.ColumnsChanged();
+            }
+        }
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; } = 20;
         public int AbsoluteIndex => Collection?.IndexOf(this) ?? -1;

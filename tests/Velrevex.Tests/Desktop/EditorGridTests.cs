@@ -124,6 +124,22 @@ namespace Velrevex.Tests.Desktop
             }
         }
 
+        /// <summary>CRM departments (FrmCrmDepartman): the tree, empty or not, heads only the columns its SetColumns leaves visible, Adi first.</summary>
+        [Fact]
+        public void CrmDepartmanAgaci_YalnizGorunurKolonlariBaslikta()
+        {
+            using (var form = new Velrevex.Crm.Tanimlamalar.FrmCrmDepartman { Size = new Size(800, 400) })
+            {
+                form.Show();
+                Application.DoEvents();
+                var agac = form.Controls.OfType<DevExpress.XtraTreeList.TreeList>().Single();
+                var baslik = agac.Controls.OfType<Label>().Single();
+                Assert.Same(baslik, ListeTests.Gorunen(form, baslik, new Point(5, 5)));
+                Assert.Equal(new[] { "Adi", "Secilemez", "OnbReferansId", "Kodu", "Pasif" }, baslik.Text.Split('|').Select(k => k.Trim()));
+                form.Close();
+            }
+        }
+
         /// <summary>FrmPosSatKod's price grid: the new-item row shows its text at the top, and a click on it adds a row through InitNewRow.</summary>
         [Fact]
         public void YeniSatirSatiri_GorunurTiklanincaSatirEkler()
