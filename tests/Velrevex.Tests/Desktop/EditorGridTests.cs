@@ -124,6 +124,24 @@ namespace Velrevex.Tests.Desktop
             }
         }
 
+        /// <summary>Report management (Raporlar): the report's row shows the links its CustomRowCellEdit gives the action cells, where they are drawn.</summary>
+        [Fact]
+        public void RaporListesi_IslemHucreleriBaglantiYazisiniGosterir()
+        {
+            using (var form = new Velrevex.Report.Raporlar { Size = new Size(800, 400) })
+            {
+                form.Show();
+                Application.DoEvents();
+                var tablo = form.Controls.Find("gridControl1", true).Single().Controls.OfType<DataGridView>().Single();
+                int satir = Enumerable.Range(0, tablo.RowCount).First(r => Equals(tablo[tablo.Columns["RaporAdi"].Index, r].FormattedValue, "Oda Listesi"));
+                var hucre = tablo.GetCellDisplayRectangle(tablo.Columns["Çalıştır"].Index, satir, false);
+                Assert.Same(tablo, ListeTests.Gorunen(form, tablo, new Point(hucre.X + 5, hucre.Y + 5)));
+                var islemler = new[] { "Düzenle", "Çalıştır", "Raporu Sil" };
+                Assert.Equal(islemler, islemler.Select(k => tablo[tablo.Columns[k].Index, satir].FormattedValue));
+                form.Close();
+            }
+        }
+
         /// <summary>CRM departments (FrmCrmDepartman): the tree, empty or not, heads only the columns its SetColumns leaves visible, Adi first.</summary>
         [Fact]
         public void CrmDepartmanAgaci_YalnizGorunurKolonlariBaslikta()

@@ -154,7 +154,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class ColumnViewOptionsBehavior
     {
-        public bool Editable { get; set; } = true;
+        private bool editable = true;
+        internal Action Changed;
+        /// <summary>Whether cells are edited; set after binding, the grid shows it at once (the new-item row comes or goes with it).</summary>
+        public bool Editable { get => editable; set { editable = value; Changed?.Invoke(); } }
         public bool ReadOnly { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool AutoSelectAllInEditor { get; set; } = true;
@@ -674,17 +677,18 @@ namespace DevExpress.XtraGrid.Views.Base
             return true;
         }
 
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => column == null ? "" : GetDisplayText(column, GetRowCellValue(rowHandle, column), GetDataSourceRowIndex(rowHandle));
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => column == null ? "" : GetDisplayText(column, GetRowCellValue(rowHandle, column), GetDataSourceRowIndex(rowHandle), GetRowCellRepositoryItem(rowHandle, column));
         public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName });
         public string GetFocusedDisplayText() => GetRowCellDisplayText(FocusedRowHandle, FocusedColumn);
         public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(FocusedRowHandle, column);
         public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(FocusedRowHandle, fieldName);
 
-        /// <summary>A cell's text: the column's editor or display format, then CustomColumnDisplayText.</summary>
-        protected internal string GetDisplayText(GridColumn column, object value, int listSourceRowIndex)
+        /// <summary>A cell's text: its editor (the column's, or the one given for the cell) or display format, then CustomColumnDisplayText.</summary>
+        protected internal string GetDisplayText(GridColumn column, object value, int listSourceRowIndex, RepositoryItem edit = null)
         {
             string text;
-            if (column.ColumnEdit != null) text = column.ColumnEdit.GetDisplayText(value);
+            edit = edit ?? column.ColumnEdit;
+            if (edit != null) text = edit.GetDisplayText(value);
             else if (value == null || value is DBNull) text = "";
             else if (!string.IsNullOrEmpty(column.DisplayFormat.FormatString)) text = column.DisplayFormat.GetDisplayText(value);
             else text = value.ToString();
@@ -727,7 +731,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void ShowEditor() { ShowingEditor?.Invoke(this, new CancelEventArgs()); }
         public override void CloseEditor() { }
         public override bool PostEditor() => true;
-        public RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column) => column?.ColumnEdit;
+        public virtual RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column) => column?.ColumnEdit;
         public DevExpress.XtraEditors.BaseEdit ActiveEditor => null;
         public void MakeRowVisible(int rowHandle) { GridControl?.MakeRowVisible(rowHandle); }
         public void MakeRowVisible(int rowHandle, bool invalidate) => MakeRowVisible(rowHandle);

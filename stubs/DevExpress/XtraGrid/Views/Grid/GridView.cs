@@ -200,7 +200,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private readonly GridOptionsBehavior optionsBehavior = new GridOptionsBehavior();
         private readonly GridOptionsSelection optionsSelection = new GridOptionsSelection();
 
-        public GridView() { GroupSummary.View = this; OptionsView.Changed = LayoutChanged; }
+        public GridView() { GroupSummary.View = this; OptionsView.Changed = optionsBehavior.Changed = LayoutChanged; }
         public GridView(GridControl grid) : this() { GridControl = grid; }
 
         protected override string ViewName => "GridView";
@@ -321,11 +321,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 foreach (var c in VisibleColumns) RowCellStyle(this, new RowCellStyleEventArgs(rowHandle, c, GetRowCellValue(rowHandle, c), new AppearanceObject(rowAppearance), state));
         }
 
-        internal RepositoryItemForCell GetCellEditor(int rowHandle, GridColumn column)
+        /// <summary>A cell's editor: the column's, or the one CustomRowCellEdit gives the cell (Raporlar's link texts, FrmParametre's values).</summary>
+        public override DevExpress.XtraEditors.Repository.RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column)
         {
+            if (column == null || CustomRowCellEdit == null) return column?.ColumnEdit;
             var e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit, GetRowCellValue(rowHandle, column));
-            CustomRowCellEdit?.Invoke(this, e);
-            return new RepositoryItemForCell(e.RepositoryItem);
+            CustomRowCellEdit(this, e);
+            return e.RepositoryItem;
         }
 
         public event RowClickEventHandler RowClick;
@@ -370,11 +372,5 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridCell(int rowHandle, GridColumn column) { RowHandle = rowHandle; Column = column; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
-    }
-
-    internal class RepositoryItemForCell
-    {
-        public RepositoryItemForCell(DevExpress.XtraEditors.Repository.RepositoryItem item) { Item = item; }
-        public DevExpress.XtraEditors.Repository.RepositoryItem Item { get; }
     }
 }
