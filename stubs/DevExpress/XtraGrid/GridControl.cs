@@ -232,9 +232,11 @@ namespace DevExpress.XtraGrid
                     display.Columns.Clear();
                     // A lookup column is edited in a list of its rows' display texts (a lookup's popup), any other as text.
                     foreach (var c in cols)
-                        display.Columns.Add(c.ColumnEdit is RepositoryItemLookUpEditBase
-                            ? new DataGridViewComboBoxColumn { HeaderText = c.GetCaption(), Name = c.FieldName, Width = Math.Max(20, c.Width), Tag = c, SortMode = DataGridViewColumnSortMode.NotSortable, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing }
-                            : (DataGridViewColumn)new DataGridViewTextBoxColumn { HeaderText = c.GetCaption(), Name = c.FieldName, Width = Math.Max(20, c.Width), Tag = c, SortMode = DataGridViewColumnSortMode.NotSortable });
+                    {
+                        var column = c.ColumnEdit is RepositoryItemLookUpEditBase ? new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing } : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                        column.Name = c.FieldName; column.Width = Math.Max(20, c.Width); column.Tag = c; column.SortMode = DataGridViewColumnSortMode.NotSortable;
+                        display.Columns.Add(column);
+                    }
                 }
                 for (int i = 0; i < cols.Count; i++)
                 {
