@@ -78,6 +78,9 @@ namespace Velrevex.Pos.Tanimlamalar
             // neither deleted nor passive.
             lookUpEditRenvivel2.Properties.DataSource = Interface.Data.ReadRam<Depkod>(x=>x.Silinmis==false&&x.Pasif==false);
             lookUpEditRenvivel3.Properties.DataSource = Interface.Data.ReadRam<Depkod>(x=>x.Silinmis==false&&x.Pasif==false);
+            // Depkod is no POS model, so the lookups do not name their columns themselves.
+            lookUpEditRenvivel2.Properties.DisplayMember = lookUpEditRenvivel3.Properties.DisplayMember = "Adi";
+            lookUpEditRenvivel2.Properties.ValueMember = lookUpEditRenvivel3.Properties.ValueMember = "Id";
         }
         public override void baseentityoku(LinkIViewModel entity)
         {

@@ -50,6 +50,12 @@ namespace Velrevex.Pos.Tanimlamalar
             foreach (var editor in editorler) editor.BindingContext = BindingContext;
             kaynak.DataSource = ViewModel;
         }
+
+        /// <summary>The lookup of a field (an "...Id").</summary>
+        protected LookUpEditRenvivel Lookup(string alan)
+        {
+            return (LookUpEditRenvivel)editorler.First(x => x.Name == alan + "Edit");
+        }
     }
 
     /// <summary>An outlet (POS department).</summary>
@@ -74,11 +80,34 @@ namespace Velrevex.Pos.Tanimlamalar
     public class FrmPosGarson : PosTanimForm
     {
         public FrmPosGarson(LinkIViewModel entity) : base(entity, typeof(PosGarson), "KullaniciId", "Pasif") { }
+
+        public override void DataSourceAt()
+        {
+            base.DataSourceAt();
+            // A user has no name (Adi) but the code he logs in with.
+            Lookup("KullaniciId").Properties.DisplayMember = "Kodu";
+        }
     }
 
     /// <summary>A payment type, its kind and the front-office department its payments go to.</summary>
     public class FrmPosOdemeTipi : PosTanimForm
     {
         public FrmPosOdemeTipi(LinkIViewModel entity) : base(entity, typeof(PosOdemeTipi), "PosOdemeTipiEnum", "DepkodId", "Pasif") { }
+
+        public override void DataSourceAt()
+        {
+            base.DataSourceAt();
+            // Depkod is no POS model, so its lookup does not fill itself (as in FrmPosDepBaglanti).
+            var depkod = Lookup("DepkodId").Properties;
+            depkod.DataSource = Interface.Data.ReadRam<Data.Model.Onburo.Depkod>(x => x.Silinmis == false && x.Pasif == false);
+            depkod.DisplayMember = "Adi";
+            depkod.ValueMember = "Id";
+        }
+    }
+
+    /// <summary>A printer, which the printer links send to.</summary>
+    public class FrmPosYaziciTanim : PosTanimForm
+    {
+        public FrmPosYaziciTanim(LinkIViewModel entity) : base(entity, typeof(PosYazicilar), "Pasif") { }
     }
 }
