@@ -66,6 +66,20 @@ namespace Velrevex.Tests.Pos
         }
 
         /// <summary>
+        /// POS setup: a row of the payment types' list (menu row 2245) opens its editor
+        /// (FrmPosOdemeTipi), which shows the front-office department its payments go to (a model
+        /// outside the POS's own).
+        /// </summary>
+        [Fact]
+        public void OdemeTipiTanimi_ListedenAcilanOdemeTipiOnburoDepartmaniniGosterir()
+        {
+            var alan = PosBaslangicTests.Calistir("senaryo", nameof(OdemeTipiAc));
+            var okunan = (string)alan.GetData("okunan");
+            AppDomain.Unload(alan);
+            Assert.Equal("Nakit / Nakit Tahsilat", okunan);
+        }
+
+        /// <summary>
         /// A table is opened (Masa Aç), two products ordered at the restaurant's prices, one's
         /// quantity raised and the other cancelled with a reason: the screen and the saved bill
         /// total the live line only.
@@ -185,6 +199,22 @@ namespace Velrevex.Tests.Pos
             AppDomain.CurrentDomain.SetData("okunan", adi.Text + " / " + masa.Controls.Find("PosDepIdEdit", true).Single().Text);
             Yaz(masa, "AdiEdit", AppDomain.CurrentDomain.GetData("ad"));
             masa.OnKaydet(null, EventArgs.Empty);
+        }
+
+        static IEnumerator OdemeTipiAc(BaseAnaForm ana)
+        {
+            foreach (var x in MenudenAc<BaseListeForm>(ana, 2245)) yield return x;
+            var liste = ana.MdiChildren.OfType<BaseListeForm>().Last();
+            Gorunur(liste.gcListe);
+            int satir = Satir(liste.gcListe.gvListe, x => ((PosOdemeTipi)x.GetType().GetProperty("PosOdemeTipi").GetValue(x)).Id == 32000);
+            Tikla(liste.gcListe, () => SatiraTikla(liste.gcListe, satir, true));
+            foreach (var x in Bekle(() => Acik<FrmPosOdemeTipi>() != null, "FrmPosOdemeTipi")) yield return x;
+            var tip = Acik<FrmPosOdemeTipi>();
+            var adi = (BaseEdit)tip.Controls.Find("AdiEdit", true).Single();
+            foreach (var x in Bekle(() => adi.EditValue != null, "the payment type read")) yield return x;
+            var depkod = tip.Controls.Find("DepkodIdEdit", true).Single();
+            Gorunur(depkod);
+            AppDomain.CurrentDomain.SetData("okunan", adi.Text + " / " + depkod.Text);
         }
 
         static IEnumerator Siparis(BaseAnaForm ana)
