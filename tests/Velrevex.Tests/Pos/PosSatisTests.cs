@@ -186,35 +186,34 @@ namespace Velrevex.Tests.Pos
 
         static IEnumerator MasaDuzenle(BaseAnaForm ana)
         {
-            foreach (var x in MenudenAc<BaseListeForm>(ana, 2242)) yield return x;
-            var liste = ana.MdiChildren.OfType<BaseListeForm>().Last();
-            Gorunur(liste.gcListe);
-            int satir = Satir(liste.gcListe.gvListe, x => ((PosMasa)x.GetType().GetProperty("PosMasa").GetValue(x)).Id == 2);
-            Tikla(liste.gcListe, () => SatiraTikla(liste.gcListe, satir, true));
-            foreach (var x in Bekle(() => Acik<FrmPosMasa>() != null, "FrmPosMasa")) yield return x;
+            foreach (var x in TanimAc<FrmPosMasa>(ana, 2242, "PosMasa", 2)) yield return x;
             var masa = Acik<FrmPosMasa>();
-            var adi = (BaseEdit)masa.Controls.Find("AdiEdit", true).Single();
-            foreach (var x in Bekle(() => adi.EditValue != null, "the table read")) yield return x;
-            Gorunur(adi);
-            AppDomain.CurrentDomain.SetData("okunan", adi.Text + " / " + masa.Controls.Find("PosDepIdEdit", true).Single().Text);
+            AppDomain.CurrentDomain.SetData("okunan", masa.Controls.Find("AdiEdit", true).Single().Text + " / " + masa.Controls.Find("PosDepIdEdit", true).Single().Text);
             Yaz(masa, "AdiEdit", AppDomain.CurrentDomain.GetData("ad"));
             masa.OnKaydet(null, EventArgs.Empty);
         }
 
         static IEnumerator OdemeTipiAc(BaseAnaForm ana)
         {
-            foreach (var x in MenudenAc<BaseListeForm>(ana, 2245)) yield return x;
-            var liste = ana.MdiChildren.OfType<BaseListeForm>().Last();
-            Gorunur(liste.gcListe);
-            int satir = Satir(liste.gcListe.gvListe, x => ((PosOdemeTipi)x.GetType().GetProperty("PosOdemeTipi").GetValue(x)).Id == 32000);
-            Tikla(liste.gcListe, () => SatiraTikla(liste.gcListe, satir, true));
-            foreach (var x in Bekle(() => Acik<FrmPosOdemeTipi>() != null, "FrmPosOdemeTipi")) yield return x;
+            foreach (var x in TanimAc<FrmPosOdemeTipi>(ana, 2245, "PosOdemeTipi", 32000)) yield return x;
             var tip = Acik<FrmPosOdemeTipi>();
-            var adi = (BaseEdit)tip.Controls.Find("AdiEdit", true).Single();
-            foreach (var x in Bekle(() => adi.EditValue != null, "the payment type read")) yield return x;
             var depkod = tip.Controls.Find("DepkodIdEdit", true).Single();
             Gorunur(depkod);
-            AppDomain.CurrentDomain.SetData("okunan", adi.Text + " / " + depkod.Text);
+            AppDomain.CurrentDomain.SetData("okunan", tip.Controls.Find("AdiEdit", true).Single().Text + " / " + depkod.Text);
+        }
+
+        /// <summary>Opens a definition list from its menu row and, with a double click on the record's row, its editor (left open once it has read the record).</summary>
+        static IEnumerable TanimAc<T>(BaseAnaForm ana, int menu, string model, int id) where T : Form
+        {
+            foreach (var x in MenudenAc<BaseListeForm>(ana, menu)) yield return x;
+            var liste = ana.MdiChildren.OfType<BaseListeForm>().Last();
+            Gorunur(liste.gcListe);
+            int satir = Satir(liste.gcListe.gvListe, x => ((EnBaseModel)x.GetType().GetProperty(model).GetValue(x)).Id == id);
+            Tikla(liste.gcListe, () => SatiraTikla(liste.gcListe, satir, true));
+            foreach (var x in Bekle(() => Acik<T>() != null, typeof(T).Name)) yield return x;
+            var adi = (BaseEdit)Acik<T>().Controls.Find("AdiEdit", true).Single();
+            foreach (var x in Bekle(() => adi.EditValue != null, "the record read")) yield return x;
+            Gorunur(adi);
         }
 
         static IEnumerator Siparis(BaseAnaForm ana)
