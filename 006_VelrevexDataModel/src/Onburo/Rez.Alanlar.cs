@@ -22,8 +22,10 @@ namespace Velrevex.Data.Model.Onburo
         public DateTime SatisTarih { get; set; }
         [Column(TypeName = "date")]
         public DateTime CinTarih { get; set; }
+        /// <summary>The departure; a change tells the nights (KalisGun) the forms show beside it.</summary>
         [Column(TypeName = "date")]
-        public DateTime CoutTarih { get; set; }
+        public DateTime CoutTarih { get => coutTarih; set { if (coutTarih == value) return; coutTarih = value; OnPropertyChanged("KalisGun"); } }
+        DateTime coutTarih;
         public TipRezStatus Status { get; set; }
         public TipRezTipi Tipi { get; set; }
         public RezTuru Turu { get; set; }
