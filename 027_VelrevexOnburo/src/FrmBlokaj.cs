@@ -234,9 +234,10 @@ namespace Velrevex.Onburo
                     // True when the model reports no errors at all.
                     var hatavarmi = errors.Count() == 0;
 
+                    bool krs = false;
                     if (hatavarmi)
                     {
-                        bool krs = yazRez.IKaydetRun(ref parametre);
+                        krs = yazRez.IKaydetRun(ref parametre);
                     }
                     else
                     {
@@ -249,8 +250,18 @@ namespace Velrevex.Onburo
 
                         if (hatalarOnayliMi)
                         {
-                            bool krs = yazRez.IKaydetRun(ref parametre);
+                            krs = yazRez.IKaydetRun(ref parametre);
                         }
+                    }
+
+                    // The row shows the room just saved, as the room column's editor sets it (its
+                    // lookup given the stay's room): the row keeps the night it was listed with
+                    // until Güncelle reads the list again.
+                    if (krs && GridGelist.gvListe.GetFocusedRow() is RezViewPredicate satir && satir.Geceleme != null)
+                    {
+                        satir.Geceleme.OdaIdMirror = seciliOdaId;
+                        (GridGelist.RepositoryItems[0] as RepositoryItemBlokajSearchLookupEdit)?.RefreshDataSource(yazRez);
+                        GridGelist.gvListe.RefreshRow(GridGelist.gvListe.FocusedRowHandle);
                     }
 
                     // Focus moves on after every double-click, whether or not the save ran, so the

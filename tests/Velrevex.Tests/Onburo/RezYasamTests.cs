@@ -305,7 +305,7 @@ namespace Velrevex.Tests.Onburo
         /// <summary>
         /// FrmBlokaj lists tomorrow's arrivals waiting for a room (its dates set to tomorrow,
         /// Güncelle); with 31001 chosen, a double click on room 104 among its vacant rooms blocks
-        /// it there; the block rack (FrmBlokajRack) shows the stay in that room.
+        /// it there and its row shows the room; the block rack (FrmBlokajRack) shows the stay in that room.
         /// </summary>
         [Fact]
         public void Blokaj_OdayiBloklarVeRacktaGosterir()
@@ -345,6 +345,8 @@ namespace Velrevex.Tests.Onburo
                     Assert.True(oda >= 0);
                     liste.GridOdaList.gvListe.FocusedRowHandle = oda;
                     liste.GridDoubleClick(new MouseEventArgs(MouseButtons.Left, 2, 20, 30, 0), liste.secRez, liste.GridOdaList, liste.PopupRenvivel);
+                    // The blocked row shows its room at once, not [Seçiniz] until Güncelle.
+                    Assert.Equal("104", blokaj.GridGelist.gvListe.GetRowCellDisplayText(satir, "Geceleme.OdaIdMirror"));
                     blokaj.Close();
                 }
                 Assert.Equal(31002, Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31001 and gun = '1900-01-01' and not silinmis")));
