@@ -96,6 +96,8 @@ namespace Velrevex.Tests.Onburo
                 misafir.Controls.Find("textEdit2", true).Single().Text = "Konuk";
                 misafir.LeaveIslem(misafir, EventArgs.Empty).Wait(5000);
                 Assert.True(form.ValidateChildren());
+                // The nights beside the dates follow the departure the user set.
+                Assert.Equal("2", form.Controls.Find("rezKalisGunTextEditRenvivel", true).Single().Text);
                 Kaydet(form);
                 Assert.True(form.RezIslemTamamlandimi);
             }
