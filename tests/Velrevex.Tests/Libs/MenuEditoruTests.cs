@@ -70,7 +70,9 @@ namespace Velrevex.Tests.Libs
 
         static void Kapat(Velrevex.Onburo.AnaForm ana)
         {
-            ana.Invoke((MethodInvoker)(() => { GenelStaticler.FastTerminate = true; ana.Close(); }));
+            // ExitThread: under Mono the program's message loop may outlive its main window (as in
+            // PosBaslangicTests), and the domain's unload would wait on it for good.
+            ana.Invoke((MethodInvoker)(() => { GenelStaticler.FastTerminate = true; ana.Close(); Application.ExitThread(); }));
         }
 
         static void Hata(Exception ex)

@@ -48,6 +48,7 @@ namespace Velrevex.Tests.Onburo
                     alan.SetData("kullanici", OnburoParams.LoginUser?.Kodu);
                     GenelStaticler.FastTerminate = true;
                     ana.Close();
+                    Application.ExitThread();   // the message loop may outlive the window under Mono (see PosBaslangicTests)
                 }));
             }
             catch (Exception ex)
