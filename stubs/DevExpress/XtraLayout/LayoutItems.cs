@@ -436,6 +436,10 @@ namespace DevExpress.XtraLayout
             }
         }
 
+        /// <summary>The height its items need: the designed ones, the groups among them grown to their own items, the rows below.</summary>
+        internal int ContentHeight => Items.Where(i => i.Designed).Select(i => i.Location.Y + (i is LayoutControlGroup g ? Math.Max(i.Size.Height, g.ContentHeight) : i.Size.Height)).DefaultIfEmpty(0).Max()
+            + Rows().Sum(r => r.Max(i => i.AutoHeight)) + (groupBordersVisible ? (TextVisible ? 24 : 4) : 0);
+
         internal override bool Stretches(bool vertical) => base.Stretches(vertical) && (Items.Count == 0 || Items.Any(i => i.Stretches(vertical)));
 
         /// <summary>The items with no designed place, in rows: an item put left or right of another one shares its row.</summary>
@@ -490,6 +494,13 @@ namespace DevExpress.XtraLayout
         /// <summary>Places the items inside: designed places fill the group (see Scale); the other items follow in rows below.</summary>
         internal override void ArrangeContent(Rectangle rect, bool visible)
         {
+            // A group grows to hold the items code adds to it (as the guest rows of a reservation), pushing the items below it down.
+            foreach (var g in Items.OfType<LayoutControlGroup>().Where(i => i.Designed && i.ContentHeight > i.Size.Height).ToList())
+            {
+                int dy = g.ContentHeight - g.Size.Height;
+                ShiftDown(g.Bounds.Bottom, dy, g);
+                g.SetPlacement(new Rectangle(g.Location, new Size(g.Size.Width, g.Size.Height + dy)));
+            }
             var content = ContentRect(rect);
             var designed = Items.Where(i => i.Designed).ToList();
             var rows = Rows();
