@@ -21,7 +21,9 @@ namespace DevExpress.XtraTabbedMdi
                 if (value == null) return;
                 value.IsMdiContainer = true;
                 foreach (var f in value.MdiChildren) f.WindowState = FormWindowState.Maximized;
-                value.Controls.OfType<MdiClient>().First().ControlAdded += (s, e) => { if (e.Control is Form f) f.WindowState = FormWindowState.Maximized; };
+                // A child is maximized once its Load has run: maximized before it, Mono restores the children already shown while
+                // that Load (or a message it shows) runs.
+                value.Controls.OfType<MdiClient>().First().ControlAdded += (s, e) => { if (e.Control is Form f) f.Load += (s2, e2) => f.WindowState = FormWindowState.Maximized; };
             }
         }
         private Form mdiParent;
