@@ -68,3 +68,4 @@ CALL pg_temp.ekle('rezdetayek', jsonb_build_object(
 CALL pg_temp.ekle('geceleme', jsonb_build_object(
     'id', 3403, 'rezid', 3402, 'gun', '1900-01-01', 'acentaid', 3000, 'odakonumid', 3000, 'pansiyonid', 3000, 'fiyatkonumid', 3000,
     'pax', 1, 'odasayisi', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', 3403, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
