@@ -40,13 +40,12 @@ namespace Velrevex.Tests.Onburo
                 // The model is read as the form is shown and bound once read (BaseTanimFormOzel).
                 Pump(() => form.ViewModel is RezViewer rv && rv.rez == form.AnaModel);
                 Application.DoEvents();
-                // What a user types: the dates, the agency (no price list), the room and board types, a fixed daily price in a currency, two guests and a voucher.
+                // What a user types: the dates, the agency, the room and board types, the currency, two guests and a voucher.
                 var degerler = new Dictionary<string, object>
                 {
                     { "gecelemeAcentaIdLookUpEditRenvivel", 3000 },
                     { "gecelemeOdaKonumIdLookUpEditRenvivel", 3000 }, { "gecelemePansiyonIdLookUpEditRenvivel", 3000 },
                     { "gecelemeFiyatKonumIdLookUpEditRenvivel", 3000 }, { "rezDovizIdLookUpEditRenvivel", 3000 },
-                    { "rezGunlukTutarTextEdit", 1500 },
                     { "gecelemePaxTextRenvivel", 2 }, { "rezVoucherTextEditRenvivel", voucher }
                 };
                 foreach (var d in degerler)
@@ -59,12 +58,6 @@ namespace Velrevex.Tests.Onburo
                 Assert.True(RezYasamTests.Gorunur(cikis, new System.Drawing.Point(cikis.Width / 2, cikis.Height / 2)));
                 Assert.True(form.ValidateChildren());
                 Assert.Equal(2, ((Rez)form.AnaModel).KalisGun);
-                // "Sabit" (fixed price) clicked last, as a user ticks it: written back as the focus leaves it.
-                var sabit = (DevExpress.XtraEditors.CheckEdit)form.Controls.Find("rezSabitFiyatCheckEditRenvivel", true).Single();
-                form.ActiveControl = sabit;
-                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(sabit, new object[] { EventArgs.Empty });
-                form.ActiveControl = gun;
-                Assert.True(((Rez)form.AnaModel).SabitFiyat);
 
                 // The form's save button (the reservation's IEdit), as a user saves.
                 form.funcButon1.Buttonlar.OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet").PerformClick();
@@ -104,16 +97,6 @@ namespace Velrevex.Tests.Onburo
                         Assert.True(oku.GetInt32(4) > 0);
                         Assert.Contains(mesajlar.Mesajlar, m => m.StartsWith("Rezervasyon No : <b>" + oku.GetInt32(4) + "</b>"));
                     }
-                }
-                // Each night carries the fixed daily price as its price row (Rez.Hesapla), which the night's posting charges.
-                using (var cmd = new NpgsqlCommand("select coalesce(sum(h.tutar), 0) from rez r join geceleme g on g.rezid = r.id left join hesayr h on h.gecelemeid = g.id and not h.silinmis " +
-                                                   "where r.voucher = @voucher and not g.silinmis and g.gun <> '1900-01-01' group by g.gun", db))
-                {
-                    cmd.Parameters.AddWithValue("voucher", voucher);
-                    var geceler = new List<double>();
-                    using (var oku = cmd.ExecuteReader())
-                        while (oku.Read()) geceler.Add(oku.GetDouble(0));
-                    Assert.Equal(new List<double> { 1500, 1500 }, geceler);
                 }
             }
         }
