@@ -61,11 +61,18 @@ namespace Velrevex.Tests.Libs
         static void YoneticiSifresi()
         {
             var kutu = Bekle(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Yönetici Girişi"));
-            kutu.Invoke((MethodInvoker)(() =>
+            // Pressed until the box has gone (see IkinciKullanici's İptal).
+            Bekle(() =>
             {
-                kutu.Controls.OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = "<ADMIN_PASSWORD>";
-                ((Button)kutu.AcceptButton).PerformClick();
-            }));
+                if (kutu.IsDisposed || !kutu.Visible) return kutu;
+                kutu.Invoke((MethodInvoker)(() =>
+                {
+                    kutu.Controls.OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = "<ADMIN_PASSWORD>";
+                    ((Button)kutu.AcceptButton).PerformClick();
+                }));
+                Thread.Sleep(300);
+                return null;
+            });
         }
 
         static void Kapat(Velrevex.Onburo.AnaForm ana)
@@ -160,7 +167,14 @@ namespace Velrevex.Tests.Libs
                 Tikla(ana, 2065);
                 var soru = Bekle(() => Application.OpenForms.OfType<ProgramSifre>().FirstOrDefault(f => f.Visible));
                 alan.SetData("soruldu", true);
-                soru.Invoke((MethodInvoker)(() => soru.btnIptal.PerformClick()));
+                // İptal until the box has gone: a press before its modal loop has started does not close it under Mono.
+                Bekle(() =>
+                {
+                    if (soru.IsDisposed || !soru.Visible) return soru;
+                    soru.Invoke((MethodInvoker)(() => soru.btnIptal.PerformClick()));
+                    Thread.Sleep(300);
+                    return null;
+                });
                 Kapat(ana);
             }
             catch (Exception ex) { Hata(ex); }
