@@ -61,15 +61,23 @@ namespace Velrevex.Tests.Libs
         static void YoneticiSifresi()
         {
             var kutu = Bekle(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Yönetici Girişi"));
-            // Pressed until the box has gone (see IkinciKullanici's İptal).
+            Bas(kutu, () =>
+            {
+                kutu.Controls.OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = "<ADMIN_PASSWORD>";
+                ((Button)kutu.AcceptButton).PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// Runs bas (a press on the box's button) on the box's thread until the box has gone: a press
+        /// before its modal loop has started does not close it under Mono.
+        /// </summary>
+        static void Bas(Form kutu, Action bas)
+        {
             Bekle(() =>
             {
                 if (kutu.IsDisposed || !kutu.Visible) return kutu;
-                kutu.Invoke((MethodInvoker)(() =>
-                {
-                    kutu.Controls.OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = "<ADMIN_PASSWORD>";
-                    ((Button)kutu.AcceptButton).PerformClick();
-                }));
+                kutu.Invoke((MethodInvoker)(() => bas()));
                 Thread.Sleep(300);
                 return null;
             });
@@ -167,14 +175,7 @@ namespace Velrevex.Tests.Libs
                 Tikla(ana, 2065);
                 var soru = Bekle(() => Application.OpenForms.OfType<ProgramSifre>().FirstOrDefault(f => f.Visible));
                 alan.SetData("soruldu", true);
-                // İptal until the box has gone: a press before its modal loop has started does not close it under Mono.
-                Bekle(() =>
-                {
-                    if (soru.IsDisposed || !soru.Visible) return soru;
-                    soru.Invoke((MethodInvoker)(() => soru.btnIptal.PerformClick()));
-                    Thread.Sleep(300);
-                    return null;
-                });
+                Bas(soru, () => soru.btnIptal.PerformClick());
                 Kapat(ana);
             }
             catch (Exception ex) { Hata(ex); }
