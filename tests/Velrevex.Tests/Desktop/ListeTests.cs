@@ -349,7 +349,7 @@ namespace Velrevex.Tests.Desktop
             public override void Post(SendOrPostCallback d, object state) => form.BeginInvoke(d, state);
         }
 
-        static System.Collections.Generic.IEnumerable<Control> AltKontroller(Control c) =>
+        internal static System.Collections.Generic.IEnumerable<Control> AltKontroller(Control c) =>
             c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AltKontroller(x)));
     }
 }

@@ -180,8 +180,8 @@ namespace DevExpress.XtraBars.Ribbon
         public void BeginInit() { initCount++; }
         public void EndInit() { if (initCount > 0) initCount--; Rebuild(); }
         public void ForceInitialize() { RebuildNow(); }
-        // Mono refreshes every control of a form that a modal box disables or enables, on the box's thread: the rebuild (new tabs
-        // and buttons) is done on the ribbon's own thread.
+        // Mono refreshes every control of a form that a modal box disables or enables, on the box's thread: the buttons are brought
+        // up to date on the ribbon's own thread.
         public override void Refresh() { if (InvokeRequired) { BeginInvoke((MethodInvoker)Refresh); return; } RebuildNow(); base.Refresh(); }
 
         internal void Rebuild()
@@ -194,13 +194,50 @@ namespace DevExpress.XtraBars.Ribbon
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); RebuildNow(); }
 
+        private List<object> shape = new List<object>();
+        private readonly List<Button> buttons = new List<Button>();
+
+        /// <summary>What the tabs show: the visible pages and groups with their texts, and the visible item links, in order.</summary>
+        private List<object> CurrentShape()
+        {
+            var result = new List<object>();
+            foreach (var page in Pages.Where(p => p.Visible))
+            {
+                result.Add(page); result.Add(page.Text);
+                foreach (var group in page.Groups.Where(g => g.Visible))
+                {
+                    result.Add(group); result.Add(group.Text);
+                    result.AddRange(group.ItemLinks.Where(l => l.Visible && l.Item.IsVisible));
+                }
+            }
+            return result;
+        }
+
+        /// <summary>Shows the items' captions, states and images on their buttons while the same pages, groups and links are shown;
+        /// otherwise makes the tabs again and disposes the ones they replace.</summary>
         private void RebuildNow()
         {
             rebuildPending = false;
+            var current = CurrentShape();
+            if (current.SequenceEqual(shape))
+            {
+                foreach (var button in buttons)
+                {
+                    var item = (BarItem)button.Tag;
+                    if (button.Text != item.Caption) button.Text = item.Caption;
+                    if (button.Image != item.ImageOptions.Image) button.Image = item.ImageOptions.Image;
+                    button.Enabled = item.Enabled;
+                }
+                return;
+            }
+            shape = current;
             int selected = tabs.SelectedIndex;
             // Mono's TabControl keeps its selected index while its pages are removed and paints the emptied control (the ribbon became a red cross)
             tabs.SelectedIndex = -1;
+            var replaced = tabs.TabPages.Cast<TabPage>().ToList();
             tabs.TabPages.Clear();
+            foreach (var tab in replaced) tab.Dispose();
+            buttons.Clear();
             foreach (var page in Pages.Where(p => p.Visible))
             {
                 var tab = new TabPage(page.Text) { Tag = page };
@@ -215,6 +252,7 @@ namespace DevExpress.XtraBars.Ribbon
                         var b = new Button { Text = item.Caption, AutoSize = true, Enabled = item.Enabled, Tag = item, Image = item.ImageOptions.Image, TextImageRelation = TextImageRelation.ImageAboveText };
                         b.Click += (s, e) => OnItemButton(item, b);
                         inner.Controls.Add(b);
+                        buttons.Add(b);
                     }
                     box.Controls.Add(inner);
                     flow.Controls.Add(box);
