@@ -3,8 +3,9 @@
 -- front-office screen class of Velrevex.Onburo: Form is the class name that BaseAnaForm looks up,
 -- Parametre the comma-separated strings its constructor takes (FrmRoomRack's rack type,
 -- IslemGenel's "KasaAvans"). Screens whose constructors take only objects (FrmBlokajListesi,
--- FrmDovboz, FrmFolioHesapKapat, FrmGrupDagilim, FrmGunSonuList, FrmKasaAvans, FrmOutOfOrder,
--- FrmRoute, MasterFolioCekGir) are opened from other screens and have no menu row; so are a reservation's
+-- FrmFolioHesapKapat, FrmGrupDagilim, FrmGunSonuList, FrmRoute, MasterFolioCekGir) are opened from
+-- other screens and have no menu row (FrmDovboz, FrmKasaAvans and FrmOutOfOrder open from their
+-- models' lists, db/71); so are a reservation's
 -- own screens whose parameterless constructor is the designer's (FrmGeceleme, FrmRezDetayBilgi, FrmUpgrade,
 -- FrmUzatma, FrmOdaDegisim, FrmRezCogalt, FrmRezExtraIndirim, FrmOnlineRezBilgi, FrmKaynakFolio, FrmCokluKapiKart,
 -- FrmUzakAktar, FrmRezIslem and FrmIslemNedeni: its actions and their questions),

@@ -7,9 +7,11 @@
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'id', 3000, 'parametre', 2, 'kodu', 'REFERANSLI', 'deger', 'false', 'silinmis', false, 'guncellemetarihi', now()));
 
--- A currency, a board type, a room type with a room, a price type, a market and an agency.
+-- A currency, a board type, a room type with a room, a price type, a market and an agency. The lira's
+-- central-bank code (mbkodu) is TL, as the screens find the lira (the cash advance's and the exchange desk's
+-- defaults, end of day's rate of 1); the channels' currency TRY is its code.
 CALL pg_temp.ekle('doviz', jsonb_build_object(
-    'id', 3000, 'kodu', 'TL', 'adi', 'Türk Lirası', 'mbkodu', 'TRY', 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 3000, 'kodu', 'TRY', 'adi', 'Türk Lirası', 'mbkodu', 'TL', 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 -- The central bank: a bill's model reads its EUR, USD and GBP currencies (the bank with code "01"),
 -- the folio's balance summary lists them (a currency's code is a number: FrmFolio sorts by it), end of
 -- day takes their rates online (db/37), matched by their central-bank code (mbkodu).

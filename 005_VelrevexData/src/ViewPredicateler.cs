@@ -1,6 +1,7 @@
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -119,7 +120,7 @@ namespace Velrevex.Data
         /// One row per room from the memory cache, with the reservation that holds the room on the
         /// working date (OnburoParams.OnburoTarihi): a stay in house keeps its room until it is
         /// checked out, also on its departure day, which has no night (the rack's query: INHOUSE,
-        /// GITREZ); else the night dated that day (an arrival's).
+        /// GITREZ); else the night dated that day (an arrival's); and whether the room is out of order that day.
         /// </summary>
         public static List<OdaViewPredicateData> RamdenOku()
         {
@@ -135,6 +136,11 @@ namespace Velrevex.Data
             var misafirIdleri = geceler.Values.Where(g => g.RezId != null).Select(g => g.RezId.Value).Distinct().ToDictionary(r => r, MisafirIdleri);
             var idler = misafirIdleri.Values.SelectMany(l => l).Distinct().ToList();
             var musteriler = idler.Count == 0 ? new Dictionary<int, Musteri>() : Interface.Data.ReadSrv<Musteri>(m => idler.Contains(m.Id)).ToDictionary(m => m.Id);
+            // The rooms out of order that day (as the rack's query, outoda; not kept in memory): closed to sale
+            // (Durumu 1), or in any state while ResimsizleriGizle is set.
+            bool hepsi = Convert.ToBoolean(Interface.Data.ReadRam<OnbParam>(p => p.Parametre == OnbParamTip.ResimsizleriGizle).FirstOrDefault()?.Deger ?? "false");
+            var disiOdalar = new HashSet<int?>(Interface.Data.ReadSrv<OutOfOrder>(o => !o.Silinmis && (hepsi || o.Durumu == OutOfDurum.SatisaKapali)
+                && o.OutOfOrderSiralar.Any(s => s.Tarih == gun)).Select(o => o.OdaId));
             return Interface.Data.ReadRam<Oda>(o => true).Select(oda =>
             {
                 geceler.TryGetValue(oda.Id, out Geceleme gece);
@@ -161,7 +167,8 @@ namespace Velrevex.Data
                     FiyatKonum = Interface.Data.ReadRam<FiyatKonum>(gece?.FiyatKonumId ?? 0),
                     Musteri = misafirler.FirstOrDefault(),
                     TumMisafirler = string.Join(@"\ ", misafirler.Select(m => (m.Ad + " " + m.Soyadi).Trim())),
-                    Odeme = new Odeme()
+                    Odeme = new Odeme(),
+                    OutOda = disiOdalar.Contains(oda.Id) ? oda.Id : (int?)null
                 };
             }).ToList();
         }

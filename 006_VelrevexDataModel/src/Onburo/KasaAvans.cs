@@ -6,8 +6,9 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class KasaAvans : BaseModelData
+    public class KasaAvans : BaseModelData, IEdit, IEkle
     {
+        public override List<string> IEditGetSecenekler() { return new List<string> { "FrmKasaAvans" }; }
         public int OnbReferansId { get; set; }
         public virtual OnbReferans OnbReferans { get; set; }
         public int? KullaniciId { get; set; }

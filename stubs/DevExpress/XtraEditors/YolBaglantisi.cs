@@ -38,13 +38,27 @@ namespace DevExpress.XtraEditors
             bekleyen.Initialized += hazir;
         }
 
-        /// <summary>Links the control's path bindings; those Mono cannot check at all (two dots or more) leave its bindings, the others only read.</summary>
+        /// <summary>
+        /// Links the control's path bindings; those Mono cannot check at all (two dots or more) leave its bindings, the others only read.
+        /// A binding to a member of the current row shows the row's change of that member (its PropertyChanged, an ItemChanged of the
+        /// source's list), as .NET's binding does and Mono's does not.
+        /// </summary>
         static void Kur(Control c)
         {
             foreach (var b in c.DataBindings.Cast<Binding>().ToList())
             {
                 string uye = b.BindingMemberInfo.BindingMember;
-                if (!(b.DataSource is BindingSource bs) || uye.IndexOf('.') < 0 || kurulanlar.TryGetValue(b, out _)) continue;
+                if (!(b.DataSource is BindingSource bs) || kurulanlar.TryGetValue(b, out _)) continue;
+                if (uye.IndexOf('.') < 0)
+                {
+                    bs.ListChanged += (s, e) =>
+                    {
+                        if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == bs.Position && e.PropertyDescriptor?.Name == uye && b.Control == c)
+                            b.ReadValue();
+                    };
+                    kurulanlar.Add(b, null);
+                    continue;
+                }
                 var baglanti = new YolBaglantisi(c, b, bs, uye.Split('.'));
                 if (uye.Split('.').Length > 2) c.DataBindings.Remove(b);
                 else b.DataSourceUpdateMode = DataSourceUpdateMode.Never; // the link writes (what changed); Mono's would write every value back

@@ -27,7 +27,7 @@ namespace Velrevex.Tests.Onburo
     [Collection("Veritabani")]
     public class RezYasamTests
     {
-        static object Deger(string sql, params object[] degerler)
+        internal static object Deger(string sql, params object[] degerler)
         {
             using (var db = new NpgsqlConnection(Veritabani.TestDb))
             using (var cmd = new NpgsqlCommand(sql, db))
@@ -38,7 +38,7 @@ namespace Velrevex.Tests.Onburo
             }
         }
 
-        static DateTime CalismaTarihi() =>
+        internal static DateTime CalismaTarihi() =>
             OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
 
         /// <summary>
@@ -57,10 +57,10 @@ namespace Velrevex.Tests.Onburo
         static int RezSatiri(VelrevexGridControl g, int rezId) =>
             Enumerable.Range(0, g.gvListe.DataRowCount).Where(h => (g.gvListe.GetRow(h) as SqlTumRezList)?.RezId == rezId).DefaultIfEmpty(-1).First();
 
-        static void Ayarla(Control form, string ad, object deger) =>
+        internal static void Ayarla(Control form, string ad, object deger) =>
             ((DevExpress.XtraEditors.BaseEdit)form.Controls.Find(ad, true).Single()).EditValue = deger;
 
-        static void Kaydet(Form form) =>
+        internal static void Kaydet(Form form) =>
             ((Velrevex.Base.Forms.BaseTanimForm)form).funcButon1.Buttonlar.OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet").PerformClick();
 
         /// <summary>

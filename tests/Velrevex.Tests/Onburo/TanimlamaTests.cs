@@ -238,7 +238,7 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>The list of menu row id, opened in ana as BaseAnaForm opens it.</summary>
-        static BaseListeForm ListeAc(int id, Form ana)
+        internal static BaseListeForm ListeAc(int id, Form ana)
         {
             var satir = VelrevexDbManager.Instance.GetRepository<AnaMenu>().GetAll(c => c.Id == id).Single();
             var liste = (BaseListeForm)Activator.CreateInstance(typeof(BaseAnaForm).Assembly.GetTypes().First(x => x.Name == satir.Form), satir.Parametre.Split(','));

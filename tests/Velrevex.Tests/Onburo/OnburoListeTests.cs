@@ -1,0 +1,221 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Velrevex.Base.Components;
+using Velrevex.Base.Forms;
+using Velrevex.Data;
+using Velrevex.Data.Context;
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
+using Velrevex.Onburo;
+using Velrevex.Tests.Data;
+using Velrevex.Tests.Desktop;
+using Xunit;
+using static Velrevex.Tests.Onburo.RezIslemTests;
+using static Velrevex.Tests.Onburo.RezYasamTests;
+
+namespace Velrevex.Tests.Onburo
+{
+    /// <summary>
+    /// The front office's lists of db/71's menu rows, opened as BaseAnaForm opens them, under Xvfb: the rooms out of
+    /// order, the cash advances, the currency exchanges and the guest directory.
+    /// </summary>
+    [Collection("Veritabani")]
+    public class OnburoListeTests
+    {
+        /// <summary>
+        /// Runs is_ in a main window (MDI) with the messages kept (TanimFormTests.KayitliMesajlar) in place of the boxes; the
+        /// previous ones are put back after.
+        /// </summary>
+        static void Pencerede(Action<Form, TanimFormTests.KayitliMesajlar> is_)
+        {
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = mesajlar;
+            try
+            {
+                using (var ana = new Form { IsMdiContainer = true, Size = new Size(1500, 1000) })
+                {
+                    ana.Show();
+                    is_(ana, mesajlar);
+                }
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+            }
+        }
+
+        /// <summary>The screen of menu row menuId, made as BaseAnaForm makes it (its class by name, the row's parameters).</summary>
+        static Form MenuEkrani(int menuId)
+        {
+            var menu = VelrevexDbManager.Instance.GetRepository<AnaMenu>().GetAll(c => c.Id == menuId).Single();
+            var tip = typeof(BaseAnaForm).Assembly.GetTypes().Concat(typeof(FrmKasaAvans).Assembly.GetTypes()).First(t => t.Name == menu.Form);
+            return (Form)Activator.CreateInstance(tip, menu.Parametre?.Split(','));
+        }
+
+        /// <summary>Opens menu row menuId's list in ana and its editor with the list's Ekle, as a user does.</summary>
+        static T Ekle<T>(int menuId, Form ana, out BaseListeForm liste) where T : BaseTanimFormOzel
+        {
+            liste = TanimlamaTests.ListeAc(menuId, ana);
+            Kontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
+            T editor = null;
+            Pump(() => (editor = Application.OpenForms.OfType<T>().FirstOrDefault()) != null && editor.AnaModel != null);
+            Assert.NotNull(editor);
+            return editor;
+        }
+
+        /// <summary>
+        /// Ön Büro > Kat Hizmetleri > FrmOutOfOrder (row 7100): its Ekle opens FrmOutOfOrder, where a room of the test's own is
+        /// put out of order (closed to sale) from the working date to the next day and saved. Teknik Rack (FrmRoomRack
+        /// "Technical") shows the room's tile red where its rooms are drawn, and the hotel status (FrmHotelStatus) counts a
+        /// room fewer for sale: its in-house occupancy is over the other rooms.
+        /// </summary>
+        [Fact]
+        public void OutOfOrder_OdaTeknikRacktaVeOtelDurumundaGorunur()
+        {
+            var gun = CalismaTarihi();
+            string kodu = "O" + DateTime.Now.Ticks % 100000000;
+            int odaId = Convert.ToInt32(Deger("insert into oda (kapasite, odakonumid, odatemizid, hayali, kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) values (2, 3000, 3100, false, @p0, 'Arızalı oda', false, 1, now(), false) returning id", kodu));
+            Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Oda>(odaId) != null; }));
+            var oncekiBaglam = System.Threading.SynchronizationContext.Current;
+            Pencerede((ana, mesajlar) =>
+            {
+                var editor = Ekle<FrmOutOfOrder>(7100, ana, out var liste);
+                Ayarla(editor, "OdaIdLookUpEditRenvivel", odaId);
+                Ayarla(editor, "BasTarihDateEdit", gun);
+                Ayarla(editor, "BitTarihDateEdit", gun.AddDays(1));
+                Ayarla(editor, "DurumuComboBoxEditRenvivel", OutOfDurum.SatisaKapali);
+                Assert.True(editor.ValidateChildren());
+                Kaydet(editor);
+                Assert.True(editor.IsDisposed, string.Join("|", mesajlar.Mesajlar));
+                liste.Close();
+
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
+                try
+                {
+                    using (var rack = new FrmRoomRack("Technical") { MdiParent = ana })
+                        try
+                        {
+                            rack.Show();
+                            VelrevexGridControl grid = null;
+                            int satir = -1;
+                            Pump(() => (grid = Kontroller(rack).OfType<VelrevexGridControl>().FirstOrDefault(g => g.DataSource is IEnumerable)) != null
+                                && (satir = ((DevExpress.XtraGrid.Views.Base.ColumnView)grid.MainView).LocateByValue("Oda.Id", odaId)) >= 0);
+                            var tiles = (DevExpress.XtraGrid.Views.Tile.TileView)grid.MainView;
+                            Assert.Equal(odaId, ((OdaViewPredicateData)tiles.GetRow(satir)).OutOda);
+                            Assert.True(Gorunur(grid, new Point(grid.Width / 3, Math.Min(grid.Height - 5, 30))));
+                        }
+                        finally { rack.Close(); }
+                }
+                finally
+                {
+                    System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
+                    WindowsFormsSynchronizationContext.AutoInstall = true;
+                }
+
+                var durum = new FrmHotelStatus { MdiParent = ana, Size = new Size(1400, 900) };
+                durum.Show();
+                Assert.True(ListeTests.Bekle(() => durum.Controls.Find("btnRefresh", true).Single().Visible), "the hotel status has loaded");
+                var doluluk = (VelrevexGridControl)durum.Controls.Find("gridDoluluk", true).Single();
+                var inhouse = ((IEnumerable)doluluk.DataSource).Cast<FrmHotelStatus.Doluluk>().Single(d => d.Doluluktip == FrmHotelStatus.Doluluktip.Inhouse);
+                long satista = Convert.ToInt64(Deger("select count(*) from oda where not silinmis")) - 1;
+                Assert.True(inhouse.Oda > 0);
+                Assert.Equal(Math.Round(inhouse.Oda * 100.0 / satista, 2, MidpointRounding.AwayFromZero), inhouse.Oran);
+                Assert.True(ListeTests.SatirGorunur(durum, doluluk));
+                durum.Close();
+            });
+        }
+
+        /// <summary>
+        /// Ön Büro > Resepsiyon > FrmKasaAvans (row 7101): its Ekle opens FrmKasaAvans on an advance of the working date in
+        /// lira (the currency whose central-bank code is TL), an amount for the property is saved and listed, and end of day's "Kasa Avans
+        /// Aktar" (row 1136, IslemGenel "KasaAvans") carries it to the next day.
+        /// </summary>
+        [Fact]
+        public void KasaAvans_KaydedilenAvansGunSonuAktarimiylaErtesiGuneGecer()
+        {
+            var gun = CalismaTarihi();
+            double tutar = 1000 + DateTime.Now.Ticks % 1000;
+            Pencerede((ana, mesajlar) =>
+            {
+                var editor = Ekle<FrmKasaAvans>(7101, ana, out var liste);
+                var avans = (KasaAvans)editor.AnaModel;
+                Assert.Equal(gun, avans.Tarih);
+                Assert.Equal(3000, avans.DovizId);
+                Ayarla(editor, "tutarTextEdit", tutar);
+                Ayarla(editor, "OnbReferansIdLookUpEditRenvivel", 3200);
+                Assert.True(editor.ValidateChildren());
+                Kaydet(editor);
+                Assert.True(editor.IsDisposed, string.Join("|", mesajlar.Mesajlar));
+                Assert.True(ListeTests.Bekle(() => Enumerable.Range(0, liste.gcListe.gvListe.RowCount).Any(h => (liste.gcListe.gvListe.GetRow(h) as KasaAvans)?.Id == avans.Id)));
+                Assert.True(ListeTests.SatirGorunur(ana, liste.gcListe));
+                liste.Close();
+                MenuEkrani(1136).Dispose();
+            });
+            Assert.Equal(1L, Convert.ToInt64(Deger("select count(*) from kasaavans where tutar = @p0 and tarih = @p1 and onbreferansid = 3200 and dovizid = 3000 and not silinmis", tutar, gun.AddDays(1))));
+        }
+
+        /// <summary>
+        /// Ön Büro > Resepsiyon > FrmDovboz (row 7102): its Ekle opens FrmDovboz on an exchange of the working date, lira for
+        /// lira; 100 pounds taken show the pound's rate of the day (db/31: 40) and 4,000 lira given, and are saved so.
+        /// </summary>
+        [Fact]
+        public void Dovboz_AlinanDovizGununKuruylaCevrilirVeKaydedilir()
+        {
+            var gun = CalismaTarihi();
+            int id = 0;
+            Pencerede((ana, mesajlar) =>
+            {
+                var editor = Ekle<FrmDovboz>(7102, ana, out var liste);
+                var bozum = (Dovboz)editor.AnaModel;
+                Assert.Equal(gun, bozum.Tarih);
+                Assert.Equal(3000, bozum.Verilen_DovizId);
+                Ayarla(editor, "Alinan_DovizIdLookUpEditRenvivel", 32002);
+                Assert.True(editor.ValidateChildren());
+                Ayarla(editor, "AlinanTutarTextEditRenvivel", 100.0);
+                Assert.True(editor.ValidateChildren());
+                var kur = (DevExpress.XtraEditors.BaseEdit)editor.Controls.Find("IslemKurTextEditRenvivel", true).Single();
+                var verilen = (DevExpress.XtraEditors.BaseEdit)editor.Controls.Find("VerilenTutarTextEditRenvivel", true).Single();
+                Assert.Equal(40.0, Convert.ToDouble(kur.EditValue));
+                Assert.Equal(4000.0, Convert.ToDouble(verilen.EditValue));
+                Assert.True(Gorunur(verilen, new Point(5, 5)));
+                Kaydet(editor);
+                Assert.True(editor.IsDisposed, string.Join("|", mesajlar.Mesajlar));
+                id = bozum.Id;
+                liste.Close();
+            });
+            Assert.Equal("32002 100 40 3000 4000", Deger("select alinan_dovizid || ' ' || alinantutar || ' ' || islemkur || ' ' || verilen_dovizid || ' ' || verilentutar from dovboz where id = @p0 and not silinmis", id));
+        }
+
+        /// <summary>
+        /// Ön Büro > Resepsiyon > FrmFihristMusteri (row 7103), opened as BaseAnaForm opens it: the guest directory lists db/71's
+        /// entries with their phones, where a user sees its rows; its Ad Soyad filter keeps the one asked for.
+        /// </summary>
+        [Fact]
+        public void FihristMusteri_SeedlenenKayitlariListeler()
+        {
+            Pencerede((ana, mesajlar) =>
+            {
+                var fihrist = (FrmFihristMusteri)MenuEkrani(7103);
+                fihrist.MdiParent = ana;
+                fihrist.Show();
+                var grid = (VelrevexGridControl)fihrist.Controls.Find("velrevexGridControl1", true).Single();
+                Func<string[]> satirlar = () => Enumerable.Range(0, grid.gvListe.RowCount).Select(h => grid.gvListe.GetRowCellValue(h, "Ad Soyad") + " " + grid.gvListe.GetRowCellValue(h, "Telefon")).ToArray();
+                Assert.True(ListeTests.Bekle(() => satirlar().Length > 0));
+                Assert.Equal(new[] { "Ahmet Kaya 0532 111 22 33", "Elif Demir 0533 444 55 66" }, satirlar().OrderBy(x => x));
+                Assert.True(ListeTests.SatirGorunur(ana, grid));
+
+                Ayarla(fihrist, "adsoyadTextEdit", "Elif");
+                ((Button)fihrist.Controls.Find("executeSql", true).Single()).PerformClick();
+                Assert.Equal(new[] { "Elif Demir 0533 444 55 66" }, satirlar());
+                fihrist.Close();
+            });
+        }
+    }
+}
