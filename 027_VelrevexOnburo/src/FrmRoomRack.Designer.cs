@@ -8,7 +8,7 @@ namespace Velrevex.Onburo
     {
         /// <summary>
         /// The room rack's controls: the filter bar, the general bar (export buttons), the tile
-        /// view over the rooms with the columns and templates the code looks up by name, the
+        /// view over the rooms with the columns, tile elements and templates the code looks up by name, the
         /// reservation and fault panels on the right and the room-state counts below.
         /// </summary>
         private void InitializeComponent()
@@ -29,6 +29,8 @@ namespace Velrevex.Onburo
                 kolon.Caption = baslik;
                 kolon.Visible = true;
                 myTileView1.Columns.Add(kolon);
+                // Each tile shows its room's fields, by their names (the rack's ItemCustomize colours e.Item["Oda.Kodu"]).
+                myTileView1.TileTemplate.Add(new TileViewItemElement { Column = kolon, Name = alan });
             }
             foreach (var ad in new[] { "DetailsTemplate", "ShortTemplate", "CleanTemplate", "CleanTemplateSearch", "TechnicalTemplate", "HKRequest" })
                 myTileView1.Templates.Add(new TileViewTemplate { Name = ad });

@@ -61,6 +61,13 @@ namespace DevExpress.XtraGrid
             display.CellMouseClick += (s, e) => OnCellMouse(e, false);
             display.CellMouseDoubleClick += (s, e) => OnCellMouse(e, true);
             display.DataError += (s, e) => e.ThrowException = false;
+            // A tile view's row is drawn in the colours its tile gets from ItemCustomize (the room rack's room states, the POS's tables).
+            display.CellFormatting += (s, e) =>
+            {
+                var renk = e.RowIndex < 0 ? null : (mainView as Views.Tile.TileView)?.GetItem(HandleAt(e.RowIndex))?.AppearanceItem.Normal;
+                if (renk != null && !renk.BackColor.IsEmpty) e.CellStyle.BackColor = renk.BackColor;
+                if (renk != null && !renk.ForeColor.IsEmpty) e.CellStyle.ForeColor = renk.ForeColor;
+            };
             display.MouseDown += (s, e) => { (mainView as BaseView)?.RaiseMouseDown(e); OnMouseDown(e); };
             display.MouseUp += (s, e) => { mainView?.RaiseMouseUp(e); OnMouseUp(e); };
             display.MouseMove += (s, e) => { mainView?.RaiseMouseMove(e); OnMouseMove(e); };

@@ -109,7 +109,16 @@ namespace Velrevex.Tests.Onburo
                                 && (satir = ((DevExpress.XtraGrid.Views.Base.ColumnView)grid.MainView).LocateByValue("Oda.Id", odaId)) >= 0);
                             var tiles = (DevExpress.XtraGrid.Views.Tile.TileView)grid.MainView;
                             Assert.Equal(odaId, ((OdaViewPredicateData)tiles.GetRow(satir)).OutOda);
-                            Assert.True(Gorunur(grid, new Point(grid.Width / 3, Math.Min(grid.Height - 5, 30))));
+                            // The room's row is drawn red, where the rack is seen.
+                            var satirlar = grid.Controls.OfType<DataGridView>().Single();
+                            var hucre = satirlar.GetCellDisplayRectangle(1, satir, true);
+                            var nokta = new Point(hucre.X + hucre.Width / 2, hucre.Y + hucre.Height - 3);
+                            Assert.True(Gorunur(satirlar, nokta));
+                            using (var resim = new Bitmap(satirlar.Width, satirlar.Height))
+                            {
+                                satirlar.DrawToBitmap(resim, new Rectangle(Point.Empty, satirlar.Size));
+                                Assert.Equal(Color.Red.ToArgb(), resim.GetPixel(nokta.X, nokta.Y).ToArgb());
+                            }
                         }
                         finally { rack.Close(); }
                 }
