@@ -10,6 +10,7 @@ using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using Velrevex.Tests.Data;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Desktop
 {
@@ -32,7 +33,7 @@ namespace Velrevex.Tests.Desktop
                     var liste = MenudenAc(2050, anaForm);
 
                     // RapButon's add button (IEkle), shown once EnBaseModel has StaticEkle.
-                    var yeni = AltKontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle");
+                    var yeni = Kontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle");
                     yeni.PerformClick();
                     Application.DoEvents();
 
@@ -149,7 +150,7 @@ namespace Velrevex.Tests.Desktop
                     var gv = liste.gcListe.gvListe;
                     gv.SetRowCellValue(Enumerable.Range(0, gv.RowCount).Single(h => (gv.GetRow(h) as YillikParam)?.Yil == yil), gv.Columns["parametre1"], "YENI");
 
-                    AltKontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "UpdateKaydet").PerformClick();
+                    Kontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "UpdateKaydet").PerformClick();
 
                     Assert.Contains(" Kayıtlar KAydedildi", mesajlar.Mesajlar);
                     using (var con = new Npgsql.NpgsqlConnection(Veritabani.TestDb))
@@ -183,7 +184,7 @@ namespace Velrevex.Tests.Desktop
                 var satirlar = Satirlar(liste.gcListe);
                 Assert.True(Bekle(() => SatirGorunur(liste, liste.gcListe)));
                 Assert.Contains(satirlar.Columns.Cast<DataGridViewColumn>(), k => k.Visible && k.HeaderText != "");
-                var ekle = AltKontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle");
+                var ekle = Kontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle");
                 Assert.Same(ekle, Gorunen(liste, ekle, new Point(ekle.Width / 2, ekle.Height / 2)));
                 Assert.True(ekle.Width >= TextRenderer.MeasureText(ekle.Text, ekle.Font).Width);
 
@@ -209,7 +210,7 @@ namespace Velrevex.Tests.Desktop
                 var sekme = Sec(liste, "Tüm Rezervasyonlar");
                 ((DevExpress.XtraEditors.SimpleButton)liste.Controls.Find("btnFiltre", true).Single()).PerformClick();
                 Application.DoEvents();
-                var grid = AltKontroller(sekme).OfType<VelrevexGridControl>().Single();
+                var grid = Kontroller(sekme).OfType<VelrevexGridControl>().Single();
                 Assert.Contains(Enumerable.Range(0, grid.gvListe.RowCount), h => Equals(grid.gvListe.GetRowCellValue(h, "Rez No"), 3400));
                 Assert.True(SatirGorunur(liste, grid));
                 liste.Close();
@@ -232,11 +233,11 @@ namespace Velrevex.Tests.Desktop
                 var liste = new Velrevex.Onburo.FrmRespList { MdiParent = anaForm };
                 liste.Show();
                 Application.DoEvents();
-                var inhouse = AltKontroller(Sec(liste, "Inhouse Listesi")).OfType<VelrevexGridControl>().Single();
+                var inhouse = Kontroller(Sec(liste, "Inhouse Listesi")).OfType<VelrevexGridControl>().Single();
                 Assert.True(SatirGorunur(liste, inhouse));
                 Assert.True(inhouse.Width > anaForm.ClientSize.Width / 2, "the list fills the window: " + inhouse.Width);
 
-                var gelen = AltKontroller(Sec(liste, "Gelmesi Beklenenler Listesi")).OfType<VelrevexGridControl>().Single();
+                var gelen = Kontroller(Sec(liste, "Gelmesi Beklenenler Listesi")).OfType<VelrevexGridControl>().Single();
                 Assert.NotNull(gelen.DataSource);
                 var satirlar = Satirlar(gelen);
                 Assert.Same(satirlar, Gorunen(liste, satirlar, new Point(satirlar.Width / 2, satirlar.Height / 2)));
@@ -281,7 +282,7 @@ namespace Velrevex.Tests.Desktop
         /// <summary>Chooses a tab of the form's tabbed documents, as a click on its header does.</summary>
         static TabPage Sec(Form form, string baslik)
         {
-            var sayfa = AltKontroller(form).OfType<TabPage>().Single(p => p.Text == baslik);
+            var sayfa = Kontroller(form).OfType<TabPage>().Single(p => p.Text == baslik);
             ((TabControl)sayfa.Parent).SelectedTab = sayfa;
             Application.DoEvents();
             return sayfa;
@@ -348,8 +349,5 @@ namespace Velrevex.Tests.Desktop
             public FormBaglami(Control form) { this.form = form; }
             public override void Post(SendOrPostCallback d, object state) => form.BeginInvoke(d, state);
         }
-
-        static System.Collections.Generic.IEnumerable<Control> AltKontroller(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AltKontroller(x)));
     }
 }

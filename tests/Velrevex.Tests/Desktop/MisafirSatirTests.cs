@@ -9,6 +9,7 @@ using Velrevex.Onburo;
 using Velrevex.Tests.Onburo;
 using Xunit;
 using static Velrevex.Tests.Onburo.RezIslemTests;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Desktop
 {

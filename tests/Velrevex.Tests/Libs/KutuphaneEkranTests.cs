@@ -7,6 +7,7 @@ using Velrevex.Data.Context;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Libs
 {
@@ -89,7 +90,7 @@ namespace Velrevex.Tests.Libs
         static T EkleIleAc<T>(int menuId, Form anaForm) where T : Form
         {
             var liste = MenudenAc(menuId, anaForm);
-            AltKontroller(liste).OfType<Velrevex.Base.Components.VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
+            Kontroller(liste).OfType<Velrevex.Base.Components.VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
             var editor = Application.OpenForms.OfType<T>().Single();
             // The editor reads its record off the UI thread and puts it on the form when shown.
             Assert.True(Velrevex.Tests.Data.Veritabani.Bekle(() => { Application.DoEvents(); return ((BaseTanimBosForm)(object)editor).ViewModel != null; }));
@@ -102,9 +103,6 @@ namespace Velrevex.Tests.Libs
             edit.EditValue = deger;
             edit.DataBindings[0].WriteValue();
         }
-
-        static System.Collections.Generic.IEnumerable<Control> AltKontroller(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AltKontroller(x)));
 
         /// <summary>
         /// The company editor (Velrevex.Admin), a definition form that reads its record when shown
@@ -212,7 +210,7 @@ namespace Velrevex.Tests.Libs
             {
                 anaForm.Show();
                 var form = MenudenAc(menuId, anaForm);
-                var agac = AltKontroller(form).OfType<DevExpress.XtraTreeList.TreeList>().Single();
+                var agac = Kontroller(form).OfType<DevExpress.XtraTreeList.TreeList>().Single();
                 long once = Sayi(tablo);
                 var menu = (System.Collections.Generic.List<DevExpress.Utils.Menu.DXMenuItem>)agac.GetType().GetMethod("GetPopupMenuItems").Invoke(agac, null);
                 menu.Single(m => (string)m.Tag == "NullBreak").GenerateClickEvent();
@@ -243,7 +241,7 @@ namespace Velrevex.Tests.Libs
             {
                 anaForm.Show();
                 var form = MenudenAc(2082, anaForm);
-                var agac = AltKontroller(form).OfType<Velrevex.Base.Components.VelrevexTreeListTanimlama<Velrevex.Data.Model.Crm.AnketSoru>>().Single();
+                var agac = Kontroller(form).OfType<Velrevex.Base.Components.VelrevexTreeListTanimlama<Velrevex.Data.Model.Crm.AnketSoru>>().Single();
                 agac.FocusedNode = agac.Nodes[0];
                 long once = Sayi("anketsoru");
                 agac.ObjeEkle(null);
@@ -266,13 +264,6 @@ namespace Velrevex.Tests.Libs
                 Assert.Equal("Oda Listesi", editor.Controls.Find("txtRaporBaslik", true).Single().Text);
             }
         }
-            /// <summary>Runs the awaited continuations of a form shown here on the test's thread (see RoomRackTests).</summary>
-        class Kuyruk : System.Threading.SynchronizationContext
-        {
-            public readonly System.Collections.Concurrent.ConcurrentQueue<Action> Isler = new System.Collections.Concurrent.ConcurrentQueue<Action>();
-            public override void Post(System.Threading.SendOrPostCallback d, object state) => Isler.Enqueue(() => d(state));
-        }
-
         /// <summary>
         /// The program-passwords screen (db/21 2064) reads its rights group when shown, though the
         /// form names no include paths.
@@ -290,7 +281,7 @@ namespace Velrevex.Tests.Libs
                 {
                     anaForm.Show();
                     var form = (Velrevex.Admin.FrmMenuIslemSifreleri)MenudenAc(2064, anaForm);
-                    Assert.True(Velrevex.Tests.Data.Veritabani.Bekle(() => { Application.DoEvents(); while (kuyruk.Isler.TryDequeue(out Action is_)) is_(); return form.AnaModel != null; }));
+                    Assert.True(Velrevex.Tests.Data.Veritabani.Bekle(() => { Application.DoEvents(); kuyruk.Calistir(); return form.AnaModel != null; }));
                     Assert.Equal(GenelStaticler.Siftrelermenuyetkiid, form.AnaModel.Id);
                     form.Close();
                 }

@@ -9,6 +9,7 @@ using Velrevex.Interface;
 using Velrevex.Tests.Data;
 using Velrevex.Tests.Desktop;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Libs
 {
@@ -24,23 +25,6 @@ namespace Velrevex.Tests.Libs
             OnburoParams.LoginUser = Velrevex.Base.Forms.BaseGirisForm.KullaniciBul("ADMIN", "1234");
             OnburoParams.KullaniciId = OnburoParams.LoginUser.Id;
         }
-
-        /// <summary>Runs the screens' awaited continuations on the test's thread (see RezIslemTests).</summary>
-        class Kuyruk : System.Threading.SynchronizationContext
-        {
-            public readonly System.Collections.Concurrent.ConcurrentQueue<Action> Isler = new System.Collections.Concurrent.ConcurrentQueue<Action>();
-            public override void Post(System.Threading.SendOrPostCallback d, object state) => Isler.Enqueue(() => d(state));
-            public void Calistir() { while (Isler.TryDequeue(out Action is_)) is_(); }
-        }
-        static readonly Kuyruk kuyruk = new Kuyruk();
-
-        static void Pump(Func<bool> kosul)
-        {
-            for (int i = 0; i < 500 && !kosul(); i++) { Application.DoEvents(); kuyruk.Calistir(); System.Threading.Thread.Sleep(20); }
-        }
-
-        static IEnumerable<Control> Kontroller(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
 
         /// <summary>Runs is with the test's message sink and continuation queue in place.</summary>
         static void Ortamda(Action<TanimFormTests.KayitliMesajlar> is_)
@@ -81,17 +65,6 @@ namespace Velrevex.Tests.Libs
             zaman.Start();
             try { is_(); } finally { zaman.Stop(); }
             if (hata != null) throw new Exception("on a modal screen", hata);
-        }
-
-        static object Deger(string sql, params object[] degerler)
-        {
-            using (var con = new NpgsqlConnection(Veritabani.TestDb))
-            using (var cmd = new NpgsqlCommand(sql, con))
-            {
-                con.Open();
-                for (int i = 0; i < degerler.Length; i++) cmd.Parameters.AddWithValue("p" + i, degerler[i]);
-                return cmd.ExecuteScalar();
-            }
         }
 
         /// <summary>A click on the middle of the control, as the mouse gives it.</summary>

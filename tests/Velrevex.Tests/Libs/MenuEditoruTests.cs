@@ -8,6 +8,7 @@ using Velrevex.Base.Forms;
 using Velrevex.Interface;
 using Velrevex.Tests.Data;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Libs
 {
@@ -19,18 +20,6 @@ namespace Velrevex.Tests.Libs
     [Collection("Veritabani")]
     public class MenuEditoruTests
     {
-        static T Bekle<T>(Func<T> bul) where T : class
-        {
-            for (int i = 0; i < 1200; i++)
-            {
-                T bulunan = null;
-                try { bulunan = bul(); } catch (InvalidOperationException) { }
-                if (bulunan != null) return bulunan;
-                Thread.Sleep(100);
-            }
-            throw new TimeoutException(typeof(T).Name);
-        }
-
         static System.Collections.Generic.IEnumerable<Button> Dugmeler(Control c) =>
             c.Controls.Cast<Control>().SelectMany(k => (k is Button b ? new[] { b } : new Button[0]).Concat(Dugmeler(k)));
 

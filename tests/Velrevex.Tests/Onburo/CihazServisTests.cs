@@ -15,6 +15,7 @@ using Velrevex.Onburo;
 using Velrevex.Tests.Data;
 using Velrevex.Tests.Desktop;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Onburo
 {
@@ -26,17 +27,6 @@ namespace Velrevex.Tests.Onburo
     public class CihazServisTests
     {
         static readonly string Kok = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
-
-        static object Deger(string sql, params object[] degerler)
-        {
-            using (var db = new NpgsqlConnection(Veritabani.TestDb))
-            using (var cmd = new NpgsqlCommand(sql, db))
-            {
-                db.Open();
-                for (int i = 0; i < degerler.Length; i++) cmd.Parameters.AddWithValue("p" + i, degerler[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
 
         static int BosPort()
         {
@@ -55,9 +45,6 @@ namespace Velrevex.Tests.Onburo
                 "\"Port\":\"\\d+\"", "\"Port\":\"" + new NpgsqlConnectionStringBuilder(Veritabani.TestDb).Port + "\""));
             return dosya;
         }
-
-        static System.Collections.Generic.IEnumerable<Control> Kontroller(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
 
         [Fact]
         public void GunSonu_KurlariGununDosyasindanKuraYazar()

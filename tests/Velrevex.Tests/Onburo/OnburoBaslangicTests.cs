@@ -7,6 +7,7 @@ using Velrevex.Base.Forms;
 using Velrevex.Interface;
 using Velrevex.Tests.Data;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Onburo
 {
@@ -64,18 +65,6 @@ namespace Velrevex.Tests.Onburo
                     Thread.Sleep(500);
                 }
             }
-        }
-
-        static T Bekle<T>(Func<T> bul) where T : class
-        {
-            for (int i = 0; i < 1200; i++)
-            {
-                T bulunan = null;
-                try { bulunan = bul(); } catch (InvalidOperationException) { }
-                if (bulunan != null) return bulunan;
-                Thread.Sleep(100);
-            }
-            throw new TimeoutException(typeof(T).Name);
         }
 
         [Fact]

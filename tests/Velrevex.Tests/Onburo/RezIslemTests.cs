@@ -12,6 +12,7 @@ using Velrevex.Onburo;
 using Velrevex.Tests.Data;
 using Velrevex.Tests.Desktop;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Onburo
 {
@@ -24,26 +25,6 @@ namespace Velrevex.Tests.Onburo
     [Collection("Veritabani")]
     public class RezIslemTests
     {
-        /// <summary>
-        /// Runs the screens' awaited continuations on the test's thread (as RoomRackTests does): Mono's
-        /// WinForms context posts them to the process's first UI thread, another test's.
-        /// </summary>
-        internal class Kuyruk : System.Threading.SynchronizationContext
-        {
-            public readonly System.Collections.Concurrent.ConcurrentQueue<Action> Isler = new System.Collections.Concurrent.ConcurrentQueue<Action>();
-            public override void Post(System.Threading.SendOrPostCallback d, object state) => Isler.Enqueue(() => d(state));
-            public void Calistir() { while (Isler.TryDequeue(out Action is_)) is_(); }
-        }
-        internal static readonly Kuyruk kuyruk = new Kuyruk();
-
-        internal static void Pump(Func<bool> kosul)
-        {
-            for (int i = 0; i < 500 && !kosul(); i++) { Application.DoEvents(); kuyruk.Calistir(); System.Threading.Thread.Sleep(20); }
-        }
-
-        internal static IEnumerable<Control> Kontroller(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
-
         /// <summary>
         /// Runs the action named islem from the list's row menu on reservation rezId (shown on the
         /// row's right click), as a click on the item does; each screen the action opens (modal) is closed once hazir holds for it

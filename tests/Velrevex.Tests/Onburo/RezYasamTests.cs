@@ -15,6 +15,7 @@ using Velrevex.Tests.Data;
 using Velrevex.Tests.Desktop;
 using Xunit;
 using static Velrevex.Tests.Onburo.RezIslemTests;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Onburo
 {
@@ -27,17 +28,6 @@ namespace Velrevex.Tests.Onburo
     [Collection("Veritabani")]
     public class RezYasamTests
     {
-        static object Deger(string sql, params object[] degerler)
-        {
-            using (var db = new NpgsqlConnection(Veritabani.TestDb))
-            using (var cmd = new NpgsqlCommand(sql, db))
-            {
-                db.Open();
-                for (int i = 0; i < degerler.Length; i++) cmd.Parameters.AddWithValue("p" + i, degerler[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         static DateTime CalismaTarihi() =>
             OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
 
@@ -104,10 +94,7 @@ namespace Velrevex.Tests.Onburo
             finally
             {
                 GenelStaticler.UserMessages = oncekiMesajlar;
-                foreach (var f in Application.OpenForms.OfType<OzelForm>().ToList()) f.Close();
-                Application.DoEvents();
-                foreach (var f in Application.OpenForms.OfType<OzelForm>().ToList()) f.Dispose();
-                form.Dispose();
+                OzelFormlariKapat(form);
                 System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
             }
 

@@ -11,6 +11,7 @@ using Velrevex.Onburo;
 using Velrevex.Tests.Data;
 using Velrevex.Tests.Desktop;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Onburo
 {
@@ -18,11 +19,6 @@ namespace Velrevex.Tests.Onburo
     [Collection("Veritabani")]
     public class RezervasyonTests
     {
-        static void Pump(Func<bool> kosul)
-        {
-            for (int i = 0; i < 300 && !kosul(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-        }
-
         [Fact]
         public void OzelForm_GirilenRezervasyonuKaydeder()
         {
@@ -68,11 +64,7 @@ namespace Velrevex.Tests.Onburo
             finally
             {
                 GenelStaticler.UserMessages = oncekiMesajlar;
-                // Closed as a user closes them (the saved one closes itself, the save opens a new one): a closed form leaves the data updates.
-                foreach (var f in Application.OpenForms.OfType<OzelForm>().ToList()) f.Close();
-                Application.DoEvents();
-                foreach (var f in Application.OpenForms.OfType<OzelForm>().ToList()) f.Dispose();
-                form.Dispose();
+                OzelFormlariKapat(form);
                 // The forms installed WinForms' context on this thread; later tests wait without pumping its messages.
                 System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
             }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
@@ -12,6 +11,7 @@ using Velrevex.Interface;
 using Velrevex.Onburo;
 using Velrevex.Tests.Data;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Onburo
 {
@@ -19,17 +19,6 @@ namespace Velrevex.Tests.Onburo
     [Collection("Veritabani")]
     public class RoomRackTests
     {
-        /// <summary>
-        /// Runs the rack's awaited continuations on the test's thread: Mono's WinForms context (put in
-        /// place when a form is shown, unless AutoInstall is off) posts them to the process's first
-        /// UI thread, another test's.
-        /// </summary>
-        class Kuyruk : SynchronizationContext
-        {
-            public readonly ConcurrentQueue<Action> Isler = new ConcurrentQueue<Action>();
-            public override void Post(SendOrPostCallback d, object state) => Isler.Enqueue(() => d(state));
-        }
-
         [Fact]
         public void RoomRack_OdayiTemizlikDurumuylaGosterir()
         {
@@ -53,7 +42,7 @@ namespace Velrevex.Tests.Onburo
                     for (int i = 0; i < 300 && satir == null; i++)
                     {
                         Application.DoEvents();
-                        while (kuyruk.Isler.TryDequeue(out Action is_)) is_();
+                        kuyruk.Calistir();
                         satir = Kontroller(rack).OfType<VelrevexGridControl>().Select(g => g.DataSource).OfType<IEnumerable>()
                             .SelectMany(l => l.OfType<OdaViewPredicateData>()).FirstOrDefault(s => s.Oda.Kodu == kodu);
                         Thread.Sleep(100);
@@ -69,8 +58,5 @@ namespace Velrevex.Tests.Onburo
             Assert.NotNull(satir);
             Assert.Equal(TipOdaTemiz.Kirli, satir.OdaTemiz.Temiz);
         }
-
-        static IEnumerable<Control> Kontroller(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
     }
 }

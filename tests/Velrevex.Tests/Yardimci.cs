@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Npgsql;
+using Velrevex.Onburo;
+using Velrevex.Tests.Data;
+
+namespace Velrevex.Tests
+{
+    /// <summary>The steps the screens' tests share (use with <c>using static Velrevex.Tests.Yardimci;</c>).</summary>
+    internal static class Yardimci
+    {
+        /// <summary>The first value of sql (parameters @p0, @p1...) on a connection of its own.</summary>
+        internal static object Deger(string sql, params object[] degerler)
+        {
+            using (var db = new NpgsqlConnection(Veritabani.TestDb))
+            using (var cmd = new NpgsqlCommand(sql, db))
+            {
+                db.Open();
+                for (int i = 0; i < degerler.Length; i++) cmd.Parameters.AddWithValue("p" + i, degerler[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>Every control inside c, at any depth.</summary>
+        internal static IEnumerable<Control> Kontroller(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
+
+        /// <summary>
+        /// Runs the screens' awaited continuations on the test's thread: Mono's WinForms context (put
+        /// in place when a form is shown, unless AutoInstall is off) posts them to the process's first
+        /// UI thread, another test's.
+        /// </summary>
+        internal class Kuyruk : SynchronizationContext
+        {
+            public readonly ConcurrentQueue<Action> Isler = new ConcurrentQueue<Action>();
+            public override void Post(SendOrPostCallback d, object state) => Isler.Enqueue(() => d(state));
+            public void Calistir() { while (Isler.TryDequeue(out Action is_)) is_(); }
+        }
+        internal static readonly Kuyruk kuyruk = new Kuyruk();
+
+        /// <summary>Handles the forms' messages and kuyruk's continuations until kosul holds (10 s at most).</summary>
+        internal static void Pump(Func<bool> kosul)
+        {
+            for (int i = 0; i < 500 && !kosul(); i++) { Application.DoEvents(); kuyruk.Calistir(); Thread.Sleep(20); }
+        }
+
+        /// <summary>Waits (2 min at most) until bul finds something; a program started in its own domain shows it.</summary>
+        internal static T Bekle<T>(Func<T> bul) where T : class
+        {
+            for (int i = 0; i < 1200; i++)
+            {
+                T bulunan = null;
+                try { bulunan = bul(); } catch (InvalidOperationException) { }
+                if (bulunan != null) return bulunan;
+                Thread.Sleep(100);
+            }
+            throw new TimeoutException(typeof(T).Name);
+        }
+
+        /// <summary>
+        /// Closes the reservation forms as a user closes them (a saved one closes itself, the save
+        /// opens a new one; a closed form leaves the data updates), then disposes them and form.
+        /// </summary>
+        internal static void OzelFormlariKapat(Form form)
+        {
+            foreach (var f in Application.OpenForms.OfType<OzelForm>().ToList()) f.Close();
+            Application.DoEvents();
+            foreach (var f in Application.OpenForms.OfType<OzelForm>().ToList()) f.Dispose();
+            form.Dispose();
+        }
+    }
+}
