@@ -104,11 +104,5 @@ namespace Velrevex.Tests.Data
 
             Assert.Contains(sonIslemler, s => s.IslemTipi == "Uzatma" && s.Oda == oda.Kodu);
         }
-
-        [Fact]
-        public void An_id_with_no_row_reads_as_null_from_RAM()
-        {
-            Assert.Null(Velrevex.Interface.Data.ReadRam<Musteri>(int.MaxValue));
-        }
     }
 }

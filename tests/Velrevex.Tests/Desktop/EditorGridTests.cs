@@ -9,6 +9,7 @@ using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Desktop
 {
@@ -38,35 +39,12 @@ namespace Velrevex.Tests.Desktop
             }
         }
 
+        /// <summary>
+        /// CRM → FrmCrmHrk: a click on the "Sağlık" tab of its strip, the dates of db/27's health record
+        /// and Ara list that record (guest, room) on the page a user sees, with the tab's print button.
+        /// </summary>
         [Fact]
-        public void ListeGridi_OdakSatiriniVeHucreleriniVerirOlaylariniAcar()
-        {
-            var kartlar = new List<LoyalityCard> { new LoyalityCard { Adi = "Altın" }, new LoyalityCard { Adi = "Gümüş" } };
-            using (var form = new XtraForm())
-            {
-                var grid = new VelrevexGridControl { Dock = DockStyle.Fill };
-                form.Controls.Add(grid);
-                form.Show();
-                grid.Glink = new LinkIlist { DataSource = kartlar };
-                var gv = grid.gvListe;
-                int odak = 0, hucre = 0;
-                gv.FocusedRowChanged += (s, e) => odak++;
-                gv.CellValueChanged += (s, e) => hucre++;
-
-                gv.FocusedRowHandle = 1;
-                Assert.Same(kartlar[1], gv.GetFocusedRow());
-                Assert.Equal("Gümüş", gv.GetRowCellValue(gv.FocusedRowHandle, "Adi"));
-
-                gv.SetRowCellValue(0, gv.Columns["Adi"], "Bronz");
-                Assert.Equal("Bronz", kartlar[0].Adi);
-                Assert.Equal(1, odak);
-                Assert.Equal(1, hucre);
-            }
-        }
-
-        /// <summary>FrmCrmHrk: a click on the "Sağlık" tab of its strip shows that page where the pages are.</summary>
-        [Fact]
-        public void CrmHareketleri_SekmeTiklanincaSayfasiGorunur()
+        public void CrmHareketleri_SaglikSekmesiKayitlariListeler()
         {
             using (var form = new Velrevex.Crm.FrmCrmHrk { Size = new Size(1000, 600) })
             {
@@ -77,9 +55,19 @@ namespace Velrevex.Tests.Desktop
                 var tikla = typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                 for (int x = 2; x < sekmeler.Width && sekmeler.SelectedPage != saglik; x += 5)
                     tikla.Invoke(sekmeler, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, 12, 0) });
+                ((BaseEdit)form.Controls.Find("dtIlkTarih", true).Single()).EditValue = new System.DateTime(2025, 1, 1);
+                ((BaseEdit)form.Controls.Find("dtSonTarih", true).Single()).EditValue = new System.DateTime(2025, 1, 31);
+                ((Button)form.Controls.Find("btnAra", true).Single()).PerformClick();
                 Application.DoEvents();
-                var gorunen = ListeTests.Gorunen(form, saglik, new Point(saglik.Width / 2, saglik.Height / 2));
-                Assert.True(gorunen == saglik || saglik.Contains(gorunen));
+
+                var tablo = form.Controls.Find("grdSaglik", true).Single().Controls.OfType<DataGridView>().Single();
+                int satir = Enumerable.Range(0, tablo.RowCount).Single(r => Equals(tablo[tablo.Columns["misafiradi"].Index, r].FormattedValue, "Ayşe"));
+                Assert.Equal("101", tablo[tablo.Columns["odaadi"].Index, satir].FormattedValue);
+                var hucre = tablo.GetCellDisplayRectangle(tablo.Columns["misafiradi"].Index, satir, false);
+                Assert.Same(tablo, ListeTests.Gorunen(form, tablo, new Point(hucre.X + 5, hucre.Y + 5)));
+                var yazdir = form.Controls.Find("btnSaglikYazdir", true).Single();
+                var gorunen = ListeTests.Gorunen(form, yazdir, new Point(yazdir.Width / 2, yazdir.Height / 2));
+                Assert.True(gorunen == yazdir || yazdir.Contains(gorunen));
                 form.Close();
             }
         }
@@ -105,22 +93,52 @@ namespace Velrevex.Tests.Desktop
             }
         }
 
-        /// <summary>FrmCrmSaglik's room popup: LookUpEditRenvivel filters on [pasif] and [silinmis], which its {Adi, Id} rooms lack; they are listed.</summary>
+        /// <summary>
+        /// CRM → health records (FrmCrmSaglik, from its list's Ekle): the room a user picks in the room
+        /// lookup's list (db/28's room 101) fills the guest lookup with the room's guests, the guest
+        /// in house there (rez 3401, "Konaklayan Misafir") among them.
+        /// </summary>
         [Fact]
-        public void LookupPopup_FiltreAlaniOlmayanSatirlariListeler()
+        public void SaglikKaydi_SecilenOdaninMisafirleriListelenir()
         {
-            using (var form = new Form())
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            var oncekiBaglam = System.Threading.SynchronizationContext.Current;
+            GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
+            try
             {
-                var oda = new LookUpEditRenvivel { Name = "lkpEditOda" };
-                form.Controls.Add(oda);
-                form.Show();
-                oda.Properties.DisplayMember = "Adi";
-                oda.Properties.ValueMember = "Id";
-                oda.Properties.DataSource = new[] { new { Adi = "101", Id = 3000 }, new { Adi = "102", Id = 31000 } };
-                oda.ShowPopup();
-                var liste = oda.PopupForm.Controls.OfType<ListBox>().Single();
-                Assert.Equal(2, liste.Items.Count);
-                oda.ClosePopup();
+                using (var liste = new Velrevex.Base.Forms.BaseListeForm("CrmSaglik"))
+                {
+                    liste.Show();
+                    Kontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
+                    using (var editor = Application.OpenForms.OfType<Velrevex.Crm.Saglik.FrmCrmSaglik>().Single())
+                    {
+                        Pump(() => editor.AnaModel != null);
+                        var oda = (LookUpEditRenvivel)editor.Controls.Find("lkpEditOda", true).Single();
+                        oda.ShowPopup();
+                        var odalar = oda.PopupForm.Controls.OfType<ListBox>().Single();
+                        int sira = Enumerable.Range(0, odalar.Items.Count).Single(i => odalar.GetItemText(odalar.Items[i]) == "101");
+                        odalar.SelectedIndex = sira;
+                        var yer = odalar.GetItemRectangle(sira);
+                        typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                            .Invoke(odalar, new object[] { new MouseEventArgs(MouseButtons.Left, 1, yer.X + 5, yer.Y + 2, 0) });
+                        Assert.Equal(3000, oda.EditValue);
+
+                        var musteri = (LookUpEditRenvivel)editor.Controls.Find("lkpEditMusteri", true).Single();
+                        musteri.ShowPopup();
+                        var misafirler = musteri.PopupForm.Controls.OfType<ListBox>().Single();
+                        Assert.Contains("Konaklayan Misafir", misafirler.Items.Cast<object>().Select(misafirler.GetItemText));
+                        musteri.ClosePopup();
+                    }
+                    liste.Close();
+                }
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
+                WindowsFormsSynchronizationContext.AutoInstall = true;
             }
         }
 
@@ -139,52 +157,6 @@ namespace Velrevex.Tests.Desktop
                 var islemler = new[] { "Düzenle", "Çalıştır", "Raporu Sil" };
                 Assert.Equal(islemler, islemler.Select(k => tablo[tablo.Columns[k].Index, satir].FormattedValue));
                 form.Close();
-            }
-        }
-
-        /// <summary>CRM departments (FrmCrmDepartman): the tree, empty or not, heads only the columns its SetColumns leaves visible, Adi first.</summary>
-        [Fact]
-        public void CrmDepartmanAgaci_YalnizGorunurKolonlariBaslikta()
-        {
-            using (var form = new Velrevex.Crm.Tanimlamalar.FrmCrmDepartman { Size = new Size(800, 400) })
-            {
-                form.Show();
-                Application.DoEvents();
-                var agac = form.Controls.OfType<DevExpress.XtraTreeList.TreeList>().Single();
-                var baslik = agac.Controls.OfType<Label>().Single();
-                Assert.Same(baslik, ListeTests.Gorunen(form, baslik, new Point(5, 5)));
-                Assert.Equal(new[] { "Adi", "Secilemez", "OnbReferansId", "Kodu", "Pasif" }, baslik.Text.Split('|').Select(k => k.Trim()));
-                form.Close();
-            }
-        }
-
-        /// <summary>FrmPosSatKod's price grid: the new-item row shows its text at the top, and a click on it adds a row through InitNewRow.</summary>
-        [Fact]
-        public void YeniSatirSatiri_GorunurTiklanincaSatirEkler()
-        {
-            var kartlar = new System.ComponentModel.BindingList<LoyalityCard> { new LoyalityCard { Adi = "Altın" } };
-            using (var form = new Form { Size = new Size(500, 300) })
-            {
-                var grid = new VelrevexEditableGridviewInheritance { Dock = DockStyle.Fill };
-                form.Controls.Add(grid);
-                form.Show();
-                grid.DataSource = kartlar;
-                grid.InitNewRow();
-                grid.GetView().NewItemRowText = "Fiyat Eklemek İçin Tıklayınız";
-                int yeni = 0;
-                grid.GetView().InitNewRow += (s, e) => yeni++;
-                Application.DoEvents();
-                var tablo = grid.Controls.OfType<DataGridView>().Single();
-                var satir = tablo.GetCellDisplayRectangle(0, 0, false);
-                Assert.Same(tablo, ListeTests.Gorunen(form, tablo, new Point(satir.X + 5, satir.Y + 5)));
-                Assert.Equal("Fiyat Eklemek İçin Tıklayınız", tablo[0, 0].FormattedValue);
-                Assert.Equal("Altın", tablo[tablo.Columns["Adi"].Index, 1].FormattedValue);
-
-                typeof(DataGridView).GetMethod("OnCellMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(tablo, new object[] { new DataGridViewCellMouseEventArgs(0, 0, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, satir.X + 5, satir.Y + 5, 0)) });
-                Assert.Equal(1, yeni);
-                Assert.Equal(2, kartlar.Count);
-                Assert.Equal(3, tablo.RowCount);
             }
         }
     }

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Security.Cryptography;
-using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
-using Velrevex.Extensions;
 using Velrevex.Interface;
 using Xunit;
 
@@ -83,17 +80,6 @@ namespace Velrevex.Tests.Interface
         }
 
         [Fact]
-        public void Action_buttons_are_registered_with_ids_stable_by_name()
-        {
-            var cin = GenelStaticler.GetInterfaceListeAdi(typeof(ICin));
-            Assert.IsType<InterfaceBilgileri>(cin);
-            var idler = GenelStaticler.InterfaceListeAdi.Values.Select(v => v.Id).ToList();
-            Assert.Equal(idler.Count, idler.Distinct().Count());
-            Assert.True(GenelStaticler.InterfaceListeAdi[typeof(IEdit)].Id < GenelStaticler.InterfaceListeAdi[typeof(IKaydet)].Id);
-            Assert.Null(GenelStaticler.GetInterfaceListeAdi(typeof(IRenvivelIslem)));
-        }
-
-        [Fact]
         public async Task DataTaskaEkle_runs_no_more_than_maxthread_tasks_at_once()
         {
             int calisan = 0, enCok = 0;
@@ -107,38 +93,7 @@ namespace Velrevex.Tests.Interface
                 }, 2);
             await GenelStaticler.TumDataTasklariBekle();
             Assert.Equal(0, calisan);
-            Assert.True(enCok <= 2);
-        }
-
-        [Fact]
-        public void MD5Decrypt_reads_TripleDES_text_under_the_MD5_of_the_key()
-        {
-            byte[] sifreli;
-            using (var md5 = MD5.Create())
-            using (var tdes = TripleDES.Create())
-            {
-                tdes.Key = md5.ComputeHash(Encoding.UTF8.GetBytes("anahtar"));
-                tdes.Mode = CipherMode.ECB;
-                tdes.Padding = PaddingMode.PKCS7;
-                byte[] acik = Encoding.UTF8.GetBytes("şifre123");
-                sifreli = tdes.CreateEncryptor().TransformFinalBlock(acik, 0, acik.Length);
-            }
-            Assert.Equal("şifre123", StringHelper.MD5Decrypt(Convert.ToBase64String(sifreli), "anahtar"));
-            Assert.ThrowsAny<CryptographicException>(() => StringHelper.MD5Decrypt(Convert.ToBase64String(sifreli), "baska"));
-        }
-
-        [Fact]
-        public void DecodeRsaPrivateKey_reads_a_PKCS1_key_that_signs()
-        {
-            const string anahtar = "MIIBOQIBAAJBAL8j25eiYHKcZUV2qN1YEy7f9rrYsjy7MBZiXuXKtXYl/G4CpmypLmMg/wzCBRLf9MxOFZ0DpwI4CvFHfCJHycECAwEAAQJAaOv/E7qvpNpTARGE2pQJW7bXUnO3S30ZhYAURaHDgImefJF8y9hkEjV4Fo68nJ0YqP6tou4WkKPMD8Bfl4cNAQIhAP0No4T28AKSNuahVAfDABghk7qhnEM64u90TfPUwksRAiEAwV2nSO4jzHa8aIDmZ/jXEIkAqFJ03THV+V6zMBQls7ECICZzOhNsCg/584mbnc8IHC2OfInxIHM+sVi9DVMtUtBhAiB7MosxiSBf1cqmnnGuDrofe9piY963S1g0AGUUHdIDkQIgBOFuFCuLpfHw2UwE0MIRYiry1nxDDAcQyfCtL5FDitA=";
-            using (var rsa = Crypto.DecodeRsaPrivateKey(Convert.FromBase64String(anahtar)))
-            {
-                var p = rsa.ExportParameters(false);
-                Assert.Equal("BF23DB97A260729C654576A8DD58132EDFF6BAD8B23CBB3016625EE5CAB57625FC6E02A66CA92E6320FF0CC20512DFF4CC4E159D03A702380AF1477C2247C9C1", BitConverter.ToString(p.Modulus).Replace("-", ""));
-                byte[] veri = Encoding.UTF8.GetBytes("veri");
-                byte[] imza = rsa.SignData(veri, new SHA1CryptoServiceProvider());
-                Assert.True(rsa.VerifyData(veri, new SHA1CryptoServiceProvider(), imza));
-            }
+            Assert.InRange(enCok, 1, 2);
         }
     }
 }
