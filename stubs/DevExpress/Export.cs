@@ -11,7 +11,7 @@ using System.IO;
 namespace DevExpress.Export
 {
     public enum ExportType { Default, DataAware, WYSIWYG }
-    public enum SheetAreaType { Header, DataArea, GroupHeader, GroupFooter, TotalFooter }
+    public enum SheetAreaType { Header }
 
     public class XlFormattingObject
     {
@@ -34,7 +34,6 @@ namespace DevExpress.Export
         public int RowHandle { get; set; }
         public object Value { get; set; }
         public XlFormattingObject Formatting { get; set; } = new XlFormattingObject();
-        public SheetAreaType AreaType { get; set; }
         public bool Handled { get; set; }
     }
     public delegate void CustomizeCellEventHandler(CustomizeCellEventArgs e);
@@ -57,18 +56,16 @@ namespace DevExpress.Export
 
 namespace DevExpress.Export.Xl
 {
-    public enum XlHorizontalAlignment { General, Left, Center, Right, Fill, Justify, CenterContinuous, Distributed }
-    public enum XlVerticalAlignment { Top, Center, Bottom, Justify, Distributed }
-    public enum XlFontSchemeStyles { None, Major, Minor }
-    public enum XlThemeColor { None, Dark1, Light1, Dark2, Light2, Accent1, Accent2, Accent3, Accent4, Accent5, Accent6 }
-    public enum XlDocumentFormat { Xlsx, Xls, Csv }
+    public enum XlHorizontalAlignment { General, Left }
+    public enum XlVerticalAlignment { Top, Center }
+    public enum XlFontSchemeStyles { None }
+    public enum XlThemeColor { None, Dark1, Light1 }
+    public enum XlDocumentFormat { Xlsx }
 
     public class XlCellFont
     {
         public bool Bold { get; set; }
-        public bool Italic { get; set; }
         public double Size { get; set; } = 11;
-        public string Name { get; set; }
         public Color Color { get; set; }
     }
 
@@ -76,7 +73,6 @@ namespace DevExpress.Export.Xl
     {
         public XlHorizontalAlignment HorizontalAlignment { get; set; }
         public XlVerticalAlignment VerticalAlignment { get; set; }
-        public bool WrapText { get; set; }
     }
 
     public class XlColor
@@ -84,7 +80,6 @@ namespace DevExpress.Export.Xl
         private XlColor(Color color) { Color = color; }
         public Color Color { get; }
         public static XlColor FromArgb(int r, int g, int b) => new XlColor(System.Drawing.Color.FromArgb(r, g, b));
-        public static XlColor FromArgb(int argb) => new XlColor(System.Drawing.Color.FromArgb(argb));
         public static XlColor FromTheme(XlThemeColor theme, double tint) => new XlColor(theme == XlThemeColor.Light1 ? System.Drawing.Color.White : System.Drawing.Color.Black);
     }
 
@@ -98,17 +93,12 @@ namespace DevExpress.Export.Xl
     {
         public XlFontSchemeStyles SchemeStyle { get; set; }
         public XlColor Color { get; set; }
-        public bool Bold { get; set; }
-        public double Size { get; set; } = 11;
-        public string Name { get; set; }
     }
 
     public class XlCellFormatting
     {
         public XlFont Font { get; set; }
         public XlFill Fill { get; set; }
-        public XlCellAlignment Alignment { get; set; }
-        public string NetFormatString { get; set; }
     }
 
     public class XlCellRange
@@ -175,8 +165,8 @@ namespace DevExpress.Export.Xl
 
 namespace DevExpress.XtraPrinting
 {
-    public enum TextExportMode { Value, Text }
-    public enum DocxExportMode { SingleFile, SingleFilePageByPage, DifferentFiles }
+    public enum TextExportMode { Value }
+    public enum DocxExportMode { SingleFile, SingleFilePageByPage }
 
 
     public class XlsxExportOptionsEx : XlsxExportOptions
@@ -189,7 +179,7 @@ namespace DevExpress.XtraPrinting
         public event DevExpress.Export.CustomizeSheetHeaderOperationEventHandler CustomizeSheetHeader;
     }
 
-    public class DocxDocumentOptions { public string Title { get; set; } public string Author { get; set; } }
+    public class DocxDocumentOptions { public string Title { get; set; } }
     public class DocxExportOptions
     {
         public DocxDocumentOptions DocumentOptions { get; } = new DocxDocumentOptions();
@@ -219,7 +209,6 @@ namespace DevExpress.XtraPrinting
         public PageHeaderFooter(PageHeaderArea header, PageFooterArea footer) { Header = header ?? new PageHeaderArea(); Footer = footer ?? new PageFooterArea(); }
         public PageHeaderArea Header { get; }
         public PageFooterArea Footer { get; }
-        public bool IncreaseMarginsByHeaderFooter { get; set; }
     }
 
     public class PrintInitializeEventArgs : EventArgs
@@ -244,15 +233,9 @@ namespace DevExpress.XtraPrinting
         public bool Landscape { get; set; }
         public PaperKind PaperKind { get; set; }
         public object PageHeaderFooter { get; set; } = new PageHeaderFooter();
-        public void CreateDocument() { }
         public void CreateDocument(PrintingSystemBase printingSystem) { PrintingSystem = printingSystem; }
         public void ShowPreview() { }
         public void ShowPreviewDialog() { }
         public void ShowRibbonPreview(DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel) { }
-        public void ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel) { }
-        public void Print() { }
-        public void PrintDlg() { }
-        public void ExportToPdf(string path) { }
-        public void ExportToXlsx(string path) { }
     }
 }

@@ -9,9 +9,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public FilterControlEventArgs(object filterControl) { FilterControl = filterControl; }
         public object FilterControl { get; }
-        public bool ShowFilterEditor { get; set; } = true;
     }
-    public delegate void FilterControlEventHandler(object sender, FilterControlEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Views.Printing
@@ -21,7 +19,6 @@ namespace DevExpress.XtraGrid.Views.Printing
         public CancelPrintRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
     }
-    public delegate void CancelPrintRowEventHandler(object sender, CancelPrintRowEventArgs e);
 }
 
 namespace DevExpress.XtraLayout.Customization.Controls

@@ -6,7 +6,7 @@ namespace DevExpress.Data
     public enum ColumnSortOrder { None, Ascending, Descending }
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
     public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
-    public enum SummaryMode { AllRows, Selection, Mixed }
+    public enum SummaryMode { AllRows }
 
     public class CustomSummaryExistEventArgs : EventArgs
     {
@@ -44,16 +44,8 @@ namespace DevExpress.Data
 
     public class CustomSummaryEventArgs : EventArgs
     {
-        public object Item { get; set; }
-        public object FieldValue { get; set; }
-        public object TotalValue { get; set; }
-        public bool TotalValueReady { get; set; }
-        public int RowHandle { get; set; }
         public int GroupRowHandle { get; set; }
-        public CustomSummaryProcess SummaryProcess { get; set; }
-        public bool IsTotalSummary => GroupRowHandle == 0;
-        public bool IsGroupSummary => GroupRowHandle != 0;
     }
-    public enum CustomSummaryProcess { Start, Calculate, Finalize }
+    public enum CustomSummaryProcess { Start }
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
 }

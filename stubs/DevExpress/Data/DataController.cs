@@ -117,7 +117,6 @@ namespace DevExpress.Data
         public bool IsGroupRowHandle(int rowHandle) => rowHandle < 0 && rowHandle > -1000000;
         public virtual object GetGroupRowValue(int rowHandle) => null;
         public virtual void ExpandRow(int rowHandle) { }
-        public virtual void CollapseRow(int rowHandle) { }
         public bool IsValidControllerRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < VisibleIndexes.Count;
 
         public int GetListSourceRowIndex(int rowHandle) => IsValidControllerRowHandle(rowHandle) ? VisibleIndexes[rowHandle] : InvalidRow;
@@ -126,8 +125,6 @@ namespace DevExpress.Data
         public object GetRow(int rowHandle) => GetListSourceRow(GetListSourceRowIndex(rowHandle));
 
         public PropertyDescriptorCollection GetItemProperties() => manager?.GetItemProperties() ?? new PropertyDescriptorCollection(new PropertyDescriptor[0]);
-
-        public object GetRowValue(int rowHandle, string fieldName) => DevExpress.XtraEditors.EditValueHelper.GetValue(GetRow(rowHandle), fieldName);
 
         public void SetRowValue(int rowHandle, string fieldName, object value)
         {
@@ -178,10 +175,6 @@ namespace DevExpress.Data
     }
 
     public class CurrencyDataController : BaseGridController
-    {
-    }
-
-    public class ListSourceDataController : BaseGridController
     {
     }
 }

@@ -14,21 +14,15 @@ namespace DevExpress.LookAndFeel
         public string ActiveSkinName => skinName;
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
         public event EventHandler StyleChanged;
         public void SetSkinStyle(string skinName) { SkinName = skinName; }
-        public void SetSkinStyle(string skinName, string paletteName) { SkinName = skinName; }
         public void SetDefaultStyle() { UseDefaultLookAndFeel = true; }
-        public void SetFlatStyle() { Style = LookAndFeelStyle.Flat; }
-        public void SetUltraFlatStyle() { Style = LookAndFeelStyle.UltraFlat; }
-        public void SetStyle3D() { Style = LookAndFeelStyle.Style3D; }
     }
 
     public class DefaultLookAndFeel : System.ComponentModel.Component
     {
         public DefaultLookAndFeel() { }
         public DefaultLookAndFeel(System.ComponentModel.IContainer container) { container?.Add(this); }
-        public UserLookAndFeel LookAndFeel => UserLookAndFeel.Default;
     }
 
     public static class DXSkinColors
@@ -40,14 +34,6 @@ namespace DevExpress.LookAndFeel
             public static Color Warning => Color.FromArgb(0xFF, 0xA5, 0x00);
             public static Color Danger => Color.FromArgb(0xE5, 0x39, 0x35);
             public static Color Question => Color.FromArgb(0x00, 0x96, 0x88);
-        }
-        public static class ForeColors
-        {
-            public static Color Primary => FillColors.Primary;
-            public static Color Success => FillColors.Success;
-            public static Color Warning => FillColors.Warning;
-            public static Color Critical => FillColors.Danger;
-            public static Color Question => FillColors.Question;
         }
     }
 }

@@ -19,7 +19,6 @@ namespace DevExpress.Skins
     {
         public SkinColors Colors { get; } = new SkinColors();
         public Skin CommonSkin => this;
-        public string Name { get; set; } = "DevExpress Style";
     }
 
     public static class CommonSkins
@@ -29,7 +28,6 @@ namespace DevExpress.Skins
         public const string SkinWarningColor = "Warning";
         private static readonly Skin skin = new Skin();
         public static Skin GetSkin(DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel) => skin;
-        public static Skin GetSkin(object provider) => skin;
     }
 
     public static class CommonColors
@@ -41,8 +39,6 @@ namespace DevExpress.Skins
     public static class SkinManager
     {
         public static void EnableFormSkins() { }
-        public static void EnableMdiFormSkins() { }
-        public static bool AllowFormSkins => true;
     }
 }
 

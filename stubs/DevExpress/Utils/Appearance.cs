@@ -11,7 +11,6 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseBorderColor { get; set; }
-        public bool UseImage { get; set; }
     }
 
     public class TextOptions
@@ -19,7 +18,6 @@ namespace DevExpress.Utils
         public HorzAlignment HAlignment { get; set; }
         public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
-        public Trimming Trimming { get; set; }
     }
 
     public class AppearanceObject : IDisposable
@@ -34,8 +32,6 @@ namespace DevExpress.Utils
         public Font Font { get => font ?? System.Windows.Forms.Control.DefaultFont; set => font = value; }
         public FontStyle FontStyleDelta { get; set; }
         public float FontSizeDelta { get; set; }
-        public Image Image { get; set; }
-        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
         public void Assign(AppearanceObject source)
@@ -48,8 +44,6 @@ namespace DevExpress.Utils
             using (var brush = new SolidBrush(ForeColor.IsEmpty ? Color.Black : ForeColor)) cache.DrawString(text, Font, brush, bounds);
         }
         public Pen GetBorderPen(Drawing.GraphicsCache cache, int width) => new Pen(BorderColor.IsEmpty ? Color.Gray : BorderColor, width);
-        public Pen GetBorderPen(Drawing.GraphicsCache cache) => GetBorderPen(cache, 1);
-        public void Reset() { BackColor = ForeColor = BorderColor = BackColor2 = Color.Empty; font = null; }
         public void Dispose() { }
     }
 
@@ -63,7 +57,6 @@ namespace DevExpress.Utils
         public AppearanceDefault(Color foreColor, Color backColor) { ForeColor = foreColor; BackColor = backColor; }
         public Color ForeColor { get; set; }
         public Color BackColor { get; set; }
-        public Color BorderColor { get; set; }
         public Font Font { get; set; }
     }
 
@@ -88,6 +81,5 @@ namespace DevExpress.Utils
         public KeyShortcut() { }
         public KeyShortcut(System.Windows.Forms.Keys key) { Key = key; }
         public System.Windows.Forms.Keys Key { get; }
-        public static KeyShortcut Empty => new KeyShortcut();
     }
 }

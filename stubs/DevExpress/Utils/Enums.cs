@@ -3,14 +3,14 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
     public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum VertAlignment { Default, Top, Center }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum Trimming { Default }
     public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum Locations { Default, Left, Top, Right, Bottom }
-    public enum ToolTipAnchor { Default, Object, Cursor }
-    public enum GroupStyle { Default, Light, Title, Card, Inherited }
+    public enum Locations { Default, Left, Top }
+    public enum ToolTipAnchor { Default }
+    public enum GroupStyle { Default, Light, Title, Card }
     public enum GroupElementLocation { Default, BeforeText, AfterText }
-    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
-    public enum AnchorAlignment { Default, Left, Top, Right, Bottom, Center }
+    public enum EditorShowMode { Default, MouseDown, MouseUp, Click }
+    public enum AnchorAlignment { Default, Left, Top }
 }

@@ -22,7 +22,6 @@ namespace DevExpress.Utils
         public Size ImageSize { get; set; } = new Size(16, 16);
         public ImageCollectionStreamer ImageStream { get; set; }
         public void AddImage(Image image) { Images.Add(image); }
-        public void AddImage(Image image, string name) { Images.Add(image, name); }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -53,7 +52,7 @@ namespace DevExpress.Utils
         }
     }
 
-    public enum CollectionChangedAction { Add, Remove, Changed, Clear, EndBatchUpdate }
+    public enum CollectionChangedAction { Add, Remove, Changed }
     public class CollectionChangedEventArgs<T> : EventArgs
     {
         public CollectionChangedEventArgs(CollectionChangedAction action, T element) { Action = action; Element = element; }

@@ -25,18 +25,12 @@ namespace DevExpress.Data.Filtering
             catch (FormatException) { return null; }
         }
 
-        public static string ToString(CriteriaOperator criteria) => criteria?.ToString() ?? "";
-
         /// <summary>The operand's value for a row (a field's value, a constant, or a test's result).</summary>
         public abstract object Evaluate(object row);
         /// <summary>True when the row meets the criteria.</summary>
         public virtual bool Fit(object row) { var v = Evaluate(row); return v is bool b && b; }
         /// <summary>False when the criteria names a field the row does not have (a lookup's popup filter leaves such a row in).</summary>
         public virtual bool Knows(object row) => true;
-
-        public static CriteriaOperator operator &(CriteriaOperator a, CriteriaOperator b) => new GroupOperator(GroupOperatorType.And, a, b);
-        public static CriteriaOperator operator |(CriteriaOperator a, CriteriaOperator b) => new GroupOperator(GroupOperatorType.Or, a, b);
-        public static CriteriaOperator operator !(CriteriaOperator a) => new UnaryOperator(UnaryOperatorType.Not, a);
 
         internal static int Compare(object a, object b)
         {
@@ -149,8 +143,6 @@ namespace DevExpress.Data.Filtering
         public override string ToString() => Value == null ? "null" : Value is string str ? "'" + str.Replace("'", "''") + "'" : Convert.ToString(Value, CultureInfo.InvariantCulture);
     }
 
-    public class ConstantValue : OperandValue { public ConstantValue(object value) : base(value) { } }
-
     public class OperandProperty : CriteriaOperator
     {
         public OperandProperty() { }
@@ -192,7 +184,7 @@ namespace DevExpress.Data.Filtering
         }
     }
 
-    public enum UnaryOperatorType { Not, IsNull, Minus, Plus, BitwiseNot }
+    public enum UnaryOperatorType { Not, IsNull, Minus }
 
     public class UnaryOperator : CriteriaOperator
     {

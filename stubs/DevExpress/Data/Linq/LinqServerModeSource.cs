@@ -14,10 +14,9 @@ namespace DevExpress.Data.Linq
         public LinqServerModeSource(IContainer container) { container?.Add(this); }
         public Type ElementType { get; set; }
         public string KeyExpression { get; set; } = "";
-        public string DefaultSorting { get; set; } = "";
         public IQueryable QueryableSource { get => queryableSource; set { queryableSource = value; list = null; if (value != null && ElementType == null) ElementType = value.ElementType; } }
         public bool ContainsListCollection => false;
-        /// <summary>Runs the query and keeps its rows until Reload.</summary>
+        /// <summary>Runs the query and keeps its rows until QueryableSource is set again.</summary>
         public IList GetList()
         {
             if (list != null) return list;
@@ -26,6 +25,5 @@ namespace DevExpress.Data.Linq
             if (queryableSource != null) foreach (var o in queryableSource) result.Add(o);
             return list = result;
         }
-        public void Reload() { list = null; }
     }
 }

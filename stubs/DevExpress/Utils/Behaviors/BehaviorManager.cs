@@ -30,9 +30,6 @@ namespace DevExpress.Utils.Behaviors
             behaviors.RemoveAll(b => b is T && ReferenceEquals(b.Target, target));
         }
 
-        public T GetBehavior<T>(object target) where T : Behavior
-            => (T)behaviors.Find(b => b is T && ReferenceEquals(b.Target, target));
-
         protected override void Dispose(bool disposing) { behaviors.Clear(); base.Dispose(disposing); }
     }
 }

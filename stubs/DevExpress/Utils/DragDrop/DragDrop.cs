@@ -6,7 +6,7 @@ using System.Drawing;
 namespace DevExpress.Utils.DragDrop
 {
     [Flags]
-    public enum DragDropActions { None = 0, Copy = 1, Move = 2, Link = 4, All = 7 }
+    public enum DragDropActions { None = 0, Copy = 1, Move = 2, Link = 4 }
 
     public class DragDropEventArgs : EventArgs
     {
@@ -17,18 +17,13 @@ namespace DevExpress.Utils.DragDrop
         public object Data { get; set; }
         public DragDropActions Action { get; set; }
         public Point Location { get; set; }
-        public System.Windows.Forms.Keys KeyState { get; set; }
-        public InsertType InsertType { get; set; }
-        public bool Handled { get; set; }
-        public T GetData<T>() => Data is T t ? t : default(T);
     }
-    public enum InsertType { None, Before, After, AsChild }
+    public enum InsertType { None }
     public delegate void DragDropEventHandler(object sender, DragDropEventArgs e);
 
     public class DragDropBehaviorProperties
     {
         public bool AllowDrop { get; set; } = true;
-        public bool AllowDrag { get; set; } = true;
         public bool InsertIndicatorVisible { get; set; }
         public bool PreviewVisible { get; set; }
     }
@@ -39,7 +34,6 @@ namespace DevExpress.Utils.DragDrop
         public event DragDropEventHandler DragDrop;
         public event DragDropEventHandler DragOver;
         public event DragDropEventHandler EndDragDrop;
-        public void RaiseDragDrop(DragDropEventArgs e) { DragOver?.Invoke(this, e); DragDrop?.Invoke(this, e); EndDragDrop?.Invoke(this, e); }
     }
 
     public class DragDropEvents : Component
@@ -48,6 +42,5 @@ namespace DevExpress.Utils.DragDrop
         public DragDropEvents(IContainer container) { container?.Add(this); }
         public event DragDropEventHandler DragDrop;
         public event DragDropEventHandler DragOver;
-        public void RaiseDragDrop(object sender, DragDropEventArgs e) { DragOver?.Invoke(sender, e); DragDrop?.Invoke(sender, e); }
     }
 }

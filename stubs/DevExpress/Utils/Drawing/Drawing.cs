@@ -11,14 +11,9 @@ namespace DevExpress.Utils.Drawing
         public Graphics Graphics { get; }
         public Brush GetGradientBrush(Rectangle rect, Color color1, Color color2, LinearGradientMode mode)
             => rect.Width > 0 && rect.Height > 0 ? (Brush)new LinearGradientBrush(rect, color1, color2, mode) : new SolidBrush(color1);
-        public Brush GetSolidBrush(Color color) => new SolidBrush(color);
-        public Pen GetPen(Color color) => new Pen(color);
         public void FillRectangle(Brush brush, Rectangle rect) { Graphics?.FillRectangle(brush, rect); }
-        public void FillRectangle(Color color, Rectangle rect) { using (var b = new SolidBrush(color)) FillRectangle(b, rect); }
         public void DrawRectangle(Pen pen, Rectangle rect) { Graphics?.DrawRectangle(pen, rect); }
         public void DrawString(string text, Font font, Brush brush, Rectangle rect) { Graphics?.DrawString(text, font, brush, rect); }
-        public void DrawString(string text, Font font, Brush brush, Rectangle rect, StringFormat format) { Graphics?.DrawString(text, font, brush, rect, format); }
-        public void DrawImage(Image image, Rectangle rect) { Graphics?.DrawImage(image, rect); }
         public void Dispose() { }
     }
 

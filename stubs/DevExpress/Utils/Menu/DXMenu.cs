@@ -10,8 +10,6 @@ namespace DevExpress.Utils.Menu
     public class DXMenuItemImageOptions
     {
         public Image Image { get; set; }
-        public Svg.SvgImage SvgImage { get; set; }
-        public int ImageIndex { get; set; } = -1;
     }
 
     public class DXMenuItem
@@ -26,8 +24,6 @@ namespace DevExpress.Utils.Menu
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
         public bool BeginGroup { get; set; }
-        public Shortcut Shortcut { get; set; }
-        public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
         public DXMenuItemImageOptions ImageOptions { get; } = new DXMenuItemImageOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public event EventHandler Click;
@@ -88,7 +84,6 @@ namespace DevExpress.Utils.Menu
     {
         public DXPopupMenu() { }
         public DXPopupMenu(EventHandler beforePopup) { if (beforePopup != null) BeforePopup += beforePopup; }
-        public MenuViewType MenuViewType { get; set; }
 
         /// <summary>Shows the items as a context menu at the given point of the control.</summary>
         public void ShowPopup(Control control, Point pos)
@@ -104,5 +99,5 @@ namespace DevExpress.Utils.Menu
         }
     }
 
-    public enum MenuViewType { Menu, RibbonMiniToolbar, Toolbar }
+    public enum MenuViewType { Menu }
 }
