@@ -10,7 +10,7 @@ using System.Windows.Forms;
 namespace DevExpress.XtraBars.Alerter
 {
     public enum AlertFormLocation { TopLeft, TopRight, BottomLeft, BottomRight }
-    public enum AlertFormShowingEffect { FadeIn, SlideVertical, SlideHorizontal, MoveVertical, MoveHorizontal }
+    public enum AlertFormShowingEffect { FadeIn }
     public enum AlertButtonStyle { Button, CheckButton, PushButton }
 
     public class AlertInfo
@@ -18,8 +18,6 @@ namespace DevExpress.XtraBars.Alerter
         public AlertInfo(string caption, string text) { Caption = caption; Text = text; }
         public string Caption { get; set; }
         public string Text { get; set; }
-        public Image Image { get; set; }
-        public object Tag { get; set; }
     }
 
     public class AlertButton

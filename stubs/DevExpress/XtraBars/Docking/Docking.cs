@@ -12,7 +12,7 @@ namespace DevExpress.XtraBars.Docking
 {
     public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
     public enum DockVisibility { Visible, Hidden, AutoHide }
-    public enum DocumentDockMode { Default, Inplace, Mdi }
+    public enum DocumentDockMode { Default, Inplace }
 
     public class DockPanelCancelEventArgs : CancelEventArgs
     {
@@ -42,39 +42,24 @@ namespace DevExpress.XtraBars.Docking
         public bool ShowCloseButton { get; set; } = true;
         public bool ShowMaximizeButton { get; set; } = true;
         public bool AllowFloating { get; set; } = true;
-        public bool AllowDockFill { get; set; } = true;
-        public bool AllowDockAsTabbedDocument { get; set; } = true;
-        public bool AllowDockBottom { get; set; } = true;
-        public bool AllowDockTop { get; set; } = true;
-        public bool AllowDockLeft { get; set; } = true;
-        public bool AllowDockRight { get; set; } = true;
-        public bool FloatOnDblClick { get; set; } = true;
     }
 
     public class DockingOptions
     {
         public bool ShowCaptionImage { get; set; }
         public bool ShowCloseButton { get; set; } = true;
-        public bool ShowAutoHideButton { get; set; } = true;
-        public bool ShowMaximizeButton { get; set; } = true;
-        public bool HideImmediatelyOnAutoHide { get; set; }
-        public bool FloatOnDblClick { get; set; } = true;
         public DocumentDockMode DocumentDockMode { get; set; }
         public bool AllowTabFill { get; set; } = true;
-        public bool CloseActiveTabOnly { get; set; } = true;
     }
 
     public class DockPanelImageOptions
     {
         public Image Image { get; set; }
-        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public int ImageIndex { get; set; } = -1;
     }
 
     public class ControlContainer : Panel
     {
         public ControlContainer() { Dock = DockStyle.Fill; }
-        public DockPanel Panel => Parent as DockPanel;
         public bool UseCompatibleTextRendering { get; set; }
     }
 
@@ -105,27 +90,17 @@ namespace DevExpress.XtraBars.Docking
         public DockManager DockManager { get; internal set; }
         public DockPanelOptions Options { get; } = new DockPanelOptions();
         public DockPanelImageOptions ImageOptions { get; } = new DockPanelImageOptions();
-        public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
         public Guid ID { get; set; } = Guid.NewGuid();
         public Size OriginalSize { get; set; }
-        public Size FloatSize { get; set; }
         public Point FloatLocation { get; set; }
         public DockingStyle SavedDock { get; set; }
         public int SavedIndex { get; set; }
-        public DockPanel SavedParent { get; set; }
-        public bool SavedTabbed { get; set; }
-        public string TabText { get; set; }
-        public string Hint { get; set; }
-        public string Header { get; set; }
         public bool Tabbed { get; set; }
         public bool DockedAsTabbedDocument { get; set; }
         public bool IsMdiDocument { get; private set; }
-        public int Index => Parent?.Controls.GetChildIndex(this) ?? -1;
         public int Count => Controls.OfType<DockPanel>().Count();
         public ControlContainer ControlContainer => Controls.OfType<ControlContainer>().FirstOrDefault();
         public DockPanel ActiveChild { get; set; }
-        public DockPanel RootPanel => this;
-        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
 
         /// <summary>Where the panel is docked on its form; Fill, Top... map to the WinForms DockStyle.</summary>
         public new DockingStyle Dock
@@ -162,27 +137,8 @@ namespace DevExpress.XtraBars.Docking
 
         public new void Show() { Visibility = DockVisibility.Visible; }
         public new void Hide() { Visibility = DockVisibility.Hidden; }
-        public void HideImmediately() => Hide();
-        public void ShowSliding() => Show();
-        public void HideSliding() => Hide();
 
-        /// <summary>Closing hides the panel unless a ClosingPanel handler cancels.</summary>
-        public void Close()
-        {
-            var e = new DockPanelCancelEventArgs(this);
-            ClosingPanel?.Invoke(this, e);
-            DockManager?.RaiseClosingPanel(e);
-            if (e.Cancel) return;
-            Hide();
-            ClosedPanel?.Invoke(this, new DockPanelEventArgs(this));
-        }
-
-        public void DockTo(DockingStyle style) { Dock = style; }
-        public void DockTo(DockingStyle style, int index) { Dock = style; }
-        public void DockTo(DockPanel panel) { panel?.Controls.Add(this); Dock = DockingStyle.Fill; }
         public void DockAsMdiDocument() { IsMdiDocument = true; Dock = DockingStyle.Fill; }
-        public void MakeFloat() { Dock = DockingStyle.Float; }
-        public void Restore() { Dock = SavedDock; }
         public DockPanel ParentPanel => Parent as DockPanel;
 
         /// <summary>Adds a panel beside this one: a lone panel and the new one go into a new container panel that takes its place.</summary>
@@ -207,11 +163,6 @@ namespace DevExpress.XtraBars.Docking
         public event DockPanelCancelEventHandler ClosingPanel;
         public event DockPanelEventHandler ClosedPanel;
         public event DockPanelEventHandler Collapsing;
-        public event DockPanelEventHandler Collapsed;
-        public event DockPanelEventHandler Expanding;
-        public event DockPanelEventHandler Expanded;
-        public event DockPanelEventHandler Docked;
-        public event DockPanelEventHandler Undock;
 
         /// <summary>Selecting a panel docked as a tabbed document brings its tab to the front, as the real view activates the
         /// document that takes the focus.</summary>
@@ -229,7 +180,6 @@ namespace DevExpress.XtraBars.Docking
     {
         public void AddRange(DockPanel[] panels) { foreach (var p in panels) if (!Contains(p)) Add(p); }
         public DockPanel this[string name] { get { foreach (var p in this) if (p.Name == name) return p; return null; } }
-        public DockPanel this[Guid id] { get { foreach (var p in this) if (p.ID == id) return p; return null; } }
     }
 
     public class DockManager : Component, ISupportInitialize
@@ -259,11 +209,6 @@ namespace DevExpress.XtraBars.Docking
         public List<string> TopZIndexControls { get; } = new List<string>();
         public DockingOptions DockingOptions { get; } = new DockingOptions();
         public Docking2010.Views.DockingViewStyle Style { get; set; }
-        public object MenuManager { get; set; }
-        public object Images { get; set; }
-        public DockPanel ActivePanel { get; set; }
-        public object Controller => this;
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
 
         public DockPanel AddPanel(DockingStyle dock) => AddPanel(dock, null);
         public DockPanel AddPanel(Point floatLocation) { var p = AddPanel(DockingStyle.Float, null); p.FloatLocation = floatLocation; return p; }
@@ -285,8 +230,6 @@ namespace DevExpress.XtraBars.Docking
             Panels.Remove(panel); RootPanels.Remove(panel); HiddenPanels.Remove(panel);
             panel.Parent?.Controls.Remove(panel);
         }
-
-        public DockPanel this[string name] => Panels[name];
 
         private void Attach(DockPanel panel)
         {
@@ -333,19 +276,9 @@ namespace DevExpress.XtraBars.Docking
 
         public event VisibilityChangedEventHandler VisibilityChanged;
         public event DockPanelCancelEventHandler ClosingPanel;
-        public event DockPanelEventHandler ClosedPanel;
         public event DockPanelCancelEventHandler StartDocking;
-        public event DockPanelEventHandler EndDocking;
-        public event DockPanelEventHandler ActivePanelChanged;
 
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
         public void BeginInit() { initCount++; }
         public void EndInit() { if (initCount > 0 && --initCount == 0) PlacePanels(); }
-        public void ForceInitialize() { initCount = 0; PlacePanels(); }
-        public void SaveLayoutToXml(string path) { }
-        public void RestoreLayoutFromXml(string path) { }
-        public void SaveLayoutToStream(System.IO.Stream stream) { }
-        public void RestoreLayoutFromStream(System.IO.Stream stream) { }
     }
 }

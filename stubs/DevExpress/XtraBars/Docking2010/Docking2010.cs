@@ -13,7 +13,7 @@ using DevExpress.XtraEditors.ButtonPanel;
 
 namespace DevExpress.XtraBars.Docking2010
 {
-    public enum ButtonStyle { PushButton, CheckButton }
+    public enum ButtonStyle { PushButton }
 
     public class BaseButtonEventArgs : EventArgs
     {
@@ -32,11 +32,8 @@ namespace DevExpress.XtraBars.Docking2010
         public DocumentManager(IContainer container) { container?.Add(this); }
 
         public Control ContainerControl { get => containerControl; set { containerControl = value; Attach(); } }
-        public Form MdiParent { get => containerControl as Form; set { if (value != null) value.IsMdiContainer = true; containerControl = value; Attach(); } }
         public Views.BaseView View { get => view; set { view = value; if (value != null) { value.Manager = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); } Attach(); } }
         public ViewCollection ViewCollection { get; } = new ViewCollection();
-        public object MenuManager { get; set; }
-        public object BarAndDockingController { get; set; }
         public DefaultBoolean ShowThumbnailsInTaskBar { get; set; }
 
         /// <summary>The document that shows a control (made and added to the view when there is none yet).</summary>
@@ -91,23 +88,11 @@ namespace DevExpress.XtraBars.Docking2010.Views
     public class DocumentAppearance
     {
         public AppearanceObject Header { get; } = new AppearanceObject();
-        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
-        public AppearanceObject HeaderSelected { get; } = new AppearanceObject();
-        public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
     }
 
     public class DocumentProperties
     {
         public bool AllowClose { get; set; } = true;
-        public bool AllowFloat { get; set; } = true;
-        public bool AllowActivate { get; set; } = true;
-        public bool AllowDock { get; set; } = true;
-        public bool AllowMaximize { get; set; } = true;
-        public bool AllowPin { get; set; }
-        public bool ShowPinButton { get; set; }
-        public bool AllowFloatOnDoubleClick { get; set; } = true;
-        public bool AllowAnimation { get; set; }
-        public bool UseFormIconAsDocumentImage { get; set; }
     }
 
     public class BaseDocument : Component, ISupportInitialize
@@ -120,7 +105,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public BaseDocument(IContainer container) { container?.Add(this); }
         public Control Control { get => control; set { control = value; if (value != null && string.IsNullOrEmpty(ControlName)) ControlName = value.Name; } }
         public string Caption { get => caption; set { caption = value ?? ""; View?.OnDocumentChanged(this); } }
-        public string Header { get => Caption; set => Caption = value; }
         public string ControlName { get; set; } = "";
         public string ControlTypeName { get; set; } = "";
         public object Tag { get; set; }
@@ -129,21 +113,14 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public DocumentAppearance Appearance { get; } = new DocumentAppearance();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceActiveCaption { get; } = new AppearanceObject();
-        public DocumentProperties Properties { get; } = new DocumentProperties();
-        public Form Form => control as Form;
-        public bool IsVisible => control?.Visible ?? false;
-        public bool IsActive => View?.ActiveDocument == this;
         public bool IsFloating { get; set; }
         public BaseView View { get; internal set; }
-        public string Footer { get; set; }
-        public object SuperTip { get; set; }
     }
 
     public class BaseDocumentCollection : Collection<BaseDocument>
     {
         private readonly BaseView view;
         internal BaseDocumentCollection(BaseView view) { this.view = view; }
-        public void AddRange(BaseDocument[] documents) { foreach (var d in documents) Add(d); }
         protected override void InsertItem(int index, BaseDocument item) { item.View = view; base.InsertItem(index, item); view.OnDocumentAddedCore(item); }
         protected override void RemoveItem(int index) { var d = this[index]; base.RemoveItem(index); view.OnDocumentRemovedCore(d); }
     }
@@ -152,11 +129,8 @@ namespace DevExpress.XtraBars.Docking2010.Views
     {
         private readonly BaseView view;
         internal BaseViewController(BaseView view) { this.view = view; }
-        public BaseView View => view;
         /// <summary>Makes a document of a dock panel or control (a dock panel docked as a tabbed document, and shown).</summary>
         public bool Dock(Docking.DockPanel panel) { if (panel == null) return false; panel.DockedAsTabbedDocument = true; view.Manager?.GetDocument(panel); view.ActivateDocument(panel); return true; }
-        public bool Dock(Control control) => control != null && view.Manager?.GetDocument(control) != null;
-        public bool Activate(BaseDocument document) { view.ActivateDocument(document?.Control); return document != null; }
         public bool Close(BaseDocument document)
         {
             if (document == null) return false;
@@ -167,9 +141,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
             view.RaiseDocumentClosed(document);
             return true;
         }
-        public void CloseAll() { foreach (var d in view.Documents.ToList()) Close(d); }
-        public bool Float(BaseDocument document) { if (document != null) document.IsFloating = true; return document != null; }
-        public BaseDocument AddDocument(Control control) => view.AddDocument(control);
     }
 
     public class BaseView : Component, ISupportInitialize
@@ -181,11 +152,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public BaseDocumentCollection Documents { get; }
         public BaseViewController Controller { get; }
         public BaseDocument ActiveDocument { get; private set; }
-        public DockingViewStyle Style { get; set; }
         public DocumentProperties DocumentProperties { get; } = new DocumentProperties();
-        public DefaultBoolean UseDocumentSelector { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public object FloatingDocumentContainer { get; set; }
 
         public event QueryControlEventHandler QueryControl;
         public event DocumentEventHandler DocumentAdded;
@@ -244,16 +211,11 @@ namespace DevExpress.XtraBars.Docking2010.Views
         }
         internal virtual void OnDocumentChanged(BaseDocument d) { if (host != null) Arrange(host); }
         internal void AttachTo(Control container) { host = container; Arrange(container); }
-        protected Control Host => host;
         protected virtual void Arrange(Control container) { }
         protected virtual void ShowDocument(BaseDocument d) { EnsureControl(d)?.BringToFront(); }
 
-        public void BeginUpdate() { }
-        public void EndUpdate() { if (host != null) Arrange(host); }
         public void BeginInit() { }
         public void EndInit() { }
-        public void AddFloatDocument(Control control) => AddDocument(control);
-        public void ReleaseDeferredLoadControls() { }
     }
 }
 
@@ -264,15 +226,12 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public Document() { }
         public Document(IContainer container) : base(container) { }
         public bool IsSelected => View?.ActiveDocument == this;
-        public bool Pinned { get; set; }
         public event DocumentEventHandler IsSelectedChanged;
         internal void RaiseIsSelectedChanged() { IsSelectedChanged?.Invoke(this, new DocumentEventArgs(this)); }
-        public DocumentGroup Parent { get; internal set; }
     }
 
     public class DocumentCollection : Collection<Document>
     {
-        public void AddRange(Document[] documents) { foreach (var d in documents) Add(d); }
     }
 
     public class DocumentGroup : Component, ISupportInitialize
@@ -281,14 +240,10 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public void EndInit() { }
         public DocumentGroup() { }
         public DocumentGroup(IContainer container) { container?.Add(this); }
-        public DocumentCollection Items { get; } = new DocumentCollection();
-        public Document SelectedDocument { get; set; }
-        public Properties.DocumentGroupProperties Properties { get; } = new Properties.DocumentGroupProperties();
     }
 
     public class DocumentGroupCollection : Collection<DocumentGroup>
     {
-        public void AddRange(DocumentGroup[] groups) { foreach (var g in groups) Add(g); }
     }
 
     /// <summary>Shows each document's control on a tab page of a TabControl that fills the container.</summary>
@@ -298,8 +253,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         private Document lastSelected;
         public TabbedView() { }
         public TabbedView(IContainer container) : base(container) { }
-        public DocumentGroupCollection DocumentGroups { get; } = new DocumentGroupCollection();
-        public Orientation Orientation { get; set; }
 
         protected override BaseDocument CreateDocument(Control control) => new Document { Control = control, Caption = control.Text };
 
@@ -354,14 +307,12 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed.Properties
 {
     public class DocumentGroupProperties
     {
-        public DefaultBoolean ShowTabHeader { get; set; }
-        public DefaultBoolean AllowClose { get; set; }
     }
 }
 
 namespace DevExpress.XtraBars.Docking2010.Views.Widget
 {
-    public enum LayoutMode { StackLayout, TableLayout, FlowLayout, FreeLayout }
+    public enum LayoutMode { StackLayout, TableLayout }
 
     public class ColumnDefinition { }
     public class RowDefinition { }
@@ -377,19 +328,14 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
         public int ColumnSpan { get; set; } = 1;
         public Control MaximizedControl { get; set; }
         public bool IsMaximized { get; private set; }
-        public bool IsSelected => View?.ActiveDocument == this;
-        public event EventHandler IsSelectedChanged;
         public event EventHandler Maximized;
         public event EventHandler Restored;
-        public void Maximize() { IsMaximized = true; Maximized?.Invoke(this, EventArgs.Empty); }
-        public void Restore() { IsMaximized = false; Restored?.Invoke(this, EventArgs.Empty); }
     }
 
     public class StackGroup : Component
     {
-        public WidgetDocumentCollection Items { get; } = new WidgetDocumentCollection();
     }
-    public class WidgetDocumentCollection : Collection<Document> { public void AddRange(Document[] items) { foreach (var i in items) Add(i); } }
+    public class WidgetDocumentCollection : Collection<Document> { }
 
     /// <summary>Places each document's control in a table cell (RowIndex/ColumnIndex, with its spans).</summary>
     public class WidgetView : BaseView
@@ -400,11 +346,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
         public LayoutMode LayoutMode { get; set; }
         public List<ColumnDefinition> Columns { get; } = new List<ColumnDefinition>();
         public List<RowDefinition> Rows { get; } = new List<RowDefinition>();
-        public Collection<StackGroup> StackGroups { get; } = new Collection<StackGroup>();
         public int DocumentSpacing { get; set; }
         public DefaultBoolean AllowStartupAnimation { get; set; }
-        public DefaultBoolean AllowDocumentStateChangeAnimation { get; set; }
-        public object RootContainer { get; set; }
 
         protected override BaseDocument CreateDocument(Control control) => new Document { Control = control, Caption = control.Text };
 
@@ -438,7 +381,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.WindowsUI
     {
         public string Caption { get; set; } = "";
         public string Description { get; set; } = "";
-        public Image Image { get; set; }
         public Collection<FlyoutCommand> Commands { get; } = new Collection<FlyoutCommand>();
     }
 
@@ -446,26 +388,12 @@ namespace DevExpress.XtraBars.Docking2010.Views.WindowsUI
     {
         public string Text { get; set; }
         public DialogResult Result { get; set; }
-        public static FlyoutCommand OK => new FlyoutCommand { Text = "OK", Result = DialogResult.OK };
-        public static FlyoutCommand Cancel => new FlyoutCommand { Text = "Cancel", Result = DialogResult.Cancel };
-        public static FlyoutCommand Yes => new FlyoutCommand { Text = "Yes", Result = DialogResult.Yes };
-        public static FlyoutCommand No => new FlyoutCommand { Text = "No", Result = DialogResult.No };
     }
-
-    public class WindowsUIView : BaseView { }
 }
 
 namespace DevExpress.XtraBars.Docking2010.Customization
 {
     public static class FlyoutDialog
     {
-        /// <summary>Shows the action's text with a button per command; returns the command's result.</summary>
-        public static DialogResult Show(Form owner, Views.WindowsUI.FlyoutAction action)
-        {
-            var buttons = action.Commands.Count == 0 ? MessageBoxButtons.OK
-                : action.Commands.Any(c => c.Result == DialogResult.Yes) ? MessageBoxButtons.YesNo : MessageBoxButtons.OKCancel;
-            return owner != null ? MessageBox.Show(owner, action.Description, action.Caption, buttons) : MessageBox.Show(action.Description, action.Caption, buttons);
-        }
-        public static DialogResult Show(Form owner, Control content) => DevExpress.XtraEditors.XtraDialog.Show(content, owner?.Text ?? "");
     }
 }

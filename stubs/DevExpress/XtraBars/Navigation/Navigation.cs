@@ -13,55 +13,39 @@ namespace DevExpress.XtraBars.Navigation
 {
     public enum ItemShowMode { Default, Image, Text, ImageAndText }
     public enum NavigationPaneState { Default, Expanded, Collapsed, Regular }
-    public enum NavButtonAlignment { Default, Left, Right }
-    public enum ElementStyle { Group, Item }
+    public enum NavButtonAlignment { Default }
+    public enum ElementStyle { Group }
 
     public class NavElementImageOptions
     {
         public Image Image { get; set; }
-        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public int ImageIndex { get; set; } = -1;
     }
 
     public class NavElement
     {
         public string Caption { get; set; } = "";
-        public string Name { get; set; } = "";
-        public object Tag { get; set; }
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public NavElementImageOptions ImageOptions { get; } = new NavElementImageOptions();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public NavButtonAlignment Alignment { get; set; }
         public event NavElementClickEventHandler ElementClick;
         internal void RaiseClick(object sender, NavElementEventArgs e) { ElementClick?.Invoke(sender, e); }
     }
 
-    public class NavButton : NavElement
-    {
-        public bool IsMain { get; set; }
-    }
-
     public class TileNavElement : NavElement
     {
-        public string TileText { get; set; } = "";
     }
 
     public class TileNavItem : TileNavElement
     {
-        public TileNavSubItemCollection SubItems { get; } = new TileNavSubItemCollection();
     }
 
     public class TileNavSubItem : TileNavElement { }
-    public class TileNavSubItemCollection : Collection<TileNavSubItem> { public void AddRange(TileNavSubItem[] items) { foreach (var i in items) Add(i); } }
+    public class TileNavSubItemCollection : Collection<TileNavSubItem> { }
 
-    public class TileNavTileDropDownOptions { public Color BeakColor { get; set; } public int Height { get; set; } }
-    public class TileNavTile { public TileNavTileDropDownOptions DropDownOptions { get; } = new TileNavTileDropDownOptions(); public string Text { get; set; } }
+    public class TileNavTileDropDownOptions { }
+    public class TileNavTile { }
 
     public class TileNavCategory : TileNavElement
     {
-        public TileNavTile Tile { get; } = new TileNavTile();
-        public Collection<TileNavItem> Items { get; } = new Collection<TileNavItem>();
     }
 
     public class NavElementEventArgs : EventArgs
@@ -73,18 +57,14 @@ namespace DevExpress.XtraBars.Navigation
 
     public class NavButtonCollection : Collection<NavElement>
     {
-        public void AddRange(NavElement[] items) { foreach (var i in items) Add(i); }
     }
 
     public class TileNavCategoryCollection : Collection<TileNavCategory>
     {
-        public void AddRange(TileNavCategory[] items) { foreach (var i in items) Add(i); }
     }
 
     public class TileNavPaneDropDownOptions
     {
-        public DefaultBoolean ShowItemShadow { get; set; }
-        public int Height { get; set; }
     }
 
     /// <summary>A bar of buttons; a click (PerformClick) raises the element's and the pane's ElementClick.</summary>
@@ -98,14 +78,6 @@ namespace DevExpress.XtraBars.Navigation
             Height = 40; Controls.Add(flow);
         }
         public NavButtonCollection Buttons { get; } = new NavButtonCollection();
-        public TileNavCategoryCollection Categories { get; } = new TileNavCategoryCollection();
-        public TileNavCategory DefaultCategory { get; } = new TileNavCategory();
-        public bool AllowGlyphSkinning { get; set; }
-        public bool ContinuousNavigation { get; set; }
-        public TileNavPaneDropDownOptions OptionsPrimaryDropDown { get; } = new TileNavPaneDropDownOptions();
-        public TileNavPaneDropDownOptions OptionsSecondaryDropDown { get; } = new TileNavPaneDropDownOptions();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public TileNavElement SelectedElement { get; set; }
         public event NavElementClickEventHandler ElementClick;
 
         public void PerformClick(NavElement element)
@@ -132,10 +104,7 @@ namespace DevExpress.XtraBars.Navigation
 
     public class NavigationPageProperties
     {
-        public DefaultBoolean ShowCollapseButton { get; set; }
-        public DefaultBoolean ShowExpandButton { get; set; }
         public ItemShowMode ShowMode { get; set; }
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
     }
 
     public class NavigationPageBase : Panel
@@ -211,7 +180,6 @@ namespace DevExpress.XtraBars.Navigation
                 SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(old, value));
             }
         }
-        public int SelectedPageIndex { get => Pages.IndexOf(selected); set => SelectedPage = value >= 0 && value < Pages.Count ? Pages[value] : null; }
         public event SelectedPageChangedEventHandler SelectedPageChanged;
         public event SelectedPageChangingEventHandler SelectedPageChanging;
         internal void OnPageAdded(NavigationPageBase page)
@@ -226,19 +194,6 @@ namespace DevExpress.XtraBars.Navigation
     {
         private NavigationPaneState state = NavigationPaneState.Default;
         public Size RegularSize { get; set; }
-        public NavigationPaneState State
-        {
-            get => state;
-            set
-            {
-                if (state == value) return;
-                var e = new StateChangingEventArgs(state, value);
-                StateChanging?.Invoke(this, e);
-                if (e.Cancel) return;
-                state = value;
-                if (value == NavigationPaneState.Regular && !RegularSize.IsEmpty) Size = RegularSize;
-            }
-        }
         public event StateChangingEventHandler StateChanging;
     }
 
@@ -285,29 +240,17 @@ namespace DevExpress.XtraBars.Navigation
         }
     }
 
-    public class NavigationFrame : NavigationFrameBase { }
-
     public class AccordionControlElementCollection : Collection<AccordionControlElement>
     {
-        public void AddRange(AccordionControlElement[] items) { foreach (var i in items) Add(i); }
     }
 
     public class AccordionControlElement : Component
     {
         public AccordionControlElement() { }
         public AccordionControlElement(ElementStyle style) { Style = style; }
-        public string Text { get; set; } = "";
-        public string Name { get; set; } = "";
-        public object Tag { get; set; }
         public bool Expanded { get; set; }
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
         public ElementStyle Style { get; set; }
-        public int Height { get; set; }
         public AccordionContentContainer ContentContainer { get; set; }
-        public AccordionControlElementCollection Elements { get; } = new AccordionControlElementCollection();
-        public NavElementImageOptions ImageOptions { get; } = new NavElementImageOptions();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public event EventHandler Click;
         internal void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
     }
@@ -326,24 +269,11 @@ namespace DevExpress.XtraBars.Navigation
     public class AccordionControl : Panel, ISupportInitialize
     {
         public AccordionControlElementCollection Elements { get; } = new AccordionControlElementCollection();
-        public bool AllowItemSelection { get; set; }
         public AccordionControlElement SelectedElement { get; set; }
-        public ExpandElementMode ExpandElementMode { get; set; }
-        public AccordionControlScrollBarMode ScrollBarMode { get; set; }
         public event EventHandler<AccordionControlElementEventArgs> ElementClick;
-        public void PerformClick(AccordionControlElement element)
-        {
-            SelectedElement = element;
-            element.Expanded = !element.Expanded;
-            if (element.ContentContainer != null) element.ContentContainer.Visible = element.Expanded;
-            element.RaiseClick();
-            ElementClick?.Invoke(this, new AccordionControlElementEventArgs(element));
-        }
-        public void ExpandAll() { foreach (var e in Elements) { e.Expanded = true; if (e.ContentContainer != null) e.ContentContainer.Visible = true; } }
-        public void CollapseAll() { foreach (var e in Elements) { e.Expanded = false; if (e.ContentContainer != null) e.ContentContainer.Visible = false; } }
         public void BeginInit() { }
         public void EndInit() { }
     }
-    public enum ExpandElementMode { Single, Multiple }
-    public enum AccordionControlScrollBarMode { Default, Auto, Touch, Fluent, Hidden }
+    public enum ExpandElementMode { Single }
+    public enum AccordionControlScrollBarMode { Default }
 }
