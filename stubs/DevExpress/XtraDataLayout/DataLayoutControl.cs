@@ -29,8 +29,6 @@ namespace DevExpress.XtraDataLayout
         public Type DataType { get; set; }
         public Type EditorType { get; set; }
         public string PropertyName { get; set; } = "EditValue";
-        public string Caption { get; set; }
-        public bool Visible { get; set; } = true;
     }
 
     public class LayoutControlInternalException : Exception
@@ -85,25 +83,8 @@ namespace DevExpress.XtraDataLayout
         public DevExpress.Utils.DefaultBoolean AllowGeneratingNestedGroups { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowGeneratingCollectionProperties { get; set; }
         public bool AutoUpdateControlsDataSources { get; set; } = true;
-        public bool AutoRetrieveFields { get; set; }
         public ControlsManager ControlsManager => controlsManager ?? (controlsManager = CreateControlsManager());
         protected virtual ControlsManager CreateControlsManager() => new ControlsManager();
         public virtual LayoutCreator CreateLayoutCreator() => new LayoutCreator(this);
-
-        /// <summary>Adds an item per bindable field of the source, holding the suggested editor bound to that field.</summary>
-        public void RetrieveFields()
-        {
-            var creator = CreateLayoutCreator();
-            foreach (PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(DataSource, DataMember, null))
-            {
-                if (!pd.IsBrowsable) continue;
-                if (AllowGeneratingCollectionProperties != DevExpress.Utils.DefaultBoolean.True && pd.PropertyType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(pd.PropertyType)) continue;
-                var editor = ControlsManager.GetSuggestedControl(pd.PropertyType);
-                if (editor == null) continue;
-                var control = creator.Create(new LayoutElementBindingInfo(pd.Name, pd.PropertyType, editor));
-                var item = Root.AddItem(pd.DisplayName, control);
-                item.Name = "ItemFor" + pd.Name;
-            }
-        }
     }
 }

@@ -21,10 +21,6 @@ namespace DevExpress.XtraEditors
     {
         public StyleController() { }
         public StyleController(IContainer container) { container?.Add(this); }
-        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
-        public DevExpress.Utils.AppearanceObject AppearanceFocused { get; } = new DevExpress.Utils.AppearanceObject();
-        public BorderStyles BorderStyle { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 
     public class BaseEdit : TextBox, ISupportInitialize
@@ -70,18 +66,7 @@ namespace DevExpress.XtraEditors
         public bool EnterMoveNextControl { get; set; }
         public IStyleController StyleController { get; set; }
         public string ToolTip { get; set; }
-        public string ToolTipTitle { get; set; }
-        public object SuperTip { get; set; }
-        public bool ShowToolTips { get; set; } = true;
-        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
-        public string ErrorText { get; set; }
-        public ErrorIconAlignment ErrorIconAlignment { get; set; }
         public bool IsDesignMode => DesignMode;
-        public bool InplaceType => false;
-        public bool IsEditorActive => Focused;
-        public bool IsLoading => initCount > 0;
-        public virtual string DisplayText => GetDisplayText(EditValue);
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
 
         /// <summary>The editor's border; NoBorder shows none.</summary>
         public new BorderStyles BorderStyle
@@ -98,10 +83,7 @@ namespace DevExpress.XtraEditors
         }
 
         public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
-        public event ChangingEventHandler EditValueChanging { add => Properties.EditValueChanging += value; remove => Properties.EditValueChanging -= value; }
         public event CustomDisplayTextEventHandler CustomDisplayText { add => Properties.CustomDisplayText += value; remove => Properties.CustomDisplayText -= value; }
-        public event ConvertEditValueEventHandler FormatEditValue { add => Properties.FormatEditValue += value; remove => Properties.FormatEditValue -= value; }
-        public event ConvertEditValueEventHandler ParseEditValue { add => Properties.ParseEditValue += value; remove => Properties.ParseEditValue -= value; }
 
         /// <summary>Sets the value; a cancelled EditValueChanging keeps the old one.</summary>
         protected void SetEditValue(object value, bool updateText)
@@ -168,8 +150,6 @@ namespace DevExpress.XtraEditors
         protected virtual bool IsTextEditorHidden => false;
 
         public override void Refresh() { UpdateDisplayText(); base.Refresh(); }
-        public virtual void Reset() { EditValue = null; }
-        public void SendKey(Keys key) { OnKeyDown(new KeyEventArgs(key)); }
 
         /// <summary>Runs the validation a focus change would run (and so writes bound values back).</summary>
         public virtual bool DoValidate()
@@ -285,7 +265,6 @@ namespace DevExpress.XtraEditors
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
         public event ButtonPressedEventHandler ButtonClick { add => Properties.ButtonClick += value; remove => Properties.ButtonClick -= value; }
-        public event ButtonPressedEventHandler ButtonPressed { add => Properties.ButtonPressed += value; remove => Properties.ButtonPressed -= value; }
         protected override bool IsTextEditorHidden => Properties.TextEditStyle != TextEditStyles.Standard;
 
         public void PerformClick(EditorButton button)
@@ -364,8 +343,6 @@ namespace DevExpress.XtraEditors
         public override string EditorTypeName => "HyperLinkEdit";
         protected override RepositoryItem CreateDefaultRepositoryItem() => new RepositoryItemHyperLinkEdit();
         public new RepositoryItemHyperLinkEdit Properties => (RepositoryItemHyperLinkEdit)base.Properties;
-        public event OpenLinkEventHandler OpenLink { add => Properties.OpenLink += value; remove => Properties.OpenLink -= value; }
-        public void ShowBrowser() { Properties.RaiseOpenLink(new OpenLinkEventArgs(EditValue)); }
     }
 
     /// <summary>A number editor: Value is a decimal, Up/Down keys and the button step it by Increment.</summary>
@@ -406,11 +383,6 @@ namespace DevExpress.XtraEditors
         public override string EditorTypeName => "TimeEdit";
         protected override RepositoryItem CreateDefaultRepositoryItem() => new RepositoryItemTimeEdit();
         public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
-        public DateTime Time
-        {
-            get => EditValue is DateTime d ? d : (EditValue is TimeSpan t ? DateTime.MinValue + t : DateTime.MinValue);
-            set => EditValue = value;
-        }
         protected override string GetDisplayText(object value)
         {
             if (value is DateTime d && string.IsNullOrEmpty(Properties.DisplayFormat.FormatString)) return Properties.RaiseCustomDisplayText(value, d.ToString("T"));
@@ -422,5 +394,5 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.Utils
 {
-    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
+    public enum ToolTipIconType { None }
 }

@@ -35,8 +35,6 @@ namespace DevExpress.XtraEditors.ButtonPanel
         public string ToolTip { get; set; } = "";
         public ButtonStyle Style { get; set; }
         public int GroupIndex { get; set; } = -1;
-        public int VisibleIndex { get; set; } = -1;
-        public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
         public ButtonsPanelControl.ButtonImageOptions ImageOptions { get; set; } = new ButtonsPanelControl.ButtonImageOptions();
         public IButtonProperties Properties => this;
     }
@@ -47,8 +45,6 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
     public class ButtonImageOptions
     {
         public Image Image { get; set; }
-        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public int ImageIndex { get; set; } = -1;
     }
 
     public class ButtonControl : ButtonPanel.BaseButton

@@ -79,13 +79,9 @@ namespace DevExpress.XtraEditors
         public bool IsModified { get; set; }
         public bool EnterMoveNextControl { get; set; }
         public IStyleController StyleController { get; set; }
-        public string ToolTip { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public bool ReadOnly { get => Properties.ReadOnly; set { Properties.ReadOnly = value; AutoCheck = !value; } }
-        public bool IsDesignMode => DesignMode;
 
         public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
-        public event ChangingEventHandler EditValueChanging { add => Properties.EditValueChanging += value; remove => Properties.EditValueChanging -= value; }
 
         /// <summary>Shows value as state; the value itself stays the EditValue (a null set stays null, shown unchecked).</summary>
         private void SetState(CheckState state, object value)
@@ -140,8 +136,6 @@ namespace DevExpress.XtraEditors
         public override string EditorTypeName => "ToggleSwitch";
         protected override RepositoryItemCheckEdit CreateDefaultRepositoryItem() => new RepositoryItemToggleSwitch();
         public new RepositoryItemToggleSwitch Properties => (RepositoryItemToggleSwitch)base.Properties;
-        public bool IsOn { get => Checked; set => Checked = value; }
-        public event EventHandler Toggled { add => CheckedChanged += value; remove => CheckedChanged -= value; }
     }
 
     /// <summary>A group of radio buttons, one per item; EditValue is the chosen item's value.</summary>
@@ -192,9 +186,7 @@ namespace DevExpress.XtraEditors
         }
 
         public IStyleController StyleController { get; set; }
-        public bool EnterMoveNextControl { get; set; }
         public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
-        public event ChangingEventHandler EditValueChanging { add => Properties.EditValueChanging += value; remove => Properties.EditValueChanging -= value; }
         public event EventHandler SelectedIndexChanged { add => Properties.SelectedIndexChanged += value; remove => Properties.SelectedIndexChanged -= value; }
 
         private void BuildButtons()
@@ -251,9 +243,7 @@ namespace DevExpress.XtraEditors
                 Properties.RaiseEditValueChanged(EventArgs.Empty);
             }
         }
-        public new Image Image { get => base.Image; set => EditValue = value; }
         public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
-        public IStyleController StyleController { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -288,7 +278,6 @@ namespace DevExpress.XtraEditors
         public int Position { get { Apply(); return Value; } set { Apply(); Value = Math.Max(Minimum, Math.Min(Maximum, value)); Properties.RaiseEditValueChanged(EventArgs.Empty); } }
         public object EditValue { get => Position; set => Position = Convert.ToInt32(value ?? 0); }
         public new void PerformStep() { Apply(); Position = Value + Step; }
-        public new void Increment(int value) { Position = Value + value; }
         public event EventHandler PositionChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
         public void BeginInit() { }
         public void EndInit() { Apply(); }
@@ -306,10 +295,8 @@ namespace DevExpress.XtraEditors
     public class LabelControlImageOptions
     {
         public Image Image { get; set; }
-        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public ImageAlignToText ImageAlignToText { get; set; }
         public ContentAlignment Alignment { get; set; }
-        public int ImageIndex { get; set; } = -1;
     }
 
     public class LabelControlAppearance : AppearanceObject
@@ -321,8 +308,6 @@ namespace DevExpress.XtraEditors
     {
         public LabelControl() { AutoSize = true; }
         public LabelControlAppearance Appearance { get; } = new LabelControlAppearance();
-        public LabelControlAppearance AppearanceDisabled { get; } = new LabelControlAppearance();
-        public LabelControlAppearance AppearanceHovered { get; } = new LabelControlAppearance();
         public LabelControlImageOptions ImageOptions { get; } = new LabelControlImageOptions();
         public ImageAlignToText ImageAlignToText { get => ImageOptions.ImageAlignToText; set => ImageOptions.ImageAlignToText = value; }
         public LabelAutoSizeMode AutoSizeMode { get => AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; set => AutoSize = value != LabelAutoSizeMode.None; }
@@ -330,16 +315,10 @@ namespace DevExpress.XtraEditors
         /// <summary>With HTML text the caption's formatting tags are read, not shown: the stand-in drops them.</summary>
         public bool AllowHtmlString { get => allowHtmlString; set { allowHtmlString = value; Text = base.Text; } }
         public override string Text { get => base.Text; set => base.Text = allowHtmlString ? HtmlText.Strip(value) : value; }
-        public Controls.BorderStyles BorderStyle { get; set; }
-        public LineOrientation LineOrientation { get; set; }
-        public bool LineVisible { get; set; }
         public IStyleController StyleController { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public new Image Image { get => base.Image; set { base.Image = value; ImageOptions.Image = value; } }
-        public event HyperlinkClickEventHandler HyperlinkClick;
     }
-    public enum LineOrientation { Default, Horizontal, Vertical }
-    public class HyperlinkClickEventArgs : EventArgs { public string Link { get; set; } public string Text { get; set; } }
+    public enum LineOrientation { Default }
+    public class HyperlinkClickEventArgs : EventArgs { }
     public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 
     public class SimpleButtonImageOptions
@@ -349,7 +328,6 @@ namespace DevExpress.XtraEditors
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public ImageLocation Location { get; set; }
         public int ImageIndex { get; set; } = -1;
-        public object ImageList { get; set; }
         public Size SvgImageSize { get; set; }
         public int ImageToTextIndent { get; set; }
         public DxImageUri ImageUri { get; } = new DxImageUri();
@@ -360,31 +338,21 @@ namespace DevExpress.XtraEditors
     public class SimpleButton : Button
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
-        public new Image Image { get => ImageOptions.Image; set { ImageOptions.Image = value; base.Image = value; } }
         private DefaultBoolean allowHtmlDraw = DefaultBoolean.Default;
         /// <summary>With HTML drawing the caption's formatting tags are read, not shown: the stand-in drops them.</summary>
         public DefaultBoolean AllowHtmlDraw { get => allowHtmlDraw; set { allowHtmlDraw = value; Text = base.Text; } }
         public override string Text { get => base.Text; set => base.Text = allowHtmlDraw == DefaultBoolean.True ? HtmlText.Strip(value) : value; }
-        public bool AllowFocus { get; set; } = true;
         public bool AutoWidthInLayoutControl { get; set; }
         public IStyleController StyleController { get; set; }
         public string ToolTip { get; set; }
-        public object SuperTip { get; set; }
-        public Controls.BorderStyles ButtonStyle { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public PaintStyles PaintStyle { get; set; }
         public Size CalcBestSize() => GetPreferredSize(Size.Empty);
-        public void BeginInit() { }
-        public void EndInit() { }
         // Mono draws a Refresh (an Enabled change's) at once on the calling thread, and its drawing (libgdiplus, pango) is not
         // thread-safe: asked for off the button's thread (a form's background work), it is drawn on that thread.
         public override void Refresh() { if (InvokeRequired) BeginInvoke((MethodInvoker)Refresh); else base.Refresh(); }
     }
-    public enum PaintStyles { Default, Light }
+    public enum PaintStyles { Default }
 
     public class DropDownButton : SimpleButton
     {
@@ -429,16 +397,11 @@ namespace DevExpress.XtraEditors
         public GroupElementLocation CustomHeaderButtonsLocation { get; set; }
         public bool ShowCaption { get; set; } = true;
         public GroupStyle GroupStyle { get; set; }
-        public Locations CaptionLocation { get; set; }
-        public new Controls.BorderStyles BorderStyle { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public GroupCaptionImageOptions CaptionImageOptions { get; } = new GroupCaptionImageOptions();
         public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
-        public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonChecked;
         /// <summary>Scrolling the group's content (AutoScroll).</summary>
         public new event XtraScrollEventHandler Scroll;
         protected override void OnScroll(ScrollEventArgs se) { base.OnScroll(se); Scroll?.Invoke(this, new XtraScrollEventArgs(se.Type, se.NewValue) { OldValue = se.OldValue }); }
-        public void PerformCustomButtonClick(ButtonPanel.IBaseButton button) { CustomButtonClick?.Invoke(this, new DevExpress.XtraBars.Docking2010.BaseButtonEventArgs(button)); }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
@@ -451,30 +414,18 @@ namespace DevExpress.XtraEditors
     public class GroupCaptionImageOptions
     {
         public Image Image { get; set; }
-        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
     }
 
     public class PanelControl : Panel, ISupportInitialize
     {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new Controls.BorderStyles BorderStyle { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
-    }
-
-    public class SeparatorControl : Control
-    {
-        public int LineThickness { get; set; } = 1;
-        public Orientation LineOrientation { get; set; }
     }
 
     public class BaseFormIconOptions : System.ComponentModel.ISupportInitialize
     {
         public Icon Icon { get; set; }
-        public Image Image { get; set; }
-        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public bool ShowIcon { get; set; } = true;
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -485,10 +436,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public BaseFormIconOptions IconOptions { get; } = new BaseFormIconOptions();
         public FormBorderEffect FormBorderEffect { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public bool AllowFormSkin { get; set; } = true;
-        public DefaultBoolean AllowMdiBar { get; set; }
-        public bool ShowMdiChildCaptionInParentTitle { get; set; }
         /// <summary>Mono's Form skips laying out its controls when an auto-sized form keeps its size (a panel docked or a bar
         /// hidden after it is shown stays where it was); .NET's, and so the real form, lays them out.</summary>
         protected override void OnLayout(LayoutEventArgs levent)
@@ -505,13 +452,6 @@ namespace DevExpress.XtraEditors
         public override BindingContext BindingContext { get => Created ? base.BindingContext : null; set => base.BindingContext = value; }
         protected override void OnCreateControl() { base.OnCreateControl(); YolBaglantisi.Denetle(this, OnBindingContextChanged); }
         public XtraUserControl() { EditValueHelper.WriteNullAsNull(this); }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-    }
-
-    public class XtraScrollableControl : ScrollableControl
-    {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 
@@ -526,7 +466,6 @@ namespace DevExpress.XtraEditors
 
     public class SplitGroupPanel : Panel
     {
-        public bool ShowCaption { get; set; }
     }
 
     public class SplitContainerControl : SplitContainer, ISupportInitialize
@@ -534,12 +473,7 @@ namespace DevExpress.XtraEditors
         public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         public SplitContainerControl() { base.Panel1.Controls.Add(Panel1); base.Panel2.Controls.Add(Panel2); }
-        public bool Horizontal { get => Orientation == Orientation.Vertical; set => Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
         public int SplitterPosition { get => SplitterDistance; set { if (value > 0) try { SplitterDistance = value; } catch (InvalidOperationException) { } } }
-        public SplitFixedPanel FixedPanel2 { get; set; }
-        public new SplitFixedPanel FixedPanel { get; set; }
-        public SplitPanelVisibility PanelVisibility { get => Panel1Collapsed ? SplitPanelVisibility.Panel2 : Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both; set { Panel1Collapsed = value == SplitPanelVisibility.Panel2; Panel2Collapsed = value == SplitPanelVisibility.Panel1; } }
-        public bool IsSplitterFixed2 { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -548,15 +482,9 @@ namespace DevExpress.XtraEditors
     {
         public int ItemCount => Items.Count;
         public object GetItem(int index) => index >= 0 && index < Items.Count ? Items[index] : null;
-        public object GetItemValue(int index) { var item = GetItem(index); return string.IsNullOrEmpty(ValueMember) ? item : EditValueHelper.GetValue(item, ValueMember); }
         public string GetItemText(int index) => GetItemText(GetItem(index));
-        public object GetDisplayItemValue(int index) => GetItemText(index);
         public new Controls.BorderStyles BorderStyle { get; set; }
         public IStyleController StyleController { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public DefaultBoolean HotTrackItems { get; set; }
-        public bool HighlightedItemStyle { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -570,11 +498,7 @@ namespace DevExpress.XtraEditors
         public object GetItemValue(int index) { var item = GetItem(index); return string.IsNullOrEmpty(ValueMember) ? item : EditValueHelper.GetValue(item, ValueMember); }
         public new void SetItemChecked(int index, bool value) => base.SetItemChecked(index, value);
         public new void SetItemCheckState(int index, CheckState state) => base.SetItemCheckState(index, state);
-        public void CheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, true); }
-        public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
-        public List<object> CheckedItemsValues { get { var r = new List<object>(); foreach (int i in CheckedIndices) r.Add(GetItemValue(i)); return r; } }
         public void ForceInitialize() { ApplyCheckMember(); }
-        public new Controls.BorderStyles BorderStyle { get; set; }
         public IStyleController StyleController { get; set; }
 
         protected override void OnDataSourceChanged(EventArgs e) { base.OnDataSourceChanged(e); ApplyCheckMember(); }
@@ -603,6 +527,4 @@ namespace DevExpress.XtraEditors
     public class CheckedListBoxControl : BaseCheckedListBoxControl
     {
     }
-
-    public class ImageListBoxControl : ListBoxControl { }
 }

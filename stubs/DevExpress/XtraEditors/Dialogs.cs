@@ -29,7 +29,6 @@ namespace DevExpress.XtraEditors
         public Icon Icon { get; set; }
         public int DefaultButtonIndex { get; set; }
         public MessageBoxAutoCloseOptions AutoCloseOptions { get; } = new MessageBoxAutoCloseOptions();
-        public event EventHandler<XtraMessageShowingArgs> Showing;
     }
 
     public class XtraMessageShowingArgs : EventArgs
@@ -47,19 +46,10 @@ namespace DevExpress.XtraEditors
     public static class XtraMessageBox
     {
         public static bool AllowHtmlText { get; set; }
-        public static bool SmartTextWrap { get; set; }
         public static DialogResult Show(string text) => Ui(() => MessageBox.Show(T(text)));
-        public static DialogResult Show(string text, string caption) => Ui(() => MessageBox.Show(T(text), caption));
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => Ui(() => MessageBox.Show(T(text), caption, buttons));
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => Ui(() => MessageBox.Show(T(text), caption, buttons, icon));
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => Ui(() => MessageBox.Show(T(text), caption, buttons, icon, defaultButton));
-        public static DialogResult Show(IWin32Window owner, string text) => Ui(() => MessageBox.Show(owner, T(text)));
-        public static DialogResult Show(IWin32Window owner, string text, string caption) => Ui(() => MessageBox.Show(owner, T(text), caption));
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) => Ui(() => MessageBox.Show(owner, T(text), caption, buttons));
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => Ui(() => MessageBox.Show(owner, T(text), caption, buttons, icon));
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => Ui(() => MessageBox.Show(owner, T(text), caption, buttons, icon, defaultButton));
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, DevExpress.Utils.DefaultBoolean allowHtml)
-            => Ui(() => MessageBox.Show(allowHtml == DevExpress.Utils.DefaultBoolean.True ? HtmlText.Strip(text) : allowHtml == DevExpress.Utils.DefaultBoolean.False ? text : T(text), caption, buttons, icon));
         public static DialogResult Show(XtraMessageBoxArgs args)
         {
             var b = args.Buttons ?? new[] { DialogResult.OK };
@@ -89,7 +79,6 @@ namespace DevExpress.XtraEditors
         public string Caption { get; set; }
         public object DefaultResponse { get; set; }
         public BaseEdit Editor { get; set; }
-        public int DefaultButtonIndex { get; set; }
     }
 
     public static class XtraInputBox
@@ -97,7 +86,6 @@ namespace DevExpress.XtraEditors
         /// <summary>Asks for a line of text; returns it, or null when cancelled.</summary>
         public static string Show(string prompt, string title, string defaultResponse) => Show(null, prompt, title, defaultResponse, MessageBoxButtons.OKCancel);
         public static string Show(string prompt, string title, string defaultResponse, MessageBoxButtons buttons) => Show(null, prompt, title, defaultResponse, buttons);
-        public static string Show(IWin32Window owner, string prompt, string title, string defaultResponse) => Show(owner, prompt, title, defaultResponse, MessageBoxButtons.OKCancel);
         public static string Show(IWin32Window owner, string prompt, string title, string defaultResponse, MessageBoxButtons buttons)
         {
             var editor = new TextEdit { EditValue = defaultResponse };
@@ -146,12 +134,6 @@ namespace DevExpress.XtraEditors
 
     public static class XtraDialog
     {
-        public static DialogResult Show(Control content, string caption) => Show(new XtraDialogArgs(null, content, caption, new[] { DialogResult.OK, DialogResult.Cancel }, 0));
-        public static DialogResult Show(Control content, string caption, MessageBoxButtons buttons)
-            => Show(new XtraDialogArgs(null, content, caption, buttons == MessageBoxButtons.OK ? new[] { DialogResult.OK } : new[] { DialogResult.OK, DialogResult.Cancel }, 0));
-        public static DialogResult Show(IWin32Window owner, Control content, string caption, MessageBoxButtons buttons)
-            => Show(new XtraDialogArgs(owner, content, caption, buttons == MessageBoxButtons.OK ? new[] { DialogResult.OK } : new[] { DialogResult.OK, DialogResult.Cancel }, 0));
-
         /// <summary>Shows the content in a modal form with one button per result; returns the one pressed.</summary>
         public static DialogResult Show(XtraDialogArgs args)
         {
@@ -190,10 +172,7 @@ namespace DevExpress.XtraEditors
         public string[] FileNames => dialog.FileNames;
         public bool Multiselect { get => dialog.Multiselect; set => dialog.Multiselect = value; }
         public bool SupportMultiDottedExtensions { get => dialog.SupportMultiDottedExtensions; set => dialog.SupportMultiDottedExtensions = value; }
-        public string Filter { get => dialog.Filter; set => dialog.Filter = value; }
-        public string Title { get => dialog.Title; set => dialog.Title = value; }
         public DialogResult ShowDialog() => dialog.ShowDialog();
-        public DialogResult ShowDialog(IWin32Window owner) => dialog.ShowDialog(owner);
         protected override void Dispose(bool disposing) { if (disposing) dialog.Dispose(); base.Dispose(disposing); }
     }
 }

@@ -21,40 +21,24 @@ namespace DevExpress.XtraEditors
         public string Expression { get; set; } = "";
     }
 
-    public class FormatConditionRuleValue : FormatConditionRuleAppearanceBase
-    {
-        public FormatCondition Condition { get; set; }
-        public object Value1 { get; set; }
-        public object Value2 { get; set; }
-        public string Expression { get; set; } = "";
-    }
-    public enum FormatCondition { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+    public enum FormatCondition { None }
 
     public class FormatConditionRuleDataBar : FormatConditionRuleBase
     {
         public string PredefinedName { get; set; } = "";
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceNegative { get; } = new AppearanceObject();
-        public object Minimum { get; set; }
-        public object Maximum { get; set; }
-        public FormatConditionValueType MinimumType { get; set; }
-        public FormatConditionValueType MaximumType { get; set; }
-        public bool DrawAxis { get; set; } = true;
-        public Color AxisColor { get; set; }
     }
-    public enum FormatConditionValueType { Automatic, Number, Percent }
+    public enum FormatConditionValueType { Automatic }
 
     public class FormatConditionRuleDataUpdate : FormatConditionRuleAppearanceBase
     {
         public FormatConditionDataUpdateTrigger Trigger { get; set; }
         public int HighlightTime { get; set; } = 400;
         public FormatConditionIconSetIcon Icon { get; } = new FormatConditionIconSetIcon();
-        public FormatConditionRuleIconSet IconSet { get; set; }
     }
     public enum FormatConditionDataUpdateTrigger { ValueChanged, ValueIncreased, ValueDecreased, Custom }
 
     public class FormatConditionRuleIconSet : FormatConditionRuleBase { }
-    public class FormatConditionIconSetIcon { public string PredefinedName { get; set; } = ""; public System.Drawing.Image Icon { get; set; } }
+    public class FormatConditionIconSetIcon { public string PredefinedName { get; set; } = ""; }
 }
 
 namespace DevExpress.XtraEditors.Helpers
@@ -62,8 +46,6 @@ namespace DevExpress.XtraEditors.Helpers
     public static class FormatPredefinedAppearances
     {
         public static System.Collections.Generic.Dictionary<string, AppearanceDefault> Custom { get; } = new System.Collections.Generic.Dictionary<string, AppearanceDefault>();
-        public static void AddCustomFormatAppearance(string name, string description, AppearanceDefault appearance) { Custom[name] = appearance; }
-        public static void AddCustomFormatAppearance(string name, AppearanceDefault appearance) { Custom[name] = appearance; }
         public static void AddCustomFormatAppearance(string name, string description, AppearanceDefault appearance, bool isDefault) { Custom[name] = appearance; }
     }
 }

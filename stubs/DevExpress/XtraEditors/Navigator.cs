@@ -14,9 +14,6 @@ namespace DevExpress.XtraEditors
         public NavigatorButtonType ButtonType { get; }
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
-        public string Hint { get; set; }
-        public int ImageIndex { get; set; } = -1;
-        public object Tag { get; set; }
     }
 
     public class NavigatorButton : NavigatorButtonBase
@@ -42,8 +39,6 @@ namespace DevExpress.XtraEditors
         public NavigatorButton Edit { get; } = new NavigatorButton(NavigatorButtonType.Edit);
         public NavigatorButton EndEdit { get; } = new NavigatorButton(NavigatorButtonType.EndEdit);
         public NavigatorButton CancelEdit { get; } = new NavigatorButton(NavigatorButtonType.CancelEdit);
-        public List<NavigatorCustomButton> CustomButtons { get; } = new List<NavigatorCustomButton>();
-        public object ImageList { get; set; }
         public IEnumerable<NavigatorButton> All => new[] { First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit };
     }
 
@@ -65,11 +60,9 @@ namespace DevExpress.XtraEditors
         internal NavigatorBase() { Height = 24; }
         public NavigatorButtonsTextLocation TextLocation { get; set; }
         public string TextStringFormat { get; set; } = "{0} / {1}";
-        public bool ShowToolTips { get; set; }
         public Controls.BorderStyles ButtonStyle { get; set; }
         public new Controls.BorderStyles BorderStyle { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public event NavigatorButtonClickEventHandler ButtonClick;
 
         /// <summary>Raises ButtonClick and, unless handled, does what the button stands for.</summary>
@@ -91,7 +84,6 @@ namespace DevExpress.XtraEditors
 
         public DataNavigatorButtons Buttons { get; } = new DataNavigatorButtons();
         public object DataSource { get => dataSource; set { dataSource = value; Rebind(); } }
-        public string DataMember { get => dataMember; set { dataMember = value ?? ""; Rebind(); } }
         public int PageRecordCount { get; set; } = 10;
         public event EventHandler PositionChanged;
 
@@ -152,7 +144,6 @@ namespace DevExpress.XtraEditors
     public class ControlNavigator : NavigatorBase
     {
         public ControlNavigatorButtons Buttons { get; } = new ControlNavigatorButtons();
-        public object NavigatableControl { get; set; }
     }
 
     /// <summary>A search box: its text becomes the find filter of the grid it serves (Client).</summary>
@@ -161,7 +152,6 @@ namespace DevExpress.XtraEditors
         public override string EditorTypeName => "SearchControl";
         public object Client { get; set; }
         public bool ShowClearButton { get; set; } = true;
-        public bool ShowSearchButton { get; set; } = true;
     }
 
     public class SearchControl : ButtonEdit

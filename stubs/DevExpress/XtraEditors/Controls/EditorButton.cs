@@ -10,10 +10,6 @@ namespace DevExpress.XtraEditors.Controls
     public class EditorButtonImageOptions
     {
         public Image Image { get; set; }
-        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public ImageLocation Location { get; set; }
-        public int ImageIndex { get; set; } = -1;
-        public object Images { get; set; }
     }
 
     public class EditorButton
@@ -39,13 +35,10 @@ namespace DevExpress.XtraEditors.Controls
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
         public bool IsLeft { get; set; }
-        public bool IsDefaultButton { get; set; }
         public string ToolTip { get; set; } = "";
         public object Tag { get; set; }
         public KeyShortcut Shortcut { get; set; }
         public EditorButtonImageOptions ImageOptions { get; set; } = new EditorButtonImageOptions();
-        public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public EditorButtonCollection Collection { get; internal set; }
         public int Index => Collection == null ? -1 : Collection.IndexOf(this);
         public event EventHandler Click;
@@ -61,7 +54,6 @@ namespace DevExpress.XtraEditors.Controls
         protected override void SetItem(int index, EditorButton item) { item.Collection = this; base.SetItem(index, item); Changed(); }
         internal Action BeforeAddRange;
         public void AddRange(EditorButton[] buttons) { BeforeAddRange?.Invoke(); foreach (var b in buttons) Add(b); }
-        public EditorButton this[ButtonPredefines kind] { get { foreach (var b in this) if (b.Kind == kind) return b; return null; } }
         private void Changed() { CollectionChanged?.Invoke(this, EventArgs.Empty); }
     }
 }

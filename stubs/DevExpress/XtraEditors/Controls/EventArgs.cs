@@ -85,8 +85,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         public BeforeShowMenuEventArgs(DevExpress.Utils.Menu.DXPopupMenu menu) { Menu = menu; }
         public DevExpress.Utils.Menu.DXPopupMenu Menu { get; }
-        public bool RestoreMenu { get; set; }
-        public System.Drawing.Point Location { get; set; }
     }
     public delegate void BeforeShowMenuEventHandler(object sender, BeforeShowMenuEventArgs e);
 
@@ -104,9 +102,7 @@ namespace DevExpress.XtraEditors.Controls
         public GetNotInListValueEventArgs(string fieldName, int recordIndex) { FieldName = fieldName; RecordIndex = recordIndex; }
         public string FieldName { get; }
         public int RecordIndex { get; }
-        public object Value { get; set; }
     }
-    public delegate void GetNotInListValueEventHandler(object sender, GetNotInListValueEventArgs e);
 
     public class ProcessNewValueEventArgs : EventArgs
     {

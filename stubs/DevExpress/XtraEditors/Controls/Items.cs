@@ -30,7 +30,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         public void AddRange(LookUpColumnInfo[] columns) { foreach (var c in columns) Add(c); }
         public LookUpColumnInfo this[string fieldName] { get { foreach (var c in this) if (c.FieldName == fieldName) return c; return null; } }
-        public int VisibleCount { get { int n = 0; foreach (var c in this) if (c.Visible) n++; return n; } }
     }
 
     public class ComboBoxItem
@@ -72,10 +71,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         public void AddRange(ImageComboBoxItem[] items) { foreach (var i in items) Add(i); }
         public void Add(object value) { base.Add(value as ImageComboBoxItem ?? new ImageComboBoxItem(value)); } // base: Add(item) would bind to this Add(object) again
-        public void AddEnum(Type enumType) { foreach (var v in Enum.GetValues(enumType)) Add(new ImageComboBoxItem(v.ToString(), v)); }
         public ImageComboBoxItem GetItem(object value) { foreach (var i in this) if (DevExpress.XtraEditors.EditValueHelper.ValuesEqual(i.Value, value)) return i; return null; }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
     }
 
     public class RadioGroupItem
@@ -86,7 +82,6 @@ namespace DevExpress.XtraEditors.Controls
         public object Value { get; set; }
         public string Description { get; set; }
         public bool Enabled { get; set; } = true;
-        public object Tag { get; set; }
     }
 
     public class RadioGroupItemCollection : Collection<RadioGroupItem>
@@ -94,8 +89,6 @@ namespace DevExpress.XtraEditors.Controls
         public event EventHandler CollectionChanged;
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) Add(i); }
         public int GetItemIndexByValue(object value) { for (int i = 0; i < Count; i++) if (DevExpress.XtraEditors.EditValueHelper.ValuesEqual(this[i].Value, value)) return i; return -1; }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
         protected override void InsertItem(int index, RadioGroupItem item) { base.InsertItem(index, item); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void ClearItems() { base.ClearItems(); CollectionChanged?.Invoke(this, EventArgs.Empty); }
@@ -106,7 +99,6 @@ namespace DevExpress.XtraEditors.Controls
         public ListBoxItem() { }
         public ListBoxItem(object value) { Value = value; }
         public object Value { get; set; }
-        public object Tag { get; set; }
         public override string ToString() => Value?.ToString() ?? "";
     }
 
@@ -129,14 +121,8 @@ namespace DevExpress.XtraEditors.Controls
     {
         public event EventHandler CollectionChanged;
         public void Add(object value) { base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); } // base: Add(item) would bind to this Add(object) again
-        public void Add(object value, bool isChecked) { Add(new CheckedListBoxItem(value, isChecked)); }
-        public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
-        public void Add(object value, string description, CheckState state, bool enabled) { Add(new CheckedListBoxItem(value, description, state, enabled)); }
-        public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) Add(i); }
         public CheckedListBoxItem this[object value] { get { foreach (var i in this) if (DevExpress.XtraEditors.EditValueHelper.ValuesEqual(i.Value, value)) return i; return null; } }
         public List<object> GetCheckedValues() { var r = new List<object>(); foreach (var i in this) if (i.CheckState == CheckState.Checked) r.Add(i.Value); return r; }
-        public void BeginUpdate() { }
-        public void EndUpdate() { CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void InsertItem(int index, CheckedListBoxItem item) { base.InsertItem(index, item); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void ClearItems() { base.ClearItems(); CollectionChanged?.Invoke(this, EventArgs.Empty); }
     }

@@ -1,21 +1,14 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraEditors.Mask): mask settings; a Numeric or DateTime mask makes a text editor's value a number or a date.
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom, TimeSpan }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
+    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx }
+    public enum AutoCompleteType { Default }
 
     public class MaskProperties
     {
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
         public bool UseMaskAsDisplayFormat { get; set; }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
-        public bool BeepOnError { get; set; }
-        public AutoCompleteType AutoComplete { get; set; }
-        public System.Globalization.CultureInfo Culture { get; set; }
         public void Assign(MaskProperties m) { MaskType = m.MaskType; EditMask = m.EditMask; UseMaskAsDisplayFormat = m.UseMaskAsDisplayFormat; }
     }
 }

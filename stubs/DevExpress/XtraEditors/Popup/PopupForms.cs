@@ -28,7 +28,6 @@ namespace DevExpress.XtraEditors.Popup
         public PopupBaseEdit OwnerEdit { get; }
         public RepositoryItemPopupBase Properties => OwnerEdit.Properties;
         public virtual object ResultValue => OwnerEdit.EditValue;
-        public bool IsPopupVisible => Visible;
 
         /// <summary>Places the form under its editor and shows it.</summary>
         public virtual void ShowPopupForm()

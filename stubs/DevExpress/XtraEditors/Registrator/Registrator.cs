@@ -12,7 +12,7 @@ namespace DevExpress.XtraEditors.Registrator
         public string RegisterMethodName { get; }
     }
 
-    public enum EditImageIndexes { TextEdit, ButtonEdit, PopupContainerEdit, LookUpEdit }
+    public enum EditImageIndexes { TextEdit }
 
     public class EditorClassInfo
     {
@@ -39,7 +39,6 @@ namespace DevExpress.XtraEditors.Registrator
     public class EditorClassInfoCollection : Collection<EditorClassInfo>
     {
         public EditorClassInfo this[string name] { get { foreach (var i in this) if (i.Name == name) return i; return null; } }
-        public bool Contains(string name) => this[name] != null;
         protected override void InsertItem(int index, EditorClassInfo item)
         {
             // A kind registered again (each static constructor registers it) replaces the earlier entry.

@@ -15,11 +15,6 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
-        public CheckStyles CheckStyle { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
-        public HorzAlignment GlyphVAlignment { get; set; }
-        public int RadioGroupIndex { get; set; } = -1;
-        public bool FullFocusRect { get; set; }
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
         internal void RaiseCheckedChanged(object sender) { CheckedChanged?.Invoke(sender, EventArgs.Empty); }
@@ -33,7 +28,6 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName => "ToggleSwitch";
         public string OnText { get; set; } = "On";
         public string OffText { get; set; } = "Off";
-        public bool ShowText { get; set; } = true;
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem
@@ -42,9 +36,7 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName => "RadioGroup";
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public int Columns { get; set; }
-        public bool EnableFocusRect { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public RadioGroupItemsLayout ItemsLayout { get; set; }
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); }
         protected override string FormatValue(FormatInfo format, object editValue)
@@ -53,20 +45,14 @@ namespace DevExpress.XtraEditors.Repository
             return i >= 0 ? Items[i].Description : base.FormatValue(format, editValue);
         }
     }
-    public enum RadioGroupItemsLayout { Default, Column, Flow }
+    public enum RadioGroupItemsLayout { Default }
 
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public override string EditorTypeName => "PictureEdit";
-        public PictureSizeMode SizeMode { get; set; }
-        public bool ShowMenu { get; set; } = true;
-        public PictureStoreMode PictureStoreMode { get; set; }
-        public bool ShowZoomSubMenu { get; set; }
-        public HorzAlignment PictureAlignment { get; set; }
         public PictureEditImageOptions InitialImageOptions { get; } = new PictureEditImageOptions();
-        public PictureEditImageOptions ErrorImageOptions { get; } = new PictureEditImageOptions();
     }
-    public enum PictureStoreMode { Default, Image, ByteArray }
+    public enum PictureStoreMode { Default }
 
     public class RepositoryItemProgressBar : RepositoryItem
     {
@@ -76,31 +62,21 @@ namespace DevExpress.XtraEditors.Repository
         public int Step { get; set; } = 10;
         public bool ShowTitle { get; set; }
         public bool PercentView { get; set; } = true;
-        public ProgressViewStyle ProgressViewStyle { get; set; }
-        public Color StartColor { get; set; }
-        public Color EndColor { get; set; }
-        public ProgressKind ProgressKind { get; set; }
     }
-    public enum ProgressKind { Horizontal, Vertical }
+    public enum ProgressKind { Horizontal }
 
     public class RepositoryItemMarqueeProgressBar : RepositoryItem
     {
         public override string EditorTypeName => "MarqueeProgressBar";
         public bool ShowTitle { get; set; }
-        public int MarqueeAnimationSpeed { get; set; } = 100;
         public bool Stopped { get; set; }
     }
 
-    public class PictureEditImageOptions { public Image Image { get; set; } public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; } }
+    public class PictureEditImageOptions { public Image Image { get; set; } }
 
     /// <summary>The search button of a search control.</summary>
     public class SearchButton : DevExpress.XtraEditors.Controls.EditorButton
     {
         public SearchButton() : base(DevExpress.XtraEditors.Controls.ButtonPredefines.Search) { }
-    }
-
-    public class ClearButton : DevExpress.XtraEditors.Controls.EditorButton
-    {
-        public ClearButton() : base(DevExpress.XtraEditors.Controls.ButtonPredefines.Clear) { }
     }
 }

@@ -19,15 +19,8 @@ namespace DevExpress.XtraEditors.Repository
         public Size PopupFormMinSize { get; set; }
         public bool PopupSizeable { get; set; } = true;
         public bool ShowPopupCloseButton { get; set; } = true;
-        public bool ShowPopupShadow { get; set; } = true;
-        public bool CloseOnOuterMouseClick { get; set; } = true;
-        public bool CloseOnLostFocus { get; set; } = true;
-        public ShowDropDown ShowDropDown { get; set; }
         public bool ImmediatePopup { get; set; }
         public KeyShortcut CloseUpKey { get; set; } = new KeyShortcut(Keys.F4);
-        public PopupBorderStyles PopupBorderStyle { get; set; }
-        public int ActionButtonIndex { get; set; }
-        public ResizeMode PopupResizeMode { get; set; }
         public new PopupBaseEdit OwnerEdit => (PopupBaseEdit)base.OwnerEdit;
         public event EventHandler BeforePopup;
         internal void RaiseBeforePopup(EventArgs e) { BeforePopup?.Invoke(OwnerEdit ?? (object)this, e); }
@@ -41,7 +34,6 @@ namespace DevExpress.XtraEditors.Repository
         public void RaiseQueryCloseUp(CancelEventArgs e) { QueryCloseUp?.Invoke(OwnerEdit ?? (object)this, e); }
         public void RaiseCloseUp(CloseUpEventArgs e) { CloseUp?.Invoke(OwnerEdit ?? (object)this, e); }
         public void RaiseClosed(ClosedEventArgs e) { Closed?.Invoke(OwnerEdit ?? (object)this, e); }
-        public void RaisePopup() { RaisePopup(EventArgs.Empty); }
 
         public override void Assign(RepositoryItem item)
         {
@@ -61,22 +53,15 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
         public CalendarView CalendarView { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
-        public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
         public DateTime NullDate { get; set; } = DateTime.MinValue;
-        public DateOnError DateOnError { get; set; }
         /// <summary>The date format typed and shown (the mask's EditMask).</summary>
         public string EditMask { get => Mask.EditMask; set { Mask.EditMask = value ?? ""; if (!string.IsNullOrEmpty(value)) { DisplayFormat.FormatString = value; EditFormat.FormatString = value; } } }
-        public bool ShowToday { get; set; } = true;
-        public bool ShowClear { get; set; } = true;
-        public DefaultBoolean CalendarTimeEditing { get; set; }
-        public Mask.MaskProperties EditMaskProperties => Mask;
     }
-    public class ContextItem { public string Name { get; set; } public string Caption { get; set; } public bool Visible { get; set; } = true; public object Tag { get; set; } }
-    public class ContextItemCollection : System.Collections.ObjectModel.Collection<ContextItem> { public void AddRange(ContextItem[] items) { foreach (var i in items) Add(i); } }
+    public class ContextItem { }
+    public class ContextItemCollection : System.Collections.ObjectModel.Collection<ContextItem> { }
 
-    public enum CalendarView { Default, Classic, Vista, TouchUI, Fluent }
+    public enum CalendarView { Default, Classic, Vista, TouchUI }
 
     /// <summary>A lookup's source: rows of DataSource, their ValueMember (the edit value) and DisplayMember (the text shown).</summary>
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
@@ -90,7 +75,6 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; OnPropertiesChanged(); } }
         public int PopupWidth { get; set; }
         public BestFitMode BestFitMode { get; set; }
-        public bool ThrowExceptionOnInvalidLookUpEditValueType { get; set; }
         public event ProcessNewValueEventHandler ProcessNewValue;
         public event EventHandler DataSourceChanged;
 
@@ -126,17 +110,11 @@ namespace DevExpress.XtraEditors.Repository
             var row = GetDataSourceRowByDisplayValue(displayText);
             return row == null ? null : GetRowValue(row);
         }
-        public object GetDisplayValueByKeyValue(object keyValue)
-        {
-            var row = GetDataSourceRowByKeyValue(keyValue);
-            return row == null ? null : (string.IsNullOrEmpty(DisplayMember) ? row : EditValueHelper.GetValue(row, DisplayMember));
-        }
         public object GetDataSourceValue(string fieldName, int rowIndex)
         {
             var rows = GetRows();
             return rowIndex >= 0 && rowIndex < rows.Count ? EditValueHelper.GetValue(rows[rowIndex], fieldName) : null;
         }
-        public object GetDataSourceValue(object column, int rowIndex) => GetDataSourceValue((column as LookUpColumnInfo)?.FieldName ?? column?.ToString(), rowIndex);
 
         protected override string FormatValue(FormatInfo format, object editValue)
         {
@@ -162,20 +140,13 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName => "LookUpEdit";
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public bool ShowHeader { get; set; } = true;
-        public bool ShowFooter { get; set; } = true;
-        public bool ShowLines { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
         public int SortColumnIndex { get; set; }
-        public int AutoSearchColumnIndex { get; set; }
-        public bool CaseSensitiveSearch { get; set; }
         public PopupFilterMode PopupFilterMode { get; set; }
         public SearchMode SearchMode { get; set; }
-        public HeaderClickMode HeaderClickMode { get; set; }
         public string CascadingMember { get; set; }
         public object CascadingOwner { get; set; }
         public bool UseCtrlScroll { get; set; }
-        public bool ShowDropDownOnClick { get; set; }
         public event PopupFilterEventHandler PopupFilter;
         public int BestFitRowCount { get; set; }
         public ContextItemCollection ContextButtons { get; } = new ContextItemCollection();
@@ -208,7 +179,7 @@ namespace DevExpress.XtraEditors.Repository
             if (item is RepositoryItemLookUpEdit l) { Columns.Clear(); foreach (var c in l.Columns) Columns.Add(c); PopupFilter += l.PopupFilter; }
         }
     }
-    public enum HeaderClickMode { Default, Sorting, AutoSearch }
+    public enum HeaderClickMode { Default }
 
     public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
     {
@@ -218,8 +189,6 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraGrid.Views.Base.ColumnView PopupView { get => View; set => View = value as DevExpress.XtraGrid.Views.Grid.GridView; }
         public bool ShowClearButton { get; set; } = true;
         public DefaultBoolean SelectFirstRowOnEnterKey { get; set; }
-        public PopupFilterMode PopupFilterMode { get; set; }
-        public bool AutoComplete { get; set; }
         public event PopupFilterEventHandler PopupFilter;
         public string KeyMember { get; set; } = "";
         public object GetRowByKeyValue(object keyValue) => GetDataSourceRowByKeyValue(keyValue);
@@ -250,9 +219,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEditBase
     {
         public override string EditorTypeName => "SearchLookUpEdit";
-        public bool ShowAddNewButton { get; set; }
         public new SearchLookUpEdit OwnerEdit => base.OwnerEdit as SearchLookUpEdit;
-        public event EventHandler AddNewValue;
     }
 
     public class RepositoryItemTreeListLookUpEdit : RepositoryItemLookUpEditBase
@@ -260,22 +227,15 @@ namespace DevExpress.XtraEditors.Repository
         private DevExpress.XtraTreeList.TreeList treeList;
         public override string EditorTypeName => "TreeListLookUpEdit";
         public DevExpress.XtraTreeList.TreeList TreeList { get => treeList ?? (treeList = new DevExpress.XtraTreeList.TreeList()); set => treeList = value; }
-        public new TreeListLookUpEdit OwnerEdit => base.OwnerEdit as TreeListLookUpEdit;
         public bool AutoExpandAllNodes { get; set; }
-        public TextEditStyles TextEditStyle2 { get; set; }
     }
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
         public override string EditorTypeName => "ComboBoxEdit";
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
-        public int DropDownRows { get; set; } = 7;
-        public int DropDownItemHeight { get; set; }
         public bool Sorted { get; set; }
         public bool AutoComplete { get; set; } = true;
-        public bool CaseSensitiveSearch { get; set; }
-        public bool UseCtrlIncrement { get; set; }
-        public bool CycleOnDblClick { get; set; } = true;
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
         internal void RaiseSelectedIndexChanged(EventArgs e) { SelectedIndexChanged?.Invoke(OwnerEdit ?? (object)this, e); SelectedValueChanged?.Invoke(OwnerEdit ?? (object)this, e); }
@@ -291,8 +251,6 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName => "ImageComboBoxEdit";
         public new ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
         public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
         protected override string FormatValue(FormatInfo format, object editValue) => Items.GetItem(editValue)?.Description ?? base.FormatValue(format, editValue);
     }
 
@@ -335,11 +293,7 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get; set; } = "";
         public string ValueMember { get; set; } = "";
         public char SeparatorChar { get; set; } = ',';
-        public bool SelectAllItemVisible { get; set; } = true;
-        public string SelectAllItemCaption { get; set; }
-        public bool AllowMultiSelect { get; set; }
         public bool IncrementalSearch { get; set; }
-        public int DropDownRows { get; set; } = 7;
         public EditValueTypeCollection EditValueType { get; set; }
 
         private void LoadItemsFromDataSource()
@@ -351,12 +305,6 @@ namespace DevExpress.XtraEditors.Repository
                 var d = string.IsNullOrEmpty(DisplayMember) ? row?.ToString() : EditValueHelper.GetValue(row, DisplayMember)?.ToString();
                 Items.Add(new CheckedListBoxItem(v, d));
             }
-        }
-
-        public void SetFlags(Type enumType)
-        {
-            Items.Clear();
-            foreach (var v in Enum.GetValues(enumType)) Items.Add(new CheckedListBoxItem(v, v.ToString()));
         }
 
         /// <summary>The checked values as the edit value holds them (separated by SeparatorChar): callers split its text.</summary>
@@ -391,17 +339,12 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemMemoExEdit : RepositoryItemBlobBaseEdit
     {
         public override string EditorTypeName => "MemoExEdit";
-        public bool ShowIcon { get; set; } = true;
     }
 
     public class RepositoryItemColorEdit : RepositoryItemPopupBase
     {
         public override string EditorTypeName => "ColorEdit";
-        public bool ShowCustomColors { get; set; } = true;
-        public bool ShowSystemColors { get; set; } = true;
-        public bool ShowWebColors { get; set; } = true;
         public Color AutomaticColor { get; set; }
-        public bool StoreColorAsInteger { get; set; }
         protected override string FormatValue(FormatInfo format, object editValue) => editValue is Color c ? c.Name : base.FormatValue(format, editValue);
     }
 
@@ -438,20 +381,14 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName => "TokenEdit";
         public TokenEditTokenCollection Tokens { get; } = new TokenEditTokenCollection();
-        public char[] Separators { get; set; } = { ',' };
-        public string DisplayMember { get; set; }
-        public string ValueMember { get; set; }
-        public object DataSource { get; set; }
-        public TokenEditMode EditMode { get; set; }
         public int MaxExpandLines { get; set; }
         public DevExpress.XtraEditors.TokenEditAutoHeightMode AutoHeightMode { get; set; }
         public DevExpress.XtraEditors.TokenEditValueType EditValueType { get; set; }
     }
-    public enum TokenEditMode { Default, Manual, TokenList }
+    public enum TokenEditMode { Default }
     public class TokenEditTokenCollection : System.Collections.ObjectModel.Collection<DevExpress.XtraEditors.TokenEditToken>
     {
         public void AddRange(IEnumerable<DevExpress.XtraEditors.TokenEditToken> tokens) { foreach (var t in tokens) Add(t); }
-        public void AddToken(object value) { Add(new DevExpress.XtraEditors.TokenEditToken(value)); }
     }
 }
 
@@ -462,7 +399,6 @@ namespace DevExpress.XtraEditors.Controls
         public PopupFilterEventArgs(string searchText) { SearchText = searchText ?? ""; }
         public string SearchText { get; }
         public DevExpress.Data.Filtering.CriteriaOperator Criteria { get; set; }
-        public bool Handled { get; set; }
     }
     public delegate void PopupFilterEventHandler(object sender, PopupFilterEventArgs e);
 }

@@ -29,30 +29,18 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles BorderStyle { get; set; }
         public string NullText { get; set; } = "";
         public string NullValuePrompt { get; set; } = "";
-        public bool NullValuePromptShowForEmptyValue { get; set; }
         public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
-        public bool AllowFocused { get; set; } = true;
-        public bool AllowMouseWheel { get; set; } = true;
         public bool ValidateOnEnterKey { get; set; }
-        public int EditValueChangedDelay { get; set; }
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
-        public ExportMode ExportMode { get; set; }
-        public string AccessibleName { get; set; }
         public string AccessibleDescription { get; set; }
         public DefaultBoolean AllowHtmlDraw { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public bool IsLoading => loading;
-        public bool IsLockUpdate => updateCount > 0;
         public bool IsDesignMode => DesignMode;
         public new bool DesignMode => base.DesignMode;
-        public ContextImageOptions ContextImageOptions { get; } = new ContextImageOptions();
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -73,7 +61,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public virtual void BeginUpdate() { updateCount++; }
         public virtual void EndUpdate() { if (--updateCount <= 0) { updateCount = 0; OnPropertiesChanged(); } }
-        public virtual void CancelUpdate() { if (updateCount > 0) updateCount--; }
         public virtual void BeginInit() { loading = true; }
         public virtual void EndInit() { loading = false; OnPropertiesChanged(); }
         protected virtual void OnPropertiesChanged()
@@ -159,30 +146,20 @@ namespace DevExpress.XtraEditors.Repository
         protected internal virtual void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(OwnerEdit ?? (object)this, e); }
     }
 
-    public enum ExportMode { Default, Value, DisplayText }
+    public enum ExportMode { Default }
 
     public class ContextImageOptions
     {
-        public System.Drawing.Image Image { get; set; }
     }
 
     public class RepositoryItemCollection : Collection<RepositoryItem>
     {
         public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
-        public RepositoryItem Add(string editorName)
-        {
-            var info = Registrator.EditorRegistrationInfo.Default.Editors[editorName];
-            var item = info?.CreateRepositoryItem() ?? new RepositoryItemTextEdit();
-            Add(item);
-            return item;
-        }
-        public RepositoryItem this[string name] { get { foreach (var i in this) if (i.Name == name) return i; return null; } }
     }
 
     public class PersistentRepository : Component
     {
         public PersistentRepository() { }
         public PersistentRepository(IContainer container) { container?.Add(this); }
-        public RepositoryItemCollection Items { get; } = new RepositoryItemCollection();
     }
 }

@@ -17,10 +17,6 @@ namespace DevExpress.XtraEditors.Repository
         public CharacterCasing CharacterCasing { get; set; }
         public char PasswordChar { get; set; }
         public bool UseSystemPasswordChar { get; set; }
-        public bool HideSelection { get; set; } = true;
-        public bool UseReadOnlyAppearance { get; set; } = true;
-        public HorzAlignment TextAlignment { get; set; }
-        public DefaultBoolean ShowNullValuePromptWhenFocused { get; set; }
         public event SpinEventHandler Spin;
         public event BeforeShowMenuEventHandler BeforeShowMenu;
         internal void RaiseSpin(SpinEventArgs e) { Spin?.Invoke(OwnerEdit ?? (object)this, e); }
@@ -47,9 +43,7 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName => "MemoEdit";
         public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
         public bool WordWrap { get; set; } = true;
-        public bool AcceptsReturn { get; set; } = true;
         public bool AcceptsTab { get; set; }
-        public int LinesCount { get; set; }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -104,9 +98,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName => "HyperLinkEdit";
         public Image Image { get; set; }
-        public string Caption { get; set; }
-        public Color LinkColor { get; set; }
-        public bool SingleClick { get; set; }
         public event OpenLinkEventHandler OpenLink;
         internal void RaiseOpenLink(OpenLinkEventArgs e) { OpenLink?.Invoke(OwnerEdit ?? (object)this, e); }
         /// <summary>A click on a cell that shows the link: the item's Click, then OpenLink with the cell's value.</summary>
@@ -120,37 +111,27 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1;
-        public bool IsFloatValue { get; set; } = true;
-        public SpinStyles SpinStyle { get; set; }
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemPopupBase
     {
         public override string EditorTypeName => "TimeEdit";
-        public TimeEditStyle TimeEditStyle { get; set; }
-        public bool ShowMeridian { get; set; }
-        public TouchUIMode TouchUIMode { get; set; }
     }
-    public enum TimeEditStyle { SpinButtons, TouchUI }
-    public enum TouchUIMode { Default, True, False }
+    public enum TimeEditStyle { SpinButtons }
+    public enum TouchUIMode { Default }
 
     public class RepositoryItemTimeSpanEdit : RepositoryItemPopupBase
     {
         public override string EditorTypeName => "TimeSpanEdit";
         public bool AllowEditDays { get; set; } = true;
-        public bool AllowEditHours { get; set; } = true;
-        public bool AllowEditMinutes { get; set; } = true;
         public bool AllowEditSeconds { get; set; } = true;
         public int SpinButtonIndex { get; set; }
-        public TimeSpan MinValue { get; set; }
-        public TimeSpan MaxValue { get; set; }
     }
 
     public class OpenLinkEventArgs : EventArgs
     {
         public OpenLinkEventArgs(object editValue) { EditValue = editValue; }
         public object EditValue { get; set; }
-        public bool Handled { get; set; }
     }
     public delegate void OpenLinkEventHandler(object sender, OpenLinkEventArgs e);
 }

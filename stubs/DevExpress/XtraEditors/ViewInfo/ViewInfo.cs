@@ -8,9 +8,6 @@ namespace DevExpress.XtraEditors.ViewInfo
     {
         public BaseEditViewInfo(RepositoryItem item) { Item = item; }
         public RepositoryItem Item { get; }
-        public object EditValue { get; set; }
-        public string DisplayText { get; set; }
-        public System.Drawing.Rectangle Bounds { get; set; }
     }
     public class TextEditViewInfo : BaseEditViewInfo { public TextEditViewInfo(RepositoryItem item) : base(item) { } }
     public class MemoEditViewInfo : TextEditViewInfo { public MemoEditViewInfo(RepositoryItem item) : base(item) { } }
@@ -26,7 +23,6 @@ namespace DevExpress.XtraEditors.ViewInfo
     public class TimeEditViewInfo : ButtonEditViewInfo { public TimeEditViewInfo(RepositoryItem item) : base(item) { } }
     public class TimeSpanEditViewInfo : PopupBaseEditViewInfo { public TimeSpanEditViewInfo(RepositoryItem item) : base(item) { } }
     public class ComboBoxViewInfo : PopupBaseEditViewInfo { public ComboBoxViewInfo(RepositoryItem item) : base(item) { } }
-    public class PopupGalleryEditViewInfo : PopupBaseEditViewInfo { public PopupGalleryEditViewInfo(RepositoryItem item) : base(item) { } }
 }
 
 namespace DevExpress.XtraEditors.Drawing
@@ -35,6 +31,5 @@ namespace DevExpress.XtraEditors.Drawing
     public class TextEditPainter : BaseEditPainter { }
     public class MemoEditPainter : TextEditPainter { }
     public class ButtonEditPainter : TextEditPainter { }
-    public class PopupBaseEditPainter : ButtonEditPainter { }
     public class DateEditPainter : ButtonEditPainter { }
 }
