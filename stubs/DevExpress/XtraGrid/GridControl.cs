@@ -132,15 +132,10 @@ namespace DevExpress.XtraGrid
         public ViewRepositoryCollection Views => ViewCollection;
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public PersistentRepository ExternalRepository { get; set; }
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
         public bool UseEmbeddedNavigator { get; set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
-        public bool UseDisabledStatePainter { get; set; } = true;
-        public bool IsPrintingAvailable => false;
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public Registrator.InfoCollection AvailableViews { get; } = new Registrator.InfoCollection();
-        public DevExpress.Utils.DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
         public bool IsLoading => initCount > 0;
         public int BestFitMaxRowCount { get; set; } = -1;
         /// <summary>Raised before the grid handles a key; Handled stops it.</summary>
@@ -148,7 +143,6 @@ namespace DevExpress.XtraGrid
         /// <summary>Raised once, when the grid is first created on screen.</summary>
         public event EventHandler Load;
         protected override void OnCreateControl() { base.OnCreateControl(); Load?.Invoke(this, EventArgs.Empty); }
-        public bool IsDesignMode => DesignMode;
 
         /// <summary>The BindingContext the views take the source's rows from (the form's, else one of the grid's own).</summary>
         internal BindingContext GetBindingContext() => base.BindingContext ?? (ownContext ?? (ownContext = new BindingContext()));
@@ -186,15 +180,7 @@ namespace DevExpress.XtraGrid
         public BaseView GetViewAt(Point pt) => MainView;
         public void ShowPrintPreview() { }
         public void ShowRibbonPrintPreview() { }
-        public void Print() { }
-        public void ExportToXlsx(string path) { }
         public void ExportToXlsx(string path, XtraPrinting.XlsxExportOptions options) { }
-        public void ExportToXls(string path, XtraPrinting.XlsExportOptions options) { }
-        public void ExportToPdf(string path, XtraPrinting.PdfExportOptions options) { }
-        public void ExportToDocx(string path) { }
-        public event XtraPrinting.PrintInitializeEventHandler PrintInitialize;
-        public void ExportToXls(string path) { }
-        public void ExportToPdf(string path) { }
 
         /// <summary>Writes the shown rows and columns as tab-separated text.</summary>
         public void ExportToText(string path)
@@ -207,10 +193,8 @@ namespace DevExpress.XtraGrid
                 for (int h = 0; h < v.RowCount; h++) w.WriteLine(string.Join("\t", cols.Select(c => v.GetRowCellDisplayText(h, c))));
             }
         }
-        public void ExportToCsv(string path) => ExportToText(path);
 
         public new void Focus() { display.Focus(); }
-        public new bool Focused => display.Focused;
 
         /// <summary>Shows the MainView's visible columns and rows.</summary>
         internal void UpdateDisplay()
@@ -406,6 +390,5 @@ namespace DevExpress.XtraGrid
     public class GridSplitContainer : SplitContainer
     {
         public GridControl Grid { get; set; }
-        public void Initialize() { }
     }
 }

@@ -18,7 +18,6 @@ namespace DevExpress.XtraGrid
         public string FieldName { get; set; } = "";
         public string DisplayFormat { get; set; } = "";
         public object Tag { get; set; }
-        public SummaryMode Mode { get; set; }
         internal GridColumn Column { get; set; }
         internal Views.Base.ColumnView View => Column?.View;
 
@@ -57,9 +56,6 @@ namespace DevExpress.XtraGrid
 
     public class GridColumnSummaryItemCollection : Collection<GridColumnSummaryItem>
     {
-        public void AddRange(GridColumnSummaryItem[] items) { foreach (var i in items) Add(i); }
-        public void AddRange(GridSummaryItem[] items) { foreach (var i in items) Add(i as GridColumnSummaryItem ?? new GridColumnSummaryItem(i.SummaryType, i.FieldName, i.DisplayFormat, i.Tag)); }
-        public GridColumnSummaryItem Add(SummaryItemType type, string fieldName, string displayFormat) { var i = new GridColumnSummaryItem(type, fieldName, displayFormat); Add(i); return i; }
     }
 
     public class GridGroupSummaryItem : GridSummaryItem
@@ -72,10 +68,8 @@ namespace DevExpress.XtraGrid
     public class GridGroupSummaryItemCollection : Collection<GridGroupSummaryItem>
     {
         internal Views.Base.ColumnView View;
-        public void AddRange(GridGroupSummaryItem[] items) { foreach (var i in items) Add(i); }
         public GridGroupSummaryItem Add(SummaryItemType type, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
         { var i = new GridGroupSummaryItem(type, fieldName, showInGroupColumnFooter, displayFormat); Add(i); return i; }
-        public GridGroupSummaryItem Add(SummaryItemType type, string fieldName, GridColumn showInGroupColumnFooter) => Add(type, fieldName, showInGroupColumnFooter, "");
         protected override void InsertItem(int index, GridGroupSummaryItem item) { if (View != null) item.Column = View.Columns.ColumnByFieldName(item.FieldName); base.InsertItem(index, item); }
     }
 
@@ -83,18 +77,12 @@ namespace DevExpress.XtraGrid
     {
         public string Name { get; set; } = "";
         public GridColumn Column { get; set; }
-        public GridColumn ColumnApplyTo { get; set; }
         public bool ApplyToRow { get; set; }
-        public bool Enabled { get; set; } = true;
-        public bool StopIfTrue { get; set; }
-        public object Tag { get; set; }
         public DevExpress.XtraEditors.FormatConditionRuleBase Rule { get; set; }
     }
 
     public class GridFormatRuleCollection : Collection<GridFormatRule>
     {
-        public void AddRange(GridFormatRule[] rules) { foreach (var r in rules) Add(r); }
-        public GridFormatRule this[string name] { get { foreach (var r in this) if (r.Name == name) return r; return null; } }
     }
 
     public class GridLevelNode
@@ -107,7 +95,6 @@ namespace DevExpress.XtraGrid
     public class GridLevelNodeCollection : Collection<GridLevelNode>
     {
         public void AddRange(GridLevelNode[] nodes) { foreach (var n in nodes) Add(n); }
-        public GridLevelNode Add(string relationName, Views.Base.BaseView template) { var n = new GridLevelNode { RelationName = relationName, LevelTemplate = template }; Add(n); return n; }
     }
 
     public class GridLevelTree : GridLevelNode { }

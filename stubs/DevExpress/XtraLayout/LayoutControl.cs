@@ -24,38 +24,20 @@ namespace DevExpress.XtraLayout
     public class OptionsCustomizationForm
     {
         public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
-        public bool ShowLayoutTreeView { get; set; } = true;
-        public bool ShowPropertyGrid { get; set; }
-        public bool AllowHandleDeleteKey { get; set; }
     }
 
     public class OptionsView
     {
         public bool RightToLeftMirroringApplied { get; set; }
-        public bool UseDefaultDragAndDropRendering { get; set; } = true;
-        public bool AllowItemSkinning { get; set; } = true;
-        public bool DrawItemBorders { get; set; }
-        public bool ShareLookAndFeelWithChildren { get; set; } = true;
-        public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
-        public bool UseParentAutoScaleFactor { get; set; }
-        public bool HighlightFocusedItem { get; set; }
-        public bool FitControlsToDisplayAreaHeight { get; set; }
-        public bool FitControlsToDisplayAreaWidth { get; set; }
     }
 
     public class OptionsFocus
     {
         public bool EnableAutoTabOrder { get; set; } = true;
-        public bool AllowFocusGroups { get; set; } = true;
-        public bool AllowFocusControlOnLabelClick { get; set; }
-        public bool ActivateSelectedControlOnGotFocus { get; set; } = true;
     }
 
     public class OptionsItemTextLayout
     {
-        public int TextToControlDistance { get; set; } = 5;
-        public bool AlignControlsWithHiddenText { get; set; }
-        public TextAlignModeGroup TextAlignMode { get; set; }
     }
 
     public class LayoutControl : Panel, DevExpress.XtraEditors.IStyleController, ISupportInitialize
@@ -87,11 +69,6 @@ namespace DevExpress.XtraLayout
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public OptionsView OptionsView { get; } = new OptionsView();
         public OptionsFocus OptionsFocus { get; } = new OptionsFocus();
-        public OptionsItemTextLayout OptionsItemText { get; } = new OptionsItemTextLayout();
-        public bool AllowCustomization { get; set; }
-        public bool AllowCustomizationMenu { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public bool IsUpdateLocked => updateCount > 0;
 
         /// <summary>Every item under Root (groups, tab pages and their items).</summary>
         public List<BaseLayoutItem> Items
@@ -110,14 +87,10 @@ namespace DevExpress.XtraLayout
             }
         }
 
-        public LayoutControlItem AddItem() => root.AddItem();
         public LayoutControlItem AddItem(string text, Control control) => root.AddItem(text, control);
         public BaseLayoutItem AddItem(BaseLayoutItem item) => root.AddItem(item);
         public LayoutControlGroup AddGroup() => root.AddGroup();
-        public LayoutControlGroup AddGroup(string text) => root.AddGroup(text);
-        public TabbedControlGroup AddTabbedGroup() => root.AddTabbedGroup();
         public BaseLayoutItem GetItemByControl(Control control) => Items.OfType<LayoutControlItem>().FirstOrDefault(i => i.Control == control);
-        public void Remove(BaseLayoutItem item) { item.Parent?.Remove(item); }
         public void Clear() { Clear(true, true); }
         public void Clear(bool clearHiddenItems, bool disposeControls)
         {
@@ -130,13 +103,6 @@ namespace DevExpress.XtraLayout
         public void EndUpdate() { if (updateCount > 0 && --updateCount == 0) Relayout(); }
         public void BeginInit() { initCount++; }
         public void EndInit() { if (initCount > 0 && --initCount == 0) Relayout(); }
-        public void RestoreDefaultLayout() { }
-        public void SaveLayoutToXml(string path) { }
-        public void RestoreLayoutFromXml(string path) { }
-        public void SaveLayoutToStream(System.IO.Stream stream) { }
-        public void RestoreLayoutFromStream(System.IO.Stream stream) { }
-        public void ShowCustomizationForm() { }
-        public void HideCustomizationForm() { }
 
         internal void Relayout()
         {

@@ -13,36 +13,25 @@ using Padding = DevExpress.XtraLayout.Utils.Padding;
 
 namespace DevExpress.XtraLayout
 {
-    public enum SizeConstraintsType { Default, Custom, SupportHorzAlignment, SupportVertAlignment }
+    public enum SizeConstraintsType { Default, Custom, SupportHorzAlignment }
     public enum TextAlignModeItem { UseParentOptions, AlignInGroups, AlignInGroupsAndTabs, AlignInLayoutControl, CustomSize, AutoSize, AlignWithControl }
-    public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize }
-    public enum LayoutMode { Regular, Table, Flow }
+    public enum TextAlignModeGroup { UseParentOptions, AlignLocal }
+    public enum LayoutMode { Regular }
 
     public class BaseLayoutItemOptionsToolTip
     {
-        public string ToolTip { get; set; }
-        public string ToolTipTitle { get; set; }
-        public ToolTipIconType ToolTipIconType { get; set; }
-    }
-
-    public class LayoutAppearanceCollection
-    {
-        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
     }
 
     public class OptionsTableLayoutItem
     {
         public int RowIndex { get; set; }
         public int ColumnIndex { get; set; }
-        public int RowSpan { get; set; } = 1;
-        public int ColumnSpan { get; set; } = 1;
     }
 
     public class BaseLayoutItemImageOptions
     {
         public Image Image { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public int ImageIndex { get; set; } = -1;
     }
 
     public abstract class BaseLayoutItem : Component, ISupportInitialize, IBindableComponent
@@ -90,14 +79,12 @@ namespace DevExpress.XtraLayout
         internal LayoutControl ownerAsRoot;
         public Point Location { get => location; set { location = value; placed = true; Changed(); } }
         public Size Size { get => size; set { size = value; placed = !value.IsEmpty || placed; Changed(); } }
-        public int X { get => location.X; set => Location = new Point(value, location.Y); }
         public int Y { get => location.Y; set => Location = new Point(location.X, value); }
         public int Width { get => size.Width; set => Size = new Size(value, size.Height); }
         public int Height { get => size.Height; set => Size = new Size(size.Width, value); }
         public Rectangle Bounds => new Rectangle(location, size);
         internal bool placed;
         public LayoutVisibility Visibility { get => visibility; set { if (visibility == value) return; visibility = value; Changed(); } }
-        public bool IsHidden => !IsVisibleInRuntime;
         public bool TextVisible { get => textVisible; set { textVisible = value; Changed(); } }
         public Size TextSize { get; set; }
         public Locations TextLocation { get; set; }
@@ -117,11 +104,8 @@ namespace DevExpress.XtraLayout
         public bool Enabled { get => enabled; set { enabled = value; if (this is LayoutControlItem li && li.Control != null) li.Control.Enabled = value; } }
         private bool enabled = true;
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceItemCaptionDisabled { get; } = new AppearanceObject();
-        public BaseLayoutItemOptionsToolTip OptionsToolTip { get; } = new BaseLayoutItemOptionsToolTip();
         public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
         public BaseLayoutItemImageOptions ImageOptions { get; } = new BaseLayoutItemImageOptions();
-        public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
 
         /// <summary>Shown at run time: Visibility Always or OnlyInRuntime, its group shown, not among the hidden items.</summary>
         public bool IsVisibleInRuntime
@@ -135,15 +119,12 @@ namespace DevExpress.XtraLayout
                 return Parent.IsVisibleInRuntime;
             }
         }
-        public bool Visible => IsVisibleInRuntime;
 
         protected void Changed() { if (!loading) Owner?.Relayout(); }
         private bool loading;
         public virtual void BeginInit() { loading = true; }
         public virtual void EndInit() { loading = false; Changed(); }
         public void BestFit() { }
-        public virtual void RestoreFromCustomization() { Visibility = LayoutVisibility.Always; Owner?.HiddenItems.Remove(this); }
-        public virtual void HideToCustomization() { Owner?.HiddenItems.Add(this); }
 
         /// <summary>Places this item beside another one (InsertType), sharing that item's space; it joins the other item's group.</summary>
         public virtual BaseLayoutItem Move(BaseLayoutItem baseItem, InsertType insertType)
@@ -154,7 +135,6 @@ namespace DevExpress.XtraLayout
             group?.InsertBeside(this, baseItem, insertType);
             return this;
         }
-        public BaseLayoutItem Move(BaseLayoutItem baseItem, InsertType insertType, MoveType moveType) => Move(baseItem, insertType);
         public bool Move(LayoutItemDragController controller)
         {
             if (controller?.TargetItem == null) return false;
@@ -294,11 +274,9 @@ namespace DevExpress.XtraLayout
     {
         public SplitterItem() { TextVisible = false; }
         public DefaultBoolean IsCollapsible { get; set; }
-        public bool IsCollapsed { get; set; }
-        public SplitterItemFixedStyles FixedStyle { get; set; }
         internal override bool Stretches(bool vertical) => Designed ? (vertical ? Height > Width : Width > Height) : !vertical;
     }
-    public enum SplitterItemFixedStyles { None, LeftTop, RightBottom }
+    public enum SplitterItemFixedStyles { None }
 
     public class BaseItemCollection : Collection<BaseLayoutItem>
     {
@@ -306,7 +284,6 @@ namespace DevExpress.XtraLayout
         internal BaseItemCollection(LayoutControlGroup group) { this.group = group; }
         public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) Add(i); }
         public BaseLayoutItem FindByName(string name) => this.FirstOrDefault(i => i.Name == name);
-        public BaseLayoutItem this[string name] => FindByName(name);
         protected override void InsertItem(int index, BaseLayoutItem item)
         {
             if (item.Parent != null && item.Parent != group) item.Parent.RemoveCore(item);
@@ -342,10 +319,7 @@ namespace DevExpress.XtraLayout
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool AllowDrawBackground { get; set; } = true;
         public bool ExpandButtonVisible { get; set; }
-        public bool Expanded { get; set; } = true;
-        public bool ExpandOnDoubleClick { get; set; }
         public GroupStyle GroupStyle { get; set; }
-        public LayoutMode LayoutMode { get; set; }
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public BaseLayoutItemImageOptions CaptionImageOptions { get; } = new BaseLayoutItemImageOptions();
         public LayoutGroupCustomHeaderButtons CustomHeaderButtons { get; } = new LayoutGroupCustomHeaderButtons();
@@ -354,13 +328,11 @@ namespace DevExpress.XtraLayout
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public TabbedControlGroup ParentTabbedGroup { get; internal set; }
         public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
-        public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonChecked;
         public void PerformCustomButtonClick(DevExpress.XtraEditors.ButtonPanel.IBaseButton button) { CustomButtonClick?.Invoke(this, new DevExpress.XtraBars.Docking2010.BaseButtonEventArgs(button)); }
         public int Count => Items.Count;
         public BaseLayoutItem this[int index] => Items[index];
 
         public void Add(BaseLayoutItem item) => Items.Add(item);
-        public void AddRange(BaseLayoutItem[] items) => Items.AddRange(items);
         public void Remove(BaseLayoutItem item) => Items.Remove(item);
         internal void RemoveCore(BaseLayoutItem item) => Items.Remove(item);
         public void Clear() => Items.Clear();
@@ -375,9 +347,7 @@ namespace DevExpress.XtraLayout
         public LayoutControlGroup AddGroup(string text) { var g = AddGroup(); g.Text = text; return g; }
         public LayoutControlGroup AddGroup(LayoutControlGroup group) { Items.Add(group); return group; }
         public LayoutControlGroup AddGroup(LayoutControlGroup newGroup, BaseLayoutItem baseItem, InsertType insertType) { InsertBeside(newGroup, baseItem, insertType); return newGroup; }
-        public LayoutControlGroup AddGroup(BaseLayoutItem baseItem, InsertType insertType) { var g = new LayoutControlGroup(); InsertBeside(g, baseItem, insertType); return g; }
         public TabbedControlGroup AddTabbedGroup() { var t = new TabbedControlGroup(); Items.Add(t); return t; }
-        public EmptySpaceItem AddEmptySpaceItem() { var e = new EmptySpaceItem(); Items.Add(e); return e; }
 
         /// <summary>
         /// Puts an item beside another one. Beside a placed item, left or right halves its width, top or bottom adds a row;
@@ -553,10 +523,7 @@ namespace DevExpress.XtraLayout
     {
         private readonly TabbedControlGroup owner;
         internal LayoutGroupCollection(TabbedControlGroup owner) { this.owner = owner; }
-        public void AddRange(LayoutControlGroup[] groups) { foreach (var g in groups) Add(g); }
         public void AddRange(BaseLayoutItem[] groups) { foreach (var g in groups) Add((LayoutControlGroup)g); }
-        public LayoutControlGroup Add() { var g = new LayoutControlGroup(); Add(g); return g; }
-        public LayoutControlGroup this[string name] { get { foreach (var g in this) if (g.Name == name || g.Text == name) return g; return null; } }
         protected override void InsertItem(int index, LayoutControlGroup item)
         {
             item.ParentTabbedGroup = owner;
@@ -606,7 +573,6 @@ namespace DevExpress.XtraLayout
             }
         }
         public int SelectedTabPageIndex { get => selected == null ? -1 : TabPages.IndexOf(selected); set => SelectedTabPage = value >= 0 && value < TabPages.Count ? TabPages[value] : null; }
-        public DefaultBoolean ShowTabHeader { get; set; }
         public event LayoutTabPageChangedEventHandler SelectedPageChanged;
         public event LayoutTabPageChangingEventHandler SelectedPageChanging;
         internal List<Rectangle> HeaderBounds { get; } = new List<Rectangle>();
@@ -659,11 +625,6 @@ namespace DevExpress.XtraLayout
             }
         }
 
-        public object EditValue
-        {
-            get => editor != null ? editor.EditValue : pendingValue;
-            set { pendingValue = value; if (editor != null) editor.EditValue = value; else EditValueChanged?.Invoke(this, EventArgs.Empty); }
-        }
         public event EventHandler EditValueChanged;
     }
 }

@@ -12,52 +12,30 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum FixedStyle { None, Left, Right }
+    public enum FixedStyle { None, Left }
 
     public class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
         public DefaultBoolean AllowSort { get; set; }
-        public DefaultBoolean AllowSortGroup { get; set; }
         public DefaultBoolean AllowGroup { get; set; }
         public bool AllowFocus { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool FixedWidth { get; set; }
-        public bool ShowCaption { get; set; } = true;
-        public bool ShowInCustomizationForm { get; set; } = true;
-        public bool AllowShowHide { get; set; } = true;
-        public bool TabStop { get; set; } = true;
-        public bool ImmediateUpdateRowPosition { get; set; }
-        public DefaultBoolean AllowMerge { get; set; }
-        public DefaultBoolean Printable { get; set; }
-        public bool ShowInExpressionEditor { get; set; } = true;
     }
 
     public class GridColumnOptionsEditForm
     {
         public string Caption { get; set; }
         public int VisibleIndex { get; set; }
-        public int ColumnSpan { get; set; } = 1;
-        public int RowSpan { get; set; } = 1;
-        public bool StartNewRow { get; set; }
-        public DefaultBoolean Visible { get; set; }
-        public DefaultBoolean UseEditorColRowSpan { get; set; }
-        public Locations CaptionLocation { get; set; }
     }
 
     public class OptionsColumnFilter
     {
         public bool AllowFilter { get; set; } = true;
-        public bool AllowAutoFilter { get; set; } = true;
-        public bool ImmediateUpdateAutoFilter { get; set; } = true;
-        public AutoFilterCondition AutoFilterCondition { get; set; }
-        public bool ShowEmptyDateFilter { get; set; }
-        public FilterPopupMode FilterPopupMode { get; set; }
     }
-    public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith, EndsWith }
-    public enum FilterPopupMode { Default, List, CheckedList, DateSmart, Date, Excel }
+    public enum AutoFilterCondition { Default }
+    public enum FilterPopupMode { Default }
 
     public class ColumnFilterInfo
     {
@@ -71,10 +49,8 @@ namespace DevExpress.XtraGrid.Columns
         public string DisplayText { get; set; } = "";
         public object Value { get; set; }
         public ColumnFilterType Type { get; set; }
-        public DevExpress.Data.Filtering.CriteriaOperator FilterCriteria => DevExpress.Data.Filtering.CriteriaOperator.TryParse(FilterString);
-        public static ColumnFilterInfo Empty => new ColumnFilterInfo();
     }
-    public enum ColumnFilterType { None, Value, AutoFilter, Custom }
+    public enum ColumnFilterType { None }
 
     public class GridColumnSortInfo
     {
@@ -87,7 +63,6 @@ namespace DevExpress.XtraGrid.Columns
     {
         internal ColumnView View;
         public void AddRange(GridColumnSortInfo[] items) { ClearAndAddRange(items.Concat(Apply()).ToArray(), 0); }
-        public void ClearAndAddRange(GridColumnSortInfo[] items) => ClearAndAddRange(items, 0);
         public void ClearAndAddRange(GridColumnSortInfo[] items, int groupCount)
         {
             foreach (var c in View?.Columns ?? new GridColumnCollection(null)) { c.SortIndexRaw = -1; c.SortOrderRaw = ColumnSortOrder.None; }
@@ -119,8 +94,6 @@ namespace DevExpress.XtraGrid.Columns
         public string FieldName { get => fieldName; set { fieldName = value ?? ""; ViewInternal?.OnColumnsChanged(); } }
         private string caption = "";
         public string Caption { get => caption; set { caption = value; ViewInternal?.OnColumnsChanged(); } }
-        public string CustomizationCaption { get; set; }
-        public string ToolTip { get; set; }
         public object Tag { get; set; }
         public string GetCaption() => string.IsNullOrEmpty(Caption) ? FieldName : Caption;
         public override string ToString() => GetCaption();
@@ -168,10 +141,8 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumnOptionsEditForm OptionsEditForm { get; } = new GridColumnOptionsEditForm();
         /// <summary>Groups the view by this column (after the columns already grouped); UnGroup takes it out.</summary>
         public void Group() { if (GroupIndex < 0) GroupIndex = ViewInternal?.Columns.Count(c => c.GroupIndex >= 0) ?? 0; }
-        public void UnGroup() { GroupIndex = -1; }
         public int ColumnHandle => AbsoluteIndex;
         public RepositoryItem ColumnEdit { get; set; }
-        public RepositoryItem RealColumnEdit => ColumnEdit;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
@@ -180,9 +151,6 @@ namespace DevExpress.XtraGrid.Columns
         public FixedStyle Fixed { get; set; }
         private int groupIndex = -1;
         public int GroupIndex { get => groupIndex; set { if (groupIndex == value) return; groupIndex = value; ViewInternal?.OnGroupingChanged(); } }
-        public string GroupFormat { get; set; }
-        public ColumnGroupInterval GroupInterval { get; set; }
-        public bool ReadOnly { get => OptionsColumn.ReadOnly; set => OptionsColumn.ReadOnly = value; }
         internal int SortIndexRaw = -1;
         internal ColumnSortOrder SortOrderRaw;
         public int SortIndex { get => SortIndexRaw; set { SortIndexRaw = value; if (value >= 0 && SortOrderRaw == ColumnSortOrder.None) SortOrderRaw = ColumnSortOrder.Ascending; ViewInternal?.OnSortChanged(); } }
@@ -195,10 +163,8 @@ namespace DevExpress.XtraGrid.Columns
         private ColumnFilterInfo filterInfo = new ColumnFilterInfo();
         /// <summary>The column's filter; setting it filters the view's rows again.</summary>
         public ColumnFilterInfo FilterInfo { get => filterInfo; set { filterInfo = value ?? new ColumnFilterInfo(); ViewInternal?.RefreshData(); } }
-        public ColumnFilterMode FilterMode { get; set; }
         public GridColumnSummaryItem SummaryItem { get { if (summaryItem == null) summaryItem = new GridColumnSummaryItem { Column = this }; return summaryItem; } }
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
-        public string SummaryText => summaryItem == null || summaryItem.SummaryType == SummaryItemType.None ? "" : summaryItem.GetDisplayText(summaryItem.SummaryValue);
 
         /// <summary>The data type of the column's field (from the rows), or of its unbound kind.</summary>
         public Type ColumnType
@@ -247,8 +213,8 @@ namespace DevExpress.XtraGrid.Columns
         public void ClearFilter() { FilterInfo = new ColumnFilterInfo(); ViewInternal?.RefreshData(); }
     }
 
-    public enum ColumnGroupInterval { Default, Value, Date, DateMonth, DateYear, DateRange, Alphabetical, DisplayText }
-    public enum ColumnFilterMode { Value, DisplayText }
+    public enum ColumnGroupInterval { Default }
+    public enum ColumnFilterMode { Value }
 
     public class TileViewColumn : GridColumn { }
 
@@ -256,7 +222,6 @@ namespace DevExpress.XtraGrid.Columns
     {
         private readonly ColumnView view;
         public GridColumnCollection(ColumnView view) { this.view = view; }
-        public ColumnView View => view;
         public GridColumn this[string fieldName] => ColumnByFieldName(fieldName) ?? ColumnByName(fieldName);
         public GridColumn ColumnByFieldName(string fieldName) { foreach (var c in this) if (string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) return c; return null; }
         public GridColumn ColumnByName(string name) { foreach (var c in this) if (c.Name == name) return c; return null; }

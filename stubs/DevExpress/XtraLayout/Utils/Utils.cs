@@ -5,7 +5,7 @@ namespace DevExpress.XtraLayout.Utils
     public enum InsertType { Left, Right, Top, Bottom }
     public enum InsertLocation { Before, After }
     public enum MoveType { Inside, Outside }
-    public enum LayoutType { Horizontal, Vertical }
+    public enum LayoutType { Horizontal }
 
     public struct Padding
     {
@@ -15,10 +15,8 @@ namespace DevExpress.XtraLayout.Utils
         public int Right { get; set; }
         public int Top { get; set; }
         public int Bottom { get; set; }
-        public int All { get => Left; set { Left = Right = Top = Bottom = value; } }
         public int Width => Left + Right;
         public int Height => Top + Bottom;
-        public static Padding Empty => new Padding(0);
         public static bool operator ==(Padding a, Padding b) => a.Left == b.Left && a.Right == b.Right && a.Top == b.Top && a.Bottom == b.Bottom;
         public static bool operator !=(Padding a, Padding b) => !(a == b);
         public override bool Equals(object obj) => obj is Padding p && p == this;

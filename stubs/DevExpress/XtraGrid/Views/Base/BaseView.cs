@@ -33,21 +33,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected virtual void OnGridControlChanged() { }
         protected virtual string ViewName => "BaseView";
-        public string BaseInfoName => ViewName;
         public string Name { get; set; } = "";
         public object Tag { get; set; }
         public string ViewCaption { get; set; } = "";
-        public bool IsDetailView => false;
-        public BaseView ParentView => null;
-        public object SourceRow => null;
-        public int SourceRowHandle => GridControl.InvalidRowHandle;
-        public bool IsLockUpdate => lockUpdate > 0;
         public bool IsLoading { get; private set; }
         public virtual object DataSource => GridControl?.DataSource;
         public virtual bool Editable => false;
-        public bool IsFocusedView => GridControl?.FocusedView == this;
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel => GridControl?.LookAndFeel;
-        public virtual bool IsEditing => false;
 
         public event EventHandler Click;
         public event EventHandler DoubleClick;
@@ -57,8 +48,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseUp;
         public event MouseEventHandler MouseMove;
-        public event EventHandler MouseEnter;
-        public event EventHandler MouseLeave;
         public event EventHandler GotFocus;
         public event EventHandler LostFocus;
         public event EventHandler DataSourceChanged;
@@ -75,20 +64,15 @@ namespace DevExpress.XtraGrid.Views.Base
         internal protected void RaiseGotFocus() { GotFocus?.Invoke(this, EventArgs.Empty); }
         internal protected void RaiseLostFocus() { LostFocus?.Invoke(this, EventArgs.Empty); }
         protected void RaiseDataSourceChanged() { DataSourceChanged?.Invoke(this, EventArgs.Empty); }
-        protected void RaiseLayout() { Layout?.Invoke(this, EventArgs.Empty); }
 
         public virtual void BeginUpdate() { lockUpdate++; }
         public virtual void EndUpdate() { if (--lockUpdate <= 0) { lockUpdate = 0; LayoutChanged(); } }
-        public void CancelUpdate() { if (lockUpdate > 0) lockUpdate--; }
-        public virtual void BeginDataUpdate() { BeginUpdate(); }
-        public virtual void EndDataUpdate() { EndUpdate(); }
         public virtual void BeginInit() { IsLoading = true; }
         public virtual void EndInit() { IsLoading = false; }
         public virtual void BeginSort() { BeginUpdate(); }
         public virtual void EndSort() { EndUpdate(); }
         public virtual void LayoutChanged() { if (lockUpdate == 0) GridControl?.UpdateDisplay(); }
         public virtual void RefreshData() { LayoutChanged(); }
-        public virtual void Invalidate() { GridControl?.Invalidate(); }
         public void Focus() { GridControl?.Focus(); }
         public virtual object GetRow(int rowHandle) => null;
         public virtual int DataRowCount => 0;
@@ -102,29 +86,16 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void HideEditor() { }
         public virtual void CloseEditor() { }
         public virtual bool PostEditor() => true;
-        public virtual bool ValidateEditor() => true;
-        public virtual void ShowPrintPreview() { }
-        public virtual void ShowRibbonPrintPreview() { }
-        public virtual void Print() { }
         public virtual void ExportToXlsx(string path) { }
         public virtual void ExportToXls(string path) { }
         public virtual void ExportToPdf(string path) { }
-        public virtual void ExportToRtf(string path) { }
-        public virtual void ExportToCsv(string path) { }
 
         /// <summary>Layout saving keeps no state; restoring from a stream leaves the view as it is.</summary>
         public virtual void SaveLayoutToXml(string path) { }
         public virtual void RestoreLayoutFromXml(string path) { }
-        public virtual void SaveLayoutToStream(Stream stream) { }
         public virtual void RestoreLayoutFromStream(Stream stream) { }
-        public virtual void SaveLayoutToRegistry(string path) { }
-        public virtual void RestoreLayoutFromRegistry(string path) { }
-        public void SaveLayoutToXml(string path, OptionsLayoutBase options) { }
-        public void RestoreLayoutFromXml(string path, OptionsLayoutBase options) { }
         public void SaveLayoutToStream(Stream stream, OptionsLayoutBase options) { }
-        public void RestoreLayoutFromStream(Stream stream, OptionsLayoutBase options) { }
 
-        public ViewInfo.BaseViewInfo GetViewInfo() => CreateViewInfoCore();
         protected virtual ViewInfo.BaseViewInfo CreateViewInfoCore() => new ViewInfo.BaseViewInfo(this);
         protected virtual Handler.BaseViewHandler CreateHandler() => new Handler.BaseViewHandler(this);
     }
@@ -133,17 +104,12 @@ namespace DevExpress.XtraGrid.Views.Base
     public class OptionsLayoutGrid : OptionsLayoutBase
     {
         public bool StoreAllOptions { get; set; }
-        public bool StoreAppearance { get; set; }
-        public bool StoreDataSettings { get; set; } = true;
-        public bool StoreVisualOptions { get; set; } = true;
         public OptionsColumnLayout Columns { get; } = new OptionsColumnLayout();
     }
     public class OptionsColumnLayout
     {
         public bool StoreAllOptions { get; set; }
-        public bool AddNewColumns { get; set; } = true;
         public bool RemoveOldColumns { get; set; } = true;
-        public bool StoreLayout { get; set; } = true;
     }
 
     public class BaseHitInfo
@@ -160,17 +126,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool Editable { get => editable; set { editable = value; Changed?.Invoke(); } }
         public bool ReadOnly { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool AutoSelectAllInEditor { get; set; } = true;
-        public bool FocusLeaveOnTab { get; set; }
         public bool KeepFocusedRowOnUpdate { get; set; } = true;
-        public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public bool CacheValuesOnRowUpdating { get; set; }
         public EditorShowMode EditorShowMode { get; set; }
-        public bool AllowIncrementalSearch { get; set; }
-        public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
-        public DefaultBoolean AllowDeleteRows { get; set; }
         public DefaultBoolean AllowAddRows { get; set; }
-        public bool AutoUpdateTotalSummary { get; set; } = true;
     }
 
     public class ColumnViewOptionsSelection
@@ -178,45 +136,30 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool MultiSelect { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
         public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
-        public bool InvertSelection { get; set; }
     }
 
     public class ColumnViewOptionsView
     {
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
-        public bool ShowViewCaption { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
     }
 
     public class ColumnViewOptionsFind
     {
         public bool AlwaysVisible { get; set; }
-        public bool AllowFindPanel { get; set; } = true;
         public bool ShowCloseButton { get; set; } = true;
         public bool ShowFindButton { get; set; } = true;
-        public bool ShowClearButton { get; set; } = true;
-        public int FindDelay { get; set; } = 1000;
-        public string FindNullPrompt { get; set; }
-        public FindMode FindMode { get; set; }
-        public FindPanelBehavior Behavior { get; set; }
         public DevExpress.Data.Filtering.FilterCondition Condition { get; set; }
-        public bool HighlightFindResults { get; set; } = true;
         public string FindFilterColumns { get; set; } = "*";
-        public bool ClearFindOnClose { get; set; } = true;
     }
-    public enum FindMode { Default, Always, FindClick }
-    public enum FindPanelBehavior { Default, Filter, Search }
+    public enum FindMode { Default }
+    public enum FindPanelBehavior { Default }
 
     public class ColumnViewOptionsFilter
     {
         public bool AllowFilterEditor { get; set; } = true;
         public bool AllowColumnMRUFilterList { get; set; } = true;
         public bool AllowMRUFilterList { get; set; } = true;
-        public bool UseNewCustomFilterDialog { get; set; }
         public bool AllowFilterIncrementalSearch { get; set; } = true;
-        public int ColumnFilterPopupRowCount { get; set; } = 20;
     }
 
     public class ColumnView : BaseView
@@ -250,9 +193,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnViewOptionsSelection OptionsSelection => OptionsSelectionCore;
         protected virtual ColumnViewOptionsSelection OptionsSelectionCore { get; } = new ColumnViewOptionsSelection();
         public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
-        public ColumnViewOptionsFilter OptionsFilter { get; } = new ColumnViewOptionsFilter();
-        public OptionsLayoutGrid OptionsLayout { get; } = new OptionsLayoutGrid();
-        public AppearanceObject PaintAppearance { get; } = new AppearanceObject();
 
         /// <summary>The rows of the grid's data source; made by CreateDataController.</summary>
         public BaseGridController DataController
@@ -372,15 +312,11 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public IEnumerable<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex);
-        public GridColumn GetVisibleColumn(int visibleIndex) => VisibleColumns.ElementAtOrDefault(visibleIndex);
 
         public bool IsValidRowHandle(int rowHandle) => DataController.IsValidControllerRowHandle(rowHandle);
         public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
         public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
-        public bool IsFilterRow(int rowHandle) => rowHandle == GridControl.AutoFilterRowHandle;
-        public virtual bool IsGroupRow(int rowHandle) => DataController.IsGroupRowHandle(rowHandle);
         public int GetVisibleIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? rowHandle : -1;
-        public int GetVisibleRowHandle(int visibleIndex) => IsValidRowHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle;
         public int GetDataSourceRowIndex(int rowHandle) => DataController.GetListSourceRowIndex(rowHandle);
         public int GetRowHandle(int dataSourceRowIndex) => DataController.GetControllerRowHandle(dataSourceRowIndex);
         public int GetFocusedDataSourceRowIndex() => GetDataSourceRowIndex(FocusedRowHandle);
@@ -392,7 +328,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValueCore(rowHandle, column, column.FieldName);
         public object GetRowCellValue(int rowHandle, string fieldName) => GetRowCellValueCore(rowHandle, Columns.ColumnByFieldName(fieldName), fieldName);
-        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
         public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) => EditValueHelperGet(DataController.GetListSourceRow(listSourceRowIndex), fieldName);
         public object GetListSourceRowCellValue(int listSourceRowIndex, GridColumn column) => GetListSourceRowCellValue(listSourceRowIndex, column?.FieldName);
@@ -432,12 +367,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValueCore(rowHandle, column, column.FieldName, value); }
         public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValueCore(rowHandle, Columns.ColumnByFieldName(fieldName), fieldName, value);
-        public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(FocusedRowHandle, column, value);
-        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
         public void SetFocusedValue(object value) => SetRowCellValue(FocusedRowHandle, FocusedColumn, value);
         public object GetFocusedValue() => GetRowCellValue(FocusedRowHandle, FocusedColumn);
-        public object FocusedValue => GetFocusedValue();
-        public object EditingValue { get => GetFocusedValue(); set => SetFocusedValue(value); }
 
         /// <summary>Writes a cell (CellValueChanging, then CellValueChanged); on the auto-filter row it filters the column.</summary>
         private void SetRowCellValueCore(int rowHandle, GridColumn column, string fieldName, object value)
@@ -520,25 +451,16 @@ namespace DevExpress.XtraGrid.Views.Base
             LayoutChanged();
         }
 
-        public void DeleteSelectedRows() { foreach (var h in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(h); }
-
         public void MoveFirst() => FocusedRowHandle = 0;
-        public void MoveLast() => FocusedRowHandle = RowCount - 1;
         public void MoveNext() { if (focusedRowHandle < RowCount - 1) FocusedRowHandle = focusedRowHandle + 1; }
         public void MovePrev() { if (focusedRowHandle > 0) FocusedRowHandle = focusedRowHandle - 1; }
         public void MoveBy(int delta) => FocusedRowHandle = focusedRowHandle + delta;
-        public void MoveNextPage() => MoveBy(10);
-        public void MovePrevPage() => MoveBy(-10);
-        public bool IsFirstRow => focusedRowHandle == 0;
-        public bool IsLastRow => focusedRowHandle == RowCount - 1;
 
         public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle) && selectedRows.Add(rowHandle)) RaiseSelectionChanged(CollectionChangeAction.Add, rowHandle); }
         public void UnselectRow(int rowHandle) { if (selectedRows.Remove(rowHandle)) RaiseSelectionChanged(CollectionChangeAction.Remove, rowHandle); }
         public void SelectRange(int startRowHandle, int endRowHandle) { for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++) SelectRow(h); }
-        public void SelectRows(int startRowHandle, int endRowHandle) => SelectRange(startRowHandle, endRowHandle);
         public void SelectAll() { for (int h = 0; h < RowCount; h++) selectedRows.Add(h); RaiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle); }
         public void ClearSelection() { selectedRows.Clear(); RaiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle); }
-        public bool IsRowSelected(int rowHandle) => OptionsSelection.MultiSelect ? selectedRows.Contains(rowHandle) : rowHandle == focusedRowHandle;
         public int[] GetSelectedRows() => OptionsSelection.MultiSelect ? selectedRows.Where(IsValidRowHandle).ToArray() : (IsValidRowHandle(focusedRowHandle) ? new[] { focusedRowHandle } : new int[0]);
         public int SelectedRowsCount => GetSelectedRows().Length;
         private void RaiseSelectionChanged(CollectionChangeAction action, int rowHandle) { SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(action, rowHandle)); }
@@ -577,9 +499,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             finally { EndUpdate(); }
         }
-        public void PopulateColumns(object dataSource) { PopulateColumns(); }
         public virtual void BestFitColumns() { }
-        public void BestFitColumns(bool fast) { }
 
         internal void OnColumnsChanged() { if (!IsLoading) LayoutChanged(); }
         internal void OnSortChanged() { ApplySort(); RefreshData(); }
@@ -588,7 +508,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler EndGrouping;
 
         public void ClearSorting() { foreach (var c in Columns) { c.SortIndexRaw = -1; c.SortOrderRaw = ColumnSortOrder.None; } SortInfo.Clear(); OnSortChanged(); }
-        public void ClearGrouping() { foreach (var c in Columns) c.GroupIndex = -1; }
 
         /// <summary>Sorts the rows by the columns with a SortOrder, in SortIndex order (CustomColumnSort may decide).</summary>
         private void ApplySort()
@@ -623,16 +542,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public string ActiveFilterString { get => activeFilterString; set { activeFilterString = value ?? ""; RefreshData(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); } }
         public ViewFilter ActiveFilter => new ViewFilter(this);
-        public CriteriaOperator ActiveFilterCriteria { get => CriteriaOperator.TryParse(activeFilterString); set { activeFilterString = value?.ToString() ?? ""; RefreshData(); } }
-        public bool ActiveFilterEnabled { get => activeFilterEnabled; set { activeFilterEnabled = value; RefreshData(); } }
         public string FindFilterText { get => findFilterText; set { findFilterText = value ?? ""; RefreshData(); } }
         private string nonColumnFilter = "";
         internal string NonColumnFilterString { get => nonColumnFilter; set { nonColumnFilter = value ?? ""; RefreshData(); } }
-        public void ApplyFindFilter(string text) { FindFilterText = text; }
         public void ShowFindPanel() { }
-        public void HideFindPanel() { }
         public void ClearColumnsFilter() { autoFilterValues.Clear(); foreach (var c in Columns) c.FilterInfo = new ColumnFilterInfo(); activeFilterString = ""; RefreshData(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
-        public void ClearFindFilter() { FindFilterText = ""; }
 
         /// <summary>Whether a source row passes the active filter, the columns' filters, the find text and CustomRowFilter.</summary>
         private bool FitRow(int listSourceRow)
@@ -679,9 +593,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) => column == null ? "" : GetDisplayText(column, GetRowCellValue(rowHandle, column), GetDataSourceRowIndex(rowHandle), GetRowCellRepositoryItem(rowHandle, column));
         public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName });
-        public string GetFocusedDisplayText() => GetRowCellDisplayText(FocusedRowHandle, FocusedColumn);
-        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(FocusedRowHandle, column);
-        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(FocusedRowHandle, fieldName);
 
         /// <summary>A cell's text: its editor (the column's, or the one given for the cell) or display format, then CustomColumnDisplayText.</summary>
         protected internal string GetDisplayText(GridColumn column, object value, int listSourceRowIndex, RepositoryItem edit = null)
@@ -707,11 +618,6 @@ namespace DevExpress.XtraGrid.Views.Base
             rowHandle = GridControl.InvalidRowHandle; return false;
         }
         public int LocateByValue(string fieldName, object value) { LocateByValue(fieldName, value, out int h); return h; }
-        public int LocateByValue(int startRowHandle, GridColumn column, object value)
-        {
-            for (int h = Math.Max(0, startRowHandle); h < RowCount; h++) if (DevExpress.XtraEditors.EditValueHelper.ValuesEqual(GetRowCellValue(h, column), value)) return h;
-            return GridControl.InvalidRowHandle;
-        }
         public int LocateByDisplayText(int startRowHandle, GridColumn column, string text)
         {
             for (int h = Math.Max(0, startRowHandle); h < RowCount; h++) if (GetRowCellDisplayText(h, column) == text) return h;
@@ -724,9 +630,6 @@ namespace DevExpress.XtraGrid.Views.Base
             var key = column ?? new GridColumn();
             if (string.IsNullOrEmpty(errorText)) columnErrors.Remove(key); else columnErrors[key] = errorText;
         }
-        public string GetColumnError(GridColumn column) => column != null && columnErrors.TryGetValue(column, out var t) ? t : null;
-        public bool HasColumnErrors => columnErrors.Count > 0;
-        public void ClearColumnErrors() => columnErrors.Clear();
 
         public override void ShowEditor() { ShowingEditor?.Invoke(this, new CancelEventArgs()); }
         public override void CloseEditor() { }
@@ -734,17 +637,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column) => column?.ColumnEdit;
         public DevExpress.XtraEditors.BaseEdit ActiveEditor => null;
         public void MakeRowVisible(int rowHandle) { GridControl?.MakeRowVisible(rowHandle); }
-        public void MakeRowVisible(int rowHandle, bool invalidate) => MakeRowVisible(rowHandle);
-        public void MakeColumnVisible(GridColumn column) { }
-        public void SynchronizeClones() { }
-        public void ShowFilterEditor(GridColumn column) { }
-        public void ShowCustomization() { }
-        public void HideCustomization() { }
-        public void CopyToClipboard()
-        {
-            var lines = GetSelectedRows().Select(h => string.Join("\t", VisibleColumns.Select(c => GetRowCellDisplayText(h, c))));
-            try { Clipboard.SetText(string.Join(Environment.NewLine, lines)); } catch (Exception) { }
-        }
 
         /// <summary>Handles a click or double click on a row of the display.</summary>
         protected internal virtual void OnRowClick(int rowHandle, GridColumn column, MouseEventArgs e, bool doubleClick) { }
@@ -762,9 +654,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event RowDeletedEventHandler RowDeleted;
         public event CancelEventHandler ShowingEditor;
         public event EventHandler ShownEditor;
-        public event EventHandler HiddenEditor;
-        public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
-        public event InvalidValueExceptionEventHandler InvalidValueException;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event RowFilterEventHandler CustomRowFilter;
         public event CustomColumnSortEventHandler CustomColumnSort;
@@ -772,9 +661,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
         public event EventHandler RowCountChanged;
         public event EventHandler ColumnFilterChanged;
-        public event EventHandler ColumnPositionChanged;
-        public event EventHandler EndSorting;
-        public event EventHandler StartSorting;
 
         protected override void Dispose(bool disposing)
         {
@@ -783,7 +669,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
     }
 
-    public enum ErrorType { Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9, None }
+    public enum ErrorType { Default }
 
     public class ViewFilter
     {
@@ -792,7 +678,6 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>A criteria string applied besides the columns' filters.</summary>
         public string NonColumnFilter { get => view.NonColumnFilterString; set => view.NonColumnFilterString = value; }
         public void Add(GridColumn column, ColumnFilterInfo filterInfo) { if (column == null) return; column.FilterInfo = filterInfo ?? new ColumnFilterInfo(); view.RefreshData(); }
-        public void Remove(GridColumn column) { if (column == null) return; column.FilterInfo = new ColumnFilterInfo(); view.RefreshData(); }
         public int Count => string.IsNullOrEmpty(view.ActiveFilterString) ? 0 : 1;
         public void Clear() { view.ActiveFilterString = ""; }
         public override string ToString() => view.ActiveFilterString;
@@ -806,8 +691,6 @@ namespace DevExpress.XtraGrid.Views.Base.ViewInfo
         public BaseViewInfo(BaseView view) { View = view; }
         public BaseView View { get; }
         public System.Drawing.Rectangle Bounds { get; set; }
-        public virtual bool IsReady => true;
-        public virtual void Calc(System.Drawing.Graphics g, System.Drawing.Rectangle bounds) { Bounds = bounds; }
     }
 }
 

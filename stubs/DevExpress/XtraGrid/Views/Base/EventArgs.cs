@@ -131,7 +131,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Row { get; }
         public object Value { get; set; }
         public bool IsGetData { get; }
-        public bool IsSetData => !IsGetData;
     }
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
 
@@ -146,7 +145,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public RowCellCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, int rowHandle, GridColumn column, object cellValue, string displayText)
         { Cache = cache; Bounds = bounds; Appearance = appearance; RowHandle = rowHandle; Column = column; CellValue = cellValue; DisplayText = displayText; Info = new GridCellInfo { DisplayText = displayText, CellValue = cellValue }; }
         public GraphicsCache Cache { get; }
-        public Graphics Graphics => Cache?.Graphics;
         public Rectangle Bounds { get; }
         public AppearanceObject Appearance { get; }
         public int RowHandle { get; }
@@ -154,8 +152,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object CellValue { get; }
         public string DisplayText { get; set; }
         public GridCellInfo Info { get; }
-        public bool Handled { get; set; }
-        public void DefaultDraw() { }
     }
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
 
@@ -163,18 +159,8 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public CustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject appearance) { Cache = cache; Bounds = bounds; Appearance = appearance; }
         public GraphicsCache Cache { get; }
-        public Graphics Graphics => Cache?.Graphics;
         public Rectangle Bounds { get; }
         public AppearanceObject Appearance { get; }
         public bool Handled { get; set; }
-        public void DefaultDraw() { }
     }
-
-    public class RowCellAlignmentEventArgs : EventArgs
-    {
-        public int RowHandle { get; set; }
-        public GridColumn Column { get; set; }
-        public HorzAlignment HorzAlignment { get; set; }
-    }
-
 }

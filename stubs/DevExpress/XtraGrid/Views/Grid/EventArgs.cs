@@ -19,7 +19,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public int[] RowHandles { get; private set; } = new int[0];
         public object[] DataRows { get; private set; } = new object[0];
-        public int HitRowHandle { get; set; } = GridControl.InvalidRowHandle;
 
         /// <summary>Reads the dragged data: row handles of the source view (int[] or one int) or the rows themselves.</summary>
         public static DragDropGridEventArgs GetDragDropGridEventArgs(DevExpress.Utils.DragDrop.DragDropEventArgs e)
@@ -69,7 +68,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; }
         public GridRowCellState State { get; }
-        public bool HighPriority { get; set; }
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
@@ -109,7 +107,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public EditFormPreparedEventArgs(DevExpress.XtraGrid.EditForm.Helpers.Controls.EditFormContainer panel) { Panel = panel; }
         public DevExpress.XtraGrid.EditForm.Helpers.Controls.EditFormContainer Panel { get; }
-        public Dictionary<GridColumn, Control> BindableControls { get; } = new Dictionary<GridColumn, Control>();
     }
     public delegate void EditFormPreparedEventHandler(object sender, EditFormPreparedEventArgs e);
 
@@ -118,7 +115,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public EditFormShowingEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
         public bool Allow { get; set; } = true;
-        public object BindableControls { get; set; }
     }
     public delegate void EditFormShowingEventHandler(object sender, EditFormShowingEventArgs e);
 
@@ -146,7 +142,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public RowObjectCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, int rowHandle) : base(cache, bounds, appearance) { RowHandle = rowHandle; }
         public int RowHandle { get; }
-        public object Info { get; set; }
     }
     public delegate void RowObjectCustomDrawEventHandler(object sender, RowObjectCustomDrawEventArgs e);
 
@@ -156,7 +151,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; }
         public IndicatorObjectInfoArgs Info { get; }
     }
-    public class IndicatorObjectInfoArgs { public string DisplayText { get; set; } public int ImageIndex { get; set; } = -1; }
+    public class IndicatorObjectInfoArgs { }
     public delegate void RowIndicatorCustomDrawEventHandler(object sender, RowIndicatorCustomDrawEventArgs e);
 
     public class ColumnHeaderCustomDrawEventArgs : CustomDrawEventArgs
@@ -231,7 +226,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowAllowEventArgs(int rowHandle, bool allow) : base(rowHandle) { Allow = allow; }
         public bool Allow { get; set; }
     }
-    public delegate void RowAllowEventHandler(object sender, RowAllowEventArgs e);
 
     public class ColumnEventArgs : EventArgs
     {
@@ -242,10 +236,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class CustomFilterDialogEventArgs : EventArgs
     {
-        public GridColumn Column { get; set; }
-        public bool Handled { get; set; }
     }
-    public delegate void CustomFilterDialogEventHandler(object sender, CustomFilterDialogEventArgs e);
 
     public class FormatRuleGridDataUpdateTriggerEventArgs : EventArgs
     {
@@ -255,14 +246,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridColumn Column { get; }
         public object OldValue { get; }
         public object NewValue { get; }
-        public bool Trigger { get; set; }
     }
     public delegate void FormatRuleGridDataUpdateTriggerEventHandler(object sender, FormatRuleGridDataUpdateTriggerEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public enum GridHitTest { None, Row, RowCell, RowIndicator, Column, ColumnButton, GroupPanel, Footer, FilterPanel, EmptyRow, RowEdge, GroupPanelColumn, VScrollBar, HScrollBar }
+    public enum GridHitTest { None, Row, RowCell, RowIndicator, Column, ColumnButton, GroupPanel, Footer, FilterPanel }
 
     public class GridHitInfo : BaseHitInfo
     {
@@ -275,18 +265,12 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InDataRow => InRow && RowHandle >= 0;
         public bool InGroupRow => InRow && RowHandle < 0 && RowHandle > -1000000;
         public bool InColumn => HitTest == GridHitTest.Column;
-        public bool InColumnPanel => HitTest == GridHitTest.Column;
-        public bool InGroupPanel => HitTest == GridHitTest.GroupPanel;
-        public bool InFooter => HitTest == GridHitTest.Footer;
-        public bool InFilterPanel => HitTest == GridHitTest.FilterPanel;
         public int VisibleIndex => View?.GetVisibleIndex(RowHandle) ?? -1;
     }
 
     public class GridRowInfo
     {
         public int RowHandle { get; set; }
-        public Rectangle Bounds { get; set; }
-        public bool IsGroupRow => false;
     }
 
     public class GridRowInfoCollection : List<GridRowInfo> { }
@@ -301,8 +285,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         }
         public new GridView View => (GridView)base.View;
         public GridRowInfoCollection RowsInfo { get; } = new GridRowInfoCollection();
-        public GridRowInfo GetGridRowInfo(int rowHandle) => RowsInfo.Find(r => r.RowHandle == rowHandle);
-        public GridHitInfo CalcHitInfo(Point pt) => View.CalcHitInfo(pt);
     }
 }
 
@@ -312,7 +294,6 @@ namespace DevExpress.XtraGrid.Menu
     {
         public GridViewMenu(Views.Grid.GridView view) { View = view; }
         public Views.Grid.GridView View { get; }
-        public virtual void Init(object info) { }
     }
 
     public class GridViewColumnMenu : GridViewMenu
@@ -327,7 +308,6 @@ namespace DevExpress.XtraGrid.Views.Grid.Handler
     public class GridHandler : Base.Handler.BaseViewHandler
     {
         public GridHandler(GridView view) : base(view) { }
-        public new GridView View => (GridView)base.View;
     }
 }
 

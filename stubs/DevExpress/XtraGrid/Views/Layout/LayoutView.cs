@@ -7,7 +7,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Views.Layout
 {
-    public enum LayoutViewMode { SingleRecord, Row, Column, MultiRow, MultiColumn, Carousel }
+    public enum LayoutViewMode { SingleRecord, Row, Column }
 
     public class LayoutViewOptionsView : ColumnViewOptionsView
     {

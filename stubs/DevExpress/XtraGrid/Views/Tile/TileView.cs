@@ -15,7 +15,7 @@ using DevExpress.XtraGrid.Views.Base;
 namespace DevExpress.XtraGrid.Views.Tile
 {
     public enum TileViewLayoutMode { Default, List, Kanban }
-    public enum TileViewEditingMode { Default, Inplace, EditForm }
+    public enum TileViewEditingMode { Default }
 
     public class TileViewOptionsTiles
     {
@@ -27,49 +27,37 @@ namespace DevExpress.XtraGrid.Views.Tile
         public VertAlignment VerticalContentAlignment { get; set; }
         public Padding Padding { get; set; }
         public Padding ItemPadding { get; set; }
-        public Padding GroupTextPadding { get; set; }
         public int IndentBetweenItems { get; set; } = -1;
         public int IndentBetweenGroups { get; set; } = -1;
         public TileViewLayoutMode LayoutMode { get; set; }
         public HighlightFocusedTileStyle HighlightFocusedTileStyle { get; set; }
-        public bool ShowGroupText { get; set; } = true;
     }
     public enum HighlightFocusedTileStyle { Default, None, Border, HoverStyle, Content }
 
     public class TileViewOptionsBehavior : ColumnViewOptionsBehavior
     {
         public TileViewEditingMode EditingMode { get; set; }
-        public bool AllowSmoothScrolling { get; set; }
     }
 
     public class TileViewOptionsDragDrop
     {
         public bool AllowDrag { get; set; }
-        public bool AllowDrop { get; set; }
     }
 
     public class TileViewColumns
     {
         public GridColumn GroupColumn { get; set; }
-        public GridColumn BackgroundImageColumn { get; set; }
-        public GridColumn CheckedColumn { get; set; }
-        public GridColumn EnabledColumn { get; set; }
     }
 
     public class TileViewItemElementAppearances
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
-        public AppearanceObject Selected { get; } = new AppearanceObject();
     }
 
     public class TileViewItemElementImageOptions
     {
         public TileItemContentAlignment ImageAlignment { get; set; }
         public TileItemImageScaleMode ImageScaleMode { get; set; }
-        public Size ImageSize { get; set; }
-        public Image Image { get; set; }
     }
 
     public class TileViewItemElement
@@ -80,45 +68,27 @@ namespace DevExpress.XtraGrid.Views.Tile
         public TileViewItemElementAppearances Appearance { get; } = new TileViewItemElementAppearances();
         public TileViewItemElementImageOptions ImageOptions { get; } = new TileViewItemElementImageOptions();
         public TileItemContentAlignment TextAlignment { get; set; }
-        public TileItemContentAlignment ImageAlignment { get => ImageOptions.ImageAlignment; set => ImageOptions.ImageAlignment = value; }
         public int ColumnIndex { get; set; }
         public int RowIndex { get; set; }
         public bool StretchHorizontal { get; set; }
         public bool StretchVertical { get; set; }
         public AnchorAlignment AnchorAlignment { get; set; }
-        public TileViewItemElement AnchorElement { get; set; }
-        public Point AnchorOffset { get; set; }
-        public Point TextLocation { get; set; }
-        public int Width { get; set; }
-        public int Height { get; set; }
-        public bool Visible { get; set; } = true;
     }
 
     public class TileViewElementCollection : Collection<TileViewItemElement>
     {
-        public void AddRange(TileViewItemElement[] items) { foreach (var i in items) Add(i); }
         public TileViewItemElement this[string name] { get { foreach (var i in this) if (i.Name == name) return i; return null; } }
     }
 
     public class TileViewAppearances
     {
-        public AppearanceObject ItemNormal { get; } = new AppearanceObject();
         public AppearanceObject ItemFocused { get; } = new AppearanceObject();
         public AppearanceObject ItemSelected { get; } = new AppearanceObject();
-        public AppearanceObject ItemHovered { get; } = new AppearanceObject();
-        public AppearanceObject ItemPressed { get; } = new AppearanceObject();
-        public AppearanceObject GroupText { get; } = new AppearanceObject();
-        public AppearanceObject EmptySpace { get; } = new AppearanceObject();
-        public AppearanceObject ViewCaption { get; } = new AppearanceObject();
     }
 
     public class TileViewItemAppearances
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
-        public AppearanceObject Selected { get; } = new AppearanceObject();
-        public AppearanceObject Focused { get; } = new AppearanceObject();
     }
 
     /// <summary>One tile: a row of the view, with copies of the template's elements.</summary>
@@ -138,8 +108,6 @@ namespace DevExpress.XtraGrid.Views.Tile
         public int RowHandle { get; }
         public TileViewElementCollection Elements { get; } = new TileViewElementCollection();
         public TileViewItemAppearances AppearanceItem { get; } = new TileViewItemAppearances();
-        public bool Checked { get; set; }
-        public bool Enabled { get; set; } = true;
         public TileViewItemElement GetElementByName(string name) => Elements[name];
         public TileViewItemElement this[string name] => Elements[name];
     }
@@ -171,24 +139,17 @@ namespace DevExpress.XtraGrid.Views.Tile
     public class TileViewTemplate
     {
         public string Name { get; set; } = "";
-        public TileViewElementCollection Elements { get; } = new TileViewElementCollection();
     }
-    public class TileViewTemplateCollection : Collection<TileViewTemplate> { public TileViewTemplate this[string name] { get { foreach (var t in this) if (t.Name == name) return t; return null; } } }
+    public class TileViewTemplateCollection : Collection<TileViewTemplate> { }
 
     public class BeforeItemDropEventArgs : EventArgs
     {
-        public int RowHandle { get; set; }
-        public int ListSourceIndex { get; set; }
-        public object GroupColumnValue { get; set; }
         public bool Handled { get; set; }
     }
     public delegate void BeforeItemDropEventHandler(object sender, BeforeItemDropEventArgs e);
 
     public class ItemDropEventArgs : CancelEventArgs
     {
-        public int RowHandle { get; set; }
-        public int ListSourceIndex { get; set; }
-        public object GroupColumnValue { get; set; }
     }
     public delegate void ItemDropEventHandler(object sender, ItemDropEventArgs e);
 
@@ -210,7 +171,6 @@ namespace DevExpress.XtraGrid.Views.Tile
         protected override ColumnViewOptionsBehavior OptionsBehaviorCore => optionsBehavior;
         public TileViewOptionsTiles OptionsTiles { get; } = new TileViewOptionsTiles();
         public TileViewOptionsDragDrop OptionsDragDrop { get; } = new TileViewOptionsDragDrop();
-        public ColumnViewOptionsView OptionsView { get; } = new ColumnViewOptionsView();
         public TileViewColumns ColumnSet { get; } = new TileViewColumns();
         public TileViewElementCollection TileTemplate { get; } = new TileViewElementCollection();
         public TileViewTemplateCollection Templates { get; } = new TileViewTemplateCollection();
@@ -219,7 +179,6 @@ namespace DevExpress.XtraGrid.Views.Tile
         public List<TableSpan> TileSpans { get; } = new List<TableSpan>();
         public Color FocusBorderColor { get; set; }
         public TileViewAppearances Appearance { get; } = new TileViewAppearances();
-        public TileViewItemAppearances AppearanceItem { get; } = new TileViewItemAppearances();
 
         public TileViewItem GetItem(int rowHandle) => IsValidRowHandle(rowHandle) ? CreateItem(rowHandle) : null;
         private TileViewItem CreateItem(int rowHandle)
@@ -256,7 +215,6 @@ namespace DevExpress.XtraGrid.Views.Tile
         public event TileViewItemCustomizeEventHandler ItemCustomize;
         public event TileViewCustomItemTemplateEventHandler CustomItemTemplate;
         public event BeforeItemDropEventHandler BeforeItemDrop;
-        public event ItemDropEventHandler ItemDrop;
     }
 }
 
