@@ -28,9 +28,6 @@ namespace DevExpress.XtraTabbedMdi
         }
         private Form mdiParent;
         public DevExpress.XtraTab.ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
-        public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowHeaderFocus { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowToolTips { get; set; }
     }
 }
 

@@ -12,14 +12,13 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraScheduler
 {
-    public enum AppointmentType { Normal, Pattern, Occurrence, ChangedOccurrence, DeletedOccurrence }
-    public enum AppointmentDependencyType { FinishToStart, StartToStart, FinishToFinish, StartToFinish }
-    public enum SchedulerViewType { Day, Week, Month, Timeline, WorkWeek, Gantt, FullWeek, Year, Agenda }
+    public enum AppointmentType { Normal }
+    public enum AppointmentDependencyType { FinishToStart }
+    public enum SchedulerViewType { Day, Week, Month, Timeline, WorkWeek, Gantt }
     public enum UsedAppointmentType { All, None, NonRecurring, Recurring, Custom }
-    public enum AppointmentSnapToCellsMode { Auto, Always, Never, Disabled }
+    public enum AppointmentSnapToCellsMode { Auto, Always }
     public enum PercentCompleteDisplayType { None, BarOnly, ValueOnly, BarAndValue, FillTaskInterior }
     public enum AppointmentTimeVisibility { Auto, Always, Never }
-    public enum AppointmentStatusType { Free, Tentative, Busy, OutOfOffice, WorkingElsewhere, Custom }
 
     public class TimeInterval
     {
@@ -29,8 +28,6 @@ namespace DevExpress.XtraScheduler
         public DateTime Start { get; set; }
         public DateTime End { get; set; }
         public TimeSpan Duration => End - Start;
-        public bool Contains(DateTime date) => date >= Start && date < End;
-        public bool IntersectsWith(TimeInterval other) => other != null && Start < other.End && other.Start < End;
     }
 
     public class CustomFieldCollection
@@ -38,7 +35,6 @@ namespace DevExpress.XtraScheduler
         private readonly Dictionary<string, object> values = new Dictionary<string, object>();
         public object this[string name] { get => values.TryGetValue(name, out var v) ? v : null; set => values[name] = value; }
         public int Count => values.Count;
-        public bool Contains(string name) => values.ContainsKey(name);
     }
 
     public class PersistentObject
@@ -46,7 +42,6 @@ namespace DevExpress.XtraScheduler
         public object Id { get; internal set; }
         public CustomFieldCollection CustomFields { get; } = new CustomFieldCollection();
         public object RowHandle { get; set; }
-        public object GetSourceObject(SchedulerDataStorage storage) => RowHandle;
     }
 
     public class Appointment : PersistentObject
@@ -62,16 +57,10 @@ namespace DevExpress.XtraScheduler
         public TimeSpan Duration { get => end - start; set => end = start + value; }
         public string Subject { get; set; } = "";
         public string Description { get; set; } = "";
-        public string Location { get; set; } = "";
         public object ResourceId { get; set; }
-        public AppointmentResourceIdCollection ResourceIds { get; } = new AppointmentResourceIdCollection();
         public object StatusKey { get; set; }
         public object LabelKey { get; set; }
         public int PercentComplete { get; set; }
-        public bool AllDay { get; set; }
-        public bool IsRecurring => false;
-        public void SetId(object id) { Id = id; }
-        public bool Contains(DateTime date) => date >= start && date < end;
     }
     public class AppointmentResourceIdCollection : List<object> { }
 
@@ -84,7 +73,6 @@ namespace DevExpress.XtraScheduler
         public object ParentId { get; set; }
         public Color Color { get; set; }
         public Image Image { get; set; }
-        public void SetId(object id) { Id = id; }
     }
 
     public class AppointmentDependency : PersistentObject
@@ -138,8 +126,6 @@ namespace DevExpress.XtraScheduler
         public string Status { get; set; } = "";
         public string Label { get; set; } = "";
         public string PercentComplete { get; set; } = "";
-        public string AllDay { get; set; } = "";
-        public string Type { get; set; } = "";
     }
 
     public class ResourceMappingInfo
@@ -148,7 +134,6 @@ namespace DevExpress.XtraScheduler
         public string Caption { get; set; } = "";
         public string ParentId { get; set; } = "";
         public string Color { get; set; } = "";
-        public string Image { get; set; } = "";
     }
 
     public class PersistentObjectCancelEventArgs : CancelEventArgs
@@ -165,21 +150,13 @@ namespace DevExpress.XtraScheduler
         public AppointmentCollection Items { get; } = new AppointmentCollection();
         public AppointmentMappingInfo Mappings { get; } = new AppointmentMappingInfo();
         public CustomFieldMappingCollection<AppointmentCustomFieldMapping> CustomFieldMappings { get; } = new CustomFieldMappingCollection<AppointmentCustomFieldMapping>();
-        public object DataSource { get => dataSource; set { dataSource = value; LoadFromDataSource(); } }
         private object dataSource;
-        public string DataMember { get; set; }
         public bool AutoReload { get; set; } = true;
-        public bool AutoRetrieveId { get; set; }
         public string Filter { get; set; } = "";
         public int Count => Items.Count;
-        public Appointment this[int index] => Items[index];
         public int Add(Appointment apt) { Items.Add(apt); if (apt.Id == null) apt.Id = storage.NextId(); return Items.Count - 1; }
-        public void AddRange(Appointment[] apts) { foreach (var a in apts) Add(a); }
         public void AddRange(IEnumerable<Appointment> apts) { foreach (var a in apts) Add(a); }
         public void Remove(Appointment apt) { Items.Remove(apt); }
-        public void Clear() { Items.Clear(); }
-        public Appointment CreateAppointment(AppointmentType type) => new Appointment(type);
-        public Appointment GetAppointmentById(object id) => Items.FirstOrDefault(a => ResourceBaseCollection.EditorsValuesEqual(a.Id, id));
 
         /// <summary>Makes an appointment per source row through Mappings and CustomFieldMappings.</summary>
         internal void LoadFromDataSource()
@@ -211,19 +188,10 @@ namespace DevExpress.XtraScheduler
         public ResourceCollection Items { get; } = new ResourceCollection();
         public ResourceMappingInfo Mappings { get; } = new ResourceMappingInfo();
         public CustomFieldMappingCollection<ResourceCustomFieldMapping> CustomFieldMappings { get; } = new CustomFieldMappingCollection<ResourceCustomFieldMapping>();
-        public object DataSource { get => dataSource; set { dataSource = value; LoadFromDataSource(); } }
-        public string DataMember { get; set; }
         public string Filter { get; set; } = "";
-        public bool AutoReload { get; set; } = true;
         public int Count => Items.Count;
-        public Resource this[int index] => Items[index];
         public int Add(Resource r) { Items.Add(r); return Items.Count - 1; }
-        public void AddRange(Resource[] rs) { Items.AddRange(rs); }
-        public void Remove(Resource r) { Items.Remove(r); }
-        public void Clear() { Items.Clear(); }
         public Resource CreateResource(object id) => new Resource(id, "");
-        public Resource CreateResource(object id, string caption) => new Resource(id, caption);
-        public Resource GetResourceById(object id) => Items.GetResourceById(id);
 
         internal void LoadFromDataSource()
         {
@@ -242,13 +210,8 @@ namespace DevExpress.XtraScheduler
     public class AppointmentDependencyStorage
     {
         public AppointmentDependencyCollection Items { get; } = new AppointmentDependencyCollection();
-        public object DataSource { get; set; }
         public int Count => Items.Count;
-        public void Add(AppointmentDependency d) { Items.Add(d); }
-        public void AddRange(AppointmentDependency[] ds) { Items.AddRange(ds); }
         public void AddRange(IEnumerable<AppointmentDependency> ds) { Items.AddRange(ds); }
-        public void Remove(AppointmentDependency d) { Items.Remove(d); }
-        public void Clear() { Items.Clear(); }
     }
 
     public class SchedulerDataStorage : Component, ISupportInitialize
@@ -259,17 +222,13 @@ namespace DevExpress.XtraScheduler
         public AppointmentStorage Appointments { get; }
         public ResourceStorage Resources { get; } = new ResourceStorage();
         public AppointmentDependencyStorage AppointmentDependencies { get; } = new AppointmentDependencyStorage();
-        public bool EnableReminders { get; set; }
         public event PersistentObjectCancelEventHandler FilterAppointment;
-        public event PersistentObjectCancelEventHandler FilterResource;
         public event EventHandler AppointmentsChanged;
 
         internal object NextId() => ++lastId;
         public Appointment CreateAppointment(AppointmentType type) => new Appointment(type);
-        public Appointment CreateAppointment(AppointmentType type, DateTime start, DateTime end) => new Appointment(type, start, end);
         public AppointmentDependency CreateAppointmentDependency(object parentId, object dependentId) => new AppointmentDependency(parentId, dependentId);
         public AppointmentDependency CreateAppointmentDependency(object parentId, object dependentId, AppointmentDependencyType type) => new AppointmentDependency(parentId, dependentId, type);
-        public Resource CreateResource(object id) => new Resource(id, "");
         public void SetAppointmentId(Appointment apt, object id) { apt.Id = id; }
 
         /// <summary>The appointments that meet the interval and are not filtered out (FilterAppointment).</summary>
@@ -288,19 +247,13 @@ namespace DevExpress.XtraScheduler
         }
 
         public void RefreshData() { Appointments.LoadFromDataSource(); Resources.LoadFromDataSource(); AppointmentsChanged?.Invoke(this, EventArgs.Empty); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
         public void BeginInit() { }
         public void EndInit() { }
     }
 
-    public class SchedulerStorage : SchedulerDataStorage { }
-
-    public class TimeScale { public int Width { get; set; } = 50; public bool Enabled { get; set; } = true; public bool Visible { get; set; } = true; public string DisplayFormat { get; set; } }
-    public class TimeScaleCollection : Collection<TimeScale> { public void AddRange(TimeScale[] items) { foreach (var i in items) Add(i); } }
+    public class TimeScale { public int Width { get; set; } = 50; public bool Enabled { get; set; } = true; }
+    public class TimeScaleCollection : Collection<TimeScale> { }
     public class TimeScaleDay : TimeScale { }
-    public class TimeScaleWeek : TimeScale { }
-    public class TimeScaleMonth : TimeScale { }
 
     public class AppointmentDisplayOptions
     {
@@ -308,14 +261,11 @@ namespace DevExpress.XtraScheduler
         public AppointmentSnapToCellsMode SnapToCellsMode { get; set; }
         public PercentCompleteDisplayType PercentCompleteDisplayType { get; set; }
         public AppointmentTimeVisibility EndTimeVisibility { get; set; }
-        public AppointmentTimeVisibility StartTimeVisibility { get; set; }
         public int AppointmentHeight { get; set; }
-        public bool ShowRecurrence { get; set; }
-        public bool ShowReminder { get; set; }
     }
 
-    public class SelectionBarOptions { public bool Visible { get; set; } = true; public int Height { get; set; } }
-    public class CellsAutoHeightOptions { public bool Enabled { get; set; } public int MinHeight { get; set; } }
+    public class SelectionBarOptions { public bool Visible { get; set; } = true; }
+    public class CellsAutoHeightOptions { public bool Enabled { get; set; } }
 
     public class SchedulerViewBase
     {
@@ -325,7 +275,6 @@ namespace DevExpress.XtraScheduler
         public TimeScaleCollection Scales { get; } = new TimeScaleCollection();
         public int ResourcesPerPage { get; set; }
         public bool ShowResourceHeaders { get; set; } = true;
-        public bool Enabled { get; set; } = true;
         public SchedulerViewInfo ViewInfo { get; } = new SchedulerViewInfo();
     }
 
@@ -337,9 +286,8 @@ namespace DevExpress.XtraScheduler
     public class SchedulerHitInfo
     {
         public SchedulerHitTest HitTest { get; set; }
-        public object ViewInfo { get; set; }
     }
-    public enum SchedulerHitTest { None, Cell, AppointmentContent, AppointmentTopBorder, AppointmentBottomBorder, AppointmentResizingTopEdge, ResourceHeader }
+    public enum SchedulerHitTest { None, Cell, AppointmentContent, AppointmentTopBorder, AppointmentBottomBorder }
 
     public class TimelineView : SchedulerViewBase
     {
@@ -355,27 +303,20 @@ namespace DevExpress.XtraScheduler
     public class DayView : SchedulerViewBase { }
     public class MonthView : SchedulerViewBase { }
 
-    public class ResourceHeaderOptions { public bool RotateCaption { get; set; } = true; public int Height { get; set; } }
-    public class SchedulerOptionsView { public ResourceHeaderOptions ResourceHeaders { get; } = new ResourceHeaderOptions(); public bool ShowOnlyResourceAppointments { get; set; } }
+    public class ResourceHeaderOptions { public bool RotateCaption { get; set; } = true; }
+    public class SchedulerOptionsView { public ResourceHeaderOptions ResourceHeaders { get; } = new ResourceHeaderOptions(); }
     public class SchedulerOptionsCustomization
     {
         public UsedAppointmentType AllowInplaceEditor { get; set; }
         public UsedAppointmentType AllowAppointmentDelete { get; set; }
-        public UsedAppointmentType AllowAppointmentDrag { get; set; }
-        public UsedAppointmentType AllowAppointmentResize { get; set; }
-        public UsedAppointmentType AllowAppointmentCreate { get; set; }
-        public UsedAppointmentType AllowAppointmentEdit { get; set; }
-        public UsedAppointmentType AllowAppointmentCopy { get; set; }
-        public UsedAppointmentType AllowAppointmentMultiSelect { get; set; }
     }
-    public class SchedulerOptionsBehavior { public bool ShowRemindersForm { get; set; } }
+    public class SchedulerOptionsBehavior { }
 
     public class AppointmentFlyoutData { public Appointment Appointment { get; set; } }
     public class AppointmentFlyoutShowingEventArgs : CancelEventArgs
     {
         public AppointmentFlyoutShowingEventArgs(Appointment appointment) { FlyoutData = new AppointmentFlyoutData { Appointment = appointment }; }
         public AppointmentFlyoutData FlyoutData { get; }
-        public Control Control { get; set; }
     }
     public delegate void AppointmentFlyoutShowingEventHandler(object sender, AppointmentFlyoutShowingEventArgs e);
 
@@ -384,8 +325,6 @@ namespace DevExpress.XtraScheduler
         public AppointmentFormEventArgs(Appointment appointment) { Appointment = appointment; }
         public Appointment Appointment { get; }
         public bool Handled { get; set; }
-        public bool OpenRecurrenceForm { get; set; }
-        public bool ReadOnly { get; set; }
     }
     public delegate void AppointmentFormEventHandler(object sender, AppointmentFormEventArgs e);
 
@@ -395,8 +334,6 @@ namespace DevExpress.XtraScheduler
         public Appointment SourceAppointment { get; }
         public Appointment EditedAppointment { get; }
         public bool Allow { get; set; } = true;
-        public bool Handled { get; set; }
-        public bool Copy { get; set; }
     }
     public delegate void AppointmentDragEventHandler(object sender, AppointmentDragEventArgs e);
 
@@ -432,16 +369,13 @@ namespace DevExpress.XtraScheduler
         public Appointment Appointment { get; set; }
         public Collection<AppointmentImageInfo> ImageInfoList { get; } = new Collection<AppointmentImageInfo>();
     }
-    public class AppointmentImageInfo { public Image Image { get; set; } public int ImageIndex { get; set; } = -1; }
+    public class AppointmentImageInfo { public Image Image { get; set; } }
     public delegate void AppointmentImagesEventHandler(object sender, AppointmentImagesEventArgs e);
 
     public class SchedulerPopupMenu : Utils.Menu.DXPopupMenu
     {
-        public SchedulerMenuItemId Id { get; set; }
-        public Utils.Menu.DXMenuItem GetMenuItemById(SchedulerMenuItemId id) => null;
-        public void RemoveMenuItem(SchedulerMenuItemId id) { }
     }
-    public enum SchedulerMenuItemId { Custom, OpenAppointment, DeleteAppointment, NewAppointment, DefaultMenu, AppointmentMenu }
+    public enum SchedulerMenuItemId { Custom }
 
     /// <summary>A scheduler: its storage, the selected appointments, resource and interval; moving in time is kept, nothing is drawn.</summary>
     public class SchedulerControl : Control, ISupportInitialize
@@ -486,7 +420,6 @@ namespace DevExpress.XtraScheduler
             }
         }
         public SchedulerDataStorage DataStorage { get; set; }
-        public SchedulerDataStorage Storage { get => DataStorage; set => DataStorage = value; }
         public SchedulerViewType ActiveViewType { get; set; }
         public GanttView GanttView { get; } = new GanttView();
         public TimelineView TimelineView { get; } = new TimelineView();
@@ -500,39 +433,24 @@ namespace DevExpress.XtraScheduler
         public DateTime Start { get; set; } = DateTime.Today;
         public SchedulerOptionsView OptionsView { get; } = new SchedulerOptionsView();
         public SchedulerOptionsCustomization OptionsCustomization { get; } = new SchedulerOptionsCustomization();
-        public SchedulerOptionsBehavior OptionsBehavior { get; } = new SchedulerOptionsBehavior();
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
-        public SchedulerGroupType GroupType { get; set; }
 
         public void GoToDate(DateTime date) { Start = date; SelectedInterval.Start = date; SelectedInterval.End = date.AddDays(1); }
-        public void GoToDate(DateTime date, SchedulerViewType viewType) { ActiveViewType = viewType; GoToDate(date); }
-        public void GoToToday() => GoToDate(DateTime.Today);
         public void RefreshData() { DataStorage?.RefreshData(); Invalidate(); }
-        public void SelectAppointment(Appointment apt) { SelectedAppointments.SetItems(apt == null ? new Appointment[0] : new[] { apt }); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
         public void BeginInit() { }
         public void EndInit() { }
-        public void ShowPrintPreview() { }
-        public void ShowEditAppointmentForm(Appointment apt) { EditAppointmentFormShowing?.Invoke(this, new AppointmentFormEventArgs(apt)); }
 
         public event AppointmentFlyoutShowingEventHandler AppointmentFlyoutShowing;
         public event AppointmentFormEventHandler EditAppointmentFormShowing;
         public event AppointmentDragEventHandler AppointmentDrop;
-        public event AppointmentDragEventHandler AppointmentDrag;
         public event AppointmentResizeEventHandler AppointmentResized;
-        public event AppointmentResizeEventHandler AppointmentResizing;
         public event CustomDrawObjectEventHandler CustomDrawTimeCell;
         public event CustomDrawObjectEventHandler CustomDrawDependency;
         public event CustomDrawObjectEventHandler CustomDrawDayHeader;
         public event CustomDrawObjectEventHandler CustomDrawAppointmentBackground;
         public event CustomDrawObjectEventHandler CustomDrawAppointment;
-        public event CustomDrawObjectEventHandler CustomDrawResourceHeader;
         public event AppointmentViewInfoCustomizingEventHandler AppointmentViewInfoCustomizing;
         public event AppointmentImagesEventHandler InitAppointmentImages;
         public event Drawing.PopupMenuShowingEventHandler PopupMenuShowing;
-        public event EventHandler SelectionChanged;
-        public event EventHandler VisibleIntervalChanged;
         public event EventHandler ActiveViewChanged;
         public event AppointmentOperationEventHandler AllowAppointmentDelete;
     }
@@ -545,7 +463,7 @@ namespace DevExpress.XtraScheduler
         public bool Allow { get; set; } = true;
     }
     public delegate void AppointmentOperationEventHandler(object sender, AppointmentOperationEventArgs e);
-    public enum SchedulerGroupType { None, Date, Resource }
+    public enum SchedulerGroupType { None }
 }
 
 namespace DevExpress.XtraScheduler.Drawing
@@ -561,12 +479,10 @@ namespace DevExpress.XtraScheduler.Drawing
     {
         public XtraScheduler.Appointment Appointment { get; set; }
         public Rectangle Bounds { get; set; }
-        public string DisplayText { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
     public class DependencyViewInfo
     {
-        public XtraScheduler.AppointmentDependency Dependency { get; set; }
         public System.Collections.Generic.List<XtraScheduler.AppointmentDependency> Dependencies { get; } = new System.Collections.Generic.List<XtraScheduler.AppointmentDependency>();
         public Graphics Graphics { get; set; }
         public Point Start { get; set; }
@@ -579,7 +495,6 @@ namespace DevExpress.XtraScheduler.Drawing
         public XtraScheduler.TimeInterval Interval { get; set; } = new XtraScheduler.TimeInterval();
         public XtraScheduler.Resource Resource { get; set; }
         public string Caption { get; set; } = "";
-        public Rectangle Bounds { get; set; }
     }
     public class SelectableIntervalViewInfo { public XtraScheduler.TimeInterval Interval { get; set; } public XtraScheduler.Resource Resource { get; set; } public Rectangle Bounds { get; set; } }
 }
@@ -614,5 +529,4 @@ namespace DevExpress.XtraScheduler.UI
 
 namespace DevExpress.XtraScheduler.Services
 {
-    public class SchedulerServices { }
 }

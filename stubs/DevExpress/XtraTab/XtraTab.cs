@@ -10,15 +10,13 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
-    public enum ClosePageButtonShowMode { Default, InTabControlHeader, InAllTabPageHeaders, InActivePageHeader, InActiveTabPageHeader, InActiveTabPageHeaderAndOnMouseHover, InAllTabPagesAndTabControlHeader, InActiveTabPageAndTabControlHeader }
-    public enum TabHeaderLocation { Top, Bottom, Left, Right }
-    public enum TabButtonShowMode { Default, Always, WhenNeeded, Never }
+    public enum ClosePageButtonShowMode { Default, InTabControlHeader, InAllTabPageHeaders, InActivePageHeader, InActiveTabPageHeader, InActiveTabPageHeaderAndOnMouseHover }
+    public enum TabHeaderLocation { Top }
+    public enum TabButtonShowMode { Default }
 
     public class TabPageImageOptions
     {
         public Image Image { get; set; }
-        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public int ImageIndex { get; set; } = -1;
     }
 
     public class XtraTabPage : TabPage
@@ -26,21 +24,15 @@ namespace DevExpress.XtraTab
         public XtraTabPage() { }
         public XtraTabPage(string text) : base(text) { }
         public TabPageImageOptions ImageOptions { get; } = new TabPageImageOptions();
-        public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
         public DefaultBoolean ShowCloseButton { get; set; }
         public bool PageVisible { get => Parent != null; set { } }
         public bool PageEnabled { get => Enabled; set => Enabled = value; }
-        public string Tooltip { get; set; }
         public XtraTabControl TabControl => Parent as XtraTabControl;
         public PageAppearance Appearance { get; } = new PageAppearance();
     }
 
     public class PageAppearance
     {
-        public AppearanceObject Header { get; } = new AppearanceObject();
-        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
-        public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
-        public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
         public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
 
@@ -69,11 +61,6 @@ namespace DevExpress.XtraTab
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
         public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
-        public TabHeaderLocation HeaderLocation { get; set; }
-        public TabButtonShowMode HeaderButtonsShowMode { get; set; }
-        public DefaultBoolean ShowTabHeader { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public object Images { get; set; }
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event TabPageChangingEventHandler SelectedPageChanging;
         public event EventHandler CloseButtonClick;
@@ -94,9 +81,6 @@ namespace DevExpress.XtraTab
             SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, current));
         }
 
-        /// <summary>What a click on a page's close button does: raises CloseButtonClick with that page.</summary>
-        public void PerformCloseButtonClick(XtraTabPage page) { CloseButtonClick?.Invoke(this, new ViewInfo.ClosePageButtonEventArgs(current, page)); }
-
         public void BeginInit() { }
         public void EndInit() { current = SelectedTab as XtraTabPage; }
     }
@@ -111,7 +95,6 @@ namespace DevExpress.XtraTab
         public int Count => sayfalar.Count;
         public XtraTabPage this[int index] => (XtraTabPage)sayfalar[index];
         public void Add(XtraTabPage page) => sayfalar.Add(page);
-        public XtraTabPage Add(string text) { var page = new XtraTabPage(text); sayfalar.Add(page); return page; }
         public void AddRange(XtraTabPage[] pages) => sayfalar.AddRange(pages);
         public void Remove(XtraTabPage page) => sayfalar.Remove(page);
         public System.Collections.Generic.IEnumerator<XtraTabPage> GetEnumerator() { foreach (TabPage p in sayfalar) if (p is XtraTabPage x) yield return x; }

@@ -16,9 +16,9 @@ using DevExpress.XtraTreeList.Nodes;
 
 namespace DevExpress.XtraTreeList
 {
-    public enum DragNodesMode { None, Single, Multiple, Standard }
-    public enum DefaultNodeCheckBoxStyle { Default, Check, Radio }
-    public enum HitInfoType { None, Cell, Button, StateImage, SelectImage, Column, Row, RowIndicator, Empty, NodeCheckBox }
+    public enum DragNodesMode { None, Single }
+    public enum DefaultNodeCheckBoxStyle { Default, Check }
+    public enum HitInfoType { None, Cell, Button, StateImage, SelectImage, Column, Row, RowIndicator, Empty }
     public enum ScrollVisibility { Auto, Always, Never }
 
     public class TreeListOptionsBehavior
@@ -28,12 +28,6 @@ namespace DevExpress.XtraTreeList
         public bool PopulateServiceColumns { get; set; }
         public bool ReadOnly { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool AllowIndeterminateCheckState { get; set; }
-        public bool AllowRecursiveNodeChecking { get; set; }
-        public bool ImmediateEditor { get; set; } = true;
-        public bool ExpandNodesOnIncrementalSearch { get; set; }
-        public bool AllowIncrementalSearch { get; set; }
-        public bool CloseEditorOnLostFocus { get; set; } = true;
     }
 
     public class TreeListOptionsView
@@ -41,32 +35,17 @@ namespace DevExpress.XtraTreeList
         public DefaultNodeCheckBoxStyle CheckBoxStyle { get; set; }
         public bool ShowCheckBoxes { get; set; }
         public bool ShowColumns { get; set; } = true;
-        public bool ShowIndicator { get; set; } = true;
-        public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
-        public bool ShowAutoFilterRow { get; set; }
-        public bool AutoWidth { get; set; } = true;
-        public bool ShowSummaryFooter { get; set; }
-        public bool ShowRoot { get; set; } = true;
-        public bool ShowButtons { get; set; } = true;
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
-        public bool ShowFirstLines { get; set; } = true;
         public bool ShowIndentAsRowStyle { get; set; }
-        public DefaultBoolean ShowTreeLines { get; set; }
     }
 
     public class TreeListOptionsSelection
     {
         public bool MultiSelect { get; set; }
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
         public bool SelectNodesOnRightClick { get; set; }
-        public bool InvertSelection { get; set; }
     }
 
-    public class TreeListOptionsDragAndDrop { public DragNodesMode DragNodesMode { get; set; } public bool AcceptOuterNodes { get; set; } }
-    public class TreeListOptionsFind { public bool AlwaysVisible { get; set; } public bool AllowFindPanel { get; set; } = true; }
+    public class TreeListOptionsDragAndDrop { public DragNodesMode DragNodesMode { get; set; } }
+    public class TreeListOptionsFind { }
 
     public class TreeListHitInfo
     {
@@ -74,8 +53,6 @@ namespace DevExpress.XtraTreeList
         public TreeListColumn Column { get; set; }
         public HitInfoType HitInfoType { get; set; }
         public Point MousePoint { get; set; }
-        public bool InRow => Node != null;
-        public bool InRowCell => Node != null;
     }
 
     public class NodeEventArgs : EventArgs
@@ -129,8 +106,6 @@ namespace DevExpress.XtraTreeList
         public RowCellClickEventArgs(MouseEventArgs e, TreeListNode node, TreeListColumn column) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { Node = node; Column = column; }
         public TreeListNode Node { get; }
         public TreeListColumn Column { get; }
-        public int RowHandle => Node?.Id ?? -1;
-        public object CellValue => Node?.GetValue(Column);
     }
     public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
 
@@ -138,7 +113,6 @@ namespace DevExpress.XtraTreeList
     {
         public RowClickEventArgs(MouseEventArgs e, TreeListNode node) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { Node = node; }
         public TreeListNode Node { get; }
-        public int RowHandle => Node?.Id ?? -1;
     }
     public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
 
@@ -206,26 +180,19 @@ namespace DevExpress.XtraTreeList
         public TreeListColumnCollection Columns { get; }
         public string KeyFieldName { get; set; } = "ID";
         public string ParentFieldName { get; set; } = "ParentID";
-        public object RootValue { get; set; } = 0;
-        public string DataMember { get; set; } = "";
         public object DataSource { get => dataSource; set { dataSource = value; RefreshDataSource(); } }
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
         public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
         public TreeListOptionsDragAndDrop OptionsDragAndDrop { get; } = new TreeListOptionsDragAndDrop();
-        public TreeListOptionsFind OptionsFind { get; } = new TreeListOptionsFind();
         public ScrollVisibility HorzScrollVisibility { get; set; }
-        public ScrollVisibility VertScrollVisibility { get; set; }
         public object StateImageList { get; set; }
-        public object SelectImageList { get; set; }
         public int TreeLevelWidth { get; set; } = 18;
         public int MinWidth { get; set; }
         public TreeListColumn FocusedColumn { get; set; }
         public bool HasFocus => display.Focused;
         /// <summary>The rows on display (nodes whose parents are all expanded) and their cells.</summary>
         public ViewInfo.TreeListViewInfo ViewInfo => new ViewInfo.TreeListViewInfo(this);
-        public int AllNodesCount => GetNodeList().Count;
-        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
 
         /// <summary>Rebuilds the nodes from the source rows: a row whose parent key is no row's key is a root.</summary>
         public void RefreshDataSource()
@@ -285,16 +252,11 @@ namespace DevExpress.XtraTreeList
 
         public object GetDataRecordByNode(TreeListNode node) => node?.DataRecord;
         public object GetRow(int nodeId) => FindNodeByID(nodeId)?.DataRecord;
-        public object GetFocusedRow() => focusedNode?.DataRecord;
-        public object GetFocusedRowCellValue(string fieldName) => focusedNode?.GetValue(fieldName);
-        public object GetFocusedRowCellValue(TreeListColumn column) => focusedNode?.GetValue(column);
-        public void SetFocusedNode(TreeListNode node) => FocusedNode = node;
         public List<TreeListNode> GetNodeList() { var r = new List<TreeListNode>(); foreach (var n in Nodes) n.Collect(r); return r; }
         public TreeListNode FindNodeByID(int id) => GetNodeList().FirstOrDefault(n => n.Id == id);
         public TreeListNode FindNodeByKeyID(object key) => GetNodeList().FirstOrDefault(n => EditValueHelper.ValuesEqual(n.GetValue(KeyFieldName), key));
         public TreeListNode FindNodeByFieldValue(string fieldName, object value) => GetNodeList().FirstOrDefault(n => EditValueHelper.ValuesEqual(n.GetValue(fieldName), value));
         public TreeListNode FindNode(Predicate<TreeListNode> match) => GetNodeList().FirstOrDefault(n => match(n));
-        public List<TreeListNode> GetAllCheckedNodes() => GetNodeList().Where(n => n.Checked).ToList();
         public int GetNodeIndex(TreeListNode node) => (node?.ParentNode?.Nodes ?? Nodes).IndexOf(node);
         public void SetNodeIndex(TreeListNode node, int index)
         {
@@ -306,15 +268,9 @@ namespace DevExpress.XtraTreeList
         }
         public void ExpandAll() { foreach (var n in GetNodeList()) n.Expanded = true; display.ExpandAll(); }
         public void CollapseAll() { foreach (var n in GetNodeList()) n.Expanded = false; display.CollapseAll(); }
-        public void CheckAll() { foreach (var n in GetNodeList()) SetNodeCheckState(n, CheckState.Checked); }
-        public void UncheckAll() { foreach (var n in GetNodeList()) SetNodeCheckState(n, CheckState.Unchecked); }
         public void BestFitColumns() { }
         public void BeginSort() { }
         public void EndSort() { }
-        public void BeginUpdate() { }
-        public void EndUpdate() { RebuildDisplay(); }
-        public void BeginUnboundLoad() { }
-        public void EndUnboundLoad() { RebuildDisplay(); }
         /// <summary>Edits the focused node's cell of FocusedColumn (else its first editable column) in a text box over the cell.</summary>
         public void ShowEditor()
         {
@@ -403,11 +359,7 @@ namespace DevExpress.XtraTreeList
         }
         public void ShowFindPanel() { }
         public void ShowRibbonPrintPreview() { }
-        public void ShowPrintPreview() { }
         public void ForceInitialize() { }
-        public new void Refresh() { RebuildDisplay(); base.Refresh(); }
-        public void RefreshNode(TreeListNode node) { RebuildDisplay(); }
-        public void ClearNodes() { Nodes.ClearCore(); RebuildDisplay(); }
 
         /// <summary>Adds a node for values given in column order (unbound use).</summary>
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
@@ -417,7 +369,6 @@ namespace DevExpress.XtraTreeList
             RebuildDisplay();
             return node;
         }
-        public TreeListNode AppendNode(object nodeData, int parentNodeId) => AppendNode(nodeData, FindNodeByID(parentNodeId));
         public void DeleteNode(TreeListNode node) { (node?.ParentNode?.Nodes ?? Nodes).RemoveCore(node); if (focusedNode == node) FocusedNode = Nodes.FirstNode; RebuildDisplay(); }
 
         public TreeListHitInfo CalcHitInfo(Point pt)
@@ -544,11 +495,9 @@ namespace DevExpress.XtraTreeList
         public event NodeEventHandler AfterCheckNode;
         public event GetCustomNodeCellStyleEventHandler NodeCellStyle;
         public event GetStateImageEventHandler GetStateImage;
-        public event GetStateImageEventHandler GetSelectImage;
         public event RowClickEventHandler RowClick;
         public event RowCellClickEventHandler RowCellClick;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event CellValueChangedEventHandler CellValueChanging;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
@@ -583,12 +532,10 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNode ParentNode { get; }
         public TreeListNode FirstNode => Count > 0 ? this[0] : null;
         public TreeListNode LastNode => Count > 0 ? this[Count - 1] : null;
-        public TreeListNode Add(object nodeData) => TreeList.AppendNode(nodeData, ParentNode);
         internal void AddCore(TreeListNode node) { node.ParentNode = ParentNode; node.Owner = this; base.InsertItem(Count, node); }
         internal void InsertCore(int index, TreeListNode node) { node.ParentNode = ParentNode; node.Owner = this; base.InsertItem(index, node); }
         internal void RemoveCore(TreeListNode node) { int i = IndexOf(node); if (i >= 0) base.RemoveItem(i); }
         internal void ClearCore() { base.ClearItems(); }
-        public new void Remove(TreeListNode node) { TreeList.DeleteNode(node); }
     }
 
     public class TreeListNode
@@ -608,16 +555,10 @@ namespace DevExpress.XtraTreeList.Nodes
         public bool Expanded { get; set; }
         public bool Visible { get; set; } = true;
         public bool Selected { get => TreeList?.FocusedNode == this; set { if (value && TreeList != null) TreeList.FocusedNode = this; } }
-        public bool Focused => Selected;
-        public object Tag { get; set; }
-        public int ImageIndex { get; set; } = -1;
-        public int SelectImageIndex { get; set; } = -1;
-        public int StateImageIndex { get; set; } = -1;
         public CheckState CheckState { get => CheckStateCore; set { if (TreeList != null) TreeList.SetNodeCheckState(this, value); else CheckStateCore = value; } }
         public bool Checked { get => CheckStateCore == CheckState.Checked; set => CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
         public TreeListNode PrevNode { get { var o = Owner; int i = o?.IndexOf(this) ?? -1; return i > 0 ? o[i - 1] : null; } }
         public TreeListNode NextNode { get { var o = Owner; int i = o?.IndexOf(this) ?? -1; return i >= 0 && i < o.Count - 1 ? o[i + 1] : null; } }
-        public TreeListNode FirstNode => Nodes.FirstNode;
         /// <summary>The node below this one in the expanded tree: its first child when expanded, else the next node here or up the tree.</summary>
         public TreeListNode NextVisibleNode
         {
@@ -628,15 +569,12 @@ namespace DevExpress.XtraTreeList.Nodes
                 return null;
             }
         }
-        public TreeListNode LastNode => Nodes.LastNode;
 
         public object GetValue(string fieldName) => EditValueHelper.GetValue(DataRecord, fieldName);
         public object GetValue(TreeListColumn column) => column == null ? null : GetValue(column.FieldName);
         public object GetValue(int columnIndex) => TreeList != null && columnIndex >= 0 && columnIndex < TreeList.Columns.Count ? GetValue(TreeList.Columns[columnIndex]) : null;
-        public string GetDisplayText(string fieldName) => GetValue(fieldName)?.ToString() ?? "";
         public string GetDisplayText(TreeListColumn column) => GetValue(column)?.ToString() ?? "";
         public void SetValue(string fieldName, object value) => TreeList?.SetCellValue(this, TreeList.Columns.ColumnByFieldName(fieldName), fieldName, value);
-        public void SetValue(TreeListColumn column, object value) => TreeList?.SetCellValue(this, column, column.FieldName, value);
         public void ExpandAll() { Expanded = true; foreach (var n in Nodes) n.ExpandAll(); }
         public void CollapseAll() { Expanded = false; foreach (var n in Nodes) n.CollapseAll(); }
         public bool HasAsParent(TreeListNode node) => ParentNode != null && (ParentNode == node || ParentNode.HasAsParent(node));
@@ -658,12 +596,7 @@ namespace DevExpress.XtraTreeList.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool AllowSort { get; set; } = true;
-        public bool AllowFocus { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool FixedWidth { get; set; }
-        public bool ShowInCustomizationForm { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
     }
 
     public class TreeListColumn
@@ -689,19 +622,10 @@ namespace DevExpress.XtraTreeList.Columns
                 TreeList?.ColumnsChanged();
             }
         }
-        public int Width { get; set; } = 75;
-        public int MinWidth { get; set; } = 20;
-        public int AbsoluteIndex => Collection?.IndexOf(this) ?? -1;
-        public object Tag { get; set; }
         public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
         public FormatInfo Format { get; } = new FormatInfo();
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public SortOrder SortOrder { get; set; }
-        public int SortIndex { get; set; } = -1;
-        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
-        public Type ColumnType { get; set; } = typeof(object);
         internal TreeListColumnCollection Collection { get; set; }
         public TreeList TreeList => Collection?.TreeList;
         public void BestFit() { }
@@ -714,11 +638,8 @@ namespace DevExpress.XtraTreeList.Columns
         public TreeList TreeList { get; }
         public TreeListColumn this[string fieldName] => ColumnByFieldName(fieldName);
         public TreeListColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => c.FieldName == fieldName);
-        public TreeListColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
         public IEnumerable<TreeListColumn> VisibleColumns => this.Where(c => c.Visible).OrderBy(c => c.VisibleIndex);
-        public void AddRange(TreeListColumn[] columns) { foreach (var c in columns) Add(c); }
         public TreeListColumn AddField(string fieldName) { var c = new TreeListColumn { FieldName = fieldName, Caption = fieldName }; Add(c); return c; }
-        public TreeListColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
         protected override void InsertItem(int index, TreeListColumn item) { item.Collection = this; base.InsertItem(index, item); }
     }
 }
