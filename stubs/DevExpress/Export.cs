@@ -11,7 +11,6 @@ using System.IO;
 namespace DevExpress.Export
 {
     public enum ExportType { Default, DataAware, WYSIWYG }
-    public enum SheetAreaType { Header }
 
     public class XlFormattingObject
     {
@@ -216,7 +215,6 @@ namespace DevExpress.XtraPrinting
         public PrintInitializeEventArgs(object printingSystem) { PrintingSystem = printingSystem; }
         public object PrintingSystem { get; }
     }
-    public delegate void PrintInitializeEventHandler(object sender, PrintInitializeEventArgs e);
 }
 
 namespace DevExpress.XtraPrinting

@@ -38,6 +38,7 @@ namespace DevExpress.Utils.Win.Hook { internal static class NamespaceMarker { } 
 namespace DevExpress.Xpo { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraBars.Docking.Helpers { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraBars.Docking2010.Base { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraBars.Docking2010.Customization { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraBars.Ribbon.ViewInfo { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraBars.ToolbarForm { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraBars.ViewInfo { internal static class NamespaceMarker { } }

@@ -6,7 +6,6 @@ namespace DevExpress.Data
     public enum ColumnSortOrder { None, Ascending, Descending }
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
     public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
-    public enum SummaryMode { AllRows }
 
     public class CustomSummaryExistEventArgs : EventArgs
     {
@@ -44,8 +43,5 @@ namespace DevExpress.Data
 
     public class CustomSummaryEventArgs : EventArgs
     {
-        public int GroupRowHandle { get; set; }
     }
-    public enum CustomSummaryProcess { Start }
-    public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
 }

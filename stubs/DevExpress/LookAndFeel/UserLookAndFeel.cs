@@ -29,11 +29,9 @@ namespace DevExpress.LookAndFeel
     {
         public static class FillColors
         {
-            public static Color Primary => Color.FromArgb(0x1E, 0x90, 0xFF);
             public static Color Success => Color.FromArgb(0x4C, 0xAF, 0x50);
             public static Color Warning => Color.FromArgb(0xFF, 0xA5, 0x00);
             public static Color Danger => Color.FromArgb(0xE5, 0x39, 0x35);
-            public static Color Question => Color.FromArgb(0x00, 0x96, 0x88);
         }
     }
 }

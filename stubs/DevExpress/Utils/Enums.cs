@@ -5,7 +5,6 @@ namespace DevExpress.Utils
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Trimming { Default }
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum Locations { Default, Left, Top }
     public enum ToolTipAnchor { Default }

@@ -29,7 +29,6 @@ namespace DevExpress.Utils
     public class ImageCollectionImages : List<Image>
     {
         private readonly Dictionary<string, Image> named = new Dictionary<string, Image>();
-        public void Add(Image image, string name) { Add(image); if (name != null) named[name] = image; }
         public Image this[string name] => named.TryGetValue(name, out var i) ? i : null;
         public void SetKeyName(int index, string name) { if (index >= 0 && index < Count) named[name] = this[index]; }
     }

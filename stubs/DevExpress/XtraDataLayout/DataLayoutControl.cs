@@ -1,5 +1,5 @@
-// Stand-in for the DevExpress WinForms suite (DevExpress.XtraDataLayout): a layout control with a data source. RetrieveFields makes an
-// item per field of the source, with the editor the ControlsManager suggests bound to the field's value.
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraDataLayout): a layout control with a data source. Its LayoutCreator makes
+// a field's editor (the one the ControlsManager suggests) bound to the field's value.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -54,7 +54,6 @@ namespace DevExpress.XtraDataLayout
             if (dataLayoutControl.DataSource != null && control.GetType().GetProperty(elementBi.PropertyName) != null)
                 control.DataBindings.Add(new Binding(elementBi.PropertyName, dataLayoutControl.DataSource, elementBi.DataMember, true));
         }
-        internal Control Create(LayoutElementBindingInfo info) => CreateBindableControlRunTime(info);
     }
 
     public class DataLayoutControl : LayoutControl
@@ -83,7 +82,6 @@ namespace DevExpress.XtraDataLayout
         public DevExpress.Utils.DefaultBoolean AllowGeneratingNestedGroups { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowGeneratingCollectionProperties { get; set; }
         public bool AutoUpdateControlsDataSources { get; set; } = true;
-        public ControlsManager ControlsManager => controlsManager ?? (controlsManager = CreateControlsManager());
         protected virtual ControlsManager CreateControlsManager() => new ControlsManager();
         public virtual LayoutCreator CreateLayoutCreator() => new LayoutCreator(this);
     }

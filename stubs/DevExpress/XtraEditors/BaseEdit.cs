@@ -342,7 +342,6 @@ namespace DevExpress.XtraEditors
     {
         public override string EditorTypeName => "HyperLinkEdit";
         protected override RepositoryItem CreateDefaultRepositoryItem() => new RepositoryItemHyperLinkEdit();
-        public new RepositoryItemHyperLinkEdit Properties => (RepositoryItemHyperLinkEdit)base.Properties;
     }
 
     /// <summary>A number editor: Value is a decimal, Up/Down keys and the button step it by Increment.</summary>
@@ -394,5 +393,4 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.Utils
 {
-    public enum ToolTipIconType { None }
 }

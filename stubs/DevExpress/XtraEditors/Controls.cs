@@ -230,19 +230,6 @@ namespace DevExpress.XtraEditors
         public PictureEdit() { EditValueHelper.WriteNullAsNull(this); }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
-        [Bindable(true)]
-        public object EditValue
-        {
-            get => editValue;
-            set
-            {
-                editValue = value;
-                if (value is Image img) base.Image = img;
-                else if (value is byte[] bytes && bytes.Length > 0) { try { base.Image = Image.FromStream(new System.IO.MemoryStream(bytes)); } catch (ArgumentException) { base.Image = null; } }
-                else base.Image = null;
-                Properties.RaiseEditValueChanged(EventArgs.Empty);
-            }
-        }
         public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
         public void BeginInit() { }
         public void EndInit() { }
@@ -317,9 +304,7 @@ namespace DevExpress.XtraEditors
         public override string Text { get => base.Text; set => base.Text = allowHtmlString ? HtmlText.Strip(value) : value; }
         public IStyleController StyleController { get; set; }
     }
-    public enum LineOrientation { Default }
     public class HyperlinkClickEventArgs : EventArgs { }
-    public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 
     public class SimpleButtonImageOptions
     {
@@ -352,7 +337,6 @@ namespace DevExpress.XtraEditors
         // thread-safe: asked for off the button's thread (a form's background work), it is drawn on that thread.
         public override void Refresh() { if (InvokeRequired) BeginInvoke((MethodInvoker)Refresh); else base.Refresh(); }
     }
-    public enum PaintStyles { Default }
 
     public class DropDownButton : SimpleButton
     {
@@ -482,7 +466,6 @@ namespace DevExpress.XtraEditors
     {
         public int ItemCount => Items.Count;
         public object GetItem(int index) => index >= 0 && index < Items.Count ? Items[index] : null;
-        public string GetItemText(int index) => GetItemText(GetItem(index));
         public new Controls.BorderStyles BorderStyle { get; set; }
         public IStyleController StyleController { get; set; }
         public void BeginInit() { }
@@ -495,7 +478,6 @@ namespace DevExpress.XtraEditors
         public int ItemCount => Items.Count;
         public string CheckMember { get => checkMember; set { checkMember = value ?? ""; ApplyCheckMember(); } }
         public object GetItem(int index) => index >= 0 && index < Items.Count ? Items[index] : null;
-        public object GetItemValue(int index) { var item = GetItem(index); return string.IsNullOrEmpty(ValueMember) ? item : EditValueHelper.GetValue(item, ValueMember); }
         public new void SetItemChecked(int index, bool value) => base.SetItemChecked(index, value);
         public new void SetItemCheckState(int index, CheckState state) => base.SetItemCheckState(index, state);
         public void ForceInitialize() { ApplyCheckMember(); }

@@ -10,6 +10,4 @@ namespace DevExpress.XtraEditors
     public enum FormBorderEffect { Default, None, Shadow }
     public enum NavigatorButtonsTextLocation { None, Begin, Center, End }
     public enum NavigatorButtonType { Custom, First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit }
-    public enum SplitFixedPanel { None }
-    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 }

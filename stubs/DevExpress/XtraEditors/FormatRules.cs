@@ -21,13 +21,10 @@ namespace DevExpress.XtraEditors
         public string Expression { get; set; } = "";
     }
 
-    public enum FormatCondition { None }
-
     public class FormatConditionRuleDataBar : FormatConditionRuleBase
     {
         public string PredefinedName { get; set; } = "";
     }
-    public enum FormatConditionValueType { Automatic }
 
     public class FormatConditionRuleDataUpdate : FormatConditionRuleAppearanceBase
     {
@@ -37,7 +34,6 @@ namespace DevExpress.XtraEditors
     }
     public enum FormatConditionDataUpdateTrigger { ValueChanged, ValueIncreased, ValueDecreased, Custom }
 
-    public class FormatConditionRuleIconSet : FormatConditionRuleBase { }
     public class FormatConditionIconSetIcon { public string PredefinedName { get; set; } = ""; }
 }
 

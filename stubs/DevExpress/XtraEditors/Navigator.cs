@@ -21,11 +21,6 @@ namespace DevExpress.XtraEditors
         internal NavigatorButton(NavigatorButtonType type) : base(type) { }
     }
 
-    public class NavigatorCustomButton : NavigatorButtonBase
-    {
-        public NavigatorCustomButton() : base(NavigatorButtonType.Custom) { }
-    }
-
     public class NavigatorButtonsBase
     {
         public NavigatorButton First { get; } = new NavigatorButton(NavigatorButtonType.First);

@@ -1,8 +1,6 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraEditors.TableLayout): rows, columns and spans of a tile template, kept as settings.
 namespace DevExpress.XtraEditors.TableLayout
 {
-    public enum TableDefinitionLengthType { Star }
-
     public class TableDefinitionLength
     {
         public double Value { get; set; } = 1;

@@ -134,7 +134,6 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
         public bool UseEmbeddedNavigator { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public Registrator.InfoCollection AvailableViews { get; } = new Registrator.InfoCollection();
         public bool IsLoading => initCount > 0;
         public int BestFitMaxRowCount { get; set; } = -1;
@@ -181,18 +180,6 @@ namespace DevExpress.XtraGrid
         public void ShowPrintPreview() { }
         public void ShowRibbonPrintPreview() { }
         public void ExportToXlsx(string path, XtraPrinting.XlsxExportOptions options) { }
-
-        /// <summary>Writes the shown rows and columns as tab-separated text.</summary>
-        public void ExportToText(string path)
-        {
-            if (!(MainView is ColumnView v)) return;
-            var cols = v.VisibleColumns.ToList();
-            using (var w = new StreamWriter(path))
-            {
-                w.WriteLine(string.Join("\t", cols.Select(c => c.GetCaption())));
-                for (int h = 0; h < v.RowCount; h++) w.WriteLine(string.Join("\t", cols.Select(c => v.GetRowCellDisplayText(h, c))));
-            }
-        }
 
         public new void Focus() { display.Focus(); }
 

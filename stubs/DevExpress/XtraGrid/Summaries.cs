@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress WinForms suite (grid summaries and format rules): a summary computes its value over the view's rows.
+// Stand-in for the DevExpress WinForms suite (grid summaries and format rules): a summary keeps its type, field and format; nothing is computed or drawn.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -20,30 +20,6 @@ namespace DevExpress.XtraGrid
         public object Tag { get; set; }
         internal GridColumn Column { get; set; }
         internal Views.Base.ColumnView View => Column?.View;
-
-        /// <summary>The summary over the view's rows: Sum, Count, Min, Max or Average of the field.</summary>
-        public object SummaryValue
-        {
-            get
-            {
-                var view = View;
-                if (view == null) return null;
-                string field = string.IsNullOrEmpty(FieldName) ? Column?.FieldName : FieldName;
-                var values = new List<object>();
-                for (int h = 0; h < view.RowCount; h++) values.Add(view.GetRowCellValue(h, field));
-                switch (SummaryType)
-                {
-                    case SummaryItemType.Count: return values.Count;
-                    case SummaryItemType.Sum: return values.Where(v => v != null && !(v is DBNull)).Sum(v => Convert.ToDecimal(v));
-                    case SummaryItemType.Average: var nums = values.Where(v => v != null && !(v is DBNull)).Select(v => Convert.ToDecimal(v)).ToList(); return nums.Count == 0 ? (object)null : nums.Average();
-                    case SummaryItemType.Min: return values.Where(v => v != null && !(v is DBNull)).OrderBy(v => v).FirstOrDefault();
-                    case SummaryItemType.Max: return values.Where(v => v != null && !(v is DBNull)).OrderByDescending(v => v).FirstOrDefault();
-                    default: return null;
-                }
-            }
-        }
-
-        public string GetDisplayText(object value) => string.IsNullOrEmpty(DisplayFormat) ? value?.ToString() ?? "" : string.Format(DisplayFormat, value);
     }
 
     public class GridColumnSummaryItem : GridSummaryItem
@@ -68,8 +44,6 @@ namespace DevExpress.XtraGrid
     public class GridGroupSummaryItemCollection : Collection<GridGroupSummaryItem>
     {
         internal Views.Base.ColumnView View;
-        public GridGroupSummaryItem Add(SummaryItemType type, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
-        { var i = new GridGroupSummaryItem(type, fieldName, showInGroupColumnFooter, displayFormat); Add(i); return i; }
         protected override void InsertItem(int index, GridGroupSummaryItem item) { if (View != null) item.Column = View.Columns.ColumnByFieldName(item.FieldName); base.InsertItem(index, item); }
     }
 

@@ -36,10 +36,6 @@ namespace DevExpress.XtraLayout
         public bool EnableAutoTabOrder { get; set; } = true;
     }
 
-    public class OptionsItemTextLayout
-    {
-    }
-
     public class LayoutControl : Panel, DevExpress.XtraEditors.IStyleController, ISupportInitialize
     {
         private LayoutControlGroup root;

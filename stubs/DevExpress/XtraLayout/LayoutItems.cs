@@ -16,11 +16,6 @@ namespace DevExpress.XtraLayout
     public enum SizeConstraintsType { Default, Custom, SupportHorzAlignment }
     public enum TextAlignModeItem { UseParentOptions, AlignInGroups, AlignInGroupsAndTabs, AlignInLayoutControl, CustomSize, AutoSize, AlignWithControl }
     public enum TextAlignModeGroup { UseParentOptions, AlignLocal }
-    public enum LayoutMode { Regular }
-
-    public class BaseLayoutItemOptionsToolTip
-    {
-    }
 
     public class OptionsTableLayoutItem
     {
@@ -276,14 +271,12 @@ namespace DevExpress.XtraLayout
         public DefaultBoolean IsCollapsible { get; set; }
         internal override bool Stretches(bool vertical) => Designed ? (vertical ? Height > Width : Width > Height) : !vertical;
     }
-    public enum SplitterItemFixedStyles { None }
 
     public class BaseItemCollection : Collection<BaseLayoutItem>
     {
         private readonly LayoutControlGroup group;
         internal BaseItemCollection(LayoutControlGroup group) { this.group = group; }
         public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) Add(i); }
-        public BaseLayoutItem FindByName(string name) => this.FirstOrDefault(i => i.Name == name);
         protected override void InsertItem(int index, BaseLayoutItem item)
         {
             if (item.Parent != null && item.Parent != group) item.Parent.RemoveCore(item);
@@ -333,7 +326,6 @@ namespace DevExpress.XtraLayout
         public BaseLayoutItem this[int index] => Items[index];
 
         public void Add(BaseLayoutItem item) => Items.Add(item);
-        public void Remove(BaseLayoutItem item) => Items.Remove(item);
         internal void RemoveCore(BaseLayoutItem item) => Items.Remove(item);
         public void Clear() => Items.Clear();
 
@@ -344,10 +336,8 @@ namespace DevExpress.XtraLayout
         public LayoutControlItem AddItem(BaseLayoutItem baseItem, InsertType insertType) { var i = new LayoutControlItem(); InsertBeside(i, baseItem, insertType); return i; }
         public BaseLayoutItem AddItem(BaseLayoutItem newItem, BaseLayoutItem baseItem, InsertType insertType) { InsertBeside(newItem, baseItem, insertType); return newItem; }
         public LayoutControlGroup AddGroup() { var g = new LayoutControlGroup(); Items.Add(g); return g; }
-        public LayoutControlGroup AddGroup(string text) { var g = AddGroup(); g.Text = text; return g; }
         public LayoutControlGroup AddGroup(LayoutControlGroup group) { Items.Add(group); return group; }
         public LayoutControlGroup AddGroup(LayoutControlGroup newGroup, BaseLayoutItem baseItem, InsertType insertType) { InsertBeside(newGroup, baseItem, insertType); return newGroup; }
-        public TabbedControlGroup AddTabbedGroup() { var t = new TabbedControlGroup(); Items.Add(t); return t; }
 
         /// <summary>
         /// Puts an item beside another one. Beside a placed item, left or right halves its width, top or bottom adds a row;

@@ -5,11 +5,8 @@ using System.Drawing.Printing;
 
 namespace DevExpress.XtraPrinting
 {
-    public enum BorderSide { None = 0 }
     public enum BrickAlignment { None, Near, Center, Far }
     public enum CommandVisibility { None }
-    public enum PageInfo { None, Number, NumberOfTotal }
-    public enum TextAlignment { TopLeft }
     public enum PrintingSystemCommand { None, Print, PrintDirect, ExportPdf, ExportXls, ExportXlsx, ExportDocx, ExportRtf, ExportHtm, ExportTxt, ExportCsv, ExportGraphic, Save, Open, Customize, ClosePreview, FileInstantPrint, FilePageSetup }
 
     public class PdfExportOptions { }
@@ -47,12 +44,6 @@ namespace DevExpress.XtraPrinting
 
     public class BrickGraphics
     {
-        /// <summary>The size a text takes in a font, measured as on screen.</summary>
-        public System.Drawing.SizeF MeasureString(string text, System.Drawing.Font font)
-        {
-            using (var bmp = new System.Drawing.Bitmap(1, 1))
-            using (var g = System.Drawing.Graphics.FromImage(bmp)) return g.MeasureString(text ?? "", font);
-        }
     }
 
     public class PrintingSystemBase : Component

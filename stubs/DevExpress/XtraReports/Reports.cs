@@ -30,7 +30,6 @@ namespace DevExpress.XtraReports.UI
         public PointF LocationF { get; set; }
         public SizeF SizeF { get => new SizeF(WidthF, HeightF); set { WidthF = value.Width; HeightF = value.Height; } }
         public RectangleF BoundsF { get => new RectangleF(LocationF, SizeF); set { LocationF = value.Location; SizeF = value.Size; } }
-        public event PrintEventHandler BeforePrint;
         public XRControl FindControl(string name, bool ignoreCase) => Controls.FirstOrDefault(c => string.Equals(c.Name, name, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal)) ?? Controls.Select(c => c.FindControl(name, ignoreCase)).FirstOrDefault(c => c != null);
     }
 
@@ -99,7 +98,6 @@ namespace DevExpress.XtraReports.UI
         public string FieldName { get; set; } = "";
         public XRColumnSortOrder SortOrder { get; set; }
     }
-    public class GroupFieldCollection : Collection<GroupField> { }
     public class DetailReportBand : Band { public DetailReportBand() { Bands = new BandCollection(this); } public BandCollection Bands { get; } }
 
     public class BandCollection : Collection<Band>
@@ -117,15 +115,11 @@ namespace DevExpress.XtraReports.UI
         public string DataMember { get; set; } = "";
         public object DataSource { get; set; }
     }
-    public enum FieldType { None }
-
-    public class CalculatedFieldCollection : Collection<CalculatedField> { }
 
     public class XRControlStyle : Component
     {
         public Font Font { get; set; }
     }
-    public class XRControlStyleSheet : Collection<XRControlStyle> { }
 
     public class XtraReport : XRControl
     {
@@ -147,7 +141,6 @@ namespace DevExpress.XtraReports.UI
         public void ExportToText(string path) { }
 
         /// <summary>Layout files keep the report's name only; a loaded layout leaves the bands as they are.</summary>
-        public void SaveLayoutToXml(string path) { File.WriteAllText(path, "<XtraReportsLayout Name=\"" + System.Security.SecurityElement.Escape(Name) + "\" />"); }
         public void SaveLayoutToXml(Stream stream) { var w = new StreamWriter(stream); w.Write("<XtraReportsLayout Name=\"" + System.Security.SecurityElement.Escape(Name) + "\" />"); w.Flush(); }
         public void LoadLayoutFromXml(Stream stream, bool allowMissing) { }
         /// <summary>A report read from a layout stream written by SaveLayoutToXml (it carries the report's name).</summary>
@@ -181,10 +174,6 @@ namespace DevExpress.XtraReports.Parameters
 {
     public class Parameter : Component
     {
-        public string Name { get; set; } = "";
-    }
-    public class ParameterCollection : Collection<Parameter>
-    {
     }
 }
 
@@ -214,15 +203,6 @@ namespace DevExpress.XtraReports.UserDesigner
         public void OpenReport(UI.XtraReport report) { Report = report; ReportState = ReportState.Opened; }
         public void CloseReport() { Report = null; ReportState = ReportState.None; }
         public void AddCommandHandler(ICommandHandler handler) { handlers.Add(handler); }
-        /// <summary>Passes a designer command to the handlers that take it, last added first.</summary>
-        public void ExecCommand(ReportCommand command, object[] args)
-        {
-            for (int i = handlers.Count - 1; i >= 0; i--)
-            {
-                bool next = false;
-                if (handlers[i].CanHandleCommand(command, ref next)) { handlers[i].HandleCommand(command, args); if (!next) return; }
-            }
-        }
     }
 
     public class XRDesignMdiController : Component

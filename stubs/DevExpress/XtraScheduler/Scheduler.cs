@@ -62,7 +62,6 @@ namespace DevExpress.XtraScheduler
         public object LabelKey { get; set; }
         public int PercentComplete { get; set; }
     }
-    public class AppointmentResourceIdCollection : List<object> { }
 
     public class Resource : PersistentObject
     {
@@ -89,10 +88,9 @@ namespace DevExpress.XtraScheduler
         public AppointmentBaseCollection() { }
         public AppointmentBaseCollection(IEnumerable<Appointment> items) : base(items) { }
         public event Utils.CollectionChangedEventHandler<Appointment> CollectionChanged;
-        internal void SetItems(IEnumerable<Appointment> items) { Clear(); AddRange(items); CollectionChanged?.Invoke(this, new Utils.CollectionChangedEventArgs<Appointment>(Utils.CollectionChangedAction.Changed, null)); }
     }
     public class AppointmentCollection : AppointmentBaseCollection { }
-    public class ResourceBaseCollection : List<Resource> { public Resource GetResourceById(object id) => this.FirstOrDefault(r => EditorsValuesEqual(r.Id, id)); internal static bool EditorsValuesEqual(object a, object b) => XtraEditors.EditValueHelper.ValuesEqual(a, b); }
+    public class ResourceBaseCollection : List<Resource> { internal static bool EditorsValuesEqual(object a, object b) => XtraEditors.EditValueHelper.ValuesEqual(a, b); }
     public class ResourceCollection : ResourceBaseCollection { }
 
     public class AppointmentDependencyBaseCollection : List<AppointmentDependency>
@@ -310,7 +308,6 @@ namespace DevExpress.XtraScheduler
         public UsedAppointmentType AllowInplaceEditor { get; set; }
         public UsedAppointmentType AllowAppointmentDelete { get; set; }
     }
-    public class SchedulerOptionsBehavior { }
 
     public class AppointmentFlyoutData { public Appointment Appointment { get; set; } }
     public class AppointmentFlyoutShowingEventArgs : CancelEventArgs
@@ -375,7 +372,6 @@ namespace DevExpress.XtraScheduler
     public class SchedulerPopupMenu : Utils.Menu.DXPopupMenu
     {
     }
-    public enum SchedulerMenuItemId { Custom }
 
     /// <summary>A scheduler: its storage, the selected appointments, resource and interval; moving in time is kept, nothing is drawn.</summary>
     public class SchedulerControl : Control, ISupportInitialize
@@ -463,7 +459,6 @@ namespace DevExpress.XtraScheduler
         public bool Allow { get; set; } = true;
     }
     public delegate void AppointmentOperationEventHandler(object sender, AppointmentOperationEventArgs e);
-    public enum SchedulerGroupType { None }
 }
 
 namespace DevExpress.XtraScheduler.Drawing

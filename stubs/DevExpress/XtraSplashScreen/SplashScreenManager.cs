@@ -9,7 +9,6 @@ namespace DevExpress.XtraSplashScreen
 {
     public enum ParentFormState { Locked }
     public enum SplashFormStartPosition { Default }
-    public enum WaitAnimationType { Ring }
 
     public class SplashScreenManager : Component
     {

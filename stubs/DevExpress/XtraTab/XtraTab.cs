@@ -11,8 +11,6 @@ using DevExpress.Utils;
 namespace DevExpress.XtraTab
 {
     public enum ClosePageButtonShowMode { Default, InTabControlHeader, InAllTabPageHeaders, InActivePageHeader, InActiveTabPageHeader, InActiveTabPageHeaderAndOnMouseHover }
-    public enum TabHeaderLocation { Top }
-    public enum TabButtonShowMode { Default }
 
     public class TabPageImageOptions
     {
@@ -63,7 +61,6 @@ namespace DevExpress.XtraTab
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event TabPageChangingEventHandler SelectedPageChanging;
-        public event EventHandler CloseButtonClick;
 
         protected override void OnSelecting(TabControlCancelEventArgs e)
         {

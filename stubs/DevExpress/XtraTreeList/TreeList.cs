@@ -45,7 +45,6 @@ namespace DevExpress.XtraTreeList
     }
 
     public class TreeListOptionsDragAndDrop { public DragNodesMode DragNodesMode { get; set; } }
-    public class TreeListOptionsFind { }
 
     public class TreeListHitInfo
     {
@@ -361,16 +360,6 @@ namespace DevExpress.XtraTreeList
         public void ShowRibbonPrintPreview() { }
         public void ForceInitialize() { }
 
-        /// <summary>Adds a node for values given in column order (unbound use).</summary>
-        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
-        {
-            var node = new TreeListNode(nextId++, this) { DataRecord = nodeData };
-            (parentNode?.Nodes ?? Nodes).AddCore(node);
-            RebuildDisplay();
-            return node;
-        }
-        public void DeleteNode(TreeListNode node) { (node?.ParentNode?.Nodes ?? Nodes).RemoveCore(node); if (focusedNode == node) FocusedNode = Nodes.FirstNode; RebuildDisplay(); }
-
         public TreeListHitInfo CalcHitInfo(Point pt)
         {
             var tn = display.GetNodeAt(pt);
@@ -531,7 +520,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeList TreeList { get; }
         public TreeListNode ParentNode { get; }
         public TreeListNode FirstNode => Count > 0 ? this[0] : null;
-        public TreeListNode LastNode => Count > 0 ? this[Count - 1] : null;
         internal void AddCore(TreeListNode node) { node.ParentNode = ParentNode; node.Owner = this; base.InsertItem(Count, node); }
         internal void InsertCore(int index, TreeListNode node) { node.ParentNode = ParentNode; node.Owner = this; base.InsertItem(index, node); }
         internal void RemoveCore(TreeListNode node) { int i = IndexOf(node); if (i >= 0) base.RemoveItem(i); }
@@ -554,7 +542,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public bool HasChildren => Nodes.Count > 0;
         public bool Expanded { get; set; }
         public bool Visible { get; set; } = true;
-        public bool Selected { get => TreeList?.FocusedNode == this; set { if (value && TreeList != null) TreeList.FocusedNode = this; } }
         public CheckState CheckState { get => CheckStateCore; set { if (TreeList != null) TreeList.SetNodeCheckState(this, value); else CheckStateCore = value; } }
         public bool Checked { get => CheckStateCore == CheckState.Checked; set => CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
         public TreeListNode PrevNode { get { var o = Owner; int i = o?.IndexOf(this) ?? -1; return i > 0 ? o[i - 1] : null; } }
@@ -602,7 +589,6 @@ namespace DevExpress.XtraTreeList.Columns
     public class TreeListColumn
     {
         private int visibleIndex = -1;
-        public string Name { get; set; } = "";
         public string FieldName { get; set; } = "";
         public string Caption { get; set; } = "";
         public bool Visible { get => visibleIndex >= 0; set { if (value == Visible) return; visibleIndex = value ? (Collection?.Where(c => c != this).Select(c => c.VisibleIndex).DefaultIfEmpty(-1).Max() + 1 ?? 0) : -1; TreeList?.ColumnsChanged(); } }
@@ -639,7 +625,6 @@ namespace DevExpress.XtraTreeList.Columns
         public TreeListColumn this[string fieldName] => ColumnByFieldName(fieldName);
         public TreeListColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => c.FieldName == fieldName);
         public IEnumerable<TreeListColumn> VisibleColumns => this.Where(c => c.Visible).OrderBy(c => c.VisibleIndex);
-        public TreeListColumn AddField(string fieldName) { var c = new TreeListColumn { FieldName = fieldName, Caption = fieldName }; Add(c); return c; }
         protected override void InsertItem(int index, TreeListColumn item) { item.Collection = this; base.InsertItem(index, item); }
     }
 }

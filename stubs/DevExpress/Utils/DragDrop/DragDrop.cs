@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress WinForms suite (DevExpress.Utils.DragDrop): behaviours keep their settings and raise DragDrop when asked; no mouse dragging.
+// Stand-in for the DevExpress WinForms suite (DevExpress.Utils.DragDrop): behaviours keep their settings and handlers; there is no mouse dragging, so DragDrop is not raised.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -18,7 +18,6 @@ namespace DevExpress.Utils.DragDrop
         public DragDropActions Action { get; set; }
         public Point Location { get; set; }
     }
-    public enum InsertType { None }
     public delegate void DragDropEventHandler(object sender, DragDropEventArgs e);
 
     public class DragDropBehaviorProperties
@@ -32,15 +31,11 @@ namespace DevExpress.Utils.DragDrop
     {
         public DragDropBehaviorProperties Properties { get; } = new DragDropBehaviorProperties();
         public event DragDropEventHandler DragDrop;
-        public event DragDropEventHandler DragOver;
-        public event DragDropEventHandler EndDragDrop;
     }
 
     public class DragDropEvents : Component
     {
         public DragDropEvents() { }
         public DragDropEvents(IContainer container) { container?.Add(this); }
-        public event DragDropEventHandler DragDrop;
-        public event DragDropEventHandler DragOver;
     }
 }

@@ -98,6 +98,4 @@ namespace DevExpress.Utils.Menu
             if (strip.Items.Count > 0) strip.Show(control, pos);
         }
     }
-
-    public enum MenuViewType { Menu }
 }

@@ -160,8 +160,6 @@ namespace DevExpress.XtraBars.Docking
         }
 
         public event VisibilityChangedEventHandler VisibilityChanged;
-        public event DockPanelCancelEventHandler ClosingPanel;
-        public event DockPanelEventHandler ClosedPanel;
         public event DockPanelEventHandler Collapsing;
 
         /// <summary>Selecting a panel docked as a tabbed document brings its tab to the front, as the real view activates the
@@ -179,7 +177,6 @@ namespace DevExpress.XtraBars.Docking
     public class DockPanelCollection : Collection<DockPanel>
     {
         public void AddRange(DockPanel[] panels) { foreach (var p in panels) if (!Contains(p)) Add(p); }
-        public DockPanel this[string name] { get { foreach (var p in this) if (p.Name == name) return p; return null; } }
     }
 
     public class DockManager : Component, ISupportInitialize
@@ -272,7 +269,6 @@ namespace DevExpress.XtraBars.Docking
         }
 
         internal void RaiseVisibilityChanged(DockPanel p, DockVisibility v, DockVisibility old) { VisibilityChanged?.Invoke(this, new VisibilityChangedEventArgs(p, v, old)); }
-        internal void RaiseClosingPanel(DockPanelCancelEventArgs e) { ClosingPanel?.Invoke(this, e); }
 
         public event VisibilityChangedEventHandler VisibilityChanged;
         public event DockPanelCancelEventHandler ClosingPanel;

@@ -113,7 +113,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public DocumentAppearance Appearance { get; } = new DocumentAppearance();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceActiveCaption { get; } = new AppearanceObject();
-        public bool IsFloating { get; set; }
         public BaseView View { get; internal set; }
     }
 
@@ -131,16 +130,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
         internal BaseViewController(BaseView view) { this.view = view; }
         /// <summary>Makes a document of a dock panel or control (a dock panel docked as a tabbed document, and shown).</summary>
         public bool Dock(Docking.DockPanel panel) { if (panel == null) return false; panel.DockedAsTabbedDocument = true; view.Manager?.GetDocument(panel); view.ActivateDocument(panel); return true; }
-        public bool Close(BaseDocument document)
-        {
-            if (document == null) return false;
-            var e = new DocumentCancelEventArgs(document);
-            view.RaiseDocumentClosing(e);
-            if (e.Cancel) return false;
-            view.Documents.Remove(document);
-            view.RaiseDocumentClosed(document);
-            return true;
-        }
     }
 
     public class BaseView : Component, ISupportInitialize
@@ -230,20 +219,12 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         internal void RaiseIsSelectedChanged() { IsSelectedChanged?.Invoke(this, new DocumentEventArgs(this)); }
     }
 
-    public class DocumentCollection : Collection<Document>
-    {
-    }
-
     public class DocumentGroup : Component, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
         public DocumentGroup() { }
         public DocumentGroup(IContainer container) { container?.Add(this); }
-    }
-
-    public class DocumentGroupCollection : Collection<DocumentGroup>
-    {
     }
 
     /// <summary>Shows each document's control on a tab page of a TabControl that fills the container.</summary>
@@ -305,9 +286,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 
 namespace DevExpress.XtraBars.Docking2010.Views.Tabbed.Properties
 {
-    public class DocumentGroupProperties
-    {
-    }
 }
 
 namespace DevExpress.XtraBars.Docking2010.Views.Widget
@@ -327,15 +305,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
         public int RowSpan { get; set; } = 1;
         public int ColumnSpan { get; set; } = 1;
         public Control MaximizedControl { get; set; }
-        public bool IsMaximized { get; private set; }
         public event EventHandler Maximized;
-        public event EventHandler Restored;
     }
-
-    public class StackGroup : Component
-    {
-    }
-    public class WidgetDocumentCollection : Collection<Document> { }
 
     /// <summary>Places each document's control in a table cell (RowIndex/ColumnIndex, with its spans).</summary>
     public class WidgetView : BaseView
@@ -380,20 +351,13 @@ namespace DevExpress.XtraBars.Docking2010.Views.WindowsUI
     public class FlyoutAction
     {
         public string Caption { get; set; } = "";
-        public string Description { get; set; } = "";
-        public Collection<FlyoutCommand> Commands { get; } = new Collection<FlyoutCommand>();
     }
 
     public class FlyoutCommand
     {
-        public string Text { get; set; }
-        public DialogResult Result { get; set; }
     }
 }
 
 namespace DevExpress.XtraBars.Docking2010.Customization
 {
-    public static class FlyoutDialog
-    {
-    }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraBars.Navigation): page containers show the selected page
-// (SelectedPageChanged; a tab pane draws a tab a page and selects the clicked one); nav buttons and accordion elements raise ElementClick when clicked (PerformClick).
+// (SelectedPageChanged; a tab pane draws a tab a page and selects the clicked one); nav buttons raise ElementClick when clicked (PerformClick); the accordion is a plain panel.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -12,8 +12,7 @@ using DevExpress.Utils;
 namespace DevExpress.XtraBars.Navigation
 {
     public enum ItemShowMode { Default, Image, Text, ImageAndText }
-    public enum NavigationPaneState { Default, Expanded, Collapsed, Regular }
-    public enum NavButtonAlignment { Default }
+    public enum NavigationPaneState { Default }
     public enum ElementStyle { Group }
 
     public class NavElementImageOptions
@@ -34,15 +33,7 @@ namespace DevExpress.XtraBars.Navigation
     {
     }
 
-    public class TileNavItem : TileNavElement
-    {
-    }
-
     public class TileNavSubItem : TileNavElement { }
-    public class TileNavSubItemCollection : Collection<TileNavSubItem> { }
-
-    public class TileNavTileDropDownOptions { }
-    public class TileNavTile { }
 
     public class TileNavCategory : TileNavElement
     {
@@ -56,14 +47,6 @@ namespace DevExpress.XtraBars.Navigation
     public delegate void NavElementClickEventHandler(object sender, NavElementEventArgs e);
 
     public class NavButtonCollection : Collection<NavElement>
-    {
-    }
-
-    public class TileNavCategoryCollection : Collection<TileNavCategory>
-    {
-    }
-
-    public class TileNavPaneDropDownOptions
     {
     }
 
@@ -192,7 +175,6 @@ namespace DevExpress.XtraBars.Navigation
 
     public class NavigationPane : NavigationFrameBase
     {
-        private NavigationPaneState state = NavigationPaneState.Default;
         public Size RegularSize { get; set; }
         public event StateChangingEventHandler StateChanging;
     }
@@ -248,11 +230,8 @@ namespace DevExpress.XtraBars.Navigation
     {
         public AccordionControlElement() { }
         public AccordionControlElement(ElementStyle style) { Style = style; }
-        public bool Expanded { get; set; }
         public ElementStyle Style { get; set; }
-        public AccordionContentContainer ContentContainer { get; set; }
         public event EventHandler Click;
-        internal void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
     }
 
     public class AccordionControlSeparator : AccordionControlElement { }
@@ -265,15 +244,9 @@ namespace DevExpress.XtraBars.Navigation
         public AccordionControlElement Element { get; }
     }
 
-    /// <summary>Groups of elements; an element's content container is shown while the element is expanded.</summary>
     public class AccordionControl : Panel, ISupportInitialize
     {
-        public AccordionControlElementCollection Elements { get; } = new AccordionControlElementCollection();
-        public AccordionControlElement SelectedElement { get; set; }
-        public event EventHandler<AccordionControlElementEventArgs> ElementClick;
         public void BeginInit() { }
         public void EndInit() { }
     }
-    public enum ExpandElementMode { Single }
-    public enum AccordionControlScrollBarMode { Default }
 }

@@ -8,12 +8,4 @@ namespace DevExpress.XtraEditors.Controls
     public enum SearchMode { Default, AutoComplete, AutoFilter, OnlyInPopup, AutoSearch, AutoSuggest }
     public enum EditValueChangedFiringMode { Default }
     public enum BestFitMode { None, BestFit, BestFitResizePopup }
-    public enum ShowDropDown { SingleClick }
-    public enum PopupBorderStyles { Default }
-    public enum ResizeMode { Default }
-    public enum DateOnError { Today }
-    public enum PictureSizeMode { Clip }
-    public enum CheckStyles { Standard }
-    public enum SpinStyles { Vertical }
-    public enum ProgressViewStyle { Solid }
 }

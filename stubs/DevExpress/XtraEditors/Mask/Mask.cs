@@ -2,7 +2,6 @@
 namespace DevExpress.XtraEditors.Mask
 {
     public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx }
-    public enum AutoCompleteType { Default }
 
     public class MaskProperties
     {

@@ -45,14 +45,12 @@ namespace DevExpress.XtraEditors.Repository
             return i >= 0 ? Items[i].Description : base.FormatValue(format, editValue);
         }
     }
-    public enum RadioGroupItemsLayout { Default }
 
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public override string EditorTypeName => "PictureEdit";
         public PictureEditImageOptions InitialImageOptions { get; } = new PictureEditImageOptions();
     }
-    public enum PictureStoreMode { Default }
 
     public class RepositoryItemProgressBar : RepositoryItem
     {
@@ -63,7 +61,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowTitle { get; set; }
         public bool PercentView { get; set; } = true;
     }
-    public enum ProgressKind { Horizontal }
 
     public class RepositoryItemMarqueeProgressBar : RepositoryItem
     {

@@ -110,11 +110,6 @@ namespace DevExpress.XtraEditors.Repository
             var row = GetDataSourceRowByDisplayValue(displayText);
             return row == null ? null : GetRowValue(row);
         }
-        public object GetDataSourceValue(string fieldName, int rowIndex)
-        {
-            var rows = GetRows();
-            return rowIndex >= 0 && rowIndex < rows.Count ? EditValueHelper.GetValue(rows[rowIndex], fieldName) : null;
-        }
 
         protected override string FormatValue(FormatInfo format, object editValue)
         {
@@ -179,7 +174,6 @@ namespace DevExpress.XtraEditors.Repository
             if (item is RepositoryItemLookUpEdit l) { Columns.Clear(); foreach (var c in l.Columns) Columns.Add(c); PopupFilter += l.PopupFilter; }
         }
     }
-    public enum HeaderClickMode { Default }
 
     public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
     {
@@ -385,7 +379,6 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.TokenEditAutoHeightMode AutoHeightMode { get; set; }
         public DevExpress.XtraEditors.TokenEditValueType EditValueType { get; set; }
     }
-    public enum TokenEditMode { Default }
     public class TokenEditTokenCollection : System.Collections.ObjectModel.Collection<DevExpress.XtraEditors.TokenEditToken>
     {
         public void AddRange(IEnumerable<DevExpress.XtraEditors.TokenEditToken> tokens) { foreach (var t in tokens) Add(t); }

@@ -146,12 +146,6 @@ namespace DevExpress.XtraEditors.Repository
         protected internal virtual void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(OwnerEdit ?? (object)this, e); }
     }
 
-    public enum ExportMode { Default }
-
-    public class ContextImageOptions
-    {
-    }
-
     public class RepositoryItemCollection : Collection<RepositoryItem>
     {
         public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }

@@ -117,8 +117,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName => "TimeEdit";
     }
-    public enum TimeEditStyle { SpinButtons }
-    public enum TouchUIMode { Default }
 
     public class RepositoryItemTimeSpanEdit : RepositoryItemPopupBase
     {

@@ -34,8 +34,6 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowFilter { get; set; } = true;
     }
-    public enum AutoFilterCondition { Default }
-    public enum FilterPopupMode { Default }
 
     public class ColumnFilterInfo
     {
@@ -139,7 +137,7 @@ namespace DevExpress.XtraGrid.Columns
             }
         }
         public GridColumnOptionsEditForm OptionsEditForm { get; } = new GridColumnOptionsEditForm();
-        /// <summary>Groups the view by this column (after the columns already grouped); UnGroup takes it out.</summary>
+        /// <summary>Groups the view by this column (after the columns already grouped).</summary>
         public void Group() { if (GroupIndex < 0) GroupIndex = ViewInternal?.Columns.Count(c => c.GroupIndex >= 0) ?? 0; }
         public int ColumnHandle => AbsoluteIndex;
         public RepositoryItem ColumnEdit { get; set; }
@@ -212,9 +210,6 @@ namespace DevExpress.XtraGrid.Columns
         public void BestFit() { }
         public void ClearFilter() { FilterInfo = new ColumnFilterInfo(); ViewInternal?.RefreshData(); }
     }
-
-    public enum ColumnGroupInterval { Default }
-    public enum ColumnFilterMode { Value }
 
     public class TileViewColumn : GridColumn { }
 

@@ -51,7 +51,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler GotFocus;
         public event EventHandler LostFocus;
         public event EventHandler DataSourceChanged;
-        public event EventHandler Layout;
 
         internal protected void RaiseClick(EventArgs e) { Click?.Invoke(this, e); }
         internal protected void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
@@ -96,7 +95,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void RestoreLayoutFromStream(Stream stream) { }
         public void SaveLayoutToStream(Stream stream, OptionsLayoutBase options) { }
 
-        protected virtual ViewInfo.BaseViewInfo CreateViewInfoCore() => new ViewInfo.BaseViewInfo(this);
         protected virtual Handler.BaseViewHandler CreateHandler() => new Handler.BaseViewHandler(this);
     }
 
@@ -151,8 +149,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public DevExpress.Data.Filtering.FilterCondition Condition { get; set; }
         public string FindFilterColumns { get; set; } = "*";
     }
-    public enum FindMode { Default }
-    public enum FindPanelBehavior { Default }
 
     public class ColumnViewOptionsFilter
     {
@@ -367,8 +363,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValueCore(rowHandle, column, column.FieldName, value); }
         public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValueCore(rowHandle, Columns.ColumnByFieldName(fieldName), fieldName, value);
-        public void SetFocusedValue(object value) => SetRowCellValue(FocusedRowHandle, FocusedColumn, value);
-        public object GetFocusedValue() => GetRowCellValue(FocusedRowHandle, FocusedColumn);
 
         /// <summary>Writes a cell (CellValueChanging, then CellValueChanged); on the auto-filter row it filters the column.</summary>
         private void SetRowCellValueCore(int rowHandle, GridColumn column, string fieldName, object value)
@@ -454,11 +448,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public void MoveFirst() => FocusedRowHandle = 0;
         public void MoveNext() { if (focusedRowHandle < RowCount - 1) FocusedRowHandle = focusedRowHandle + 1; }
         public void MovePrev() { if (focusedRowHandle > 0) FocusedRowHandle = focusedRowHandle - 1; }
-        public void MoveBy(int delta) => FocusedRowHandle = focusedRowHandle + delta;
 
         public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle) && selectedRows.Add(rowHandle)) RaiseSelectionChanged(CollectionChangeAction.Add, rowHandle); }
         public void UnselectRow(int rowHandle) { if (selectedRows.Remove(rowHandle)) RaiseSelectionChanged(CollectionChangeAction.Remove, rowHandle); }
-        public void SelectRange(int startRowHandle, int endRowHandle) { for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++) SelectRow(h); }
         public void SelectAll() { for (int h = 0; h < RowCount; h++) selectedRows.Add(h); RaiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle); }
         public void ClearSelection() { selectedRows.Clear(); RaiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle); }
         public int[] GetSelectedRows() => OptionsSelection.MultiSelect ? selectedRows.Where(IsValidRowHandle).ToArray() : (IsValidRowHandle(focusedRowHandle) ? new[] { focusedRowHandle } : new int[0]);
@@ -690,7 +682,6 @@ namespace DevExpress.XtraGrid.Views.Base.ViewInfo
     {
         public BaseViewInfo(BaseView view) { View = view; }
         public BaseView View { get; }
-        public System.Drawing.Rectangle Bounds { get; set; }
     }
 }
 

@@ -82,8 +82,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public InvalidValueExceptionEventArgs(string errorText, Exception exception, object value) : base(errorText, exception) { Value = value; }
         public object Value { get; set; }
     }
-    public delegate void InvalidValueExceptionEventHandler(object sender, InvalidValueExceptionEventArgs e);
-
 
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {

@@ -152,14 +152,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public IndicatorObjectInfoArgs Info { get; }
     }
     public class IndicatorObjectInfoArgs { }
-    public delegate void RowIndicatorCustomDrawEventHandler(object sender, RowIndicatorCustomDrawEventArgs e);
 
     public class ColumnHeaderCustomDrawEventArgs : CustomDrawEventArgs
     {
         public ColumnHeaderCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, GridColumn column) : base(cache, bounds, appearance) { Column = column; }
         public GridColumn Column { get; }
     }
-    public delegate void ColumnHeaderCustomDrawEventHandler(object sender, ColumnHeaderCustomDrawEventArgs e);
 
     public class FooterCellCustomDrawEventArgs : CustomDrawEventArgs
     {
@@ -169,7 +167,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; }
     }
     public delegate void FooterCellCustomDrawEventHandler(object sender, FooterCellCustomDrawEventArgs e);
-    public delegate void CustomDrawEventHandler(object sender, CustomDrawEventArgs e);
 
     public class RowHeightEventArgs : EventArgs
     {
@@ -177,7 +174,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; }
         public int RowHeight { get; set; }
     }
-    public delegate void CalcRowHeightEventHandler(object sender, RowHeightEventArgs e);
 
     public class MasterRowEmptyEventArgs : EventArgs
     {
@@ -219,7 +215,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
     }
-    public delegate void RowEventHandler(object sender, RowEventArgs e);
 
     public class RowAllowEventArgs : RowEventArgs
     {
@@ -232,11 +227,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ColumnEventArgs(GridColumn column) { Column = column; }
         public GridColumn Column { get; }
     }
-    public delegate void ColumnEventHandler(object sender, ColumnEventArgs e);
-
-    public class CustomFilterDialogEventArgs : EventArgs
-    {
-    }
 
     public class FormatRuleGridDataUpdateTriggerEventArgs : EventArgs
     {
@@ -247,12 +237,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object OldValue { get; }
         public object NewValue { get; }
     }
-    public delegate void FormatRuleGridDataUpdateTriggerEventHandler(object sender, FormatRuleGridDataUpdateTriggerEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public enum GridHitTest { None, Row, RowCell, RowIndicator, Column, ColumnButton, GroupPanel, Footer, FilterPanel }
+    public enum GridHitTest { None, Row, RowCell, RowIndicator, Column }
 
     public class GridHitInfo : BaseHitInfo
     {
@@ -283,7 +272,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
             if (view.OptionsView.ShowAutoFilterRow) RowsInfo.Add(new GridRowInfo { RowHandle = GridControl.AutoFilterRowHandle });
             for (int h = 0; h < view.RowCount; h++) RowsInfo.Add(new GridRowInfo { RowHandle = h });
         }
-        public new GridView View => (GridView)base.View;
         public GridRowInfoCollection RowsInfo { get; } = new GridRowInfoCollection();
     }
 }

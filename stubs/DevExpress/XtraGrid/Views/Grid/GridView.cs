@@ -46,7 +46,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GroupDrawMode GroupDrawMode { get; set; }
         public int BestFitMaxRowCount { get; set; } = -1;
     }
-    public enum GroupFooterShowMode { Hidden }
 
     public class GridOptionsBehavior : ColumnViewOptionsBehavior
     {
@@ -82,7 +81,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableMasterViewMode { get; set; } = true;
         public bool AllowOnlyOneMasterRowExpanded { get; set; }
     }
-    public enum DetailMode { Default }
 
     public class GridOptionsPrint
     {
@@ -93,14 +91,12 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public PasteMode PasteMode { get; set; }
     }
-    public enum ClipboardMode { Default }
 
     public class GridOptionsEditForm
     {
         public int EditFormColumnCount { get; set; } = 3;
         public int PopupEditFormWidth { get; set; } = 600;
     }
-    public enum ActionOnModifiedRowChange { Default }
 
     public class GridOptionsNavigation
     {
@@ -157,7 +153,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public List<GridColumn> GroupedColumns => Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToList();
         public int GroupCount { get => GroupedColumns.Count; set { } }
         public void ExpandAllGroups() { }
-        public object GetGroupRowValue(int rowHandle) => DataController.GetGroupRowValue(rowHandle);
         public object GetGroupRowValue(int rowHandle, GridColumn column) => DataController.GetGroupRowValue(rowHandle);
         public void ShowEditForm() { }
         public void PasteFromClipboard() { }
@@ -225,8 +220,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
         public event CustomSummaryExistEventHandler CustomSummaryExists;
     }
-
-    public enum ScrollVisibility { Auto }
 
     public class GridCell
     {

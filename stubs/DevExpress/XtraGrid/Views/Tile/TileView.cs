@@ -151,7 +151,6 @@ namespace DevExpress.XtraGrid.Views.Tile
     public class ItemDropEventArgs : CancelEventArgs
     {
     }
-    public delegate void ItemDropEventHandler(object sender, ItemDropEventArgs e);
 
     public class TileViewHitInfo : BaseHitInfo
     {
