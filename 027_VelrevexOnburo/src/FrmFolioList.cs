@@ -299,7 +299,7 @@ namespace Velrevex.Onburo
             _Grid.Glink = new LinkIlist()
             {
                 DataSource = gelenList,
-                defaultislem = new DIsl(typeof(IEdit), typeof(SqlFolioOrtak)),
+                defaultislem = new DIsl(typeof(IFolioGit), typeof(Rez)),
                 mergefield = null,
                 CiktiTaslakKodu = _listeTip.ToString(),
                 cikmayacakListe = new List<CikmayacakListe> {

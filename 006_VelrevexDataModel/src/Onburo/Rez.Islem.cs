@@ -300,6 +300,12 @@ namespace Velrevex.Data.Model.Onburo
             return true;
         }
 
+        /// <summary>The reservation's editor, its card (OzelForm): a list row's double click (IEdit) opens it.</summary>
+        public override List<string> IEditGetSecenekler()
+        {
+            return new List<string> { "OzelForm" };
+        }
+
         /// <summary>
         /// Check-in: an arriving reservation (not in-house, out, cancelled or deleted) whose
         /// check-in date is the working date and whose default night has a room.
