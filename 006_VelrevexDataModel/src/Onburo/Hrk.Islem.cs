@@ -32,6 +32,7 @@ namespace Velrevex.Data.Model.Onburo
         /// Posts the room price of the reservation's nights to its room folio: one room-type
         /// movement per night up to the working date (or only on gun), the night's price rows
         /// summed, on the posting department and its VAT; a night already posted gets its amount updated.
+        /// Outside the reservation's own save the movements are saved here.
         /// </summary>
         public static bool PostingYap(Rez rez, PostingTuru tur, DateTime? gun = null)
         {
@@ -52,7 +53,9 @@ namespace Velrevex.Data.Model.Onburo
                 hrk.TutarDv = tutar;
             }
             folio.Hareketler.hrkKDVKontrol();
-            return true;
+            // The reservation's own save (PostingTuru.Rez) writes them with it; a screen that posts on
+            // its own (end of day, the folio's day posting) has read the stay with a repository for this.
+            return tur == PostingTuru.Rez || rez.aktifrep == null || rez.aktifrep.Save() >= 0;
         }
 
         /// <summary>A movement from a CekIsle row: a new one, or the one named by HrkId.</summary>

@@ -130,7 +130,8 @@ namespace Velrevex.Data.Model.Onburo
         /// <summary>
         /// Prices the stay with the database's fiyathesapla over the JSON the reservation builds,
         /// writes each night's price rows (hesayr) unless hesayrYaz is false, and returns the
-        /// total. With planKorunsun the nights that have a price plan keep their rows.
+        /// total. With planKorunsun the nights that have a price plan keep their rows. A fixed-price
+        /// stay is not priced from the list: each night gets its daily price (GunlukTutar) as its row.
         /// </summary>
         public double Hesapla(bool ilkGece = false, bool planKorunsun = false, bool online = false, bool sessiz = false, bool hesayrYaz = true)
         {
@@ -149,6 +150,7 @@ namespace Velrevex.Data.Model.Onburo
                                 oku.IsDBNull(3) ? (int?)null : oku.GetInt32(3), oku.IsDBNull(4) ? (int?)null : oku.GetInt32(4), Convert.ToDouble(oku.GetDecimal(5))));
                 }
             }
+            bool sabit = SabitFiyat || _SabitFiyat || RezDetayEk?.SabitFiyat == true;
             double toplam = 0;
             foreach (var gece in Gecelemeler.Where(x => !x.Silinmis && x.Gun != GenelStaticler.NullDay && x.Gun != CoutTarih))
             {
@@ -158,7 +160,8 @@ namespace Velrevex.Data.Model.Onburo
                     toplam += plan.Tutar;
                     continue;
                 }
-                var gunun = satirlar.Where(x => x.tarih.Date == gece.Gun.Date).ToList();
+                var gunun = satirlar.Where(x => !sabit && x.tarih.Date == gece.Gun.Date).ToList();
+                if (sabit) gunun.Add((gece.Gun, null, null, null, null, GunlukTutar));
                 toplam += gunun.Sum(x => x.tutar);
                 if (!hesayrYaz) continue;
                 if (gece.Hesayrler == null) gece.Hesayrler = new List<Hesayr>();
@@ -166,7 +169,7 @@ namespace Velrevex.Data.Model.Onburo
                 foreach (var s in gunun)
                     gece.Hesayrler.Add(new Hesayr { Geceleme = gece, RateId = s.rateId, KonumHamFiyatId = s.konumHamFiyatId, FormulSiraId = s.formulSiraId, PaketId = s.paketId, Tutar = s.tutar, Onay = true });
             }
-            if (_SabitFiyat || RezDetayEk?.SabitFiyat == true) toplam = GunlukTutar * Math.Max(gunfarkibul(), 1);
+            if (sabit) toplam = GunlukTutar * Math.Max(gunfarkibul(), 1);
             return toplam;
         }
         #endregion

@@ -25,7 +25,7 @@ namespace Velrevex.Tests.Onburo
         /// (the grid's table at the cell's point) and returns once acildi holds for an opened form
         /// (a modal one is then closed); the screens' awaited continuations run on this thread.
         /// </summary>
-        static Form CiftTikla(Form liste, Func<VelrevexGridView, int, bool> satirBul, Func<Form, bool> acildi)
+        internal static Form CiftTikla(Form liste, Func<VelrevexGridView, int, bool> satirBul, Func<Form, bool> acildi)
         {
             var oncekiMesajlar = GenelStaticler.UserMessages;
             var oncekiBaglam = System.Threading.SynchronizationContext.Current;

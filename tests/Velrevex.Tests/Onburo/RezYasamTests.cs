@@ -27,7 +27,7 @@ namespace Velrevex.Tests.Onburo
     [Collection("Veritabani")]
     public class RezYasamTests
     {
-        static object Deger(string sql, params object[] degerler)
+        internal static object Deger(string sql, params object[] degerler)
         {
             using (var db = new NpgsqlConnection(Veritabani.TestDb))
             using (var cmd = new NpgsqlCommand(sql, db))
@@ -38,7 +38,7 @@ namespace Velrevex.Tests.Onburo
             }
         }
 
-        static DateTime CalismaTarihi() =>
+        internal static DateTime CalismaTarihi() =>
             OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
 
         /// <summary>
@@ -247,8 +247,8 @@ namespace Velrevex.Tests.Onburo
         /// <summary>
         /// The stay's "Folio" from the list's row menu opens its folio (FrmFolio): "Hareket İşle"
         /// opens the charge panel, where a room charge of 250 and then a cash payment of 250 are
-        /// entered and saved; the folio's grid shows both, the folio holds both and its balance is
-        /// nil. Saved with no department, the panel gives its own message.
+        /// entered and saved; the folio's grid shows both, the folio holds both and they balance
+        /// (what is left is the nights posted). Saved with no department, the panel gives its own message.
         /// </summary>
         [Fact]
         public void Folio_HarcamaVeOdemeIsler()
@@ -286,10 +286,15 @@ namespace Velrevex.Tests.Onburo
             }));
             Assert.Equal(2, adim);
             Assert.Equal("Departman Seçiniz.", uyari);
-            Assert.Equal(250.0, Convert.ToDouble(Deger("select sum(tutar) from hrk where folioid = 31000 and depkodid = 3400 and not silinmis")));
+            Assert.Equal(250.0, Convert.ToDouble(Deger("select sum(tutar) from hrk where folioid = 31000 and depkodid = 3400 and islemtipi <> @p0 and not silinmis", (int)IslemTipi.Oda)));
             Assert.Equal(250.0, Convert.ToDouble(Deger("select sum(tutar) from hrk where folioid = 31000 and depkodid = 31000 and not silinmis")));
-            // The folio lists (viewfoliolist) show a debit and a credit of 250, balanced.
-            Assert.Equal("250/250/0", Deger("select borc || '/' || alacak || '/' || bakiye from viewfoliolist where folio_id = 31000"));
+            // Beside them the folio holds the room nights a save of the stay posted (the room change's, the
+            // extension's: Rez.KaydetHazirlik prices the nights at the fixed daily price and posts those up to
+            // the working date), each night once.
+            double oda = Convert.ToDouble(Deger("select coalesce(sum(tutar), 0) from hrk where folioid = 31000 and islemtipi = @p0 and not silinmis", (int)IslemTipi.Oda));
+            Assert.Equal(0L, Convert.ToInt64(Deger("select count(*) - count(distinct tarih) from hrk where folioid = 31000 and islemtipi = @p0 and not silinmis", (int)IslemTipi.Oda)));
+            // The folio lists (viewfoliolist) show the debits, the credit of 250 and the nights as the balance.
+            Assert.Equal((250 + oda) + "/250/" + oda, Deger("select borc || '/' || alacak || '/' || bakiye from viewfoliolist where folio_id = 31000"));
         }
 
         /// <summary>
@@ -383,7 +388,7 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>A user's answers: yes to every question, the messages kept.</summary>
-        class EvetMesajlar : IUserMessages
+        internal class EvetMesajlar : IUserMessages
         {
             // written by the form's background steps while the test reads it
             public readonly System.Collections.Concurrent.ConcurrentQueue<string> Mesajlar = new System.Collections.Concurrent.ConcurrentQueue<string>();
@@ -400,25 +405,28 @@ namespace Velrevex.Tests.Onburo
             public object DegerDondur(string sql, string donulecekKolon) => null;
         }
 
-        /// <summary>
-        /// End of day (FrmGunSonu) on a working date with nothing left to arrive or leave: its checks
-        /// pass (Kontrol), the in-house stays are posted (Başla), and closing the day (Günü Kapat)
-        /// moves the working date (onbparam 1) to the next day. The seeded date is put back after.
-        /// </summary>
-        [Fact]
-        public void GunSonu_CalismaTarihiniIlerletir()
+        static bool Tarihte(DateTime t) =>
+            Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger == t.ToString("yyyy-MM-dd");
+
+        /// <summary>Sets the working date (onbparam 1) from another connection; true once the program has it.</summary>
+        internal static bool TarihiYap(DateTime gun)
         {
-            var asil = CalismaTarihi();
-            var gun = asil.AddDays(30);
+            Veritabani.BaskaBaglantidan("update onbparam set deger = @p0, guncellemetarihi = now() where parametre = 1", gun.ToString("yyyy-MM-dd"));
+            OnburoParams.OnburoTarihi = gun;
+            return Veritabani.Bekle(() => { Application.DoEvents(); return Tarihte(gun); });
+        }
+
+        /// <summary>
+        /// One end of day (FrmGunSonu) as a user runs it, every question answered yes: its checks
+        /// (Kontrol), the posting of the stays in house (Başla) and Günü Kapat. Returns its messages.
+        /// </summary>
+        internal static EvetMesajlar GunSonu()
+        {
             var mesajlar = new EvetMesajlar();
             var oncekiMesajlar = GenelStaticler.UserMessages;
             GenelStaticler.UserMessages = mesajlar;
-            Func<DateTime, bool> tarihte = t => Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger == t.ToString("yyyy-MM-dd");
-            Veritabani.BaskaBaglantidan("update onbparam set deger = @p0, guncellemetarihi = now() where parametre = 1", gun.ToString("yyyy-MM-dd"));
             try
             {
-                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return tarihte(gun); }));
-                OnburoParams.OnburoTarihi = gun;
                 using (var gunSonu = new FrmGunSonu())
                 {
                     gunSonu.Show();
@@ -441,15 +449,33 @@ namespace Velrevex.Tests.Onburo
                     Veritabani.Bekle(() => { Application.DoEvents(); return dugme("btnKontrol").Enabled; });
                     gunSonu.Close();
                 }
-                Assert.Contains("Gün Sonu İşlemi Tamamlandı.", mesajlar.Mesajlar);
-                Assert.Equal(gun.AddDays(1).ToString("yyyy-MM-dd"), Deger("select deger from onbparam where parametre = 1"));
             }
             finally
             {
                 GenelStaticler.UserMessages = oncekiMesajlar;
-                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0, guncellemetarihi = now() where parametre = 1", asil.ToString("yyyy-MM-dd"));
-                Veritabani.Bekle(() => { Application.DoEvents(); return tarihte(asil); });
-                OnburoParams.OnburoTarihi = asil;
+            }
+            return mesajlar;
+        }
+
+        /// <summary>
+        /// End of day (FrmGunSonu) on a working date with nothing left to arrive or leave: its checks
+        /// pass (Kontrol), the in-house stays are posted (Başla), and closing the day (Günü Kapat)
+        /// moves the working date (onbparam 1) to the next day. The seeded date is put back after.
+        /// </summary>
+        [Fact]
+        public void GunSonu_CalismaTarihiniIlerletir()
+        {
+            var asil = CalismaTarihi();
+            var gun = asil.AddDays(30);
+            try
+            {
+                Assert.True(TarihiYap(gun));
+                Assert.Contains("Gün Sonu İşlemi Tamamlandı.", GunSonu().Mesajlar);
+                Assert.Equal(gun.AddDays(1).ToString("yyyy-MM-dd"), Deger("select deger from onbparam where parametre = 1"));
+            }
+            finally
+            {
+                TarihiYap(asil);
             }
         }
 

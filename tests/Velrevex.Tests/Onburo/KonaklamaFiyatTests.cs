@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Npgsql;
+using Velrevex.Base.Components;
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
+using Velrevex.Onburo;
+using Velrevex.Tests.Data;
+using Velrevex.Tests.Desktop;
+using Xunit;
+using static Velrevex.Tests.Onburo.RezIslemTests;
+using static Velrevex.Tests.Onburo.RezYasamTests;
+
+namespace Velrevex.Tests.Onburo
+{
+    /// <summary>What a stay's nights are priced at, and what its folio is charged for them.</summary>
+    [Collection("Veritabani")]
+    public class KonaklamaFiyatTests
+    {
+        /// <summary>The room nights (IslemTipi.Oda) on the stay's folios, by date: their amounts.</summary>
+        static Dictionary<DateTime, List<double>> OdaGeceleri(int rezId)
+        {
+            var geceler = new Dictionary<DateTime, List<double>>();
+            using (var db = new NpgsqlConnection(Veritabani.TestDb))
+            using (var cmd = new NpgsqlCommand("select h.tarih, h.tutar from hrk h join folio f on f.id = h.folioid where f.rezid = @r and h.islemtipi = @t and not h.silinmis order by h.tarih", db))
+            {
+                db.Open();
+                cmd.Parameters.AddWithValue("r", rezId);
+                cmd.Parameters.AddWithValue("t", (int)IslemTipi.Oda);
+                using (var oku = cmd.ExecuteReader())
+                    while (oku.Read())
+                    {
+                        if (!geceler.ContainsKey(oku.GetDateTime(0))) geceler[oku.GetDateTime(0)] = new List<double>();
+                        geceler[oku.GetDateTime(0)].Add(oku.GetDouble(1));
+                    }
+            }
+            return geceler;
+        }
+
+        /// <summary>
+        /// A new reservation typed in OzelForm (the menu's) for two nights at a fixed 500 a night
+        /// ("Sabit" ticked, agency WALK without a price list) in room 104, on a working date with
+        /// nothing else to arrive or leave; checked in from the list's row menu, then two ends of day.
+        /// Each night is on its folio at 500, once: the save and the check-in post the arrival night,
+        /// end of day posts it again (the same movement) and the second night. Before, the nights had
+        /// no price row and every night posted 0.
+        /// </summary>
+        [Fact]
+        public void SabitFiyatliKonaklama_HerGeceFoliosunaBirKezYansir()
+        {
+            var asil = CalismaTarihi();
+            var gun = asil.AddDays(40);
+            string voucher = "S" + DateTime.Now.Ticks % 100000000;
+            int rezId = 0;
+            try
+            {
+                Assert.True(TarihiYap(gun));
+                var oncekiMesajlar = GenelStaticler.UserMessages;
+                GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
+                var form = (OzelForm)Activator.CreateInstance(typeof(OzelForm));
+                try
+                {
+                    form.Show();
+                    Pump(() => form.ViewModel is RezViewer rv && rv.rez == form.AnaModel);
+                    var ayarla = new Action<string, object>((ad, deger) => ((DevExpress.XtraEditors.BaseEdit)form.Controls.Find(ad, true).Single()).EditValue = deger);
+                    ayarla("rezCinTarihDateEdit", gun);
+                    ayarla("rezCoutTarihDateEdit", gun.AddDays(2));
+                    foreach (var ad in new[] { "gecelemeAcentaIdLookUpEditRenvivel", "gecelemeOdaKonumIdLookUpEditRenvivel", "gecelemePansiyonIdLookUpEditRenvivel", "gecelemeFiyatKonumIdLookUpEditRenvivel", "rezDovizIdLookUpEditRenvivel" })
+                        ayarla(ad, 3000);
+                    ayarla("rezVoucherTextEditRenvivel", voucher);
+                    ayarla("rezGunlukTutarTextEdit", 500);
+                    // Room 104, picked by the code its drop-down shows among the vacant rooms.
+                    var oda = (DevExpress.XtraEditors.LookUpEditBase)form.Controls.Find("blokajSearchLookupEdit1", true).Single();
+                    oda.EditValue = oda.Properties.GetKeyValueByDisplayText("104");
+                    Assert.Equal(31002, Convert.ToInt32(oda.EditValue));
+                    // "Sabit" clicked, as a user ticks it: written back as the focus leaves it.
+                    var sabit = (DevExpress.XtraEditors.CheckEdit)form.Controls.Find("rezSabitFiyatCheckEditRenvivel", true).Single();
+                    form.ActiveControl = sabit;
+                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(sabit, new object[] { EventArgs.Empty });
+                    form.ActiveControl = form.Controls.Find("rezVoucherTextEditRenvivel", true).Single();
+                    Assert.True(((Rez)form.AnaModel).SabitFiyat);
+                    Assert.True(form.ValidateChildren());
+                    form.funcButon1.Buttonlar.OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet").PerformClick();
+                    Assert.True(form.RezIslemTamamlandimi);
+                }
+                finally
+                {
+                    GenelStaticler.UserMessages = oncekiMesajlar;
+                    form.Close();
+                    Application.DoEvents();
+                    form.Dispose();
+                }
+                rezId = Convert.ToInt32(Deger("select id from rez where voucher = @p0", voucher));
+                // The program learns of it, with its room, from the database's change notices.
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Rez>(rezId)?.DefGeceleme2()?.OdaId == 31002; }));
+                Assert.True(SatirIslemi(rezId, "ICin", out var mesajlar), string.Join("|", mesajlar));
+                Assert.Equal((int)TipRezStatus.Cin, Durum(rezId));
+                GunSonu();
+                // The next day's end of day once the program has the new working date.
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return CalismaTarihi() == gun.AddDays(1); }));
+                GunSonu();
+                Assert.Equal(gun.AddDays(2).ToString("yyyy-MM-dd"), Deger("select deger from onbparam where parametre = 1"));
+                var geceler = OdaGeceleri(rezId);
+                Assert.Equal(new[] { gun, gun.AddDays(1) }, geceler.Keys.ToArray());
+                Assert.All(geceler.Values, tutarlar => Assert.Equal(new List<double> { 500 }, tutarlar));
+                // Its folio, opened from the folio list's row, shows them where a user sees its grid.
+                var gorunen = new List<string>();
+                ListedenAcmaTests.CiftTikla(new FrmFolioList(), (v, h) => (v.GetRow(h) as SqlFolioOrtak)?.RezId == rezId && (v.GetRow(h) as SqlFolioOrtak)?.folio_tipi == 1, f =>
+                {
+                    if (!(f is FrmFolio) || (((FrmFolio)f).AnaModel as Rez)?.Id != rezId) return false;
+                    var grid = Kontroller(f).OfType<VelrevexGridControl>().FirstOrDefault(g => Gorunur(g, new System.Drawing.Point(20, Math.Min(g.Height - 5, 30))));
+                    gorunen = grid == null ? new List<string>() : Enumerable.Range(0, grid.gvListe.DataRowCount).Select(h => grid.gvListe.GetRow(h) as FolioList)
+                        .Where(h => h?.IslemTipi == IslemTipi.Oda).Select(h => h.Tarih.ToString("yyyy-MM-dd") + " " + h.TutarTL).ToList();
+                    return gorunen.Count == 2;
+                }).Dispose();
+                Assert.Equal(new[] { gun.ToString("yyyy-MM-dd") + " 500", gun.AddDays(1).ToString("yyyy-MM-dd") + " 500" }, gorunen.OrderBy(x => x));
+            }
+            finally
+            {
+                // The stay leaves the front office's lists (in house at a date no other test uses).
+                if (rezId > 0) Veritabani.BaskaBaglantidan("update rez set status = @p0, silinmis = true where id = @p1", (int)TipRezStatus.Cout, rezId);
+                TarihiYap(asil);
+            }
+        }
+    }
+}
