@@ -125,5 +125,41 @@ namespace Velrevex.Tests.Onburo
                 TarihiYap(asil);
             }
         }
+
+        /// <summary>
+        /// The stay's "Uzatma" from the list's row menu (FrmUzatma) on db/31's stay 31000 (a fixed
+        /// 100 a night): one night more, with the note. The night it adds is priced as the stay's
+        /// other nights: each has its daily price as its price row (before, it had none, and a stay
+        /// priced once before threw in the pricing of the extension's save).
+        /// </summary>
+        [Fact]
+        public void Uzatma_EklenenGeceDigerGecelerGibiFiyatlanir()
+        {
+            CalismaTarihi();
+            var cikis = Convert.ToDateTime(Deger("select couttarih from rez where id = 31000"));
+            bool kaydedildi = false;
+            Assert.True(SatirIslemi(31000, "IExtention", out var mesajlar, f =>
+            {
+                if (!(f is FrmUzatma uzatma) || uzatma.AnaModel?.Id != 31000 || kaydedildi) return kaydedildi;
+                ((DevExpress.XtraEditors.BaseEdit)f.Controls.Find("rezCoutTarihDateEdit", true).Single()).EditValue = cikis.AddDays(1);
+                f.Controls.Find("rezAciklamaTextEditRenvivel", true).Single().Text = "Bir gece daha";
+                Assert.True(f.ValidateChildren());
+                ((Velrevex.Base.Forms.BaseTanimForm)f).funcButon1.Buttonlar.OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet").PerformClick();
+                return kaydedildi = true;
+            }));
+            Assert.Equal(cikis.AddDays(1), Convert.ToDateTime(Deger("select couttarih from rez where id = 31000")));
+            double gunluk = Convert.ToDouble(Deger("select gunluktutar from rez where id = 31000"));
+            var geceler = new Dictionary<DateTime, double>();
+            using (var db = new NpgsqlConnection(Veritabani.TestDb))
+            using (var cmd = new NpgsqlCommand("select g.gun, coalesce(sum(h.tutar), 0) from geceleme g left join hesayr h on h.gecelemeid = g.id and not h.silinmis " +
+                                               "where g.rezid = 31000 and not g.silinmis and g.gun <> '1900-01-01' group by g.gun", db))
+            {
+                db.Open();
+                using (var oku = cmd.ExecuteReader())
+                    while (oku.Read()) geceler[oku.GetDateTime(0)] = oku.GetDouble(1);
+            }
+            Assert.Contains(cikis, geceler.Keys);
+            Assert.All(geceler.Values, tutar => Assert.Equal(gunluk, tutar));
+        }
     }
 }
