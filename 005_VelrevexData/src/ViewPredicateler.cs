@@ -119,7 +119,9 @@ namespace Velrevex.Data
         /// One row per room from the memory cache, with the reservation that holds the room on the
         /// working date (OnburoParams.OnburoTarihi): a stay in house keeps its room until it is
         /// checked out, also on its departure day, which has no night (the rack's query: INHOUSE,
-        /// GITREZ); else the night dated that day (an arrival's).
+        /// GITREZ); else the night dated that day (an arrival's). Each row holds its own copies of
+        /// the cached records the rack copies a changed room's state into
+        /// (FrmRoomRack.bindListCheckUpdate), as the SQL rack's rows do.
         /// </summary>
         public static List<OdaViewPredicateData> RamdenOku()
         {
@@ -142,20 +144,20 @@ namespace Velrevex.Data
                 var misafirler = rez == null ? new List<Musteri>() : misafirIdleri[rez.Id].Distinct().Where(musteriler.ContainsKey).Select(i => musteriler[i]).ToList();
                 return new OdaViewPredicateData
                 {
-                    Oda = oda,
+                    Oda = Kopya(oda),
                     OdaId = oda.Id,
-                    Kat = Interface.Data.ReadRam<Kat>(oda.KatId ?? 0),
+                    Kat = Kopya(Interface.Data.ReadRam<Kat>(oda.KatId ?? 0)),
                     Maid = Interface.Data.ReadRam<Maid>(oda.MaidId ?? 0),
-                    OdaKonum = Interface.Data.ReadRam<OdaKonum>(oda.OdaKonumId ?? 0),
-                    OdaTemiz = Interface.Data.ReadRam<OdaTemiz>(oda.OdaTemizId ?? 0),
+                    OdaKonum = Kopya(Interface.Data.ReadRam<OdaKonum>(oda.OdaKonumId ?? 0)),
+                    OdaTemiz = Kopya(Interface.Data.ReadRam<OdaTemiz>(oda.OdaTemizId ?? 0)),
                     OdaOK = Interface.Data.ReadRam<OdaOK>(oda.OdaOkId ?? 0),
                     OdaServis = Interface.Data.ReadRam<OdaServis>(oda.OdaServisId ?? 0),
                     OnbReferans = Interface.Data.ReadRam<OnbReferans>(oda.OnbReferansId ?? 0),
                     Geceleme = gece,
-                    Rez = rez,
+                    Rez = Kopya(rez),
                     RezId = rez?.Id,
                     Id = rez?.Id ?? 0,
-                    RezDetayEk = rez == null ? null : Interface.Data.ReadRam<RezDetayEk>(rez.Id),
+                    RezDetayEk = rez == null ? null : Kopya(Interface.Data.ReadRam<RezDetayEk>(rez.Id)),
                     Acenta = Interface.Data.ReadRam<Acenta>(gece?.AcentaId ?? 0),
                     Pansiyon = Interface.Data.ReadRam<Pansiyon>(gece?.PansiyonId ?? 0),
                     FiyatKonum = Interface.Data.ReadRam<FiyatKonum>(gece?.FiyatKonumId ?? 0),
@@ -165,6 +167,8 @@ namespace Velrevex.Data
                 };
             }).ToList();
         }
+
+        static T Kopya<T>(T kayit) where T : EnBaseModel => (T)kayit?.CustomClone();
 
         /// <summary>The guests' ids of a stay, on its default night in their order (as the rack's query, getrezmusteriler, gives them).</summary>
         static List<int> MisafirIdleri(int rezId)

@@ -34,16 +34,16 @@ namespace Velrevex.Tests.Libs
         }
         static readonly Kuyruk kuyruk = new Kuyruk();
 
-        static void Pump(Func<bool> kosul)
+        internal static void Pump(Func<bool> kosul)
         {
             for (int i = 0; i < 500 && !kosul(); i++) { Application.DoEvents(); kuyruk.Calistir(); System.Threading.Thread.Sleep(20); }
         }
 
-        static IEnumerable<Control> Kontroller(Control c) =>
+        internal static IEnumerable<Control> Kontroller(Control c) =>
             c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
 
         /// <summary>Runs is with the test's message sink and continuation queue in place.</summary>
-        static void Ortamda(Action<TanimFormTests.KayitliMesajlar> is_)
+        internal static void Ortamda(Action<TanimFormTests.KayitliMesajlar> is_)
         {
             var mesajlar = new TanimFormTests.KayitliMesajlar();
             var oncekiMesajlar = GenelStaticler.UserMessages;
@@ -61,7 +61,7 @@ namespace Velrevex.Tests.Libs
         }
 
         /// <summary>While is_ runs, every modal screen that opens is handed to ekranda once it holds its record.</summary>
-        static void ModaldaIken(Func<Form, bool> ekranda, Action is_)
+        internal static void ModaldaIken(Func<Form, bool> ekranda, Action is_)
         {
             var zaman = new Timer { Interval = 100 };
             bool mesgul = false;
@@ -83,7 +83,7 @@ namespace Velrevex.Tests.Libs
             if (hata != null) throw new Exception("on a modal screen", hata);
         }
 
-        static object Deger(string sql, params object[] degerler)
+        internal static object Deger(string sql, params object[] degerler)
         {
             using (var con = new NpgsqlConnection(Veritabani.TestDb))
             using (var cmd = new NpgsqlCommand(sql, con))
@@ -95,14 +95,14 @@ namespace Velrevex.Tests.Libs
         }
 
         /// <summary>A click on the middle of the control, as the mouse gives it.</summary>
-        static void Tikla(Control c)
+        internal static void Tikla(Control c)
         {
             Cursor.Position = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
             typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
         }
 
         /// <summary>The control at the middle of hedef, found from the form down the tree, is hedef or inside it.</summary>
-        static bool Gorunur(Form form, Control hedef)
+        internal static bool Gorunur(Form form, Control hedef)
         {
             var nokta = form.PointToClient(hedef.PointToScreen(new System.Drawing.Point(hedef.Width / 2, hedef.Height / 2)));
             Control c = form;
@@ -114,7 +114,7 @@ namespace Velrevex.Tests.Libs
         static IEnumerable<TreeNode> Dugumler(TreeNode n) => new[] { n }.Concat(n.Nodes.Cast<TreeNode>().SelectMany(Dugumler));
 
         /// <summary>The edit form's save button (captioned Tamam on a dialog), clicked.</summary>
-        static void Kaydet(Velrevex.Base.Forms.BaseForm form) =>
+        internal static void Kaydet(Velrevex.Base.Forms.BaseForm form) =>
             form.funcButon1.Buttonlar.OfType<VelrevexSimpleButton>().Single(b => b.InterfaceId == GenelStaticler.InterfaceListeAdi[typeof(IEdit)].Id).PerformClick();
 
         /// <summary>

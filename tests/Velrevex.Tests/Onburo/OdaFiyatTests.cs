@@ -1,0 +1,100 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Tile;
+using Velrevex.Base.Components;
+using Velrevex.Data;
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Interface;
+using Velrevex.Onburo;
+using Velrevex.Tests.Data;
+using Xunit;
+using static Velrevex.Tests.Libs.KutuphaneIsTests;
+
+namespace Velrevex.Tests.Onburo
+{
+    /// <summary>
+    /// The front office's room and price screens (issue 30), each through the screens the program
+    /// opens, over the seeded database and the logged-in ADMIN.
+    /// </summary>
+    [Collection("Veritabani")]
+    public class OdaFiyatTests
+    {
+        public OdaFiyatTests()
+        {
+            OnburoParams.LoginUser = Velrevex.Base.Forms.BaseGirisForm.KullaniciBul("ADMIN", "1234");
+            OnburoParams.KullaniciId = OnburoParams.LoginUser.Id;
+            OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.OnbParam>(x => x.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+        }
+
+        /// <summary>The menu's Room Rack (FrmRoomRack "Room") shown, and its tile view once it lists room 101 (db/24's room 3000).</summary>
+        static TileView Rack(FrmRoomRack rack, out VelrevexGridControl grid)
+        {
+            rack.Show();
+            VelrevexGridControl bulunan = null;
+            TileView tile = null;
+            Pump(() => (bulunan = Kontroller(rack).OfType<VelrevexGridControl>().FirstOrDefault(g => (tile = g.MainView as TileView) != null
+                && Enumerable.Range(0, tile.DataRowCount).Any(h => Oda(tile, h) == 3000))) != null);
+            Assert.NotNull(bulunan);
+            grid = bulunan;
+            return tile;
+        }
+
+        static int? Oda(TileView tile, int h) => (tile.GetRow(h) as OdaViewPredicateData)?.Oda?.Id;
+
+        /// <summary>The rack's Temizlik cell of each room, as the rack shows it.</summary>
+        static System.Collections.Generic.Dictionary<int, string> Temizlik(TileView tile) =>
+            Enumerable.Range(0, tile.DataRowCount).ToDictionary(h => Oda(tile, h).Value, h => tile.GetRowCellDisplayText(h, "OdaTemiz.Temiz"));
+
+        /// <summary>
+        /// Room 101's row menu on the rack, "Oda Durumu Deg" with the state K (Kirli, db/24): the room
+        /// is saved Kirli and the rack shows only 101 Kirli, also when opened again.
+        /// </summary>
+        [Fact]
+        public void RoomRack_DurumuDegisenOdaYalnizKendiSatirindaKirli()
+        {
+            try
+            {
+                Ortamda(mesajlar =>
+                {
+                    using (var rack = new FrmRoomRack("Room"))
+                        try
+                        {
+                            var tile = Rack(rack, out var grid);
+                            Assert.All(Temizlik(tile).Values, t => Assert.Equal("Temiz", t));
+                            tile.FocusedRowHandle = Enumerable.Range(0, tile.DataRowCount).First(h => Oda(tile, h) == 3000);
+                            tile.ClearSelection();
+                            tile.SelectRow(tile.FocusedRowHandle);
+                            var buton = grid.CustomMenuItems.OfType<RenvivelBarButtonItem>().Single(b => b.mtype == typeof(IOdaDurumuDeg) && b.Secenek == "K");
+                            // A right-click on the room's row shows the room's menu with the action.
+                            var tablo = Kontroller(grid).OfType<DataGridView>().Single();
+                            var hucre = tablo.GetCellDisplayRectangle(1, tile.FocusedRowHandle, false);
+                            typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                                .Invoke(tablo, new object[] { new MouseEventArgs(MouseButtons.Right, 1, hucre.X + 5, hucre.Y + 5, 0) });
+                            Application.DoEvents();
+                            Assert.Contains(grid.puMenuGridControl.ItemLinks, l => l.Item == buton && l.Caption.StartsWith("101 adli"));
+                            grid.puMenuGridControl.HidePopup();
+                            Assert.True(buton.Run());
+                            Assert.Equal(3101, Convert.ToInt32(Deger("select odatemizid from oda where id = 3000")));
+                            // The rack follows the saved room (its refresh merges the changed row).
+                            Pump(() => Temizlik(tile)[3000] == "Kirli");
+                            var durumlar = Temizlik(tile);
+                            Assert.Equal("Kirli", durumlar[3000]);
+                            Assert.All(durumlar.Where(d => d.Key != 3000), d => Assert.Equal("Temiz", d.Value));
+                            Assert.True(Gorunur(rack, tablo), "the rack's rooms are on screen");
+                        }
+                        finally { rack.Close(); }
+                    using (var rack = new FrmRoomRack("Room"))
+                        try
+                        {
+                            var durumlar = Temizlik(Rack(rack, out _));
+                            Assert.Equal("Kirli", durumlar[3000]);
+                            Assert.All(durumlar.Where(d => d.Key != 3000), d => Assert.Equal("Temiz", d.Value));
+                        }
+                        finally { rack.Close(); }
+                });
+            }
+            finally { Veritabani.BaskaBaglantidan("update oda set odatemizid = 3100, guncellemetarihi = now() where id = 3000"); }
+        }
+    }
+}
