@@ -361,6 +361,8 @@ namespace Velrevex.Interface
         public static void StaticEkle(string editor, IRenvivelListForm liste)
         {
             IRenvivelParam parametreler = new BasitParams();
+            // The list's link (a room's faults: the room, a folio's extras: the folio) goes to the editor under its name.
+            if (liste.OzelLinkAdi != null) parametreler.PutParam(liste.OzelLinkAdi, liste.OzelLinkData);
             var form = formacstatic(editor, ref parametreler, 0, liste.EklenecekTip, false);
             // A model outside the RAM cache sends the list no change notice: the list reads its
             // rows again once the editor is closed.
@@ -476,7 +478,8 @@ namespace Velrevex.Interface
 
         /// <summary>
         /// Opens the form formadi modally with model as its constructor argument (an object array
-        /// gives several arguments; the parameters are tried as a last argument too).
+        /// gives several arguments; the parameters are tried as a last argument too: the form's own,
+        /// where the caller hands them in "Params" as Oda.IOdaArizaGirRun does, else these).
         /// </summary>
         public static IBaseForm IcFormAc(string formadi, object model, ref IRenvivelParam parametreler)
         {
@@ -490,7 +493,7 @@ namespace Velrevex.Interface
             }
             catch (MissingMethodException)
             {
-                form = (IBaseForm)Activator.CreateInstance(t, args.Concat(new object[] { parametreler }).ToArray());
+                form = (IBaseForm)Activator.CreateInstance(t, args.Concat(new object[] { parametreler.GetParam("Params") ?? parametreler }).ToArray());
             }
             form.ShowDialogRenvivel(null);
             return form;

@@ -96,5 +96,59 @@ namespace Velrevex.Tests.Onburo
             }
             finally { Veritabani.BaskaBaglantidan("update oda set odatemizid = 3100, guncellemetarihi = now() where id = 3000"); }
         }
+
+        /// <summary>
+        /// Room 101's row menu on the rack, "Oda Ariza Gir - Oda'ya Ariza Gir / Güncelle": the room's
+        /// faults (ArizaTanim) open; its Ekle opens the fault's editor on the room, as a fault; the
+        /// fault typed is saved and shown in the room's list.
+        /// </summary>
+        [Fact]
+        public void RoomRack_OdayaArizaGirilirVeGosterilir()
+        {
+            string aciklama = "Klima " + DateTime.Now.Ticks;
+            ArizaTanimIc editor = null;
+            int tik = 0;
+            DevExpress.XtraGrid.Views.Grid.GridView liste = null;
+            Ortamda(mesajlar =>
+            {
+                using (var rack = new FrmRoomRack("Room"))
+                    try
+                    {
+                        var tile = Rack(rack, out var grid);
+                        tile.FocusedRowHandle = Enumerable.Range(0, tile.DataRowCount).First(h => Oda(tile, h) == 3000);
+                        tile.ClearSelection();
+                        tile.SelectRow(tile.FocusedRowHandle);
+                        var buton = grid.CustomMenuItems.OfType<RenvivelBarButtonItem>().Single(b => b.mtype == typeof(IOdaArizaGir) && b.Secenek.Contains("Ariza"));
+                        ModaldaIken(f =>
+                        {
+                            if (!(f is Velrevex.Onburo.Tanimlamalar.ArizaTanim ariza)) return false;
+                            if (editor == null)
+                            {
+                                Kontroller(ariza).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
+                                editor = Application.OpenForms.OfType<ArizaTanimIc>().Single();
+                                Application.DoEvents();
+                                var teknik = (Teknik)editor.AnaModel;
+                                Assert.Equal(3000, teknik.OdaId);
+                                Assert.Equal(HouseKeepingTip.Ariza, teknik.HouseKeepingTip);
+                                var memo = (DevExpress.XtraEditors.BaseEdit)editor.Controls.Find("ArizaAciklamaMemoEditRenvivel", true).Single();
+                                Assert.True(Gorunur(editor, memo), "the fault's text box is on screen");
+                                memo.EditValue = aciklama;
+                                memo.DataBindings[0].WriteValue();
+                                Kaydet(editor);
+                                return false;
+                            }
+                            // The room's list shows the saved fault once the cache has it (closed after 20 s if never).
+                            liste = (DevExpress.XtraGrid.Views.Grid.GridView)Kontroller(ariza).OfType<VelrevexGridControl>().Single().MainView;
+                            return ++tik > 200 || Enumerable.Range(0, liste.DataRowCount).Any(h => (liste.GetRow(h) as Teknik)?.ArizaAciklama == aciklama);
+                        }, () => buton.Run());
+                    }
+                    finally { rack.Close(); }
+                Assert.Contains("İşlem Başarılı", mesajlar.Mesajlar);
+            });
+            Assert.NotNull(editor);
+            Assert.Contains(Enumerable.Range(0, liste.DataRowCount), h => (liste.GetRow(h) as Teknik)?.ArizaAciklama == aciklama);
+            Assert.Equal(1L, Convert.ToInt64(Deger("select count(*) from teknik where odaid = 3000 and housekeepingtip = @p0 and arizaaciklama = @p1 and not arizagiderildi and not silinmis",
+                (int)HouseKeepingTip.Ariza, aciklama)));
+        }
     }
 }
