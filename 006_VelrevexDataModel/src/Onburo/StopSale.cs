@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class StopSale : BaseModelData, IEdit
+    public class StopSale : BaseModelData, IEdit, IEkle
     {
         public override List<string> IEditGetSecenekler() { return new List<string> { "FrmStopSale" }; }
         public bool? EbIndirimUygulama { get; set; }

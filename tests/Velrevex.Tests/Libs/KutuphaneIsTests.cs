@@ -347,7 +347,7 @@ namespace Velrevex.Tests.Libs
         }
 
         /// <summary>The value picked in the editor's lookup (or typed in its box) named ad.</summary>
-        static DevExpress.XtraEditors.BaseEdit Sec(Form form, string ad, object deger)
+        internal static DevExpress.XtraEditors.BaseEdit Sec(Form form, string ad, object deger)
         {
             var edit = (DevExpress.XtraEditors.BaseEdit)form.Controls.Find(ad, true).Single();
             edit.EditValue = deger;
@@ -356,7 +356,7 @@ namespace Velrevex.Tests.Libs
         }
 
         /// <summary>The list of a CRM İşlemleri row (db/45), its Ekle clicked: the editor it opens.</summary>
-        static T ListedenEkle<T>(Velrevex.Base.Forms.BaseListeForm liste) where T : Form
+        internal static T ListedenEkle<T>(Velrevex.Base.Forms.BaseListeForm liste) where T : Form
         {
             liste.Show();
             Kontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();

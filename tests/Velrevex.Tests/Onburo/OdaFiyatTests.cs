@@ -150,5 +150,55 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal(1L, Convert.ToInt64(Deger("select count(*) from teknik where odaid = 3000 and housekeepingtip = @p0 and arizaaciklama = @p1 and not arizagiderildi and not silinmis",
                 (int)HouseKeepingTip.Ariza, aciklama)));
         }
+
+        /// <summary>
+        /// Ön Büro → FrmStopSale (db/20 1153, the stop sales' list), Ekle: a stop sale for the
+        /// next month is typed and saved; opened again from its row, its note is changed and
+        /// saved.
+        /// </summary>
+        [Fact]
+        public void StopSale_EklenirVeDuzenlenir()
+        {
+            string aciklama = "Stop " + DateTime.Now.Ticks;
+            var gun = OnburoParams.OnburoTarihi.Date;
+            Ortamda(mesajlar =>
+            {
+                using (var liste = new Velrevex.Base.Forms.BaseListeForm("StopSale"))
+                {
+                    var editor = ListedenEkle<FrmStopSale>(liste);
+                    Pump(() => editor.AnaModel != null);
+                    foreach (var (ad, deger) in new[] { ("AnlasmaTarihiDateEditRenvivel", gun), ("SatisBaslangicDateEditRenvivel", gun), ("SatisBitisDateEditRenvivel", gun.AddDays(30)),
+                        ("KonaklamaBaslangicDateEditRenvivel", gun.AddDays(1)), ("KonaklamaBitisDateEditRenvivel", gun.AddDays(30)) })
+                        Sec(editor, ad, deger).DataBindings[0].WriteValue();
+                    var not = Sec(editor, "AciklamaTextEditRenvivel", aciklama);
+                    not.Text = aciklama;
+                    not.DataBindings[0].WriteValue();
+                    Assert.True(Gorunur(editor, not), "the note's box is on screen");
+                    Kaydet(editor);
+                    Application.DoEvents();
+                    editor.Close();
+                    Assert.Equal(1L, Convert.ToInt64(Deger("select count(*) from stopsale where aciklama = @p0 and konaklamabaslangic = @p1 and not silinmis", aciklama, gun.AddDays(1))));
+
+                    // Its row, opened with the list's edit (a double click's action), is changed and saved again.
+                    var gv = liste.gcListe.gvListe;
+                    int satir = -1;
+                    Pump(() => (satir = Enumerable.Range(0, gv.RowCount).Where(h => (gv.GetRow(h) as StopSale)?.Aciklama == aciklama).DefaultIfEmpty(-1).First()) >= 0);
+                    Assert.True(satir >= 0, "the stop sale is listed");
+                    gv.FocusedRowHandle = satir;
+                    liste.gcListe.EditYap(null);
+                    var duzenle = Application.OpenForms.OfType<FrmStopSale>().Single();
+                    Pump(() => (duzenle.AnaModel as StopSale)?.Aciklama == aciklama);
+                    Assert.Equal(gun.AddDays(30), ((StopSale)duzenle.AnaModel).KonaklamaBitis);
+                    not = Sec(duzenle, "AciklamaTextEditRenvivel", null);
+                    not.Text = aciklama + " 2";
+                    not.DataBindings[0].WriteValue();
+                    Kaydet(duzenle);
+                    Application.DoEvents();
+                    duzenle.Close();
+                    liste.Close();
+                }
+            });
+            Assert.Equal(1L, Convert.ToInt64(Deger("select count(*) from stopsale where aciklama = @p0 and konaklamabaslangic = @p1 and not silinmis", aciklama + " 2", gun.AddDays(1))));
+        }
     }
 }
