@@ -23,7 +23,7 @@ namespace Velrevex.Tests.WebApi
             Client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
         }
 
-        async Task<HttpRequestMessage> Istek(HttpMethod metod, string adres)
+        protected async Task<HttpRequestMessage> Istek(HttpMethod metod, string adres)
         {
             if (token == null)
             {

@@ -23,7 +23,8 @@ namespace Velrevex.WebApis.Controllers.Helpers
             IRenvivelParam param = new BasitParams();
             if (status == ResponseType.Basit)
                 _status = data.IKaydetRunable(ref param);
-            if (status == ResponseType.Detayli)
+            // A wristband series (Dinamik) and a wristband query's log (WO_RESPONSE) are saved as Detayli saves.
+            if (status == ResponseType.Detayli || status == ResponseType.Dinamik || status == ResponseType.WO_RESPONSE)
             {
                 var t = data.IKaydetRunable(ref param);
                 if (t)
@@ -64,7 +65,7 @@ namespace Velrevex.WebApis.Controllers.Helpers
             IRenvivelParam param = new BasitParams();
             if (status == ResponseType.Basit)
                 _status = data.ISilRunable(ref param);
-            if (status == ResponseType.Detayli)
+            if (status == ResponseType.Detayli || status == ResponseType.Dinamik)
             {
                 var t = data.ISilRunable(ref param);
                 if (t)
