@@ -14,9 +14,7 @@ namespace Velrevex.Interface
         }
         public T GetData()
         {
-            // Convert.ChangeType needs Data to be IConvertible or already a T; otherwise the call
-            // throws.
-            return (T)Convert.ChangeType(Data, typeof(T));
+            return GetData<T>();
         }
     }
     [Serializable]
