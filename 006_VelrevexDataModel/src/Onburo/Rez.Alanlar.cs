@@ -33,6 +33,7 @@ namespace Velrevex.Data.Model.Onburo
         public string Nereden { get; set; }
         public int DovizId { get; set; }
         public int? GrupRezId { get; set; }
+        [ForeignKey("Rate")]
         public int? RateId { get; set; }
         public int? BaglantiOdaId { get; set; }
         public bool SabitFiyat { get; set; }
@@ -47,6 +48,8 @@ namespace Velrevex.Data.Model.Onburo
         public int? KTumBilbordId { get; set; }
         public virtual TumBilbord KTumBilbord { get; set; }
 
+        /// <summary>The price plan the reservation was priced with (RateId).</summary>
+        public virtual Rate Rate { get; set; }
         public virtual RezDetayEk RezDetayEk { get; set; }
         public virtual RezWeb RezWeb { get; set; }
         public virtual RezEntegrasyonBilgi RezEntegrasyonBilgi { get; set; }
@@ -61,6 +64,7 @@ namespace Velrevex.Data.Model.Onburo
         public virtual List<OdaUzatma> OdaUzatmalar { get; set; }
         public virtual List<RezDetayBilgi> RezDetayBilgiler { get; set; }
         public virtual List<Paket> Paketler { get; set; }
+        [InverseProperty("Rez")]
         public virtual List<Rate> Rateler { get; set; }
         public virtual List<RezOdaKilit> RezOdaKilitler { get; set; }
         public virtual List<UpgradeHrk> UpgradeHrkler { get; set; }

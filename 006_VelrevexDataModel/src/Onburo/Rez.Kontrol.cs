@@ -6,10 +6,6 @@ namespace Velrevex.Data.Model.Onburo
 {
     public partial class Rez
     {
-        /// <summary>The price plan the reservation was priced with (RateId), from the cache.</summary>
-        [NotMapped]
-        public Rate Rate => RateId == null ? null : Velrevex.Interface.Data.ReadRam<Rate>(RateId);
-
         [NotMapped]
         Task bekleyenKontrol;
 
