@@ -26,8 +26,11 @@ CALL pg_temp.ekle('ulke', jsonb_build_object(
     'id', 33000, 'kodu', 'NL', 'adi', 'Hollanda', 'isokodu', 'NL', 'acentaid', 33000, 'pazarid', 3000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('uyruk', jsonb_build_object(
     'id', 33000, 'kodu', 'NL', 'adi', 'Hollanda', 'isokodu', 'NL', 'ulkeid', 33000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- The rate's age code (YasKod), which the quick price query (FiyatSorgu POST) requires unless the persons are given by hand.
+CALL pg_temp.ekle('yaskod', jsonb_build_object(
+    'id', 33000, 'kodu', 'WEB', 'adi', 'Web Yaş Kodu', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('rate', jsonb_build_object(
-    'id', 33000, 'kodu', 'WEB', 'adi', 'Web Fiyatı', 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 33000, 'kodu', 'WEB', 'adi', 'Web Fiyatı', 'dovizid', 3000, 'yaskodid', 33000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('rateacenta', jsonb_build_object(
     'id', 33000, 'rateid', 33000, 'acentaid', 33000, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('periyot', jsonb_build_object(

@@ -34,14 +34,14 @@ namespace Velrevex.Tests.WebApi
             Assert.Contains("Pax Değeri 0 Olamaz", await paxsiz.Content.ReadAsStringAsync());
         }
 
-        /// <summary>The quick query (POST) lays the stay out night by night by the agency's formula.</summary>
+        /// <summary>The quick query (POST) finds the agency's rate and its age code, and lays the stay out night by night by the agency's formula.</summary>
         [Fact]
         public async Task Hizli_sorgu_geceleri_formule_gore_doker()
         {
             var sorgu = new JObject
             {
                 ["Cin"] = DateTime.Today.AddDays(1), ["Cout"] = DateTime.Today.AddDays(3), ["Satis"] = DateTime.Today,
-                ["acentaId"] = 33000, ["konumId"] = 33000, ["pax"] = 2, ["pansiyonId"] = 3000, ["manuelkisi"] = true
+                ["acentaId"] = 33000, ["konumId"] = 33000, ["pax"] = 2, ["pansiyonId"] = 3000, ["manuelkisi"] = false
             };
             var cevap = await Gonder("api/FiyatSorgu/FiyatSorgu", sorgu);
             Assert.Equal(HttpStatusCode.OK, cevap.StatusCode);
