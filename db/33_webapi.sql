@@ -84,14 +84,15 @@ CALL pg_temp.ekle('hesbilgi', jsonb_build_object(
     'id', 33000, 'sirketbilgiid', 3200, 'kodu', 'HES', 'adi', 'HES Hesabı', 'kullaniciadi', 'OTEL', 'parola', '1234', 'pasif', false,
     'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
--- Guest comments (Crm/Mgb): the staff member, source and kind a comment names (the CRM
--- department trees stay empty: their screens add the first record).
+-- Guest comments (Crm/Mgb): the staff member, source, kind and CRM department a comment names.
 CALL pg_temp.ekle('crmpersonel', jsonb_build_object(
     'id', 33000, 'kodu', 'RSP', 'adi', 'Resepsiyon Şefi', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('crmyorumkaynak', jsonb_build_object(
     'id', 33000, 'adi', 'Anket', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('crmbildirimtur', jsonb_build_object(
     'id', 33000, 'kodu', 'TES', 'adi', 'Teşekkür', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('crmdepartman', jsonb_build_object(
+    'id', 33000, 'kodu', 'ONB', 'adi', 'Ön Büro', 'crmdepartmankirilimlar', 1, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
 -- The mobile waiter's room search (Tables/SearchFolio) reads onbparam 130: 'True' searches by
 -- room card number, anything else by room name among the rooms in house.

@@ -199,14 +199,14 @@ namespace Velrevex.Tests.Libs
         }
 
         /// <summary>
-        /// The CRM definition trees (VelrevexTreeListTanim) add a first record from their menu: a
-        /// department (its level is set from the tree's int) and a job type, which joins the first
-        /// department in RAM.
+        /// The CRM definition trees (VelrevexTreeListTanim) add a record from their menu: a
+        /// department beside db/33's (its level is set from the tree's int) and, on the empty tree,
+        /// a first job type, which joins the first department in RAM.
         /// </summary>
         [Theory]
-        [InlineData(2074, "crmdepartman")]
-        [InlineData(2076, "istipitum")]
-        public void CrmAgaci_MenudenIlkKaydiEkler(int menuId, string tablo)
+        [InlineData(2074, "crmdepartman", "Add")]
+        [InlineData(2076, "istipitum", "NullBreak")]
+        public void CrmAgaci_MenudenKayitEkler(int menuId, string tablo, string menuTag)
         {
             using (var anaForm = new Form { IsMdiContainer = true })
             {
@@ -214,8 +214,9 @@ namespace Velrevex.Tests.Libs
                 var form = MenudenAc(menuId, anaForm);
                 var agac = AltKontroller(form).OfType<DevExpress.XtraTreeList.TreeList>().Single();
                 long once = Sayi(tablo);
+                if (agac.Nodes.Count > 0) agac.FocusedNode = agac.Nodes[0];
                 var menu = (System.Collections.Generic.List<DevExpress.Utils.Menu.DXMenuItem>)agac.GetType().GetMethod("GetPopupMenuItems").Invoke(agac, null);
-                menu.Single(m => (string)m.Tag == "NullBreak").GenerateClickEvent();
+                menu.Single(m => (string)m.Tag == menuTag).GenerateClickEvent();
 
                 Assert.Equal(once + 1, Sayi(tablo));
                 form.Close();

@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
+using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -9,17 +11,15 @@ namespace Velrevex.Tests.WebApi
 {
     /// <summary>
     /// The CRM app's routes: guest comments (Crm/Mgb) and fault tracking (Operasyon, ArizaTakip),
-    /// over db/27 and db/33's definitions and a CRM department and a work type of the technical
-    /// department put in here (the seed leaves those trees empty for their screens' first record).
+    /// over db/27 and db/33's definitions (db/33's CRM department among them) and a work type of the
+    /// technical department put in here (the seed leaves that tree empty for its screen's first record).
     /// </summary>
     [Collection("WebApi")]
     public class CrmTests : WebApiIstemci
     {
         public CrmTests(WebApiFixture fixture) : base(fixture)
         {
-            Sorgu("insert into crmdepartman (id, kodu, adi, crmdepartmankirilimlar, pasif, sirketid, guncellemetarihi, silinmis) " +
-                "values (33000, 'ONB', 'Ön Büro', 1, false, 1, now(), false) on conflict do nothing; " +
-                "insert into istipitum (id, kodu, adi, istipi, departmanid, pasif, sirketid, guncellemetarihi, silinmis) " +
+            Sorgu("insert into istipitum (id, kodu, adi, istipi, departmanid, pasif, sirketid, guncellemetarihi, silinmis) " +
                 "values (33000, 'KLIMA', 'Klima', 3, 3300, false, 1, now(), false) on conflict do nothing");
         }
 
@@ -42,6 +42,30 @@ namespace Velrevex.Tests.WebApi
             int sayfa = (adet + 4) / 5;
             var yorumlar = JObject.Parse(await (await Al($"api/Crm/Mgb/GetYorumSiralarTumu/3400/{sayfa}")).Content.ReadAsStringAsync())["Data"];
             Assert.Contains(yorumlar.SelectMany(y => y["CrmYorumSiralar"]), s => (string)s["BildirimAciklama"] == metin);
+        }
+
+        /// <summary>A comment's line is updated (status SaveWithoutAccesRight, the route's save) and read back.</summary>
+        [Fact]
+        public async Task Misafir_yorumu_guncellenir_ve_okunur()
+        {
+            var yorum = new JObject
+            {
+                ["MusteriId"] = 3400, ["RezId"] = 3400, ["CrmPersonelId"] = 33000,
+                ["CrmYorumSiralar"] = new JArray(new JObject { ["CrmYorumKaynakId"] = 33000, ["CrmDepartmanId"] = 33000, ["CrmBildirimTurId"] = 33000, ["BildirimAciklama"] = "İlk hali" })
+            };
+            var kayit = JObject.Parse(await (await Gonder("api/Crm/Mgb/Yorum?status=Detayli", yorum)).Content.ReadAsStringAsync())["Data"];
+            int id = (int)kayit["Id"];
+
+            yorum["Id"] = id;
+            yorum["CrmYorumSiralar"][0]["Id"] = kayit["CrmYorumSiralar"][0]["Id"];
+            yorum["CrmYorumSiralar"][0]["BildirimAciklama"] = "Güncel hali";
+            var guncelle = await Istek(HttpMethod.Put, $"api/Crm/Mgb/Yorum/{id}?status=SaveWithoutAccesRight");
+            guncelle.Content = new StringContent(yorum.ToString(), Encoding.UTF8, "application/json");
+            var guncellenen = await Client.SendAsync(guncelle);
+            Assert.Equal(HttpStatusCode.OK, guncellenen.StatusCode);
+
+            var okunan = JObject.Parse(await (await Al($"api/Crm/Mgb/Yorum/{id}")).Content.ReadAsStringAsync())["data"];
+            Assert.Equal("Güncel hali", (string)okunan["crmYorumSiralar"].Single()["bildirimAciklama"]);
         }
 
         /// <summary>A fault is opened on a work type and place, listed, and refused without its kind.</summary>
