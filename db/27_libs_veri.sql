@@ -5,7 +5,14 @@
 -- A report, for the ribbon's report search (BaseAnaForm opens Velrevex.Report's RaporArama on it),
 -- of the front office's report module (RaporArama lists Velrevex.Onburo's reports: RENVIVELOnburo, 14).
 CALL pg_temp.ekle('rapor', jsonb_build_object('id', 3300, 'adi', 'Oda Listesi', 'kodu', 'ODALISTE', 'menumodul', 14, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('raporsql', jsonb_build_object('id', 3300, 'raporid', 3300, 'adi', 'Odalar', 'sql', 'select kodu, adi from oda where silinmis = false', 'sira', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('raporsql', jsonb_build_object('id', 3300, 'raporid', 3300, 'adi', 'Odalar', 'sql', 'select kodu, adi from oda where silinmis = false', 'sira', 1, 'sqlraporturu', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- Its grid design (SqlRaporTuru Grid, 1) with the query's two columns, as the report editor's "Tüm
+-- Kolonları Aç" adds them, and the web permission to view it (WebIzin Goruntuleme, its action the
+-- report's code) that the web API's report routes (Report/GetReport) check.
+CALL pg_temp.ekle('raporsqldizayn', jsonb_build_object('id', 3300, 'raporsqlid', 3300, 'adi', 'Varsayılan', 'varsayilan', true, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('raporsqldizaynkolon', jsonb_build_object('id', 3300, 'raporsqldizaynid', 3300, 'adi', 'kodu', 'sira', 1, 'sqlsummarytype', 6, 'sqlpivotarea', 3, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('raporsqldizaynkolon', jsonb_build_object('id', 3301, 'raporsqldizaynid', 3300, 'adi', 'adi', 'sira', 2, 'sqlsummarytype', 6, 'sqlpivotarea', 3, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('webizin', jsonb_build_object('id', 3300, 'controller', 'Report', 'action', 'ODALISTE', 'webizintipi', 'Goruntuleme', 'guzelad', 'Oda Listesi', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
 -- One plain row of each definition list on the libraries' pages (db/21), so a list's row can be
 -- opened in its editor: an account and a corporate customer with its address and account link,

@@ -19,5 +19,11 @@ namespace Velrevex.Data.Model.Ortak
         public string WebIzinTipi { get; set; }
         public string Bolum { get; set; }
         public string GuzelAd { get; set; }
+
+        /// <summary>Held in the memory cache: the user's web permissions (Kullanici.WebIzinListesi) are read with ReadRam.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
     }
 }
