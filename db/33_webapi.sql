@@ -84,6 +84,13 @@ CALL pg_temp.ekle('hesbilgi', jsonb_build_object(
     'id', 33000, 'sirketbilgiid', 3200, 'kodu', 'HES', 'adi', 'HES Hesabı', 'kullaniciadi', 'OTEL', 'parola', '1234', 'pasif', false,
     'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
+-- The guests' web user (MSTR), whose web permissions the guest permission routes
+-- (Ortak/WebYetkiliServices/...Customer) answer; like RENVIVEL it has no password: nobody signs in as it.
+CALL pg_temp.ekle('musteri', jsonb_build_object(
+    'id', 33090, 'ad', 'Web', 'soyadi', 'Misafir', 'adsoyad', 'Web Misafir', 'profiltipi', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('kullanici', jsonb_build_object(
+    'id', 33090, 'kodu', 'MSTR', 'adsoyad', 'Web Misafir', 'musteriid', 33090, 'sirketid', 1, 'pasif', false, 'silinmis', false, 'guncellemetarihi', now()));
+
 -- Guest comments (Crm/Mgb): the staff member, source, kind and CRM department a comment names.
 CALL pg_temp.ekle('crmpersonel', jsonb_build_object(
     'id', 33000, 'kodu', 'RSP', 'adi', 'Resepsiyon Şefi', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
