@@ -63,7 +63,7 @@ namespace Velrevex.Pos
     /// </summary>
     public class FrmDepartmanKapat : PosListeForm
     {
-        private readonly PosCommonWorks _PosCommonWorks = new PosCommonWorks(new Data.Context.VelrevexContext());
+        private PosCommonWorks _PosCommonWorks;
         private List<PosDepRegisterView> liste;
 
         public FrmDepartmanKapat() : base("Departman Kapat")
@@ -74,7 +74,10 @@ namespace Velrevex.Pos
             btnKapat.Click += (s, e) =>
             {
                 if (view.FocusedRowHandle < 0) return;
-                var kayit = liste[Convert.ToInt32(view.GetFocusedRowCellValue("No"))];
+                int depId = liste[Convert.ToInt32(view.GetFocusedRowCellValue("No"))].PosDep.Id;
+                // Decided on the bills as they are now, not as they were when the list was shown.
+                Yukle();
+                var kayit = liste.Single(x => x.PosDep.Id == depId);
                 AnaForm.ShowMessageBox(_PosCommonWorks.PosDepService.RegisterTheDepartment(liste, kayit, false)
                     ? kayit.PosDep.Adi + " Departmanı Kapatıldı" : kayit.PosDep.Adi + " Departmanı Kapatılamadı");
                 Yukle();
@@ -83,6 +86,8 @@ namespace Velrevex.Pos
 
         private void Yukle()
         {
+            // A context of its own each time: the bills closed since are not read from the last one's tracked rows.
+            _PosCommonWorks = new PosCommonWorks(new Data.Context.VelrevexContext());
             liste = _PosCommonWorks.PosDepService.GetPosDepViewForRegister(OnburoParams.PosTarihi, OnburoParams.PosTarihi, null);
             grid.DataSource = liste.Select((x, i) => new { No = i, x.PosDep.Adi, Durum = x.PosDep.Durum.ToString(), Kapatilabilir = x.CanBeRegister, Hesap = x.posSipAnaList.Count }).ToList();
         }

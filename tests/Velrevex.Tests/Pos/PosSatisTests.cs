@@ -144,6 +144,23 @@ namespace Velrevex.Tests.Pos
             Assert.Equal(0L, Sql("select count(*) from posodemeler where possipanaid = @p0", hesap));
         }
 
+        /// <summary>
+        /// The outlet close (Satış > FrmDepartmanKapat) refuses to close the
+        /// restaurant while a bill of its is open and, left open meanwhile, closes it (posdep.durum)
+        /// once that bill is paid and closed.
+        /// </summary>
+        [Fact]
+        public void DepartmanKapat_AcikHesapVarkenReddedilirHesapKapanincaKapatilir()
+        {
+            // The bills other tests left open are closed first: the one opened here is the restaurant's only open bill.
+            Sql("update possipana set possipanamasadurum = @p0 where possipanamasadurum = @p1", (int)PosSipAnaDurum.Kapali, (int)PosSipAnaDurum.Acik);
+            var alan = PosBaslangicTests.Calistir("senaryo", nameof(DepartmanKapat));
+            var sonuclar = (string[])alan.GetData("sonuclar");
+            AppDomain.Unload(alan);
+            Assert.Equal(new[] { "Restoran Departmanı Kapatılamadı / False", "Restoran Departmanı Kapatıldı / True" }, sonuclar);
+            Assert.Equal((int)PosDepDurum.Kapali, Sql("select durum from posdep where id = 1"));
+        }
+
         static object Sql(string sql, params object[] degerler)
         {
             using (var bag = new NpgsqlConnection(Veritabani.TestDb))
@@ -295,6 +312,54 @@ namespace Velrevex.Tests.Pos
             var odenen = Alan<GridControl>(odeme, "paidListGridControl");
             SatiraTikla(odenen, 0, kolon: "sil");
             foreach (var x in Bekle(() => odenen.MainView.RowCount == 0, "payment deleted")) yield return x;
+        }
+
+        static IEnumerator DepartmanKapat(BaseAnaForm ana)
+        {
+            foreach (var x in MasaAc(ana, "Masa 1")) yield return x;
+            var siparis = Acik<FrmPosSipAna>();
+            UrunEkle(siparis, "Yiyecekler", "Köfte");
+            siparis.btnKaydet.PerformClick();
+            var ac = Application.OpenForms.OfType<FrmMasaAc>().Single();
+            siparis.Close();
+            foreach (var x in Bekle(() => ac.IsDisposed, "FrmMasaAc closed")) yield return x;
+            var satis = ana.MdiChildren.OfType<FrmPosSatis>().Last();
+            var sonuclar = new List<string>();
+            foreach (var x in DepartmaniKapat(ana, sonuclar)) yield return x;
+
+            // The bill paid in cash and closed (Ödeme on its table, Hızlı Nakit Öde, Masa Kapat).
+            SatiraTikla(Alan<GridControl>(satis, "tablesGridControl"), Satir(Alan<ColumnView>(satis, "tablesTileView"), x => ((PosMasa)x).Adi == "Masa 1"));
+            Tikla(Alan<SimpleButton>(satis, "paymentBtn"));
+            foreach (var x in Bekle(() => Acik<FrmOdeme>() != null, "FrmOdeme")) yield return x;
+            var odeme = Acik<FrmOdeme>();
+            Alan<SimpleButton>(odeme, "fastCashPaymentBtn").PerformClick();
+            Alan<SimpleButton>(odeme, "processAccountBtn").PerformClick();
+            foreach (var x in Bekle(() => !odeme.Visible, "FrmOdeme closed")) yield return x;
+            foreach (var x in DepartmaniKapat(ana, sonuclar)) yield return x;
+            AppDomain.CurrentDomain.SetData("sonuclar", sonuclar.ToArray());
+        }
+
+        /// <summary>
+        /// FrmDepartmanKapat from its menu row (2232; opened, or brought back as it was left):
+        /// a click on the restaurant's row and "Seçili Departmanı Kapat"; notes the message given
+        /// (closed with its Tamam) and whether the row then shows the restaurant can be closed.
+        /// </summary>
+        static IEnumerable DepartmaniKapat(BaseAnaForm ana, List<string> sonuclar)
+        {
+            foreach (var x in MenudenAc<FrmDepartmanKapat>(ana, 2232)) yield return x;
+            var kapat = Acik<FrmDepartmanKapat>();
+            var grid = Alan<GridControl>(kapat, "grid");
+            Gorunur(grid);
+            var view = Alan<ColumnView>(kapat, "view");
+            Func<int> satir = () => Enumerable.Range(0, view.RowCount).First(i => (string)view.GetRowCellValue(i, "Adi") == "Restoran");
+            SatiraTikla(grid, satir());
+            Tikla(Alt(kapat).OfType<SimpleButton>().Single(b => b.Text == "Seçili Departmanı Kapat"));
+            foreach (var x in Bekle(() => Acik<Form>().Controls.OfType<PosDisplayMessageUC>().Any(), "the message")) yield return x;
+            var mesaj = Acik<Form>();
+            string yazi = Alt(mesaj).OfType<LabelControl>().Single().Text;
+            Alt(mesaj).OfType<SimpleButton>().Single(b => b.Text == "Tamam").PerformClick();
+            foreach (var x in Bekle(() => mesaj.IsDisposed, "the message closed")) yield return x;
+            sonuclar.Add(yazi + " / " + view.GetRowCellValue(satir(), "Kapatilabilir"));
         }
 
         /// <summary>Opens the sales screen, picks the table and opens it (Masa Aç, two guests): the order screen is left open.</summary>

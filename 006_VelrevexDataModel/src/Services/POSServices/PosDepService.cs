@@ -64,6 +64,8 @@ namespace Velrevex.Data.Model.Services.POSServices
                 posDepRegisterView.PosDep = item.ToList().FirstOrDefault().PosMasa.PosDep;
                 posDepRegisterView.posSipAnaList = item.ToList();
                 posDepRegisterView.posSipDetayList = item.ToList().SelectMany(x => x.PosSipDetaylar).ToList();
+                // A department can be closed when none of its bills is open.
+                posDepRegisterView.CanBeRegister = !item.Any(x => x.PosSipAnaMasaDurum == PosSipAnaDurum.Acik);
                 viewResult.Add(posDepRegisterView);
             }
             return viewResult;
