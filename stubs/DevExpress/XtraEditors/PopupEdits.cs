@@ -256,6 +256,9 @@ namespace DevExpress.XtraEditors
             foreach (var item in GetItems()) if (Properties.GetDisplayText(ItemValue(item)) == text) return ItemValue(item);
             return text;
         }
+
+        /// <summary>A closed drop-down leaves the editor's text selected, as the control does: SelectedText is then the chosen item's.</summary>
+        protected override void OnPopupClosed(PopupCloseMode closeMode) { base.OnPopupClosed(closeMode); SelectAll(); }
     }
 
     public class ImageComboBoxEdit : ComboBoxEdit
