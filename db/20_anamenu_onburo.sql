@@ -10,8 +10,9 @@
 -- FrmUzakAktar, FrmRezIslem and FrmIslemNedeni: its actions and their questions),
 -- and the screens whose Load works on the object they are opened on: FrmFatura (an invoice, from the
 -- folio's invoicing), FrmFaturaBilgi (an invoice, from its actions), ArizaTanim (a room, from the rack),
--- ExtraHrkTanim (a folio, from the folio), FrmDuzeltmeTalep (a folio, from the folio) and FrmFiyatPlanlama (a
--- reservation, from its price-plan action); FrmFolio (a folio, from the folio list) and Foturaci
+-- ExtraHrkTanim (a folio, from the folio), FrmDuzeltmeTalep (a folio, from the folio), FrmFiyatPlanlama (a
+-- reservation, from its price-plan action) and FrmFiyatAktar and FrmFiyatFiltre (a rate, from the price list's
+-- Fiyat Aktar and Filtre on GrupRezForm's Fiyat tab); FrmFolio (a folio, from the folio list) and Foturaci
 -- (an invoice) say so in their parameterless constructors, which only the designer uses.
 -- The reservation editors a list's add opens (OzelForm, GrupRezForm, FrmExtraFolio) open from their
 -- menu rows on a new record. Ids 1000-1299 are the front office's.
@@ -56,8 +57,6 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1004, 'adi', 'Fiyat', 'tip
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1146, 'adi', 'FrmFiyatAnaliz', 'tip', 4, 'modul', 1, 'ustmenuid', 1004, 'sirano', 1, 'form', 'FrmFiyatAnaliz', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1147, 'adi', 'FrmFiyatHesaplaYeni', 'tip', 4, 'modul', 1, 'ustmenuid', 1004, 'sirano', 2, 'form', 'FrmFiyatHesaplaYeni', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1149, 'adi', 'FrmHizliFiyat', 'tip', 4, 'modul', 1, 'ustmenuid', 1004, 'sirano', 4, 'form', 'FrmHizliFiyat', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1150, 'adi', 'FrmFiyatAktar', 'tip', 4, 'modul', 1, 'ustmenuid', 1004, 'sirano', 5, 'form', 'FrmFiyatAktar', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1151, 'adi', 'FrmFiyatFiltre', 'tip', 4, 'modul', 1, 'ustmenuid', 1004, 'sirano', 6, 'form', 'BaseListeForm', 'parametre', 'FiyatFiltre', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1152, 'adi', 'FrmPaketKopyala', 'tip', 4, 'modul', 1, 'ustmenuid', 1004, 'sirano', 7, 'form', 'FrmPaketKopyala', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1153, 'adi', 'FrmStopSale', 'tip', 4, 'modul', 1, 'ustmenuid', 1004, 'sirano', 8, 'form', 'BaseListeForm', 'parametre', 'StopSale', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1154, 'adi', 'FrmOdaFiyatKontrol', 'tip', 4, 'modul', 1, 'ustmenuid', 1004, 'sirano', 9, 'form', 'FrmOdaFiyatKontrol', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));

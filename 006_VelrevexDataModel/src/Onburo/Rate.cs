@@ -28,7 +28,11 @@ namespace Velrevex.Data.Model.Onburo
         public virtual Carpan Carpan { get; set; }
         public virtual List<RatePeriyot> RatePeriyotlar { get; set; } = new List<RatePeriyot>();
         public virtual List<RateAcenta> RateAcentalar { get; set; } = new List<RateAcenta>();
-        public virtual List<RatePaket> RatePaketler { get; set; } = new List<RatePaket>();
+        /// <summary>
+        /// A binding list, as the price form's package panel (PaketListesi) takes a rate's packages;
+        /// a copy made in code may set a plain list.
+        /// </summary>
+        public virtual ICollection<RatePaket> RatePaketler { get; set; } = new System.ComponentModel.BindingList<RatePaket>();
         public string Kodu { get; set; }
         public string Adi { get; set; }
 

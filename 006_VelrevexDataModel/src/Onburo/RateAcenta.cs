@@ -14,6 +14,7 @@ namespace Velrevex.Data.Model.Onburo
         public virtual Rate Rate { get; set; }
         public int? AcentaId { get; set; }
         public virtual Acenta Acenta { get; set; }
-        public virtual ICollection<RateAcentaPaket> RateAcentaPaketler { get; set; } = new List<RateAcentaPaket>();
+        /// <summary>A binding list, as the price form's package panel (PaketListesi) takes an agency's packages.</summary>
+        public virtual ICollection<RateAcentaPaket> RateAcentaPaketler { get; set; } = new System.ComponentModel.BindingList<RateAcentaPaket>();
     }
 }

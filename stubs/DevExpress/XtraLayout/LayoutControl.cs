@@ -180,18 +180,20 @@ namespace DevExpress.XtraLayout
                     ControlPaint.DrawBorder(e.Graphics, g.LastBounds, SystemColors.ControlDark, ButtonBorderStyle.Solid);
                     int x = g.LastBounds.X + 4;
                     if (g.TextVisible) { TextRenderer.DrawText(e.Graphics, g.Text, Font, new Point(x, g.LastBounds.Y + 3), ForeColor); x += TextRenderer.MeasureText(g.Text, Font).Width + 6; }
-                    // Custom header buttons follow the caption; a click on one raises the group's CustomButtonClick.
+                    // Custom header buttons follow the caption, as compact as DevExpress's (their text
+                    // unpadded), so a narrow group's last ones stay inside it; a click on one raises the
+                    // group's CustomButtonClick.
                     g.HeaderButtonBounds.Clear();
                     foreach (var b in g.CustomHeaderButtons)
                     {
                         var p = b.Properties;
                         if (p == null || !p.Visible) continue;
                         var text = string.IsNullOrEmpty(p.Caption) ? "..." : p.Caption;
-                        var r = new Rectangle(x, g.LastBounds.Y + 1, TextRenderer.MeasureText(text, Font).Width + 8, 18);
+                        var r = new Rectangle(x, g.LastBounds.Y + 1, TextRenderer.MeasureText(text, Font, Size.Empty, TextFormatFlags.NoPadding).Width + 6, 18);
                         ControlPaint.DrawButton(e.Graphics, r, p.Enabled ? (p.Checked ? ButtonState.Pushed : ButtonState.Normal) : ButtonState.Inactive);
                         TextRenderer.DrawText(e.Graphics, text, Font, r, p.Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
                         g.HeaderButtonBounds.Add(new KeyValuePair<DevExpress.XtraEditors.ButtonPanel.IBaseButton, Rectangle>(b, r));
-                        x = r.Right + 4;
+                        x = r.Right + 2;
                     }
                 }
                 else if (item is TabbedControlGroup t)

@@ -2,12 +2,12 @@ using System;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 
-namespace Velrevex.Onburo
+namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
 {
     /// <summary>
     /// What FrmFiyatAktar posts (as JSON) to another hotel's api/FiyatAktar/FiyatAktarPost: the
     /// rate with its packages and periods, the code and name it takes there, and the agency
-    /// (by code) it is limited to.
+    /// (by code) it is limited to. The web API's route reads it, so it lives beside the models.
     /// </summary>
     public class FiyatAktarView
     {

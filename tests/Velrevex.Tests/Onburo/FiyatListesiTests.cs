@@ -1,0 +1,169 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Drawing;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using Velrevex.Base.Components;
+using Velrevex.Base.Components.UserContol;
+using Velrevex.Base.Components.UserContol.FiyatUserControl;
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
+using Velrevex.Onburo;
+using Velrevex.Tests.Data;
+using Velrevex.Tests.Desktop;
+using Xunit;
+
+namespace Velrevex.Tests.Onburo
+{
+    /// <summary>
+    /// A price list's actions (RateListesi's header buttons on GrupRezForm's Fiyat tab) over db/73's
+    /// group 73000 and its rate GRP: the price filter (FrmFiyatFiltre) and the transfer to another
+    /// property (FrmFiyatAktar), which posts to that property's web API (db/73's property: this
+    /// machine's, here the web API started on a port of its own).
+    /// </summary>
+    [Collection("Veritabani")]
+    public class FiyatListesiTests
+    {
+        /// <summary>
+        /// Opens the group on its Fiyat tab, as its editor opens a reservation, and clicks the rate
+        /// list's header button baslik where it is drawn (checking the user sees it there); ekran
+        /// runs on the screens the click opens (modal) until it returns true, then closes them.
+        /// </summary>
+        static void FiyatListesindenAc(string baslik, Func<Form, bool> ekran)
+        {
+            OnburoParams.KullaniciId = 1;
+            var oncekiBaglam = System.Threading.SynchronizationContext.Current;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(RezIslemTests.kuyruk);
+            IRenvivelParam p = new BasitParams();
+            new Rez { Id = 73000 }.IEditRun(ref p, "GrupRezForm");
+            var form = (GrupRezForm)p.GetParam("Form");
+            var zaman = new Timer { Interval = 200 };
+            zaman.Tick += (o, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !(f is GrupRezForm)).ToList())
+                    if (ekran(f)) f.Close();
+            };
+            try
+            {
+                form.Size = new Size(1600, 900);
+                form.Show();
+                var sekmeler = (DevExpress.XtraLayout.TabbedControlGroup)typeof(GrupRezForm).GetField("tabbedControlGroup1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                sekmeler.SelectedTabPage = sekmeler.TabPages.Cast<DevExpress.XtraLayout.LayoutControlGroup>().Single(g => g.Text == "Fiyat");
+                var liste = RezIslemTests.Kontroller(form).OfType<RateListesi>().Single();
+                var izgara = RezIslemTests.Kontroller(liste).OfType<VelrevexEditableGridviewInheritance>().Single();
+                RezIslemTests.Pump(() => izgara.GetView().DataRowCount == 1);
+                Assert.Equal("Grup Fiyatı", ((Rate)izgara.GetView().GetRow(0)).Adi);
+                izgara.GetView().FocusedRowHandle = 0;
+
+                var yerlesim = RezIslemTests.Kontroller(liste).OfType<DevExpress.XtraLayout.LayoutControl>().Single();
+                var grup = (DevExpress.XtraLayout.LayoutControlGroup)typeof(RateListesi).GetField("layoutControlGroup1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(liste);
+                yerlesim.Refresh();
+                var butonlar = (List<KeyValuePair<DevExpress.XtraEditors.ButtonPanel.IBaseButton, Rectangle>>)typeof(DevExpress.XtraLayout.LayoutControlGroup)
+                    .GetProperty("HeaderButtonBounds", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grup);
+                var yer = butonlar.Single(b => b.Key.Properties.Caption == baslik).Value;
+                Assert.True(new Rectangle(Point.Empty, yerlesim.ClientSize).Contains(yer), baslik + " " + yer + " outside " + yerlesim.ClientSize);
+                zaman.Start();
+                var tikla = typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                tikla.Invoke(yerlesim, new object[] { new MouseEventArgs(MouseButtons.Left, 1, yer.X + yer.Width / 2, yer.Y + yer.Height / 2, 0) });
+            }
+            finally
+            {
+                zaman.Stop();
+                form.Close();
+                Application.DoEvents();
+                form.Dispose();
+                System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+        }
+
+        /// <summary>
+        /// The list's Filtre opens the user's price filter; the dates typed are saved as the user's
+        /// filter, which the next Filtre opens on.
+        /// </summary>
+        [Fact]
+        public void Filtre_KullanicininFiyatFiltresiniKaydeder()
+        {
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
+            object okunan = null;
+            Func<Form, DateEditRenvivel> tarih = f => (DateEditRenvivel)f.Controls.Find("AnlasmaTarihiDateEditRenvivel", true).Single();
+            try
+            {
+                FiyatListesindenAc("Filtre", f =>
+                {
+                    tarih(f).EditValue = new DateTime(2026, 1, 1);
+                    tarih(f).DataBindings[0].WriteValue();
+                    ((FrmFiyatFiltre)f).funcButon1.Buttonlar.OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet").PerformClick();
+                    return true;
+                });
+                Assert.True(Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<FiyatFiltre>(x => x.KullaniciId == 1 && !x.Silinmis).Any()));
+                FiyatListesindenAc("Filtre", f => { okunan = tarih(f).EditValue; return true; });
+            }
+            finally { GenelStaticler.UserMessages = oncekiMesajlar; }
+            Assert.Equal(new DateTime(2026, 1, 1), okunan);
+        }
+
+        static int BosPort()
+        {
+            // The property's port is a smallint (isyeri.uzakport).
+            for (int port = 20000; ; port++)
+                try { var l = new TcpListener(IPAddress.Loopback, port); l.Start(); l.Stop(); return port; }
+                catch (SocketException) { }
+        }
+
+        /// <summary>
+        /// The list's Fiyat Aktar opens the transfer on the focused rate; with db/73's property (this
+        /// machine's web API) chosen, Aktar posts the rate there, which saves it under the sending
+        /// property's name (the property at the database's address) and the rate's code.
+        /// </summary>
+        [Fact]
+        public void FiyatAktar_RateiSecilenOtelinWebApisineKaydeder()
+        {
+            string baglantiDosyasi = CihazServisTests.BaglantiDosyasi("018_VelrevexWebApis/asyaconnection.cfg");
+            int port = BosPort();
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            Process api = null;
+            string baslik = null;
+            List<string> oteller = null;
+            try
+            {
+                api = CihazServisTests.WebApiBaslat(port, baglantiDosyasi);
+                Veritabani.BaskaBaglantidan("update isyeri set uzakport = @p0 where id = 73000", (short)port);
+                Assert.True(Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<IsYeri>(73000).UzakPort == port));
+
+                GenelStaticler.UserMessages = mesajlar;
+                FiyatListesindenAc("Fiyat Aktar", f =>
+                {
+                    var aktar = (FrmFiyatAktar)f;
+                    baslik = aktar.Controls.Find("lbaslik", true).Single().Text;
+                    var otel = (LookUpEditRenvivel)aktar.Controls.Find("leacenta", true).Single();
+                    oteller = ((IEnumerable<IsYeri>)otel.Properties.DataSource).Select(i => i.Adi).ToList();
+                    otel.EditValue = 73000;
+                    ((VelrevexSimpleButton)aktar.Controls.Find("btnaktar", true).Single()).PerformClick();
+                    return true;
+                });
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                if (api != null && !api.HasExited) api.Kill();
+                Veritabani.BaskaBaglantidan("update isyeri set uzakport = 5005 where id = 73000");
+                File.Delete(baglantiDosyasi);
+            }
+            Assert.Equal("Grup Fiyatı", baslik);
+            Assert.Equal(new[] { "Merkez Otel" }, oteller);
+            Assert.Equal(new[] { "İşlem Tamamlandı..." }, mesajlar.Mesajlar);
+            var aktarilan = Velrevex.Interface.Data.ReadWrite<Rate>(x => x.Kodu == "Merkez Otel-GRP" && !x.Silinmis).DataList.Single();
+            Assert.Equal("Merkez Otel-Grup Fiyatı", aktarilan.Adi);
+        }
+    }
+}
