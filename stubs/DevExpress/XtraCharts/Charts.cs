@@ -297,6 +297,8 @@ namespace DevExpress.XtraCharts
         public Series Add(string name, ViewType viewType) { var s = new Series(name, viewType); Add(s); return s; }
         public void AddRange(Series[] series) { foreach (var s in series) Add(s); }
         public Series this[string name] { get { foreach (var s in this) if (s.Name == name) return s; return null; } }
+        /// <summary>Past the series added: those the chart binds from its SeriesTemplate (ChartControl.BoundSeries).</summary>
+        public new Series this[int index] { get => index < Count ? base[index] : ((ChartControl)chart).BoundSeries()[index - Count]; set => base[index] = value; }
     }
 
     public class Legend : ChartElement
