@@ -12,15 +12,15 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+    public enum BarItemVisibility { Always, Never, OnlyInCustomizing }
     public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
     public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
     public enum BarItemLinkAlignment { Default, Left, Right }
-    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
-    public enum BarCaptionAlignment { Default, Left, Top, Right, Bottom }
-    public enum BarStaticItemSize { None, Content, Spring }
-    public enum BarCheckStyles { Standard, Radio }
-    public enum MenuDrawMode { Default, SmallImagesText, LargeImagesText, LargeImagesTextDescription }
+    public enum BarDockStyle { None, Left, Top }
+    public enum BarCaptionAlignment { Default }
+    public enum BarStaticItemSize { None }
+    public enum BarCheckStyles { Standard }
+    public enum MenuDrawMode { Default }
 
     public class BarShortcut
     {
@@ -37,19 +37,12 @@ namespace DevExpress.XtraBars
     {
         public Image Image { get; set; }
         public Image LargeImage { get; set; }
-        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
         public int ImageIndex { get; set; } = -1;
-        public int LargeImageIndex { get; set; } = -1;
-        public bool AllowGlyphSkinning { get; set; }
     }
 
     public class BarItemAppearances
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
-        public AppearanceObject Disabled { get; } = new AppearanceObject();
     }
 
     public class ShortcutItemClickEventArgs : CancelEventArgs
@@ -158,7 +151,7 @@ namespace DevExpress.XtraBars
         public bool RememberLastCommand { get; set; }
         public BarButtonItemCloseSubMenuOnClickMode CloseSubMenuOnClickMode { get; set; }
     }
-    public enum BarButtonItemCloseSubMenuOnClickMode { Default, True, False }
+    public enum BarButtonItemCloseSubMenuOnClickMode { Default }
 
     public class BarLargeButtonItem : BarButtonItem
     {
@@ -232,9 +225,6 @@ namespace DevExpress.XtraBars
 
     public class BarLinkContainerItem : BarCustomContainerItem { }
     public class BarDockingMenuItem : BarLinkContainerItem { }
-    public class BarMdiChildrenListItem : BarLinkContainerItem { }
-    public class SkinBarSubItem : BarSubItem { }
-    public class BarToggleSwitchItem : BarBaseButtonItem { public bool Checked { get => Down; set => Down = value; } }
 
     public class BarItemLink
     {
@@ -272,7 +262,7 @@ namespace DevExpress.XtraBars
         public BarItem Item { get; }
         public bool BeginGroup { get; set; }
     }
-    [Flags] public enum BarLinkUserDefines { None = 0, Caption = 1, PaintStyle = 2, Width = 4 }
+    [Flags] public enum BarLinkUserDefines { None = 0 }
 
     public class LinksInfo : List<LinkPersistInfo>
     {
@@ -290,14 +280,6 @@ namespace DevExpress.XtraBars
 
     public class BarOptions
     {
-        public bool DrawDragBorder { get; set; } = true;
-        public bool UseWholeRow { get; set; }
-        public bool MultiLine { get; set; }
-        public bool AllowQuickCustomization { get; set; } = true;
-        public bool DrawSizeGrip { get; set; }
-        public bool AllowDelete { get; set; }
-        public bool DisableClose { get; set; }
-        public bool DisableCustomization { get; set; }
     }
 
     public class Bar
@@ -445,8 +427,6 @@ namespace DevExpress.XtraBars
     {
         public DefaultBoolean ShowItemText { get; set; }
         public int ColumnCount { get; set; }
-        public DefaultBoolean LargeImages { get; set; }
-        public bool UseMaxItemWidth { get; set; }
     }
 
     public class PopupMenu : PopupMenuBase
@@ -460,14 +440,5 @@ namespace DevExpress.XtraBars
         public PopupMenuMultiColumnOptions OptionsMultiColumn { get; } = new PopupMenuMultiColumnOptions();
         public Ribbon.RibbonControl Ribbon { get; set; }
         public MenuDrawMode MenuDrawMode { get; set; }
-    }
-
-    public class PopupControlContainer : Panel
-    {
-        public BarManager Manager { get; set; }
-        public Ribbon.RibbonControl Ribbon { get; set; }
-        public bool ShowCloseButton { get; set; }
-        public void ShowPopup(Point screenPoint) { Visible = true; }
-        public void HidePopup() { Visible = false; }
     }
 }

@@ -14,17 +14,17 @@ namespace DevExpress.XtraCharts
 {
     public enum ScaleType { Auto, Qualitative, Numerical, DateTime, TimeSpan }
     public enum DashStyle { Empty, Solid, Dash, Dot, DashDot, DashDotDot }
-    public enum ChartTitleDockStyle { Top, Bottom, Left, Right }
-    public enum ChartAnimationMode { OnLoad, OnDataChanged, OnLoadAndDataChanged, Disabled }
-    public enum ElementSelectionMode { None, Single, Multiple, Extended }
-    public enum SeriesSelectionMode { Series, Point, Argument }
+    public enum ChartTitleDockStyle { Top, Bottom }
+    public enum ChartAnimationMode { OnLoad, OnDataChanged }
+    public enum ElementSelectionMode { None, Single, Multiple }
+    public enum SeriesSelectionMode { Series, Point }
     public enum FillMode { Empty, Solid, Gradient, Hatch }
-    public enum LegendAlignmentHorizontal { Left, LeftOutside, Center, Right, RightOutside }
+    public enum LegendAlignmentHorizontal { Left, LeftOutside, Center, Right }
     public enum LegendAlignmentVertical { Top, TopOutside, Center, Bottom, BottomOutside }
-    public enum LegendDirection { TopToBottom, BottomToTop, LeftToRight, RightToLeft }
-    public enum LegendMarkerMode { None, Marker, CheckBox, MarkerAndCheckBox, CheckBoxAndMarker }
+    public enum LegendDirection { TopToBottom, BottomToTop, LeftToRight }
+    public enum LegendMarkerMode { None, Marker, CheckBox }
     public enum PaletteScaleMode { Repeat, Extrapolate, Fixed }
-    public enum ResolveOverlappingMode { None, Default, HideOverlapped, JustifyAroundPoint, JustifyAllAroundPoint }
+    public enum ResolveOverlappingMode { None, Default, HideOverlapped }
     public enum BarSeriesLabelPosition { Auto, Center, Top, TopInside, BottomInside, InsideEnd, InsideStart, InsideBase }
     public enum SortingMode { None, Ascending, Descending }
     public enum SeriesPointKey { Argument, Value_1, Value_2 }
@@ -50,7 +50,6 @@ namespace DevExpress.XtraCharts
     {
         public ChartTitleDockStyle Dock { get; set; }
         public int Indent { get; set; }
-        public bool WordWrap { get; set; }
     }
 
     public class ChartTitleCollection : Collection<ChartTitle>
@@ -59,8 +58,8 @@ namespace DevExpress.XtraCharts
     }
 
     public class AxisTitle : Title { }
-    public class AxisLabel { public string TextPattern { get; set; } = ""; public int Angle { get; set; } public Font Font { get; set; } public bool Visible { get; set; } = true; }
-    public class TickmarksBase { public bool MinorVisible { get; set; } = true; public bool Visible { get; set; } = true; }
+    public class AxisLabel { public string TextPattern { get; set; } = ""; public int Angle { get; set; } public Font Font { get; set; } }
+    public class TickmarksBase { public bool MinorVisible { get; set; } = true; }
 
     public class Range
     {
@@ -76,9 +75,9 @@ namespace DevExpress.XtraCharts
         public void SetMinMaxValues(object min, object max) { MinValue = min; MaxValue = max; }
     }
 
-    public class ScaleOptions { public DateTimeMeasureUnit MeasureUnit { get; set; } public DateTimeGridAlignment GridAlignment { get; set; } public bool AutoGrid { get; set; } = true; }
-    public enum DateTimeMeasureUnit { Millisecond, Second, Minute, Hour, Day, Week, Month, Quarter, Year }
-    public enum DateTimeGridAlignment { Millisecond, Second, Minute, Hour, Day, Week, Month, Quarter, Year }
+    public class ScaleOptions { }
+    public enum DateTimeMeasureUnit { Millisecond }
+    public enum DateTimeGridAlignment { Millisecond }
 
     public class AxisBase : ChartElement
     {
@@ -86,10 +85,6 @@ namespace DevExpress.XtraCharts
         public Range VisualRange { get; } = new Range();
         public AxisLabel Label { get; } = new AxisLabel();
         public TickmarksBase Tickmarks { get; } = new TickmarksBase();
-        public ScaleOptions DateTimeScaleOptions { get; } = new ScaleOptions();
-        public bool Visible { get; set; } = true;
-        public DefaultBoolean Visibility { get; set; }
-        public bool Reverse { get; set; }
         public string Name { get; set; } = "";
         public GridLines GridLines { get; } = new GridLines();
         public ConstantLineCollection ConstantLines { get; } = new ConstantLineCollection();
@@ -97,8 +92,8 @@ namespace DevExpress.XtraCharts
         /// <summary>A number of the axis scale back as a value (a date when the range holds dates).</summary>
         public object GetScaleValueFromInternal(double value) => WholeRange.MinValue is DateTime || VisualRange.MinValue is DateTime ? (object)DateTime.FromOADate(value) : value;
     }
-    public class GridLines { public bool Visible { get; set; } = true; public bool MinorVisible { get; set; } public Color Color { get; set; } }
-    public class AutoScaleBreaks { public bool Enabled { get; set; } public int MaxCount { get; set; } = 5; }
+    public class GridLines { public bool MinorVisible { get; set; } public Color Color { get; set; } }
+    public class AutoScaleBreaks { public bool Enabled { get; set; } }
     public class ConstantLine : ChartElement
     {
         public ConstantLine() { }
@@ -109,7 +104,6 @@ namespace DevExpress.XtraCharts
         public bool Visible { get; set; } = true;
         public Color Color { get; set; }
         public LineStyle LineStyle { get; } = new LineStyle();
-        public bool ShowInLegend { get; set; } = true;
     }
     public class ConstantLineCollection : Collection<ConstantLine> { public void AddRange(ConstantLine[] lines) { foreach (var l in lines) Add(l); } }
 
@@ -127,8 +121,8 @@ namespace DevExpress.XtraCharts
     public class TotalLabel { public string TextPattern { get; set; } = ""; public bool Visible { get; set; } }
     public class XYDiagramPaneBase : ChartElement { public TotalLabel StackedBarTotalLabel { get; } = new TotalLabel(); public Color BackColor { get; set; } public string Name { get; set; } }
     public class XYDiagramDefaultPane : XYDiagramPaneBase { }
-    public class ScrollingOptions { public bool UseMouse { get; set; } = true; public bool UseKeyboard { get; set; } = true; }
-    public class ZoomingOptions { public bool UseMouseWheel { get; set; } = true; }
+    public class ScrollingOptions { public bool UseMouse { get; set; } = true; }
+    public class ZoomingOptions { }
 
     public class Diagram : ChartElement { }
     public class XYDiagram2D : Diagram
@@ -308,7 +302,6 @@ namespace DevExpress.XtraCharts
         public LegendDirection Direction { get; set; }
         public LegendMarkerMode MarkerMode { get; set; }
         public double MaxVerticalPercentage { get; set; } = 100;
-        public double MaxHorizontalPercentage { get; set; } = 100;
         public string Name { get; set; } = "";
         public Font Font { get; set; }
     }
@@ -325,11 +318,11 @@ namespace DevExpress.XtraCharts
     public class PaletteRepository : Dictionary<string, Palette> { public void Add(string name, Palette palette) { this[name] = palette; } }
 
     public class CrosshairLabelTextOptions { public Font Font { get; set; } }
-    public class CrosshairOptions { public string GroupHeaderPattern { get; set; } = ""; public CrosshairLabelTextOptions CrosshairLabelTextOptions { get; } = new CrosshairLabelTextOptions(); public bool ShowArgumentLine { get; set; } = true; }
+    public class CrosshairOptions { public string GroupHeaderPattern { get; set; } = ""; public CrosshairLabelTextOptions CrosshairLabelTextOptions { get; } = new CrosshairLabelTextOptions(); }
     public class ChartOptionsPrint { public Printing.PrintSizeMode SizeMode { get; set; } }
     public class PivotGridDataSourceOptions { public bool RetrieveDataByColumns { get; set; } = true; }
     public class ChartBorderOptions : BorderBase { }
-    public class ChartEmptyTextOptions { public string Text { get; set; } = ""; }
+    public class ChartEmptyTextOptions { }
 
     public class HotTrackEventArgs : EventArgs
     {
@@ -404,9 +397,6 @@ namespace DevExpress.XtraCharts
         public bool RuntimeHitTesting { get; set; }
         public PivotGridDataSourceOptions PivotGridDataSourceOptions { get; } = new PivotGridDataSourceOptions();
         public ChartBorderOptions BorderOptions { get; } = new ChartBorderOptions();
-        public ChartEmptyTextOptions EmptyChartText { get; } = new ChartEmptyTextOptions();
-        public ChartEmptyTextOptions SmallChartText { get; } = new ChartEmptyTextOptions();
-        public DefaultBoolean ToolTipEnabled { get; set; }
         public int PaletteBaseColorNumber { get; set; }
         public event SelectedItemsChangedEventHandler SelectedItemsChanged;
         public event CustomPaintEventHandler CustomPaint;
@@ -418,11 +408,6 @@ namespace DevExpress.XtraCharts
         public ChartHitInfo CalcHitInfo(int x, int y) => new ChartHitInfo();
         public ChartHitInfo CalcHitInfo(Point p, bool useCache) => new ChartHitInfo();
         public void RefreshData() { Invalidate(); BoundDataChanged?.Invoke(this, EventArgs.Empty); }
-        public void ClearCache() { }
-        public void ExportToImage(string path, System.Drawing.Imaging.ImageFormat format) { }
-        public void ShowPrintPreview() { }
-        public void ShowRibbonPrintPreview() { }
-        public void Print() { }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -430,5 +415,5 @@ namespace DevExpress.XtraCharts
 
 namespace DevExpress.XtraCharts.Printing
 {
-    public enum PrintSizeMode { None, Stretch, Zoom }
+    public enum PrintSizeMode { None, Stretch }
 }

@@ -21,11 +21,8 @@ namespace DevExpress.XtraEditors
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
 
-        public event CancelEventHandler QueryPopUp { add => Properties.QueryPopUp += value; remove => Properties.QueryPopUp -= value; }
-        public event EventHandler Popup { add => Properties.Popup += value; remove => Properties.Popup -= value; }
         public event CancelEventHandler QueryCloseUp { add => Properties.QueryCloseUp += value; remove => Properties.QueryCloseUp -= value; }
         public event CloseUpEventHandler CloseUp { add => Properties.CloseUp += value; remove => Properties.CloseUp -= value; }
-        public event ClosedEventHandler Closed { add => Properties.Closed += value; remove => Properties.Closed -= value; }
 
         public PopupBaseForm PopupForm => popupForm;
         public bool IsPopupOpen => popupForm != null && popupForm.Visible;
@@ -73,7 +70,6 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnPopupClosing(CloseUpEventArgs e) { }
         protected virtual void OnPopupClosed(PopupCloseMode closeMode) { }
-        protected virtual void OnPopupShown() { }
 
         protected override void OnClickButton(EditorButton button)
         {
@@ -138,11 +134,9 @@ namespace DevExpress.XtraEditors
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)base.Properties;
         protected override PopupBaseForm CreatePopupForm() => new PopupLookUpEditForm(this);
-        public event ProcessNewValueEventHandler ProcessNewValue { add => Properties.ProcessNewValue += value; remove => Properties.ProcessNewValue -= value; }
 
         public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
         public object GetColumnValue(string fieldName) => EditValueHelper.GetValue(GetSelectedDataRow(), fieldName);
-        public object GetColumnValue(LookUpColumnInfo column) => GetColumnValue(column?.FieldName);
 
         /// <summary>Position of the selected row in the data source; setting it selects that row's value.</summary>
         public int ItemIndex
@@ -284,7 +278,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemPopupContainerEdit Properties => (RepositoryItemPopupContainerEdit)base.Properties;
         protected override PopupBaseForm CreatePopupForm() => Properties.PopupControl == null ? null : new PopupContainerForm(this);
         public event QueryResultValueEventHandler QueryResultValue { add => Properties.QueryResultValue += value; remove => Properties.QueryResultValue -= value; }
-        public event QueryDisplayTextEventHandler QueryDisplayText { add => Properties.QueryDisplayText += value; remove => Properties.QueryDisplayText -= value; }
         public void RefreshEditValue() { UpdateDisplayText(); }
         /// <summary>Text typed into the box does not change the value; the popup supplies it.</summary>
         protected override object ParseText(string text) => EditValue;
@@ -307,20 +300,12 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)base.Properties;
         protected override PopupBaseForm CreatePopupForm() => new CheckedPopupContainerForm(this);
         public void SetEditValue(object value) { EditValue = value; }
-        public void CheckAll() { foreach (var i in Properties.Items) i.CheckState = CheckState.Checked; EditValue = Properties.GetCheckedValuesText(); }
-        public void SetItemChecked(int index, bool check)
-        {
-            Properties.CheckByEditValue(EditValue);
-            Properties.Items[index].CheckState = check ? CheckState.Checked : CheckState.Unchecked;
-            EditValue = Properties.GetCheckedValuesText();
-        }
     }
 
     public class BlobBaseEdit : PopupBaseEdit
     {
         public override string EditorTypeName => "BlobBaseEdit";
         protected override RepositoryItem CreateDefaultRepositoryItem() => new RepositoryItemBlobBaseEdit();
-        public new RepositoryItemBlobBaseEdit Properties => (RepositoryItemBlobBaseEdit)base.Properties;
     }
 
     public class MemoExEdit : BlobBaseEdit
@@ -361,7 +346,6 @@ namespace DevExpress.XtraEditors
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemTimeSpanEdit Properties => (RepositoryItemTimeSpanEdit)base.Properties;
         protected override PopupBaseForm CreatePopupForm() => new TimeSpanEditDropDownForm(this);
-        public TimeSpan TimeSpan { get => EditValue is TimeSpan t ? t : TimeSpan.Zero; set => EditValue = value; }
         protected override object ParseText(string text) => TimeSpan.TryParse(text, out var t) ? (object)t : EditValue;
     }
 

@@ -11,11 +11,11 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    [Flags] public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
-    public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
-    public enum RibbonControlStyle { Default, Office2007, Office2010, Office2013, MacOffice, TabletOffice, OfficeUniversal, Office2019 }
-    public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
-    public enum RibbonControlColorScheme { Default, Blue, Yellow, Green, Orange, Purple }
+    [Flags] public enum RibbonItemStyles { Default = 0, Large = 1 }
+    public enum RibbonQuickAccessToolbarLocation { Default }
+    public enum RibbonControlStyle { Default }
+    public enum ShowPageHeadersMode { Default }
+    public enum RibbonControlColorScheme { Default }
 
     public class RibbonBarManager : BarManager
     {
@@ -89,7 +89,6 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonQuickAccessToolbar
     {
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
-        public bool ShowCustomizeItem { get; set; } = true;
     }
 
     public class RibbonSearchMenuEventArgs : EventArgs
@@ -132,26 +131,11 @@ namespace DevExpress.XtraBars.Ribbon
         public BarItemLinkCollection QuickToolbarItemLinks => Toolbar.ItemLinks;
         public RibbonStatusBar StatusBar { get; set; }
         public int MaxItemId { get; set; }
-        public object Images { get; set; }
-        public object LargeImages { get; set; }
-        public object ApplicationButtonDropDownControl { get; set; }
-        public string ApplicationButtonText { get; set; }
-        public DefaultBoolean ShowApplicationButton { get; set; }
         public bool ShowSearchItem { get; set; }
         public bool Minimized { get; set; }
         public BarShortcut SearchItemShortcut { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; }
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
-        public RibbonControlStyle RibbonStyle { get; set; }
-        public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
-        public DefaultBoolean ShowExpandCollapseButton { get; set; }
-        public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
-        public bool ShowCategoryInCaption { get; set; } = true;
-        public DefaultBoolean ShowQatLocationSelector { get; set; }
-        public bool AllowMinimizeRibbon { get; set; } = true;
-        public bool AllowKeyTips { get; set; } = true;
-        public bool AllowCustomization { get; set; }
-        public RibbonControlColorScheme ColorScheme { get; set; }
         public BarButtonItem ExpandCollapseItem { get; } = new BarButtonItem();
         public BarEditItem SearchEditItem { get; } = new BarEditItem();
         public object ViewInfo => null;
@@ -260,13 +244,8 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public RibbonControl Ribbon { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
-        public XtraEditors.BaseFormIconOptions IconOptions { get; } = new XtraEditors.BaseFormIconOptions();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
-        public bool AllowFormSkin { get; set; } = true;
-        public RibbonVisibility RibbonVisibility { get; set; }
     }
-    public enum RibbonVisibility { Auto, Visible, Hidden }
+    public enum RibbonVisibility { Auto }
 
     public class GalleryItem
     {
@@ -506,20 +485,12 @@ namespace DevExpress.XtraBars.Ribbon
     }
 
     public class RibbonGalleryBarItemGallery : BaseGallery { }
-    public class InRibbonGallery : BaseGallery { }
 
     public class RibbonGalleryBarItem : BarItem
     {
         public RibbonGalleryBarItemGallery Gallery { get; } = new RibbonGalleryBarItemGallery();
         public event GalleryItemClickEventHandler GalleryItemClick { add => Gallery.ItemClick += value; remove => Gallery.ItemClick -= value; }
     }
-
-    public class GalleryDropDown : PopupMenu
-    {
-        public RibbonGalleryBarItemGallery Gallery { get; } = new RibbonGalleryBarItemGallery();
-    }
-
-    public class BackstageViewControl : Control { }
 }
 
 namespace DevExpress.XtraBars.Ribbon.Gallery
