@@ -82,6 +82,7 @@ namespace DevExpress.XtraPrinting.Drawing { internal static class NamespaceMarke
 namespace DevExpress.XtraPrinting.Native { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraRatingControl.Appearance { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraReports.Expressions { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraReports.Parameters { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraRichEdit { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraRichEdit.API.Native { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraRichEdit.Layout.Export { internal static class NamespaceMarker { } }

@@ -40,8 +40,4 @@ namespace DevExpress.Data
         public int PrevRow { get; }
         public int NewRow { get; }
     }
-
-    public class CustomSummaryEventArgs : EventArgs
-    {
-    }
 }

@@ -51,7 +51,7 @@ namespace DevExpress.Utils
         }
     }
 
-    public enum CollectionChangedAction { Add, Remove, Changed }
+    public enum CollectionChangedAction { Add }
     public class CollectionChangedEventArgs<T> : EventArgs
     {
         public CollectionChangedEventArgs(CollectionChangedAction action, T element) { Action = action; Element = element; }

@@ -58,7 +58,6 @@ namespace DevExpress.XtraDataLayout
 
     public class DataLayoutControl : LayoutControl
     {
-        private ControlsManager controlsManager;
         private object dataSource;
         /// <summary>The layout's source; with AutoUpdateControlsDataSources, the editors bound to the previous source are bound to the new one.</summary>
         public object DataSource

@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress WinForms suite (DevExpress.XtraEditors.BaseEdit, TextEdit, MemoEdit, ButtonEdit, SpinEdit, TimeEdit, HyperLinkEdit):
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraEditors.BaseEdit, TextEdit, MemoEdit, ButtonEdit, SpinEdit, TimeEdit):
 // text-box editors whose EditValue is kept apart from the text shown, with its changing/changed events and the settings of a repository item.
 using System;
 using System.ComponentModel;
@@ -336,12 +336,6 @@ namespace DevExpress.XtraEditors
                 default: return "...";
             }
         }
-    }
-
-    public class HyperLinkEdit : ButtonEdit
-    {
-        public override string EditorTypeName => "HyperLinkEdit";
-        protected override RepositoryItem CreateDefaultRepositoryItem() => new RepositoryItemHyperLinkEdit();
     }
 
     /// <summary>A number editor: Value is a decimal, Up/Down keys and the button step it by Increment.</summary>

@@ -226,11 +226,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A picture box whose EditValue is an Image or the bytes of one.</summary>
     public class PictureEdit : PictureBox, ISupportInitialize
     {
-        private object editValue;
         public PictureEdit() { EditValueHelper.WriteNullAsNull(this); }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
-        public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -304,7 +300,6 @@ namespace DevExpress.XtraEditors
         public override string Text { get => base.Text; set => base.Text = allowHtmlString ? HtmlText.Strip(value) : value; }
         public IStyleController StyleController { get; set; }
     }
-    public class HyperlinkClickEventArgs : EventArgs { }
 
     public class SimpleButtonImageOptions
     {
@@ -465,7 +460,6 @@ namespace DevExpress.XtraEditors
     public class ListBoxControl : ListBox, ISupportInitialize
     {
         public int ItemCount => Items.Count;
-        public object GetItem(int index) => index >= 0 && index < Items.Count ? Items[index] : null;
         public new Controls.BorderStyles BorderStyle { get; set; }
         public IStyleController StyleController { get; set; }
         public void BeginInit() { }

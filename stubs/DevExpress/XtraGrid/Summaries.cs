@@ -19,7 +19,6 @@ namespace DevExpress.XtraGrid
         public string DisplayFormat { get; set; } = "";
         public object Tag { get; set; }
         internal GridColumn Column { get; set; }
-        internal Views.Base.ColumnView View => Column?.View;
     }
 
     public class GridColumnSummaryItem : GridSummaryItem

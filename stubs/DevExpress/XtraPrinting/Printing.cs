@@ -42,10 +42,6 @@ namespace DevExpress.XtraPrinting
 
     public class Document { public int AutoFitToPagesWidth { get; set; } }
 
-    public class BrickGraphics
-    {
-    }
-
     public class PrintingSystemBase : Component
     {
         public XtraPageSettings PageSettings { get; } = new XtraPageSettings();

@@ -116,11 +116,6 @@ namespace DevExpress.XtraReports.UI
         public object DataSource { get; set; }
     }
 
-    public class XRControlStyle : Component
-    {
-        public Font Font { get; set; }
-    }
-
     public class XtraReport : XRControl
     {
         public XtraReport() { Bands = new BandCollection(this); }
@@ -172,9 +167,6 @@ namespace DevExpress.XtraReports.UI
 
 namespace DevExpress.XtraReports.Parameters
 {
-    public class Parameter : Component
-    {
-    }
 }
 
 namespace DevExpress.XtraReports.UserDesigner

@@ -271,7 +271,6 @@ namespace DevExpress.XtraBars.Docking
         internal void RaiseVisibilityChanged(DockPanel p, DockVisibility v, DockVisibility old) { VisibilityChanged?.Invoke(this, new VisibilityChangedEventArgs(p, v, old)); }
 
         public event VisibilityChangedEventHandler VisibilityChanged;
-        public event DockPanelCancelEventHandler ClosingPanel;
         public event DockPanelCancelEventHandler StartDocking;
 
         public void BeginInit() { initCount++; }

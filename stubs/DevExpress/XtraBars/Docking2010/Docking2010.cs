@@ -76,7 +76,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public DocumentCancelEventArgs(BaseDocument document) { Document = document; }
         public BaseDocument Document { get; }
     }
-    public delegate void DocumentCancelEventHandler(object sender, DocumentCancelEventArgs e);
 
     public class QueryControlEventArgs : DocumentEventArgs
     {
@@ -148,11 +147,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public event DocumentEventHandler DocumentRemoved;
         public event DocumentEventHandler DocumentActivated;
         public event DocumentEventHandler DocumentDeactivated;
-        public event DocumentEventHandler DocumentClosed;
-        public event DocumentCancelEventHandler DocumentClosing;
-
-        internal void RaiseDocumentClosing(DocumentCancelEventArgs e) => DocumentClosing?.Invoke(this, e);
-        internal void RaiseDocumentClosed(BaseDocument d) => DocumentClosed?.Invoke(this, new DocumentEventArgs(d));
 
         protected virtual BaseDocument CreateDocument(Control control) => new BaseDocument { Control = control, Caption = control.Text };
         public BaseDocument AddDocument(Control control)
@@ -351,10 +345,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.WindowsUI
     public class FlyoutAction
     {
         public string Caption { get; set; } = "";
-    }
-
-    public class FlyoutCommand
-    {
     }
 }
 

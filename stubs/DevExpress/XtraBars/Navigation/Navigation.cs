@@ -29,16 +29,6 @@ namespace DevExpress.XtraBars.Navigation
         internal void RaiseClick(object sender, NavElementEventArgs e) { ElementClick?.Invoke(sender, e); }
     }
 
-    public class TileNavElement : NavElement
-    {
-    }
-
-    public class TileNavSubItem : TileNavElement { }
-
-    public class TileNavCategory : TileNavElement
-    {
-    }
-
     public class NavElementEventArgs : EventArgs
     {
         public NavElementEventArgs(NavElement element) { Element = element; }
@@ -222,16 +212,11 @@ namespace DevExpress.XtraBars.Navigation
         }
     }
 
-    public class AccordionControlElementCollection : Collection<AccordionControlElement>
-    {
-    }
-
     public class AccordionControlElement : Component
     {
         public AccordionControlElement() { }
         public AccordionControlElement(ElementStyle style) { Style = style; }
         public ElementStyle Style { get; set; }
-        public event EventHandler Click;
     }
 
     public class AccordionControlSeparator : AccordionControlElement { }

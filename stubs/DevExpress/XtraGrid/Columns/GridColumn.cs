@@ -87,7 +87,6 @@ namespace DevExpress.XtraGrid.Columns
 
         public GridColumn() { }
         internal ColumnView ViewInternal { get; set; }
-        public ColumnView View => ViewInternal;
         public string Name { get; set; } = "";
         public string FieldName { get => fieldName; set { fieldName = value ?? ""; ViewInternal?.OnColumnsChanged(); } }
         private string caption = "";

@@ -148,10 +148,6 @@ namespace DevExpress.XtraGrid.Views.Tile
     }
     public delegate void BeforeItemDropEventHandler(object sender, BeforeItemDropEventArgs e);
 
-    public class ItemDropEventArgs : CancelEventArgs
-    {
-    }
-
     public class TileViewHitInfo : BaseHitInfo
     {
         public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
