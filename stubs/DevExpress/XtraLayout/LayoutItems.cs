@@ -615,6 +615,11 @@ namespace DevExpress.XtraLayout
             }
         }
 
+        public object EditValue
+        {
+            get => editor != null ? editor.EditValue : pendingValue;
+            set { pendingValue = value; if (editor != null) editor.EditValue = value; else EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        }
         public event EventHandler EditValueChanged;
     }
 }
