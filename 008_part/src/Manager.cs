@@ -68,7 +68,19 @@ public class Manager
             }
             return responseFromServer;
         }
+        /// <summary>
+        /// One export at a time: the exports share the connection (con) and ServerAdres, and one
+        /// closing the connection while another read on it ended the service ("Connection is not
+        /// open").
+        /// </summary>
+        private readonly System.Threading.SemaphoreSlim dosyaHazirlaSirasi = new System.Threading.SemaphoreSlim(1);
         public async void DosyaHazirlaCikart(Velrevex.Data.Model.Ortak.Servisler getServis)
+        {
+            await dosyaHazirlaSirasi.WaitAsync();
+            try { await DosyaHazirla(getServis); }
+            finally { dosyaHazirlaSirasi.Release(); }
+        }
+        private async Task DosyaHazirla(Velrevex.Data.Model.Ortak.Servisler getServis)
         {
             BaglantiAc();
             //Rapor kodunu alıyoruz.
@@ -139,11 +151,11 @@ public class Manager
                         }
                         else if (getServis.DosyaTuru == DosyaTuru.ApiJson)
                         {
-                            url = ServerAdres + "/api/GetList/" + raporAdi;
+                            url = ServerAdres + "/api/GetList/GetJson?Kodu=" + raporAdi;
                         }
                         else if (getServis.DosyaTuru == DosyaTuru.ApiXml)
                         {
-                            url = ServerAdres + "/api/GetList/GetXml/" + raporAdi;
+                            url = ServerAdres + "/api/GetList/GetXml?Kodu=" + raporAdi;
                         }
 
                         if (getServis.DosyaTuru == DosyaTuru.ApiTxtFile)

@@ -59,6 +59,36 @@ namespace Velrevex.Tests.Onburo
         static System.Collections.Generic.IEnumerable<Control> Kontroller(Control c) =>
             c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
 
+        /// <summary>The integration service (its own program, README's command) in the mode given, on the connection file given.</summary>
+        static Process EntegrasyonServisi(string mod, string baglantiDosyasi)
+        {
+            var bilgi = new ProcessStartInfo("mono", "RenvivelExportService.exe " + mod)
+            { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "008_part/bin/Debug/net48"), RedirectStandardOutput = true };
+            bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
+            var servis = Process.Start(bilgi);
+            servis.OutputDataReceived += (o, e) => { };
+            servis.BeginOutputReadLine();
+            return servis;
+        }
+
+        /// <summary>The web API (its own program, README's command) on the port given, once it has started.</summary>
+        static Process WebApi(int port, string baglantiDosyasi)
+        {
+            var bilgi = new ProcessStartInfo("dotnet", "Velrevex.WebApis.dll")
+            { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "018_VelrevexWebApis/bin/Debug/net10.0"), RedirectStandardOutput = true };
+            bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
+            bilgi.EnvironmentVariables["ASYAWEBAPIBAGLANTIID"] = "local";
+            bilgi.EnvironmentVariables["ASYAWEBAPIURLPORT"] = port.ToString();
+            var api = Process.Start(bilgi);
+            bool hazir = false;
+            api.OutputDataReceived += (o, e) => { if (e.Data?.Contains("Application started") == true) hazir = true; };
+            api.BeginOutputReadLine();
+            for (int i = 0; i < 180 && !hazir; i++) System.Threading.Thread.Sleep(1000);
+            if (!hazir) api.Kill();
+            Assert.True(hazir);
+            return api;
+        }
+
         [Fact]
         public void GunSonu_KurlariGununDosyasindanKuraYazar()
         {
@@ -121,12 +151,7 @@ namespace Velrevex.Tests.Onburo
             {
                 // A first call, read before the stay is in house: the service has loaded what it reads.
                 Yaz(numara + "0");
-                var bilgi = new ProcessStartInfo("mono", "RenvivelExportService.exe SANTRAL")
-                { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "008_part/bin/Debug/net48"), RedirectStandardOutput = true };
-                bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
-                servis = Process.Start(bilgi);
-                servis.OutputDataReceived += (o, e) => { };
-                servis.BeginOutputReadLine();
+                servis = EntegrasyonServisi("SANTRAL", baglantiDosyasi);
                 // The service reads the Tellog file every 50 s, after its start.
                 for (int i = 0; i < 240 && Deger("select id from teldata where numara like @p0", numara + "0%") == null; i++)
                     System.Threading.Thread.Sleep(1000);
@@ -189,17 +214,7 @@ namespace Velrevex.Tests.Onburo
             var zaman = new Timer { Interval = 200 };
             try
             {
-                var bilgi = new ProcessStartInfo("dotnet", "Velrevex.WebApis.dll")
-                { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "018_VelrevexWebApis/bin/Debug/net10.0"), RedirectStandardOutput = true };
-                bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
-                bilgi.EnvironmentVariables["ASYAWEBAPIBAGLANTIID"] = "local";
-                bilgi.EnvironmentVariables["ASYAWEBAPIURLPORT"] = port.ToString();
-                api = Process.Start(bilgi);
-                bool hazir = false;
-                api.OutputDataReceived += (o, e) => { if (e.Data?.Contains("Application started") == true) hazir = true; };
-                api.BeginOutputReadLine();
-                for (int i = 0; i < 180 && !hazir; i++) System.Threading.Thread.Sleep(1000);
-                Assert.True(hazir);
+                api = WebApi(port, baglantiDosyasi);
                 Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 491", "http://127.0.0.1:" + port);
                 Assert.True(Veritabani.Bekle(() => Convert.ToString(OnbParam.GetParam(OnbParamTip.UrlDys)) == "http://127.0.0.1:" + port));
 
@@ -274,6 +289,63 @@ namespace Velrevex.Tests.Onburo
                 Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 491", oncekiAdres);
                 File.Delete(belge);
                 File.Delete(baglantiDosyasi);
+            }
+        }
+
+        /// <summary>
+        /// The integration service in MIRA mode with two timed exports of db/27's room list report
+        /// (ODALISTE), as ServisTanim saves them: one JSON, one XML, each linked to this machine and a
+        /// file. Each asks the web API at onbparam 36 (its own program) for the report and writes its
+        /// file with the rows the report's SQL gives.
+        /// </summary>
+        [Fact]
+        public void Mira_RaporunJsonVeXmlDosyalariniYazar()
+        {
+            int port = BosPort();
+            string apiBaglantisi = BaglantiDosyasi("018_VelrevexWebApis/asyaconnection.cfg"), servisBaglantisi = BaglantiDosyasi("008_part/asyaconnection.cfg");
+            string klasor = Path.Combine(Path.GetTempPath(), "velrevex-mira-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(klasor);
+            string json = Path.Combine(klasor, "odalar.json"), xml = Path.Combine(klasor, "odalar.xml");
+            string oncekiAdres = Convert.ToString(Deger("select deger from onbparam where parametre = 36"));
+            var servisler = new System.Collections.Generic.List<int>();
+            Process api = null, servis = null;
+            try
+            {
+                api = WebApi(port, apiBaglantisi);
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 36", "http://127.0.0.1:" + port);
+                foreach (var (tur, dosya) in new[] { (DosyaTuru.ApiJson, json), (DosyaTuru.ApiXml, xml) })
+                {
+                    servisler.Add(Convert.ToInt32(Deger(@"insert into servisler (servistipi, raporid, kategori, dosyaturu, dosyaayrac, dakika, baslangic, bitis, kodu, adi, pasif, sirketid, silinmis, guncellemetarihi)
+                        values (@p0, 3300, 0, @p1, 0, 1, '00:00', '23:59', @p2, @p2, false, 1, false, now()) returning id", (int)ServisTipi.DosyaHazirla, (int)tur, "MIRA " + tur)));
+                    Deger("insert into servislerbaglanti (servislerid, adres, kodu, adi, sirketid, silinmis, guncellemetarihi) values (@p0, @p1, 'M', @p2, 1, false, now())",
+                        servisler.Last(), dosya, Dns.GetHostName());
+                }
+                servis = EntegrasyonServisi("MIRA", servisBaglantisi);
+                for (int i = 0; i < 120 && !(File.Exists(json) && File.Exists(xml)); i++) System.Threading.Thread.Sleep(1000);
+                System.Threading.Thread.Sleep(1000);
+
+                // The rows of the report's SQL, "kodu/adi" each.
+                var satirlar = new System.Collections.Generic.List<string>();
+                using (var db = new NpgsqlConnection(Veritabani.TestDb))
+                using (var cmd = new NpgsqlCommand(Convert.ToString(Deger("select sql from raporsql where raporid = 3300")), db))
+                {
+                    db.Open();
+                    using (var r = cmd.ExecuteReader())
+                        while (r.Read()) satirlar.Add(r["kodu"] + "/" + r["adi"]);
+                }
+                Assert.NotEmpty(satirlar);
+                Assert.Equal(satirlar, Newtonsoft.Json.Linq.JArray.Parse(File.ReadAllText(json)).Select(x => x["kodu"] + "/" + x["adi"]));
+                Assert.Equal(satirlar, System.Xml.Linq.XDocument.Load(xml).Descendants("ODALISTE_Row").Select(x => x.Element("kodu").Value + "/" + x.Element("adi").Value));
+            }
+            finally
+            {
+                if (servis != null && !servis.HasExited) servis.Kill();
+                if (api != null && !api.HasExited) api.Kill();
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 36", oncekiAdres);
+                foreach (int id in servisler) Veritabani.BaskaBaglantidan("update servisler set silinmis = true where id = @p0", id);
+                Directory.Delete(klasor, true);
+                File.Delete(apiBaglantisi);
+                File.Delete(servisBaglantisi);
             }
         }
     }
