@@ -293,6 +293,66 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
+        /// "Kapi Kart Yap" on the stay in house in room 101 (Rez.IKapiKartYapRun, as the row menu runs
+        /// it) opens FrmCokluKapiKart on the stay; with a card lying on the encoder (its stand-in,
+        /// stubs/LevelLock, reached through the library's name), "Başlat" reads the card and writes
+        /// it a guest card of room 101's lock (db/69) from the stay's arrival to its departure.
+        /// </summary>
+        [Fact]
+        public void KapiKart_KonaklayaninKartiOdasininKilidineYazilir()
+        {
+            string kart = Path.GetTempFileName();
+            File.WriteAllText(kart, "KART0001\n");
+            Environment.SetEnvironmentVariable("LEVELLOCK_KART", kart);
+            var zaman = new Timer { Interval = 200 };
+            FrmCokluKapiKart form = null;
+            DataGridView tablo = null;
+            Control gorunen = null;
+            object rezNo = null;
+            string[] yazilan = null;
+            try
+            {
+                zaman.Tick += (o, e) =>
+                {
+                    form = form ?? Application.OpenForms.OfType<FrmCokluKapiKart>().FirstOrDefault(f => f.Visible);
+                    if (form == null) return;
+                    var grid = (Velrevex.Base.Components.VelrevexGridControl)form.Controls.Find("velrevexGridControl1", true).Single();
+                    tablo = tablo ?? Kontroller(grid).OfType<DataGridView>().Single();
+                    if (gorunen == null && tablo.RowCount > 0)
+                    {
+                        // The stay's row, what lies at its point where the user sees it; then Başlat.
+                        var r = tablo.GetCellDisplayRectangle(0, 0, true);
+                        var nokta = tablo.PointToScreen(new System.Drawing.Point(r.X + 5, r.Y + r.Height / 2));
+                        gorunen = form;
+                        for (Control alt; (alt = gorunen.GetChildAtPoint(gorunen.PointToClient(nokta), GetChildAtPointSkip.Invisible)) != null;) gorunen = alt;
+                        rezNo = grid.gvListe.GetRowCellValue(0, "RezNo");
+                        ((Button)form.Controls.Find("baslatBtn", true).Single()).PerformClick();
+                    }
+                    else if (gorunen != null && File.ReadAllLines(kart).Length > 1)
+                    {
+                        yazilan = File.ReadAllLines(kart);
+                        ((Button)form.Controls.Find("durdurBtn", true).Single()).PerformClick();
+                        form.Close();
+                    }
+                };
+                zaman.Start();
+                var rez = Velrevex.Interface.Data.ReadWrite<Rez>(3401).Data;
+                IRenvivelParam p = new BasitParams();
+                Assert.True(rez.IKapiKartYapRun(ref p));
+                Assert.Same(tablo, gorunen);
+                Assert.Equal(3401, rezNo);
+                Assert.Equal(new[] { "KART0001", "MISAFIR 1.1.1.1 " + rez.CinTarih.ToString("yyyyMMdd") + "1300 " + rez.CoutTarih.ToString("yyyyMMdd") + "1300" }, yazilan);
+            }
+            finally
+            {
+                zaman.Stop();
+                form?.Dispose();
+                Environment.SetEnvironmentVariable("LEVELLOCK_KART", null);
+                File.Delete(kart);
+            }
+        }
+
+        /// <summary>
         /// The integration service in MIRA mode with two timed exports of db/27's room list report
         /// (ODALISTE), as ServisTanim saves them: one JSON, one XML, each linked to this machine and a
         /// file. Each asks the web API at onbparam 36 (its own program) for the report and writes its
