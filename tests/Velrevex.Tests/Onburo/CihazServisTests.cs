@@ -293,6 +293,49 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
+        /// The integration service in HOTELRUNNER mode (README's command) with the channel manager's
+        /// stand-in serving one reservation: the service hands it to the web API at onbparam 36, which
+        /// saves it (db/34's channel mappings) and prices it with no error logged (islemlog), each
+        /// night at its share of the channel's total.
+        /// </summary>
+        [Fact]
+        public void HotelRunner_RezervasyonHatasizKaydedilirVeGeceleriFiyatlanir()
+        {
+            int apiPort = BosPort(), hrPort = BosPort();
+            string baglantiDosyasi = BaglantiDosyasi("018_VelrevexWebApis/asyaconnection.cfg"), servisBaglantisi = BaglantiDosyasi("008_part/asyaconnection.cfg");
+            string klasor = Path.Combine(Path.GetTempPath(), "velrevex-hr-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(klasor);
+            string hr = "HR" + DateTime.Now.Ticks % 100000000;
+            File.WriteAllText(Path.Combine(klasor, hr + ".json"), "{\"hr_number\":\"" + hr + "\",\"channel\":\"booking\",\"state\":\"confirmed\",\"firstname\":\"Elif\",\"lastname\":\"Demir\"," +
+                "\"currency\":\"TRY\",\"message_uid\":\"m-" + hr + "\",\"address\":{\"country_code\":\"TR\"},\"rooms\":[{\"code\":\"HR:DBL\",\"meal_plan\":\"BB\",\"total\":2000.0," +
+                "\"nights\":2,\"total_adult\":2,\"child_ages\":[],\"checkin_date\":\"" + DateTime.Today.AddDays(20).ToString("yyyy-MM-dd") + "\",\"checkout_date\":\"" + DateTime.Today.AddDays(22).ToString("yyyy-MM-dd") + "\"}]}");
+            string oncekiAdres = Convert.ToString(Deger("select deger from onbparam where parametre = 36"));
+            long sonKayit = Convert.ToInt64(Deger("select coalesce(max(id), 0) from islemlog"));
+            Process api = null, kanal = null, servis = null;
+            try
+            {
+                api = WebApi(apiPort, baglantiDosyasi);
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 36", "http://127.0.0.1:" + apiPort);
+                kanal = DisServisTests.Baslat("HotelRunner", hrPort, hrPort + " \"" + klasor + "\" HRTOKEN 3440");
+                Environment.SetEnvironmentVariable("ASYAHOTELRUNNERURL", "http://localhost:" + hrPort);
+                servis = EntegrasyonServisi("HOTELRUNNER", servisBaglantisi);
+                // Saved once the service has confirmed it delivered (the hotel's number written into its file).
+                for (int i = 0; i < 120 && !File.ReadAllText(Path.Combine(klasor, hr + ".json")).Contains("pms_number"); i++) System.Threading.Thread.Sleep(1000);
+                Assert.Equal("1000/1000", Deger("select string_agg(f.hrk_tutardv::text, '/' order by f.hrk_tarih) from rez r, getfiyatlist(r.id) f where r.voucher = @p0", hr));
+                Assert.Equal("", Convert.ToString(Deger("select string_agg(baslik || ': ' || mesaj, ' | ') from islemlog where id > @p0 and baslik = 'REZISLE'", sonKayit)));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ASYAHOTELRUNNERURL", null);
+                foreach (var p in new[] { servis, kanal, api }) if (p != null && !p.HasExited) p.Kill();
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 36", oncekiAdres);
+                Directory.Delete(klasor, true);
+                File.Delete(baglantiDosyasi);
+                File.Delete(servisBaglantisi);
+            }
+        }
+
+        /// <summary>
         /// "Kapi Kart Yap" on the stay in house in room 101 (Rez.IKapiKartYapRun, as the row menu runs
         /// it) opens FrmCokluKapiKart on the stay; with a card lying on the encoder (its stand-in,
         /// stubs/LevelLock, reached through the library's name), "Başlat" reads the card and writes

@@ -15,6 +15,6 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
         public int PazarId { get; set; }
         public List<GecePaket> GecePaket { get; set; } = new List<GecePaket>();
         public List<Yaslar> Yaslar { get; set; } = new List<Yaslar>();
-        public List<PaketListesi> PaketListesi { get; set; }
+        public List<PaketListesi> PaketListesi { get; set; } = new List<PaketListesi>();
     }
 }
