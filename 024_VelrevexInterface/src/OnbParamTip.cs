@@ -544,7 +544,7 @@ namespace Velrevex.Interface
         UpgradeMail = 564,
         FormTl = 565,
         Dolardovid = 566,
-        onburoDefaultTarih = 567,
+        onburoDefaultTarih = CALISMA_TARIHI,
         HesapClKodu = 568,
         DepKod = 569,
     }

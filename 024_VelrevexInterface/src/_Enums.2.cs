@@ -204,8 +204,8 @@ namespace Velrevex.Interface
     Pdf,
     Disabled = 2,
     Excel = 3,
-    PDF = 4,
-    XLS = 5,
+    PDF = Pdf,
+    XLS = Excel,
     pdf = 6,
   }
 

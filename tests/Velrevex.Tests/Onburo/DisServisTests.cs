@@ -88,11 +88,17 @@ namespace Velrevex.Tests.Onburo
             var tablo = grid.Controls.OfType<DataGridView>().Single();
             var alan = tablo.GetRowDisplayRectangle(satir, true);
             Assert.False(alan.IsEmpty);
+            Assert.Same(tablo, Gorunen(form, tablo, new System.Drawing.Point(alan.X + 5, alan.Y + alan.Height / 2)));
+        }
+
+        /// <summary>The control a user meets on the form at the point given of a control's.</summary>
+        static Control Gorunen(Form form, Control kontrol, System.Drawing.Point yer)
+        {
             Control c = form;
-            var nokta = form.PointToClient(tablo.PointToScreen(new System.Drawing.Point(alan.X + 5, alan.Y + alan.Height / 2)));
+            var nokta = form.PointToClient(kontrol.PointToScreen(yer));
             for (Control alt; (alt = c.GetChildAtPoint(nokta, GetChildAtPointSkip.Invisible)) != null; c = alt)
                 nokta = alt.PointToClient(c.PointToScreen(nokta));
-            Assert.Same(tablo, c);
+            return c;
         }
 
         /// <summary>
@@ -198,6 +204,56 @@ namespace Velrevex.Tests.Onburo
                     dogrula.PerformClick();
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                     Assert.Equal(2, kutular());
+                }
+                finally
+                {
+                    if (!servis.HasExited) servis.Kill();
+                    if (Directory.Exists(klasor)) Directory.Delete(klasor, true);
+                }
+            });
+        }
+
+        /// <summary>
+        /// The automatic proforma (Ön Büro > Raporlar > FrmOzelIslemler) opens on the working date;
+        /// "Proforma Mail Gönder" mails agency WALK's proforma of the bookings arriving that day
+        /// (db/70: its recipient, the report P001 and its design) from the hotel's account to the mail
+        /// server (stubs/PostaSunucu), the report attached, and the screen says it was sent.
+        /// </summary>
+        [Fact]
+        public void OtoProforma_AcentaninProformasiPostaIleGider()
+        {
+            var klasor = Path.Combine(Path.GetTempPath(), "posta-" + Guid.NewGuid().ToString("N"));
+            DateTime gun = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.CALISMA_TARIHI).First().Deger);
+            EkrandaCalistir(kutular =>
+            {
+                using (var servis = Baslat("PostaSunucu", 18025, "18025 \"" + klasor + "\""))
+                using (var anaForm = new Form { IsMdiContainer = true, Size = new System.Drawing.Size(1200, 800) })
+                try
+                {
+                    anaForm.Show();
+                    var form = new FrmOzelIslemler { MdiParent = anaForm };
+                    form.Show();
+                    Application.DoEvents();
+                    var tarih = Bul<DateEdit>(form, "otoProformaDateEditRenvivel");
+                    Assert.Equal(gun, tarih.DateTime);
+                    var gorunen = Gorunen(form, tarih, new System.Drawing.Point(tarih.Width / 2, tarih.Height / 2));
+                    Assert.True(gorunen == tarih || tarih.Contains(gorunen), gorunen.Name + " is where the date is");
+
+                    Bul<VelrevexSimpleButton>(form, "otoProformaBtn").PerformClick();
+                    var memo = Bul<Control>(form, "memoUyari");
+                    string ileti = null;
+                    Assert.True(Veritabani.Bekle(() =>
+                    {
+                        Application.DoEvents();
+                        ileti = Directory.Exists(klasor) ? Directory.GetFiles(klasor, "*.eml").Select(File.ReadAllText).FirstOrDefault() : null;
+                        return ileti != null && memo.Text.Contains("Gönderildi");
+                    }, 60), "no mail arrived: " + memo.Text);
+                    Assert.Contains("From: otel@velrevex.example", ileti);
+                    Assert.Contains("To: rezervasyon@walk.example", ileti);
+                    Assert.Contains("Subject: Proforma", ileti);
+                    Assert.Contains("filename=\"Proforma " + gun.ToString("yyyy-MM") + ".pdf\"", ileti);
+                    Assert.Contains("Walk In Acentasına Proforma Mailii Mail Gönderildi. Alıcı: rezervasyon@walk.example", memo.Text);
+                    Assert.Equal(0, kutular());
                 }
                 finally
                 {
