@@ -15,6 +15,7 @@ using Velrevex.Onburo;
 using Velrevex.Tests.Data;
 using Velrevex.Tests.Desktop;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Onburo
 {
@@ -27,17 +28,6 @@ namespace Velrevex.Tests.Onburo
     {
         static readonly string Kok = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
 
-        static object Deger(string sql, params object[] degerler)
-        {
-            using (var db = new NpgsqlConnection(Veritabani.TestDb))
-            using (var cmd = new NpgsqlCommand(sql, db))
-            {
-                db.Open();
-                for (int i = 0; i < degerler.Length; i++) cmd.Parameters.AddWithValue("p" + i, degerler[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         static int BosPort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
@@ -48,7 +38,7 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>A connection file of the project (a program's folder) pointed at the test database.</summary>
-        static string BaglantiDosyasi(string ornek)
+        internal static string BaglantiDosyasi(string ornek)
         {
             string dosya = Path.GetTempFileName();
             File.WriteAllText(dosya, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(Path.Combine(Kok, ornek)),
@@ -56,23 +46,8 @@ namespace Velrevex.Tests.Onburo
             return dosya;
         }
 
-        static System.Collections.Generic.IEnumerable<Control> Kontroller(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
-
-        /// <summary>The integration service (its own program, README's command) in the mode given, on the connection file given.</summary>
-        static Process EntegrasyonServisi(string mod, string baglantiDosyasi)
-        {
-            var bilgi = new ProcessStartInfo("mono", "RenvivelExportService.exe " + mod)
-            { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "008_part/bin/Debug/net48"), RedirectStandardOutput = true };
-            bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
-            var servis = Process.Start(bilgi);
-            servis.OutputDataReceived += (o, e) => { };
-            servis.BeginOutputReadLine();
-            return servis;
-        }
-
-        /// <summary>The web API (its own program, README's command) on the port given, once it has started.</summary>
-        static Process WebApi(int port, string baglantiDosyasi)
+        /// <summary>Starts the web API (README's command) on port over the connection file; returns once it listens.</summary>
+        internal static Process WebApiBaslat(int port, string baglantiDosyasi)
         {
             var bilgi = new ProcessStartInfo("dotnet", "Velrevex.WebApis.dll")
             { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "018_VelrevexWebApis/bin/Debug/net10.0"), RedirectStandardOutput = true };
@@ -84,9 +59,20 @@ namespace Velrevex.Tests.Onburo
             api.OutputDataReceived += (o, e) => { if (e.Data?.Contains("Application started") == true) hazir = true; };
             api.BeginOutputReadLine();
             for (int i = 0; i < 180 && !hazir; i++) System.Threading.Thread.Sleep(1000);
-            if (!hazir) api.Kill();
             Assert.True(hazir);
             return api;
+        }
+
+        /// <summary>The integration service (its own program, README's command) in the mode given, on the connection file given.</summary>
+        static Process EntegrasyonServisi(string mod, string baglantiDosyasi)
+        {
+            var bilgi = new ProcessStartInfo("mono", "RenvivelExportService.exe " + mod)
+            { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "008_part/bin/Debug/net48"), RedirectStandardOutput = true };
+            bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
+            var servis = Process.Start(bilgi);
+            servis.OutputDataReceived += (o, e) => { };
+            servis.BeginOutputReadLine();
+            return servis;
         }
 
         [Fact]
@@ -214,7 +200,7 @@ namespace Velrevex.Tests.Onburo
             var zaman = new Timer { Interval = 200 };
             try
             {
-                api = WebApi(port, baglantiDosyasi);
+                api = WebApiBaslat(port, baglantiDosyasi);
                 Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 491", "http://127.0.0.1:" + port);
                 Assert.True(Veritabani.Bekle(() => Convert.ToString(OnbParam.GetParam(OnbParamTip.UrlDys)) == "http://127.0.0.1:" + port));
 
@@ -314,7 +300,7 @@ namespace Velrevex.Tests.Onburo
             Process api = null, kanal = null, servis = null;
             try
             {
-                api = WebApi(apiPort, baglantiDosyasi);
+                api = WebApiBaslat(apiPort, baglantiDosyasi);
                 Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 36", "http://127.0.0.1:" + apiPort);
                 kanal = DisServisTests.Baslat("HotelRunner", hrPort, hrPort + " \"" + klasor + "\" HRTOKEN 3440");
                 Environment.SetEnvironmentVariable("ASYAHOTELRUNNERURL", "http://localhost:" + hrPort);
@@ -414,7 +400,7 @@ namespace Velrevex.Tests.Onburo
             Process api = null, servis = null;
             try
             {
-                api = WebApi(port, apiBaglantisi);
+                api = WebApiBaslat(port, apiBaglantisi);
                 Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 36", "http://127.0.0.1:" + port);
                 foreach (var (tur, dosya) in new[] { (DosyaTuru.ApiJson, json), (DosyaTuru.ApiXml, xml) })
                 {
