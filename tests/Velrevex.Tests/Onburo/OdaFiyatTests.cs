@@ -40,6 +40,23 @@ namespace Velrevex.Tests.Onburo
             return tile;
         }
 
+        /// <summary>
+        /// The list's row that satirMi picks, once listed, opened with the list's edit (a double
+        /// click's action): its editor, once it holds the row's record.
+        /// </summary>
+        static T SatiriAc<T, M>(Velrevex.Base.Forms.BaseListeForm liste, Func<M, bool> satirMi) where T : Velrevex.Base.Forms.BaseTanimForm where M : class
+        {
+            var gv = liste.gcListe.gvListe;
+            int satir = -1;
+            Pump(() => (satir = Enumerable.Range(0, gv.RowCount).Where(h => gv.GetRow(h) is M m && satirMi(m)).DefaultIfEmpty(-1).First()) >= 0);
+            Assert.True(satir >= 0, "the record is listed");
+            gv.FocusedRowHandle = satir;
+            liste.gcListe.EditYap(null);
+            var editor = Application.OpenForms.OfType<T>().Single();
+            Pump(() => editor.AnaModel is M m && satirMi(m));
+            return editor;
+        }
+
         static int? Oda(TileView tile, int h) => (tile.GetRow(h) as OdaViewPredicateData)?.Oda?.Id;
 
         /// <summary>The rack's Temizlik cell of each room, as the rack shows it.</summary>
@@ -179,15 +196,8 @@ namespace Velrevex.Tests.Onburo
                     editor.Close();
                     Assert.Equal(1L, Convert.ToInt64(Deger("select count(*) from stopsale where aciklama = @p0 and konaklamabaslangic = @p1 and not silinmis", aciklama, gun.AddDays(1))));
 
-                    // Its row, opened with the list's edit (a double click's action), is changed and saved again.
-                    var gv = liste.gcListe.gvListe;
-                    int satir = -1;
-                    Pump(() => (satir = Enumerable.Range(0, gv.RowCount).Where(h => (gv.GetRow(h) as StopSale)?.Aciklama == aciklama).DefaultIfEmpty(-1).First()) >= 0);
-                    Assert.True(satir >= 0, "the stop sale is listed");
-                    gv.FocusedRowHandle = satir;
-                    liste.gcListe.EditYap(null);
-                    var duzenle = Application.OpenForms.OfType<FrmStopSale>().Single();
-                    Pump(() => (duzenle.AnaModel as StopSale)?.Aciklama == aciklama);
+                    // Its row, opened with the list's edit, is changed and saved again.
+                    var duzenle = SatiriAc<FrmStopSale, StopSale>(liste, s => s.Aciklama == aciklama);
                     Assert.Equal(gun.AddDays(30), ((StopSale)duzenle.AnaModel).KonaklamaBitis);
                     not = Sec(duzenle, "AciklamaTextEditRenvivel", null);
                     not.Text = aciklama + " 2";
@@ -199,6 +209,42 @@ namespace Velrevex.Tests.Onburo
                 }
             });
             Assert.Equal(1L, Convert.ToInt64(Deger("select count(*) from stopsale where aciklama = @p0 and konaklamabaslangic = @p1 and not silinmis", aciklama + " 2", gun.AddDays(1))));
+        }
+
+        /// <summary>
+        /// Ön Büro → KonumTanim (db/20 1195, the room types' list), Ekle: a room type is typed and
+        /// saved; opened again from its row, it is renamed and saved again, and its price type
+        /// (the one the editor renames with it, under its id) carries the new name.
+        /// </summary>
+        [Fact]
+        public void OdaTipi_EklenenTipDuzenlenipYenidenKaydedilir()
+        {
+            string kodu = "T" + DateTime.Now.Ticks % 100000000;
+            Ortamda(mesajlar =>
+            {
+                using (var liste = new Velrevex.Base.Forms.BaseListeForm("OdaKonum"))
+                {
+                    var editor = ListedenEkle<KonumTanim>(liste);
+                    Sec(editor, "KoduTextEditRenvivel", kodu).DataBindings[0].WriteValue();
+                    var adi = Sec(editor, "AdiTextEditRenvivel", "Aile");
+                    adi.DataBindings[0].WriteValue();
+                    Assert.True(Gorunur(editor, adi), "the name's box is on screen");
+                    Kaydet(editor);
+                    Application.DoEvents();
+                    editor.Close();
+
+                    var duzenle = SatiriAc<KonumTanim, OdaKonum>(liste, k => k.Kodu == kodu);
+                    Sec(duzenle, "AdiTextEditRenvivel", "Aile Odası").DataBindings[0].WriteValue();
+                    Kaydet(duzenle);
+                    Application.DoEvents();
+                    // Saved again (a failed save leaves the editor open, changed).
+                    Assert.Equal(2, mesajlar.Mesajlar.Count(m => m == "İşlem Başarılı"));
+                    duzenle.Close();
+                    liste.Close();
+                }
+            });
+            Assert.Equal("Aile Odası", Deger("select adi from odakonum where kodu = @p0", kodu));
+            Assert.Equal("Aile Odası", Deger("select f.adi from fiyatkonum f join odakonum o on o.id = f.id where o.kodu = @p0", kodu));
         }
     }
 }
