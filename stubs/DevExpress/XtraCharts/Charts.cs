@@ -33,8 +33,8 @@ namespace DevExpress.XtraCharts
     public class ChartElement : ISupportInitialize { public object Tag { get; set; } public void BeginInit() { } public void EndInit() { } }
 
     public class BorderBase { public DefaultBoolean Visibility { get; set; } public Color Color { get; set; } public int Thickness { get; set; } = 1; }
-    public class RectangleFillStyle { public FillMode FillMode { get; set; } }
-    public class FillStyle2D : RectangleFillStyle { }
+    public class FillStyle2D { public FillMode FillMode { get; set; } }
+    public class RectangleFillStyle : FillStyle2D { }
     public class LineStyle { public DashStyle DashStyle { get; set; } public int Thickness { get; set; } = 1; }
 
     public class Title : ChartElement

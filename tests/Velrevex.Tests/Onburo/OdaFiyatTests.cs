@@ -246,5 +246,33 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal("Aile Odası", Deger("select adi from odakonum where kodu = @p0", kodu));
             Assert.Equal("Aile Odası", Deger("select f.adi from fiyatkonum f join odakonum o on o.id = f.id where o.kodu = @p0", kodu));
         }
+
+        /// <summary>
+        /// Ön Büro → FrmFiyatAnaliz (db/20), opened in the main window as the ribbon opens it: its
+        /// load runs to its end (the currency chosen) and its two occupancy charts are made with
+        /// their series, where a user sees them.
+        /// </summary>
+        [Fact]
+        public void FiyatAnaliz_GrafigiyleAcilir()
+        {
+            Ortamda(mesajlar =>
+            {
+                using (var ana = new Form { IsMdiContainer = true, Size = new System.Drawing.Size(1500, 1000) })
+                {
+                    ana.Show();
+                    var form = new FrmFiyatAnaliz { MdiParent = ana, Size = new System.Drawing.Size(1400, 900) };
+                    form.Show();
+                    var doviz = (DevExpress.XtraEditors.BaseEdit)form.Controls.Find("lookUpDov", true).Single();
+                    Pump(() => doviz.EditValue != null);
+                    Assert.NotNull(doviz.EditValue);
+                    // The occupancy charts (init: their series, the last-15-days line among them).
+                    var grafikler = Kontroller(form).OfType<DevExpress.XtraCharts.ChartControl>()
+                        .Where(g => g.Series.Cast<DevExpress.XtraCharts.Series>().Any(s => s.Name == "DolulukSon15")).ToList();
+                    Assert.Equal(2, grafikler.Count);
+                    Assert.All(grafikler, g => Assert.True(Gorunur(form, g), "the chart is on screen"));
+                    form.Close();
+                }
+            });
+        }
     }
 }
