@@ -263,13 +263,52 @@ namespace Velrevex.Tests.Onburo
                     var form = new FrmFiyatAnaliz { MdiParent = ana, Size = new System.Drawing.Size(1400, 900) };
                     form.Show();
                     var doviz = (DevExpress.XtraEditors.BaseEdit)form.Controls.Find("lookUpDov", true).Single();
-                    Pump(() => doviz.EditValue != null);
                     Assert.NotNull(doviz.EditValue);
+                    // The load's yearly reads have all come back (the last year's list kept), its first two years charted.
+                    var yillar = (Array)typeof(FrmFiyatAnaliz).GetField("listler", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    Pump(() => yillar.GetValue(6) != null);
+                    Assert.NotNull(yillar.GetValue(6));
+                    Application.DoEvents();
                     // The occupancy charts (init: their series, the last-15-days line among them).
                     var grafikler = Kontroller(form).OfType<DevExpress.XtraCharts.ChartControl>()
                         .Where(g => g.Series.Cast<DevExpress.XtraCharts.Series>().Any(s => s.Name == "DolulukSon15")).ToList();
                     Assert.Equal(2, grafikler.Count);
                     Assert.All(grafikler, g => Assert.True(Gorunur(form, g), "the chart is on screen"));
+                    form.Close();
+                }
+            });
+        }
+
+        /// <summary>
+        /// Ön Büro → FrmHizliFiyat (the quick quote), every room type: the agency with a price
+        /// (db/34's Sejour agency, its Double priced 1500 a night) and two nights from the working
+        /// date, Sorgula: its "Toplam Fiyat" lists one row per guest category (db/64) with the
+        /// stay's price under the room type.
+        /// </summary>
+        [Fact]
+        public void HizliFiyat_AcentaVeTarihlerIcinFiyatlariListeler()
+        {
+            Ortamda(mesajlar =>
+            {
+                using (var ana = new Form { IsMdiContainer = true, Size = new System.Drawing.Size(1500, 1000) })
+                {
+                    ana.Show();
+                    var form = new FrmHizliFiyat { MdiParent = ana, Size = new System.Drawing.Size(1400, 900) };
+                    form.Show();
+                    Application.DoEvents();
+                    Sec(form, "couttarih", OnburoParams.OnburoTarihi.AddDays(2));
+                    Sec(form, "acentaLook", 3440);
+                    ((VelrevexSimpleButton)form.Controls.Find("velrevexSimpleButton1", true).Single()).PerformClick();
+                    // Its "Toplam Fiyat" tab chosen, as a click on its header does.
+                    var sekmeler = (DevExpress.XtraLayout.TabbedControlGroup)typeof(FrmHizliFiyat).GetField("tabbedControlGroup1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    sekmeler.SelectedTabPage = sekmeler.TabPages.OfType<DevExpress.XtraLayout.LayoutControlGroup>().Single(p => p.Text == "Toplam Fiyat");
+                    Application.DoEvents();
+                    var grid = (VelrevexGridControl)form.Controls.Find("sonucgrid", true).Single();
+                    var gv = grid.gvListe;
+                    var satirlar = Enumerable.Range(0, gv.RowCount).ToDictionary(h => gv.GetRowCellValue(h, "Kategori")?.ToString(), h => gv.GetRowCellValue(h, "Double"));
+                    Assert.Equal(new[] { "1+0", "2+0", "2+1" }, satirlar.Keys.OrderBy(k => k));
+                    Assert.All(satirlar.Values, f => Assert.Equal(3000d, Convert.ToDouble(f)));
+                    Assert.True(Velrevex.Tests.Desktop.ListeTests.SatirGorunur(form, grid), "the rows are on screen");
                     form.Close();
                 }
             });
