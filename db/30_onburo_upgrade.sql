@@ -5,6 +5,9 @@
 
 CALL pg_temp.ekle('odakonum', jsonb_build_object(
     'id', 3700, 'kodu', 'SUI', 'adi', 'Suite', 'max_pax', 2, 'max_pax_chi_beb', 3, 'odasayisi', 1, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- Its price type under its own id, as the database makes one with each room type (db/63).
+CALL pg_temp.ekle('fiyatkonum', jsonb_build_object(
+    'id', 3700, 'kodu', '2', 'adi', 'Suite', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 -- upgredetipi 3 UpGrade, upgrcarpan 4 Person.
 CALL pg_temp.ekle('upgradeodafiyat', jsonb_build_object(
     'id', 3700, 'upgredetipi', 3, 'upgrcarpan', 4, 'eskiodakonumid', 3000, 'yeniodakonumid', 3700,
