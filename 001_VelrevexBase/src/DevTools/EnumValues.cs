@@ -16,7 +16,10 @@ namespace Velrevex.Base.DevTools
     {
         private static CustomAttributeData VarsayilanBilgi(Enum deger)
         {
-            return deger.GetType().GetField(deger.ToString())?.GetCustomAttributesData()
+            // A value may have several names (OnbParamTip's aliases), and ToString gives any one of
+            // them: the attributes are read from every name of the value.
+            return deger.GetType().GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => Equals(f.GetValue(null), deger))
+                .SelectMany(f => f.GetCustomAttributesData())
                 .FirstOrDefault(a => a.AttributeType == typeof(DefaultValueAttribute) && a.ConstructorArguments.Count == 2);
         }
 
