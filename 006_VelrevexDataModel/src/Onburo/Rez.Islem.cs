@@ -202,10 +202,13 @@ namespace Velrevex.Data.Model.Onburo
             TextLog.WriteToIslemLog("Rez" + tip, "RezId:" + rez.Id + " No:" + rez.No + " Kid:" + OnburoParams.KullaniciId + " " + aciklama);
         }
 
-        /// <summary>The next reservation number: one above the highest in use.</summary>
+        /// <summary>
+        /// The next reservation number: one above the highest in use, read from the database (the
+        /// cache learns of a save a moment later, and saves in a row, as a group's rooms, got one number).
+        /// </summary>
         public int rezfisnoal()
         {
-            return (Data.ReadRam<Rez>(x => true).Select(x => (int?)x.No).Max() ?? 0) + 1;
+            return Convert.ToInt32(datastatic.staticbag.DataSetAl("select coalesce(max(no), 0) + 1 from rez").Tables[0].Rows[0][0]);
         }
 
         /// <summary>
@@ -307,6 +310,12 @@ namespace Velrevex.Data.Model.Onburo
         public override List<string> IEditGetSecenekler()
         {
             return new List<string> { "OzelForm" };
+        }
+
+        /// <summary>A group reservation (the one holding the group's billboard) opens in the group's form, as its list's add opens a new one.</summary>
+        public override bool IEditRun(ref IRenvivelParam parametreler, string Editor = "")
+        {
+            return base.IEditRun(ref parametreler, TumBilbordId != null ? "GrupRezForm" : Editor);
         }
 
         /// <summary>

@@ -84,7 +84,8 @@ namespace Velrevex.Data.Model.Onburo
         /// </summary>
         public void GrupRezDfaultlariyükle(int grupRezId, System.Collections.Generic.List<adlar> misafirler = null)
         {
-            var grup = Velrevex.Interface.Data.ReadRam<Rez>(grupRezId);
+            // Read with what RezAlandoldur copies from it (the cached row carries no features or details).
+            var grup = Velrevex.Interface.Data.ReadSrv<Rez>(grupRezId, "RezOzellik", "RezDetayEk", "Gecelemeler", "Gecelemeler.GecelemeDetayEk");
             if (grup != null)
             {
                 RezAlandoldur(grup, this, false);

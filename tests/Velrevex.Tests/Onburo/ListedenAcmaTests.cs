@@ -24,8 +24,9 @@ namespace Velrevex.Tests.Onburo
         /// Shows the list, double-clicks the row satirBul finds in the grid where a user sees it
         /// (the grid's table at the cell's point) and returns once acildi holds for an opened form
         /// (a modal one is then closed); the screens' awaited continuations run on this thread.
+        /// listele is what the user does first for the list to show its rows.
         /// </summary>
-        internal static Form CiftTikla(Form liste, Func<VelrevexGridView, int, bool> satirBul, Func<Form, bool> acildi)
+        internal static Form CiftTikla(Form liste, Func<VelrevexGridView, int, bool> satirBul, Func<Form, bool> acildi, Action listele = null)
         {
             var oncekiMesajlar = GenelStaticler.UserMessages;
             var oncekiBaglam = System.Threading.SynchronizationContext.Current;
@@ -46,6 +47,7 @@ namespace Velrevex.Tests.Onburo
                 // As large as the main window it fills when opened from the ribbon.
                 liste.Size = new Size(1400, 900);
                 liste.Show();
+                listele?.Invoke();
                 VelrevexGridControl grid = null;
                 int satir = -1;
                 DataGridView tablo = null;
