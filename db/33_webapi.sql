@@ -50,25 +50,39 @@ CALL pg_temp.ekle('geceleme', jsonb_build_object(
     'pax', 2, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', 33001, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
 
--- The charge to a folio (CekGir): a guest in house since yesterday (no room given, so the rack and
--- the room lists stay as 24 and 28 seed them), whose folio holds yesterday's charge in TL on 28's
+-- The charge to a folio (CekGir): a guest in house since yesterday in room 106 (its own, on its default
+-- night and its nights, as the program keeps a stay in house), whose folio holds yesterday's charge in TL on 28's
 -- room department; a charge named by the reservation goes to that department (onbparam 525,
 -- OtoAcmaDefault) in the currency of the folio's first charge.
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'id', 33000, 'parametre', 525, 'kodu', 'OTOACMADEFAULT', 'deger', '3400', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('oda', jsonb_build_object(
+    'id', 33000, 'kodu', '106', 'adi', '106', 'kapasite', 2, 'odakonumid', 3000, 'katid', 3000, 'odatemizid', 3100, 'hayali', false, 'diskonaklama', false, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('rez', jsonb_build_object(
     'id', 33000, 'no', 33000, 'adi', 'Masraf Misafiri', 'satistarih', current_date - 1, 'cintarih', current_date - 1, 'couttarih', current_date + 1,
     'status', 7, 'tipi', 1, 'turu', 1, 'voucher', 'SEED33000', 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('rezdetayek', jsonb_build_object(
     'id', 33000, 'islenmetarih', current_date - 1, 'opsiyontarih', current_date - 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('geceleme', jsonb_build_object(
-    'id', 33000, 'rezid', 33000, 'gun', '1900-01-01', 'acentaid', 3000, 'odakonumid', 3000, 'pansiyonid', 3000, 'fiyatkonumid', 3000,
+    'id', 33000, 'rezid', 33000, 'gun', '1900-01-01', 'odaid', 33000, 'acentaid', 3000, 'odakonumid', 3000, 'pansiyonid', 3000, 'fiyatkonumid', 3000,
     'pax', 1, 'odasayisi', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', 33000, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('musteri', jsonb_build_object(
     'id', 33000, 'ad', 'Masraf', 'soyadi', 'Misafiri', 'adsoyad', 'Masraf Misafiri', 'profiltipi', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
     'id', 33000, 'columnorder', 1, 'gecelemeid', 33000, 'musteriid', 33000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('geceleme', jsonb_build_object(
+    'id', 33002, 'rezid', 33000, 'gun', current_date - 1, 'odaid', 33000, 'acentaid', 3000, 'odakonumid', 3000, 'pansiyonid', 3000, 'fiyatkonumid', 3000,
+    'pax', 1, 'odasayisi', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('geceleme', jsonb_build_object(
+    'id', 33003, 'rezid', 33000, 'gun', current_date, 'odaid', 33000, 'acentaid', 3000, 'odakonumid', 3000, 'pansiyonid', 3000, 'fiyatkonumid', 3000,
+    'pax', 1, 'odasayisi', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', 33002, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', 33003, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
+    'id', 33001, 'columnorder', 1, 'gecelemeid', 33002, 'musteriid', 33000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
+    'id', 33002, 'columnorder', 1, 'gecelemeid', 33003, 'musteriid', 33000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('folio', jsonb_build_object(
     'id', 33000, 'rezid', 33000, 'tipi', 1, 'durumu', 1, 'no', '33000-1', 'foliobakiyetutarram', 250, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('hrk', jsonb_build_object(
