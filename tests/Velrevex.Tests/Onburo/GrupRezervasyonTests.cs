@@ -22,7 +22,7 @@ namespace Velrevex.Tests.Onburo
         /// (onbparam 411: before, it asked for one in a dialog whose grid adds none, and closed):
         /// typed and saved, the group is listed in FrmGrupRezList, whose row's double click opens it
         /// again in GrupRezForm; there, on "Yeni Rezervasyon Oluşturma", two rooms typed with their
-        /// guests and "Rezervasyonları Oluştur" save two reservations of the group, each with its own number.
+        /// guests and "Rezervasyon Oluştur" save two reservations of the group, each with its own number.
         /// </summary>
         [Fact]
         public void GrupRezervasyonu_IkiOdasiylaKaydedilir()
