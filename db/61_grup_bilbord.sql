@@ -13,10 +13,6 @@ CALL pg_temp.ekle('bilbordfiyatkonum', jsonb_build_object(
     'id', 61000, 'bilbordid', 61000, 'fiyatkonumid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'id', 61000, 'parametre', 411, 'kodu', 'DefaultBilbord', 'deger', '61000', 'silinmis', false, 'guncellemetarihi', now()));
--- Its rate list (RateListesi) reads whether the hotel's screens show a property column (onbparam 483,
--- Referans): one property, none.
-CALL pg_temp.ekle('onbparam', jsonb_build_object(
-    'id', 61001, 'parametre', 483, 'kodu', 'Referans', 'deger', 'False', 'silinmis', false, 'guncellemetarihi', now()));
 -- A group is saved at a fixed price in its rate's currency, else in the report currency (onbparam 59,
 -- RAPOR_DOVIZ_KODU: a currency's id): the lira.
 CALL pg_temp.ekle('onbparam', jsonb_build_object(

@@ -38,6 +38,7 @@ namespace DevExpress.Utils.Win.Hook { internal static class NamespaceMarker { } 
 namespace DevExpress.Xpo { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraBars.Docking.Helpers { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraBars.Docking2010.Base { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraBars.Docking2010.Customization { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraBars.Ribbon.ViewInfo { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraBars.ToolbarForm { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraBars.ViewInfo { internal static class NamespaceMarker { } }
@@ -81,6 +82,7 @@ namespace DevExpress.XtraPrinting.Drawing { internal static class NamespaceMarke
 namespace DevExpress.XtraPrinting.Native { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraRatingControl.Appearance { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraReports.Expressions { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraReports.Parameters { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraRichEdit { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraRichEdit.API.Native { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraRichEdit.Layout.Export { internal static class NamespaceMarker { } }

@@ -6,7 +6,6 @@ namespace DevExpress.Data
     public enum ColumnSortOrder { None, Ascending, Descending }
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
     public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
-    public enum SummaryMode { AllRows, Selection, Mixed }
 
     public class CustomSummaryExistEventArgs : EventArgs
     {
@@ -41,19 +40,4 @@ namespace DevExpress.Data
         public int PrevRow { get; }
         public int NewRow { get; }
     }
-
-    public class CustomSummaryEventArgs : EventArgs
-    {
-        public object Item { get; set; }
-        public object FieldValue { get; set; }
-        public object TotalValue { get; set; }
-        public bool TotalValueReady { get; set; }
-        public int RowHandle { get; set; }
-        public int GroupRowHandle { get; set; }
-        public CustomSummaryProcess SummaryProcess { get; set; }
-        public bool IsTotalSummary => GroupRowHandle == 0;
-        public bool IsGroupSummary => GroupRowHandle != 0;
-    }
-    public enum CustomSummaryProcess { Start, Calculate, Finalize }
-    public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
 }

@@ -22,7 +22,6 @@ namespace DevExpress.Utils
         public Size ImageSize { get; set; } = new Size(16, 16);
         public ImageCollectionStreamer ImageStream { get; set; }
         public void AddImage(Image image) { Images.Add(image); }
-        public void AddImage(Image image, string name) { Images.Add(image, name); }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -30,7 +29,6 @@ namespace DevExpress.Utils
     public class ImageCollectionImages : List<Image>
     {
         private readonly Dictionary<string, Image> named = new Dictionary<string, Image>();
-        public void Add(Image image, string name) { Add(image); if (name != null) named[name] = image; }
         public Image this[string name] => named.TryGetValue(name, out var i) ? i : null;
         public void SetKeyName(int index, string name) { if (index >= 0 && index < Count) named[name] = this[index]; }
     }
@@ -53,7 +51,7 @@ namespace DevExpress.Utils
         }
     }
 
-    public enum CollectionChangedAction { Add, Remove, Changed, Clear, EndBatchUpdate }
+    public enum CollectionChangedAction { Add }
     public class CollectionChangedEventArgs<T> : EventArgs
     {
         public CollectionChangedEventArgs(CollectionChangedAction action, T element) { Action = action; Element = element; }

@@ -12,6 +12,7 @@ using Velrevex.Tests.Data;
 using Velrevex.Tests.Desktop;
 using Xunit;
 using static Velrevex.Tests.Onburo.RezIslemTests;
+using static Velrevex.Tests.Yardimci;
 using static Velrevex.Tests.Onburo.RezYasamTests;
 
 namespace Velrevex.Tests.Onburo

@@ -10,6 +10,7 @@ using Velrevex.Onburo;
 using Velrevex.Tests.Desktop;
 using Xunit;
 using static Velrevex.Tests.Onburo.RezIslemTests;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Onburo
 {

@@ -8,7 +8,7 @@ using Velrevex.Interface;
 using Velrevex.Onburo;
 using Velrevex.Tests.Desktop;
 using Xunit;
-using static Velrevex.Tests.Onburo.RezIslemTests;
+using static Velrevex.Tests.Yardimci;
 using static Velrevex.Tests.Onburo.RezYasamTests;
 
 namespace Velrevex.Tests.Onburo
