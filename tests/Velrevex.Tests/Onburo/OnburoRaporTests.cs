@@ -62,9 +62,15 @@ namespace Velrevex.Tests.Onburo
                 var grafik = Yardimci.Kontroller(sekme).OfType<DevExpress.XtraCharts.ChartControl>().Single();
                 var noktalar = ((IEnumerable<ChartModel>)grafik.DataSource).ToList();
                 string gun = OnburoParams.OnburoTarihi.ToShortDateString(), yarin = OnburoParams.OnburoTarihi.AddDays(1).ToShortDateString();
-                Assert.Equal(2, noktalar.Single(n => n.Series == "Dolu" && n.ChartKey == gun).ChartValue);
-                Assert.Equal(1, noktalar.Single(n => n.Series == "Dolu" && n.ChartKey == yarin).ChartValue);
-                Assert.Equal(4, noktalar.Single(n => n.Series == "Boş" && n.ChartKey == gun).ChartValue);
+                // The rooms the stays take that night (two seeded on the working date, one the next; tests
+                // before this one may have added others) and the day's ready rooms.
+                Func<DateTime, double> dolu = d => Convert.ToDouble(Yardimci.Deger(
+                    "select coalesce(sum(geceleme_odasayisi), 0) from viewcastlist where cast_dahil and hrk_tarih = @p0", d));
+                double hazir = Convert.ToDouble(Yardimci.Deger("select coalesce(sum(haziroda), 0) from satisahaziroda where tarih = @p0", OnburoParams.OnburoTarihi));
+                Assert.True(dolu(OnburoParams.OnburoTarihi) >= 2);
+                Assert.Equal(dolu(OnburoParams.OnburoTarihi), noktalar.Single(n => n.Series == "Dolu" && n.ChartKey == gun).ChartValue);
+                Assert.Equal(dolu(OnburoParams.OnburoTarihi.AddDays(1)), noktalar.Single(n => n.Series == "Dolu" && n.ChartKey == yarin).ChartValue);
+                Assert.Equal(hazir - dolu(OnburoParams.OnburoTarihi), noktalar.Single(n => n.Series == "Boş" && n.ChartKey == gun).ChartValue);
                 Assert.Equal(31, noktalar.Count(n => n.Series == "Dolu"));
                 Assert.Same(grafik, ListeTests.Gorunen(form, grafik, new Point(grafik.Width / 2, grafik.Height / 2)));
             });
