@@ -84,12 +84,11 @@ namespace Velrevex.Onburo
             IRenvivelParam param = new BasitParams();
             OdaKonum PageEntityIn = AnaModel as OdaKonum;
             // Only existing locations (Id above zero) are copied; a new location is saved by the
-            // base alone, with no pricing record touched.
+            // base alone, and the database makes its pricing record (db/63).
             if (PageEntityIn.Id > 0)
             {
                 // The pricing-location record is looked up by the same Id as this location, so the
-                // two share their key. FirstOrDefault gives null when none matches, and the next
-                // lines then throw before the location itself is saved.
+                // two share their key.
                 FiyatKonum konum = Velrevex.Interface.Data.ReadWrite<FiyatKonum>(s => s.Id == PageEntityIn.Id).DataList.FirstOrDefault();
                 konum.Adi = PageEntityIn.Adi;
                 konum.Kodu = PageEntityIn.Kodu;

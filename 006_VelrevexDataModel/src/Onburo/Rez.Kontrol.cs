@@ -6,10 +6,6 @@ namespace Velrevex.Data.Model.Onburo
 {
     public partial class Rez
     {
-        /// <summary>The price plan the reservation was priced with (RateId), from the cache.</summary>
-        [NotMapped]
-        public Rate Rate => RateId == null ? null : Velrevex.Interface.Data.ReadRam<Rate>(RateId);
-
         [NotMapped]
         Task bekleyenKontrol;
 
@@ -84,7 +80,8 @@ namespace Velrevex.Data.Model.Onburo
         /// </summary>
         public void GrupRezDfaultlariyükle(int grupRezId, System.Collections.Generic.List<adlar> misafirler = null)
         {
-            var grup = Velrevex.Interface.Data.ReadRam<Rez>(grupRezId);
+            // Read with what RezAlandoldur copies from it (the cached row carries no features or details).
+            var grup = Velrevex.Interface.Data.ReadSrv<Rez>(grupRezId, "RezOzellik", "RezDetayEk", "Gecelemeler", "Gecelemeler.GecelemeDetayEk");
             if (grup != null)
             {
                 RezAlandoldur(grup, this, false);

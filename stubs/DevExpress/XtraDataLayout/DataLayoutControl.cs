@@ -1,5 +1,5 @@
-// Stand-in for the DevExpress WinForms suite (DevExpress.XtraDataLayout): a layout control with a data source. RetrieveFields makes an
-// item per field of the source, with the editor the ControlsManager suggests bound to the field's value.
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraDataLayout): a layout control with a data source. Its LayoutCreator makes
+// a field's editor (the one the ControlsManager suggests) bound to the field's value.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -29,8 +29,6 @@ namespace DevExpress.XtraDataLayout
         public Type DataType { get; set; }
         public Type EditorType { get; set; }
         public string PropertyName { get; set; } = "EditValue";
-        public string Caption { get; set; }
-        public bool Visible { get; set; } = true;
     }
 
     public class LayoutControlInternalException : Exception
@@ -56,12 +54,10 @@ namespace DevExpress.XtraDataLayout
             if (dataLayoutControl.DataSource != null && control.GetType().GetProperty(elementBi.PropertyName) != null)
                 control.DataBindings.Add(new Binding(elementBi.PropertyName, dataLayoutControl.DataSource, elementBi.DataMember, true));
         }
-        internal Control Create(LayoutElementBindingInfo info) => CreateBindableControlRunTime(info);
     }
 
     public class DataLayoutControl : LayoutControl
     {
-        private ControlsManager controlsManager;
         private object dataSource;
         /// <summary>The layout's source; with AutoUpdateControlsDataSources, the editors bound to the previous source are bound to the new one.</summary>
         public object DataSource
@@ -85,25 +81,7 @@ namespace DevExpress.XtraDataLayout
         public DevExpress.Utils.DefaultBoolean AllowGeneratingNestedGroups { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowGeneratingCollectionProperties { get; set; }
         public bool AutoUpdateControlsDataSources { get; set; } = true;
-        public bool AutoRetrieveFields { get; set; }
-        public ControlsManager ControlsManager => controlsManager ?? (controlsManager = CreateControlsManager());
         protected virtual ControlsManager CreateControlsManager() => new ControlsManager();
         public virtual LayoutCreator CreateLayoutCreator() => new LayoutCreator(this);
-
-        /// <summary>Adds an item per bindable field of the source, holding the suggested editor bound to that field.</summary>
-        public void RetrieveFields()
-        {
-            var creator = CreateLayoutCreator();
-            foreach (PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(DataSource, DataMember, null))
-            {
-                if (!pd.IsBrowsable) continue;
-                if (AllowGeneratingCollectionProperties != DevExpress.Utils.DefaultBoolean.True && pd.PropertyType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(pd.PropertyType)) continue;
-                var editor = ControlsManager.GetSuggestedControl(pd.PropertyType);
-                if (editor == null) continue;
-                var control = creator.Create(new LayoutElementBindingInfo(pd.Name, pd.PropertyType, editor));
-                var item = Root.AddItem(pd.DisplayName, control);
-                item.Name = "ItemFor" + pd.Name;
-            }
-        }
     }
 }

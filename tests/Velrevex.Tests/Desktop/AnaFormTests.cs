@@ -79,7 +79,7 @@ namespace Velrevex.Tests.Desktop
                     Assert.True(acilan.Visible);
                     acilan.Close();
 
-                    Func<Button> seritte = () => ListeTests.AltKontroller(ana.rcAnaSayfa).OfType<Button>().Single(b => b.Tag == ana.AcilanMenuItems[menuId]);
+                    Func<Button> seritte = () => Yardimci.Kontroller(ana.rcAnaSayfa).OfType<Button>().Single(b => b.Tag == ana.AcilanMenuItems[menuId]);
                     Action tikla = () =>
                     {
                         var b = seritte();
