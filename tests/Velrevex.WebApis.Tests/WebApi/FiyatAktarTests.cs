@@ -23,7 +23,7 @@ namespace Velrevex.Tests.WebApi
             var rate = new JObject
             {
                 ["Id"] = 91000, ["Kodu"] = "GRP", ["Adi"] = "Grup Fiyatı", ["DovizId"] = 91001, ["PansiyonId"] = 91002, ["SartId"] = 91003,
-                ["Doviz"] = new JObject { ["Id"] = 91001, ["Kodu"] = "TL", ["Banka"] = new JObject { ["Id"] = 91004, ["Kodu"] = "00" } },
+                ["Doviz"] = new JObject { ["Id"] = 91001, ["Kodu"] = "TRY", ["Banka"] = new JObject { ["Id"] = 91004, ["Kodu"] = "00" } },
                 ["Pansiyon"] = new JObject { ["Id"] = 91002, ["Kodu"] = "BB" },
                 ["Sart"] = new JObject { ["Id"] = 91003, ["AnlasmaTarihi"] = DateTime.Today, ["KonaklamaBaslangic"] = DateTime.Today, ["KonaklamaBitis"] = DateTime.Today.AddDays(365), ["MinKonaklamaGecesi"] = 2 },
                 ["RatePeriyotlar"] = new JArray(new JObject
