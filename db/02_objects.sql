@@ -315,7 +315,7 @@ $$;
 -- Nightly prices of a reservation: one row per night of the stay (the day of departure only
 -- for a day use), hrk_tutardv the sum of the night's price rows (hesayr) in the reservation's
 -- currency, hrk_tutar in local currency (check-in rate when the rate is fixed, else the rate of
--- the night). postingli: nights already posted (room movements, hrk.islemtipi 6, in the
+-- the night). postingli: nights already posted (the reservation's postings, hrk.islemkaynaktipi 7, in the
 -- reservation's folios) take the posted amounts.
 CREATE FUNCTION getfiyatlist(rezid integer, postingli boolean DEFAULT false)
 RETURNS TABLE (geceleme_id integer, hrk_tarih date, hrk_tutardv numeric, hrk_tutar numeric,
@@ -330,9 +330,9 @@ LANGUAGE sql STABLE AS $$
         SELECT g.id, g.gun::date AS gun, r.dovizid, r.sabitkur,
                (SELECT coalesce(sum(h.tutar), 0) FROM hesayr h WHERE h.gecelemeid = g.id AND NOT h.silinmis)::numeric AS plan,
                (SELECT sum(hk.tutardv) FROM hrk hk JOIN folio f ON f.id = hk.folioid AND f.rezid = r.id AND NOT f.silinmis
-                WHERE hk.tarih::date = g.gun::date AND NOT hk.silinmis AND hk.islemtipi = 6)::numeric AS posted,
+                WHERE hk.tarih::date = g.gun::date AND NOT hk.silinmis AND hk.islemkaynaktipi = 7)::numeric AS posted,
                (SELECT sum(hk.tutar) FROM hrk hk JOIN folio f ON f.id = hk.folioid AND f.rezid = r.id AND NOT f.silinmis
-                WHERE hk.tarih::date = g.gun::date AND NOT hk.silinmis AND hk.islemtipi = 6)::numeric AS postedtl
+                WHERE hk.tarih::date = g.gun::date AND NOT hk.silinmis AND hk.islemkaynaktipi = 7)::numeric AS postedtl
         FROM r JOIN geceleme g ON g.rezid = r.id AND NOT g.silinmis AND g.gun::date <> '1900-01-01'
         WHERE g.gun::date < r.cout OR (r.cin = r.cout AND g.gun::date = r.cin))
     SELECT gece.id, gece.gun,

@@ -434,7 +434,7 @@ namespace Velrevex.Interface
         OdtoUpgradeMail = 466,
         OnBuroCokluMuhasebeKurumuBaglantisiVarmi = 467,
         OnbDate = CALISMA_TARIHI,
-        OnbPostingDate = 468,
+        OnbPostingDate = CALISMA_TARIHI,
         OnbaslangicTarihi = 469,
         OnburoCalismaTarihi = CALISMA_TARIHI,
         OnburoEFaturaGecisTarihi = 470,

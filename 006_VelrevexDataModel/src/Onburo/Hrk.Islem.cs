@@ -29,9 +29,11 @@ namespace Velrevex.Data.Model.Onburo
         }
 
         /// <summary>
-        /// Posts the room price of the reservation's nights to its room folio: one room-type
-        /// movement per night up to the working date (or only on gun), the night's price rows
-        /// summed, on the posting department and its VAT; a night already posted gets its amount updated.
+        /// Posts the room price of the reservation's nights to its room folio: one debit movement
+        /// from the reservation (IslemKaynakTipi.Rezervasyon, as the folio's posting menus look for it)
+        /// per night up to the working date (or only on gun), the night's price rows summed, on the
+        /// posting department and its VAT; a night already posted gets its amount updated. The
+        /// cancelling kinds cancel (delete) the posted night of gun, or of the working date, instead.
         /// Outside the reservation's own save the movements are saved here.
         /// </summary>
         public static bool PostingYap(Rez rez, PostingTuru tur, DateTime? gun = null)
@@ -39,14 +41,21 @@ namespace Velrevex.Data.Model.Onburo
             var folio = FolioAc(rez, FolioTipi.Oda);
             if (folio.Hareketler == null) folio.Hareketler = new List<Hrk>();
             int? depkod = Data.ReadSrv<PostingTarih>(x => !x.Silinmis).OrderByDescending(x => x.IlkTarih).FirstOrDefault()?.DepkodId;
+            bool iptal = tur == PostingTuru.Iptal || tur == PostingTuru.iptal || tur == PostingTuru.GunPostingIptal;
+            if (iptal && gun == null) gun = OnburoParams.OnburoTarihi;
             foreach (var gece in rez.Gecelemeler.Where(x => !x.Silinmis && x.Gun != GenelStaticler.NullDay && x.Gun < rez.CoutTarih))
             {
                 if (gun == null ? gece.Gun > OnburoParams.OnburoTarihi : gece.Gun != gun.Value) continue;
                 double tutar = gece.Hesayrler?.Where(x => !x.Silinmis).Sum(x => x.Tutar) ?? 0;
-                var hrk = folio.Hareketler.FirstOrDefault(x => !x.Silinmis && x.IslemTipi == IslemTipi.Oda && x.Tarih == gece.Gun);
+                var hrk = folio.Hareketler.FirstOrDefault(x => !x.Silinmis && x.IslemKaynakTipi == Velrevex.Interface.IslemKaynakTipi.Rezervasyon && x.Tarih == gece.Gun);
+                if (iptal)
+                {
+                    if (hrk != null) hrk.Silinmis = true;
+                    continue;
+                }
                 if (hrk == null)
                 {
-                    hrk = new Hrk { Folio = folio, KaynakFolio = folio, IslemTipi = IslemTipi.Oda, Tarih = gece.Gun, DepkodId = depkod, DovizId = rez.DovizId == 0 ? (int?)null : rez.DovizId, SirketId = rez.SirketId, Aciklama = tur.ToString() };
+                    hrk = new Hrk { Folio = folio, KaynakFolio = folio, IslemTipi = IslemTipi.Borc, IslemKaynakTipi = Velrevex.Interface.IslemKaynakTipi.Rezervasyon, Tarih = gece.Gun, DepkodId = depkod, DovizId = rez.DovizId == 0 ? (int?)null : rez.DovizId, SirketId = rez.SirketId, Aciklama = tur.ToString() };
                     folio.Hareketler.Add(hrk);
                 }
                 hrk.Tutar = tutar;

@@ -21,16 +21,16 @@ namespace Velrevex.Tests.Onburo
     [Collection("Veritabani")]
     public class KonaklamaFiyatTests
     {
-        /// <summary>The room nights (IslemTipi.Oda) on the stay's folios, by date: their amounts.</summary>
-        static Dictionary<DateTime, List<double>> OdaGeceleri(int rezId)
+        /// <summary>The room nights (the reservation's postings, IslemKaynakTipi.Rezervasyon) on the stay's folios, by date: their amounts.</summary>
+        internal static Dictionary<DateTime, List<double>> OdaGeceleri(int rezId)
         {
             var geceler = new Dictionary<DateTime, List<double>>();
             using (var db = new NpgsqlConnection(Veritabani.TestDb))
-            using (var cmd = new NpgsqlCommand("select h.tarih, h.tutar from hrk h join folio f on f.id = h.folioid where f.rezid = @r and h.islemtipi = @t and not h.silinmis order by h.tarih", db))
+            using (var cmd = new NpgsqlCommand("select h.tarih, h.tutar from hrk h join folio f on f.id = h.folioid where f.rezid = @r and h.islemkaynaktipi = @t and not h.silinmis order by h.tarih", db))
             {
                 db.Open();
                 cmd.Parameters.AddWithValue("r", rezId);
-                cmd.Parameters.AddWithValue("t", (int)IslemTipi.Oda);
+                cmd.Parameters.AddWithValue("t", (int)IslemKaynakTipi.Rezervasyon);
                 using (var oku = cmd.ExecuteReader())
                     while (oku.Read())
                     {
@@ -114,7 +114,7 @@ namespace Velrevex.Tests.Onburo
                     if (!(f is FrmFolio) || (((FrmFolio)f).AnaModel as Rez)?.Id != rezId) return false;
                     var grid = Kontroller(f).OfType<VelrevexGridControl>().FirstOrDefault(g => Gorunur(g, new System.Drawing.Point(20, Math.Min(g.Height - 5, 30))));
                     gorunen = grid == null ? new List<string>() : Enumerable.Range(0, grid.gvListe.DataRowCount).Select(h => grid.gvListe.GetRow(h) as FolioList)
-                        .Where(h => h?.IslemTipi == IslemTipi.Oda).Select(h => h.Tarih.ToString("yyyy-MM-dd") + " " + h.TutarTL).ToList();
+                        .Where(h => h?.IslemTipi == IslemTipi.Borc).Select(h => h.Tarih.ToString("yyyy-MM-dd") + " " + h.TutarTL).ToList();
                     return gorunen.Count == 2;
                 }).Dispose();
                 Assert.Equal(new[] { gun.ToString("yyyy-MM-dd") + " 500", gun.AddDays(1).ToString("yyyy-MM-dd") + " 500" }, gorunen.OrderBy(x => x));

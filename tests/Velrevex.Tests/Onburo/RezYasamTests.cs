@@ -273,13 +273,13 @@ namespace Velrevex.Tests.Onburo
             }));
             Assert.Equal(2, adim);
             Assert.Equal("Departman Seçiniz.", uyari);
-            Assert.Equal(250.0, Convert.ToDouble(Deger("select sum(tutar) from hrk where folioid = 31000 and depkodid = 3400 and islemtipi <> @p0 and not silinmis", (int)IslemTipi.Oda)));
+            Assert.Equal(250.0, Convert.ToDouble(Deger("select sum(tutar) from hrk where folioid = 31000 and depkodid = 3400 and coalesce(islemkaynaktipi, 0) <> @p0 and not silinmis", (int)IslemKaynakTipi.Rezervasyon)));
             Assert.Equal(250.0, Convert.ToDouble(Deger("select sum(tutar) from hrk where folioid = 31000 and depkodid = 31000 and not silinmis")));
             // Beside them the folio holds the room nights a save of the stay posted (the room change's, the
             // extension's: Rez.KaydetHazirlik prices the nights at the fixed daily price and posts those up to
             // the working date), each night once.
-            double oda = Convert.ToDouble(Deger("select coalesce(sum(tutar), 0) from hrk where folioid = 31000 and islemtipi = @p0 and not silinmis", (int)IslemTipi.Oda));
-            Assert.Equal(0L, Convert.ToInt64(Deger("select count(*) - count(distinct tarih) from hrk where folioid = 31000 and islemtipi = @p0 and not silinmis", (int)IslemTipi.Oda)));
+            double oda = Convert.ToDouble(Deger("select coalesce(sum(tutar), 0) from hrk where folioid = 31000 and islemkaynaktipi = @p0 and not silinmis", (int)IslemKaynakTipi.Rezervasyon));
+            Assert.Equal(0L, Convert.ToInt64(Deger("select count(*) - count(distinct tarih) from hrk where folioid = 31000 and islemkaynaktipi = @p0 and not silinmis", (int)IslemKaynakTipi.Rezervasyon)));
             // The folio lists (viewfoliolist) show the debits, the credit of 250 and the nights as the balance.
             Assert.Equal((250 + oda) + "/250/" + oda, Deger("select borc || '/' || alacak || '/' || bakiye from viewfoliolist where folio_id = 31000"));
         }
