@@ -16,5 +16,11 @@ namespace Velrevex.Data.Model.Onburo
         public bool Silindimi { get; set; }
         public DateTime IlkTarih { get; set; }
         public DateTime SonTarih { get; set; }
+
+        /// <summary>Kept in RAM: the posting department of a date (GetParam.GetPostingDep) is read from there.</summary>
+        public override bool GetRamde()
+        {
+            return true;
+        }
     }
 }

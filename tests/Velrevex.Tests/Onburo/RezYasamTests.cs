@@ -403,7 +403,8 @@ namespace Velrevex.Tests.Onburo
         /// <summary>
         /// End of day (FrmGunSonu) on a working date with nothing left to arrive or leave: its checks
         /// pass (Kontrol), the in-house stays are posted (Başla), and closing the day (Günü Kapat)
-        /// moves the working date (onbparam 1) to the next day. The seeded date is put back after.
+        /// moves the working date (onbparam 1) to the next day, where the invoice list opens. The
+        /// seeded date is put back after.
         /// </summary>
         [Fact]
         public void GunSonu_CalismaTarihiniIlerletir()
@@ -443,6 +444,11 @@ namespace Velrevex.Tests.Onburo
                 }
                 Assert.Contains("Gün Sonu İşlemi Tamamlandı.", mesajlar.Mesajlar);
                 Assert.Equal(gun.AddDays(1).ToString("yyyy-MM-dd"), Deger("select deger from onbparam where parametre = 1"));
+                // The invoice list opens on the new date, which no postingtarih row covers: its posting
+                // department is onbparam 13's (GetParam.GetPostingDep).
+                OnburoParams.OnburoTarihi = gun.AddDays(1);
+                using (var liste = new FrmFaturaListesi()) { liste.Show(); Application.DoEvents(); liste.Close(); }
+                Assert.DoesNotContain(mesajlar.Mesajlar, m => m.Contains("Depkod"));
             }
             finally
             {
