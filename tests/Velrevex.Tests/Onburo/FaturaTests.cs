@@ -64,5 +64,39 @@ namespace Velrevex.Tests.Onburo
             }
             finally { GenelStaticler.UserMessages = onceki; }
         }
+
+        /// <summary>
+        /// FrmFiyatHesaplaYeni (menu row 1147): Listele lists the stays updated today whose posted
+        /// nights differ from their contract, among them db/65's stay 6510 (two nights at agency
+        /// WEB's 1000, posted at 1000 and 900: 2000 to post, 1900 posted); its row chosen, its nights
+        /// show what was posted against the contract. Listele reads the credit-card department it
+        /// leaves out (onbparam 531: it threw NullReferenceException), the posting departments
+        /// (13 and the postingtarih row of 2023-07-10 its SQL names) and the room department (532).
+        /// </summary>
+        [Fact]
+        public void FiyatHesapla_ListeleBasilanGeceleriAnlasmaylaGosterir()
+        {
+            var gun = CalismaTarihi();
+            using (var form = new FrmFiyatHesaplaYeni())
+            {
+                form.Show();
+                Application.DoEvents();
+                Kontroller(form).OfType<Button>().Single(b => b.Text == "Listele").PerformClick();
+                Application.DoEvents();
+                var liste = (VelrevexGridControl)form.Controls.Find("grid2", true).Single();
+                int satir = Enumerable.Range(0, liste.gvListe.DataRowCount).Single(h => Convert.ToString(liste.gvListe.GetRowCellValue(h, "Rezid")) == "6510");
+                Assert.Equal(2000m, Convert.ToDecimal(liste.gvListe.GetRowCellValue(satir, "Basması Gereken Tutar")));
+                Assert.Equal(1900m, Convert.ToDecimal(liste.gvListe.GetRowCellValue(satir, "Bastığı Tutar")));
+                Assert.Equal(100m, Convert.ToDecimal(liste.gvListe.GetRowCellValue(satir, "Fark")));
+                liste.gvListe.FocusedRowHandle = satir;
+                Application.DoEvents();
+                var geceler = (VelrevexGridControl)form.Controls.Find("grid1", true).Single();
+                var gorunen = Enumerable.Range(0, geceler.gvListe.DataRowCount).ToDictionary(h => Convert.ToDateTime(geceler.gvListe.GetRowCellValue(h, "tarih")),
+                    h => string.Join("/", new[] { "basılan", "anlasma", "fark" }.Select(k => Convert.ToDecimal(geceler.gvListe.GetRowCellValue(h, k)).ToString("0"))));
+                Assert.Equal(new Dictionary<DateTime, string> { { gun.AddDays(-2), "1000/1000/0" }, { gun.AddDays(-1), "900/1000/100" } }, gorunen);
+                Assert.True(ListeTests.SatirGorunur(form, geceler));
+                form.Close();
+            }
+        }
     }
 }
