@@ -17,17 +17,19 @@ namespace Velrevex.Interface
         [Description("Hata")]
         Hata=99,
         Deaktif = 100,
-        EArchieve = 101,
-        EArsiv = 102,
-        EFatura = 103,
-        E_Arsiv = 104,
-        E_Fatura = 105,
-        Error = 106,
+        // The screens name the kinds above in other spellings too: the same kinds, the same values
+        // (the accounting query's answer, Earsiv or Efatura, is compared under them).
+        EArchieve = Earsiv,
+        EArsiv = Earsiv,
+        EFatura = Efatura,
+        E_Arsiv = Earsiv,
+        E_Fatura = Efatura,
+        Error = Hata,
         FakFatura = 107,
-        Unknown = 108,
-        belirsiz = 109,
-        earsiv = 110,
-        efatura = 111,
-        hata = 112,
+        Unknown = Belirsiz,
+        belirsiz = Belirsiz,
+        earsiv = Earsiv,
+        efatura = Efatura,
+        hata = Hata,
     }
 }

@@ -132,6 +132,17 @@ namespace Velrevex.Interface
     /// </summary>
     public class Repository<T> : IRepository<T> where T : EnBaseModel
     {
+        /// <summary>
+        /// The condition with its casts of a row to a type it already is (a base model, as
+        /// ((EnBaseModel)c).Silinmis) left out: EF translates no cast to a type outside its model.
+        /// </summary>
+        static Expression<Func<T, bool>> UstTipsiz(Expression<Func<T, bool>> predicate) => (Expression<Func<T, bool>>)new UstTipCevrimi().Visit(predicate);
+
+        sealed class UstTipCevrimi : ExpressionVisitor
+        {
+            protected override Expression VisitUnary(UnaryExpression node) =>
+                node.NodeType == ExpressionType.Convert && !node.Type.IsValueType && node.Type.IsAssignableFrom(node.Operand.Type) ? Visit(node.Operand) : base.VisitUnary(node);
+        }
 
         public DbContext _dbContext { get; set; }
 
@@ -281,14 +292,14 @@ namespace Velrevex.Interface
         /// </summary>
         public IQueryable<T> GetAllAttachli(Expression<Func<T, bool>> predicate)
         {
-            return _dbSet.Where(predicate);
+            return _dbSet.Where(UstTipsiz(predicate));
 
 
         }
 
         public IQueryable<T> GetAllAttachli(Expression<Func<T, bool>> predicate,string[] incler)
         {
-            return _dbSet.Where(predicate).Includela(incler);
+            return _dbSet.Where(UstTipsiz(predicate)).Includela(incler);
 
 
         }
@@ -301,14 +312,14 @@ namespace Velrevex.Interface
         }
         public IQueryable<T> GetAll(Expression<Func<T, bool>> predicate)
         {
-            return dbSetAl().Where(predicate);
+            return dbSetAl().Where(UstTipsiz(predicate));
 
 
         }
 
         public IQueryable<T> GetAll(Expression<Func<T, bool>> predicate, string[] incler)
         {
-            return dbSetAl().Where(predicate).Includela(incler);
+            return dbSetAl().Where(UstTipsiz(predicate)).Includela(incler);
 
 
         }
@@ -897,7 +908,6 @@ namespace Velrevex.Interface
         [Description("Alacak")]
         Alacak = 2,
         Alacaklandirma = 3,
-        Alacakli = 4,
         Borclandirma = 5,
         Sifir = 6,
     }

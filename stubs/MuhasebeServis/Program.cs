@@ -9,14 +9,17 @@
 //   asyaefatnodon answers the e-invoice number given to a local invoice number and date.
 //   asyav2efatci  answers whether a tax or identity number is a registered e-invoice user, from the
 //                 register file given at start (lines "number;title;yyyyMMdd").
+// Given the hotel's web API at start, it reports the e-invoice number of each invoice it takes to the
+// route kept for it there (api/Fatura/GercekFatNoGuncelle: the hotel's number and the official one).
 // Everything is kept in memory while the program runs.
-// Start: dotnet MuhasebeServis.dll [http://127.0.0.1:18082/] [register file]
+// Start: dotnet MuhasebeServis.dll [http://127.0.0.1:18082/] [register file] [hotel web API, http://127.0.0.1:5005/]
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
 using System.Text;
 using System.Xml.Linq;
 
@@ -29,12 +32,14 @@ static class Program
 
     static readonly List<Fatura> Faturalar = new List<Fatura>();
     static readonly Dictionary<string, string[]> Kayitlilar = new Dictionary<string, string[]>();
+    static HttpClient Otel;
 
     static void Main(string[] args)
     {
         if (args.Length > 1)
             foreach (var satir in File.ReadAllLines(args[1]).Select(s => s.Split(';')).Where(s => s.Length == 3))
                 Kayitlilar[satir[0].Trim()] = satir;
+        if (args.Length > 2) Otel = new HttpClient { BaseAddress = new Uri(args[2]) };
         var dinleyici = new HttpListener();
         dinleyici.Prefixes.Add(args.Length > 0 ? args[0] : "http://127.0.0.1:18082/");
         dinleyici.Start();
@@ -113,7 +118,13 @@ static class Program
         var satirlar = islem.Element("faturasatiroccurs")?.Elements("faturasatiroccursItems").ToList() ?? new List<XElement>();
         if (satirlar.Count == 0) return Cevap("Hata", yerelNo + " numaralı faturanın satırı yok.");
         var fatura = eski ?? new Fatura { Sirket = sirket, YerelNo = yerelNo, Tarih = tarih, EfaturaNo = YeniNo(sirket, tarih.Year) };
-        if (eski == null) Faturalar.Add(fatura);
+        if (eski == null)
+        {
+            Faturalar.Add(fatura);
+            if (Otel != null)
+                Console.WriteLine("GercekFatNoGuncelle " + yerelNo + ": " + (int)Otel.GetAsync("api/Fatura/GercekFatNoGuncelle?OnburoFatNo=" + Uri.EscapeDataString(yerelNo)
+                    + "&ResmiFatNo=" + fatura.EfaturaNo).Result.StatusCode);
+        }
         var ubl = Belge(islem, deger, satirlar, fatura);
         return Cevap("Ok", yerelNo + " numaralı fatura " + fatura.EfaturaNo + " e-fatura numarasıyla alındı.",
             Convert.ToBase64String(Encoding.UTF8.GetBytes(ubl.ToString())), Convert.ToBase64String(Encoding.UTF8.GetBytes(Gorunum.ToString())));

@@ -170,25 +170,40 @@ namespace Velrevex.Data.Model.Onburo
         }
 
         /// <summary>
-        /// Starts an invoice for the folio in the named layout ("Departman Detay Fatura",
-        /// "Departman Tipi Fatura", "Özet Fatura") on the invoice form.
+        /// Starts an invoice for the folio in the named layout ("Departman Detay Fatura" by
+        /// department, "Departman Tipi Fatura" by department type, "Özet Fatura" one hotel-service
+        /// text) as the invoice list hands its invoices to Foturaci: the invoice in a context of its
+        /// own with the folio and the stay's guests (its addresses) read there; Foturaci fills its
+        /// lines from the folio's movements and opens it on the invoice form.
         /// </summary>
         public bool IFaturaAcRun(ref IRenvivelParam parametreler, string secenek)
         {
-            var tip = secenek == "Departman Tipi Fatura" ? OnburoFaturalastirmaTip.Deptipi
-                : secenek == "Özet Fatura" ? OnburoFaturalastirmaTip.Ozet : OnburoFaturalastirmaTip.Dep;
-            var fatura = new Velrevex.Data.Model.Ortak.Fatura { Tarih = OnburoParams.OnburoTarihi.Date, Durumu = FaturaDurumu.Hazirlik };
-            fatura.OnburoFoliolar.Add(this);
+            var tip = secenek == "Departman Tipi Fatura" ? OnburoFaturalastirmaTip.Gastro
+                : secenek == "Özet Fatura" ? OnburoFaturalastirmaTip.Otel : OnburoFaturalastirmaTip.Normal;
+            // Onaylanmis: the state the accounting's number for it (api/Fatura/GercekFatNoGuncelle) finds it by.
+            var fatura = new Velrevex.Data.Model.Ortak.Fatura
+            {
+                AltTip = FaturaAltTip.SatisFaturasi, Tip = FaturaTip.OdaServis, Tarih = OnburoParams.OnburoTarihi.Date,
+                KdvDahil = true, KurDegeri = 1, Durumu = FaturaDurumu.Onaylanmis
+            };
+            fatura.GetRep().Add(fatura);
+            var context = (IRenvivelDBContext)fatura.GetRep(false)._dbContext;
+            var folio = Velrevex.Interface.Data.ReadWrite<Folio>(Id, context, "Rez.Gecelemeler.GecelemeMusteriler").Data;
+            fatura.OnburoFoliolar.Add(folio);
+            fatura.DovizId = folio.Rez.DovizId;
+            foreach (var misafir in folio.Rez.DefGeceleme().GecelemeMusteriler.Where(x => !x.Silinmis).OrderBy(x => x.ColumnOrder))
+                fatura.AlternatifAdresler.Add(Velrevex.Interface.Data.ReadWrite<Velrevex.Data.Model.Ortak.Musteri>(misafir.MusteriId, context,
+                    "GecelemeMusteriler.Geceleme", "MusteriKurumsallar.Kurumsal.Adres").Data);
             var link = new Velrevex.Data.Model.Ortak.LinkFatura
             {
                 GelenFaturalar = new List<Velrevex.Data.Model.Ortak.Fatura> { fatura },
                 FormAc = true,
-                faturaIslemTuru = FaturaIslemTuru.FolioFaturasi,
+                faturaIslemTuru = FaturaIslemTuru.Folio,
                 OnburoFaturalastirmaTip = tip,
                 FaturaTarihi = OnburoParams.OnburoTarihi.Date
             };
-            var form = IcFormAc("FrmFatura", link, ref parametreler);
-            return FormOnay.Tamam(form);
+            IcFormAc("Foturaci", link, ref parametreler);
+            return fatura.Id != 0;
         }
 
         public List<string> IDokumanYazdirGetSecenekler()

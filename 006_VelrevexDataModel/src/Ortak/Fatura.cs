@@ -7,7 +7,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Ortak
 {
-    public class Fatura : BaseModelData, IFaturaGoruntule, IFaturaIptal, IFaturaKullanimAc, IDokumanYazdir
+    public class Fatura : BaseModelData, IEdit, IFaturaGoruntule, IFaturaIptal, IFaturaKullanimAc, IDokumanYazdir
     {
         public string ResmiFaturaNo { get; set; }
         public DateTime Tarih { get; set; }

@@ -38,7 +38,7 @@ namespace Velrevex.Tests.Onburo
             }
         }
 
-        static int BosPort()
+        internal static int BosPort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
@@ -47,8 +47,28 @@ namespace Velrevex.Tests.Onburo
             return port;
         }
 
+        /// <summary>
+        /// Starts the web API (README's command) on port over the connection file given and waits
+        /// until it has started.
+        /// </summary>
+        internal static Process WebApiBaslat(int port, string baglantiDosyasi)
+        {
+            var bilgi = new ProcessStartInfo("dotnet", "Velrevex.WebApis.dll")
+            { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "018_VelrevexWebApis/bin/Debug/net10.0"), RedirectStandardOutput = true };
+            bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
+            bilgi.EnvironmentVariables["ASYAWEBAPIBAGLANTIID"] = "local";
+            bilgi.EnvironmentVariables["ASYAWEBAPIURLPORT"] = port.ToString();
+            var api = Process.Start(bilgi);
+            bool hazir = false;
+            api.OutputDataReceived += (o, e) => { if (e.Data?.Contains("Application started") == true) hazir = true; };
+            api.BeginOutputReadLine();
+            for (int i = 0; i < 180 && !hazir; i++) System.Threading.Thread.Sleep(1000);
+            Assert.True(hazir);
+            return api;
+        }
+
         /// <summary>A connection file of the project (a program's folder) pointed at the test database.</summary>
-        static string BaglantiDosyasi(string ornek)
+        internal static string BaglantiDosyasi(string ornek)
         {
             string dosya = Path.GetTempFileName();
             File.WriteAllText(dosya, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(Path.Combine(Kok, ornek)),
@@ -189,17 +209,7 @@ namespace Velrevex.Tests.Onburo
             var zaman = new Timer { Interval = 200 };
             try
             {
-                var bilgi = new ProcessStartInfo("dotnet", "Velrevex.WebApis.dll")
-                { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "018_VelrevexWebApis/bin/Debug/net10.0"), RedirectStandardOutput = true };
-                bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
-                bilgi.EnvironmentVariables["ASYAWEBAPIBAGLANTIID"] = "local";
-                bilgi.EnvironmentVariables["ASYAWEBAPIURLPORT"] = port.ToString();
-                api = Process.Start(bilgi);
-                bool hazir = false;
-                api.OutputDataReceived += (o, e) => { if (e.Data?.Contains("Application started") == true) hazir = true; };
-                api.BeginOutputReadLine();
-                for (int i = 0; i < 180 && !hazir; i++) System.Threading.Thread.Sleep(1000);
-                Assert.True(hazir);
+                api = WebApiBaslat(port, baglantiDosyasi);
                 Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 491", "http://127.0.0.1:" + port);
                 Assert.True(Veritabani.Bekle(() => Convert.ToString(OnbParam.GetParam(OnbParamTip.UrlDys)) == "http://127.0.0.1:" + port));
 

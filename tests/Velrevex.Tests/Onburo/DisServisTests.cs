@@ -48,7 +48,7 @@ namespace Velrevex.Tests.Onburo
         /// first UI thread, which the service client's calls then wait on), and the message boxes it
         /// shows (MessageBox.Show) closed as they open, counted.
         /// </summary>
-        static void EkrandaCalistir(Action<Func<int>> is_)
+        internal static void EkrandaCalistir(Action<Func<int>> is_)
         {
             var onceki = System.Threading.SynchronizationContext.Current;
             WindowsFormsSynchronizationContext.AutoInstall = false;

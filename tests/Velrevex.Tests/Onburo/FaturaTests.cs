@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Npgsql;
 using Velrevex.Base.Components;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
@@ -14,6 +13,7 @@ using Velrevex.Tests.Data;
 using Velrevex.Tests.Desktop;
 using Xunit;
 using static Velrevex.Tests.Onburo.RezIslemTests;
+using static Velrevex.Tests.Onburo.RezYasamTests;
 
 namespace Velrevex.Tests.Onburo
 {
@@ -25,20 +25,6 @@ namespace Velrevex.Tests.Onburo
     [Collection("Veritabani")]
     public class FaturaTests
     {
-        static object Deger(string sql, params object[] degerler)
-        {
-            using (var db = new NpgsqlConnection(Veritabani.TestDb))
-            using (var cmd = new NpgsqlCommand(sql, db))
-            {
-                db.Open();
-                for (int i = 0; i < degerler.Length; i++) cmd.Parameters.AddWithValue("p" + i, degerler[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        static DateTime CalismaTarihi() =>
-            OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
-
         /// <summary>
         /// The invoice list (menu row 1128) opens on the load day with no message: its start asks
         /// the posting department of the working date, which db/28's postingtarih row covers
@@ -96,6 +82,95 @@ namespace Velrevex.Tests.Onburo
                 Assert.Equal(new Dictionary<DateTime, string> { { gun.AddDays(-2), "1000/1000/0" }, { gun.AddDays(-1), "900/1000/100" } }, gorunen);
                 Assert.True(ListeTests.SatirGorunur(form, geceler));
                 form.Close();
+            }
+        }
+
+        /// <summary>
+        /// The folio of db/66's stay in house (rez 6600: a night of 1000 and a dinner of 150 at 10 %
+        /// VAT; the guest's company with its address and tax number), opened from the reservation
+        /// list's row menu: "Fatura İşlem" > "Fatura Kes-Varsayılan" opens the invoice screen
+        /// (Foturaci, FrmFatura) with a line per charge department and the totals; Kaydet saves it
+        /// and sends it through the web API to the accounting service (stubs/MuhasebeServis, started
+        /// as the README starts them), which numbers it and reports the number back
+        /// (api/Fatura/GercekFatNoGuncelle). The invoice holds the lines and the folio, with that
+        /// number, which the folio's title shows when it is opened again. Before, the screen opened
+        /// empty on a bare invoice (InvalidOperationException at FrmFatura.cs:136).
+        /// </summary>
+        [Fact]
+        public void FoliodanFatura_SatirlariylaKaydedilirMuhasebeyeGiderNumarasiGorunur()
+        {
+            int port = CihazServisTests.BosPort();
+            string baglanti = CihazServisTests.BaglantiDosyasi("018_VelrevexWebApis/asyaconnection.cfg");
+            string kayitlar = Path.GetTempFileName();
+            Process api = null, muhasebe = null;
+            Func<string> portu = () => Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.OnburoXbisMuhasebeWsPort).First().Deger;
+            try
+            {
+                api = CihazServisTests.WebApiBaslat(port, baglanti);
+                muhasebe = DisServisTests.Baslat("MuhasebeServis", 18082, $"http://127.0.0.1:18082/ \"{kayitlar}\" http://127.0.0.1:{port}/");
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0, guncellemetarihi = now() where parametre in (547, 555)", port.ToString());
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return portu() == port.ToString(); }));
+
+                int adim = 0;
+                var satirlar = new List<string>();
+                string toplam = null, kutu = null;
+                bool gorunur = false;
+                Assert.True(SatirIslemi(6600, "IFolioGit", out var mesajlar, f =>
+                {
+                    if (f is FrmFolio && adim == 0)
+                    {
+                        var islem = Kontroller(f).OfType<DevExpress.XtraEditors.DropDownButton>().FirstOrDefault(b => b.Text == "Fatura İşlem" && (b.Tag as Folio)?.Id == 6600);
+                        if (islem == null) return false;
+                        adim = 1;
+                        var kes = ((DevExpress.Utils.Menu.DXPopupMenu)islem.DropDownControl).Items.Single(m => m.Caption == "Fatura Kes-Varsayılan");
+                        // After this tick: the invoice screens' own loops run in the click.
+                        f.BeginInvoke((MethodInvoker)(() => { kes.GenerateClickEvent(); adim = 3; }));
+                        return false;
+                    }
+                    if (f is FrmFatura fatura && adim == 1)
+                    {
+                        adim = 2;
+                        var grid = Kontroller(fatura).OfType<Velrevex.Base.Components.UserContol.FaturaSiraGrid>().Single();
+                        for (int h = 0; h < grid.gvListe.DataRowCount; h++)
+                            satirlar.Add(grid.gvListe.GetRowCellDisplayText(h, "Aciklama").Split(' ')[0] + " " + Convert.ToDouble(grid.gvListe.GetRowCellValue(h, "GenelToplam")));
+                        gorunur = ListeTests.SatirGorunur(fatura, grid);
+                        toplam = fatura.Controls.Find("textEditGenelToplam", true).Single().Text;
+                        var kaydet = fatura.funcButon1.Buttonlar.OfType<Button>().Single(b => b.Text == "Kaydet");
+                        fatura.BeginInvoke((MethodInvoker)kaydet.PerformClick);
+                        return false;
+                    }
+                    // A message box (MessageBox.Show) is an error of the save or the sending.
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        kutu = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f) as string;
+                        return true;
+                    }
+                    return f is FrmFolio && adim == 3;
+                }));
+                Assert.Null(kutu);
+                Assert.Equal(new[] { "Yemek 150", "Oda 1000" }, satirlar.OrderBy(x => x).Reverse());
+                Assert.True(gorunur);
+                Assert.Equal(1150.0.ToString("N"), toplam);
+                Assert.Contains("Fatura Başarıyla Kaydedildi.", mesajlar);
+
+                int faturaId = Convert.ToInt32(Deger("select faturaid from folio where id = 6600"));
+                Assert.Equal(1150.0, Convert.ToDouble(Deger("select sum(matrah + kdvtutar) from faturasira where faturaid = @p0 and not silinmis", faturaId)));
+                string numara = Convert.ToString(Deger("select resmifaturano from fatura where id = @p0", faturaId));
+                Assert.StartsWith("OTE" + DateTime.Today.Year, numara);
+
+                string baslik = null;
+                SatirIslemi(6600, "IFolioGit", out _, f =>
+                    f is FrmFolio && (baslik = Kontroller(f).OfType<DevExpress.XtraBars.Docking.DockPanel>().Select(p => p.Text).FirstOrDefault(t => t.StartsWith("Room"))) != null);
+                Assert.EndsWith("Fatura No: " + numara, baslik);
+            }
+            finally
+            {
+                if (api != null && !api.HasExited) api.Kill();
+                if (muhasebe != null && !muhasebe.HasExited) muhasebe.Kill();
+                Veritabani.BaskaBaglantidan("update onbparam set deger = '5005', guncellemetarihi = now() where parametre in (547, 555)");
+                Veritabani.Bekle(() => { Application.DoEvents(); return portu() == "5005"; });
+                File.Delete(baglanti);
+                File.Delete(kayitlar);
             }
         }
     }

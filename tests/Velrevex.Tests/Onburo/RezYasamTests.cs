@@ -27,7 +27,7 @@ namespace Velrevex.Tests.Onburo
     [Collection("Veritabani")]
     public class RezYasamTests
     {
-        static object Deger(string sql, params object[] degerler)
+        internal static object Deger(string sql, params object[] degerler)
         {
             using (var db = new NpgsqlConnection(Veritabani.TestDb))
             using (var cmd = new NpgsqlCommand(sql, db))
@@ -38,7 +38,7 @@ namespace Velrevex.Tests.Onburo
             }
         }
 
-        static DateTime CalismaTarihi() =>
+        internal static DateTime CalismaTarihi() =>
             OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
 
         /// <summary>

@@ -558,7 +558,11 @@ namespace DevExpress.XtraGrid.Views.Base
             base.RefreshData();
         }
 
-        /// <summary>Makes one column per field of the rows (list-typed fields are left out).</summary>
+        /// <summary>
+        /// Makes one column per field of the rows. List fields (IList, the details DevExpress shows
+        /// under a row) are left out; other collection fields (ICollection&lt;T&gt;...), which DevExpress
+        /// makes columns of, get one kept hidden, which code can reach by name and give an editor.
+        /// </summary>
         public override void PopulateColumns()
         {
             BeginUpdate();
@@ -569,9 +573,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (PropertyDescriptor pd in DataController.GetItemProperties())
                 {
                     if (!pd.IsBrowsable) continue;
-                    if (pd.PropertyType != typeof(string) && pd.PropertyType != typeof(byte[]) && typeof(IEnumerable).IsAssignableFrom(pd.PropertyType)) continue;
+                    bool liste = pd.PropertyType != typeof(string) && pd.PropertyType != typeof(byte[]) && typeof(IEnumerable).IsAssignableFrom(pd.PropertyType);
+                    if (liste && typeof(IList).IsAssignableFrom(pd.PropertyType)) continue;
                     var column = CreateColumn();
-                    column.FieldName = pd.Name; column.Caption = pd.DisplayName; column.Name = GridColumnCollection.ColumnName(pd.Name); column.VisibleIndex = i++;
+                    column.FieldName = pd.Name; column.Caption = pd.DisplayName; column.Name = GridColumnCollection.ColumnName(pd.Name);
+                    if (liste) column.Visible = false; else column.VisibleIndex = i++;
                     Columns.Add(column);
                 }
             }
