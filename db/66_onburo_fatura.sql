@@ -66,3 +66,20 @@ CALL pg_temp.ekle('hrk', jsonb_build_object(
 CALL pg_temp.ekle('hrk', jsonb_build_object(
     'id', 6601, 'no', 2, 'folioid', 6600, 'kaynakfolioid', 6600, 'depkodid', 6601, 'dovizid', 3000, 'kdvid', 32000, 'islemtipi', 1, 'tutar', 150,
     'tutardv', 150, 'tarih', current_date - 1, 'aciklama', 'Akşam yemeği', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- The invoice list (FrmFaturaListesi, "Acente Faturaları") lists the folios moved to the city ledger
+-- (C/L: a stay's balance moved to the account of its agency) on the credit date, each with its
+-- invoice: the C/L department (onbparam 568 HesapClKodu; 569 DepKod the room department), and the
+-- stay's balance moved there today, as the folio's account closing posts it (a transfer, islemtipi
+-- 15 VirmanTahsilat, of the balance negated). The list prices the stay's nights by their postings
+-- (a fixed price) at its check-in rate (cinkuru) and aligns them to the C/L total.
+CALL pg_temp.ekle('depkod', jsonb_build_object(
+    'id', 6600, 'kodu', 'CL', 'adi', 'C/L Kredi', 'ba', 2, 'departmantipi', 4, 'dovizid', 3000, 'kdvid', 41000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('onbparam', jsonb_build_object(
+    'id', 6600, 'parametre', 568, 'kodu', 'HesapClKodu', 'deger', '6600', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('onbparam', jsonb_build_object(
+    'id', 6601, 'parametre', 569, 'kodu', 'DepKod', 'deger', '3400', 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('hrk', jsonb_build_object(
+    'id', 6602, 'no', 3, 'folioid', 6600, 'kaynakfolioid', 6600, 'depkodid', 6600, 'dovizid', 3000, 'kdvid', 41000, 'islemtipi', 15, 'tutar', -1150,
+    'tutardv', -1150, 'tarih', current_date, 'aciklama', 'C/L', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+UPDATE rezdetayek SET sabitfiyat = true, cinkuru = 1 WHERE id = 6600;

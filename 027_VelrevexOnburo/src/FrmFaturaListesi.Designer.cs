@@ -54,6 +54,7 @@ namespace Velrevex.Onburo
             this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.panel2 = new System.Windows.Forms.Panel();
+            ((System.ComponentModel.ISupportInitialize)(this.velrevexDataLayoutControl2)).BeginInit();
             this.SuspendLayout();
             // 
             // editors
@@ -171,6 +172,7 @@ namespace Velrevex.Onburo
             this.Controls.Add(this.dockPanel1);
             this.Name = "FrmFaturaListesi";
             this.Text = "Fatura Listesi";
+            ((System.ComponentModel.ISupportInitialize)(this.velrevexDataLayoutControl2)).EndInit();
             this.ResumeLayout(false);
         }
     }

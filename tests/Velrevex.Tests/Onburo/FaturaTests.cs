@@ -173,5 +173,48 @@ namespace Velrevex.Tests.Onburo
                 File.Delete(kayitlar);
             }
         }
+
+        /// <summary>
+        /// The invoice list's Hazırla, as a user prepares it on the working date ("Acente
+        /// Faturaları"), lists the folios moved to the city ledger that day: db/66's stay 6600, here
+        /// invoiced (as another program leaves it), shows its invoice's number and the accounting's.
+        /// It ran into a NullReferenceException (FrmFaturaListesi.4.cs:339: the C/L and default
+        /// departments it reads, onbparam 568 HesapClKodu and 569 DepKod, were not seeded). Its
+        /// three buttons show their captions (the layout had squeezed them below the height a
+        /// button is made with, and Mono drew no caption).
+        /// </summary>
+        [Fact]
+        public void FaturaListesi_HazirlaFaturaliFolioyuNumaralariylaListeler()
+        {
+            CalismaTarihi();
+            object onceki = Deger("select faturaid from folio where id = 6600");
+            int faturaId = Convert.ToInt32(Deger(@"insert into fatura (tarih, musteriid, kurumsalid, faturaseriid, dovizid, adresid, faturano, durumu, kurdegeri,
+                tcknvkn, tip, alttip, kdvdahil, resmifaturano, sirketid, guncellemetarihi, silinmis)
+                values (current_date, 6600, 6600, 6600, 3000, 6600, 99, 7, 1, '6600660066', 0, 0, true, 'OTE000000099', 1, now(), false) returning id"));
+            Veritabani.BaskaBaglantidan("update folio set faturaid = @p0 where id = 6600", faturaId);
+            try
+            {
+                using (var liste = new FrmFaturaListesi())
+                {
+                    liste.Show();
+                    Application.DoEvents();
+                    var butonlar = Kontroller(liste).OfType<VelrevexSimpleButton>().Where(b => b.Visible).ToList();
+                    Assert.Equal(new[] { "Hazırla", "Fatura Kes", "Özet Liste" }, butonlar.Select(b => b.Text));
+                    Assert.All(butonlar, b => Assert.Equal(new VelrevexSimpleButton().Height, b.Height));
+                    butonlar[0].PerformClick();
+                    Application.DoEvents();
+                    var grid = Kontroller(liste).OfType<VelrevexGridControl>().Single();
+                    int satir = Enumerable.Range(0, grid.gvListe.DataRowCount).Single(h => (grid.gvListe.GetRow(h) as KrediFaturaSira)?.Folio.Id == 6600);
+                    Assert.Equal("EF99", grid.gvListe.GetRowCellDisplayText(satir, "faturano"));
+                    Assert.Equal("OTE000000099", grid.gvListe.GetRowCellDisplayText(satir, "muhfaturano"));
+                    Assert.True(ListeTests.SatirGorunur(liste, grid));
+                    liste.Close();
+                }
+            }
+            finally
+            {
+                Veritabani.BaskaBaglantidan("update folio set faturaid = @p0 where id = 6600; update fatura set silinmis = true where id = @p1", onceki, faturaId);
+            }
+        }
     }
 }
