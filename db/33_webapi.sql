@@ -26,8 +26,11 @@ CALL pg_temp.ekle('ulke', jsonb_build_object(
     'id', 33000, 'kodu', 'NL', 'adi', 'Hollanda', 'isokodu', 'NL', 'acentaid', 33000, 'pazarid', 3000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('uyruk', jsonb_build_object(
     'id', 33000, 'kodu', 'NL', 'adi', 'Hollanda', 'isokodu', 'NL', 'ulkeid', 33000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- The rate's age code (YasKod), which the quick price query (FiyatSorgu POST) requires unless the persons are given by hand.
+CALL pg_temp.ekle('yaskod', jsonb_build_object(
+    'id', 33000, 'kodu', 'WEB', 'adi', 'Web Yaş Kodu', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('rate', jsonb_build_object(
-    'id', 33000, 'kodu', 'WEB', 'adi', 'Web Fiyatı', 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 33000, 'kodu', 'WEB', 'adi', 'Web Fiyatı', 'dovizid', 3000, 'yaskodid', 33000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('rateacenta', jsonb_build_object(
     'id', 33000, 'rateid', 33000, 'acentaid', 33000, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('periyot', jsonb_build_object(
@@ -81,14 +84,22 @@ CALL pg_temp.ekle('hesbilgi', jsonb_build_object(
     'id', 33000, 'sirketbilgiid', 3200, 'kodu', 'HES', 'adi', 'HES Hesabı', 'kullaniciadi', 'OTEL', 'parola', '1234', 'pasif', false,
     'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
--- Guest comments (Crm/Mgb): the staff member, source and kind a comment names (the CRM
--- department trees stay empty: their screens add the first record).
+-- The guests' web user (MSTR), whose web permissions the guest permission routes
+-- (Ortak/WebYetkiliServices/...Customer) answer; like RENVIVEL it has no password: nobody signs in as it.
+CALL pg_temp.ekle('musteri', jsonb_build_object(
+    'id', 33090, 'ad', 'Web', 'soyadi', 'Misafir', 'adsoyad', 'Web Misafir', 'profiltipi', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('kullanici', jsonb_build_object(
+    'id', 33090, 'kodu', 'MSTR', 'adsoyad', 'Web Misafir', 'musteriid', 33090, 'sirketid', 1, 'pasif', false, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- Guest comments (Crm/Mgb): the staff member, source, kind and CRM department a comment names.
 CALL pg_temp.ekle('crmpersonel', jsonb_build_object(
     'id', 33000, 'kodu', 'RSP', 'adi', 'Resepsiyon Şefi', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('crmyorumkaynak', jsonb_build_object(
     'id', 33000, 'adi', 'Anket', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('crmbildirimtur', jsonb_build_object(
     'id', 33000, 'kodu', 'TES', 'adi', 'Teşekkür', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('crmdepartman', jsonb_build_object(
+    'id', 33000, 'kodu', 'ONB', 'adi', 'Ön Büro', 'crmdepartmankirilimlar', 1, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
 -- The mobile waiter's room search (Tables/SearchFolio) reads onbparam 130: 'True' searches by
 -- room card number, anything else by room name among the rooms in house.

@@ -15,6 +15,7 @@ using Velrevex.Onburo;
 using Velrevex.Tests.Data;
 using Velrevex.Tests.Desktop;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Onburo
 {
@@ -27,17 +28,6 @@ namespace Velrevex.Tests.Onburo
     {
         static readonly string Kok = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
 
-        static object Deger(string sql, params object[] degerler)
-        {
-            using (var db = new NpgsqlConnection(Veritabani.TestDb))
-            using (var cmd = new NpgsqlCommand(sql, db))
-            {
-                db.Open();
-                for (int i = 0; i < degerler.Length; i++) cmd.Parameters.AddWithValue("p" + i, degerler[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         internal static int BosPort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
@@ -47,10 +37,16 @@ namespace Velrevex.Tests.Onburo
             return port;
         }
 
-        /// <summary>
-        /// Starts the web API (README's command) on port over the connection file given and waits
-        /// until it has started.
-        /// </summary>
+        /// <summary>A connection file of the project (a program's folder) pointed at the test database.</summary>
+        internal static string BaglantiDosyasi(string ornek)
+        {
+            string dosya = Path.GetTempFileName();
+            File.WriteAllText(dosya, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(Path.Combine(Kok, ornek)),
+                "\"Port\":\"\\d+\"", "\"Port\":\"" + new NpgsqlConnectionStringBuilder(Veritabani.TestDb).Port + "\""));
+            return dosya;
+        }
+
+        /// <summary>Starts the web API (README's command) on port over the connection file; returns once it listens.</summary>
         internal static Process WebApiBaslat(int port, string baglantiDosyasi)
         {
             var bilgi = new ProcessStartInfo("dotnet", "Velrevex.WebApis.dll")
@@ -67,17 +63,17 @@ namespace Velrevex.Tests.Onburo
             return api;
         }
 
-        /// <summary>A connection file of the project (a program's folder) pointed at the test database.</summary>
-        internal static string BaglantiDosyasi(string ornek)
+        /// <summary>The integration service (its own program, README's command) in the mode given, on the connection file given.</summary>
+        static Process EntegrasyonServisi(string mod, string baglantiDosyasi)
         {
-            string dosya = Path.GetTempFileName();
-            File.WriteAllText(dosya, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(Path.Combine(Kok, ornek)),
-                "\"Port\":\"\\d+\"", "\"Port\":\"" + new NpgsqlConnectionStringBuilder(Veritabani.TestDb).Port + "\""));
-            return dosya;
+            var bilgi = new ProcessStartInfo("mono", "RenvivelExportService.exe " + mod)
+            { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "008_part/bin/Debug/net48"), RedirectStandardOutput = true };
+            bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
+            var servis = Process.Start(bilgi);
+            servis.OutputDataReceived += (o, e) => { };
+            servis.BeginOutputReadLine();
+            return servis;
         }
-
-        static System.Collections.Generic.IEnumerable<Control> Kontroller(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
 
         [Fact]
         public void GunSonu_KurlariGununDosyasindanKuraYazar()
@@ -141,12 +137,7 @@ namespace Velrevex.Tests.Onburo
             {
                 // A first call, read before the stay is in house: the service has loaded what it reads.
                 Yaz(numara + "0");
-                var bilgi = new ProcessStartInfo("mono", "RenvivelExportService.exe SANTRAL")
-                { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "008_part/bin/Debug/net48"), RedirectStandardOutput = true };
-                bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
-                servis = Process.Start(bilgi);
-                servis.OutputDataReceived += (o, e) => { };
-                servis.BeginOutputReadLine();
+                servis = EntegrasyonServisi("SANTRAL", baglantiDosyasi);
                 // The service reads the Tellog file every 50 s, after its start.
                 for (int i = 0; i < 240 && Deger("select id from teldata where numara like @p0", numara + "0%") == null; i++)
                     System.Threading.Thread.Sleep(1000);
@@ -284,6 +275,166 @@ namespace Velrevex.Tests.Onburo
                 Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 491", oncekiAdres);
                 File.Delete(belge);
                 File.Delete(baglantiDosyasi);
+            }
+        }
+
+        /// <summary>
+        /// The integration service in HOTELRUNNER mode (README's command) with the channel manager's
+        /// stand-in serving one reservation: the service hands it to the web API at onbparam 36, which
+        /// saves it (db/34's channel mappings) and prices it with no error logged (islemlog), each
+        /// night at its share of the channel's total.
+        /// </summary>
+        [Fact]
+        public void HotelRunner_RezervasyonHatasizKaydedilirVeGeceleriFiyatlanir()
+        {
+            int apiPort = BosPort(), hrPort = BosPort();
+            string baglantiDosyasi = BaglantiDosyasi("018_VelrevexWebApis/asyaconnection.cfg"), servisBaglantisi = BaglantiDosyasi("008_part/asyaconnection.cfg");
+            string klasor = Path.Combine(Path.GetTempPath(), "velrevex-hr-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(klasor);
+            string hr = "HR" + DateTime.Now.Ticks % 100000000;
+            File.WriteAllText(Path.Combine(klasor, hr + ".json"), "{\"hr_number\":\"" + hr + "\",\"channel\":\"booking\",\"state\":\"confirmed\",\"firstname\":\"Elif\",\"lastname\":\"Demir\"," +
+                "\"currency\":\"TRY\",\"message_uid\":\"m-" + hr + "\",\"address\":{\"country_code\":\"TR\"},\"rooms\":[{\"code\":\"HR:DBL\",\"meal_plan\":\"BB\",\"total\":2000.0," +
+                "\"nights\":2,\"total_adult\":2,\"child_ages\":[],\"checkin_date\":\"" + DateTime.Today.AddDays(20).ToString("yyyy-MM-dd") + "\",\"checkout_date\":\"" + DateTime.Today.AddDays(22).ToString("yyyy-MM-dd") + "\"}]}");
+            string oncekiAdres = Convert.ToString(Deger("select deger from onbparam where parametre = 36"));
+            long sonKayit = Convert.ToInt64(Deger("select coalesce(max(id), 0) from islemlog"));
+            Process api = null, kanal = null, servis = null;
+            try
+            {
+                api = WebApiBaslat(apiPort, baglantiDosyasi);
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 36", "http://127.0.0.1:" + apiPort);
+                kanal = DisServisTests.Baslat("HotelRunner", hrPort, hrPort + " \"" + klasor + "\" HRTOKEN 3440");
+                Environment.SetEnvironmentVariable("ASYAHOTELRUNNERURL", "http://localhost:" + hrPort);
+                servis = EntegrasyonServisi("HOTELRUNNER", servisBaglantisi);
+                // Saved once the service has confirmed it delivered (the hotel's number written into its file).
+                for (int i = 0; i < 120 && !File.ReadAllText(Path.Combine(klasor, hr + ".json")).Contains("pms_number"); i++) System.Threading.Thread.Sleep(1000);
+                Assert.Equal("1000/1000", Deger("select string_agg(f.hrk_tutardv::text, '/' order by f.hrk_tarih) from rez r, getfiyatlist(r.id) f where r.voucher = @p0", hr));
+                Assert.Equal("", Convert.ToString(Deger("select string_agg(baslik || ': ' || mesaj, ' | ') from islemlog where id > @p0 and baslik = 'REZISLE'", sonKayit)));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ASYAHOTELRUNNERURL", null);
+                foreach (var p in new[] { servis, kanal, api }) if (p != null && !p.HasExited) p.Kill();
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 36", oncekiAdres);
+                Directory.Delete(klasor, true);
+                File.Delete(baglantiDosyasi);
+                File.Delete(servisBaglantisi);
+            }
+        }
+
+        /// <summary>
+        /// "Kapi Kart Yap" on the stay in house in room 101 (Rez.IKapiKartYapRun, as the row menu runs
+        /// it) opens FrmCokluKapiKart on the stay; with a card lying on the encoder (its stand-in,
+        /// stubs/LevelLock, reached through the library's name), "Başlat" reads the card and writes
+        /// it a guest card of room 101's lock (db/69) from the stay's arrival to its departure.
+        /// </summary>
+        [Fact]
+        public void KapiKart_KonaklayaninKartiOdasininKilidineYazilir()
+        {
+            string kart = Path.GetTempFileName();
+            File.WriteAllText(kart, "KART0001\n");
+            Environment.SetEnvironmentVariable("LEVELLOCK_KART", kart);
+            var zaman = new Timer { Interval = 200 };
+            FrmCokluKapiKart form = null;
+            DataGridView tablo = null;
+            Control gorunen = null;
+            object rezNo = null;
+            string[] yazilan = null;
+            try
+            {
+                zaman.Tick += (o, e) =>
+                {
+                    form = form ?? Application.OpenForms.OfType<FrmCokluKapiKart>().FirstOrDefault(f => f.Visible);
+                    if (form == null) return;
+                    var grid = (Velrevex.Base.Components.VelrevexGridControl)form.Controls.Find("velrevexGridControl1", true).Single();
+                    tablo = tablo ?? Kontroller(grid).OfType<DataGridView>().Single();
+                    if (gorunen == null && tablo.RowCount > 0)
+                    {
+                        // The stay's row, what lies at its point where the user sees it; then Başlat.
+                        var r = tablo.GetCellDisplayRectangle(0, 0, true);
+                        var nokta = tablo.PointToScreen(new System.Drawing.Point(r.X + 5, r.Y + r.Height / 2));
+                        gorunen = form;
+                        for (Control alt; (alt = gorunen.GetChildAtPoint(gorunen.PointToClient(nokta), GetChildAtPointSkip.Invisible)) != null;) gorunen = alt;
+                        rezNo = grid.gvListe.GetRowCellValue(0, "RezNo");
+                        ((Button)form.Controls.Find("baslatBtn", true).Single()).PerformClick();
+                    }
+                    else if (gorunen != null && File.ReadAllLines(kart).Length > 1)
+                    {
+                        yazilan = File.ReadAllLines(kart);
+                        ((Button)form.Controls.Find("durdurBtn", true).Single()).PerformClick();
+                        form.Close();
+                    }
+                };
+                zaman.Start();
+                var rez = Velrevex.Interface.Data.ReadWrite<Rez>(3401).Data;
+                IRenvivelParam p = new BasitParams();
+                Assert.True(rez.IKapiKartYapRun(ref p));
+                Assert.Same(tablo, gorunen);
+                Assert.Equal(3401, rezNo);
+                Assert.Equal(new[] { "KART0001", "MISAFIR 1.1.1.1 " + rez.CinTarih.ToString("yyyyMMdd") + "1300 " + rez.CoutTarih.ToString("yyyyMMdd") + "1300" }, yazilan);
+            }
+            finally
+            {
+                zaman.Stop();
+                form?.Dispose();
+                Environment.SetEnvironmentVariable("LEVELLOCK_KART", null);
+                File.Delete(kart);
+            }
+        }
+
+        /// <summary>
+        /// The integration service in MIRA mode with two timed exports of db/27's room list report
+        /// (ODALISTE), as ServisTanim saves them: one JSON, one XML, each linked to this machine and a
+        /// file. Each asks the web API at onbparam 36 (its own program) for the report and writes its
+        /// file with the rows the report's SQL gives.
+        /// </summary>
+        [Fact]
+        public void Mira_RaporunJsonVeXmlDosyalariniYazar()
+        {
+            int port = BosPort();
+            string apiBaglantisi = BaglantiDosyasi("018_VelrevexWebApis/asyaconnection.cfg"), servisBaglantisi = BaglantiDosyasi("008_part/asyaconnection.cfg");
+            string klasor = Path.Combine(Path.GetTempPath(), "velrevex-mira-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(klasor);
+            string json = Path.Combine(klasor, "odalar.json"), xml = Path.Combine(klasor, "odalar.xml");
+            string oncekiAdres = Convert.ToString(Deger("select deger from onbparam where parametre = 36"));
+            var servisler = new System.Collections.Generic.List<int>();
+            Process api = null, servis = null;
+            try
+            {
+                api = WebApiBaslat(port, apiBaglantisi);
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 36", "http://127.0.0.1:" + port);
+                foreach (var (tur, dosya) in new[] { (DosyaTuru.ApiJson, json), (DosyaTuru.ApiXml, xml) })
+                {
+                    servisler.Add(Convert.ToInt32(Deger(@"insert into servisler (servistipi, raporid, kategori, dosyaturu, dosyaayrac, dakika, baslangic, bitis, kodu, adi, pasif, sirketid, silinmis, guncellemetarihi)
+                        values (@p0, 3300, 0, @p1, 0, 1, '00:00', '23:59', @p2, @p2, false, 1, false, now()) returning id", (int)ServisTipi.DosyaHazirla, (int)tur, "MIRA " + tur)));
+                    Deger("insert into servislerbaglanti (servislerid, adres, kodu, adi, sirketid, silinmis, guncellemetarihi) values (@p0, @p1, 'M', @p2, 1, false, now())",
+                        servisler.Last(), dosya, Dns.GetHostName());
+                }
+                servis = EntegrasyonServisi("MIRA", servisBaglantisi);
+                for (int i = 0; i < 120 && !(File.Exists(json) && File.Exists(xml)); i++) System.Threading.Thread.Sleep(1000);
+                System.Threading.Thread.Sleep(1000);
+
+                // The rows of the report's SQL, "kodu/adi" each.
+                var satirlar = new System.Collections.Generic.List<string>();
+                using (var db = new NpgsqlConnection(Veritabani.TestDb))
+                using (var cmd = new NpgsqlCommand(Convert.ToString(Deger("select sql from raporsql where raporid = 3300")), db))
+                {
+                    db.Open();
+                    using (var r = cmd.ExecuteReader())
+                        while (r.Read()) satirlar.Add(r["kodu"] + "/" + r["adi"]);
+                }
+                Assert.NotEmpty(satirlar);
+                Assert.Equal(satirlar, Newtonsoft.Json.Linq.JArray.Parse(File.ReadAllText(json)).Select(x => x["kodu"] + "/" + x["adi"]));
+                Assert.Equal(satirlar, System.Xml.Linq.XDocument.Load(xml).Descendants("ODALISTE_Row").Select(x => x.Element("kodu").Value + "/" + x.Element("adi").Value));
+            }
+            finally
+            {
+                if (servis != null && !servis.HasExited) servis.Kill();
+                if (api != null && !api.HasExited) api.Kill();
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 36", oncekiAdres);
+                foreach (int id in servisler) Veritabani.BaskaBaglantidan("update servisler set silinmis = true where id = @p0", id);
+                Directory.Delete(klasor, true);
+                File.Delete(apiBaglantisi);
+                File.Delete(servisBaglantisi);
             }
         }
     }
