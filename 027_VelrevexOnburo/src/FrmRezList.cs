@@ -505,7 +505,7 @@ namespace Velrevex.Onburo
         {
             if (this.IsHandleCreated)
             {
-                this.Invoke(new MethodInvoker(() =>
+                this.BeginInvoke(new MethodInvoker(() =>
                 {
                     RamTimer.Stop();
                 }));
@@ -552,7 +552,10 @@ namespace Velrevex.Onburo
                     {
                         RamTimer_TickIslemlerTask = RamTimer_TickIslemler();
 
-                        this.Invoke(new MethodInvoker(() =>
+                        // Posted, not waited for, as the stop above: both run under the lock the list's
+                        // closing (OnFormClosed, on the UI thread) waits for, and a wait for the UI thread
+                        // here hung both.
+                        this.BeginInvoke(new MethodInvoker(() =>
                         {
                             RamTimer.Start();
                         }));
