@@ -84,6 +84,9 @@ namespace Velrevex.Tests.Onburo
                 Assert.True(ListeTests.SatirGorunur(form, geceler));
                 form.Close();
             }
+            // What the closed screen left in the message queue runs now, as the program's loop runs it
+            // (left there, it ran in the next screen's modal loop and ended that dialog).
+            for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
         }
 
         /// <summary>
