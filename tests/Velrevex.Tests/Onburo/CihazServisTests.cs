@@ -28,7 +28,7 @@ namespace Velrevex.Tests.Onburo
     {
         static readonly string Kok = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
 
-        static int BosPort()
+        internal static int BosPort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();

@@ -1,0 +1,224 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Velrevex.Base.Components;
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
+using Velrevex.Onburo;
+using Velrevex.Tests.Data;
+using Velrevex.Tests.Desktop;
+using Xunit;
+using static Velrevex.Tests.Yardimci;
+using static Velrevex.Tests.Onburo.RezIslemTests;
+using static Velrevex.Tests.Onburo.RezYasamTests;
+
+namespace Velrevex.Tests.Onburo
+{
+    /// <summary>
+    /// The front office's invoices and the screens that read the posting department of a date
+    /// (GetParam.GetPostingDep: the postingtarih row covering it, else onbparam 13): db/65's and
+    /// db/66's rows.
+    /// </summary>
+    [Collection("Veritabani")]
+    public class FaturaTests
+    {
+        /// <summary>
+        /// The invoice list (menu row 1128) opens on the load day with no message: its start asks
+        /// the posting department of the working date, which db/28's postingtarih row covers
+        /// (before, the rows were not in RAM, where GetParam reads them, and onbparam 13 was not
+        /// seeded: "10 sefer veri okunamadi ----Depkod").
+        /// </summary>
+        [Fact]
+        public void FaturaListesi_YuklemeGunuAcilir()
+        {
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            var onceki = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = mesajlar;
+            try
+            {
+                CalismaTarihi();
+                using (var liste = new FrmFaturaListesi())
+                {
+                    liste.Show();
+                    Application.DoEvents();
+                    Assert.Empty(mesajlar.Mesajlar);
+                    liste.Close();
+                }
+            }
+            finally { GenelStaticler.UserMessages = onceki; }
+        }
+
+        /// <summary>
+        /// FrmFiyatHesaplaYeni (menu row 1147): Listele lists the stays updated today whose posted
+        /// nights differ from their contract, among them db/65's stay 6510 (two nights at agency
+        /// WEB's 1000, posted at 1000 and 900: 2000 to post, 1900 posted); its row chosen, its nights
+        /// show what was posted against the contract. Listele reads the credit-card department it
+        /// leaves out (onbparam 531: it threw NullReferenceException), the posting departments
+        /// (13 and the postingtarih row of 2023-07-10 its SQL names) and the room department (532).
+        /// </summary>
+        [Fact]
+        public void FiyatHesapla_ListeleBasilanGeceleriAnlasmaylaGosterir()
+        {
+            var gun = CalismaTarihi();
+            using (var form = new FrmFiyatHesaplaYeni())
+            {
+                form.Show();
+                Application.DoEvents();
+                Kontroller(form).OfType<Button>().Single(b => b.Text == "Listele").PerformClick();
+                Application.DoEvents();
+                var liste = (VelrevexGridControl)form.Controls.Find("grid2", true).Single();
+                int satir = Enumerable.Range(0, liste.gvListe.DataRowCount).Single(h => Convert.ToString(liste.gvListe.GetRowCellValue(h, "Rezid")) == "6510");
+                Assert.Equal(2000m, Convert.ToDecimal(liste.gvListe.GetRowCellValue(satir, "Basması Gereken Tutar")));
+                Assert.Equal(1900m, Convert.ToDecimal(liste.gvListe.GetRowCellValue(satir, "Bastığı Tutar")));
+                Assert.Equal(100m, Convert.ToDecimal(liste.gvListe.GetRowCellValue(satir, "Fark")));
+                liste.gvListe.FocusedRowHandle = satir;
+                Application.DoEvents();
+                var geceler = (VelrevexGridControl)form.Controls.Find("grid1", true).Single();
+                var gorunen = Enumerable.Range(0, geceler.gvListe.DataRowCount).ToDictionary(h => Convert.ToDateTime(geceler.gvListe.GetRowCellValue(h, "tarih")),
+                    h => string.Join("/", new[] { "basılan", "anlasma", "fark" }.Select(k => Convert.ToDecimal(geceler.gvListe.GetRowCellValue(h, k)).ToString("0"))));
+                Assert.Equal(new Dictionary<DateTime, string> { { gun.AddDays(-2), "1000/1000/0" }, { gun.AddDays(-1), "900/1000/100" } }, gorunen);
+                Assert.True(ListeTests.SatirGorunur(form, geceler));
+                form.Close();
+            }
+            // What the closed screen left in the message queue runs now, as the program's loop runs it
+            // (left there, it ran in the next screen's modal loop and ended that dialog).
+            for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+        }
+
+        /// <summary>
+        /// The folio of db/66's stay in house (rez 6600: a night of 1000 and a dinner of 150 at 10 %
+        /// VAT; the guest's company with its address and tax number), opened from the reservation
+        /// list's row menu: "Fatura İşlem" > "Fatura Kes-Varsayılan" opens the invoice screen
+        /// (Foturaci, FrmFatura) with a line per charge department and the totals; Kaydet saves it
+        /// and sends it through the web API to the accounting service (stubs/MuhasebeServis, started
+        /// as the README starts them), which numbers it and reports the number back
+        /// (api/Fatura/GercekFatNoGuncelle). The invoice holds the lines and the folio, with that
+        /// number, which the folio's title shows when it is opened again. Before, the screen opened
+        /// empty on a bare invoice (InvalidOperationException at FrmFatura.cs:136).
+        /// </summary>
+        [Fact]
+        public void FoliodanFatura_SatirlariylaKaydedilirMuhasebeyeGiderNumarasiGorunur()
+        {
+            int port = CihazServisTests.BosPort();
+            string baglanti = CihazServisTests.BaglantiDosyasi("018_VelrevexWebApis/asyaconnection.cfg");
+            string kayitlar = Path.GetTempFileName();
+            Process api = null, muhasebe = null;
+            Func<string> portu = () => Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.OnburoXbisMuhasebeWsPort).First().Deger;
+            try
+            {
+                api = CihazServisTests.WebApiBaslat(port, baglanti);
+                muhasebe = DisServisTests.Baslat("MuhasebeServis", 18082, $"http://127.0.0.1:18082/ \"{kayitlar}\" http://127.0.0.1:{port}/");
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0, guncellemetarihi = now() where parametre in (547, 555)", port.ToString());
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return portu() == port.ToString(); }));
+
+                int adim = 0;
+                var satirlar = new List<string>();
+                string toplam = null, kutu = null;
+                bool gorunur = false;
+                Assert.True(SatirIslemi(6600, "IFolioGit", out var mesajlar, f =>
+                {
+                    if (f is FrmFolio && adim == 0)
+                    {
+                        var islem = Kontroller(f).OfType<DevExpress.XtraEditors.DropDownButton>().FirstOrDefault(b => b.Text == "Fatura İşlem" && (b.Tag as Folio)?.Id == 6600);
+                        if (islem == null) return false;
+                        adim = 1;
+                        var kes = ((DevExpress.Utils.Menu.DXPopupMenu)islem.DropDownControl).Items.Single(m => m.Caption == "Fatura Kes-Varsayılan");
+                        // After this tick: the invoice screens' own loops run in the click.
+                        f.BeginInvoke((MethodInvoker)(() => { kes.GenerateClickEvent(); adim = 3; }));
+                        return false;
+                    }
+                    if (f is FrmFatura fatura && adim == 1)
+                    {
+                        adim = 2;
+                        var grid = Kontroller(fatura).OfType<Velrevex.Base.Components.UserContol.FaturaSiraGrid>().Single();
+                        for (int h = 0; h < grid.gvListe.DataRowCount; h++)
+                            satirlar.Add(grid.gvListe.GetRowCellDisplayText(h, "Aciklama").Split(' ')[0] + " " + Convert.ToDouble(grid.gvListe.GetRowCellValue(h, "GenelToplam")));
+                        gorunur = ListeTests.SatirGorunur(fatura, grid);
+                        toplam = fatura.Controls.Find("textEditGenelToplam", true).Single().Text;
+                        var kaydet = fatura.funcButon1.Buttonlar.OfType<Button>().Single(b => b.Text == "Kaydet");
+                        fatura.BeginInvoke((MethodInvoker)kaydet.PerformClick);
+                        return false;
+                    }
+                    // A message box (MessageBox.Show) is an error of the save or the sending.
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        kutu = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f) as string;
+                        return true;
+                    }
+                    return f is FrmFolio && adim == 3;
+                }));
+                Assert.Null(kutu);
+                Assert.Equal(new[] { "Yemek 150", "Oda 1000" }, satirlar.OrderBy(x => x).Reverse());
+                Assert.True(gorunur);
+                Assert.Equal(1150.0.ToString("N"), toplam);
+                Assert.Contains("Fatura Başarıyla Kaydedildi.", mesajlar);
+
+                int faturaId = Convert.ToInt32(Deger("select faturaid from folio where id = 6600"));
+                Assert.Equal(1150.0, Convert.ToDouble(Deger("select sum(matrah + kdvtutar) from faturasira where faturaid = @p0 and not silinmis", faturaId)));
+                string numara = Convert.ToString(Deger("select resmifaturano from fatura where id = @p0", faturaId));
+                Assert.StartsWith("OTE" + DateTime.Today.Year, numara);
+
+                string baslik = null;
+                SatirIslemi(6600, "IFolioGit", out _, f =>
+                    f is FrmFolio && (baslik = Kontroller(f).OfType<DevExpress.XtraBars.Docking.DockPanel>().Select(p => p.Text).FirstOrDefault(t => t.StartsWith("Room"))) != null);
+                Assert.EndsWith("Fatura No: " + numara, baslik);
+            }
+            finally
+            {
+                if (api != null && !api.HasExited) api.Kill();
+                if (muhasebe != null && !muhasebe.HasExited) muhasebe.Kill();
+                Veritabani.BaskaBaglantidan("update onbparam set deger = '5005', guncellemetarihi = now() where parametre in (547, 555)");
+                Veritabani.Bekle(() => { Application.DoEvents(); return portu() == "5005"; });
+                File.Delete(baglanti);
+                File.Delete(kayitlar);
+            }
+        }
+
+        /// <summary>
+        /// The invoice list's Hazırla, as a user prepares it on the working date ("Acente
+        /// Faturaları"), lists the folios moved to the city ledger that day: db/66's stay 6600, here
+        /// invoiced (as another program leaves it), shows its invoice's number and the accounting's.
+        /// It ran into a NullReferenceException (FrmFaturaListesi.4.cs:339: the C/L and default
+        /// departments it reads, onbparam 568 HesapClKodu and 569 DepKod, were not seeded). Its
+        /// three buttons show their captions (the layout had squeezed them below the height a
+        /// button is made with, and Mono drew no caption).
+        /// </summary>
+        [Fact]
+        public void FaturaListesi_HazirlaFaturaliFolioyuNumaralariylaListeler()
+        {
+            CalismaTarihi();
+            object onceki = Deger("select faturaid from folio where id = 6600");
+            int faturaId = Convert.ToInt32(Deger(@"insert into fatura (tarih, musteriid, kurumsalid, faturaseriid, dovizid, adresid, faturano, durumu, kurdegeri,
+                tcknvkn, tip, alttip, kdvdahil, resmifaturano, sirketid, guncellemetarihi, silinmis)
+                values (current_date, 6600, 6600, 6600, 3000, 6600, 99, 7, 1, '6600660066', 0, 0, true, 'OTE000000099', 1, now(), false) returning id"));
+            Veritabani.BaskaBaglantidan("update folio set faturaid = @p0 where id = 6600", faturaId);
+            try
+            {
+                using (var liste = new FrmFaturaListesi())
+                {
+                    liste.Show();
+                    Application.DoEvents();
+                    var butonlar = Kontroller(liste).OfType<VelrevexSimpleButton>().Where(b => b.Visible).ToList();
+                    Assert.Equal(new[] { "Hazırla", "Fatura Kes", "Özet Liste" }, butonlar.Select(b => b.Text));
+                    Assert.All(butonlar, b => Assert.Equal(new VelrevexSimpleButton().Height, b.Height));
+                    butonlar[0].PerformClick();
+                    Application.DoEvents();
+                    var grid = Kontroller(liste).OfType<VelrevexGridControl>().Single();
+                    int satir = Enumerable.Range(0, grid.gvListe.DataRowCount).Single(h => (grid.gvListe.GetRow(h) as KrediFaturaSira)?.Folio.Id == 6600);
+                    Assert.Equal("EF99", grid.gvListe.GetRowCellDisplayText(satir, "faturano"));
+                    Assert.Equal("OTE000000099", grid.gvListe.GetRowCellDisplayText(satir, "muhfaturano"));
+                    Assert.True(ListeTests.SatirGorunur(liste, grid));
+                    liste.Close();
+                }
+            }
+            finally
+            {
+                Veritabani.BaskaBaglantidan("update folio set faturaid = @p0 where id = 6600; update fatura set silinmis = true where id = @p1", onceki, faturaId);
+            }
+        }
+    }
+}
