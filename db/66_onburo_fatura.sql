@@ -42,6 +42,9 @@ CALL pg_temp.ekle('musterikurumsal', jsonb_build_object(
 UPDATE depkod SET departmantipi = 1 WHERE id = 3400;
 CALL pg_temp.ekle('depkod', jsonb_build_object(
     'id', 6601, 'kodu', 'YEMEK', 'adi', 'Yemek', 'ba', 1, 'departmantipi', 2, 'dovizid', 3000, 'kdvid', 32000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- Its room, as every stay in house has one (the wake-up list reads it).
+CALL pg_temp.ekle('oda', jsonb_build_object(
+    'id', 6600, 'kodu', '107', 'adi', '107', 'kapasite', 2, 'odakonumid', 3000, 'katid', 3000, 'odatemizid', 3100, 'hayali', false, 'diskonaklama', false, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('rez', jsonb_build_object(
     'id', 6600, 'no', 6600, 'adi', 'Deniz Yılmaz', 'satistarih', current_date - 1, 'cintarih', current_date - 1, 'couttarih', current_date + 1,
     'status', 7, 'tipi', 1, 'turu', 1, 'voucher', 'SEED6600', 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
@@ -51,7 +54,7 @@ DO $$ BEGIN
     FOR g IN 6600..6602 LOOP
         CALL pg_temp.ekle('geceleme', jsonb_build_object(
             'id', g, 'rezid', 6600, 'gun', CASE g WHEN 6600 THEN '1900-01-01'::date ELSE current_date + (g - 6602) END,
-            'acentaid', 3000, 'odakonumid', 3000, 'pansiyonid', 3000, 'fiyatkonumid', 3000, 'pax', 1, 'odasayisi', 1, 'sirketid', 1,
+            'odaid', 6600, 'acentaid', 3000, 'odakonumid', 3000, 'pansiyonid', 3000, 'fiyatkonumid', 3000, 'pax', 1, 'odasayisi', 1, 'sirketid', 1,
             'silinmis', false, 'guncellemetarihi', now()));
         CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', g, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
         CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
