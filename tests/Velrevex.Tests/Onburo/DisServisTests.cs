@@ -88,17 +88,7 @@ namespace Velrevex.Tests.Onburo
             var tablo = grid.Controls.OfType<DataGridView>().Single();
             var alan = tablo.GetRowDisplayRectangle(satir, true);
             Assert.False(alan.IsEmpty);
-            Assert.Same(tablo, Gorunen(form, tablo, new System.Drawing.Point(alan.X + 5, alan.Y + alan.Height / 2)));
-        }
-
-        /// <summary>The control a user meets on the form at the point given of a control's.</summary>
-        static Control Gorunen(Form form, Control kontrol, System.Drawing.Point yer)
-        {
-            Control c = form;
-            var nokta = form.PointToClient(kontrol.PointToScreen(yer));
-            for (Control alt; (alt = c.GetChildAtPoint(nokta, GetChildAtPointSkip.Invisible)) != null; c = alt)
-                nokta = alt.PointToClient(c.PointToScreen(nokta));
-            return c;
+            Assert.True(RezYasamTests.Gorunur(tablo, new System.Drawing.Point(alan.X + 5, alan.Y + alan.Height / 2)));
         }
 
         /// <summary>
@@ -236,8 +226,7 @@ namespace Velrevex.Tests.Onburo
                     Application.DoEvents();
                     var tarih = Bul<DateEdit>(form, "otoProformaDateEditRenvivel");
                     Assert.Equal(gun, tarih.DateTime);
-                    var gorunen = Gorunen(form, tarih, new System.Drawing.Point(tarih.Width / 2, tarih.Height / 2));
-                    Assert.True(gorunen == tarih || tarih.Contains(gorunen), gorunen.Name + " is where the date is");
+                    Assert.True(RezYasamTests.Gorunur(tarih, new System.Drawing.Point(tarih.Width / 2, tarih.Height / 2)), "the date is where the user sees it");
 
                     Bul<VelrevexSimpleButton>(form, "otoProformaBtn").PerformClick();
                     var memo = Bul<Control>(form, "memoUyari");
