@@ -5,8 +5,10 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Npgsql;
+using Velrevex.Interface;
 using Velrevex.Onburo;
 using Velrevex.Tests.Data;
+using Velrevex.Tests.Desktop;
 
 namespace Velrevex.Tests
 {
@@ -41,6 +43,24 @@ namespace Velrevex.Tests
             public void Calistir() { while (Isler.TryDequeue(out Action is_)) is_(); }
         }
         internal static readonly Kuyruk kuyruk = new Kuyruk();
+
+        /// <summary>Runs is_ with the test's message sink and continuation queue (kuyruk) in place.</summary>
+        internal static void Ortamda(Action<TanimFormTests.KayitliMesajlar> is_)
+        {
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            var oncekiBaglam = SynchronizationContext.Current;
+            GenelStaticler.UserMessages = mesajlar;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(kuyruk);
+            try { is_(mesajlar); }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
+        }
 
         /// <summary>Handles the forms' messages and kuyruk's continuations until kosul holds (10 s at most).</summary>
         internal static void Pump(Func<bool> kosul)

@@ -101,45 +101,34 @@ namespace Velrevex.Tests.Desktop
         [Fact]
         public void SaglikKaydi_SecilenOdaninMisafirleriListelenir()
         {
-            var oncekiMesajlar = GenelStaticler.UserMessages;
-            var oncekiBaglam = System.Threading.SynchronizationContext.Current;
-            GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
-            try
+            Ortamda(mesajlar =>
             {
-                using (var liste = new Velrevex.Base.Forms.BaseListeForm("CrmSaglik"))
-                {
-                    liste.Show();
-                    Kontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
-                    using (var editor = Application.OpenForms.OfType<Velrevex.Crm.Saglik.FrmCrmSaglik>().Single())
+                    using (var liste = new Velrevex.Base.Forms.BaseListeForm("CrmSaglik"))
                     {
-                        Pump(() => editor.AnaModel != null);
-                        var oda = (LookUpEditRenvivel)editor.Controls.Find("lkpEditOda", true).Single();
-                        oda.ShowPopup();
-                        var odalar = oda.PopupForm.Controls.OfType<ListBox>().Single();
-                        int sira = Enumerable.Range(0, odalar.Items.Count).Single(i => odalar.GetItemText(odalar.Items[i]) == "101");
-                        odalar.SelectedIndex = sira;
-                        var yer = odalar.GetItemRectangle(sira);
-                        typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                            .Invoke(odalar, new object[] { new MouseEventArgs(MouseButtons.Left, 1, yer.X + 5, yer.Y + 2, 0) });
-                        Assert.Equal(3000, oda.EditValue);
+                        liste.Show();
+                        Kontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
+                        using (var editor = Application.OpenForms.OfType<Velrevex.Crm.Saglik.FrmCrmSaglik>().Single())
+                        {
+                            Pump(() => editor.AnaModel != null);
+                            var oda = (LookUpEditRenvivel)editor.Controls.Find("lkpEditOda", true).Single();
+                            oda.ShowPopup();
+                            var odalar = oda.PopupForm.Controls.OfType<ListBox>().Single();
+                            int sira = Enumerable.Range(0, odalar.Items.Count).Single(i => odalar.GetItemText(odalar.Items[i]) == "101");
+                            odalar.SelectedIndex = sira;
+                            var yer = odalar.GetItemRectangle(sira);
+                            typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                                .Invoke(odalar, new object[] { new MouseEventArgs(MouseButtons.Left, 1, yer.X + 5, yer.Y + 2, 0) });
+                            Assert.Equal(3000, oda.EditValue);
 
-                        var musteri = (LookUpEditRenvivel)editor.Controls.Find("lkpEditMusteri", true).Single();
-                        musteri.ShowPopup();
-                        var misafirler = musteri.PopupForm.Controls.OfType<ListBox>().Single();
-                        Assert.Contains("Konaklayan Misafir", misafirler.Items.Cast<object>().Select(misafirler.GetItemText));
-                        musteri.ClosePopup();
+                            var musteri = (LookUpEditRenvivel)editor.Controls.Find("lkpEditMusteri", true).Single();
+                            musteri.ShowPopup();
+                            var misafirler = musteri.PopupForm.Controls.OfType<ListBox>().Single();
+                            Assert.Contains("Konaklayan Misafir", misafirler.Items.Cast<object>().Select(misafirler.GetItemText));
+                            musteri.ClosePopup();
+                        }
+                        liste.Close();
                     }
-                    liste.Close();
-                }
-            }
-            finally
-            {
-                GenelStaticler.UserMessages = oncekiMesajlar;
-                System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
-                WindowsFormsSynchronizationContext.AutoInstall = true;
-            }
+            });
         }
 
         /// <summary>Report management (Raporlar): the report's row shows the links its CustomRowCellEdit gives the action cells, where they are drawn.</summary>

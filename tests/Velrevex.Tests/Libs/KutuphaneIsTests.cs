@@ -26,24 +26,6 @@ namespace Velrevex.Tests.Libs
             OnburoParams.KullaniciId = OnburoParams.LoginUser.Id;
         }
 
-        /// <summary>Runs is with the test's message sink and continuation queue in place.</summary>
-        internal static void Ortamda(Action<TanimFormTests.KayitliMesajlar> is_)
-        {
-            var mesajlar = new TanimFormTests.KayitliMesajlar();
-            var oncekiMesajlar = GenelStaticler.UserMessages;
-            var oncekiBaglam = System.Threading.SynchronizationContext.Current;
-            GenelStaticler.UserMessages = mesajlar;
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
-            try { is_(mesajlar); }
-            finally
-            {
-                GenelStaticler.UserMessages = oncekiMesajlar;
-                System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
-                WindowsFormsSynchronizationContext.AutoInstall = true;
-            }
-        }
-
         /// <summary>While is_ runs, every modal screen that opens is handed to ekranda once it holds its record.</summary>
         internal static void ModaldaIken(Func<Form, bool> ekranda, Action is_)
         {

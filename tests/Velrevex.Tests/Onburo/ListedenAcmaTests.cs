@@ -29,56 +29,51 @@ namespace Velrevex.Tests.Onburo
         /// </summary>
         internal static Form CiftTikla(Form liste, Func<VelrevexGridView, int, bool> satirBul, Func<Form, bool> acildi, Action listele = null)
         {
-            var oncekiMesajlar = GenelStaticler.UserMessages;
-            var oncekiBaglam = System.Threading.SynchronizationContext.Current;
-            GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
-            OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
             Form acilan = null;
-            var zaman = new Timer { Interval = 100 };
-            zaman.Tick += (o, e) =>
+            Ortamda(mesajlar =>
             {
-                kuyruk.Calistir();
-                if (acilan == null) acilan = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != liste && f.Visible && acildi(f));
-                if (acilan?.Modal == true) acilan.Close();
-            };
-            try
-            {
-                // As large as the main window it fills when opened from the ribbon.
-                liste.Size = new Size(1400, 900);
-                liste.Show();
-                listele?.Invoke();
-                VelrevexGridControl grid = null;
-                int satir = -1;
-                DataGridView tablo = null;
-                Rectangle hucre = Rectangle.Empty;
-                // The grid (of the list's tabs) showing the row to the user.
-                Func<VelrevexGridControl, bool> gorunen = g =>
+                OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+                var zaman = new Timer { Interval = 100 };
+                zaman.Tick += (o, e) =>
                 {
-                    satir = Enumerable.Range(0, g.gvListe.DataRowCount).Where(h => satirBul(g.gvListe, h)).DefaultIfEmpty(-1).First();
-                    tablo = Kontroller(g).OfType<DataGridView>().Single();
-                    hucre = satir < 0 ? Rectangle.Empty : tablo.GetCellDisplayRectangle(0, satir, false);
-                    return satir >= 0 && RezYasamTests.Gorunur(tablo, new Point(hucre.X + 5, hucre.Y + 5));
+                    kuyruk.Calistir();
+                    if (acilan == null) acilan = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != liste && f.Visible && acildi(f));
+                    if (acilan?.Modal == true) acilan.Close();
                 };
-                Pump(() => (grid = Kontroller(liste).OfType<VelrevexGridControl>().FirstOrDefault(gorunen)) != null);
-                Assert.NotNull(grid);
-                grid.gvListe.FocusedRowHandle = satir;
-                zaman.Start();
-                typeof(DataGridView).GetMethod("OnCellMouseDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tablo,
-                    new object[] { new DataGridViewCellMouseEventArgs(0, satir, 5, 5, new MouseEventArgs(MouseButtons.Left, 2, hucre.X + 5, hucre.Y + 5, 0)) });
-                Pump(() => acilan != null);
-                Assert.NotNull(acilan);
-                return acilan;
-            }
-            finally
-            {
-                zaman.Stop();
-                liste.Close();
-                GenelStaticler.UserMessages = oncekiMesajlar;
-                System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
-                WindowsFormsSynchronizationContext.AutoInstall = true;
-            }
+                try
+                {
+                    // As large as the main window it fills when opened from the ribbon.
+                    liste.Size = new Size(1400, 900);
+                    liste.Show();
+                    listele?.Invoke();
+                    VelrevexGridControl grid = null;
+                    int satir = -1;
+                    DataGridView tablo = null;
+                    Rectangle hucre = Rectangle.Empty;
+                    // The grid (of the list's tabs) showing the row to the user.
+                    Func<VelrevexGridControl, bool> gorunen = g =>
+                    {
+                        satir = Enumerable.Range(0, g.gvListe.DataRowCount).Where(h => satirBul(g.gvListe, h)).DefaultIfEmpty(-1).First();
+                        tablo = Kontroller(g).OfType<DataGridView>().Single();
+                        hucre = satir < 0 ? Rectangle.Empty : tablo.GetCellDisplayRectangle(0, satir, false);
+                        return satir >= 0 && RezYasamTests.Gorunur(tablo, new Point(hucre.X + 5, hucre.Y + 5));
+                    };
+                    Pump(() => (grid = Kontroller(liste).OfType<VelrevexGridControl>().FirstOrDefault(gorunen)) != null);
+                    Assert.NotNull(grid);
+                    grid.gvListe.FocusedRowHandle = satir;
+                    zaman.Start();
+                    typeof(DataGridView).GetMethod("OnCellMouseDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tablo,
+                        new object[] { new DataGridViewCellMouseEventArgs(0, satir, 5, 5, new MouseEventArgs(MouseButtons.Left, 2, hucre.X + 5, hucre.Y + 5, 0)) });
+                    Pump(() => acilan != null);
+                    Assert.NotNull(acilan);
+                }
+                finally
+                {
+                    zaman.Stop();
+                    liste.Close();
+                }
+            });
+            return acilan;
         }
 
         /// <summary>

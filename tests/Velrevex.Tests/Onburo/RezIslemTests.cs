@@ -32,45 +32,43 @@ namespace Velrevex.Tests.Onburo
         /// </summary>
         internal static bool SatirIslemi(int rezId, string islem, out List<string> mesajlar, Func<Form, bool> hazir = null)
         {
-            var kayit = new TanimFormTests.KayitliMesajlar();
-            var oncekiMesajlar = GenelStaticler.UserMessages;
-            var oncekiBaglam = System.Threading.SynchronizationContext.Current;
-            GenelStaticler.UserMessages = kayit;
-            mesajlar = kayit.Mesajlar;
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
-            OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
-            var liste = new FrmRezList();
-            var zaman = new Timer { Interval = 100 };
-            int tik = 0;
-            zaman.Tick += (o, e) =>
+            bool sonuc = false;
+            List<string> verilen = null;
+            Ortamda(kayit =>
             {
-                tik++;
-                kuyruk.Calistir();
-                foreach (var f in Application.OpenForms.Cast<Form>().ToList().Where(f => f.Modal && f.Visible && tik > 5 && (tik > 200 || hazir == null || hazir(f))).ToList()) f.Close();
-            };
-            try
-            {
-                liste.Show();
-                VelrevexGridControl grid = null;
-                Pump(() => (grid = Kontroller(liste).OfType<VelrevexGridControl>().FirstOrDefault(g => Enumerable.Range(0, g.gvListe.DataRowCount).Any(h => (g.gvListe.GetRow(h) as SqlTumRezList)?.RezId == rezId))) != null);
-                Assert.NotNull(grid);
-                grid.gvListe.FocusedRowHandle = Enumerable.Range(0, grid.gvListe.DataRowCount).First(h => (grid.gvListe.GetRow(h) as SqlTumRezList)?.RezId == rezId);
-                var buton = grid.CustomMenuItems.OfType<RenvivelBarButtonItem>().Single(b => b.mtype.Name == islem);
-                // The row's right click (the view's PopupMenuShowing) shows the items its row allows.
-                grid.reg.GHandler.sagtikliste(grid.CustomMenuItems, grid.gvListe, false);
-                Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, buton.Visibility);
-                zaman.Start();
-                return buton.Run();
-            }
-            finally
-            {
-                zaman.Stop();
-                liste.Close();
-                GenelStaticler.UserMessages = oncekiMesajlar;
-                System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
-                WindowsFormsSynchronizationContext.AutoInstall = true;
-            }
+                verilen = kayit.Mesajlar;
+                OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+                var liste = new FrmRezList();
+                var zaman = new Timer { Interval = 100 };
+                int tik = 0;
+                zaman.Tick += (o, e) =>
+                {
+                    tik++;
+                    kuyruk.Calistir();
+                    foreach (var f in Application.OpenForms.Cast<Form>().ToList().Where(f => f.Modal && f.Visible && tik > 5 && (tik > 200 || hazir == null || hazir(f))).ToList()) f.Close();
+                };
+                try
+                {
+                    liste.Show();
+                    VelrevexGridControl grid = null;
+                    Pump(() => (grid = Kontroller(liste).OfType<VelrevexGridControl>().FirstOrDefault(g => Enumerable.Range(0, g.gvListe.DataRowCount).Any(h => (g.gvListe.GetRow(h) as SqlTumRezList)?.RezId == rezId))) != null);
+                    Assert.NotNull(grid);
+                    grid.gvListe.FocusedRowHandle = Enumerable.Range(0, grid.gvListe.DataRowCount).First(h => (grid.gvListe.GetRow(h) as SqlTumRezList)?.RezId == rezId);
+                    var buton = grid.CustomMenuItems.OfType<RenvivelBarButtonItem>().Single(b => b.mtype.Name == islem);
+                    // The row's right click (the view's PopupMenuShowing) shows the items its row allows.
+                    grid.reg.GHandler.sagtikliste(grid.CustomMenuItems, grid.gvListe, false);
+                    Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, buton.Visibility);
+                    zaman.Start();
+                    sonuc = buton.Run();
+                }
+                finally
+                {
+                    zaman.Stop();
+                    liste.Close();
+                }
+            });
+            mesajlar = verilen;
+            return sonuc;
         }
 
         internal static int Durum(int rezId)
@@ -180,35 +178,30 @@ namespace Velrevex.Tests.Onburo
         /// </summary>
         static List<string> FormIslemi(int rezId, string islem)
         {
-            var oncekiMesajlar = GenelStaticler.UserMessages;
-            GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
-            var oncekiBaglam = System.Threading.SynchronizationContext.Current;
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
-            OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
             var acilan = new List<string>();
-            IRenvivelParam p = new BasitParams();
-            new Rez { Id = rezId }.IEditRun(ref p, "OzelForm");
-            var form = (OzelForm)p.GetParam("Form");
-            var zaman = new Timer { Interval = 100 };
-            zaman.Tick += (o, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList()) { acilan.Add(f.GetType().Name); f.Close(); } };
-            try
+            Ortamda(mesajlar =>
             {
-                Pump(() => form.AnaModel?.Id == rezId);
-                zaman.Start();
-                form.funcButon1.Buttonlar.OfType<VelrevexDXMenuItem>().Single(b => b.Caption.Trim() == islem).GenerateClickEvent();
-                return acilan;
-            }
-            finally
-            {
-                zaman.Stop();
-                form.Close();
-                Application.DoEvents();
-                form.Dispose();
-                GenelStaticler.UserMessages = oncekiMesajlar;
-                System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
-                WindowsFormsSynchronizationContext.AutoInstall = true;
-            }
+                OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+                IRenvivelParam p = new BasitParams();
+                new Rez { Id = rezId }.IEditRun(ref p, "OzelForm");
+                var form = (OzelForm)p.GetParam("Form");
+                var zaman = new Timer { Interval = 100 };
+                zaman.Tick += (o, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList()) { acilan.Add(f.GetType().Name); f.Close(); } };
+                try
+                {
+                    Pump(() => form.AnaModel?.Id == rezId);
+                    zaman.Start();
+                    form.funcButon1.Buttonlar.OfType<VelrevexDXMenuItem>().Single(b => b.Caption.Trim() == islem).GenerateClickEvent();
+                }
+                finally
+                {
+                    zaman.Stop();
+                    form.Close();
+                    Application.DoEvents();
+                    form.Dispose();
+                }
+            });
+            return acilan;
         }
 
         /// <summary>The editor's "Hesap Ayrıntı" opens the price breakdown (FrmFiyatHesaplaYeni, a plain form taking the id list).</summary>
