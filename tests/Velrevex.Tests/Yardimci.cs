@@ -5,6 +5,9 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Npgsql;
+using Velrevex.Base.Forms;
+using Velrevex.Data.Context;
+using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using Velrevex.Onburo;
 using Velrevex.Tests.Data;
@@ -60,6 +63,14 @@ namespace Velrevex.Tests
                 SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
                 WindowsFormsSynchronizationContext.AutoInstall = true;
             }
+        }
+
+        /// <summary>The screen of menu row menuId, made as BaseAnaForm makes it (its class by name, the row's parameters).</summary>
+        internal static Form MenuEkrani(int menuId)
+        {
+            var menu = VelrevexDbManager.Instance.GetRepository<AnaMenu>().GetAll(c => c.Id == menuId).Single();
+            var tip = typeof(BaseAnaForm).Assembly.GetTypes().Concat(typeof(FrmKasaAvans).Assembly.GetTypes()).First(t => t.Name == menu.Form);
+            return (Form)Activator.CreateInstance(tip, menu.Parametre?.Split(','));
         }
 
         /// <summary>Handles the forms' messages and kuyruk's continuations until kosul holds (10 s at most).</summary>

@@ -50,14 +50,6 @@ namespace Velrevex.Tests.Onburo
             }
         }
 
-        /// <summary>The screen of menu row menuId, made as BaseAnaForm makes it (its class by name, the row's parameters).</summary>
-        static Form MenuEkrani(int menuId)
-        {
-            var menu = VelrevexDbManager.Instance.GetRepository<AnaMenu>().GetAll(c => c.Id == menuId).Single();
-            var tip = typeof(BaseAnaForm).Assembly.GetTypes().Concat(typeof(FrmKasaAvans).Assembly.GetTypes()).First(t => t.Name == menu.Form);
-            return (Form)Activator.CreateInstance(tip, menu.Parametre?.Split(','));
-        }
-
         /// <summary>Opens menu row menuId's list in ana and its editor with the list's Ekle, as a user does.</summary>
         static T Ekle<T>(int menuId, Form ana, out BaseListeForm liste) where T : BaseTanimFormOzel
         {
