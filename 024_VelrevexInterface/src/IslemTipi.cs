@@ -2,8 +2,8 @@ namespace Velrevex.Interface
 {
     /// <summary>
     /// The kind of a folio movement (Hrk.IslemTipi). SQL of the tree reads 1 as a charge and
-    /// 10 as a posting left out of the cash reports, 11 as currency exchange and 12 as cash
-    /// advance (those two have no name in the code).
+    /// 10 as a posting left out of the cash reports, 11 as currency exchange (no name in the
+    /// code) and 12 as cash advance (the cash list, FrmKasaDevirList).
     /// </summary>
     public enum IslemTipi
     {
@@ -18,6 +18,7 @@ namespace Velrevex.Interface
         Crm = 8,
         Islemsiz = 9,
         HayaliPosting = 10,
+        KasaAvans = 12,
         Transfer_Cikis = 13,
         Transfer_Giris = 14,
         VirmanTahsilat = 15,

@@ -1023,14 +1023,13 @@ end  $$";
 				// movements, before today's advances are copied. A repeated run therefore replaces
 				// them instead of doubling them. ToList only forces the Select so the flags are
 				// set.
-				kaseAvansRepo.DataList.Where(s => s.Tarih == sonDate).Select(d => { d.Silinmis = true; if (d.Hrk != null) d.Hrk.Silinmis = true; return d; }).ToList();
+				kaseAvansRepo.DataList.Where(s => s.Tarih == sonDate).Select(d => { d.Silinmis = true; d.Hrk.Silinmis = true; return d; }).ToList();
 
 				int aktarilanac = 0;
 				bool durum = true;
-				// Only today's non-deleted advances are copied. An advance with a movement (the
-				// advance screen, FrmKasaAvans, records none) gets a new one dated sonDate and
-				// stamped with the current clock time; amounts, currency and rate type are taken
-				// from the source movement.
+				// Only today's non-deleted advances are copied. Each copy gets a new movement
+				// dated sonDate and stamped with the current clock time; amounts, currency and
+				// rate type are taken from the source movement.
 				foreach (var gun in kaseAvansRepo.DataList.Where(s => s.Tarih == onbDate && s.Silinmis == false))
 				{
 					aktarilanac++;
@@ -1041,7 +1040,7 @@ end  $$";
 						Aciklama = gun.Aciklama,
 						OnbReferansId = gun.OnbReferansId,
 						DovizId = gun.DovizId,
-						Hrk = gun.Hrk == null ? null : new Hrk
+						Hrk = new Hrk
 						{
 							Tarih = sonDate,
 							Saat = new TimeSpan(DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second),

@@ -135,8 +135,8 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// Ön Büro > Resepsiyon > FrmKasaAvans (row 7101): its Ekle opens FrmKasaAvans on an advance of the working date in
-        /// lira (the currency whose central-bank code is TL), an amount for the property is saved and listed, and end of day's "Kasa Avans
-        /// Aktar" (row 1136, IslemGenel "KasaAvans") carries it to the next day.
+        /// lira (the currency whose central-bank code is TL), an amount for the property is saved with its cash movement and listed,
+        /// and end of day's "Kasa Avans Aktar" (row 1136, IslemGenel "KasaAvans") carries it, with its movement, to the next day.
         /// </summary>
         [Fact]
         public void KasaAvans_KaydedilenAvansGunSonuAktarimiylaErtesiGuneGecer()
@@ -159,7 +159,9 @@ namespace Velrevex.Tests.Onburo
                 liste.Close();
                 MenuEkrani(1136).Dispose();
             });
-            Assert.Equal(1L, Convert.ToInt64(Deger("select count(*) from kasaavans where tutar = @p0 and tarih = @p1 and onbreferansid = 3200 and dovizid = 3000 and not silinmis", tutar, gun.AddDays(1))));
+            // Carried with its cash movement (islemtipi 12, the amount in its currency, on the next day), as the save made it.
+            Assert.Equal(1L, Convert.ToInt64(Deger("select count(*) from kasaavans k join hrk h on h.id = k.hrkid and h.islemtipi = 12 and h.tarih = k.tarih and h.tutardv = k.tutar and h.dovizid = k.dovizid and not h.silinmis " +
+                "where k.tutar = @p0 and k.tarih = @p1 and k.onbreferansid = 3200 and k.dovizid = 3000 and not k.silinmis", tutar, gun.AddDays(1))));
         }
 
         /// <summary>
