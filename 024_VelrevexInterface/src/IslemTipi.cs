@@ -7,13 +7,16 @@ namespace Velrevex.Interface
     /// </summary>
     public enum IslemTipi
     {
-        Borc = 1,
+        // A night's posting (Oda: Rez.KaydetHazirlik) is a charge. Mono's Enum.ToString finds a
+        // value's name by a binary search over the names sorted by value: of these three, Borc,
+        // declared third, is the one it prints (the folio's Tipi column).
+        Oda = Borc,
         BORC = Borc,
+        Borc = 1,
         Odenti = 2,
         CariBorc = 3,
         Cikis = 4,
         Hareket = 5,
-        Oda = 6,
         Telefon = 7,
         Crm = 8,
         Islemsiz = 9,

@@ -908,6 +908,8 @@ namespace Velrevex.Interface
         [Description("Alacak")]
         Alacak = 2,
         Alacaklandirma = 3,
+        // The invoice takes a folio's charges under this name (Foturaci): the charge departments.
+        Alacakli = Borc,
         Borclandirma = 5,
         Sifir = 6,
     }

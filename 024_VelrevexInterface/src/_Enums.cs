@@ -1062,6 +1062,10 @@ namespace Velrevex.Interface
 
   public enum TipRezTipi
   {
+    // The group reservation form names a group so too (GrupRezForm.3). Declared first, so that Mono's
+    // Enum.ToString, which finds a value's name by a binary search over the names sorted by value, still
+    // prints Grup (the group form's type box, the lists).
+    RezervasyonRezisi = Grup,
     Allotment = 1,
     It,
     Grup,
@@ -1076,7 +1080,6 @@ namespace Velrevex.Interface
     KamuyaDolu = 12,
     Opsiyon = 13,
     PROVISIONAL = 14,
-    RezervasyonRezisi = 15,
     Servis = 16,
     Sozlesmeli = 17,
         Passby = 18,

@@ -611,7 +611,7 @@ namespace Velrevex.Onburo
                         FaturaRecords = Folio.Hareketler.Where(s => !s.Silinmis && s.Depkod.BA != BorcAlacak.Sifir && s.IslemTipi != IslemTipi.BilgiHareketi && s.IslemTipi != IslemTipi.BekleyenHareket)
                         .Join(Depkods, Secili => Secili.DepkodId, c => c.Id,
                                            (Secili, c) => new { Secili, c })
-                        .Where(a => a.c.BA == BorcAlacak.Borc)
+                        .Where(a => a.c.BA == BorcAlacak.Alacakli)
                         .SelectMany(a => getKonaklamaVergisi.Where(s => a.Secili.Tarih >= s.IlkTarih && a.Secili.Tarih <= s.SonTarih && a.Secili.Depkod.KonaklamaVergisi == true).DefaultIfEmpty().Take(1),
                                 (a, konakvergi) => new { a, konakvergi }
                                 )
@@ -640,7 +640,7 @@ namespace Velrevex.Onburo
                         FaturaRecords = Folio.Hareketler.Where(s => !s.Silinmis && s.Depkod.BA != BorcAlacak.Sifir && s.IslemTipi != IslemTipi.BilgiHareketi && s.IslemTipi != IslemTipi.BekleyenHareket)
                         .Join(Depkods, Secili => Secili.DepkodId, c => c.Id,
                                            (Secili, c) => new { Secili, c })
-                        .Where(a => a.c.BA == BorcAlacak.Borc)
+                        .Where(a => a.c.BA == BorcAlacak.Alacakli)
                         .SelectMany(a => getKonaklamaVergisi.Where(s => a.Secili.Tarih >= s.IlkTarih && a.Secili.Tarih <= s.SonTarih && a.Secili.Depkod.KonaklamaVergisi == true).DefaultIfEmpty().Take(1),
                                 (a, konakvergi) => new { a, konakvergi }
                                 )

@@ -32,7 +32,7 @@ namespace Velrevex.Onburo
             if (RezView.rez.Id == 0)
             {
                 RezView.rez.No = RezView.rez.rezfisnoal();
-                RezView.rez.Tipi=TipRezTipi.Grup;
+                RezView.rez.Tipi=TipRezTipi.RezervasyonRezisi;
             }
             // Error reporting of the night stay and both detail objects is routed to the booking,
             // so validation problems surface on one model.

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Drawing;
@@ -46,7 +47,8 @@ namespace Velrevex.Base.Components
             tip = Nullable.GetUnderlyingType(tip) ?? tip;
             if (!tip.IsEnum) return;
             Properties.Items.BeginUpdate();
-            foreach (var deger in Enum.GetValues(tip))
+            // A value with several names (BorcAlacak.Alacakli, TipRezTipi.RezervasyonRezisi) is listed once.
+            foreach (var deger in Enum.GetValues(tip).Cast<object>().Distinct())
                 Properties.Items.Add(deger);
             Properties.Items.EndUpdate();
         }

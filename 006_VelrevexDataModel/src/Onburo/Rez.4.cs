@@ -329,10 +329,10 @@ namespace Velrevex.Data.Model.Onburo
                         var gec = Gecelemeler.Where(s => s.Gun == item.Gun && !s.Silinmis).FirstOrDefault();
                         if (gec == null)
                         {
-                            // Only debits on that day are touched (a night's posting, Hrk.PostingYap), and only those
+                            // Only room-type movements on that day are touched, and only those
                             // with the department code read from the posting-date record. Other
                             // movements in the room folio stay as they are.
-                            var hrkd = foliod.Hareketler.Where(s => s.IslemTipi == IslemTipi.Borc && s.Tarih == item.Gun && s.DepkodId == postTarihDepkod).ToList();
+                            var hrkd = foliod.Hareketler.Where(s => s.IslemTipi == IslemTipi.Oda && s.Tarih == item.Gun && s.DepkodId == postTarihDepkod).ToList();
                             foreach (var hrk in hrkd)
                             {
                                 hrk.Silinmis = true;
