@@ -111,6 +111,7 @@ namespace Velrevex.Onburo
             // 
             // panel1
             // 
+            this.panel1.Controls.SetChildIndex(this.velrevexDataLayoutControl1, 0);
             this.panel1.Controls.SetChildIndex(this.listBoxControl1, 0);
             // 
             // dockbtn

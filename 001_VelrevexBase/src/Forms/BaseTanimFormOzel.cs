@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using DevExpress.XtraLayout;
 using Velrevex.Base.Components;
 using Velrevex.Data.Model;
@@ -74,6 +75,47 @@ namespace Velrevex.Base.Forms
             await ShownTask;
         }
 
+        /// <summary>
+        /// The form's controls. The layout control stands in panel1 while the form's designer runs, as FrmOutOfOrder's
+        /// orders it there; a designer that orders it among the form's controls (ArizaTanim's, FrmGeceleme's) finds it
+        /// there.
+        /// </summary>
+        protected override Control.ControlCollection CreateControlsInstance()
+        {
+            return new FormKontrolleri(this);
+        }
+
+        sealed class FormKontrolleri : Control.ControlCollection
+        {
+            readonly BaseTanimFormOzel form;
+
+            public FormKontrolleri(BaseTanimFormOzel form) : base(form)
+            {
+                this.form = form;
+            }
+
+            public override void SetChildIndex(Control child, int newIndex)
+            {
+                if (child != null && child == form.velrevexDataLayoutControl1 && child.Parent != form)
+                    form.LayoutFormaAl();
+                base.SetChildIndex(child, newIndex);
+            }
+        }
+
+        /// <summary>The layout control onto the form, just in front of panel1, where the form shows it.</summary>
+        void LayoutFormaAl()
+        {
+            Controls.Add(velrevexDataLayoutControl1);
+            Controls.SetChildIndex(velrevexDataLayoutControl1, Controls.GetChildIndex(panel1));
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            if (velrevexDataLayoutControl1.Parent != this)
+                LayoutFormaAl();
+            base.OnLoad(e);
+        }
+
         public async Task BaseTanimFormOzel_ShownMAnuel(object sender, EventArgs e)
         {
             if (OkumaTask == null) return;
@@ -101,8 +143,7 @@ namespace Velrevex.Base.Forms
             layoutControlGroup1.GroupBordersVisible = false;
             layoutControlGroup1.Name = "Root";
             layoutControlGroup1.TextVisible = false;
-            Controls.Add(velrevexDataLayoutControl1);
-            Controls.SetChildIndex(velrevexDataLayoutControl1, 0);
+            panel1.Controls.Add(velrevexDataLayoutControl1);
             ((System.ComponentModel.ISupportInitialize)(velrevexDataLayoutControl1)).EndInit();
             velrevexDataLayoutControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(layoutControlGroup1)).EndInit();
