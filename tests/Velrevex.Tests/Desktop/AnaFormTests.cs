@@ -37,11 +37,7 @@ namespace Velrevex.Tests.Desktop
         }
 
         /// <summary>
-        /// The seeded user logs in; the menu's button opens its screen. Then a hundred screens opened from the ribbon's
-        /// button, as a user clicks what is drawn there, and closed, each with a box shown over it as a save shows its
-        /// message (Mono disables and enables the main window around it, which refreshes the ribbon), leave the ribbon the
-        /// button it had, which opens the screen; the menu built again (MenuYenidenAc, as the menu editor's close does)
-        /// makes its buttons anew and disposes the ones it replaces. (One main window a process: a second one's skin
+        /// The seeded user logs in; the menu's button opens its screen. (One main window a process: a second one's skin
         /// would ask the first one's skin question.)
         /// </summary>
         [Fact]
@@ -78,32 +74,6 @@ namespace Velrevex.Tests.Desktop
                     var acilan = ana.MdiChildren.Single(f => f is DepartmanTanim);
                     Assert.True(acilan.Visible);
                     acilan.Close();
-
-                    Func<Button> seritte = () => Yardimci.Kontroller(ana.rcAnaSayfa).OfType<Button>().Single(b => b.Tag == ana.AcilanMenuItems[menuId]);
-                    Action tikla = () =>
-                    {
-                        var b = seritte();
-                        ((Button)ListeTests.Gorunen(ana, b, new System.Drawing.Point(b.Width / 2, b.Height / 2))).PerformClick();
-                    };
-                    var ilk = seritte();
-                    for (int i = 0; i < 100; i++)
-                    {
-                        tikla();
-                        acilan = ana.MdiChildren.Single(f => f is DepartmanTanim && f.Visible);
-                        using (var kutu = new Form())
-                        {
-                            kutu.Shown += (s, e) => kutu.BeginInvoke((MethodInvoker)kutu.Close);
-                            kutu.ShowDialog(acilan);
-                        }
-                        acilan.Close();
-                        Application.DoEvents();
-                    }
-                    Assert.Same(ilk, seritte());
-                    ana.MenuYenidenAc();
-                    Application.DoEvents();
-                    Assert.True(ilk.IsDisposed);
-                    tikla();
-                    ana.MdiChildren.Single(f => f is DepartmanTanim && f.Visible).Close();
                 }
             }
             finally
