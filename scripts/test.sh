@@ -25,7 +25,7 @@ xvfb-run -a timeout -k 30 1800 mono "$runner" tests/Velrevex.Tests/bin/Debug/net
 grep -v "\[STARTING\]\|\[FINISHED\]" "$out/net48.log"
 # a run that ends without its results (a crash) shows the tests it was in the middle of
 [ -f "$out/net48.xml" ] || { echo "--- the net48 run ended without its results; tests started and not finished:"
-  for t in STARTING FINISHED; do sed -n "s/^ *\(.*\) \[$t\]\$/\1/p" "$out/net48.log" | sort > "$out/$t"; done; comm -23 "$out/STARTING" "$out/FINISHED"; }
+  for t in STARTING FINISHED; do sed -n "s/^ *\(.*\) \[$t\].*/\1/p" "$out/net48.log" | sort > "$out/$t"; done; comm -23 "$out/STARTING" "$out/FINISHED"; }
 export HOME=$realhome
 # the web API's tests start from the seeded database again, not from what the desktop tests left
 bash scripts/db.sh start >/dev/null || { echo "0 passed, 1 failed"; exit 1; }
@@ -41,7 +41,14 @@ if not trx: f += 1
 for x in trx:
     c = re.search(r'<Counters total="(\d+)" executed="\d+" passed="(\d+)" failed="(\d+)" error="(\d+)"', open(x, encoding="utf-8-sig").read())
     p += int(c[2]); f += int(c[3]) + int(c[4])
-if not glob.glob(sys.argv[1] + "/*.xml"): f += 1
+if not glob.glob(sys.argv[1] + "/*.xml"):
+    # Mono can crash in the test domain's unload, after the runner's "Finished" and before it writes the results
+    # (an abort of its timer thread): the log then holds every test's end and each failure.
+    log = open(sys.argv[1] + "/net48.log", encoding="utf-8", errors="replace").read()
+    if re.search(r"^ *Finished: +Velrevex\.Tests$", log, re.M):
+        n, x = len(re.findall(r"\[FINISHED\]", log)), len(re.findall(r"\[FAIL\]", log))
+        p += n - x; f += x
+    else: f += 1
 print(f"{p} passed, {f} failed")
 sys.exit(1 if f else 0)
 PY
