@@ -1,6 +1,6 @@
 -- Velrevex: the rows the POS program (Velrevex.Pos, module Rzvrsyn = 11) reads at start and the
--- data its screens open over: the POS working date (onbparam 237, POSCALISMATARIHI) and the
--- day-end's date (463, ONB_POS_ALTERNATIF_OTO_TARIH), both today like the front office's date; a
+-- data its screens open over: the POS working date (onbparam 237, POSCALISMATARIHI, which the POS
+-- end of day moves one day past the front office's date), today like the front office's date; a
 -- waiter for the login (user GARSON, password 1234, with its musteri and posgarson); a department
 -- with two tables; and the AnaMenu rows of every POS screen (ids 2200-2299). A definition screen (the
 -- editor a model names) has its model's list instead: Form BaseListeForm, Parametre the model's class;
@@ -10,9 +10,6 @@
 
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'parametre', 237, 'kodu', 'POSCALISMATARIHI', 'deger', to_char(current_date, 'YYYY-MM-DD'),
-    'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('onbparam', jsonb_build_object(
-    'parametre', 463, 'kodu', 'ONB_POS_ALTERNATIF_OTO_TARIH', 'deger', to_char(current_date, 'YYYY-MM-DD'),
     'silinmis', false, 'guncellemetarihi', now()));
 
 CALL pg_temp.ekle('musteri', jsonb_build_object(

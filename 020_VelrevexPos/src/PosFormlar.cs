@@ -18,7 +18,7 @@ namespace Velrevex.Pos
     /// <summary>
     /// End of the POS day: when every department's tables are closed the POS working date moves
     /// one day on (PosGunsonuService); an end of day just made can be taken back. Opened with
-    /// otomatik (the POS date is behind the front office date) it runs at once.
+    /// otomatik (the POS date is ahead of the front office date) it runs at once.
     /// </summary>
     public class FrmGunSonu : XtraForm
     {

@@ -161,6 +161,39 @@ namespace Velrevex.Tests.Pos
             Assert.Equal((int)PosDepDurum.Kapali, Sql("select durum from posdep where id = 1"));
         }
 
+        /// <summary>
+        /// POS end of day (Satış > FrmPosSatis, "Gün Sonu İşlemleri", "Gün Sonu Yap") with no bill
+        /// open moves the POS working date (onbparam 237) a day past the front office's, and the
+        /// screen shows it; a second one is refused while the POS date is a day ahead. Once the
+        /// front office's date has followed (its end of day, stood for here by the row's update),
+        /// a bill opened carries the new date.
+        /// </summary>
+        [Fact]
+        public void GunSonu_PosTarihiniIlerletirIkincisiReddedilir()
+        {
+            string onburo = (string)Sql("select deger from onbparam where parametre = 1");
+            Action esitle = () => Sql("update onbparam set deger = @p0 where parametre in (1, 237)", onburo);
+            esitle();
+            Sql("update possipana set possipanamasadurum = @p0 where possipanamasadurum = @p1", (int)PosSipAnaDurum.Kapali, (int)PosSipAnaDurum.Acik);
+            var yarin = DateTime.Parse(onburo).AddDays(1);
+            try
+            {
+                var alan = PosBaslangicTests.Calistir("senaryo", nameof(GunSonu), "yarin", yarin.ToString("yyyy-MM-dd"));
+                var sonuclar = (string[])alan.GetData("sonuclar");
+                var etiket = (string)alan.GetData("etiket");
+                int hesap = (int)alan.GetData("hesap");
+                AppDomain.Unload(alan);
+                Assert.Equal(new[] { "Gün Sonu İşlemi Tamamlandı", "Günsonu İşlemi Yapılamaz. Tarihler Uyumsuz" }, sonuclar);
+                Assert.Equal(yarin.ToString(), etiket);
+                Assert.Equal(yarin, Sql("select tarih from possipana where id = @p0", hesap));
+            }
+            finally
+            {
+                esitle();
+                Sql("update possipana set possipanamasadurum = @p0 where possipanamasadurum = @p1", (int)PosSipAnaDurum.Kapali, (int)PosSipAnaDurum.Acik);
+            }
+        }
+
         static object Sql(string sql, params object[] degerler)
         {
             using (var bag = new NpgsqlConnection(Veritabani.TestDb))
@@ -339,6 +372,54 @@ namespace Velrevex.Tests.Pos
             AppDomain.CurrentDomain.SetData("sonuclar", sonuclar.ToArray());
         }
 
+        static IEnumerator GunSonu(BaseAnaForm ana)
+        {
+            ana.Size = new Size(1600, 1000);   // as the user enlarges it (README): its designed size hides the screen's lower buttons
+            foreach (var x in MenudenAc<FrmPosSatis>(ana, 2230)) yield return x;
+            var satis = ana.MdiChildren.OfType<FrmPosSatis>().Last();
+            var sonuclar = new List<string>();
+            foreach (var x in GunSonuYap(satis, sonuclar)) yield return x;
+            foreach (var x in Bekle(() => Mesajlar().Any(m => m.StartsWith("POS Çalışma Tarih Değişti")), "the new POS date on the screen")) yield return x;
+            var etiket = Alan<Control>(satis, "posDateLbl");
+            Gorunur(etiket);
+            AppDomain.CurrentDomain.SetData("etiket", etiket.Text);
+            foreach (var x in GunSonuYap(satis, sonuclar)) yield return x;
+            AppDomain.CurrentDomain.SetData("sonuclar", sonuclar.ToArray());
+
+            Sql("update onbparam set deger = @p0 where parametre = 1", AppDomain.CurrentDomain.GetData("yarin"));
+            foreach (var x in Bekle(() => Mesajlar().Any(m => m.StartsWith("Önbüro Çalışma Tarih Değişti")), "the front office's new date")) yield return x;
+            foreach (var x in MasaAc(ana, "Masa 3")) yield return x;
+            var siparis = Acik<FrmPosSipAna>();
+            AppDomain.CurrentDomain.SetData("hesap", Alan<PosSipAna>(siparis, "_PosSipAna").Id);
+            var ac = Application.OpenForms.OfType<FrmMasaAc>().Single();
+            siparis.Close();
+            foreach (var x in Bekle(() => ac.IsDisposed, "FrmMasaAc closed")) yield return x;
+        }
+
+        /// <summary>The sales screen's "Gün Sonu İşlemleri" and, on FrmGunSonu, "Gün Sonu Yap": notes the message given; the form is closed (left open when refused).</summary>
+        static IEnumerable GunSonuYap(FrmPosSatis satis, List<string> sonuclar)
+        {
+            var dugme = Alan<SimpleButton>(satis, "endOfDayBtn");
+            Gorunur(dugme);
+            Tikla(dugme);
+            foreach (var x in Bekle(() => Acik<FrmGunSonu>() != null, "FrmGunSonu")) yield return x;
+            var gunSonu = Acik<FrmGunSonu>();
+            Tikla(Alt(gunSonu).OfType<SimpleButton>().Single(b => b.Text == "Gün Sonu Yap"));
+            foreach (var x in MesajiKapat(sonuclar)) yield return x;
+            if (!gunSonu.IsDisposed) gunSonu.Close();
+            foreach (var x in Bekle(() => !gunSonu.Visible, "FrmGunSonu closed")) yield return x;
+        }
+
+        /// <summary>The message the POS shows (AnaForm.ShowMessageBox): its text noted, closed with its Tamam.</summary>
+        static IEnumerable MesajiKapat(List<string> yazilar)
+        {
+            foreach (var x in Bekle(() => Acik<Form>().Controls.OfType<PosDisplayMessageUC>().Any(), "the message")) yield return x;
+            var mesaj = Acik<Form>();
+            yazilar.Add(Alt(mesaj).OfType<LabelControl>().Single().Text);
+            Alt(mesaj).OfType<SimpleButton>().Single(b => b.Text == "Tamam").PerformClick();
+            foreach (var x in Bekle(() => mesaj.IsDisposed, "the message closed")) yield return x;
+        }
+
         /// <summary>
         /// FrmDepartmanKapat from its menu row (2232; opened, or brought back as it was left):
         /// a click on the restaurant's row and "Seçili Departmanı Kapat"; notes the message given
@@ -354,12 +435,9 @@ namespace Velrevex.Tests.Pos
             Func<int> satir = () => Enumerable.Range(0, view.RowCount).First(i => (string)view.GetRowCellValue(i, "Adi") == "Restoran");
             SatiraTikla(grid, satir());
             Tikla(Alt(kapat).OfType<SimpleButton>().Single(b => b.Text == "Seçili Departmanı Kapat"));
-            foreach (var x in Bekle(() => Acik<Form>().Controls.OfType<PosDisplayMessageUC>().Any(), "the message")) yield return x;
-            var mesaj = Acik<Form>();
-            string yazi = Alt(mesaj).OfType<LabelControl>().Single().Text;
-            Alt(mesaj).OfType<SimpleButton>().Single(b => b.Text == "Tamam").PerformClick();
-            foreach (var x in Bekle(() => mesaj.IsDisposed, "the message closed")) yield return x;
-            sonuclar.Add(yazi + " / " + view.GetRowCellValue(satir(), "Kapatilabilir"));
+            var yazi = new List<string>();
+            foreach (var x in MesajiKapat(yazi)) yield return x;
+            sonuclar.Add(yazi.Single() + " / " + view.GetRowCellValue(satir(), "Kapatilabilir"));
         }
 
         /// <summary>Opens the sales screen, picks the table and opens it (Masa Aç, two guests): the order screen is left open.</summary>
