@@ -17,7 +17,7 @@ CALL pg_temp.ekle('posmasa', jsonb_build_object(
 -- The VAT type prices are given with (a price needs one), two product groups (food, drink) with
 -- a product each, priced in the restaurant, and a reason to cancel a line with.
 CALL pg_temp.ekle('kdv', jsonb_build_object(
-    'id', 32000, 'kodu', 'KDV10', 'adi', 'KDV %10', 'oran', 10, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 32000, 'kodu', '10', 'adi', 'KDV %10', 'oran', 10, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('poskdvtipi', jsonb_build_object(
     'id', 32000, 'kodu', 'K10', 'adi', 'KDV %10', 'kdvid', 32000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('posaltkategoriler', jsonb_build_object(

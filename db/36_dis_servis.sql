@@ -78,11 +78,9 @@ DO $$ BEGIN
 END $$;
 
 -- An invoice to send: series A no 1, today, to 27_libs_veri.sql's company (kurumsal 3300, account
--- 3300), one line (a night, 100 + 10% VAT), over a folio of rez 3600's stay (a room charge of its department, of type Oda).
+-- 3300), one line (a night, 100 + db/32's 10% VAT), over a folio of rez 3600's stay (a room charge of its department, of type Oda).
 CALL pg_temp.ekle('birim', jsonb_build_object(
     'id', 3610, 'kodu', 'GECE', 'adi', 'Gece', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('kdv', jsonb_build_object(
-    'id', 3610, 'kodu', 'KDV10', 'adi', 'KDV %10', 'oran', 10, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('faturaseri', jsonb_build_object(
     'id', 3610, 'kodu', 'A', 'adi', 'A Serisi', 'seri', 'A', 'baslangicno', 1, 'bitisno', 999999, 'baslangictarihi', current_date - 365,
     'bitistarihi', current_date + 365, 'seritakip', false, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
@@ -91,7 +89,7 @@ CALL pg_temp.ekle('fatura', jsonb_build_object(
     'faturano', 1, 'durumu', 1, 'aciklama', 'Konaklama', 'kurdegeri', 1, 'tcknvkn', '1234567890', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('faturasira', jsonb_build_object(
     'id', 3610, 'faturaid', 3610, 'sira', 1, 'birimid', 3610, 'hesap', '600.01', 'aciklama', 'Oda 105 konaklama', 'miktar', 1, 'birimfiyat', 100,
-    'matrah', 100, 'kdvid', 3610, 'kdvtutar', 10, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'matrah', 100, 'kdvid', 32000, 'kdvtutar', 10, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('depkod', jsonb_build_object(
     'id', 3610, 'kodu', 'KONAK', 'adi', 'Konaklama', 'ba', 1, 'departmantipi', 1, 'dovizid', 3000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('folio', jsonb_build_object(

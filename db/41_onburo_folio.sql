@@ -15,6 +15,6 @@ UPDATE doviz SET bankaid = 41000 WHERE id = 3000;
 -- A movement's VAT is its department's (FrmFolio fills it in, hrkKDVKontrol) and the folio's VAT
 -- summary reads a rate for every movement: charges at db/32's 10 %, payments at a nil rate.
 CALL pg_temp.ekle('kdv', jsonb_build_object(
-    'id', 41000, 'kodu', 'KDV0', 'adi', 'KDV %0', 'oran', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 41000, 'kodu', '0', 'adi', 'KDV %0', 'oran', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 UPDATE depkod SET kdvid = CASE WHEN ba = 2 THEN 41000 ELSE 32000 END WHERE kdvid IS NULL;
 UPDATE hrk SET kdvid = depkod.kdvid FROM depkod WHERE depkod.id = hrk.depkodid AND hrk.kdvid IS NULL;

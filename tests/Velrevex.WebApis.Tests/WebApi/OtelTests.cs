@@ -1,0 +1,29 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Threading.Tasks;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Velrevex.Tests.WebApi
+{
+    /// <summary>The hotel's figures (Otel): rooms sold, ADR and occupancy per day and room type.</summary>
+    [Collection("WebApi")]
+    public class OtelTests : WebApiIstemci
+    {
+        public OtelTests(WebApiFixture fixture) : base(fixture) { }
+
+        /// <summary>The working date's Double rooms (db/24's type, the stays of db/28 and on): its rooms for sale, those sold and their share.</summary>
+        [Fact]
+        public async Task OdaAdr_oda_tipinin_satilan_odalarini_ve_dolulugunu_verir()
+        {
+            var gun = (DateTime)Sorgu("select calismatarihi()::timestamp");
+            var cevap = await Al("api/Otel/OdaAdr?ilkTarih=" + gun.ToString("yyyy-MM-dd") + "&sonTarih=" + gun.ToString("yyyy-MM-dd"));
+            Assert.Equal(HttpStatusCode.OK, cevap.StatusCode);
+            var satir = JObject.Parse(await cevap.Content.ReadAsStringAsync())["data"].Single(x => (int)x["konumId"] == 3000 && (DateTime)x["tarih"] == gun);
+            Assert.Equal(Convert.ToInt32(Sorgu("select haziroda from satisahaziroda where tarih = calismatarihi() and konumid = 3000")), (int)satir["toplamOda"]);
+            Assert.True((int)satir["satilanOda"] > 0, satir.ToString());
+            Assert.Equal(Math.Round((double)satir["satilanOda"] * 100 / (double)satir["toplamOda"], 2), Math.Round((double)satir["occ"], 2));
+        }
+    }
+}
