@@ -272,9 +272,9 @@ namespace Velrevex.Data.Model.Services.OnburoServices
         /// <summary>
         /// Entry point for copying. nereden selects the mode: "Rate" copies only periods and
         /// packages into a new rate, "RateAcenta" adds agencies to the existing rate secilenrateid,
-        /// and the two package modes do nothing.
+        /// and the two package modes do nothing. True when the rate was saved.
         /// </summary>
-        public void RateCreate(Rate okunanrate, string ratekodu, string rateadi, DateTime bastar, DateTime bittar, string oran,
+        public bool RateCreate(Rate okunanrate, string ratekodu, string rateadi, DateTime bastar, DateTime bittar, string oran,
             bool rateicindekopyala = false, int FiltreAcentaId = 0, string acentakodu = "", bool webservismi = false,
             IsYeri yeri = null,
             string nereden = "", int secilenrateid = 0)
@@ -282,12 +282,12 @@ namespace Velrevex.Data.Model.Services.OnburoServices
             Rate rateE = null;
             if (nereden == "RatePaket")
             {
-                return;
+                return false;
             }
 
             if (nereden == "RateAcentaPaket")
             {
-                return;
+                return false;
             }
             
             if (nereden == "RateAcenta")
@@ -302,7 +302,7 @@ namespace Velrevex.Data.Model.Services.OnburoServices
 
             if (rateE == null)
             {
-                return;
+                return false;
             }
 
             // Agencies are copied in every mode except "Rate".
@@ -353,8 +353,8 @@ namespace Velrevex.Data.Model.Services.OnburoServices
             }
 
             IRenvivelParam renvivelParam1 = new BasitParams();
-            // The result of the save is not checked.
             var retb1 = rateE.IKaydetRun(ref renvivelParam1);
+            return retb1;
         }
 
         private void RateAcentaPaketOlustur(RateAcenta rateAcenta, RateAcenta rateacentam)

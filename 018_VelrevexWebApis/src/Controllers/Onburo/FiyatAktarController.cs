@@ -18,17 +18,19 @@ namespace Velrevex.WebApis.Controllers.Onburo
         /// <summary>
         /// Saves the posted rate here as RateService.RateCreate copies one: in "Rate" mode a new rate
         /// under the posted code and name with its terms, periods and packages, its definitions
-        /// found here by their codes.
+        /// found here by their codes. A rate not saved (a code this property lacks...) answers 400, which
+        /// the sender reports as not transferred.
         /// </summary>
         [HttpPost("FiyatAktarPost")]
         public IActionResult FiyatAktarPost([FromBody] FiyatAktarView data)
         {
+            bool kaydedildi;
             using (var dbContext = datastatic._dbContextyeni as IRenvivelDBContext)
             {
-                new RateService(dbContext).RateCreate(data.Rate, data.RateKodu, data.RateAdi, data.Baslangic, data.Bitis, data.Oran,
+                kaydedildi = new RateService(dbContext).RateCreate(data.Rate, data.RateKodu, data.RateAdi, data.Baslangic, data.Bitis, data.Oran,
                     data.RateIcindeKopyala, data.FiltreAcentaId, data.AcentaId, true, data.Isyeri, data.Nereden, data.SecilenRateId);
             }
-            return Ok();
+            return kaydedildi ? Ok() : BadRequest();
         }
     }
 }
