@@ -35,15 +35,20 @@ CALL pg_temp.ekle('musteri', jsonb_build_object(
     'id', 31000, 'ad', 'Uzun', 'soyadi', 'Misafir', 'adsoyad', 'Uzun Misafir', 'profiltipi', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
     'id', 31000, 'columnorder', 1, 'gecelemeid', 31000, 'musteriid', 31000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
-    'id', 31001, 'columnorder', 1, 'gecelemeid', 31001, 'musteriid', 31000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
-    'id', 31002, 'columnorder', 1, 'gecelemeid', 31002, 'musteriid', 31000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- Each night priced at the daily price, as the save of a stay with "Sabit" ticked prices it (hesayr).
+CALL pg_temp.ekle('hesayr', jsonb_build_object('id', 31000, 'gecelemeid', 31001, 'onay', true, 'tutar', 100, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('hesayr', jsonb_build_object('id', 31001, 'gecelemeid', 31002, 'onay', true, 'tutar', 100, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('folio', jsonb_build_object(
     'id', 31000, 'rezid', 31000, 'tipi', 1, 'durumu', 1, 'no', '31000-1', 'foliobakiyetutarram', 0, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- Yesterday's night posted (its save and yesterday's end of day: a debit from the reservation, Hrk.PostingYap's);
+-- today's is end of day's to post.
+CALL pg_temp.ekle('hrk', jsonb_build_object(
+    'id', 31000, 'no', 1, 'folioid', 31000, 'kaynakfolioid', 31000, 'depkodid', 3400, 'dovizid', 3000, 'islemtipi', 1, 'islemkaynaktipi', 7,
+    'tutar', 100, 'tutardv', 100, 'tarih', current_date - 1, 'aciklama', 'Rez', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
 -- A stay in house in room 104 since yesterday and leaving today: its last night is yesterday's,
--- the room rack shows it in its room until it is checked out.
+-- the room rack shows it in its room until it is checked out. Its guest is on its default night, as
+-- on every stay the program makes (the lists show a stay by its first guest there), and its folio is empty.
 CALL pg_temp.ekle('rez', jsonb_build_object(
     'id', 31002, 'no', 31002, 'adi', 'Giden Misafir', 'satistarih', current_date - 1, 'cintarih', current_date - 1, 'couttarih', current_date,
     'status', 7, 'tipi', 1, 'turu', 1, 'voucher', 'SEED31002', 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
@@ -57,6 +62,12 @@ CALL pg_temp.ekle('geceleme', jsonb_build_object(
     'pax', 1, 'odasayisi', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', 31004, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', 31005, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('musteri', jsonb_build_object(
+    'id', 31002, 'ad', 'Giden', 'soyadi', 'Misafir', 'adsoyad', 'Giden Misafir', 'profiltipi', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
+    'id', 31004, 'columnorder', 1, 'gecelemeid', 31004, 'musteriid', 31002, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('folio', jsonb_build_object(
+    'id', 31002, 'rezid', 31002, 'tipi', 1, 'durumu', 1, 'no', '31002-1', 'foliobakiyetutarram', 0, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
 -- A booking for tomorrow with no room yet: the block screen gives it one.
 CALL pg_temp.ekle('rez', jsonb_build_object(

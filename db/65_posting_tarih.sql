@@ -21,10 +21,11 @@ CALL pg_temp.ekle('onbparam', jsonb_build_object(
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'id', 6502, 'parametre', 532, 'kodu', 'RezervasyonSistemiOdaKonaklamaDepKodu', 'deger', '3400', 'silinmis', false, 'guncellemetarihi', now()));
 
--- A stay FrmFiyatHesaplaYeni lists: it left today (status 8 Cout) after two nights at 33_webapi.sql's
--- agency WEB, whose rate prices its room type at 1000 a night; the first night was posted at 1000, the
--- second at 900, so its posted nights fall 100 short of the contract. Its folio was paid in cash
--- (31_onburo_yasam.sql's department).
+-- A stay FrmFiyatHesaplaYeni lists: it left today (status 8 Cout) after two nights in room 103 at
+-- 33_webapi.sql's agency WEB, whose rate prices its room type at 1000 a night; the first night was priced
+-- and posted at 1000, the second at 900 (each night's posting a debit from the reservation, Hrk.PostingYap's),
+-- so its posted nights fall 100 short of the contract. Its guest is on its default night; its folio was
+-- paid in cash (31_onburo_yasam.sql's department).
 CALL pg_temp.ekle('rez', jsonb_build_object(
     'id', 6510, 'no', 6510, 'adi', 'Fiyat Kontrol', 'satistarih', current_date - 2, 'cintarih', current_date - 2, 'couttarih', current_date,
     'status', 8, 'tipi', 1, 'turu', 1, 'voucher', 'SEED6510', 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
@@ -34,18 +35,27 @@ DO $$ BEGIN
     FOR g IN 6510..6512 LOOP
         CALL pg_temp.ekle('geceleme', jsonb_build_object(
             'id', g, 'rezid', 6510, 'gun', CASE g WHEN 6510 THEN '1900-01-01'::date ELSE current_date + (g - 6513) END,
-            'acentaid', 33000, 'odakonumid', 33000, 'pansiyonid', 3000, 'fiyatkonumid', 33000, 'pax', 2, 'odasayisi', 1, 'sirketid', 1,
+            'odaid', 31001, 'acentaid', 33000, 'odakonumid', 33000, 'pansiyonid', 3000, 'fiyatkonumid', 33000, 'pax', 2, 'odasayisi', 1, 'sirketid', 1,
             'silinmis', false, 'guncellemetarihi', now()));
         CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', g, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
+        IF g > 6510 THEN
+            CALL pg_temp.ekle('hesayr', jsonb_build_object(
+                'id', g, 'gecelemeid', g, 'onay', true, 'tutar', CASE g WHEN 6511 THEN 1000 ELSE 900 END, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+        END IF;
     END LOOP;
 END $$;
+CALL pg_temp.ekle('musteri', jsonb_build_object(
+    'id', 6510, 'ad', 'Fiyat', 'soyadi', 'Kontrol', 'adsoyad', 'Fiyat Kontrol', 'profiltipi', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
+    'id', 6510, 'columnorder', 1, 'gecelemeid', 6510, 'musteriid', 6510, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('folio', jsonb_build_object(
     'id', 6510, 'rezid', 6510, 'tipi', 1, 'durumu', 1, 'no', '6510-1', 'foliobakiyetutarram', 0, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 DO $$ BEGIN
     FOR h IN 6510..6512 LOOP
         CALL pg_temp.ekle('hrk', jsonb_build_object(
             'id', h, 'no', h - 6509, 'folioid', 6510, 'kaynakfolioid', 6510, 'depkodid', CASE h WHEN 6512 THEN 31000 ELSE 3400 END,
-            'dovizid', 3000, 'kdvid', CASE h WHEN 6512 THEN 41000 ELSE 32000 END, 'islemtipi', CASE h WHEN 6512 THEN 2 ELSE 6 END,
+            'dovizid', 3000, 'kdvid', CASE h WHEN 6512 THEN 41000 ELSE 32000 END, 'islemtipi', CASE h WHEN 6512 THEN 2 ELSE 1 END,
+            'islemkaynaktipi', CASE h WHEN 6512 THEN NULL ELSE 7 END,
             'tutar', CASE h WHEN 6510 THEN 1000 WHEN 6511 THEN 900 ELSE 1900 END, 'tutardv', CASE h WHEN 6510 THEN 1000 WHEN 6511 THEN 900 ELSE 1900 END,
             'tarih', current_date + (h - 6512), 'aciklama', CASE h WHEN 6512 THEN 'Nakit' ELSE 'Oda' END,
             'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));

@@ -34,10 +34,10 @@ CALL pg_temp.ekle('musteri', jsonb_build_object(
 CALL pg_temp.ekle('musterikurumsal', jsonb_build_object(
     'id', 6600, 'musteriid', 6600, 'kurumsalid', 6600, 'columnorder', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
--- Her stay, in house since yesterday and leaving tomorrow (no room given, so the rack and the room
--- lists stay as earlier files seed them): its nights (the default one dated 1900-01-01), each with the
--- guest, and its folio: yesterday's night (1000) on the posting department and a dinner (150) on a
--- department of its own, at 10 % VAT. The accounting's summary of the folio (the web API's
+-- Her stay, in house since yesterday and leaving tomorrow: its nights (the default one dated 1900-01-01,
+-- with the guest), each priced at 1000, and its folio: yesterday's night posted (a debit from the
+-- reservation, Hrk.PostingYap's) on the posting department and a dinner (150) on a department of its
+-- own, at 10 % VAT. The accounting's summary of the folio (the web API's
 -- AcuWsCall) reads each charge department's type: the room department's is Oda.
 UPDATE depkod SET departmantipi = 1 WHERE id = 3400;
 CALL pg_temp.ekle('depkod', jsonb_build_object(
@@ -57,14 +57,17 @@ DO $$ BEGIN
             'odaid', 6600, 'acentaid', 3000, 'odakonumid', 3000, 'pansiyonid', 3000, 'fiyatkonumid', 3000, 'pax', 1, 'odasayisi', 1, 'sirketid', 1,
             'silinmis', false, 'guncellemetarihi', now()));
         CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', g, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
-        CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
-            'id', g, 'columnorder', 1, 'gecelemeid', g, 'musteriid', 6600, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+        IF g > 6600 THEN
+            CALL pg_temp.ekle('hesayr', jsonb_build_object('id', g, 'gecelemeid', g, 'onay', true, 'tutar', 1000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+        END IF;
     END LOOP;
 END $$;
+CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
+    'id', 6600, 'columnorder', 1, 'gecelemeid', 6600, 'musteriid', 6600, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('folio', jsonb_build_object(
     'id', 6600, 'rezid', 6600, 'tipi', 1, 'durumu', 1, 'no', '6600-1', 'foliobakiyetutarram', 0, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('hrk', jsonb_build_object(
-    'id', 6600, 'no', 1, 'folioid', 6600, 'kaynakfolioid', 6600, 'depkodid', 3400, 'dovizid', 3000, 'kdvid', 32000, 'islemtipi', 6, 'tutar', 1000,
+    'id', 6600, 'no', 1, 'folioid', 6600, 'kaynakfolioid', 6600, 'depkodid', 3400, 'dovizid', 3000, 'kdvid', 32000, 'islemtipi', 1, 'islemkaynaktipi', 7, 'tutar', 1000,
     'tutardv', 1000, 'tarih', current_date - 1, 'aciklama', 'Oda', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('hrk', jsonb_build_object(
     'id', 6601, 'no', 2, 'folioid', 6600, 'kaynakfolioid', 6600, 'depkodid', 6601, 'dovizid', 3000, 'kdvid', 32000, 'islemtipi', 1, 'tutar', 150,

@@ -22,8 +22,8 @@ namespace Velrevex.Tests.Onburo
     /// <summary>
     /// A reservation's life through the screens the front office opens (issue 20), over db/31's rows:
     /// rez 31000 in house in room 102 (31000) since yesterday, leaving tomorrow at a fixed 100 a night,
-    /// with its folio; rez 31001 booked for tomorrow with no room; rooms 103 and 104; a cash
-    /// department; the working date's exchange rates.
+    /// with its folio; rez 31002 in room 104 since yesterday, leaving today; rez 31001 booked for
+    /// tomorrow with no room; room 103; a cash department; the working date's exchange rates.
     /// </summary>
     [Collection("Veritabani")]
     public class RezYasamTests
@@ -275,9 +275,9 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal("Departman Seçiniz.", uyari);
             Assert.Equal(250.0, Convert.ToDouble(Deger("select sum(tutar) from hrk where folioid = 31000 and depkodid = 3400 and coalesce(islemkaynaktipi, 0) <> @p0 and not silinmis", (int)IslemKaynakTipi.Rezervasyon)));
             Assert.Equal(250.0, Convert.ToDouble(Deger("select sum(tutar) from hrk where folioid = 31000 and depkodid = 31000 and not silinmis")));
-            // Beside them the folio holds the room nights a save of the stay posted (the room change's, the
-            // extension's: Rez.KaydetHazirlik prices the nights at the fixed daily price and posts those up to
-            // the working date), each night once.
+            // Beside them the folio holds the room nights posted (yesterday's, db/31's, and those a save of the
+            // stay posted: the room change's, the extension's: Rez.KaydetHazirlik prices the nights at the fixed
+            // daily price and posts those up to the working date), each night once.
             double oda = Convert.ToDouble(Deger("select coalesce(sum(tutar), 0) from hrk where folioid = 31000 and islemkaynaktipi = @p0 and not silinmis", (int)IslemKaynakTipi.Rezervasyon));
             Assert.Equal(0L, Convert.ToInt64(Deger("select count(*) - count(distinct tarih) from hrk where folioid = 31000 and islemkaynaktipi = @p0 and not silinmis", (int)IslemKaynakTipi.Rezervasyon)));
             // The folio lists (viewfoliolist) show the debits, the credit of 250 and the nights as the balance.
@@ -405,9 +405,10 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// One end of day (FrmGunSonu) as a user runs it, every question answered yes: its checks
-        /// (Kontrol), the posting of the stays in house (Başla) and Günü Kapat. Returns its messages.
+        /// (Kontrol), the posting of the stays in house (Başla) and Günü Kapat. Given postingden, the
+        /// form is handed to it after Başla and the day is left open. Returns its messages.
         /// </summary>
-        internal static EvetMesajlar GunSonu()
+        internal static EvetMesajlar GunSonu(Action<FrmGunSonu> postingden = null)
         {
             var mesajlar = new EvetMesajlar();
             var oncekiMesajlar = GenelStaticler.UserMessages;
@@ -430,10 +431,14 @@ namespace Velrevex.Tests.Onburo
                     dugme("btnBasla").PerformClick();
                     Assert.True(bitti("Adet Odaya Fiyat Basıldı"), string.Join("|", mesajlar.Mesajlar));
                     Assert.True(Gorunur(dugme("btnGunKapat"), new Point(5, 5)));
-                    dugme("btnGunKapat").PerformClick();
-                    bitti("Gün Sonu İşlemi Tamamlandı.");
-                    // then the form is set for the new date (ekranAyarla): Kontrol comes back
-                    Veritabani.Bekle(() => { Application.DoEvents(); return dugme("btnKontrol").Enabled; });
+                    if (postingden != null) postingden(gunSonu);
+                    else
+                    {
+                        dugme("btnGunKapat").PerformClick();
+                        bitti("Gün Sonu İşlemi Tamamlandı.");
+                        // then the form is set for the new date (ekranAyarla): Kontrol comes back
+                        Veritabani.Bekle(() => { Application.DoEvents(); return dugme("btnKontrol").Enabled; });
+                    }
                     gunSonu.Close();
                 }
             }
@@ -474,6 +479,81 @@ namespace Velrevex.Tests.Onburo
             {
                 TarihiYap(asil);
             }
+        }
+
+        /// <summary>
+        /// End of day posts the stays in house their night at its price: on the day before the working
+        /// date (as its roll-back, "Gün Sonu Tarihini Geri Al", leaves it; nothing is due to arrive or
+        /// leave then), Başla lists stay 31000 (db/31: "Sabit", each night priced at its daily price)
+        /// among the rooms posted, where a user sees the checks' grid, and its folio holds that night
+        /// once at the night's price. Before, its nights had no price rows and end of day posted it nothing.
+        /// </summary>
+        [Fact]
+        public void GunSonu_KonaklamaninGecesiniFiyatiylaPostlar()
+        {
+            var asil = CalismaTarihi();
+            var dun = asil.AddDays(-1);
+            FrmGunSonu.Kontrol yapilan = null;
+            bool gorunur = false;
+            try
+            {
+                Assert.True(TarihiYap(dun));
+                GunSonu(f =>
+                {
+                    var grid = (DevExpress.XtraGrid.GridControl)f.Controls.Find("gdControl", true).Single();
+                    yapilan = ((IEnumerable)grid.DataSource).OfType<FrmGunSonu.Kontrol>().Single(k => k.Islem == "Posting Yapılan Odalar");
+                    gorunur = Gorunur(grid, new Point(30, 30));
+                });
+            }
+            finally
+            {
+                TarihiYap(asil);
+            }
+            Assert.True(gorunur);
+            Assert.Contains(31000, yapilan.ReznoList);
+            double fiyat = Convert.ToDouble(Deger("select sum(h.tutar) from hesayr h join geceleme g on g.id = h.gecelemeid where g.rezid = 31000 and g.gun = @p0 and not g.silinmis and not h.silinmis", dun));
+            Assert.Equal(new List<double> { fiyat }, KonaklamaFiyatTests.OdaGeceleri(31000)[dun]);
+        }
+
+        /// <summary>
+        /// The in-house list (the menu's FrmRespList, its "Inhouse Listesi") shows stay 31002 (db/31: in
+        /// room 104, leaving today) where a user sees it; its row menu's Cout checks it out (its folio
+        /// is empty) and it leaves the list. Before, its default night had no guest: no list showed it,
+        /// and it held room 104 for good.
+        /// </summary>
+        [Fact]
+        public void InhouseListesi_GidenKonaklamayiGosterirVeCikisYapar()
+        {
+            CalismaTarihi();
+            Func<VelrevexGridControl, int> satir = g => Enumerable.Range(0, g.gvListe.DataRowCount).Where(h => (g.gvListe.GetRow(h) as SqlRezList)?.RezId == 31002).DefaultIfEmpty(-1).First();
+            bool gorunur = false, cikti = false;
+            Ortamda(mesajlar =>
+            {
+                using (var anaForm = new Form { Size = new Size(1400, 800) })
+                {
+                    new DevExpress.XtraTabbedMdi.XtraTabbedMdiManager().MdiParent = anaForm;
+                    anaForm.Show();
+                    var liste = MenuEkrani(1106);
+                    liste.MdiParent = anaForm;
+                    liste.Show();
+                    var grid = Kontroller(liste).OfType<VelrevexGridControl>().Single(g => Equals(g.Tag, FrmRespList.GridTipi.Inhouse));
+                    Pump(() => satir(grid) >= 0);
+                    Assert.True(satir(grid) >= 0);
+                    grid.gvListe.FocusedRowHandle = satir(grid);
+                    gorunur = Gorunur(grid, new Point(grid.Width / 3, 30));
+                    var cout = grid.CustomMenuItems.OfType<RenvivelBarButtonItem>().Single(b => b.mtype.Name == "ICout");
+                    // The row's right click (the view's PopupMenuShowing) shows the items its row allows.
+                    grid.reg.GHandler.sagtikliste(grid.CustomMenuItems, grid.gvListe, false);
+                    Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, cout.Visibility);
+                    Assert.True(cout.Run());
+                    Pump(() => satir(grid) < 0);
+                    cikti = satir(grid) < 0;
+                    liste.Close();
+                }
+            });
+            Assert.True(gorunur);
+            Assert.True(cikti);
+            Assert.Equal((int)TipRezStatus.Cout, Durum(31002));
         }
 
         /// <summary>
