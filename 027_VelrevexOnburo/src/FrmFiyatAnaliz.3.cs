@@ -148,10 +148,16 @@ namespace Velrevex.Onburo
             if (maxdoluluk < maxGrOut) maxdoluluk = maxGrOut;
             if (maxdoluluk < maxGr) maxdoluluk = maxGr;
 
+            var veri = grafilverisi.filtrevar ? grdatatek[i] : grdata[i];
+            var odalar = grafilverisi.filtrevar ? groutdatatek : groutdata;
             // BeginInvoke marshals the refresh to the UI thread, so GrafikGetir may run off that
             // thread; the label shows the running maximum occupancy.
             BeginInvoke(new Action(() =>
             {
+                // The year's days go to its chart, whose series read them by member name: this
+                // year's (0) to the upper one with the rooms for sale (TopOda), a past year to the lower.
+                if (i == 0) { seriesout.DataSource = odalar; chartControl2.DataSource = veri; }
+                else chartControl3.DataSource = veri;
                 Update();
                 lblincele.Text = maxdoluluk.ToString();
             }));

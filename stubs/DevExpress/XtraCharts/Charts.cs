@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraCharts): the chart's series, views, axes and titles keep their settings;
-// a series reads its points from its DataSource; ChartDrawing.cs paints them.
+// a series reads its points from its DataSource (else its chart's); ChartDrawing.cs paints them, dates in their order.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -189,8 +189,10 @@ namespace DevExpress.XtraCharts
     public class SeriesPoint
     {
         public SeriesPoint() { }
-        public SeriesPoint(object argument, params double[] values) { Argument = argument?.ToString(); Values = values; }
-        public SeriesPoint(object argument, params object[] values) { Argument = argument?.ToString(); Values = values.Select(v => v == null || v is DBNull ? 0d : Convert.ToDouble(v)).ToArray(); }
+        public SeriesPoint(object argument, params double[] values) { Argument = argument?.ToString(); ArgumentValue = argument; Values = values; }
+        public SeriesPoint(object argument, params object[] values) { Argument = argument?.ToString(); ArgumentValue = argument; Values = values.Select(v => v == null || v is DBNull ? 0d : Convert.ToDouble(v)).ToArray(); }
+        /// <summary>The argument as given: dates are drawn in their order along the axis.</summary>
+        internal object ArgumentValue;
         public string Argument { get; set; }
         public double[] Values { get; set; } = new double[0];
         public object Tag { get; set; }
@@ -266,19 +268,27 @@ namespace DevExpress.XtraCharts
         public Series() { }
         public Series(string name, ViewType viewType) { Name = name; View = ViewOf(viewType); }
         public string Name { get; set; } = "";
-        /// <summary>The points: those added, else one per row of DataSource (ArgumentDataMember, ValueDataMembers).</summary>
+        /// <summary>
+        /// The points: those added, else one per row of DataSource, or of its chart's when it has none (ArgumentDataMember,
+        /// ValueDataMembers); rows without those members give none.
+        /// </summary>
         public SeriesPointCollection Points
         {
             get
             {
-                if (points.Count > 0 || DataSource == null) return points;
+                var source = DataSource ?? (Chart as ChartControl)?.DataSource;
+                if (points.Count > 0 || source == null) return points;
                 var result = new SeriesPointCollection();
-                foreach (var row in XtraEditors.EditValueHelper.GetList(DataSource))
+                var rows = XtraEditors.EditValueHelper.GetList(source);
+                if (rows.Count == 0 || !new[] { ArgumentDataMember }.Concat(ValueDataMembers).All(m => HasMember(rows[0], m))) return result;
+                foreach (var row in rows)
                     result.Add(new SeriesPoint(XtraEditors.EditValueHelper.GetValue(row, ArgumentDataMember), ValueDataMembers.Select(m => XtraEditors.EditValueHelper.GetValue(row, m)).ToArray()));
                 return result;
             }
         }
         public void Add(SeriesPoint point) => points.Add(point);
+        private static bool HasMember(object row, string member) =>
+            string.IsNullOrEmpty(member) || TypeDescriptor.GetProperties(row).Find(member, true) != null || TypeDescriptor.GetProperties(row).Find(member.Split('.')[0], true) != null;
     }
     public enum ViewType { Bar, StackedBar, FullStackedBar, SideBySideStackedBar, Pie, Doughnut, Line, Spline, Point, Area, StackedArea }
 

@@ -249,9 +249,10 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
-        /// Ön Büro → FrmFiyatAnaliz (db/20), opened in the main window as the ribbon opens it: its
-        /// load runs to its end (the currency chosen) and its two occupancy charts are made with
-        /// their series, where a user sees them.
+        /// Ön Büro → FrmFiyatAnaliz (db/20 1146), opened in the main window as the ribbon opens it: its
+        /// load runs to its end (the currency chosen) and its two occupancy charts draw db/75's stays
+        /// where a user sees them, the upper one this year's (2023) nights, the lower one last year's
+        /// (2022): a bar a night, of its two guests.
         /// </summary>
         [Fact]
         public void FiyatAnaliz_GrafigiyleAcilir()
@@ -261,18 +262,19 @@ namespace Velrevex.Tests.Onburo
                 using (var ana = new Form { IsMdiContainer = true, Size = new System.Drawing.Size(1500, 1000) })
                 {
                     ana.Show();
-                    var form = new FrmFiyatAnaliz { MdiParent = ana, Size = new System.Drawing.Size(1400, 900) };
+                    var form = MenuEkrani(1146);
+                    form.MdiParent = ana;
+                    form.Size = new System.Drawing.Size(1400, 900);
                     form.Show();
                     var doviz = (DevExpress.XtraEditors.BaseEdit)form.Controls.Find("lookUpDov", true).Single();
                     Assert.NotNull(doviz.EditValue);
-                    // The load's yearly reads have all come back (the last year's list kept), its first two years charted.
-                    var yillar = (Array)typeof(FrmFiyatAnaliz).GetField("listler", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-                    Pump(() => yillar.GetValue(6) != null);
-                    Assert.NotNull(yillar.GetValue(6));
-                    Application.DoEvents();
-                    // The occupancy charts (init: their series, the last-15-days line among them).
-                    var grafikler = Kontroller(form).OfType<DevExpress.XtraCharts.ChartControl>()
-                        .Where(g => g.Series.Cast<DevExpress.XtraCharts.Series>().Any(s => s.Name == "DolulukSon15")).ToList();
+                    // The bars each chart draws (its stacked series' points), once both have some.
+                    Func<string, string[]> cubuklar = ad => ((DevExpress.XtraCharts.ChartControl)typeof(FrmFiyatAnaliz).GetField(ad, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form))
+                        .ShownSeriesList().Where(s => s.Settings.View is DevExpress.XtraCharts.StackedBarSeriesView).SelectMany(s => s.Points).Select(p => p.Argument + " " + p.Values[0]).OrderBy(p => p).ToArray();
+                    Pump(() => cubuklar("chartControl2").Any() && cubuklar("chartControl3").Any());
+                    foreach (var (grafik, yil) in new[] { ("chartControl2", 2023), ("chartControl3", 2022) })
+                        Assert.Equal(new[] { 20, 21, 22 }.Select(g => new DateTime(yil, 12, g) + " 2"), cubuklar(grafik));
+                    var grafikler = Kontroller(form).OfType<DevExpress.XtraCharts.ChartControl>().ToList();
                     Assert.Equal(2, grafikler.Count);
                     Assert.All(grafikler, g => Assert.True(Gorunur(form, g), "the chart is on screen"));
                     form.Close();
