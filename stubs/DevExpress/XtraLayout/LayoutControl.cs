@@ -143,18 +143,22 @@ namespace DevExpress.XtraLayout
                     int x = g.LastBounds.X + 4;
                     if (g.TextVisible) { TextRenderer.DrawText(e.Graphics, g.Text, Font, new Point(x, g.LastBounds.Y + 3), ForeColor); x += TextRenderer.MeasureText(g.Text, Font).Width + 6; }
                     // Custom header buttons follow the caption, as compact as DevExpress's (their text
-                    // unpadded), so a narrow group's last ones stay inside it; a click on one raises the
-                    // group's CustomButtonClick.
+                    // unpadded); they share the header's width: in a group too narrow for them all, each
+                    // gives up its share (its text cut short), so the last ones stay inside it. A click on
+                    // one raises the group's CustomButtonClick.
                     g.HeaderButtonBounds.Clear();
-                    foreach (var b in g.CustomHeaderButtons)
+                    var buttons = g.CustomHeaderButtons.Where(b => b.Properties != null && b.Properties.Visible)
+                        .Select(b => new { b, text = string.IsNullOrEmpty(b.Properties.Caption) ? "..." : b.Properties.Caption }).ToList();
+                    var widths = buttons.Select(b => TextRenderer.MeasureText(b.text, Font, Size.Empty, TextFormatFlags.NoPadding).Width + 6).ToList();
+                    int room = g.LastBounds.Right - 2 - x - 2 * Math.Max(0, buttons.Count - 1);
+                    double share = widths.Sum() > room ? Math.Max(0, room) / (double)widths.Sum() : 1;
+                    for (int k = 0; k < buttons.Count; k++)
                     {
-                        var p = b.Properties;
-                        if (p == null || !p.Visible) continue;
-                        var text = string.IsNullOrEmpty(p.Caption) ? "..." : p.Caption;
-                        var r = new Rectangle(x, g.LastBounds.Y + 1, TextRenderer.MeasureText(text, Font, Size.Empty, TextFormatFlags.NoPadding).Width + 6, 18);
+                        var p = buttons[k].b.Properties;
+                        var r = new Rectangle(x, g.LastBounds.Y + 1, (int)(widths[k] * share), 18);
                         ControlPaint.DrawButton(e.Graphics, r, p.Enabled ? (p.Checked ? ButtonState.Pushed : ButtonState.Normal) : ButtonState.Inactive);
-                        TextRenderer.DrawText(e.Graphics, text, Font, r, p.Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
-                        g.HeaderButtonBounds.Add(new KeyValuePair<DevExpress.XtraEditors.ButtonPanel.IBaseButton, Rectangle>(b, r));
+                        TextRenderer.DrawText(e.Graphics, buttons[k].text, Font, r, p.Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                        g.HeaderButtonBounds.Add(new KeyValuePair<DevExpress.XtraEditors.ButtonPanel.IBaseButton, Rectangle>(buttons[k].b, r));
                         x = r.Right + 2;
                     }
                 }
