@@ -75,7 +75,7 @@ namespace Velrevex.Tests.Onburo
             {
                 Ortamda(mesajlar =>
                 {
-                    using (var rack = new FrmRoomRack("Room"))
+                    using (var rack = (FrmRoomRack)MenuEkrani(1139))
                         try
                         {
                             var tile = Rack(rack, out var grid);
@@ -102,7 +102,7 @@ namespace Velrevex.Tests.Onburo
                             Assert.True(Gorunur(rack, tablo), "the rack's rooms are on screen");
                         }
                         finally { rack.Close(); }
-                    using (var rack = new FrmRoomRack("Room"))
+                    using (var rack = (FrmRoomRack)MenuEkrani(1139))
                         try
                         {
                             var durumlar = Temizlik(Rack(rack, out _));
@@ -129,7 +129,7 @@ namespace Velrevex.Tests.Onburo
             DevExpress.XtraGrid.Views.Grid.GridView liste = null;
             Ortamda(mesajlar =>
             {
-                using (var rack = new FrmRoomRack("Room"))
+                using (var rack = (FrmRoomRack)MenuEkrani(1139))
                     try
                     {
                         var tile = Rack(rack, out var grid);
@@ -181,7 +181,7 @@ namespace Velrevex.Tests.Onburo
             var gun = OnburoParams.OnburoTarihi.Date;
             Ortamda(mesajlar =>
             {
-                using (var liste = new Velrevex.Base.Forms.BaseListeForm("StopSale"))
+                using (var liste = (Velrevex.Base.Forms.BaseListeForm)MenuEkrani(1153))
                 {
                     var editor = ListedenEkle<FrmStopSale>(liste);
                     Pump(() => editor.AnaModel != null);
@@ -223,7 +223,7 @@ namespace Velrevex.Tests.Onburo
             string kodu = "T" + DateTime.Now.Ticks % 100000000;
             Ortamda(mesajlar =>
             {
-                using (var liste = new Velrevex.Base.Forms.BaseListeForm("OdaKonum"))
+                using (var liste = (Velrevex.Base.Forms.BaseListeForm)MenuEkrani(1195))
                 {
                     var editor = ListedenEkle<KonumTanim>(liste);
                     Sec(editor, "KoduTextEditRenvivel", kodu).DataBindings[0].WriteValue();
@@ -296,7 +296,9 @@ namespace Velrevex.Tests.Onburo
                 using (var ana = new Form { IsMdiContainer = true, Size = new System.Drawing.Size(1500, 1000) })
                 {
                     ana.Show();
-                    var form = new FrmHizliFiyat { MdiParent = ana, Size = new System.Drawing.Size(1400, 900) };
+                    var form = MenuEkrani(1149);
+                    form.MdiParent = ana;
+                    form.Size = new System.Drawing.Size(1400, 900);
                     form.Show();
                     Application.DoEvents();
                     Sec(form, "couttarih", OnburoParams.OnburoTarihi.AddDays(2));
