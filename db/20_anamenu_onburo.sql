@@ -12,13 +12,16 @@
 -- and the screens whose Load works on the object they are opened on: FrmFatura (an invoice, from the
 -- folio's invoicing), FrmFaturaBilgi (an invoice, from its actions), ArizaTanim (a room, from the rack),
 -- ExtraHrkTanim (a folio, from the folio), FrmDuzeltmeTalep (a folio, from the folio), FrmFiyatPlanlama (a
--- reservation, from its price-plan action) and FrmFiyatAktar and FrmFiyatFiltre (a rate, from the price list's
--- Fiyat Aktar and Filtre on GrupRezForm's Fiyat tab); FrmFolio (a folio, from the folio list) and Foturaci
+-- reservation, from its price-plan action), FrmFiyatAktar and FrmFiyatFiltre (a rate, from the price list's
+-- Fiyat Aktar and Filtre on GrupRezForm's Fiyat tab) and FrmPaketKopyala (a package, from the rate list's and
+-- the package list's copy); FrmFolio (a folio, from the folio list) and Foturaci
 -- (an invoice) say so in their parameterless constructors, which only the designer uses.
 -- The reservation editors a list's add opens (OzelForm, GrupRezForm, FrmExtraFolio) open from their
 -- menu rows on a new record. Ids 1000-1299 are the front office's.
 -- A definition screen (the editor a model names) has its model's list instead: Form BaseListeForm,
 -- Parametre the model's class; the list's add button and its rows open the screen on a record.
+-- FrmMaidSefTanim and FrmOnbGrupTanim, editors no model names (they read a Maid and a MerkezAcenta, whose
+-- lists open MaidTanim and FrmMerkezAcenta), have no row: from the ribbon they had no record to show or save.
 
 -- pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
 
@@ -58,7 +61,6 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1004, 'adi', 'Fiyat', 'tip
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1146, 'adi', 'FrmFiyatAnaliz', 'tip', 4, 'modul', 1, 'ustmenuid', 1004, 'sirano', 1, 'form', 'FrmFiyatAnaliz', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1147, 'adi', 'FrmFiyatHesaplaYeni', 'tip', 4, 'modul', 1, 'ustmenuid', 1004, 'sirano', 2, 'form', 'FrmFiyatHesaplaYeni', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1149, 'adi', 'FrmHizliFiyat', 'tip', 4, 'modul', 1, 'ustmenuid', 1004, 'sirano', 4, 'form', 'FrmHizliFiyat', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1152, 'adi', 'FrmPaketKopyala', 'tip', 4, 'modul', 1, 'ustmenuid', 1004, 'sirano', 7, 'form', 'FrmPaketKopyala', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1153, 'adi', 'FrmStopSale', 'tip', 4, 'modul', 1, 'ustmenuid', 1004, 'sirano', 8, 'form', 'BaseListeForm', 'parametre', 'StopSale', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1154, 'adi', 'FrmOdaFiyatKontrol', 'tip', 4, 'modul', 1, 'ustmenuid', 1004, 'sirano', 9, 'form', 'FrmOdaFiyatKontrol', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1155, 'adi', 'FrmPlanlamaListesi', 'tip', 4, 'modul', 1, 'ustmenuid', 1004, 'sirano', 10, 'form', 'FrmPlanlamaListesi', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
@@ -87,9 +89,7 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1177, 'adi', 'FrmEngellene
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1178, 'adi', 'FrmHesBilgiTanim', 'tip', 4, 'modul', 1, 'ustmenuid', 1006, 'sirano', 18, 'form', 'BaseListeForm', 'parametre', 'HesBilgi', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1179, 'adi', 'FrmIsyeriTanim', 'tip', 4, 'modul', 1, 'ustmenuid', 1006, 'sirano', 19, 'form', 'BaseListeForm', 'parametre', 'IsYeri', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1180, 'adi', 'FrmKvkkSoruTanim', 'tip', 4, 'modul', 1, 'ustmenuid', 1006, 'sirano', 20, 'form', 'BaseListeForm', 'parametre', 'KvkkSoru', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1181, 'adi', 'FrmMaidSefTanim', 'tip', 4, 'modul', 1, 'ustmenuid', 1006, 'sirano', 21, 'form', 'FrmMaidSefTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1182, 'adi', 'FrmMerkezAcenta', 'tip', 4, 'modul', 1, 'ustmenuid', 1006, 'sirano', 22, 'form', 'BaseListeForm', 'parametre', 'MerkezAcenta', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1183, 'adi', 'FrmOnbGrupTanim', 'tip', 4, 'modul', 1, 'ustmenuid', 1006, 'sirano', 23, 'form', 'FrmOnbGrupTanim', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1184, 'adi', 'FrmUpgradeTanim', 'tip', 4, 'modul', 1, 'ustmenuid', 1006, 'sirano', 24, 'form', 'BaseListeForm', 'parametre', 'UpgradeOdaFiyat', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1186, 'adi', 'FrmYaskodTanim', 'tip', 4, 'modul', 1, 'ustmenuid', 1006, 'sirano', 26, 'form', 'BaseListeForm', 'parametre', 'YasKod', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 1187, 'adi', 'HkKodTanim', 'tip', 4, 'modul', 1, 'ustmenuid', 1006, 'sirano', 27, 'form', 'BaseListeForm', 'parametre', 'OdaTemiz', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));

@@ -5,6 +5,8 @@
 -- a report or a list are opened from these. Loaded after 20_anamenu_onburo.sql; ids 2000-2199.
 -- A definition screen (the editor a model names) has its model's list instead: Form BaseListeForm,
 -- Parametre the model's class; the list's add button and its rows open the screen on a record.
+-- FrmDenemeForm (Velrevex.Muhasebe), an editor of no record that nothing opens, has no row: from the ribbon it
+-- showed an empty screen without Kaydet.
 
 -- pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
 
@@ -19,7 +21,6 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2054, 'adi', 'FrmEFaturaBi
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2055, 'adi', 'FrmOzelKodTanim', 'tip', 4, 'modul', 1, 'ustmenuid', 2010, 'sirano', 6, 'form', 'BaseListeForm', 'parametre', 'OzelKod', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2056, 'adi', 'FrmVergiKoduTanim', 'tip', 4, 'modul', 1, 'ustmenuid', 2010, 'sirano', 7, 'form', 'BaseListeForm', 'parametre', 'VergiKodu', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2057, 'adi', 'FrmVergiTevkifatIstisnaTanim', 'tip', 4, 'modul', 1, 'ustmenuid', 2010, 'sirano', 8, 'form', 'BaseListeForm', 'parametre', 'VergiTevkifatIstisna', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
-CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2058, 'adi', 'FrmDenemeForm', 'tip', 4, 'modul', 1, 'ustmenuid', 2010, 'sirano', 9, 'form', 'FrmDenemeForm', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2001, 'adi', 'Raporlar', 'tip', 1, 'modul', 1, 'sirano', 21, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2011, 'adi', 'Raporlar', 'tip', 2, 'modul', 1, 'ustmenuid', 2001, 'sirano', 1, 'simge', '', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2059, 'adi', 'RaporArama', 'tip', 4, 'modul', 1, 'ustmenuid', 2011, 'sirano', 1, 'form', 'RaporArama', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
@@ -54,7 +55,7 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2080, 'adi', 'FrmAnketTema
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2081, 'adi', 'FrmCevap', 'tip', 4, 'modul', 1, 'ustmenuid', 2015, 'sirano', 2, 'form', 'BaseListeForm', 'parametre', 'Cevap', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 2082, 'adi', 'TreeListTanimForm', 'tip', 4, 'modul', 1, 'ustmenuid', 2015, 'sirano', 3, 'form', 'TreeListTanimForm', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
--- What the screens above read on opening. FrmDenemeForm lists the first stock group's subgroups.
+-- What the screens above read on opening; the stock group and its subgroup the product search (UrunAramaUC) lists.
 -- FrmCrmHrk's lists read columns of the model that 01_schema.sql does not have yet (Rezervasyon's
 -- guest name, Sikayet/Talep.Adi, Reklamasyon.Aciklama; no-ops once it is regenerated) and the
 -- full name of a musteri as adsoyadigin (also read by the Base's scheduler and CrmSaglikService).

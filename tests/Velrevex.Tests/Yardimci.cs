@@ -69,9 +69,14 @@ namespace Velrevex.Tests
         internal static Form MenuEkrani(int menuId)
         {
             var menu = VelrevexDbManager.Instance.GetRepository<AnaMenu>().GetAll(c => c.Id == menuId).Single();
-            var tip = typeof(BaseAnaForm).Assembly.GetTypes().Concat(typeof(FrmKasaAvans).Assembly.GetTypes()).First(t => t.Name == menu.Form);
-            return (Form)Activator.CreateInstance(tip, menu.Parametre?.Split(','));
+            return (Form)Activator.CreateInstance(MenuFormu(menu), menu.Parametre?.Split(','));
         }
+
+        /// <summary>The class a menu row's Form names, looked up as BaseAnaForm looks it up (Base, the program, then the libraries).</summary>
+        internal static Type MenuFormu(AnaMenu menu) =>
+            new[] { typeof(BaseAnaForm).Assembly, typeof(FrmKasaAvans).Assembly }
+                .Concat(new[] { "Velrevex.Admin", "Velrevex.Report", "Velrevex.Muhasebe", "Velrevex.Crm" }.Select(System.Reflection.Assembly.Load))
+                .SelectMany(a => a.GetTypes()).First(t => t.Name == menu.Form);
 
         /// <summary>Handles the forms' messages and kuyruk's continuations until kosul holds (10 s at most).</summary>
         internal static void Pump(Func<bool> kosul)

@@ -46,7 +46,6 @@ namespace Velrevex.Tests.Libs
         }
 
         [Theory]
-        [InlineData(2058, "Velrevex.Muhasebe", "FrmDenemeForm")]
         [InlineData(2061, "Velrevex.Report", "RaporEdit")]
         [InlineData(2064, "Velrevex.Admin", "FrmMenuIslemSifreleri")]
         [InlineData(2069, "Velrevex.Crm", "MusteriAraCinCout")]

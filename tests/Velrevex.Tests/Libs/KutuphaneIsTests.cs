@@ -179,7 +179,7 @@ namespace Velrevex.Tests.Libs
 
         /// <summary>
         /// Yönetim → FrmMenuIslemSifreleri (db/21 2064): the menu rights tree names the menu rows;
-        /// a password typed in the row of FrmDenemeForm (2058) is saved with Kaydet, in the program
+        /// a password typed in the row of RaporEdit (2061) is saved with Kaydet, in the program
         /// passwords' rights group the login reads.
         /// </summary>
         [Fact]
@@ -192,8 +192,8 @@ namespace Velrevex.Tests.Libs
                     form.Show();
                     Pump(() => form.AnaModel != null);
                     var agac = (Velrevex.Base.Components.UserContol.YetkiTree)form.Controls.Find("MenuYetkiYetkiGruplarYetkiTree", true).Single();
-                    var dugum = agac.FindNodeByKeyID(2058);
-                    Assert.Equal("FrmDenemeForm", dugum.GetValue("ModelAdi"));
+                    var dugum = agac.FindNodeByKeyID(2061);
+                    Assert.Equal("RaporEdit", dugum.GetValue("ModelAdi"));
                     // A click on the row's Şifre cell (the row focused first), the password typed, Enter.
                     var tv = Kontroller(agac).OfType<TreeView>().Single();
                     var tn = tv.Nodes.Cast<TreeNode>().SelectMany(Dugumler).Single(t => t.Tag == dugum);
@@ -209,7 +209,7 @@ namespace Velrevex.Tests.Libs
                     Kaydet(form);
                     Application.DoEvents();
                 }
-                Assert.Equal("4321", Deger("select m.sifre from menuyetkiyetkigrup g join menuyetki m on m.id = g.menuyetkiid where g.yetkigrupid = @p0 and m.menuid = 2058 and not g.silinmis",
+                Assert.Equal("4321", Deger("select m.sifre from menuyetkiyetkigrup g join menuyetki m on m.id = g.menuyetkiid where g.yetkigrupid = @p0 and m.menuid = 2061 and not g.silinmis",
                     GenelStaticler.Siftrelermenuyetkiid));
             });
         }

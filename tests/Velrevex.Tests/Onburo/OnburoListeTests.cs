@@ -22,7 +22,7 @@ namespace Velrevex.Tests.Onburo
 {
     /// <summary>
     /// The front office's lists of db/71's menu rows, opened as BaseAnaForm opens them, under Xvfb: the rooms out of
-    /// order, the cash advances, the currency exchanges and the guest directory.
+    /// order, the cash advances, the currency exchanges and the guest directory; and the ribbon's rows that open editors.
     /// </summary>
     [Collection("Veritabani")]
     public class OnburoListeTests
@@ -216,6 +216,39 @@ namespace Velrevex.Tests.Onburo
                 ((Button)fihrist.Controls.Find("executeSql", true).Single()).PerformClick();
                 Assert.Equal(new[] { "Elif Demir 0533 444 55 66" }, satirlar());
                 fihrist.Close();
+            });
+        }
+
+        /// <summary>
+        /// Every button of the front office's ribbon (its AnaMenu rows) that opens an editor (a definition screen,
+        /// BaseTanimForm, or a pricing one, IFiyatForm) opens it on a record, with its Kaydet shown. Before, the rows of
+        /// FrmPaketKopyala (a package's copy, opened from the rate lists with its package), FrmMaidSefTanim, FrmOnbGrupTanim
+        /// and FrmDenemeForm (editors no model opens) showed them bare: empty fields, no Kaydet.
+        /// </summary>
+        [Fact]
+        public void Menu_EditorAcanSatirlarKayitlaAcar()
+        {
+            var editorler = VelrevexDbManager.Instance.GetRepository<AnaMenu>().GetAll(c => c.Modul == MenuModul.ONB && c.Form != null && c.Silinmis == false).ToList()
+                .Where(m => typeof(BaseTanimForm).IsAssignableFrom(MenuFormu(m)) || typeof(IFiyatForm).IsAssignableFrom(MenuFormu(m))).ToList();
+            Assert.NotEmpty(editorler);
+            Ortamda(mesajlar =>
+            {
+                using (var ana = new Form { IsMdiContainer = true, Size = new Size(1500, 1000) })
+                {
+                    ana.Show();
+                    foreach (var satir in editorler)
+                    {
+                        var form = MenuEkrani(satir.Id);
+                        form.MdiParent = ana;
+                        form.Show();
+                        Pump(() => (form as BaseTanimForm)?.AnaModel != null);
+                        bool kayitli = (form as BaseTanimForm)?.AnaModel != null
+                            && ((BaseTanimForm)form).funcButon1.Buttonlar.OfType<VelrevexSimpleButton>().Any(b => b.Text == "Kaydet" && b.Visible);
+                        form.Dispose();   // not Close: a new reservation's editor asks whether to leave its changes
+                        Application.DoEvents();
+                        Assert.True(kayitli, satir.Id + " " + satir.Form);
+                    }
+                }
             });
         }
     }
