@@ -38,7 +38,7 @@ CALL pg_temp.ekle('posiptalsebep', jsonb_build_object(
 -- The front-office departments a closed bill posts to: the restaurant's sales (by product type)
 -- at that VAT type and the cash it took; the payment types cash and room charge.
 CALL pg_temp.ekle('depkod', jsonb_build_object(
-    'id', 32000, 'kodu', 'RES', 'adi', 'Restoran Geliri', 'ba', 1, 'dovizid', 3000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 32000, 'kodu', 'RES', 'adi', 'Restoran Geliri', 'ba', 1, 'departmantipi', 17, 'dovizid', 3000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('depkod', jsonb_build_object(
     'id', 32001, 'kodu', 'NAKIT', 'adi', 'Nakit Tahsilat', 'ba', 2, 'dovizid', 3000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('posdepbaglanti', jsonb_build_object(

@@ -10,7 +10,7 @@
 -- telephone department. Fields (1-based start, length): room 1/4, number 6/15, time 22/5,
 -- duration 28/8, units 37/4, e.g. "101  05321234567     14:05 00:03:20 0004".
 CALL pg_temp.ekle('depkod', jsonb_build_object(
-    'id', 37000, 'kodu', 'TEL', 'adi', 'Telefon', 'ba', 1, 'dovizid', 3000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 37000, 'kodu', 'TEL', 'adi', 'Telefon', 'ba', 1, 'departmantipi', 2, 'dovizid', 3000, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('santral', jsonb_build_object(
     'id', 37000, 'kodu', 'SANTRAL', 'adi', 'Santral', 'baglanti', 3, 'marka', 99, 'tellogadres', '/tmp/velrevex-tellog.txt',
     'kontorsaniye', 60, 'islemetipi', 3, 'dovizid', 3000, 'depkodid', 37000, 'maliyet', 1, 'satis', 2.5,

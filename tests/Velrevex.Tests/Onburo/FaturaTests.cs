@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -27,32 +28,6 @@ namespace Velrevex.Tests.Onburo
     public class FaturaTests
     {
         /// <summary>
-        /// The invoice list (menu row 1128) opens on the load day with no message: its start asks
-        /// the posting department of the working date, which db/28's postingtarih row covers
-        /// (before, the rows were not in RAM, where GetParam reads them, and onbparam 13 was not
-        /// seeded: "10 sefer veri okunamadi ----Depkod").
-        /// </summary>
-        [Fact]
-        public void FaturaListesi_YuklemeGunuAcilir()
-        {
-            var mesajlar = new TanimFormTests.KayitliMesajlar();
-            var onceki = GenelStaticler.UserMessages;
-            GenelStaticler.UserMessages = mesajlar;
-            try
-            {
-                CalismaTarihi();
-                using (var liste = new FrmFaturaListesi())
-                {
-                    liste.Show();
-                    Application.DoEvents();
-                    Assert.Empty(mesajlar.Mesajlar);
-                    liste.Close();
-                }
-            }
-            finally { GenelStaticler.UserMessages = onceki; }
-        }
-
-        /// <summary>
         /// FrmFiyatHesaplaYeni (menu row 1147): Listele lists the stays updated today whose posted
         /// nights differ from their contract, among them db/65's stay 6510 (two nights at agency
         /// WEB's 1000, posted at 1000 and 900: 2000 to post, 1900 posted); its row chosen, its nights
@@ -64,7 +39,7 @@ namespace Velrevex.Tests.Onburo
         public void FiyatHesapla_ListeleBasilanGeceleriAnlasmaylaGosterir()
         {
             var gun = CalismaTarihi();
-            using (var form = new FrmFiyatHesaplaYeni())
+            using (var form = (FrmFiyatHesaplaYeni)MenuEkrani(1147))
             {
                 form.Show();
                 Application.DoEvents();
@@ -92,16 +67,25 @@ namespace Velrevex.Tests.Onburo
         /// <summary>
         /// The folio of db/66's stay in house (rez 6600: a night of 1000 and a dinner of 150 at 10 %
         /// VAT; the guest's company with its address and tax number), opened from the reservation
-        /// list's row menu: "Fatura İşlem" > "Fatura Kes-Varsayılan" opens the invoice screen
-        /// (Foturaci, FrmFatura) with a line per charge department and the totals; Kaydet saves it
-        /// and sends it through the web API to the accounting service (stubs/MuhasebeServis, started
-        /// as the README starts them), which numbers it and reports the number back
-        /// (api/Fatura/GercekFatNoGuncelle). The invoice holds the lines and the folio, with that
-        /// number, which the folio's title shows when it is opened again. Before, the screen opened
-        /// empty on a bare invoice (InvalidOperationException at FrmFatura.cs:136).
+        /// list's row menu, takes a restaurant charge of 250 (Restoran Geliri, db/32) on "Hareket İşle";
+        /// "Fatura İşlem" > "Fatura Kes-Varsayılan" opens the invoice screen (Foturaci, FrmFatura) with
+        /// a line per charge department and the totals; Kaydet saves it and sends it through the web API
+        /// to the accounting service (stubs/MuhasebeServis, started as the README starts them), which
+        /// numbers it and reports the number back (api/Fatura/GercekFatNoGuncelle). The invoice holds
+        /// the lines and the folio, with that number, which the folio's title shows when it is opened
+        /// again; the invoice list (menu row 1128) opens with no message and its Hazırla, as a user
+        /// prepares it on the working date ("Acente Faturaları"), lists the folio, moved to the city
+        /// ledger that day, with the invoice's number and the accounting's.
+        /// Before: the screen opened empty on a bare invoice (InvalidOperationException at
+        /// FrmFatura.cs:136); the restaurant's department had no type (DepartmanTipi), and the web API's
+        /// summary of the folio (AcuWsCall) stopped on it ("Fatura alinirken Hata Oluştu ... Nullable
+        /// object must have a value"): the invoice was saved but never numbered; Hazırla threw
+        /// NullReferenceException (FrmFaturaListesi.4.cs:339: the C/L and default departments it reads,
+        /// onbparam 568 HesapClKodu and 569 DepKod, were not seeded), and its three buttons showed no
+        /// captions (the layout had squeezed them below the height a button is made with).
         /// </summary>
         [Fact]
-        public void FoliodanFatura_SatirlariylaKaydedilirMuhasebeyeGiderNumarasiGorunur()
+        public void FoliodanFatura_MuhasebeyeGiderNumarasiFoliodaVeFaturaListesindeGorunur()
         {
             int port = CihazServisTests.BosPort();
             string baglanti = CihazServisTests.BaglantiDosyasi("018_VelrevexWebApis/asyaconnection.cfg");
@@ -123,17 +107,34 @@ namespace Velrevex.Tests.Onburo
                 {
                     if (f is FrmFolio && adim == 0)
                     {
-                        var islem = Kontroller(f).OfType<DevExpress.XtraEditors.DropDownButton>().FirstOrDefault(b => b.Text == "Fatura İşlem" && (b.Tag as Folio)?.Id == 6600);
-                        if (islem == null) return false;
+                        var isle = Kontroller(f).OfType<DevExpress.XtraEditors.DropDownButton>().FirstOrDefault(b => b.Text == "Hareket İşle" && (b.Tag as Folio)?.Id == 6600);
+                        if (isle == null) return false;
                         adim = 1;
-                        var kes = ((DevExpress.Utils.Menu.DXPopupMenu)islem.DropDownControl).Items.Single(m => m.Caption == "Fatura Kes-Varsayılan");
-                        // After this tick: the invoice screens' own loops run in the click.
-                        f.BeginInvoke((MethodInvoker)(() => { kes.GenerateClickEvent(); adim = 3; }));
+                        // A click on the button's main part (its right edge opens the minibar menu), with the folio window on the screen.
+                        f.Location = Point.Empty;
+                        Application.DoEvents();
+                        Cursor.Position = isle.PointToScreen(new Point(5, 5));
+                        isle.PerformClick();
+                        var panel = Kontroller(f).OfType<Velrevex.Base.Components.UserContol.FolioCekgir>().Single(c => c.Visible && (c.Tag as Folio)?.Id == 6600);
+                        panel.depkodLookUp.EditValue = 32000;
+                        panel.tutarTxt.EditValue = 250.0;
+                        panel.btnCekgirKaydet.PerformClick();
                         return false;
                     }
-                    if (f is FrmFatura fatura && adim == 1)
+                    // The charge on the folio's grid (it reaches it through the RAM cache), then the invoice.
+                    if (f is FrmFolio && adim == 1 && Kontroller(f).OfType<VelrevexGridControl>().Any(g => Enumerable.Range(0, g.gvListe.DataRowCount)
+                        .Any(h => g.gvListe.GetRow(h) is FolioList r && r.FolioId == 6600 && r.DepartmanAdi == "RES-Restoran Geliri")))
                     {
+                        var islem = Kontroller(f).OfType<DevExpress.XtraEditors.DropDownButton>().Single(b => b.Text == "Fatura İşlem" && (b.Tag as Folio)?.Id == 6600);
                         adim = 2;
+                        var kes = ((DevExpress.Utils.Menu.DXPopupMenu)islem.DropDownControl).Items.Single(m => m.Caption == "Fatura Kes-Varsayılan");
+                        // After this tick: the invoice screens' own loops run in the click.
+                        f.BeginInvoke((MethodInvoker)(() => { kes.GenerateClickEvent(); adim = 4; }));
+                        return false;
+                    }
+                    if (f is FrmFatura fatura && adim == 2)
+                    {
+                        adim = 3;
                         var grid = Kontroller(fatura).OfType<Velrevex.Base.Components.UserContol.FaturaSiraGrid>().Single();
                         for (int h = 0; h < grid.gvListe.DataRowCount; h++)
                             satirlar.Add(grid.gvListe.GetRowCellDisplayText(h, "Aciklama").Split(' ')[0] + " " + Convert.ToDouble(grid.gvListe.GetRowCellValue(h, "GenelToplam")));
@@ -149,16 +150,16 @@ namespace Velrevex.Tests.Onburo
                         kutu = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f) as string;
                         return true;
                     }
-                    return f is FrmFolio && adim == 3;
+                    return f is FrmFolio && adim == 4;
                 }));
                 Assert.Null(kutu);
-                Assert.Equal(new[] { "Yemek 150", "Oda 1000" }, satirlar.OrderBy(x => x).Reverse());
+                Assert.Equal(new[] { "Yemek 150", "Restoran 250", "Oda 1000" }, satirlar.OrderBy(x => x).Reverse());
                 Assert.True(gorunur);
-                Assert.Equal(1150.0.ToString("N"), toplam);
+                Assert.Equal(1400.0.ToString("N"), toplam);
                 Assert.Contains("Fatura Başarıyla Kaydedildi.", mesajlar);
 
                 int faturaId = Convert.ToInt32(Deger("select faturaid from folio where id = 6600"));
-                Assert.Equal(1150.0, Convert.ToDouble(Deger("select sum(matrah + kdvtutar) from faturasira where faturaid = @p0 and not silinmis", faturaId)));
+                Assert.Equal(1400.0, Convert.ToDouble(Deger("select sum(matrah + kdvtutar) from faturasira where faturaid = @p0 and not silinmis", faturaId)));
                 string numara = Convert.ToString(Deger("select resmifaturano from fatura where id = @p0", faturaId));
                 Assert.StartsWith("OTE" + DateTime.Today.Year, numara);
 
@@ -166,6 +167,28 @@ namespace Velrevex.Tests.Onburo
                 SatirIslemi(6600, "IFolioGit", out _, f =>
                     f is FrmFolio && (baslik = Kontroller(f).OfType<DevExpress.XtraBars.Docking.DockPanel>().Select(p => p.Text).FirstOrDefault(t => t.StartsWith("Room"))) != null);
                 Assert.EndsWith("Fatura No: " + numara, baslik);
+
+                CalismaTarihi();
+                Ortamda(liste =>
+                {
+                    using (var form = (FrmFaturaListesi)MenuEkrani(1128))
+                    {
+                        form.Show();
+                        Application.DoEvents();
+                        var butonlar = Kontroller(form).OfType<VelrevexSimpleButton>().Where(b => b.Visible).ToList();
+                        Assert.Equal(new[] { "Hazırla", "Fatura Kes", "Özet Liste" }, butonlar.Select(b => b.Text));
+                        Assert.All(butonlar, b => Assert.Equal(new VelrevexSimpleButton().Height, b.Height));
+                        butonlar[0].PerformClick();
+                        Application.DoEvents();
+                        var grid = Kontroller(form).OfType<VelrevexGridControl>().Single();
+                        int satir = Enumerable.Range(0, grid.gvListe.DataRowCount).Single(h => (grid.gvListe.GetRow(h) as KrediFaturaSira)?.Folio.Id == 6600);
+                        Assert.Equal("EF" + Deger("select faturano from fatura where id = @p0", faturaId), grid.gvListe.GetRowCellDisplayText(satir, "faturano"));
+                        Assert.Equal(numara, grid.gvListe.GetRowCellDisplayText(satir, "muhfaturano"));
+                        Assert.True(ListeTests.SatirGorunur(form, grid));
+                        Assert.Empty(liste.Mesajlar);
+                        form.Close();
+                    }
+                });
             }
             finally
             {
@@ -175,49 +198,6 @@ namespace Velrevex.Tests.Onburo
                 Veritabani.Bekle(() => { Application.DoEvents(); return portu() == "5005"; });
                 File.Delete(baglanti);
                 File.Delete(kayitlar);
-            }
-        }
-
-        /// <summary>
-        /// The invoice list's Hazırla, as a user prepares it on the working date ("Acente
-        /// Faturaları"), lists the folios moved to the city ledger that day: db/66's stay 6600, here
-        /// invoiced (as another program leaves it), shows its invoice's number and the accounting's.
-        /// It ran into a NullReferenceException (FrmFaturaListesi.4.cs:339: the C/L and default
-        /// departments it reads, onbparam 568 HesapClKodu and 569 DepKod, were not seeded). Its
-        /// three buttons show their captions (the layout had squeezed them below the height a
-        /// button is made with, and Mono drew no caption).
-        /// </summary>
-        [Fact]
-        public void FaturaListesi_HazirlaFaturaliFolioyuNumaralariylaListeler()
-        {
-            CalismaTarihi();
-            object onceki = Deger("select faturaid from folio where id = 6600");
-            int faturaId = Convert.ToInt32(Deger(@"insert into fatura (tarih, musteriid, kurumsalid, faturaseriid, dovizid, adresid, faturano, durumu, kurdegeri,
-                tcknvkn, tip, alttip, kdvdahil, resmifaturano, sirketid, guncellemetarihi, silinmis)
-                values (current_date, 6600, 6600, 6600, 3000, 6600, 99, 7, 1, '6600660066', 0, 0, true, 'OTE000000099', 1, now(), false) returning id"));
-            Veritabani.BaskaBaglantidan("update folio set faturaid = @p0 where id = 6600", faturaId);
-            try
-            {
-                using (var liste = new FrmFaturaListesi())
-                {
-                    liste.Show();
-                    Application.DoEvents();
-                    var butonlar = Kontroller(liste).OfType<VelrevexSimpleButton>().Where(b => b.Visible).ToList();
-                    Assert.Equal(new[] { "Hazırla", "Fatura Kes", "Özet Liste" }, butonlar.Select(b => b.Text));
-                    Assert.All(butonlar, b => Assert.Equal(new VelrevexSimpleButton().Height, b.Height));
-                    butonlar[0].PerformClick();
-                    Application.DoEvents();
-                    var grid = Kontroller(liste).OfType<VelrevexGridControl>().Single();
-                    int satir = Enumerable.Range(0, grid.gvListe.DataRowCount).Single(h => (grid.gvListe.GetRow(h) as KrediFaturaSira)?.Folio.Id == 6600);
-                    Assert.Equal("EF99", grid.gvListe.GetRowCellDisplayText(satir, "faturano"));
-                    Assert.Equal("OTE000000099", grid.gvListe.GetRowCellDisplayText(satir, "muhfaturano"));
-                    Assert.True(ListeTests.SatirGorunur(liste, grid));
-                    liste.Close();
-                }
-            }
-            finally
-            {
-                Veritabani.BaskaBaglantidan("update folio set faturaid = @p0 where id = 6600; update fatura set silinmis = true where id = @p1", onceki, faturaId);
             }
         }
     }
