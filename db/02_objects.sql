@@ -508,8 +508,8 @@ CALL pg_temp.gorunum('viewcastlist',
 
 -- Rooms ready for sale per day, room type (konumid) and reference: rooms in use that day
 -- (oda.baslangictarihi..bitistarihi) less the rooms out of order that day; hayaliharic without
--- the virtual rooms (oda.hayali), haziryatak their beds (kapasite). Days from three years before
--- to three years after the working date. The counts are bigint, so that sum() over them gives the
+-- the virtual rooms (oda.hayali), haziryatak their beds (kapasite). Days from ten years before
+-- to ten years after the working date (the price analysis reads whole years back to 2017). The counts are bigint, so that sum() over them gives the
 -- numeric that the hotel status and the occupancy chart read (Field<decimal>).
 CREATE VIEW satisahaziroda AS
 SELECT gun.tarih, o.odakonumid AS konumid, o.onbreferansid,
@@ -517,7 +517,7 @@ SELECT gun.tarih, o.odakonumid AS konumid, o.onbreferansid,
        count(*) FILTER (WHERE NOT coalesce(o.hayali, false)) AS hayaliharic,
        sum(coalesce(o.kapasite, 0))::bigint AS haziryatak
 FROM (SELECT d::date AS tarih
-      FROM generate_series(calismatarihi() - 1096, calismatarihi() + 1096, interval '1 day') d) gun
+      FROM generate_series(calismatarihi() - 3653, calismatarihi() + 3653, interval '1 day') d) gun
 JOIN oda o ON NOT o.silinmis
     AND gun.tarih >= coalesce(o.baslangictarihi::date, '-infinity')
     AND gun.tarih <= coalesce(o.bitistarihi::date, 'infinity')

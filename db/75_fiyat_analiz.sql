@@ -4,12 +4,10 @@
 -- and the year compared ("Gecen Sene", 2022) as it opens: a stay in each, checked out, three nights in
 -- room 101 for two adults at a fixed 1000 a night (Sabit: its save gives each night that price, one
 -- hesayr row a night), over 24_onburo_veri.sql's master data.
--- The room revenue's VAT (onbparam 16, ODA_GELIRI_KDV_ID), which the nights (viewcastlist) carry: the
--- screen's SQL reads its code as its rate (kdv_kodu::decimal), so the code is the rate, 10.
-CALL pg_temp.ekle('kdv', jsonb_build_object(
-    'id', 75000, 'kodu', '10', 'adi', 'KDV %10', 'oran', 10, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- The room revenue's VAT (onbparam 16, ODA_GELIRI_KDV_ID), which the nights (viewcastlist) carry: 32_pos_satis.sql's
+-- 10 %, whose code is its rate, as the screen's SQL reads it (kdv_kodu::decimal).
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
-    'id', 75000, 'parametre', 16, 'kodu', 'ODA_GELIRI_KDV_ID', 'deger', '75000', 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 75000, 'parametre', 16, 'kodu', 'ODA_GELIRI_KDV_ID', 'deger', '32000', 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('musteri', jsonb_build_object(
     'id', 75000, 'ad', 'Analiz', 'soyadi', 'Misafir', 'adsoyad', 'Analiz Misafir', 'profiltipi', 1, 'silinmis', false, 'guncellemetarihi', now()));
 DO $$ BEGIN
