@@ -30,6 +30,33 @@ namespace Velrevex.Tests
             }
         }
 
+        /// <summary>
+        /// Unloads a program's domain (the front office or POS a test started) once its database listener
+        /// (NotificationHelper's LISTEN connection) has ended: the server ends its session, so the listener's
+        /// thread is no longer in a read when the unload aborts it. Aborted there, its connection's cleanup
+        /// changes a timer while Mono's timer thread is aborted too, whose exception ends the whole run.
+        /// </summary>
+        internal static void Kaldir(AppDomain alan)
+        {
+            alan.DoCallBack(DinleyiciyiOku);
+            if (alan.GetData("dinleyici") is int pid)
+            {
+                Deger("select pg_terminate_backend(@p0)", pid);
+                for (int i = 0; i < 50 && alan.GetData("dinleyici") != null; i++)
+                {
+                    Thread.Sleep(100);
+                    alan.DoCallBack(DinleyiciyiOku);
+                }
+            }
+            AppDomain.Unload(alan);
+        }
+
+        static void DinleyiciyiOku()
+        {
+            var c = Velrevex.Data.Context.NotificationHelper.connection;
+            AppDomain.CurrentDomain.SetData("dinleyici", c != null && c.State == System.Data.ConnectionState.Open ? c.ProcessID : (object)null);
+        }
+
         /// <summary>Every control inside c, at any depth.</summary>
         internal static IEnumerable<Control> Kontroller(Control c) =>
             c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));

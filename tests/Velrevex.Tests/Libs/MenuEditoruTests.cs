@@ -188,7 +188,7 @@ namespace Velrevex.Tests.Libs
             var yenidenSeritte = ilk.GetData("yenidenSeritte");
             var sayfalar = (string[])ilk.GetData("sayfalar");
             var f2 = ilk.GetData("f2");
-            AppDomain.Unload(ilk);
+            Kaldir(ilk);
             if (hata != null) Assert.Fail(hata);
             Assert.Equal(true, yenidenSeritte);
             Assert.Contains("Arayüz", sayfalar);
@@ -201,7 +201,7 @@ namespace Velrevex.Tests.Libs
             var seritte = ikinci.GetData("seritte");
             var soruldu = ikinci.GetData("soruldu");
             var acik = ikinci.GetData("acik");
-            AppDomain.Unload(ikinci);
+            Kaldir(ikinci);
             if (hata != null) Assert.Fail(hata);
             Assert.Equal(true, seritte);
             Assert.Equal(true, acik);

@@ -83,7 +83,7 @@ namespace Velrevex.Tests.Onburo
             // The program has closed; its domain goes too, with the database listener it leaves
             // behind, which would go on answering the later tests' changes and, at the process's
             // end, can hold Mono's shutdown.
-            AppDomain.Unload(alan);
+            Kaldir(alan);
 
             if (hata != null) Assert.Fail(hata);
             Assert.Contains("FrmRezList", acilanlar);

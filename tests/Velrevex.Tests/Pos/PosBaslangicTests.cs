@@ -10,6 +10,7 @@ using Velrevex.Base.Forms;
 using Velrevex.Interface;
 using Velrevex.Tests.Data;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Pos
 {
@@ -137,7 +138,7 @@ namespace Velrevex.Tests.Pos
             var alan = Calistir("menu", 2230);   // db/22_pos.sql: FrmPosSatis
             Assert.Contains("FrmPosSatis", (string[])alan.GetData("acilanlar"));   // beside the dashboard (BaseWidgetForm)
             Assert.Equal(1, alan.GetData("garson"));   // posgarson 1 of the user GARSON
-            AppDomain.Unload(alan);   // the POS has closed: its database listener goes with its domain (see OnburoBaslangicTests)
+            Kaldir(alan);   // the POS has closed: its database listener goes with its domain (see OnburoBaslangicTests)
         }
     }
 }

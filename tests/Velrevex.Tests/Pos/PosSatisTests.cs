@@ -20,6 +20,7 @@ using Velrevex.Pos.OperationForms;
 using Velrevex.Pos.Tanimlamalar;
 using Velrevex.Tests.Data;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Pos
 {
@@ -43,7 +44,7 @@ namespace Velrevex.Tests.Pos
             string ad = "Mercimek " + DateTime.Now.Ticks % 100000000;
             var alan = PosBaslangicTests.Calistir("senaryo", nameof(UrunTanimla), "urun", ad);
             var mesajlar = (string[])alan.GetData("mesajlar");
-            AppDomain.Unload(alan);
+            Kaldir(alan);
             Assert.True(mesajlar.Contains("Kayıt İşlemi Başarılı"), string.Join(" | ", mesajlar));
             Assert.Equal(75d, Sql("select f.birincifiyat from possatkod u join possatkodfiyat f on f.possatkodid = u.id where u.adi = @p0 and f.posdepid = 1", ad));
         }
@@ -59,7 +60,7 @@ namespace Velrevex.Tests.Pos
             var alan = PosBaslangicTests.Calistir("senaryo", nameof(MasaDuzenle), "ad", yeni);
             var okunan = (string)alan.GetData("okunan");
             var mesajlar = (string[])alan.GetData("mesajlar");
-            AppDomain.Unload(alan);
+            Kaldir(alan);
             Assert.Equal(eski + " / Restoran", okunan);
             Assert.True(mesajlar.Contains("İşlem Başarılı"), string.Join(" | ", mesajlar));
             Assert.Equal(yeni, Sql("select adi from posmasa where id = 2"));
@@ -75,7 +76,7 @@ namespace Velrevex.Tests.Pos
         {
             var alan = PosBaslangicTests.Calistir("senaryo", nameof(OdemeTipiAc));
             var okunan = (string)alan.GetData("okunan");
-            AppDomain.Unload(alan);
+            Kaldir(alan);
             Assert.Equal("Nakit / Nakit Tahsilat", okunan);
         }
 
@@ -90,7 +91,7 @@ namespace Velrevex.Tests.Pos
             var alan = PosBaslangicTests.Calistir("senaryo", nameof(Siparis));
             Assert.Equal("Toplam : " + 500.ToString("n2") + "    Net : " + 500.ToString("n2") + "    Bakiye : " + 500.ToString("n2"), alan.GetData("toplam"));
             int hesap = (int)alan.GetData("hesap");
-            AppDomain.Unload(alan);
+            Kaldir(alan);
             Assert.Equal(500d, Sql("select sipnetfiyat from possipana where id = @p0 and kisisayisi = 2", hesap));
             Assert.Equal(500d, Sql("select toplamfiyat from possipdetay where possipanaid = @p0 and possatkodid = 32000 and miktar = 2", hesap));
             Assert.Equal(32000, Sql("select posiptalsebepid from possipdetay where possipanaid = @p0 and possatkodid = 32001 and possiparisdurumu = @p1", hesap, (int)PosSiparisDurumu.Iptal));
@@ -108,7 +109,7 @@ namespace Velrevex.Tests.Pos
             Assert.Contains("Masa Kapatıldı", (string[])alan.GetData("mesajlar"));
             int hesap = (int)alan.GetData("hesap");
             var ozet = ((string[])alan.GetData("ozet")).Select(x => x.Split('=')).ToDictionary(x => x[0], x => double.Parse(x[1]));
-            AppDomain.Unload(alan);
+            Kaldir(alan);
             Assert.Equal((int)PosSipAnaDurum.Kapandı, Sql("select possipanamasadurum from possipana where id = @p0", hesap));
             Assert.Equal(2L, Sql("select count(*) from hrk h join posodemeler o on o.id = h.posodemelerid where o.possipanaid = @p0 and h.folioid = 32000 and h.tutar = 250", hesap));
             Assert.True(ozet["YIYECEK"] >= 250 && ozet["Nakit"] >= 250, string.Join(", ", ozet));
@@ -124,7 +125,7 @@ namespace Velrevex.Tests.Pos
             var alan = PosBaslangicTests.Calistir("senaryo", nameof(OdayaAktar));
             Assert.Contains("Masa Kapatıldı", (string[])alan.GetData("mesajlar"));
             int hesap = (int)alan.GetData("hesap");
-            AppDomain.Unload(alan);
+            Kaldir(alan);
             Assert.Equal("101", Sql("select o.adi from possipana s join folio f on f.id = s.folioid join geceleme g on g.rezid = f.rezid and g.gun = '1900-01-01' join oda o on o.id = g.odaid where s.id = @p0", hesap));
             Assert.Equal(40d, Sql("select sum(h.tutar) from possipana s join hrk h on h.folioid = s.folioid join posodemeler o on o.id = h.posodemelerid and o.possipanaid = s.id where s.id = @p0", hesap));
         }
@@ -139,7 +140,7 @@ namespace Velrevex.Tests.Pos
             var alan = PosBaslangicTests.Calistir("senaryo", nameof(OdemeDuzelt));
             int hesap = (int)alan.GetData("hesap");
             var odenen = alan.GetData("odenen");
-            AppDomain.Unload(alan);
+            Kaldir(alan);
             Assert.Equal(250d, odenen);
             Assert.Equal(0L, Sql("select count(*) from posodemeler where possipanaid = @p0", hesap));
         }
@@ -156,7 +157,7 @@ namespace Velrevex.Tests.Pos
             Sql("update possipana set possipanamasadurum = @p0 where possipanamasadurum = @p1", (int)PosSipAnaDurum.Kapali, (int)PosSipAnaDurum.Acik);
             var alan = PosBaslangicTests.Calistir("senaryo", nameof(DepartmanKapat));
             var sonuclar = (string[])alan.GetData("sonuclar");
-            AppDomain.Unload(alan);
+            Kaldir(alan);
             Assert.Equal(new[] { "Restoran Departmanı Kapatılamadı / False", "Restoran Departmanı Kapatıldı / True" }, sonuclar);
             Assert.Equal((int)PosDepDurum.Kapali, Sql("select durum from posdep where id = 1"));
         }
@@ -182,7 +183,7 @@ namespace Velrevex.Tests.Pos
                 var sonuclar = (string[])alan.GetData("sonuclar");
                 var etiket = (string)alan.GetData("etiket");
                 int hesap = (int)alan.GetData("hesap");
-                AppDomain.Unload(alan);
+                Kaldir(alan);
                 Assert.Equal(new[] { "Gün Sonu İşlemi Tamamlandı", "Günsonu İşlemi Yapılamaz. Tarihler Uyumsuz" }, sonuclar);
                 Assert.Equal(yarin.ToString(), etiket);
                 Assert.Equal(yarin, Sql("select tarih from possipana where id = @p0", hesap));
