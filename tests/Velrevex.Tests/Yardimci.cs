@@ -30,31 +30,24 @@ namespace Velrevex.Tests
             }
         }
 
-        /// <summary>
-        /// Unloads a program's domain (the front office or POS a test started) once its database listener
-        /// (NotificationHelper's LISTEN connection) has ended: the server ends its session, so the listener's
-        /// thread is no longer in a read when the unload aborts it. Aborted there, its connection's cleanup
-        /// changes a timer while Mono's timer thread is aborted too, whose exception ends the whole run.
-        /// </summary>
+        /// <summary>Unloads a program's domain (the front office or POS a test started) once its database listener has ended.</summary>
         internal static void Kaldir(AppDomain alan)
         {
-            alan.DoCallBack(DinleyiciyiOku);
-            if (alan.GetData("dinleyici") is int pid)
-            {
-                Deger("select pg_terminate_backend(@p0)", pid);
-                for (int i = 0; i < 50 && alan.GetData("dinleyici") != null; i++)
-                {
-                    Thread.Sleep(100);
-                    alan.DoCallBack(DinleyiciyiOku);
-                }
-            }
+            alan.DoCallBack(DinleyiciyiBitir);
             AppDomain.Unload(alan);
         }
 
-        static void DinleyiciyiOku()
+        /// <summary>
+        /// Ends this domain's database listener (NotificationHelper's LISTEN connection) before its domain is unloaded: the
+        /// server ends its session, so the listener's thread is no longer in a read when the unload aborts it. Aborted there,
+        /// its connection's cleanup changes a timer while Mono's timer thread is aborted too, whose exception ends the run.
+        /// </summary>
+        internal static void DinleyiciyiBitir()
         {
             var c = Velrevex.Data.Context.NotificationHelper.connection;
-            AppDomain.CurrentDomain.SetData("dinleyici", c != null && c.State == System.Data.ConnectionState.Open ? c.ProcessID : (object)null);
+            if (c == null || c.State != System.Data.ConnectionState.Open) return;
+            Deger("select pg_terminate_backend(@p0)", c.ProcessID);
+            Veritabani.Bekle(() => c.State != System.Data.ConnectionState.Open, 5);
         }
 
         /// <summary>Every control inside c, at any depth.</summary>

@@ -22,7 +22,7 @@ namespace Velrevex.Tests.Data
     /// VELREVEX_TEST_DB (scripts/test.sh), saved under HKCU\Software\Velrevex\Önbüro as the
     /// connection form (Velrevex.Admin FrmBaglantiTanim) saves it.
     /// </summary>
-    public class Veritabani
+    public class Veritabani : IDisposable
     {
         public static readonly string TestDb = Environment.GetEnvironmentVariable("VELREVEX_TEST_DB")
                                                ?? "Host=127.0.0.1;Port=55432;Username=postgres;Database=velrevex";
@@ -67,6 +67,9 @@ namespace Velrevex.Tests.Data
                 GenelStaticler.UpdateKabulet = true;
             }
         }
+
+        /// <summary>After the last test, the listener ends before the test domain's unload (Yardimci.DinleyiciyiBitir).</summary>
+        public void Dispose() => Yardimci.DinleyiciyiBitir();
 
         /// <summary>Runs sql on a connection of its own (another program changing the database).</summary>
         public static void BaskaBaglantidan(string sql, params object[] degerler)
