@@ -13,3 +13,14 @@ CALL pg_temp.ekle('upgradeodafiyat', jsonb_build_object(
     'id', 3700, 'upgredetipi', 3, 'upgrcarpan', 4, 'eskiodakonumid', 3000, 'yeniodakonumid', 3700,
     'bastar', current_date - 30, 'bittar', current_date + 365, 'dovizid', 3000, 'tutar', 20, 'ss', 0, 'cind', 0, 'cind3', 0,
     'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+-- What FrmUpgrade asks before it records the upgrade (upgradehrk): a reason (UpgradeNedeni) and the
+-- password of a user allowed to grant it (kullanici.upgradesifre, which no screen sets): ADMIN's, 1234.
+CALL pg_temp.ekle('upgradenedeni', jsonb_build_object(
+    'id', 3700, 'kodu', 'MUS', 'adi', 'Misafir Talebi', 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+UPDATE kullanici SET upgradesifre = '1234' WHERE id = 1;
+-- An upgrade done, as FrmUpgrade adds it (the upgrade report, K011 of db/74, lists it): rez 3401 of db/28, in
+-- house in room 101, from its Double to the Suite on the working date, for its one night left.
+CALL pg_temp.ekle('upgradehrk', jsonb_build_object(
+    'id', 3700, 'upgradeodafiyatid', 3700, 'rezid', 3401, 'eskiodakonumid', 3000, 'yeniodakonumid', 3700, 'upgradenedeniid', 3700,
+    'kullaniciid', 1, 'yetkilikullaniciid', 1, 'no', 1111, 'tarih', current_date, 'saat', '10:00:00', 'tutar', 20,
+    'aciklama', 'Misafir talebi', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));

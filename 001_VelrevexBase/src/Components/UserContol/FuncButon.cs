@@ -58,6 +58,7 @@ namespace Velrevex.Base.Components.UserContol
             FormButonu<IBilbordAc>("Bilbord", f => f.OnBilbordAc, f => f.OnBilbordAcIzin);
             FormButonu<IBlokajIptal>("Blokaj İptal", f => f.OnBlokajIptalAc, f => f.OnBlokajIptalAcIzin);
             FormButonu<IBlokajKilit>("Blokaj Kilit", f => f.OnBlokajKilit, f => f.OnBlokajKilitIzin);
+            FormButonu<ICekGir>("Çek Gir", f => f.OnCekGirBilgi, f => f.OnCekGirBilgiIzin);
             FormButonu<ICin>("Check In", f => f.OnCin, f => f.CinYapabilirmi);
             FormButonu<ICinIptal>("Check In İptal", f => f.OnCinIptal, f => f.CinIptalYapabilirmi);
             FormButonu<ICogalt>("Çoğalt", f => f.OnCogalt, f => f.OnCogaltIzin);
@@ -86,6 +87,7 @@ namespace Velrevex.Base.Components.UserContol
             FormButonu<IIslemLog>("İşlem Log", f => f.OnIslemLogGor, null);
             FormButonu<IKaynakFolio>("Kaynak Folio", f => f.IKaynakFolio, f => f.IKaynakFolioIzin);
             FormButonu<IKontenjanAc>("Kontenjan", f => f.OnKontenjanAc, f => f.OnKontenjanAcIzin);
+            FormButonu<IKonumUpgrade>("Upgrade", f => f.OnKonumUpgrade, f => f.OnKonumUpgradeIzin);
             FormButonu<IKopyala>("Kopyala", f => f.OnKopyala, f => f.OnKopyalaIzin);
             FormButonu<IKvkkSoru>("KVKK", f => f.OnKvkkSoru, f => f.OnKvkkSoruIzin);
             FormButonu<ILogGor>("Log", f => f.OnLogGor, f => f.LogGorebilirmiyim);
@@ -108,7 +110,21 @@ namespace Velrevex.Base.Components.UserContol
 
         static InterfaceBilgileri FormButonu<T>(string ad, Func<BaseTanimForm, Action<object, EventArgs>> action, Func<BaseTanimForm, Func<bool>> izin, ButonTip tip = ButonTip.Iptal)
         {
-            var bilgi = (InterfaceBilgileri)GenelStaticler.InterfaceListeAdi[typeof(T)];
+            // A row action only (ICekGir) has a list entry there, and IKonumUpgrade, no IRenvivelIslem, none:
+            // each gets a form entry, under its list entry's id and names, else numbered after the last.
+            InterfaceBilgiBase eski;
+            GenelStaticler.InterfaceListeAdi.TryGetValue(typeof(T), out eski);
+            var bilgi = eski as InterfaceBilgileri;
+            if (bilgi == null)
+            {
+                string adi = typeof(T).Name.Substring(1);
+                int id = eski?.Id ?? GenelStaticler.InterfaceListeAdi.Values.Max(x => x.Id) + 1;
+                GenelStaticler.InterfaceListeAdi[typeof(T)] = bilgi = new InterfaceBilgileri
+                {
+                    Id = id, ButonSira = eski?.ButonSira ?? id, IslemAdi = eski?.IslemAdi ?? adi, ButonHint = eski?.ButonHint ?? adi,
+                    ButonResim = eski?.ButonResim ?? adi, ButonResimBuyuk = eski?.ButonResimBuyuk ?? adi, ButonKisaYol = eski?.ButonKisaYol ?? 0
+                };
+            }
             bilgi.ButonAdi = ad;
             bilgi.ButonTip = tip;
             bilgi.ButonYerlesim = ButonYerlesim.Duzenle;
