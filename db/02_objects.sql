@@ -803,17 +803,19 @@ $$;
 -- formula's step 0), then in the formula's order (formulsira.sira) one row per step whose
 -- discount type has a package that holds for the night: the rate's and the agency rate's
 -- packages, the stay's packages, and the night's own packages when approved (Onay; one not
--- approved is left out); a package
--- takes Oran % of the running total (or its Tutar), added when Ilave, else taken off.
+-- approved is left out); a package takes Oran % of the running total (or its Tutar), added when
+-- Ilave, else taken off. A night without a rate has no row; a stay none of whose nights has one
+-- gets one row on its check-in day, with no rate, no step (0) and amount 0.
 CREATE FUNCTION fiyathesapla(istek json)
 RETURNS TABLE (r_tarih date, r_rateid integer, r_konumhamfiyatid integer, r_formulsiraid integer,
                r_paketid integer, r_tutar numeric)
 LANGUAGE plpgsql STABLE AS $$
 DECLARE
     rz json; g json; ev json; cin date; cout date; satis date; gun date; gece integer;
-    rb record; fs record; pk record; taban numeric; toplam numeric; tutar numeric; yaslar numeric[];
+    rb record; fs record; pk record; taban numeric; toplam numeric; tutar numeric; yaslar numeric[]; fiyatli boolean;
 BEGIN
     FOR rz IN SELECT * FROM json_array_elements(istek) LOOP
+        fiyatli := false;
         cin := (rz->>'CinTarih')::date; cout := (rz->>'CoutTarih')::date; satis := (rz->>'SatisTarih')::date;
         gece := greatest(cout - cin, 1);
         ev := (SELECT e FROM json_array_elements(rz->'Geceler') e WHERE (e->>'Tarih')::date = '1900-01-01' LIMIT 1);
@@ -825,6 +827,7 @@ BEGIN
                                                coalesce((g->>'Child')::integer, 0), (g->>'FiyatKonumId')::integer, 0,
                                                (g->>'PansiyonId')::integer);
             CONTINUE WHEN rb.r_rateid IS NULL;
+            fiyatli := true;
             taban := (SELECT CASE WHEN coalesce(k.tutar, 0) <> 0 THEN k.tutar
                                   ELSE coalesce(k.pptutar, 0) * coalesce((g->>'Pax')::integer, 1) END
                       FROM konumhamfiyat k WHERE k.id = rb.r_konumhamfiyatid)::numeric;
@@ -867,6 +870,10 @@ BEGIN
                 toplam := toplam + tutar;
             END LOOP;
         END LOOP;
+        IF NOT fiyatli THEN
+            r_tarih := cin; r_rateid := NULL; r_konumhamfiyatid := NULL; r_formulsiraid := 0; r_paketid := NULL; r_tutar := 0;
+            RETURN NEXT;
+        END IF;
     END LOOP;
 END $$;
 

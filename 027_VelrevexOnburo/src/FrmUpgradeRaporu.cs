@@ -333,14 +333,12 @@ namespace Velrevex.Onburo
                     Rez rez = Velrevex.Interface.Data.ReadRam<Rez>(rezId);
 
                     // The JSON sits inside a SQL string literal, so its quotes are doubled before
-                    // the ::json cast. The first cell of the result becomes Aciklama; a stay whose
-                    // nights have no price gets no row and keeps it empty.
+                    // the ::json cast. The first cell of the result becomes Aciklama.
                     q = "Select fiyathesapla('" + JsonFiyatHesapla(rez).Replace("'", "''") + "'::json)";
 
                     var hesap = Context.baglanti.staticbag.DataSetAl(q);
 
-                    if (hesap.Tables[0].Rows.Count > 0)
-                        dr["Aciklama"] = hesap.Tables[0].Rows[0].ItemArray[0];
+                    dr["Aciklama"] = hesap.Tables[0].Rows[0].ItemArray[0];
                 }
 
             }

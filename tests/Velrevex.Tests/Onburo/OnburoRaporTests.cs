@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Velrevex.Base.DevTools.ChartManagerFolder;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
-using Velrevex.Onburo;
 using Velrevex.Tests.Desktop;
 using Xunit;
 
@@ -14,15 +13,17 @@ namespace Velrevex.Tests.Onburo
 {
     /// <summary>
     /// The front office's report screens on db/74's report definitions, opened from their menu rows
-    /// (Ön Büro > Raporlar) and run with their Rapor button on the default filters, over the stays
-    /// db/28 and db/31 seed (rooms 101-105, stays in house since yesterday, one staying two nights more).
+    /// (Ön Büro > Raporlar, 1157 and 1158) as the ribbon opens them and run with their Rapor button on
+    /// the default filters, over the stays db/28 and db/31 seed (rooms 101-105, stays in house since
+    /// yesterday, one staying two nights more) and db/30's upgrade.
     /// </summary>
     [Collection("Veritabani")]
     public class OnburoRaporTests
     {
-        /// <summary>Opens the screen as the ribbon does (an MDI child) and presses its report's Rapor button.</summary>
-        static void RaporCalistir(Form form, Action<Form> bak)
+        /// <summary>Opens the menu row's screen as the ribbon does (an MDI child) and presses its report's Rapor button.</summary>
+        static void RaporCalistir(int menuId, Action<Form> bak)
         {
+            var form = Yardimci.MenuEkrani(menuId);
             var oncekiTarih = OnburoParams.OnburoTarihi;
             OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
             try
@@ -56,17 +57,22 @@ namespace Velrevex.Tests.Onburo
         [Fact]
         public void DolulukGrafigi_KonaklamalarinOdalariniGecelereCizer()
         {
-            RaporCalistir(new FrmDolulukGrafikSql(), form =>
+            RaporCalistir(1157, form =>
             {
                 var sekme = Yardimci.Kontroller(form).OfType<DevExpress.XtraTab.XtraTabPage>().First(p => p.Text.EndsWith(" Grafik Raporu"));
                 var grafik = Yardimci.Kontroller(sekme).OfType<DevExpress.XtraCharts.ChartControl>().Single();
                 var noktalar = ((IEnumerable<ChartModel>)grafik.DataSource).ToList();
                 string gun = OnburoParams.OnburoTarihi.ToShortDateString(), yarin = OnburoParams.OnburoTarihi.AddDays(1).ToShortDateString();
-                // The rooms the stays take that night (two seeded on the working date, one the next; tests
-                // before this one may have added others) and the day's ready rooms.
+                // The rooms the stays not cancelled take that night (a night before their departure, or a
+                // day use's day: two seeded on the working date, one the next; tests before this one may
+                // have added others) and the rooms in use that day and not out of order.
                 Func<DateTime, double> dolu = d => Convert.ToDouble(Yardimci.Deger(
-                    "select coalesce(sum(geceleme_odasayisi), 0) from viewcastlist where cast_dahil and hrk_tarih = @p0", d));
-                double hazir = Convert.ToDouble(Yardimci.Deger("select coalesce(sum(haziroda), 0) from satisahaziroda where tarih = @p0", OnburoParams.OnburoTarihi));
+                    "select coalesce(sum(g.odasayisi), 0) from geceleme g join rez r on r.id = g.rezid and not r.silinmis and r.status <> 9 " +
+                    "where not g.silinmis and g.gun::date = @p0 and (g.gun::date < r.couttarih::date or r.cintarih::date = r.couttarih::date)", d));
+                double hazir = Convert.ToDouble(Yardimci.Deger(
+                    "select count(*) from oda o where not o.silinmis and @p0 between coalesce(o.baslangictarihi::date, '-infinity') and coalesce(o.bitistarihi::date, 'infinity') " +
+                    "and not exists (select 1 from outoforder oo where oo.odaid = o.id and not oo.silinmis and @p0 between oo.bastarih::date and oo.bittarih::date)",
+                    OnburoParams.OnburoTarihi.Date));
                 Assert.True(dolu(OnburoParams.OnburoTarihi) >= 2);
                 Assert.Equal(dolu(OnburoParams.OnburoTarihi), noktalar.Single(n => n.Series == "Dolu" && n.ChartKey == gun).ChartValue);
                 Assert.Equal(dolu(OnburoParams.OnburoTarihi.AddDays(1)), noktalar.Single(n => n.Series == "Dolu" && n.ChartKey == yarin).ChartValue);
@@ -77,13 +83,15 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
-        /// The upgrade report (K011, the last week) lists, under its own banner and captions, the
-        /// stays in house that arrived in those days with their room and agency.
+        /// The upgrade report (K011, the last week) lists the upgrades done in those days (db/30's of
+        /// stay 3401, from its Double to the Suite) and, under its own banner and captions, the stays
+        /// in house that arrived in those days with their room and agency; those of no fixed price are
+        /// priced by fiyathesapla (seeded ones have no rate for their nights).
         /// </summary>
         [Fact]
-        public void UpgradeRaporu_HaftaninKonaklamalariniListeler()
+        public void UpgradeRaporu_HaftaninUpgradeleriniVeKonaklamalariniListeler()
         {
-            RaporCalistir(new FrmUpgradeRaporu(), form =>
+            RaporCalistir(1158, form =>
             {
                 // Its result tab, which the user opens.
                 var sekme = Yardimci.Kontroller(form).OfType<DevExpress.XtraTab.XtraTabPage>().Single(p => p.Text == "Upgrade Takip Raporu");
@@ -91,10 +99,15 @@ namespace Velrevex.Tests.Onburo
                 Application.DoEvents();
                 var grid = Yardimci.Kontroller(sekme).OfType<Velrevex.Base.Components.VelrevexGridControl>().Single();
                 var tablo = (System.Data.DataTable)grid.DataSource;
-                var satir = tablo.Rows.Cast<System.Data.DataRow>().Single(r => Convert.ToString(r["rez_id"]) == "3401");
+                var satirlar = tablo.Rows.Cast<System.Data.DataRow>().Where(r => Convert.ToString(r["rez_id"]) == "3401").ToList();
+                var upgrade = satirlar.Single(r => Convert.ToString(r["Yeni Oda Konum"]) == "Suite");
+                Assert.Equal("Double", upgrade["Eski Oda Konum"]);
+                Assert.Equal("20", upgrade["Alinan Upgrade Ucreti"]);
+                var satir = satirlar.Single(r => Convert.ToString(r["Yeni Oda Konum"]) == "");
                 Assert.Equal("101", satir["oda_kodu"]);
                 Assert.Equal("Walk In", satir["acenta_adi"]);
-                Assert.Equal("RAPORU", tablo.Rows[0]["acenta_adi"]);
+                int afis = tablo.Rows.IndexOf(tablo.Rows.Cast<System.Data.DataRow>().Single(r => Convert.ToString(r["acenta_adi"]) == "RAPORU"));
+                Assert.True(tablo.Rows.IndexOf(upgrade) < afis && afis < tablo.Rows.IndexOf(satir));
                 Assert.True(ListeTests.SatirGorunur(form, grid));
             });
         }
