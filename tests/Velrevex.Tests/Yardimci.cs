@@ -57,13 +57,20 @@ namespace Velrevex.Tests
         /// <summary>
         /// Runs the screens' awaited continuations on the test's thread: Mono's WinForms context (put
         /// in place when a form is shown, unless AutoInstall is off) posts them to the process's first
-        /// UI thread, another test's.
+        /// UI thread, another test's. What one throws goes where the front office's UI thread sends it,
+        /// to its Application.ThreadException handler (Program.cs), which drops it: here it is only written
+        /// out (a closed screen's late continuation, say, would otherwise fail whichever test pumps next).
         /// </summary>
         internal class Kuyruk : SynchronizationContext
         {
             public readonly ConcurrentQueue<Action> Isler = new ConcurrentQueue<Action>();
             public override void Post(SendOrPostCallback d, object state) => Isler.Enqueue(() => d(state));
-            public void Calistir() { while (Isler.TryDequeue(out Action is_)) is_(); }
+            public void Calistir()
+            {
+                while (Isler.TryDequeue(out Action is_))
+                    try { is_(); }
+                    catch (Exception e) { Console.WriteLine("continuation: " + e.GetType().Name + ": " + e.Message); }
+            }
         }
         internal static readonly Kuyruk kuyruk = new Kuyruk();
 

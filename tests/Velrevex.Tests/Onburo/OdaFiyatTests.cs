@@ -66,7 +66,7 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// Room 101's row menu on the rack, "Oda Durumu Deg" with the state K (Kirli, db/24): the room
-        /// is saved Kirli and the rack shows only 101 Kirli, also when opened again.
+        /// is saved Kirli and the rack shows 101 Kirli and the other rooms as they were, also when opened again.
         /// </summary>
         [Fact]
         public void RoomRack_DurumuDegisenOdaYalnizKendiSatirindaKirli()
@@ -75,11 +75,14 @@ namespace Velrevex.Tests.Onburo
             {
                 Ortamda(mesajlar =>
                 {
+                    // Other tests' room changes leave their rooms Kirli: the others keep what they show now.
+                    System.Collections.Generic.Dictionary<int, string> onceki = null;
                     using (var rack = (FrmRoomRack)MenuEkrani(1139))
                         try
                         {
                             var tile = Rack(rack, out var grid);
-                            Assert.All(Temizlik(tile).Values, t => Assert.Equal("Temiz", t));
+                            onceki = Temizlik(tile);
+                            Assert.Equal("Temiz", onceki[3000]);
                             tile.FocusedRowHandle = Enumerable.Range(0, tile.DataRowCount).First(h => Oda(tile, h) == 3000);
                             tile.ClearSelection();
                             tile.SelectRow(tile.FocusedRowHandle);
@@ -98,7 +101,7 @@ namespace Velrevex.Tests.Onburo
                             Pump(() => Temizlik(tile)[3000] == "Kirli");
                             var durumlar = Temizlik(tile);
                             Assert.Equal("Kirli", durumlar[3000]);
-                            Assert.All(durumlar.Where(d => d.Key != 3000), d => Assert.Equal("Temiz", d.Value));
+                            Assert.All(durumlar.Where(d => d.Key != 3000), d => Assert.Equal(onceki[d.Key], d.Value));
                             Assert.True(Gorunur(rack, tablo), "the rack's rooms are on screen");
                         }
                         finally { rack.Close(); }
@@ -107,7 +110,7 @@ namespace Velrevex.Tests.Onburo
                         {
                             var durumlar = Temizlik(Rack(rack, out _));
                             Assert.Equal("Kirli", durumlar[3000]);
-                            Assert.All(durumlar.Where(d => d.Key != 3000), d => Assert.Equal("Temiz", d.Value));
+                            Assert.All(durumlar.Where(d => d.Key != 3000), d => Assert.Equal(onceki[d.Key], d.Value));
                         }
                         finally { rack.Close(); }
                 });
