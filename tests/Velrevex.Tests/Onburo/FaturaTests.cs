@@ -70,7 +70,7 @@ namespace Velrevex.Tests.Onburo
         /// list's row menu, takes a restaurant charge of 250 (Restoran Geliri, db/32) on "Hareket İşle";
         /// "Fatura İşlem" > "Fatura Kes-Varsayılan" opens the invoice screen (Foturaci, FrmFatura) with
         /// a line per charge department and the totals; Kaydet saves it and sends it through the web API
-        /// to the accounting service (stubs/MuhasebeServis, started as the README starts them), which
+        /// to the accounting service (stubs/MuhasebeServis, started as the README starts them, on a free port), which
         /// numbers it and reports the number back (api/Fatura/GercekFatNoGuncelle). The invoice holds
         /// the lines and the folio, with that number, which the folio's title shows when it is opened
         /// again; the invoice list (menu row 1128) opens with no message and its Hazırla, as a user
@@ -87,15 +87,18 @@ namespace Velrevex.Tests.Onburo
         [Fact]
         public void FoliodanFatura_MuhasebeyeGiderNumarasiFoliodaVeFaturaListesindeGorunur()
         {
-            int port = CihazServisTests.BosPort();
+            int port = CihazServisTests.BosPort(), muhasebePort = CihazServisTests.BosPort();
             string baglanti = CihazServisTests.BaglantiDosyasi("018_VelrevexWebApis/asyaconnection.cfg");
             string kayitlar = Path.GetTempFileName();
             Process api = null, muhasebe = null;
             Func<string> portu = () => Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.OnburoXbisMuhasebeWsPort).First().Deger;
             try
             {
+                // The service on a port of its own, which the web API reads (onbparam 40) as it starts: on 18082 another run's
+                // service may answer, and it reports the number to that run's web API.
+                Veritabani.BaskaBaglantidan("update onbparam set deger = @p0, guncellemetarihi = now() where parametre = 40", muhasebePort.ToString());
                 api = CihazServisTests.WebApiBaslat(port, baglanti);
-                muhasebe = DisServisTests.Baslat("MuhasebeServis", 18082, $"http://127.0.0.1:18082/ \"{kayitlar}\" http://127.0.0.1:{port}/");
+                muhasebe = DisServisTests.Baslat("MuhasebeServis", muhasebePort, $"http://127.0.0.1:{muhasebePort}/ \"{kayitlar}\" http://127.0.0.1:{port}/");
                 Veritabani.BaskaBaglantidan("update onbparam set deger = @p0, guncellemetarihi = now() where parametre in (547, 555)", port.ToString());
                 Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return portu() == port.ToString(); }));
 
@@ -195,6 +198,7 @@ namespace Velrevex.Tests.Onburo
                 if (api != null && !api.HasExited) api.Kill();
                 if (muhasebe != null && !muhasebe.HasExited) muhasebe.Kill();
                 Veritabani.BaskaBaglantidan("update onbparam set deger = '5005', guncellemetarihi = now() where parametre in (547, 555)");
+                Veritabani.BaskaBaglantidan("update onbparam set deger = '18082', guncellemetarihi = now() where parametre = 40");
                 Veritabani.Bekle(() => { Application.DoEvents(); return portu() == "5005"; });
                 File.Delete(baglanti);
                 File.Delete(kayitlar);
