@@ -14,11 +14,12 @@ CALL pg_temp.ekle('doviz', jsonb_build_object(
     'id', 3000, 'kodu', 'TRY', 'adi', 'Türk Lirası', 'mbkodu', 'TL', 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 -- The central bank: a bill's model reads its EUR, USD and GBP currencies (the bank with code "01"),
 -- the folio's balance summary lists them (a currency's code is a number: FrmFolio sorts by it), end of
--- day takes their rates online (db/37), matched by their central-bank code (mbkodu).
+-- day takes their rates online (db/37), matched by their central-bank code (mbkodu). The euro is named
+-- 'MB EUR', the central bank's euro, as the web API's room revenue (api/Otel/OdaAdr) finds it by name.
 CALL pg_temp.ekle('banka', jsonb_build_object(
     'id', 32000, 'kodu', '01', 'adi', 'Merkez Bankası', 'onlinekur', true, 'oran', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('doviz', jsonb_build_object(
-    'id', 32000, 'kodu', '1', 'adi', 'Euro', 'mbkodu', 'EUR', 'bankaid', 32000, 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 32000, 'kodu', '1', 'adi', 'MB EUR', 'mbkodu', 'EUR', 'bankaid', 32000, 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('doviz', jsonb_build_object(
     'id', 32001, 'kodu', '2', 'adi', 'ABD Doları', 'mbkodu', 'USD', 'bankaid', 32000, 'kurtipi', 0, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('doviz', jsonb_build_object(

@@ -13,7 +13,8 @@ namespace Velrevex.Tests.WebApi
     {
         public OtelTests(WebApiFixture fixture) : base(fixture) { }
 
-        /// <summary>The working date's Double rooms (db/24's type, the stays of db/28 and on): its rooms for sale, those sold and their share.</summary>
+        /// <summary>The working date's Double rooms (db/24's type, the stays of db/28 and on): its rooms for sale, those sold and their share,
+        /// and its revenue in 'MB EUR': each priced night's amount (hesayr) at db/76's rates of its stay's check-in day (db/31's and db/66's, the day before).</summary>
         [Fact]
         public async Task OdaAdr_oda_tipinin_satilan_odalarini_ve_dolulugunu_verir()
         {
@@ -24,6 +25,13 @@ namespace Velrevex.Tests.WebApi
             Assert.Equal(Convert.ToInt32(Sorgu("select haziroda from satisahaziroda where tarih = calismatarihi() and konumid = 3000")), (int)satir["toplamOda"]);
             Assert.True((int)satir["satilanOda"] > 0, satir.ToString());
             Assert.Equal(Math.Round((double)satir["satilanOda"] * 100 / (double)satir["toplamOda"], 2), Math.Round((double)satir["occ"], 2));
+            var gelir = (double)(decimal)Sorgu(@"select sum(round((h.tutar * tl.kurtutar / eur.kurtutar)::numeric, 2)) from hesayr h
+                join geceleme g on g.id = h.gecelemeid join rez r on r.id = g.rezid
+                join kur tl on tl.dovizid = r.dovizid and tl.tarih = least(r.cintarih, calismatarihi())
+                join kur eur on eur.tarih = tl.tarih and eur.dovizid = (select id from doviz where adi = 'MB EUR')
+                where g.gun = calismatarihi() and g.odakonumid = 3000 and not h.silinmis and not g.silinmis");
+            Assert.Equal(gelir, (double)satir["toplamDoviz"]);
+            Assert.Equal(Math.Round(gelir / (double)satir["satilanOda"], 2), (double)satir["adr"]);
         }
     }
 }
