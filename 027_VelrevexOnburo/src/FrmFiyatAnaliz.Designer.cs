@@ -387,8 +387,9 @@ namespace Velrevex.Onburo
 
         public class grafilverisi { public System.DateTime gun { get; set; }
             // The revenue, the ready rooms, the ready rooms used and the double-occupancy count
-            // of the row, read by the occupancy chart (GrafikGetir).
-            public decimal rev { get; set; }
+            // of the row, read by the occupancy chart (GrafikGetir). The revenue is the night's
+            // price in the chosen currency, which the screen's query gives as cevtutar.
+            public decimal rev => cevtutar;
             public int HaziOda { get; set; }
             public int HaziOdUsed { get; set; }
             public int ConvertDbl { get; set; }

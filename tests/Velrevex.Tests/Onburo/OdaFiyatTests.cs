@@ -255,7 +255,7 @@ namespace Velrevex.Tests.Onburo
         /// Ön Büro → FrmFiyatAnaliz (db/20 1146), opened in the main window as the ribbon opens it: its
         /// load runs to its end (the currency chosen) and its two occupancy charts draw db/75's stays
         /// where a user sees them, the upper one this year's (2023) nights, the lower one last year's
-        /// (2022): a bar a night, of its two guests.
+        /// (2022): a bar a night, of its two guests; the upper one's price line gives a night its price.
         /// </summary>
         [Fact]
         public void FiyatAnaliz_GrafigiyleAcilir()
@@ -277,6 +277,12 @@ namespace Velrevex.Tests.Onburo
                     Pump(() => cubuklar("chartControl2").Any() && cubuklar("chartControl3").Any());
                     foreach (var (grafik, yil) in new[] { ("chartControl2", 2023), ("chartControl3", 2022) })
                         Assert.Equal(new[] { 20, 21, 22 }.Select(g => new DateTime(yil, 12, g) + " 2"), cubuklar(grafik));
+                    // Its price line (pp) gives a night its price in the chosen currency, the Euro: db/75's
+                    // 1000 lira at the check-in day's rates (the lira 1, the Euro 32) is 31.25.
+                    Assert.Equal(32000, Convert.ToInt32(doviz.EditValue));
+                    var fiyat = ((DevExpress.XtraCharts.ChartControl)typeof(FrmFiyatAnaliz).GetField("chartControl2", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form))
+                        .ShownSeriesList().Single(s => s.Name == "pp").Points.Single(p => p.Argument == new DateTime(2023, 12, 20).ToString());
+                    Assert.Equal(31.25, fiyat.Values[0]);
                     var grafikler = Kontroller(form).OfType<DevExpress.XtraCharts.ChartControl>().ToList();
                     Assert.Equal(2, grafikler.Count);
                     Assert.All(grafikler, g => Assert.True(Gorunur(form, g), "the chart is on screen"));
