@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Globalization;
+using System.Linq;
 using System.Threading.Tasks;
 using Npgsql;
 using Velrevex.Interface;
@@ -49,7 +51,34 @@ namespace Velrevex.Data.Context
             var veriseti = new DataSet();
             using (var adp = new NpgsqlDataAdapter(komut))
                 adp.Fill(veriseti);
+            foreach (DataTable tablo in veriseti.Tables) KayitlariMetinYap(tablo);
             return veriseti;
+        }
+
+        /// <summary>
+        /// A record (a row of a function called in the select list, as FrmUpgradeRaporu's "Select fiyathesapla(...)")
+        /// comes from Npgsql as object[], which a text cell shows as "System.Object[]": it is given in PostgreSQL's
+        /// own text form, as psql writes it, "(2026-12-14,,,0,,0)" (fields unquoted).
+        /// </summary>
+        private static void KayitlariMetinYap(DataTable tablo)
+        {
+            foreach (var kolon in tablo.Columns.Cast<DataColumn>().Where(k => k.DataType == typeof(object[])).ToList())
+            {
+                var metin = tablo.Columns.Add(kolon.ColumnName + "#metin", typeof(string));
+                foreach (DataRow satir in tablo.Rows)
+                    if (satir[kolon] is object[] alanlar) satir[metin] = "(" + string.Join(",", alanlar.Select(AlanMetni)) + ")";
+                int sira = kolon.Ordinal;
+                tablo.Columns.Remove(kolon);
+                metin.ColumnName = kolon.ColumnName;
+                metin.SetOrdinal(sira);
+                tablo.AcceptChanges();
+            }
+        }
+
+        private static string AlanMetni(object alan)
+        {
+            if (alan is DateTime t) return t.ToString(t.TimeOfDay == TimeSpan.Zero ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            return alan is DBNull ? "" : Convert.ToString(alan, CultureInfo.InvariantCulture);
         }
 
         public NpgsqlConnection GetNpgsqlConnection()

@@ -103,8 +103,11 @@ namespace Velrevex.Tests.Onburo
                 var upgrade = satirlar.Single(r => Convert.ToString(r["Yeni Oda Konum"]) == "Suite");
                 Assert.Equal("Double", upgrade["Eski Oda Konum"]);
                 Assert.Equal("20", upgrade["Alinan Upgrade Ucreti"]);
+                Assert.Equal("Misafir talebi", upgrade["Aciklama"]);
                 var satir = satirlar.Single(r => Convert.ToString(r["Yeni Oda Konum"]) == "");
                 Assert.Equal("101", satir["oda_kodu"]);
+                // fiyathesapla's one row for a stay without a rate (its check-in day, step 0, amount 0), as PostgreSQL writes it.
+                Assert.Equal("(" + DateTime.ParseExact((string)satir["rez_cintarih"], "dd-MM-yyyy", null).ToString("yyyy-MM-dd") + ",,,0,,0)", satir["Aciklama"]);
                 Assert.Equal("Walk In", satir["acenta_adi"]);
                 int afis = tablo.Rows.IndexOf(tablo.Rows.Cast<System.Data.DataRow>().Single(r => Convert.ToString(r["acenta_adi"]) == "RAPORU"));
                 Assert.True(tablo.Rows.IndexOf(upgrade) < afis && afis < tablo.Rows.IndexOf(satir));

@@ -58,7 +58,6 @@ namespace Velrevex.Base.Components.UserContol
             FormButonu<IBilbordAc>("Bilbord", f => f.OnBilbordAc, f => f.OnBilbordAcIzin);
             FormButonu<IBlokajIptal>("Blokaj İptal", f => f.OnBlokajIptalAc, f => f.OnBlokajIptalAcIzin);
             FormButonu<IBlokajKilit>("Blokaj Kilit", f => f.OnBlokajKilit, f => f.OnBlokajKilitIzin);
-            FormButonu<ICekGir>("Çek Gir", f => f.OnCekGirBilgi, f => f.OnCekGirBilgiIzin);
             FormButonu<ICin>("Check In", f => f.OnCin, f => f.CinYapabilirmi);
             FormButonu<ICinIptal>("Check In İptal", f => f.OnCinIptal, f => f.CinIptalYapabilirmi);
             FormButonu<ICogalt>("Çoğalt", f => f.OnCogalt, f => f.OnCogaltIzin);
@@ -110,21 +109,17 @@ namespace Velrevex.Base.Components.UserContol
 
         static InterfaceBilgileri FormButonu<T>(string ad, Func<BaseTanimForm, Action<object, EventArgs>> action, Func<BaseTanimForm, Func<bool>> izin, ButonTip tip = ButonTip.Iptal)
         {
-            // A row action only (ICekGir) has a list entry there, and IKonumUpgrade, no IRenvivelIslem, none:
-            // each gets a form entry, under its list entry's id and names, else numbered after the last.
-            InterfaceBilgiBase eski;
-            GenelStaticler.InterfaceListeAdi.TryGetValue(typeof(T), out eski);
-            var bilgi = eski as InterfaceBilgileri;
-            if (bilgi == null)
+            // IKonumUpgrade, no IRenvivelIslem, has no entry there: it gets a form entry, numbered after the last.
+            if (!GenelStaticler.InterfaceListeAdi.ContainsKey(typeof(T)))
             {
                 string adi = typeof(T).Name.Substring(1);
-                int id = eski?.Id ?? GenelStaticler.InterfaceListeAdi.Values.Max(x => x.Id) + 1;
-                GenelStaticler.InterfaceListeAdi[typeof(T)] = bilgi = new InterfaceBilgileri
+                int id = GenelStaticler.InterfaceListeAdi.Values.Max(x => x.Id) + 1;
+                GenelStaticler.InterfaceListeAdi[typeof(T)] = new InterfaceBilgileri
                 {
-                    Id = id, ButonSira = eski?.ButonSira ?? id, IslemAdi = eski?.IslemAdi ?? adi, ButonHint = eski?.ButonHint ?? adi,
-                    ButonResim = eski?.ButonResim ?? adi, ButonResimBuyuk = eski?.ButonResimBuyuk ?? adi, ButonKisaYol = eski?.ButonKisaYol ?? 0
+                    Id = id, ButonSira = id, IslemAdi = adi, ButonHint = adi, ButonResim = adi, ButonResimBuyuk = adi
                 };
             }
+            var bilgi = (InterfaceBilgileri)GenelStaticler.InterfaceListeAdi[typeof(T)];
             bilgi.ButonAdi = ad;
             bilgi.ButonTip = tip;
             bilgi.ButonYerlesim = ButonYerlesim.Duzenle;
