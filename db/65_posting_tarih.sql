@@ -25,12 +25,13 @@ CALL pg_temp.ekle('onbparam', jsonb_build_object(
 -- 33_webapi.sql's agency WEB, whose rate prices its room type at 1000 a night; the first night was priced
 -- and posted at 1000, the second at 900 (each night's posting a debit from the reservation, Hrk.PostingYap's),
 -- so its posted nights fall 100 short of the contract. Its guest is on its default night; its folio was
--- paid in cash (31_onburo_yasam.sql's department).
+-- paid in cash (31_onburo_yasam.sql's department). Its check-in rate (cinkuru) is the lira's, 1: the
+-- screen's "Güncelle" writes a night's amount in lira at it.
 CALL pg_temp.ekle('rez', jsonb_build_object(
     'id', 6510, 'no', 6510, 'adi', 'Fiyat Kontrol', 'satistarih', current_date - 2, 'cintarih', current_date - 2, 'couttarih', current_date,
     'status', 8, 'tipi', 1, 'turu', 1, 'voucher', 'SEED6510', 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('rezdetayek', jsonb_build_object(
-    'id', 6510, 'islenmetarih', current_date - 2, 'opsiyontarih', current_date - 2, 'silinmis', false, 'guncellemetarihi', now()));
+    'id', 6510, 'islenmetarih', current_date - 2, 'opsiyontarih', current_date - 2, 'cinkuru', 1, 'silinmis', false, 'guncellemetarihi', now()));
 DO $$ BEGIN
     FOR g IN 6510..6512 LOOP
         CALL pg_temp.ekle('geceleme', jsonb_build_object(

@@ -34,6 +34,7 @@ namespace Velrevex.Tests.Onburo
         /// show what was posted against the contract. Listele reads the credit-card department it
         /// leaves out (onbparam 531: it threw NullReferenceException), the posting departments
         /// (13 and the postingtarih row of 2023-07-10 its SQL names) and the room department (532).
+        /// "Seçili Olanı Güncelle" then brings the short night up to the contract.
         /// </summary>
         [Fact]
         public void FiyatHesapla_ListeleBasilanGeceleriAnlasmaylaGosterir()
@@ -57,7 +58,22 @@ namespace Velrevex.Tests.Onburo
                     h => string.Join("/", new[] { "basılan", "anlasma", "fark" }.Select(k => Convert.ToDecimal(geceler.gvListe.GetRowCellValue(h, k)).ToString("0"))));
                 Assert.Equal(new Dictionary<DateTime, string> { { gun.AddDays(-2), "1000/1000/0" }, { gun.AddDays(-1), "900/1000/100" } }, gorunen);
                 Assert.True(ListeTests.SatirGorunur(form, geceler));
+                // "Seçili Olanı Güncelle" posts the short night at the contract, in lira at the stay's check-in rate (it wrote 0).
+                var oncekiMesajlar = GenelStaticler.UserMessages;
+                GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
+                object gece;
+                try
+                {
+                    Kontroller(form).OfType<Button>().Single(b => b.Text == "Seçili Olanı Güncelle").PerformClick();
+                    gece = Deger("select round(tutardv)::text || '/' || round(tutar)::text from hrk where id = 6511");
+                }
+                finally
+                {
+                    GenelStaticler.UserMessages = oncekiMesajlar;
+                    Veritabani.BaskaBaglantidan("update hrk set tutar = 900, tutardv = 900, aciklama = 'Oda' where id = 6511");
+                }
                 form.Close();
+                Assert.Equal("1000/1000", gece);
             }
             // What the closed screen left in the message queue runs now, as the program's loop runs it
             // (left there, it ran in the next screen's modal loop and ended that dialog).

@@ -62,8 +62,8 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
-        /// Ön Büro > Kat Hizmetleri > FrmOutOfOrder (row 7100): its Ekle opens FrmOutOfOrder, where a room of the test's own is
-        /// put out of order (closed to sale) from the working date to the next day and saved. Teknik Rack (FrmRoomRack
+        /// Ön Büro > Kat Hizmetleri > FrmOutOfOrder (row 7100): its Ekle opens FrmOutOfOrder on onbparam 478's date (the working date), where a room
+        /// of the test's own is put out of order (closed to sale) from the working date to the next day and saved. Teknik Rack (FrmRoomRack
         /// "Technical") shows the room's tile red where its rooms are drawn, and the hotel status (FrmHotelStatus) counts a
         /// room fewer for sale: its in-house occupancy is over the other rooms.
         /// </summary>
@@ -78,6 +78,9 @@ namespace Velrevex.Tests.Onburo
             Pencerede((ana, mesajlar) =>
             {
                 var editor = Ekle<FrmOutOfOrder>(7100, ana, out var liste);
+                // A new record starts and ends on onbparam 478's date, db/71's working date (it opened on 0001-01-01).
+                foreach (var tarih in new[] { "BasTarihDateEdit", "BitTarihDateEdit" })
+                    Assert.Equal(gun, ((DevExpress.XtraEditors.DateEdit)editor.Controls.Find(tarih, true).Single()).DateTime);
                 Ayarla(editor, "OdaIdLookUpEditRenvivel", odaId);
                 Ayarla(editor, "BasTarihDateEdit", gun);
                 Ayarla(editor, "BitTarihDateEdit", gun.AddDays(1));
