@@ -22,7 +22,8 @@ CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'id', 6502, 'parametre', 532, 'kodu', 'RezervasyonSistemiOdaKonaklamaDepKodu', 'deger', '3400', 'silinmis', false, 'guncellemetarihi', now()));
 
 -- A stay FrmFiyatHesaplaYeni lists: it left today (status 8 Cout) after two nights in room 103 at
--- 33_webapi.sql's agency WEB, whose rate prices its room type at 1000 a night; the first night was priced
+-- 33_webapi.sql's agency WEB, whose rate prices its price type (Web Double) at 1000 a night (the nights are of
+-- the room's type, Double, as the program gives a room's nights, so the rooms for sale count them); the first night was priced
 -- and posted at 1000, the second at 900 (each night's posting a debit from the reservation, Hrk.PostingYap's),
 -- so its posted nights fall 100 short of the contract. Its guest is on its default night; its folio was
 -- paid in cash (31_onburo_yasam.sql's department). Its check-in rate (cinkuru) is the lira's, 1: the
@@ -36,7 +37,7 @@ DO $$ BEGIN
     FOR g IN 6510..6512 LOOP
         CALL pg_temp.ekle('geceleme', jsonb_build_object(
             'id', g, 'rezid', 6510, 'gun', CASE g WHEN 6510 THEN '1900-01-01'::date ELSE current_date + (g - 6513) END,
-            'odaid', 31001, 'acentaid', 33000, 'odakonumid', 33000, 'pansiyonid', 3000, 'fiyatkonumid', 33000, 'pax', 2, 'odasayisi', 1, 'sirketid', 1,
+            'odaid', 31001, 'acentaid', 33000, 'odakonumid', 3000, 'pansiyonid', 3000, 'fiyatkonumid', 33000, 'pax', 2, 'odasayisi', 1, 'sirketid', 1,
             'silinmis', false, 'guncellemetarihi', now()));
         CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', g, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
         IF g > 6510 THEN

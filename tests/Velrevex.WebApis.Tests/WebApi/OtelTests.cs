@@ -14,12 +14,13 @@ namespace Velrevex.Tests.WebApi
         public OtelTests(WebApiFixture fixture) : base(fixture) { }
 
         /// <summary>The working date's Double rooms (db/24's type, the stays of db/28 and on): its rooms for sale, those sold and their share,
-        /// and its revenue in 'MB EUR': each priced night's amount (hesayr) at db/76's rates of its stay's check-in day (db/31's and db/66's, the day before).</summary>
+        /// and its revenue in 'MB EUR': each priced night's amount (hesayr) at db/76's rates of its stay's check-in day (db/31's and db/66's, the day before),
+        /// asked from two days before (db/65's stay's nights), whose nights have their rooms for sale.</summary>
         [Fact]
         public async Task OdaAdr_oda_tipinin_satilan_odalarini_ve_dolulugunu_verir()
         {
             var gun = (DateTime)Sorgu("select calismatarihi()::timestamp");
-            var cevap = await Al("api/Otel/OdaAdr?ilkTarih=" + gun.ToString("yyyy-MM-dd") + "&sonTarih=" + gun.ToString("yyyy-MM-dd"));
+            var cevap = await Al("api/Otel/OdaAdr?ilkTarih=" + gun.AddDays(-2).ToString("yyyy-MM-dd") + "&sonTarih=" + gun.ToString("yyyy-MM-dd"));
             Assert.Equal(HttpStatusCode.OK, cevap.StatusCode);
             var satir = JObject.Parse(await cevap.Content.ReadAsStringAsync())["data"].Single(x => (int)x["konumId"] == 3000 && (DateTime)x["tarih"] == gun);
             Assert.Equal(Convert.ToInt32(Sorgu("select haziroda from satisahaziroda where tarih = calismatarihi() and konumid = 3000")), (int)satir["toplamOda"]);
