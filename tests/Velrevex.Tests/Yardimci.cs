@@ -30,24 +30,30 @@ namespace Velrevex.Tests
             }
         }
 
-        /// <summary>Unloads a program's domain (the front office or POS a test started) once its database listener has ended.</summary>
+        /// <summary>Unloads a program's domain (the front office or POS a test started) once its database listeners have ended.</summary>
         internal static void Kaldir(AppDomain alan)
         {
+            var c = Velrevex.Data.Context.NotificationHelper.connection;
+            alan.SetData("korunan", c != null && c.State == System.Data.ConnectionState.Open ? c.ProcessID : 0);
             alan.DoCallBack(DinleyiciyiBitir);
             AppDomain.Unload(alan);
         }
 
         /// <summary>
-        /// Ends this domain's database listener (NotificationHelper's LISTEN connection) before its domain is unloaded: the
-        /// server ends its session, so the listener's thread is no longer in a read when the unload aborts it. Aborted there,
-        /// its connection's cleanup changes a timer while Mono's timer thread is aborted too, whose exception ends the run.
+        /// Ends this domain's database listeners (NotificationHelper's LISTEN connections) before its domain is unloaded: the
+        /// server ends their sessions, so no listener's thread is in a read when the unload aborts it (aborted there, a read
+        /// at times never ends and the unload waits for good; or its connection's cleanup changes a timer while Mono's timer
+        /// thread is aborted too, whose exception ends the run). Every LISTEN session of the database but the one of the
+        /// domain that unloads ("korunan"): the static names only the domain's last listener, and a run hung on another.
         /// </summary>
         internal static void DinleyiciyiBitir()
         {
+            const string dinleyenler = "from pg_stat_activity where datname = current_database() and query like 'LISTEN %' and pid <> @p0";
+            var korunan = AppDomain.CurrentDomain.GetData("korunan") as int? ?? 0;
+            Deger("select count(pg_terminate_backend(pid)) " + dinleyenler, korunan);
+            Veritabani.Bekle(() => Convert.ToInt64(Deger("select count(*) " + dinleyenler, korunan)) == 0, 5);
             var c = Velrevex.Data.Context.NotificationHelper.connection;
-            if (c == null || c.State != System.Data.ConnectionState.Open) return;
-            Deger("select pg_terminate_backend(@p0)", c.ProcessID);
-            Veritabani.Bekle(() => c.State != System.Data.ConnectionState.Open, 5);
+            Veritabani.Bekle(() => c == null || c.State != System.Data.ConnectionState.Open, 5);
         }
 
         /// <summary>Every control inside c, at any depth.</summary>
