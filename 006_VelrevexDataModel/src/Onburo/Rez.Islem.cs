@@ -594,20 +594,23 @@ namespace Velrevex.Data.Model.Onburo
             return true;
         }
 
+        /// <summary>
+        /// Çek Gir, posting charges and payments, is done on the reservation's folios (FrmFolio's "Hareket İşle", its Çek Gir
+        /// panel; before check-in too, where it offers to fix the check-in rate): it opens the folio screen, as Folio Git does.
+        /// </summary>
         public List<string> ICekGirGetSecenekler()
         {
-            return new List<string> { "MasterFolioCekGir" };
+            return IFolioGitGetSecenekler();
         }
 
-        /// <summary>Entering a cheque/payment on the folios: a saved reservation in the house.</summary>
         public bool ICekGirRunable(ref IRenvivelParam parametreler, string Secenek)
         {
-            return Id != 0 && !Silinmis && Status == TipRezStatus.Cin;
+            return IFolioGitRunable(ref parametreler, Secenek);
         }
 
         public bool ICekGirRun(ref IRenvivelParam parametreler, string Secenek)
         {
-            return FormAc(string.IsNullOrEmpty(Secenek) ? "MasterFolioCekGir" : Secenek, ref parametreler);
+            return IFolioGitRun(ref parametreler, Secenek);
         }
 
         public List<string> IKaynakFolioGetSecenekler()

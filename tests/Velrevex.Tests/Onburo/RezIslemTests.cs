@@ -110,6 +110,20 @@ namespace Velrevex.Tests.Onburo
             Assert.Empty(mesajlar);
         }
 
+        /// <summary>Çek Gir opens the stay's folio screen, its "Hareket İşle" (the Çek Gir panel's button) in sight and usable.</summary>
+        [Fact]
+        public void CekGir_FolioEkranindaHareketIsleyiAcar()
+        {
+            bool gorunur = false;
+            Assert.True(SatirIslemi(3401, "ICekGir", out var mesajlar, f =>
+            {
+                var isle = Kontroller(f).OfType<DevExpress.XtraEditors.DropDownButton>().FirstOrDefault(b => b.Text == "Hareket İşle");
+                return gorunur = f is FrmFolio && isle != null && isle.Enabled && RezYasamTests.Gorunur(isle, new System.Drawing.Point(5, 5));
+            }));
+            Assert.True(gorunur);
+            Assert.Empty(mesajlar);
+        }
+
         /// <summary>
         /// A stay leaving today whose folio is settled is checked out: a copy of db/28's stay 3401 (its
         /// reservation and its details, nights, guests and folio, with new ids), since the POS tests leave a room charge unpaid on 3401.

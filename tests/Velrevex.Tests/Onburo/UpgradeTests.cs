@@ -43,7 +43,7 @@ namespace Velrevex.Tests.Onburo
                 {
                     // Clicked after this tick, as a user's click: FrmUpgrade is modal.
                     var upgradeItem = degisim.funcButon1.Buttonlar.OfType<VelrevexDXMenuItem>().Single(b => b.Caption.Trim() == "Upgrade");
-                    // Çek Gir (ICekGir) has no form of the stay to open: İşlemler lists no entry of it.
+                    // Çek Gir (ICekGir) is a row menu action (the folio screen): İşlemler lists no entry of it.
                     Assert.DoesNotContain(degisim.funcButon1.Buttonlar.OfType<VelrevexDXMenuItem>(), b => b.InterfaceId == Velrevex.Interface.GenelStaticler.InterfaceListeAdi[typeof(Velrevex.Interface.ICekGir)].Id);
                     f.BeginInvoke(new Action(upgradeItem.GenerateClickEvent));
                     adim = 1;
