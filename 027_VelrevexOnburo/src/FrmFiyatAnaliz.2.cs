@@ -121,6 +121,9 @@ namespace Velrevex.Onburo
                     // Only the first two years are charted while loading.
                     if (i < 2) this.GrafikGetir(i);
                 }
+            // With the years read and charted, the filters, the currency and the chart's mouse
+            // handlers are attached (initek), on the form's thread, after the charts' refresh.
+            Ekranİslem(initek);
         }
     }
 }

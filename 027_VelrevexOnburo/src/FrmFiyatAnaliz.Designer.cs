@@ -388,10 +388,11 @@ namespace Velrevex.Onburo
         public class grafilverisi { public System.DateTime gun { get; set; }
             // The revenue, the ready rooms, the ready rooms used and the double-occupancy count
             // of the row, read by the occupancy chart (GrafikGetir). The revenue is the night's
-            // price in the chosen currency, which the screen's query gives as cevtutar.
+            // price in the chosen currency, which the screen's query gives as cevtutar; the rooms
+            // used are the night's rooms, which it gives as odasay.
             public decimal rev => cevtutar;
             public int HaziOda { get; set; }
-            public int HaziOdUsed { get; set; }
+            public int HaziOdUsed => odasay;
             public int ConvertDbl { get; set; }
             public System.DateTime sattar { get; set; }
             public System.DateTime cintar { get; set; }

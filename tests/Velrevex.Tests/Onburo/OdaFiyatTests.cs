@@ -256,6 +256,7 @@ namespace Velrevex.Tests.Onburo
         /// load runs to its end (the currency chosen) and its two occupancy charts draw db/75's stays
         /// where a user sees them, the upper one this year's (2023) nights, the lower one last year's
         /// (2022): a bar a night, of its two guests; the upper one's price line gives a night its price.
+        /// With Double ticked in the room-type filter, the bars give the rooms those nights use.
         /// </summary>
         [Fact]
         public void FiyatAnaliz_GrafigiyleAcilir()
@@ -271,18 +272,31 @@ namespace Velrevex.Tests.Onburo
                     form.Show();
                     var doviz = (DevExpress.XtraEditors.BaseEdit)form.Controls.Find("lookUpDov", true).Single();
                     Assert.NotNull(doviz.EditValue);
+                    Func<string, DevExpress.XtraCharts.ChartControl> grafik = ad => (DevExpress.XtraCharts.ChartControl)typeof(FrmFiyatAnaliz).GetField(ad, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
                     // The bars each chart draws (its stacked series' points), once both have some.
-                    Func<string, string[]> cubuklar = ad => ((DevExpress.XtraCharts.ChartControl)typeof(FrmFiyatAnaliz).GetField(ad, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form))
-                        .ShownSeriesList().Where(s => s.Settings.View is DevExpress.XtraCharts.StackedBarSeriesView).SelectMany(s => s.Points).Select(p => p.Argument + " " + p.Values[0]).OrderBy(p => p).ToArray();
+                    Func<string, string[]> cubuklar = ad => grafik(ad).ShownSeriesList().Where(s => s.Settings.View is DevExpress.XtraCharts.StackedBarSeriesView).SelectMany(s => s.Points).Select(p => p.Argument + " " + p.Values[0]).OrderBy(p => p).ToArray();
+                    // A bar a night of db/75's stays, in 2023 above and 2022 below, each of the value given.
+                    Func<string, bool> geceler = deger => new[] { ("chartControl2", 2023), ("chartControl3", 2022) }
+                        .All(c => new[] { 20, 21, 22 }.Select(g => new DateTime(c.Item2, 12, g) + " " + deger).SequenceEqual(cubuklar(c.Item1)));
                     Pump(() => cubuklar("chartControl2").Any() && cubuklar("chartControl3").Any());
-                    foreach (var (grafik, yil) in new[] { ("chartControl2", 2023), ("chartControl3", 2022) })
-                        Assert.Equal(new[] { 20, 21, 22 }.Select(g => new DateTime(yil, 12, g) + " 2"), cubuklar(grafik));
+                    Assert.True(geceler("2"), "two guests a night");
                     // Its price line (pp) gives a night its price in the chosen currency, the Euro: db/75's
                     // 1000 lira at the check-in day's rates (the lira 1, the Euro 32) is 31.25.
                     Assert.Equal(32000, Convert.ToInt32(doviz.EditValue));
-                    var fiyat = ((DevExpress.XtraCharts.ChartControl)typeof(FrmFiyatAnaliz).GetField("chartControl2", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form))
-                        .ShownSeriesList().Single(s => s.Name == "pp").Points.Single(p => p.Argument == new DateTime(2023, 12, 20).ToString());
+                    var fiyat = grafik("chartControl2").ShownSeriesList().Single(s => s.Name == "pp").Points.Single(p => p.Argument == new DateTime(2023, 12, 20).ToString());
                     Assert.Equal(31.25, fiyat.Values[0]);
+                    // The room-type filter's drop-down, Double ticked and closed: the bars give the rooms its nights use, one.
+                    var konum = (DevExpress.XtraEditors.CheckedComboBoxEdit)form.Controls.Find("Filtredeseckonum", true).Single();
+                    konum.ShowPopup();
+                    var secim = konum.PopupForm.Controls.OfType<CheckedListBox>().Single();
+                    secim.SetItemChecked(secim.Items.IndexOf("Double"), true);
+                    konum.ClosePopup();
+                    Pump(() => geceler("1"));
+                    Assert.True(geceler("1"), "one room a night: " + string.Join(", ", cubuklar("chartControl2")));
+                    // A click on the upper chart (its press keeps the range shown, its release marks it).
+                    foreach (var olay in new[] { "OnMouseDown", "OnMouseUp" })
+                        typeof(Control).GetMethod(olay, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Invoke(grafik("chartControl2"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 300, 200, 0) });
                     var grafikler = Kontroller(form).OfType<DevExpress.XtraCharts.ChartControl>().ToList();
                     Assert.Equal(2, grafikler.Count);
                     Assert.All(grafikler, g => Assert.True(Gorunur(form, g), "the chart is on screen"));

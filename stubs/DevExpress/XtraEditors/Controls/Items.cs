@@ -121,6 +121,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         public event EventHandler CollectionChanged;
         public void Add(object value) { base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); } // base: Add(item) would bind to this Add(object) again
+        public new CheckedListBoxItem this[int index] { get => base[index]; set => base[index] = value; }
         public CheckedListBoxItem this[object value] { get { foreach (var i in this) if (DevExpress.XtraEditors.EditValueHelper.ValuesEqual(i.Value, value)) return i; return null; } }
         public List<object> GetCheckedValues() { var r = new List<object>(); foreach (var i in this) if (i.CheckState == CheckState.Checked) r.Add(i.Value); return r; }
         protected override void InsertItem(int index, CheckedListBoxItem item) { base.InsertItem(index, item); CollectionChanged?.Invoke(this, EventArgs.Empty); }
