@@ -8,19 +8,6 @@
 -- 10 %, whose code is its rate, as the screen's SQL reads it (kdv_kodu::decimal).
 CALL pg_temp.ekle('onbparam', jsonb_build_object(
     'id', 75000, 'parametre', 16, 'kodu', 'ODA_GELIRI_KDV_ID', 'deger', '32000', 'silinmis', false, 'guncellemetarihi', now()));
--- The exchange rates of the check-in days (kur, as end of day writes them: a currency's value in lira, the
--- lira at 1), by which the screen's SQL converts a night's price into the chosen currency (the Euro):
--- 1000 lira a night is 31.25 Euro in 2023 (32 lira) and 50 Euro in 2022 (20 lira).
-DO $$ BEGIN
-    FOR r IN 0..1 LOOP
-        CALL pg_temp.ekle('kur', jsonb_build_object(
-            'id', 75000 + r * 2, 'tarih', make_date(2023 - r, 12, 20), 'dovizid', 3000, 'kurtutar', 1, 'sirketid', 1,
-            'silinmis', false, 'guncellemetarihi', now()));
-        CALL pg_temp.ekle('kur', jsonb_build_object(
-            'id', 75001 + r * 2, 'tarih', make_date(2023 - r, 12, 20), 'dovizid', 32000, 'kurtutar', 32 - r * 12, 'sirketid', 1,
-            'silinmis', false, 'guncellemetarihi', now()));
-    END LOOP;
-END $$;
 CALL pg_temp.ekle('musteri', jsonb_build_object(
     'id', 75000, 'ad', 'Analiz', 'soyadi', 'Misafir', 'adsoyad', 'Analiz Misafir', 'profiltipi', 1, 'silinmis', false, 'guncellemetarihi', now()));
 DO $$ BEGIN
@@ -30,6 +17,15 @@ DO $$ BEGIN
             'cintarih', make_date(2023 - r, 12, 20), 'couttarih', make_date(2023 - r, 12, 23),
             'status', 8, 'tipi', 1, 'turu', 1, 'voucher', 'SEED' || (75000 + r), 'dovizid', 3000, 'sabitfiyat', true, 'gunluktutar', 1000,
             'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+        -- The exchange rates of its check-in day (kur, as end of day writes them: a currency's value in lira, the
+        -- lira at 1), by which the screen's SQL converts a night's price into the chosen currency (the Euro):
+        -- 1000 lira a night is 31.25 Euro in 2023 (32 lira) and 50 Euro in 2022 (20 lira).
+        CALL pg_temp.ekle('kur', jsonb_build_object(
+            'id', 75000 + r * 2, 'tarih', make_date(2023 - r, 12, 20), 'dovizid', 3000, 'kurtutar', 1, 'sirketid', 1,
+            'silinmis', false, 'guncellemetarihi', now()));
+        CALL pg_temp.ekle('kur', jsonb_build_object(
+            'id', 75001 + r * 2, 'tarih', make_date(2023 - r, 12, 20), 'dovizid', 32000, 'kurtutar', 32 - r * 12, 'sirketid', 1,
+            'silinmis', false, 'guncellemetarihi', now()));
         CALL pg_temp.ekle('rezdetayek', jsonb_build_object(
             'id', 75000 + r, 'islenmetarih', make_date(2023 - r, 11, 1), 'opsiyontarih', make_date(2023 - r, 11, 1), 'sabitfiyat', true,
             'silinmis', false, 'guncellemetarihi', now()));

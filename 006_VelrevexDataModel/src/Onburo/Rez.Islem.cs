@@ -147,7 +147,7 @@ namespace Velrevex.Data.Model.Onburo
                     // A stay none of whose nights has a rate has a row too (no rate, amount 0): no price row to write.
                     using (var oku = komut.ExecuteReader())
                         while (oku.Read())
-                            if (!oku.IsDBNull(1)) satirlar.Add((oku.GetDateTime(0), oku.IsDBNull(1) ? (int?)null : oku.GetInt32(1), oku.IsDBNull(2) ? (int?)null : oku.GetInt32(2),
+                            if (!oku.IsDBNull(1)) satirlar.Add((oku.GetDateTime(0), oku.GetInt32(1), oku.IsDBNull(2) ? (int?)null : oku.GetInt32(2),
                                 oku.IsDBNull(3) ? (int?)null : oku.GetInt32(3), oku.IsDBNull(4) ? (int?)null : oku.GetInt32(4), Convert.ToDouble(oku.GetDecimal(5))));
                 }
             }
