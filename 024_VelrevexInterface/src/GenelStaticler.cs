@@ -231,6 +231,13 @@ namespace Velrevex.Interface
                 sira++;
             }
             ListeButonlariEkle(liste, sira);
+            // IKonumUpgrade, no IRenvivelIslem, is an edit-form action all the same (FuncButon offers it): its entry is
+            // numbered after the last, so the others keep their ids.
+            int son = liste.Values.Max(x => x.Id) + 1;
+            liste.Add(typeof(IKonumUpgrade), new InterfaceBilgileri
+            {
+                Id = son, ButonSira = son, IslemAdi = "KonumUpgrade", ButonHint = "KonumUpgrade", ButonResim = "KonumUpgrade", ButonResimBuyuk = "KonumUpgrade"
+            });
             return liste;
         }
         /// <summary>

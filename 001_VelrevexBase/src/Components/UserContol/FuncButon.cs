@@ -109,16 +109,6 @@ namespace Velrevex.Base.Components.UserContol
 
         static InterfaceBilgileri FormButonu<T>(string ad, Func<BaseTanimForm, Action<object, EventArgs>> action, Func<BaseTanimForm, Func<bool>> izin, ButonTip tip = ButonTip.Iptal)
         {
-            // IKonumUpgrade, no IRenvivelIslem, has no entry there: it gets a form entry, numbered after the last.
-            if (!GenelStaticler.InterfaceListeAdi.ContainsKey(typeof(T)))
-            {
-                string adi = typeof(T).Name.Substring(1);
-                int id = GenelStaticler.InterfaceListeAdi.Values.Max(x => x.Id) + 1;
-                GenelStaticler.InterfaceListeAdi[typeof(T)] = new InterfaceBilgileri
-                {
-                    Id = id, ButonSira = id, IslemAdi = adi, ButonHint = adi, ButonResim = adi, ButonResimBuyuk = adi
-                };
-            }
             var bilgi = (InterfaceBilgileri)GenelStaticler.InterfaceListeAdi[typeof(T)];
             bilgi.ButonAdi = ad;
             bilgi.ButonTip = tip;
