@@ -68,7 +68,8 @@ namespace Velrevex.Tests.Onburo
                 var butonlar = (List<KeyValuePair<DevExpress.XtraEditors.ButtonPanel.IBaseButton, Rectangle>>)typeof(DevExpress.XtraLayout.LayoutControlGroup)
                     .GetProperty("HeaderButtonBounds", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grup);
                 var yer = butonlar.Single(b => b.Key.Properties.Caption == baslik).Value;
-                Assert.True(new Rectangle(Point.Empty, yerlesim.ClientSize).Contains(yer), baslik + " " + yer + " outside " + yerlesim.ClientSize);
+                var grupYeri = (Rectangle)typeof(DevExpress.XtraLayout.BaseLayoutItem).GetField("LastBounds", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grup);
+                Assert.True(grupYeri.Contains(yer), baslik + " " + yer + " outside " + grupYeri);
                 zaman.Start();
                 var tikla = typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
                 tikla.Invoke(yerlesim, new object[] { new MouseEventArgs(MouseButtons.Left, 1, yer.X + yer.Width / 2, yer.Y + yer.Height / 2, 0) });

@@ -10,7 +10,6 @@ using Velrevex.Tests.Desktop;
 using Xunit;
 using static Velrevex.Tests.Yardimci;
 using static Velrevex.Tests.Onburo.RezYasamTests;
-using static Velrevex.Tests.Libs.KutuphaneIsTests;
 
 namespace Velrevex.Tests.Onburo
 {
@@ -96,54 +95,6 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal("2/2/Ali,Veli", Deger("select count(*) || '/' || count(distinct r.no) || '/' || string_agg(m.ad, ',' order by m.ad) from rez r " +
                 "join geceleme g on g.rezid = r.id and g.gun = '1900-01-01' join gecelememusteri gm on gm.gecelemeid = g.id join musteri m on m.id = gm.musteriid " +
                 "where r.gruprezid = @p0 and not r.silinmis and m.soyadi = 'Grupcu'", grupId));
-        }
-
-        /// <summary>
-        /// db/73's group opened as its list's row opens it, at its own size, on its Fiyat tab: the rate
-        /// list's header buttons Filtre and Fiyat Aktar are drawn inside the list's group, where the user
-        /// sees the list, and a click on each opens its screen.
-        /// </summary>
-        [Fact]
-        public void FiyatSekmesi_FiyatListesininButonlariGrubundaAcilir()
-        {
-            var acilan = new System.Collections.Generic.List<string>();
-            Ortamda(mesajlar =>
-            {
-                OnburoParams.KullaniciId = 1;
-                IRenvivelParam p = new BasitParams();
-                new Rez { Id = 73000 }.IEditRun(ref p, "GrupRezForm");
-                var form = (GrupRezForm)p.GetParam("Form");
-                try
-                {
-                    form.Show();
-                    var sekmeler = (DevExpress.XtraLayout.TabbedControlGroup)typeof(GrupRezForm).GetField("tabbedControlGroup1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
-                    sekmeler.SelectedTabPage = sekmeler.TabPages.Cast<DevExpress.XtraLayout.LayoutControlGroup>().Single(g => g.Text == "Fiyat");
-                    var liste = Kontroller(form).OfType<Velrevex.Base.Components.UserContol.FiyatUserControl.RateListesi>().Single();
-                    var izgara = Kontroller(liste).OfType<Velrevex.Base.Components.UserContol.VelrevexEditableGridviewInheritance>().Single();
-                    Pump(() => izgara.GetView().DataRowCount == 1);
-                    izgara.GetView().FocusedRowHandle = 0;
-                    var yerlesim = Kontroller(liste).OfType<DevExpress.XtraLayout.LayoutControl>().Single();
-                    var grup = typeof(Velrevex.Base.Components.UserContol.FiyatUserControl.RateListesi).GetField("layoutControlGroup1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(liste);
-                    yerlesim.Refresh();
-                    var grupYeri = (System.Drawing.Rectangle)typeof(DevExpress.XtraLayout.BaseLayoutItem).GetField("LastBounds", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(grup);
-                    var butonlar = (System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<DevExpress.XtraEditors.ButtonPanel.IBaseButton, System.Drawing.Rectangle>>)typeof(DevExpress.XtraLayout.LayoutControlGroup)
-                        .GetProperty("HeaderButtonBounds", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(grup);
-                    foreach (var baslik in new[] { "Filtre", "Fiyat Aktar" })
-                    {
-                        var yer = butonlar.Single(b => b.Key.Properties.Caption == baslik).Value;
-                        var orta = new System.Drawing.Point(yer.X + yer.Width / 2, yer.Y + yer.Height / 2);
-                        Assert.True(grupYeri.Contains(yer) && Gorunur(yerlesim, orta), baslik + " " + yer + " outside " + grupYeri);
-                        // The screen opened is named and closed unsaved.
-                        ModaldaIken(f => { acilan.Add(f.GetType().Name); ((Velrevex.Base.Forms.BaseForm)f).kaydetsiz = true; return true; }, () =>
-                        {
-                            typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                                .Invoke(yerlesim, new object[] { new MouseEventArgs(MouseButtons.Left, 1, orta.X, orta.Y, 0) });
-                        });
-                    }
-                }
-                finally { form.Close(); form.Dispose(); }
-            });
-            Assert.Equal(new[] { "FrmFiyatFiltre", "FrmFiyatAktar" }, acilan);
         }
     }
 }

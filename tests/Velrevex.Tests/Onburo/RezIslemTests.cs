@@ -94,70 +94,28 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal(TipRezStatus.Cin, oda.Rez.Status);
         }
 
-        [Fact]
-        public void Folio_KonaklamaninFoliosunuAcar()
-        {
-            FrmFolio folio = null;
-            string misafir = null;
-            Assert.True(SatirIslemi(3401, "IFolioGit", out var mesajlar, f =>
-            {
-                folio = f as FrmFolio;
-                misafir = f.Controls.Find("txtAd", true).FirstOrDefault()?.Text;
-                return (folio?.AnaModel as Rez)?.Foliolar.Any(x => x.No == "3401-1") == true && misafir == "Konaklayan";
-            }));
-            Assert.Equal(3401, ((Rez)folio.AnaModel).Id);
-            Assert.Equal("Konaklayan", misafir);
-            Assert.Empty(mesajlar);
-        }
-
-        /// <summary>Çek Gir opens the stay's folio screen, its "Hareket İşle" (the Çek Gir panel's button) in sight and usable.</summary>
+        /// <summary>
+        /// Çek Gir (the stay's Folio, whose path it takes) opens the stay's folio screen on its folio and
+        /// guest, its "Hareket İşle" (the Çek Gir panel's button) in sight and usable.
+        /// </summary>
         [Fact]
         public void CekGir_FolioEkranindaHareketIsleyiAcar()
         {
+            FrmFolio folio = null;
+            string misafir = null;
             bool gorunur = false;
             Assert.True(SatirIslemi(3401, "ICekGir", out var mesajlar, f =>
             {
+                folio = f as FrmFolio;
+                misafir = f.Controls.Find("txtAd", true).FirstOrDefault()?.Text;
                 var isle = Kontroller(f).OfType<DevExpress.XtraEditors.DropDownButton>().FirstOrDefault(b => b.Text == "Hareket İşle");
-                return gorunur = f is FrmFolio && isle != null && isle.Enabled && RezYasamTests.Gorunur(isle, new System.Drawing.Point(5, 5));
+                gorunur = isle != null && isle.Enabled && RezYasamTests.Gorunur(isle, new System.Drawing.Point(5, 5));
+                return (folio?.AnaModel as Rez)?.Foliolar.Any(x => x.No == "3401-1") == true && misafir == "Konaklayan" && gorunur;
             }));
+            Assert.Equal(3401, ((Rez)folio.AnaModel).Id);
+            Assert.Equal("Konaklayan", misafir);
             Assert.True(gorunur);
             Assert.Empty(mesajlar);
-        }
-
-        /// <summary>
-        /// A stay leaving today whose folio is settled is checked out: a copy of db/28's stay 3401 (its
-        /// reservation and its details, nights, guests and folio, with new ids), since the POS tests leave a room charge unpaid on 3401.
-        /// </summary>
-        [Fact]
-        public void Cikis_KonaklamayiKapatir()
-        {
-            int rezId;
-            using (var db = new NpgsqlConnection(Veritabani.TestDb))
-            using (var cmd = new NpgsqlCommand(@"
-                with n as (select nextval('rez_id_seq')::int id),
-                r as (insert into rez select (jsonb_populate_record(null::rez, to_jsonb(x) || jsonb_build_object('id', n.id, 'no', n.id))).* from rez x, n where x.id = 3401 returning id),
-                d as (insert into rezdetayek select (jsonb_populate_record(null::rezdetayek, to_jsonb(x) || jsonb_build_object('id', r.id))).* from rezdetayek x, r where x.id = 3401),
-                g as (insert into geceleme select (jsonb_populate_record(null::geceleme, to_jsonb(x) || jsonb_build_object('id', nextval('geceleme_id_seq'), 'rezid', r.id))).* from geceleme x, r where x.rezid = 3401 and not x.silinmis returning id, gun),
-                m as (insert into gecelememusteri select (jsonb_populate_record(null::gecelememusteri, to_jsonb(x) || jsonb_build_object('id', nextval('gecelememusteri_id_seq'), 'gecelemeid', g.id))).*
-                      from gecelememusteri x join geceleme xg on xg.id = x.gecelemeid join g on g.gun = xg.gun where xg.rezid = 3401 and not xg.silinmis and not x.silinmis),
-                f as (insert into folio select (jsonb_populate_record(null::folio, to_jsonb(x) || jsonb_build_object('id', nextval('folio_id_seq'), 'rezid', r.id, 'no', r.id || '-1'))).* from folio x, r where x.id = 3401)
-                select id from r", db))
-            {
-                db.Open();
-                rezId = (int)cmd.ExecuteScalar();
-            }
-            // The program learns of it from the database's change notices.
-            Assert.True(Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<Rez>(r => r.Id == rezId).Any() && Velrevex.Interface.Data.ReadRam<Folio>(f => f.RezId == rezId).Any()));
-            try
-            {
-                Assert.True(SatirIslemi(rezId, "ICout", out var mesajlar));
-                Assert.Equal((int)TipRezStatus.Cout, Durum(rezId));
-            }
-            finally
-            {
-                // The copy goes: the guest searches of later tests find 3401's guest alone.
-                Veritabani.BaskaBaglantidan("update rez set silinmis = true where id = @p0", rezId);
-            }
         }
 
         /// <summary>

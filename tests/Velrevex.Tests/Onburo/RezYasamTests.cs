@@ -202,7 +202,7 @@ namespace Velrevex.Tests.Onburo
             string ad = null;
             try
             {
-                using (var rack = new FrmRoomRack("Room"))
+                using (var rack = (FrmRoomRack)MenuEkrani(1139))
                     try
                     {
                         rack.Show();

@@ -36,7 +36,7 @@ namespace Velrevex.Tests.Onburo
             SynchronizationContext.SetSynchronizationContext(kuyruk);
             try
             {
-                using (var rack = new FrmRoomRack("Room"))
+                using (var rack = (FrmRoomRack)MenuEkrani(1139))
                 {
                     rack.Show();
                     for (int i = 0; i < 300 && satir == null; i++)

@@ -23,7 +23,9 @@ namespace Velrevex.Tests.WebApi
             var cevap = await Al("api/Otel/OdaAdr?ilkTarih=" + gun.AddDays(-2).ToString("yyyy-MM-dd") + "&sonTarih=" + gun.ToString("yyyy-MM-dd"));
             Assert.Equal(HttpStatusCode.OK, cevap.StatusCode);
             var satir = JObject.Parse(await cevap.Content.ReadAsStringAsync())["data"].Single(x => (int)x["konumId"] == 3000 && (DateTime)x["tarih"] == gun);
-            Assert.Equal(Convert.ToInt32(Sorgu("select haziroda from satisahaziroda where tarih = calismatarihi() and konumid = 3000")), (int)satir["toplamOda"]);
+            // The rooms for sale: the seed's rooms of the type, less those out of order that day.
+            Assert.Equal(Convert.ToInt32(Sorgu(@"select count(*) from oda o where o.odakonumid = 3000 and not o.silinmis and not exists (select 1 from outoforder oo
+                join outofordersira os on os.outoforderid = oo.id where oo.odaid = o.id and not oo.silinmis and not os.silinmis and os.tarih::date = calismatarihi())")), (int)satir["toplamOda"]);
             Assert.True((int)satir["satilanOda"] > 0, satir.ToString());
             Assert.Equal(Math.Round((double)satir["satilanOda"] * 100 / (double)satir["toplamOda"], 2), Math.Round((double)satir["occ"], 2));
             var gelir = (double)(decimal)Sorgu(@"select sum(round((h.tutar * tl.kurtutar / eur.kurtutar)::numeric, 2)) from hesayr h
