@@ -57,7 +57,7 @@ namespace DevExpress.XtraGrid
             display.CellValuePushed += OnCellValuePushed;
             display.CurrentCellChanged += OnCurrentCellChanged;
             // Typing on the new-item row adds a row; a click on it adds one in OnCellMouse (Mono also begins an edit on a click on the current cell).
-            display.CellBeginEdit += (s, e) => { if (e.RowIndex == NewRowIndex(mainView as ColumnView)) { e.Cancel = true; if (MouseButtons == MouseButtons.None) ((ColumnView)mainView).AddNewRow(); } else if (ButtonCell(e.ColumnIndex) != null) e.Cancel = true; };
+            display.CellBeginEdit += (s, e) => { if (e.RowIndex == NewRowIndex(mainView as ColumnView)) { e.Cancel = true; if (MouseButtons == MouseButtons.None) AddNewRow((ColumnView)mainView); } else if (ButtonCell(e.ColumnIndex) != null) e.Cancel = true; };
             display.CellMouseClick += (s, e) => OnCellMouse(e, false);
             display.CellMouseDoubleClick += (s, e) => OnCellMouse(e, true);
             display.DataError += (s, e) => e.ThrowException = false;
@@ -304,7 +304,7 @@ namespace DevExpress.XtraGrid
         private void OnCellMouse(DataGridViewCellMouseEventArgs e, bool doubleClick)
         {
             if (!(mainView is ColumnView view) || e.RowIndex < 0) return;
-            if (e.RowIndex == NewRowIndex(view)) { if (e.Button == MouseButtons.Left) view.AddNewRow(); return; }
+            if (e.RowIndex == NewRowIndex(view)) { if (e.Button == MouseButtons.Left) AddNewRow(view); return; }
             var column = e.ColumnIndex >= 0 ? display.Columns[e.ColumnIndex].Tag as GridColumn : null;
             var rect = display.GetCellDisplayRectangle(Math.Max(0, e.ColumnIndex), e.RowIndex, false);
             var me = new MouseEventArgs(e.Button, e.Clicks, rect.X + e.X, rect.Y + e.Y, e.Delta);
@@ -316,6 +316,13 @@ namespace DevExpress.XtraGrid
             // (after the grid's own click, since the press may remove the row).
             else if (ButtonCell(e.ColumnIndex) is RepositoryItemButtonEdit button && e.Button == MouseButtons.Left && !doubleClick && !display.ReadOnly && !display.Columns[e.ColumnIndex].ReadOnly)
                 BeginInvoke((MethodInvoker)(() => button.RaiseClick(EventArgs.Empty)));
+        }
+
+        /// <summary>Adds a row for the new-item row; in the EditForm modes it is made in the edit form, which DevExpress opens there.</summary>
+        private static void AddNewRow(ColumnView view)
+        {
+            if (view is GridView g && g.EditsInForm) { g.FocusedRowHandle = NewItemRowHandle; g.ShowEditForm(); }
+            else view.AddNewRow();
         }
 
         private RepositoryItemButtonEdit ButtonCell(int columnIndex) => columnIndex >= 0 && display.Columns[columnIndex].Tag is GridColumn c && c.ColumnEdit is RepositoryItemButtonEdit b

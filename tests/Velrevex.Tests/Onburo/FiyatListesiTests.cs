@@ -32,10 +32,11 @@ namespace Velrevex.Tests.Onburo
     {
         /// <summary>
         /// Opens the group on its Fiyat tab, as its editor opens a reservation, and clicks the rate
-        /// list's header button baslik where it is drawn (checking the user sees it there); ekran
-        /// runs on the screens the click opens (modal) until it returns true, then closes them.
+        /// list's header button baslik where it is drawn (checking the user sees it there), then the
+        /// buttons sonra; ekran runs on the screens the clicks open (modal) until it returns true,
+        /// then closes them.
         /// </summary>
-        static void FiyatListesindenAc(string baslik, Func<Form, bool> ekran)
+        static void FiyatListesindenAc(string baslik, Func<Form, bool> ekran, params string[] sonra)
         {
             OnburoParams.KullaniciId = 1;
             var oncekiBaglam = System.Threading.SynchronizationContext.Current;
@@ -67,11 +68,14 @@ namespace Velrevex.Tests.Onburo
                 yerlesim.Refresh();
                 var butonlar = (List<KeyValuePair<DevExpress.XtraEditors.ButtonPanel.IBaseButton, Rectangle>>)typeof(DevExpress.XtraLayout.LayoutControlGroup)
                     .GetProperty("HeaderButtonBounds", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grup);
-                var yer = butonlar.Single(b => b.Key.Properties.Caption == baslik).Value;
-                Assert.True(new Rectangle(Point.Empty, yerlesim.ClientSize).Contains(yer), baslik + " " + yer + " outside " + yerlesim.ClientSize);
                 zaman.Start();
                 var tikla = typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
-                tikla.Invoke(yerlesim, new object[] { new MouseEventArgs(MouseButtons.Left, 1, yer.X + yer.Width / 2, yer.Y + yer.Height / 2, 0) });
+                foreach (var buton in new[] { baslik }.Concat(sonra))
+                {
+                    var yer = butonlar.Single(b => b.Key.Properties.Caption == buton).Value;
+                    Assert.True(new Rectangle(Point.Empty, yerlesim.ClientSize).Contains(yer), buton + " " + yer + " outside " + yerlesim.ClientSize);
+                    tikla.Invoke(yerlesim, new object[] { new MouseEventArgs(MouseButtons.Left, 1, yer.X + yer.Width / 2, yer.Y + yer.Height / 2, 0) });
+                }
             }
             finally
             {
@@ -109,6 +113,41 @@ namespace Velrevex.Tests.Onburo
             }
             finally { GenelStaticler.UserMessages = oncekiMesajlar; }
             Assert.Equal(new DateTime(2026, 1, 1), okunan);
+        }
+
+        /// <summary>
+        /// The list's Yeni opens its edit form on a new row: the code, name, board and currency
+        /// typed there and Uygula put the rate in the list, and Kaydet saves it; Düzenle opens the
+        /// form on that rate, and the name changed there is saved by the next Kaydet.
+        /// </summary>
+        [Fact]
+        public void YeniVeDuzenle_DuzenlemeFormundakiRateiKaydeder()
+        {
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = mesajlar;
+            var formlar = new List<Form>();
+            bool gorunur = true;
+            try
+            {
+                FiyatListesindenAc("Yeni", f =>
+                {
+                    if (formlar.Contains(f)) return false;
+                    formlar.Add(f);
+                    var editler = Yardimci.Kontroller(f).OfType<DevExpress.XtraEditors.BaseEdit>().ToList();
+                    gorunur &= RezYasamTests.Gorunur(editler[0], new Point(5, 5));
+                    if (formlar.Count == 1) { editler[0].EditValue = "YNI"; editler[1].EditValue = "Yeni Fiyat"; editler[2].EditValue = 3000; editler[3].EditValue = 3000; }
+                    else editler[1].EditValue = "Yeni Fiyat 2";
+                    Yardimci.Kontroller(f).OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "Uygula").PerformClick();
+                    return false;
+                }, "Kaydet", "Düzenle", "Kaydet");
+            }
+            finally { GenelStaticler.UserMessages = oncekiMesajlar; }
+            Assert.Equal(2, formlar.Count);
+            Assert.True(gorunur);
+            Assert.Equal(new[] { "İşlem Tamamlandi", "İşlem Tamamlandi" }, mesajlar.Mesajlar);
+            var rate = Velrevex.Interface.Data.ReadWrite<Rate>(x => x.Kodu == "YNI" && !x.Silinmis).DataList.Single();
+            Assert.Equal(new object[] { "Yeni Fiyat 2", 3000, 3000 }, new object[] { rate.Adi, rate.PansiyonId, rate.DovizId });
         }
 
         static int BosPort()

@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraGrid.Views.Grid.GridView): the table view. On top of ColumnView it raises
-// the click events of rows and cells and the context-menu event; grouping, painting and cell styles are kept as settings.
+// the click events of rows and cells and the context-menu event, and shows a row's edit form; grouping, painting and cell styles are kept as settings.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -154,7 +154,56 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int GroupCount { get => GroupedColumns.Count; set { } }
         public void ExpandAllGroups() { }
         public object GetGroupRowValue(int rowHandle, GridColumn column) => DataController.GetGroupRowValue(rowHandle);
-        public void ShowEditForm() { }
+        /// <summary>Whether rows are edited in the edit form (the EditForm modes), not in their cells.</summary>
+        internal bool EditsInForm => OptionsBehavior.EditingMode >= GridEditingMode.EditForm;
+
+        /// <summary>
+        /// Shows the edit form of the focused row (on the new-item row, of the row AddNewRow adds, InitNewRow filling it): an
+        /// editor per visible column, in OptionsEditForm.VisibleIndex order (its ColumnEdit's kind where it has one), in an
+        /// EditFormContainer, with Update and Cancel in a PanelControl. Update writes the values to the row and ends its edit
+        /// (ValidateRow, RowUpdated); Cancel drops them, and the row added for the form.
+        /// </summary>
+        public void ShowEditForm()
+        {
+            bool yeni = FocusedRowHandle == GridControl.NewItemRowHandle;
+            if (yeni) AddNewRow();
+            int handle = FocusedRowHandle;
+            if (!IsValidRowHandle(handle)) return;
+            var form = new Form { FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false, Text = ViewCaption };
+            var container = new DevExpress.XtraGrid.EditForm.Helpers.Controls.EditFormContainer { Dock = DockStyle.Fill };
+            var editors = new Dictionary<GridColumn, DevExpress.XtraEditors.BaseEdit>();
+            int count = Math.Max(1, OptionsEditForm.EditFormColumnCount), width = OptionsEditForm.PopupEditFormWidth, cell = (width - 8) / count;
+            foreach (var c in VisibleColumns.OrderBy(c => c.OptionsEditForm.VisibleIndex))
+            {
+                int x = 8 + editors.Count % count * cell, y = 8 + editors.Count / count * 26;
+                container.Controls.Add(new Label { Text = c.OptionsEditForm.Caption ?? c.GetCaption(), Location = new Point(x, y + 3), Width = 76, AutoEllipsis = true });
+                var type = c.ColumnEdit == null ? null : DevExpress.XtraEditors.Registrator.EditorRegistrationInfo.Default.Editors[c.ColumnEdit.EditorTypeName]?.EditorType
+                    ?? typeof(DevExpress.XtraEditors.BaseEdit).Assembly.GetType("DevExpress.XtraEditors." + c.ColumnEdit.EditorTypeName);
+                var edit = type == null ? new DevExpress.XtraEditors.TextEdit() : (DevExpress.XtraEditors.BaseEdit)Activator.CreateInstance(type);
+                if (c.ColumnEdit != null) edit.Properties.Assign(c.ColumnEdit);
+                edit.EditValue = GetRowCellValue(handle, c);
+                edit.Location = new Point(x + 80, y); edit.Width = cell - 88;
+                container.Controls.Add(edit);
+                editors[c] = edit;
+            }
+            var buttons = new DevExpress.XtraEditors.PanelControl { Dock = DockStyle.Bottom, Height = 36 };
+            var update = new DevExpress.XtraEditors.SimpleButton { Text = "Update", Location = new Point(width - 168, 6), Width = 76 };
+            var cancel = new DevExpress.XtraEditors.SimpleButton { Text = "Cancel", Location = new Point(width - 84, 6), Width = 76, DialogResult = DialogResult.Cancel };
+            update.Click += (s, e) =>
+            {
+                foreach (var pair in editors) SetRowCellValue(handle, pair.Key, pair.Value.EditValue);
+                if (UpdateCurrentRow()) form.DialogResult = DialogResult.OK;
+            };
+            buttons.Controls.AddRange(new Control[] { update, cancel });
+            container.Controls.Add(buttons);
+            form.Controls.Add(container);
+            form.CancelButton = cancel;
+            form.ClientSize = new Size(width, 16 + (editors.Count + count - 1) / count * 26 + buttons.Height);
+            var args = new ShowingPopupEditFormEventArgs(form);
+            ShowingPopupEditForm?.Invoke(this, args);
+            if ((args.Cancel || form.ShowDialog(GridControl?.FindForm()) != DialogResult.OK) && yeni) DeleteRow(handle);
+            form.Dispose();
+        }
         public void PasteFromClipboard() { }
 
         /// <summary>What lies at a point of the grid's display: row, cell or column header.</summary>
