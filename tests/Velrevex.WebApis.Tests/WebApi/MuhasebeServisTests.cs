@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net.Sockets;
@@ -9,6 +10,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using Newtonsoft.Json.Linq;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
 using Xunit;
 
 namespace Velrevex.Tests.WebApi
@@ -16,7 +19,8 @@ namespace Velrevex.Tests.WebApi
     /// <summary>
     /// The accounting / e-invoice routes (Fatura, EfaturaNoGuncelle, EKullanici) against the
     /// accounting service's replacement, stubs/MuhasebeServis, started here as the README starts it at
-    /// the address of onbparam 39/40 (db/36: 127.0.0.1:18082).
+    /// the address of onbparam 39/40 (db/36: 127.0.0.1:18082), here on a free port that onbparam 40 points
+    /// at for the test: on 18082 another run's service, or another program, may answer.
     /// </summary>
     [Collection("WebApi")]
     public class MuhasebeServisTests
@@ -29,19 +33,26 @@ namespace Velrevex.Tests.WebApi
             client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
         }
 
-        static Process ServisiBaslat(string kayitDosyasi)
+        static Process ServisiBaslat(string kayitDosyasi, int port)
         {
             string kok = AppContext.BaseDirectory;
             while (!Directory.Exists(Path.Combine(kok, "stubs"))) kok = Path.GetDirectoryName(kok);
             var servis = Process.Start(new ProcessStartInfo("dotnet",
-                $"\"{Path.Combine(kok, "stubs", "MuhasebeServis", "bin", "Debug", "net10.0", "MuhasebeServis.dll")}\" http://127.0.0.1:18082/ \"{kayitDosyasi}\"")
-            { UseShellExecute = false, RedirectStandardOutput = true });
-            for (int i = 0; i < 100; i++)
+                $"\"{Path.Combine(kok, "stubs", "MuhasebeServis", "bin", "Debug", "net10.0", "MuhasebeServis.dll")}\" http://127.0.0.1:{port}/ \"{kayitDosyasi}\"")
+            { UseShellExecute = false });
+            for (int i = 0; i < 100 && !servis.HasExited; i++)
             {
-                try { using (new TcpClient("127.0.0.1", 18082)) return servis; }
+                try { using (new TcpClient("127.0.0.1", port)) if (!servis.HasExited) return servis; }
                 catch (SocketException) { Thread.Sleep(100); }
             }
             throw new Exception("MuhasebeServis did not start");
+        }
+
+        /// <summary>Sets onbparam 40, which the routes read from the web API's cache at each request, and waits until the cache holds it.</summary>
+        static void PortuAyarla(int port)
+        {
+            WebApiIstemci.Sorgu("update onbparam set deger = @d, guncellemetarihi = now() where parametre = 40", ("d", port.ToString()));
+            for (int i = 0; i < 100 && OnbParam.GetParam(OnbParamTip.MUHASEBE_WS_PORT_XBIS) != port.ToString(); i++) Thread.Sleep(100);
         }
 
         async Task<JObject> Al(string adres, string token)
@@ -63,9 +74,14 @@ namespace Velrevex.Tests.WebApi
         {
             string kayitlar = Path.GetTempFileName();
             File.WriteAllText(kayitlar, "1234567890;Ornek Ticaret A.S.;20200101\n");
-            using (var servis = ServisiBaslat(kayitlar))
+            var dinleyici = new TcpListener(IPAddress.Loopback, 0);
+            dinleyici.Start();
+            int port = ((IPEndPoint)dinleyici.LocalEndpoint).Port;
+            dinleyici.Stop();
+            using (var servis = ServisiBaslat(kayitlar, port))
             try
             {
+                PortuAyarla(port);
                 var giris = await client.PostAsync("api/Login", new StringContent(
                     new JObject { ["UserName"] = "ADMIN", ["Password"] = "1234" }.ToString(), Encoding.UTF8, "application/json"));
                 string token = (string)JObject.Parse(await giris.Content.ReadAsStringAsync())["token"]["accessToken"];
@@ -93,6 +109,7 @@ namespace Velrevex.Tests.WebApi
             finally
             {
                 if (!servis.HasExited) servis.Kill();
+                PortuAyarla(18082);
                 File.Delete(kayitlar);
             }
         }
