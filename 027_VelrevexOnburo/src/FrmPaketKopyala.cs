@@ -143,7 +143,7 @@ namespace Velrevex.Onburo
         /// Builds unchecked rows from any named model for the checked list. Id is bound as the
         /// value and Adi as the text.
         /// </summary>
-        private void ListeEkle<T>(List<T> rates) where T : Rate
+        private void ListeEkle<T>(List<T> rates) where T : BaseModelTanim
         {
             var liste = new List<RateCheck>();
             foreach (var _listem in rates)

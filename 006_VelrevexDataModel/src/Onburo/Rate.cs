@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public class Rate : BaseModelData
+    public class Rate : BaseModelTanim
     {
         public int? OnbReferansId { get; set; }
         public virtual OnbReferans OnbReferans { get; set; }
@@ -33,8 +33,6 @@ namespace Velrevex.Data.Model.Onburo
         /// a copy made in code may set a plain list.
         /// </summary>
         public virtual ICollection<RatePaket> RatePaketler { get; set; } = new System.ComponentModel.BindingList<RatePaket>();
-        public string Kodu { get; set; }
-        public string Adi { get; set; }
 
         public bool IDysOperasyonRunable(ref IRenvivelParam parametreler)
         {

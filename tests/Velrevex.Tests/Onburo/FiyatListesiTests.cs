@@ -165,5 +165,75 @@ namespace Velrevex.Tests.Onburo
             var aktarilan = Velrevex.Interface.Data.ReadWrite<Rate>(x => x.Kodu == "Merkez Otel-GRP" && !x.Silinmis).DataList.Single();
             Assert.Equal("Merkez Otel-Grup Fiyatı", aktarilan.Adi);
         }
+
+        /// <summary>
+        /// The group's rate and the guest categories are read from the memory cache: the group's Rate
+        /// box names its rate (rez.rateid), and the Fiyat tab's price grid has a row for each of db/64's
+        /// categories under the per-person one, drawn where the user sees them.
+        /// </summary>
+        [Fact]
+        public void GrupFormu_RateKutusunuVeFiyatKategoriSatirlariniGosterir()
+        {
+            string rate = null;
+            List<string> satirlar = null;
+            Yardimci.Ortamda(m =>
+            {
+                OnburoParams.KullaniciId = 1;
+                IRenvivelParam p = new BasitParams();
+                new Rez { Id = 73000 }.IEditRun(ref p, "GrupRezForm");
+                var form = (GrupRezForm)p.GetParam("Form");
+                try
+                {
+                    form.Size = new Size(1600, 900);
+                    form.Show();
+                    var kutu = (LookUpEditRenvivel)form.Controls.Find("rezRateIdLookUpEditRenvivel", true).Single();
+                    Yardimci.Pump(() => kutu.Text == "Grup Fiyatı");
+                    rate = kutu.Text;
+                    Assert.True(RezYasamTests.Gorunur(kutu, new Point(kutu.Width / 2, kutu.Height / 2)));
+                    var sekmeler = (DevExpress.XtraLayout.TabbedControlGroup)typeof(GrupRezForm).GetField("tabbedControlGroup1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    sekmeler.SelectedTabPage = sekmeler.TabPages.Cast<DevExpress.XtraLayout.LayoutControlGroup>().Single(g => g.Text == "Fiyat");
+                    var izgara = Yardimci.Kontroller(Yardimci.Kontroller(form).OfType<FiyatListesi>().Single()).OfType<DataGridView>().Single();
+                    Yardimci.Pump(() => izgara.RowCount == 4);
+                    satirlar = izgara.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["Kategori"].FormattedValue)).ToList();
+                    foreach (DataGridViewRow r in izgara.Rows)
+                    {
+                        var yer = izgara.GetCellDisplayRectangle(r.Cells["Kategori"].ColumnIndex, r.Index, true);
+                        Assert.True(RezYasamTests.Gorunur(izgara, new Point(yer.X + yer.Width / 2, yer.Y + yer.Height / 2)), satirlar[r.Index] + " " + yer);
+                    }
+                }
+                finally { form.Close(); form.Dispose(); }
+            });
+            Assert.Equal("Grup Fiyatı", rate);
+            Assert.Equal(new[] { "0-PpTutar", "1+0", "2+0", "2+1" }, satirlar);
+        }
+
+        /// <summary>
+        /// The list's Kopyala opens the copy on the focused rate; a copy under the code of a rate that
+        /// exists (the group's GRP, read from the memory cache) is refused by the screen's own check,
+        /// and no rate is made.
+        /// </summary>
+        [Fact]
+        public void Kopyala_VarolanRateKodunuReddeder()
+        {
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = mesajlar;
+            bool gorunur = false;
+            try
+            {
+                FiyatListesindenAc("Kopyala", f =>
+                {
+                    var kod = (TextEditRenvivel)f.Controls.Find("txtratekod", true).Single();
+                    gorunur = RezYasamTests.Gorunur(kod, new Point(kod.Width / 2, kod.Height / 2));
+                    kod.Text = "GRP";
+                    ((VelrevexSimpleButton)f.Controls.Find("btnkopya", true).Single()).PerformClick();
+                    return true;
+                });
+            }
+            finally { GenelStaticler.UserMessages = oncekiMesajlar; }
+            Assert.True(gorunur);
+            Assert.Equal(new[] { "GRP-Sistemde Kayıtlı Rate Kodu..." }, mesajlar.Mesajlar);
+            Assert.Single(Velrevex.Interface.Data.ReadWrite<Rate>(x => x.Kodu == "GRP").DataList);
+        }
     }
 }
