@@ -11,11 +11,6 @@ CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 7101, 'adi', 'FrmKasaAvans
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 7102, 'adi', 'FrmDovboz', 'tip', 4, 'modul', 1, 'ustmenuid', 1002, 'sirano', 11, 'form', 'BaseListeForm', 'parametre', 'Dovboz', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('anamenu', jsonb_build_object('id', 7103, 'adi', 'FrmFihristMusteri', 'tip', 4, 'modul', 1, 'ustmenuid', 1002, 'sirano', 18, 'form', 'FrmFihristMusteri', 'simge', '', 'simgeboyut', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
--- OutOfOrderBasTarih (onbparam 478): the date a new out-of-order record starts and ends on (FrmOutOfOrder
--- reads it for both), the working date (03_seed.sql's onbparam 1).
-CALL pg_temp.ekle('onbparam', jsonb_build_object(
-    'id', 7100, 'parametre', 478, 'kodu', 'OutOfOrderBasTarih', 'deger', to_char(current_date, 'YYYY-MM-DD'), 'silinmis', false, 'guncellemetarihi', now()));
-
 -- The days a room is out of order (outofordersira: one row a day from its start to its end date), which
 -- the room rack (FrmRoomRack's out-of-order rooms) and the rooms for sale (satisahaziroda, which the hotel
 -- status counts) read and no code writes: kept by the database as FrmOutOfOrder saves the record.

@@ -446,7 +446,7 @@ namespace Velrevex.Interface
         OtelDefaultTurBilbordId = 475,
         OtoOdemeHatirlatmaGonder = 476,
         OtoProformaGonderme = 477,
-        OutOfOrderBasTarih = 478,
+        OutOfOrderBasTarih = CALISMA_TARIHI,
         PosVarsayilanDovizKodu = 479,
         Pos_Tarihi = POSCALISMATARIHI,
         RaporKayma = 480,

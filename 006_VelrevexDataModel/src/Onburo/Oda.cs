@@ -268,6 +268,15 @@ namespace Velrevex.Data.Model.Onburo
 
         }
 
+        /// <summary>
+        /// Shows the room's name in lists, as the room lookups do (a model list's Oda column, such
+        /// as FrmOutOfOrder's); this gives null when Adi is unset.
+        /// </summary>
+        public override string ToString()
+        {
+            return Adi;
+        }
+
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public string SeciliOzellik
         {

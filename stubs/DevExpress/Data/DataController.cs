@@ -92,6 +92,9 @@ namespace DevExpress.Data
         public void RebuildVisibleIndexes()
         {
             if (building) return;
+            // A plain list (no IBindingList) tells its CurrencyManager nothing: emptied and refilled behind it, it can leave the
+            // manager's position past its end. Refresh has the manager read the list as it now is.
+            if (manager != null && !(manager.List is IBindingList) && manager.Position >= manager.Count) manager.Refresh();
             building = true;
             try { BuildVisibleIndexes(); } finally { building = false; }
         }

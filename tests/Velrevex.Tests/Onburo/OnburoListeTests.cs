@@ -62,7 +62,7 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
-        /// Ön Büro > Kat Hizmetleri > FrmOutOfOrder (row 7100): its Ekle opens FrmOutOfOrder on onbparam 478's date (the working date), where a room
+        /// Ön Büro > Kat Hizmetleri > FrmOutOfOrder (row 7100): its Ekle opens FrmOutOfOrder on the working date (OutOfOrderBasTarih), where a room
         /// of the test's own is put out of order (closed to sale) from the working date to the next day and saved. Teknik Rack (FrmRoomRack
         /// "Technical") shows the room's tile red where its rooms are drawn, and the hotel status (FrmHotelStatus) counts a
         /// room fewer for sale: its in-house occupancy is over the other rooms.
@@ -78,7 +78,7 @@ namespace Velrevex.Tests.Onburo
             Pencerede((ana, mesajlar) =>
             {
                 var editor = Ekle<FrmOutOfOrder>(7100, ana, out var liste);
-                // A new record starts and ends on onbparam 478's date, db/71's working date (it opened on 0001-01-01).
+                // A new record starts and ends on the working date (it opened on 0001-01-01).
                 foreach (var tarih in new[] { "BasTarihDateEdit", "BitTarihDateEdit" })
                     Assert.Equal(gun, ((DevExpress.XtraEditors.DateEdit)editor.Controls.Find(tarih, true).Single()).DateTime);
                 Ayarla(editor, "OdaIdLookUpEditRenvivel", odaId);
@@ -134,6 +134,49 @@ namespace Velrevex.Tests.Onburo
                 Assert.True(ListeTests.SatirGorunur(durum, doluluk));
                 durum.Close();
             });
+        }
+
+        /// <summary>
+        /// After end of day has moved the working date (onbparam 1), FrmOutOfOrder's Ekle opens a new record on the new date (it
+        /// opened on the load day: OutOfOrderBasTarih was a date of its own that nothing moved), and, saved, the record's row in
+        /// the list names its room in the Oda column, where a user sees it (it showed the room object's type, "System.D...").
+        /// </summary>
+        [Fact]
+        public void OutOfOrder_GunSonundanSonraYeniTarihteAcilirListedeOdaAdiGorunur()
+        {
+            var asil = CalismaTarihi();
+            var yeni = asil.AddDays(1);
+            string adi = "Arıza " + DateTime.Now.Ticks % 100000000;
+            int odaId = Convert.ToInt32(Deger("insert into oda (kapasite, odakonumid, odatemizid, hayali, kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) values (2, 3000, 3100, false, @p0, @p0, false, 1, now(), false) returning id", adi));
+            try
+            {
+                Assert.True(TarihiYap(yeni));
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Oda>(odaId) != null; }));
+                Pencerede((ana, mesajlar) =>
+                {
+                    var editor = Ekle<FrmOutOfOrder>(7100, ana, out var liste);
+                    foreach (var tarih in new[] { "BasTarihDateEdit", "BitTarihDateEdit" })
+                        Assert.Equal(yeni, ((DevExpress.XtraEditors.DateEdit)editor.Controls.Find(tarih, true).Single()).DateTime);
+                    var kayit = (OutOfOrder)editor.AnaModel;
+                    Ayarla(editor, "OdaIdLookUpEditRenvivel", odaId);
+                    Assert.True(editor.ValidateChildren());
+                    Kaydet(editor);
+                    Assert.True(editor.IsDisposed, string.Join("|", mesajlar.Mesajlar));
+                    var gv = liste.gcListe.gvListe;
+                    int satir = -1;
+                    Assert.True(ListeTests.Bekle(() => (satir = Enumerable.Range(0, gv.RowCount).Where(h => (gv.GetRow(h) as OutOfOrder)?.Id == kayit.Id).DefaultIfEmpty(-1).First()) >= 0));
+                    var satirlar = liste.gcListe.Controls.OfType<DataGridView>().Single();
+                    int kolon = gv.Columns["Oda"].VisibleIndex;
+                    Assert.Equal(adi, satirlar.Rows[satir].Cells[kolon].FormattedValue);
+                    var hucre = satirlar.GetCellDisplayRectangle(kolon, satir, true);
+                    Assert.True(Gorunur(satirlar, new Point(hucre.X + hucre.Width / 2, hucre.Y + hucre.Height / 2)));
+                    liste.Close();
+                });
+            }
+            finally
+            {
+                TarihiYap(asil);
+            }
         }
 
         /// <summary>

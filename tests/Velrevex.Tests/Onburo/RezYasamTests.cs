@@ -516,6 +516,48 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
+        /// End of day's checks run a second time on the open screen, with the third row focused (as a user
+        /// looks at a check's stays, then checks again): the form empties and refills its checks, and its
+        /// grid lists them again where a user sees them. On the working date stays are still due to
+        /// arrive and leave, so the checks fail and "Gün Sonu Kontrol" stays enabled. Before, the grid
+        /// moved to the row it had focused over the emptied list, and the check's thread ended the
+        /// program (IndexOutOfRangeException "list position").
+        /// </summary>
+        [Fact]
+        public void GunSonu_IkinciKontrolDenetimleriYenidenListeler()
+        {
+            CalismaTarihi();
+            var mesajlar = new EvetMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = mesajlar;
+            try
+            {
+                using (var gunSonu = new FrmGunSonu())
+                {
+                    gunSonu.Show();
+                    Application.DoEvents();
+                    var kontrol = (Button)gunSonu.Controls.Find("btnKontrol", true).Single();
+                    var grid = (DevExpress.XtraGrid.GridControl)gunSonu.Controls.Find("gdControl", true).Single();
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+                    Func<int, bool> bitti = n => Veritabani.Bekle(() => { Application.DoEvents(); return mesajlar.Mesajlar.Count(m => m.Contains("Gün Sonu Kontrol İşlemleri")) == n && kontrol.Enabled; }, 120);
+                    kontrol.PerformClick();
+                    Assert.True(bitti(1), string.Join("|", mesajlar.Mesajlar));
+                    var ilk = Enumerable.Range(0, view.DataRowCount).Select(h => ((FrmGunSonu.Kontrol)view.GetRow(h)).Islem).ToList();
+                    view.FocusedRowHandle = 2;
+                    kontrol.PerformClick();
+                    Assert.True(bitti(2), string.Join("|", mesajlar.Mesajlar));
+                    Assert.Equal(ilk, Enumerable.Range(0, view.DataRowCount).Select(h => ((FrmGunSonu.Kontrol)view.GetRow(h)).Islem));
+                    Assert.True(Gorunur(grid, new Point(30, 30)));
+                    gunSonu.Close();
+                }
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+            }
+        }
+
+        /// <summary>
         /// The in-house list (the menu's FrmRespList, its "Inhouse Listesi") shows stay 31002 (db/31: in
         /// room 104, leaving today) where a user sees it; its row menu's Cout checks it out (its folio
         /// is empty) and it leaves the list. Before, its default night had no guest: no list showed it,
