@@ -49,3 +49,8 @@ CALL pg_temp.ekle('konumhamfiyat', jsonb_build_object(
     'id', 73000, 'fiyatkonumid', 3000, 'tutar', 1500, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('rateperiyotkonumhamfiyat', jsonb_build_object(
     'id', 73000, 'rateperiyotid', 73000, 'konumhamfiyatid', 73000, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- The group's agency WALK prices through the Standart formula (26_onburo_tanim.sql; its step 0, the
+-- raw price, 34_kanal.sql's): an agency has a formula (its editor refuses one without), and the
+-- price rows of a room the group's rate prices name that step (hesayr.formulsiraid).
+UPDATE acenta SET formulid = 3200 WHERE id = 3000;

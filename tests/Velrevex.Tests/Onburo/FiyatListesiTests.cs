@@ -165,5 +165,108 @@ namespace Velrevex.Tests.Onburo
             var aktarilan = Velrevex.Interface.Data.ReadWrite<Rate>(x => x.Kodu == "Merkez Otel-GRP" && !x.Silinmis).DataList.Single();
             Assert.Equal("Merkez Otel-Grup Fiyatı", aktarilan.Adi);
         }
+
+        /// <summary>
+        /// The rate's period and agency panels beside the price list (db/73's group and its rate GRP): the
+        /// periods' Yeni adds one (its dates and Double's per-person price typed), the agencies' Yeni links the
+        /// group's agency Walk In, and the list's Kaydet saves both with the rate; the group opened again lists
+        /// them, a room made on "Yeni Rezervasyon Oluşturma" has each night priced from the new period, and the
+        /// link's Sil and Kaydet take the rate off the agency again.
+        /// </summary>
+        [Fact]
+        public void PeriyotVeAcenta_RateIleKaydedilirOdasiFiyatlanir()
+        {
+            var cin = Convert.ToDateTime(Yardimci.Deger("select cintarih from rez where id = 73000"));
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            Func<Control, DevExpress.XtraGrid.Views.Grid.GridView> izgara = k => (DevExpress.XtraGrid.Views.Grid.GridView)Yardimci.Kontroller(k).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
+            Func<Form, Type, Control> panel = (f, t) => Yardimci.Kontroller(f).Single(k => k.GetType() == t);
+            // A header button of a panel clicked where it is drawn (the user sees it there).
+            Action<Control, string> bas = (k, baslik) =>
+            {
+                var yerlesim = Yardimci.Kontroller(k).OfType<DevExpress.XtraLayout.LayoutControl>().First();
+                yerlesim.Refresh();
+                var yer = yerlesim.Items.OfType<DevExpress.XtraLayout.LayoutControlGroup>()
+                    .SelectMany(g => (List<KeyValuePair<DevExpress.XtraEditors.ButtonPanel.IBaseButton, Rectangle>>)typeof(DevExpress.XtraLayout.LayoutControlGroup).GetProperty("HeaderButtonBounds", flags).GetValue(g))
+                    .Single(b => b.Key.Properties.Caption == baslik).Value;
+                var orta = new Point(yer.X + yer.Width / 2, yer.Y + yer.Height / 2);
+                Assert.True(RezYasamTests.Gorunur(yerlesim, orta), baslik);
+                typeof(Control).GetMethod("OnMouseClick", flags).Invoke(yerlesim, new object[] { new MouseEventArgs(MouseButtons.Left, 1, orta.X, orta.Y, 0) });
+            };
+            Action<GrupRezForm, string> sekme = (form, ad) =>
+            {
+                var sekmeler = (DevExpress.XtraLayout.TabbedControlGroup)typeof(GrupRezForm).GetField("tabbedControlGroup1", flags).GetValue(form);
+                sekmeler.SelectedTabPage = sekmeler.TabPages.Cast<DevExpress.XtraLayout.LayoutControlGroup>().Single(g => g.Text == ad);
+                Application.DoEvents();
+            };
+            Func<GrupRezForm> ac = () =>
+            {
+                IRenvivelParam p = new BasitParams();
+                new Rez { Id = 73000 }.IEditRun(ref p, "GrupRezForm");
+                var form = (GrupRezForm)p.GetParam("Form");
+                form.Size = new Size(1600, 900);
+                form.Show();
+                sekme(form, "Fiyat");
+                Yardimci.Pump(() => izgara(panel(form, typeof(PeriyotListesi))).DataRowCount > 0);
+                return form;
+            };
+            List<string> periyotlar = null, acentalar = null, mesajlar = null;
+            Yardimci.Ortamda(m =>
+            {
+                OnburoParams.KullaniciId = 1;
+                try
+                {
+                    var form = ac();
+                    try
+                    {
+                        bas(panel(form, typeof(PeriyotListesi)), "Yeni");
+                        var periyot = izgara(panel(form, typeof(PeriyotListesi)));
+                        periyot.SetRowCellValue(periyot.FocusedRowHandle, "Periyot.Baslangic", cin);
+                        periyot.SetRowCellValue(periyot.FocusedRowHandle, "Periyot.Bitis", cin.AddDays(5));
+                        var fiyat = izgara(panel(form, typeof(FiyatListesi)));
+                        fiyat.SetRowCellValue(fiyat.LocateByValue("Kategori", "0-PpTutar"), "Double", 2000.0);
+                        bas(panel(form, typeof(RateAcentaListesi)), "Yeni");
+                        var acenta = izgara(panel(form, typeof(RateAcentaListesi)));
+                        acenta.SetRowCellValue(acenta.FocusedRowHandle, "AcentaId", 3000);
+                        bas(panel(form, typeof(RateListesi)), "Kaydet");
+                    }
+                    finally { form.Close(); form.Dispose(); }
+
+                    form = ac();
+                    try
+                    {
+                        var periyot = izgara(panel(form, typeof(PeriyotListesi)));
+                        var acenta = izgara(panel(form, typeof(RateAcentaListesi)));
+                        periyotlar = Enumerable.Range(0, periyot.DataRowCount).Select(h => periyot.GetRowCellDisplayText(h, "Periyot.Baslangic")).ToList();
+                        acentalar = Enumerable.Range(0, acenta.DataRowCount).Select(h => acenta.GetRowCellDisplayText(h, "AcentaId")).ToList();
+                        Assert.True(RezYasamTests.Gorunur(periyot.GridControl, new Point(20, 30)) && RezYasamTests.Gorunur(acenta.GridControl, new Point(20, 30)));
+
+                        sekme(form, "Yeni Rezervasyon Oluşturma");
+                        var odalar = (VelrevexGridControl)form.Controls.Find("gridyenirez", true).Single();
+                        odalar.gvListe.SetRowCellValue(0, "biryetiskinad", "Ayşe");
+                        odalar.gvListe.SetRowCellValue(0, "biryetiskinsoyad", "Fiyatli");
+                        ((Button)form.Controls.Find("btnrezolustur", true).Single()).PerformClick();
+
+                        sekme(form, "Fiyat");
+                        acenta.FocusedRowHandle = 0;
+                        bas(panel(form, typeof(RateAcentaListesi)), "Sil");
+                        bas(panel(form, typeof(RateListesi)), "Kaydet");
+                    }
+                    finally { form.Close(); form.Dispose(); }
+                    mesajlar = m.Mesajlar;
+                }
+                finally { Veritabani.BaskaBaglantidan("update rateacenta set silinmis = true where rateid = 73000"); }
+            });
+            Assert.Equal(new[] { "İşlem Tamamlandi", "İşlem Tamamlandi" }, mesajlar);
+            Assert.Equal(2, periyotlar.Count);
+            Assert.Contains(cin.ToShortDateString(), periyotlar);
+            Assert.Equal(new[] { "Walk In" }, acentalar);
+            Assert.Equal(2000.0, Yardimci.Deger("select k.tutar from rateperiyot rp join periyot p on p.id = rp.periyotid join rateperiyotkonumhamfiyat rk on rk.rateperiyotid = rp.id " +
+                "join konumhamfiyat k on k.id = rk.konumhamfiyatid where rp.rateid = 73000 and p.baslangic = @p0 and p.bitis = @p1 and k.fiyatkonumid = 3000", cin, cin.AddDays(5)));
+            // The room's three nights, each priced from the new period by the rate.
+            Assert.Equal("2000,2000,2000", Yardimci.Deger("select string_agg(h.tutar::text, ',' order by g.gun) from rez r join geceleme g on g.rezid = r.id " +
+                "join hesayr h on h.gecelemeid = g.id and not h.silinmis and h.rateid = 73000 where r.gruprezid = 73000 and exists (select 1 from geceleme g1 " +
+                "join gecelememusteri gm on gm.gecelemeid = g1.id join musteri m on m.id = gm.musteriid where g1.rezid = r.id and m.soyadi = 'Fiyatli')"));
+            Assert.Equal(true, Yardimci.Deger("select silinmis from rateacenta where rateid = 73000 and acentaid = 3000"));
+        }
     }
 }
