@@ -76,7 +76,8 @@ namespace Velrevex.Data.Model.Onburo
 
         /// <summary>
         /// A new reservation of the group: the group reservation's dates, agency, board and
-        /// price position (RezAlandoldur), linked to it, with the given guests in its columns.
+        /// price position (RezAlandoldur), linked to it, with the given guests in its columns
+        /// and as its adults (Pax).
         /// </summary>
         public void GrupRezDfaultlariyükle(int grupRezId, System.Collections.Generic.List<adlar> misafirler = null)
         {
@@ -98,6 +99,8 @@ namespace Velrevex.Data.Model.Onburo
                     ColumnOrder = ++sira,
                     Musteri = new Velrevex.Data.Model.Ortak.Musteri { Ad = ad.ad, Soyadi = ad.soyad, Adsoyad = ad.adsoyad, DogumTarihi = ad.dtarihi }
                 });
+            if (misafirler != null && misafirler.Count > 0)
+                DefGeceleme().Pax = misafirler.Count;
         }
 
         /// <summary>Opens the age-code form of the reservation's price (its YasKod) with the reservation.</summary>

@@ -278,9 +278,9 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// The rate's period and agency panels beside the price list (db/73's group and its rate GRP): the
-        /// periods' Yeni adds one (its dates and Double's per-person price typed), the agencies' Yeni links the
+        /// periods' Yeni adds one (its dates and Double's 1+0 and 2+0 prices typed), the agencies' Yeni links the
         /// group's agency Walk In, and the list's Kaydet saves both with the rate; the group opened again lists
-        /// them, a room made on "Yeni Rezervasyon Oluşturma" has each night priced from the new period, and the
+        /// them, a room of two made on "Yeni Rezervasyon Oluşturma" has each night priced from the new period's 2+0, and the
         /// link's Sil and Kaydet take the rate off the agency again.
         /// </summary>
         [Fact]
@@ -333,7 +333,8 @@ namespace Velrevex.Tests.Onburo
                         periyot.SetRowCellValue(periyot.FocusedRowHandle, "Periyot.Baslangic", cin);
                         periyot.SetRowCellValue(periyot.FocusedRowHandle, "Periyot.Bitis", cin.AddDays(5));
                         var fiyat = izgara(panel(form, typeof(FiyatListesi)));
-                        fiyat.SetRowCellValue(fiyat.LocateByValue("Kategori", "0-PpTutar"), "Double", 2000.0);
+                        fiyat.SetRowCellValue(fiyat.LocateByValue("Kategori", "1+0"), "Double", 1000.0);
+                        fiyat.SetRowCellValue(fiyat.LocateByValue("Kategori", "2+0"), "Double", 2000.0);
                         bas(panel(form, typeof(RateAcentaListesi)), "Yeni");
                         var acenta = izgara(panel(form, typeof(RateAcentaListesi)));
                         acenta.SetRowCellValue(acenta.FocusedRowHandle, "AcentaId", 3000);
@@ -354,6 +355,7 @@ namespace Velrevex.Tests.Onburo
                         var odalar = (VelrevexGridControl)form.Controls.Find("gridyenirez", true).Single();
                         odalar.gvListe.SetRowCellValue(0, "biryetiskinad", "Ayşe");
                         odalar.gvListe.SetRowCellValue(0, "biryetiskinsoyad", "Fiyatli");
+                        odalar.gvListe.SetRowCellValue(0, "ikiyetiskinad", "Can");
                         ((Button)form.Controls.Find("btnrezolustur", true).Single()).PerformClick();
 
                         sekme(form, "Fiyat");
@@ -370,9 +372,9 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal(2, periyotlar.Count);
             Assert.Contains(cin.ToShortDateString(), periyotlar);
             Assert.Equal(new[] { "Walk In" }, acentalar);
-            Assert.Equal(2000.0, Yardimci.Deger("select k.tutar from rateperiyot rp join periyot p on p.id = rp.periyotid join rateperiyotkonumhamfiyat rk on rk.rateperiyotid = rp.id " +
+            Assert.Equal("1000,2000", Yardimci.Deger("select string_agg(k.tutar::text, ',' order by k.tutar) from rateperiyot rp join periyot p on p.id = rp.periyotid join rateperiyotkonumhamfiyat rk on rk.rateperiyotid = rp.id " +
                 "join konumhamfiyat k on k.id = rk.konumhamfiyatid where rp.rateid = 73000 and p.baslangic = @p0 and p.bitis = @p1 and k.fiyatkonumid = 3000", cin, cin.AddDays(5)));
-            // The room's three nights, each priced from the new period by the rate.
+            // The room's three nights, each priced from the new period's 2+0 by the rate.
             Assert.Equal("2000,2000,2000", Yardimci.Deger("select string_agg(h.tutar::text, ',' order by g.gun) from rez r join geceleme g on g.rezid = r.id " +
                 "join hesayr h on h.gecelemeid = g.id and not h.silinmis and h.rateid = 73000 where r.gruprezid = 73000 and exists (select 1 from geceleme g1 " +
                 "join gecelememusteri gm on gm.gecelemeid = g1.id join musteri m on m.id = gm.musteriid where g1.rezid = r.id and m.soyadi = 'Fiyatli')"));
