@@ -479,7 +479,7 @@ namespace Velrevex.Base.Forms
                 " LEFT JOIN tablo t ON t.id = a.tabloid " +
             " LEFT JOIN kolon k " +
             " ON k.id = a.kolonid " +
-            " where a.asyatransaction_id =" + hrkId.ToString() + "and k.ad != 'GuncellemeTarihi' and k.ad != 'IzciId' and k.ad != 'Id' and k.ad != 'SirketId' and t.sqlad != 'share' ");
+            " where a.asyatransaction_id =" + hrkId.ToString() + " and k.ad != 'GuncellemeTarihi' and k.ad != 'IzciId' and k.ad != 'Id' and k.ad != 'SirketId' and t.sqlad != 'share' ");
 
             ds = data.Tables[0];
             return ds;
@@ -496,7 +496,7 @@ namespace Velrevex.Base.Forms
                 " LEFT JOIN tablo t ON t.id = a.tabloid " +
             " LEFT JOIN kolon k " +
             " ON k.id = a.kolonid " +
-            " where a.asyatransaction_id =" + hrkId.ToString() + "and k.ad != 'GuncellemeTarihi' and k.ad != 'IzciId' and k.ad != 'Id' and k.ad != 'SirketId' and t.ad = " + SqlDeger(tabloadi));
+            " where a.asyatransaction_id =" + hrkId.ToString() + " and k.ad != 'GuncellemeTarihi' and k.ad != 'IzciId' and k.ad != 'Id' and k.ad != 'SirketId' and t.ad = " + SqlDeger(tabloadi));
             dt = data.Tables[0];
             return dt;
         }

@@ -225,24 +225,31 @@ namespace Velrevex.Data.Model.Onburo
         }
 
         /// <summary>
-        /// A cash-folio reservation for a POS sale without a stay: one night on the given room
-        /// (a placeholder room) for the named guest, status in-house, type cash folio.
+        /// The cash-folio stay of a POS sale without a stay: on the given room (a placeholder
+        /// room) with the named guest, status in-house, type cash folio, arriving and leaving on
+        /// the working date (the POS date, as a bill closes only when the two agree). It is saved
+        /// whatever kaydet says, as its folio (the save opens it) takes the bill by its id, and
+        /// the day's later cash bills find it (PosOdemelerService.FindCashFolio).
         /// </summary>
         public static Rez CashFolioAc(Oda oda, bool kaydet, adlar misafir)
         {
             var rez = new Rez { Turu = RezTuru.Casfolios, Status = TipRezStatus.Cin };
             rez.CinTarih = OnburoParams.OnburoTarihi;
-            rez.CoutTarih = OnburoParams.OnburoTarihi.AddDays(1);
+            rez.CoutTarih = OnburoParams.OnburoTarihi;
             rez.No = rez.rezfisnoal();
             rez.RezDetayEk = new RezDetayEk();
             rez.DefGeceleme().OdaId = oda?.Id;
-            rez.Adi = misafir == null ? null : (misafir.ad + " " + misafir.soyad).Trim();
-            if (kaydet)
+            rez.Adi = misafir?.adsoyad;
+            if (misafir != null)
             {
-                IRenvivelParam p = new BasitParams();
-                p.PutParam("Liste", true);
-                rez.IKaydetRun(ref p);
+                // The named guest is the stay's first (the folio lists show a stay by it); a guest
+                // of that name and birth date is reused.
+                var musteri = Data.ReadSrv<Musteri>(x => x.Ad == misafir.ad && x.Soyadi == misafir.soyad && x.DogumTarihi == misafir.dtarihi).FirstOrDefault();
+                rez.DefGeceleme().GecelemeMusteriler.Add(new GecelemeMusteri { ColumnOrder = 1, MusteriId = musteri?.Id ?? 0, Musteri = musteri == null ? new Musteri { Ad = misafir.ad, Soyadi = misafir.soyad, Adsoyad = misafir.adsoyad, DogumTarihi = misafir.dtarihi } : null });
             }
+            IRenvivelParam p = new BasitParams();
+            p.PutParam("Liste", true);
+            rez.IKaydetRun(ref p);
             return rez;
         }
 

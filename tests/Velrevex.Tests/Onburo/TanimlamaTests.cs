@@ -329,6 +329,47 @@ namespace Velrevex.Tests.Onburo
             });
         }
 
+        /// <summary>
+        /// A changed agency's "Log" (its editor's İşlemler) opens FrmIslemLog on its changes, newest
+        /// first; the change's Detay lists the field changed, its old and new value, where the user looks.
+        /// </summary>
+        [Fact]
+        public void AcentaLogu_DetayDegisenAlaniGosterir()
+        {
+            int id = Ekle("insert into acenta (kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) values (@p0, 'Eski Ad', false, 1, now(), false) returning id", "LG" + DateTime.Now.Ticks % 100000000);
+            Ekle("update acenta set adi = 'Yeni Ad' where id = @p0 returning id", id);
+            Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Onburo.Acenta>(id)?.Adi == "Yeni Ad"; }));
+            var detay = new List<string>();
+            bool gorunur = false;
+            SatiriAc<Velrevex.Onburo.AcentaTanim>(1161, r => (r as AcentaViewPredicate)?.Acenta.Id == id, editor =>
+            {
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return (editor.baseentity as EnBaseModel)?.Id == id; }));
+                var zaman = new Timer { Interval = 200 };
+                zaman.Tick += (o, e) =>
+                {
+                    var log = Application.OpenForms.OfType<FrmIslemLog>().FirstOrDefault(f => f.Visible);
+                    if (log == null) return;
+                    zaman.Stop();
+                    var degisiklikler = Alt(log.Controls.Find("gridControl1", true).Single()).OfType<DataGridView>().First();
+                    int kolon = degisiklikler.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Detay").Index;
+                    degisiklikler.CurrentCell = degisiklikler.Rows[0].Cells[kolon];
+                    typeof(DataGridView).GetMethod("OnCellMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(degisiklikler, new object[] { new DataGridViewCellMouseEventArgs(kolon, 0, 2, 2, new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0)) });
+                    var alanlar = (VelrevexGridControl)log.Controls.Find("velrevexGridControl1", true).Single();
+                    Application.DoEvents();
+                    gorunur = ListeTests.SatirGorunur(log, alanlar);
+                    var gv = alanlar.gvListe;
+                    for (int h = 0; h < gv.DataRowCount; h++) detay.Add(gv.GetRowCellValue(h, "kolonadi") + ": " + gv.GetRowCellValue(h, "eski") + " > " + gv.GetRowCellValue(h, "yeni"));
+                    log.Close();
+                };
+                zaman.Start();
+                editor.funcButon1.Buttonlar.OfType<VelrevexDXMenuItem>().Single(b => b.Caption.Trim() == "Log").GenerateClickEvent();
+                zaman.Stop();
+            });
+            Assert.True(gorunur);
+            Assert.Equal(new[] { "adi: Eski Ad > Yeni Ad" }, detay);
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Alt(Control c) =>
             c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Alt(x)));
     }

@@ -195,6 +195,35 @@ namespace Velrevex.Tests.Pos
             }
         }
 
+        /// <summary>
+        /// After the POS end of day and the front office's (stood for by the row's update), a cash
+        /// bill of the new day closes on that day's new cash folio (room 9901's stay of the new
+        /// date), and a second one goes to the same folio.
+        /// </summary>
+        [Fact]
+        public void NakitOdeme_GunSonundanSonraYeniGununCashFoliosunaGider()
+        {
+            string onburo = (string)Sql("select deger from onbparam where parametre = 1");
+            Action esitle = () => Sql("update onbparam set deger = @p0 where parametre in (1, 237)", onburo);
+            esitle();
+            Sql("update possipana set possipanamasadurum = @p0 where possipanamasadurum = @p1", (int)PosSipAnaDurum.Kapali, (int)PosSipAnaDurum.Acik);
+            var yarin = DateTime.Parse(onburo).AddDays(1);
+            try
+            {
+                var alan = PosBaslangicTests.Calistir("senaryo", nameof(GunSonuNakit), "yarin", yarin.ToString("yyyy-MM-dd"));
+                var hesaplar = (int[])alan.GetData("hesaplar");
+                Kaldir(alan);
+                var folio = "select distinct h.folioid from hrk h join posodemeler o on o.id = h.posodemelerid where o.possipanaid = @p0";
+                Assert.Equal(Sql(folio, hesaplar[0]), Sql(folio, hesaplar[1]));
+                Assert.Equal(yarin, Sql("select r.cintarih from folio f join rez r on r.id = f.rezid join geceleme g on g.rezid = r.id and g.gun = '1900-01-01' join oda o on o.id = g.odaid and o.adi = '9901' where f.id = @p0 and r.couttarih = r.cintarih", Sql(folio, hesaplar[0])));
+                Assert.Equal(4L, Sql("select count(*) from hrk h join posodemeler o on o.id = h.posodemelerid where o.possipanaid in (@p0, @p1) and h.tutar = 250", hesaplar[0], hesaplar[1]));
+            }
+            finally
+            {
+                esitle();
+            }
+        }
+
         static object Sql(string sql, params object[] degerler)
         {
             using (var bag = new NpgsqlConnection(Veritabani.TestDb))
@@ -395,6 +424,26 @@ namespace Velrevex.Tests.Pos
             var ac = Application.OpenForms.OfType<FrmMasaAc>().Single();
             siparis.Close();
             foreach (var x in Bekle(() => ac.IsDisposed, "FrmMasaAc closed")) yield return x;
+        }
+
+        static IEnumerator GunSonuNakit(BaseAnaForm ana)
+        {
+            ana.Size = new Size(1600, 1000);
+            foreach (var x in MenudenAc<FrmPosSatis>(ana, 2230)) yield return x;
+            foreach (var x in GunSonuYap(ana.MdiChildren.OfType<FrmPosSatis>().Last(), new List<string>())) yield return x;
+            Sql("update onbparam set deger = @p0 where parametre = 1", AppDomain.CurrentDomain.GetData("yarin"));
+            foreach (var x in Bekle(() => Mesajlar().Any(m => m.StartsWith("Önbüro Çalışma Tarih Değişti")), "the front office's new date")) yield return x;
+            var hesaplar = new List<int>();
+            foreach (var masa in new[] { "Masa 4", "Masa 1" })
+            {
+                foreach (var x in Odeme(ana, masa, "Yiyecekler", "Köfte")) yield return x;
+                var odeme = Acik<FrmOdeme>();
+                Alan<SimpleButton>(odeme, "fastCashPaymentBtn").PerformClick();
+                foreach (var x in Kapat(odeme)) yield return x;
+                hesaplar.Add((int)AppDomain.CurrentDomain.GetData("hesap"));
+            }
+            Assert.Equal(2, Mesajlar().Count(m => m == "Masa Kapatıldı"));
+            AppDomain.CurrentDomain.SetData("hesaplar", hesaplar.ToArray());
         }
 
         /// <summary>The sales screen's "Gün Sonu İşlemleri" and, on FrmGunSonu, "Gün Sonu Yap": notes the message given; the form is closed (left open when refused).</summary>
