@@ -242,13 +242,14 @@ namespace Velrevex.Tests.Onburo
         {
             int adim = 0;
             string uyari = null;
+            var yeniler = new List<int>();
             Assert.True(SatirIslemi(31000, "IFolioGit", out var mesajlar, f =>
             {
                 if (!(f is FrmFolio) || adim > 1) return adim > 1;
                 if (adim == 1)
                 {
-                    // The window stays open until its grid shows the two movements (they reach it through the RAM cache).
-                    if (Kontroller(f).OfType<VelrevexGridControl>().Any(g => Enumerable.Range(0, g.gvListe.DataRowCount).Count(h => (g.gvListe.GetRow(h) as FolioList)?.FolioId == 31000) == 2)) adim++;
+                    // The window stays open until its grid shows the two movements (they reach it through the RAM cache), beside the nights posted.
+                    if (yeniler.Count == 2 && yeniler.All(id => Kontroller(f).OfType<VelrevexGridControl>().Any(g => Enumerable.Range(0, g.gvListe.DataRowCount).Any(h => (g.gvListe.GetRow(h) as FolioList)?.HrkId == id)))) adim++;
                     return adim > 1;
                 }
                 var isle = Kontroller(f).OfType<DevExpress.XtraEditors.DropDownButton>().FirstOrDefault(b => b.Text == "Hareket İşle" && (b.Tag as Folio)?.Id == 31000);
@@ -268,6 +269,7 @@ namespace Velrevex.Tests.Onburo
                     panel.depkodLookUp.EditValue = depkod;
                     panel.tutarTxt.EditValue = 250.0;
                     panel.btnCekgirKaydet.PerformClick();
+                    yeniler.Add(Convert.ToInt32(Deger("select max(id) from hrk where folioid = 31000 and depkodid = @p0 and not silinmis", depkod)));
                 }
                 return false;
             }));
