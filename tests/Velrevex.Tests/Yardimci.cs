@@ -30,13 +30,22 @@ namespace Velrevex.Tests
             }
         }
 
-        /// <summary>Unloads a program's domain (the front office or POS a test started) once its database listeners have ended.</summary>
+        /// <summary>
+        /// Unloads a program's domain (the front office or POS a test started) once its database listeners have ended. The
+        /// unload is waited for a minute at most: under Mono it at times waits for good on a thread of the domain it cannot
+        /// abort (a CI run was killed so in PosSatisTests' GunSonu); the run then goes on and says so.
+        /// </summary>
         internal static void Kaldir(AppDomain alan)
         {
             var c = Velrevex.Data.Context.NotificationHelper.connection;
             alan.SetData("korunan", c != null && c.State == System.Data.ConnectionState.Open ? c.ProcessID : 0);
             alan.DoCallBack(DinleyiciyiBitir);
-            AppDomain.Unload(alan);
+            string ad = alan.FriendlyName;
+            Exception hata = null;
+            var kaldiran = new Thread(() => { try { AppDomain.Unload(alan); } catch (Exception e) { hata = e; } }) { IsBackground = true };
+            kaldiran.Start();
+            if (!kaldiran.Join(TimeSpan.FromMinutes(1))) Console.WriteLine("Kaldir: the domain " + ad + " is not unloaded after a minute; the run goes on");
+            else if (hata != null) throw hata;
         }
 
         /// <summary>
