@@ -20,8 +20,11 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 # $HOME/.mono/registry; MONO_REGISTRY_PATH moves only HKLM. The run gets a home of its own, so that
 # runs side by side (other checkouts, other ports) do not overwrite each other's saved connection.
 realhome=$HOME; export HOME="$out/home"; mkdir -p "$HOME"
-# Mono at times stays up after the runner has written its results ("Finished"): timeout ends it.
+# Mono at times stays up after the runner has written its results ("Finished"), as on a domain's unload that never
+# ends (the tests' Kaldir goes on without it): it is ended a minute after the run's summary, or by timeout.
+( until grep -q "^=== TEST EXECUTION SUMMARY" "$out/net48.log" 2>/dev/null; do sleep 10; done; sleep 60; pkill -f -- "-xml $out/net48.xml" ) & watcher=$!
 xvfb-run -a timeout -k 30 1800 mono "$runner" tests/Velrevex.Tests/bin/Debug/net48/Velrevex.Tests.dll -noshadow -verbose -xml "$out/net48.xml" > "$out/net48.log" 2>&1
+kill $watcher 2>/dev/null
 grep -v "\[STARTING\]\|\[FINISHED\]" "$out/net48.log"
 # a run that ends without its results (a crash) shows the tests it was in the middle of
 [ -f "$out/net48.xml" ] || { echo "--- the net48 run ended without its results; tests started and not finished:"

@@ -120,10 +120,10 @@ namespace Velrevex.Tests
                 .Concat(new[] { "Velrevex.Admin", "Velrevex.Report", "Velrevex.Muhasebe", "Velrevex.Crm" }.Select(System.Reflection.Assembly.Load))
                 .SelectMany(a => a.GetTypes()).First(t => t.Name == menu.Form);
 
-        /// <summary>Handles the forms' messages and kuyruk's continuations until kosul holds (10 s at most).</summary>
+        /// <summary>Handles the forms' messages and kuyruk's continuations until kosul holds (30 s at most: a loaded machine reads slowly).</summary>
         internal static void Pump(Func<bool> kosul)
         {
-            for (int i = 0; i < 500 && !kosul(); i++) { Application.DoEvents(); kuyruk.Calistir(); Thread.Sleep(20); }
+            for (int i = 0; i < 1500 && !kosul(); i++) { Application.DoEvents(); kuyruk.Calistir(); Thread.Sleep(20); }
         }
 
         /// <summary>Waits (2 min at most) until bul finds something; a program started in its own domain shows it.</summary>

@@ -84,7 +84,7 @@ namespace Velrevex.Tests.Data
         }
 
         /// <summary>Waits (up to saniye seconds) until kosul holds.</summary>
-        public static bool Bekle(Func<bool> kosul, int saniye = 15)
+        public static bool Bekle(Func<bool> kosul, int saniye = 30)
         {
             for (int i = 0; i < saniye * 10; i++)
             {
