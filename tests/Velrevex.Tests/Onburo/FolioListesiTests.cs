@@ -6,6 +6,7 @@ using Velrevex.Interface;
 using Velrevex.Tests.Data;
 using Velrevex.Tests.Desktop;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Onburo
 {
@@ -38,13 +39,13 @@ namespace Velrevex.Tests.Onburo
                 {
                     liste.Show();
                     Application.DoEvents();
-                    var gorunen = Alt(liste).OfType<VelrevexGridControl>()
+                    var gorunen = Kontroller(liste).OfType<VelrevexGridControl>()
                         .SelectMany(g => Enumerable.Range(0, g.gvListe.DataRowCount).Select(i => g.gvListe.GetRowCellValue(i, "folio_no") as string)).ToList();
                     Assert.Empty(mesajlar.Mesajlar);
                     Assert.All(beklenen, no => Assert.Contains(no, gorunen));
                     // It opens on the room folios' tab its code selects (FirstPanel.Select()): their rows are what a user sees.
-                    var odaPaneli = Alt(liste).OfType<DevExpress.XtraBars.Docking.DockPanel>().Single(p => p.Text == "Oda Folio Listesi");
-                    Assert.True(ListeTests.SatirGorunur(liste, Alt(odaPaneli).OfType<VelrevexGridControl>().Single()));
+                    var odaPaneli = Kontroller(liste).OfType<DevExpress.XtraBars.Docking.DockPanel>().Single(p => p.Text == "Oda Folio Listesi");
+                    Assert.True(ListeTests.SatirGorunur(liste, Kontroller(odaPaneli).OfType<VelrevexGridControl>().Single()));
                     liste.Close();
                 }
             }
@@ -66,9 +67,9 @@ namespace Velrevex.Tests.Onburo
             {
                 liste.Show();
                 Application.DoEvents();
-                var grid = Alt(liste).OfType<VelrevexGridControl>().First(g => Enumerable.Range(0, g.gvListe.DataRowCount).Any(h => g.gvListe.GetRowCellValue(h, "folio_no") as string == "3401-1"));
+                var grid = Kontroller(liste).OfType<VelrevexGridControl>().First(g => Enumerable.Range(0, g.gvListe.DataRowCount).Any(h => g.gvListe.GetRowCellValue(h, "folio_no") as string == "3401-1"));
                 grid.gvListe.FocusedRowHandle = Enumerable.Range(0, grid.gvListe.DataRowCount).First(h => grid.gvListe.GetRowCellValue(h, "folio_no") as string == "3401-1");
-                var tablo = Alt(grid).OfType<DataGridView>().Single();
+                var tablo = Kontroller(grid).OfType<DataGridView>().Single();
                 var hucre = tablo.GetCellDisplayRectangle(0, grid.gvListe.FocusedRowHandle, false);
                 Assert.Same(tablo, grid.GetChildAtPoint(new System.Drawing.Point(hucre.X + 5, hucre.Y + 5)));
                 var gorunen = new System.Collections.Generic.List<RenvivelBarButtonItem>();
@@ -107,7 +108,5 @@ namespace Velrevex.Tests.Onburo
             }
         }
 
-        static System.Collections.Generic.IEnumerable<Control> Alt(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Alt(x)));
     }
 }

@@ -14,6 +14,7 @@ using Velrevex.Interface;
 using Velrevex.Tests.Data;
 using Velrevex.Tests.Desktop;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Onburo
 {
@@ -54,7 +55,7 @@ namespace Velrevex.Tests.Onburo
                 {
                     anaForm.Show();
                     var liste = ListeAc(1203, anaForm);
-                    Alt(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
+                    Kontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
                     Application.DoEvents();
                     var editor = Application.OpenForms.OfType<Velrevex.Onburo.Tanimlamalar.OperatorTanim>().Single();
                     var koduEdit = (TextEditRenvivel)editor.Controls.Find("KoduTextEditRenvivel", true).Single();
@@ -63,7 +64,7 @@ namespace Velrevex.Tests.Onburo
                     adiEdit.EditValue = "Test Operatörü";
                     Assert.True(editor.ValidateChildren());
                     // The model's IEdit gives the editor its save button, which saves through OnKaydet.
-                    Alt(editor.funcButon1).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet").PerformClick();
+                    Kontroller(editor.funcButon1).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet").PerformClick();
                     Assert.True(editor.IsDisposed);
                     liste.Close();
                 }
@@ -105,7 +106,7 @@ namespace Velrevex.Tests.Onburo
                     Assert.Contains(odalar(), o => o.Oda.Kodu == kodu + "X");
                     Assert.True(ListeTests.SatirGorunur(anaForm, liste.gcListe));
 
-                    var lkp = Alt(liste).OfType<RapButon>().Single().lkp;
+                    var lkp = Kontroller(liste).OfType<RapButon>().Single().lkp;
                     lkp.PerformClick(lkp.Properties.Buttons.Single(b => b.Kind == ButtonPredefines.Combo));
                     Assert.True(lkp.IsPopupOpen);
                     lkp.CancelPopup();
@@ -158,7 +159,7 @@ namespace Velrevex.Tests.Onburo
                 SatiriAc<Velrevex.Onburo.AcentaTanim>(1161, r => (r as AcentaViewPredicate)?.Acenta.Id == id, (editor, liste) =>
                 {
                     Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return (editor.baseentity as EnBaseModel)?.Id == id; }));
-                    var kaydet = Alt(editor.funcButon1).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet");
+                    var kaydet = Kontroller(editor.funcButon1).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet");
                     ((TextEditRenvivel)editor.Controls.Find("AdiTextEditRenvivel", true).Single()).EditValue = "Formüllü";
                     Assert.True(editor.ValidateChildren());
                     kaydet.PerformClick();
@@ -222,7 +223,7 @@ namespace Velrevex.Tests.Onburo
                     anaForm.Show();
                     var liste = ListeAc(1210, anaForm);
                     Assert.Contains(Enumerable.Range(0, liste.gcListe.gvListe.RowCount).Select(h => liste.gcListe.gvListe.GetRow(h)), r => (r as RenvivelSqller.ServisViewPredicate)?.Servisler.Id == 3440);
-                    Alt(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
+                    Kontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
                     Application.DoEvents();
                     var editor = Application.OpenForms.OfType<Velrevex.Onburo.ServisTanim>().Single();
                     Assert.Empty(hatalar);
@@ -304,7 +305,7 @@ namespace Velrevex.Tests.Onburo
             new Velrevex.Data.Model.Onburo.Operator { Id = id }.IEditRun(ref p, "");
             var editor = (Velrevex.Onburo.Tanimlamalar.OperatorTanim)p.GetParam("Form");
             Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return editor.AnaModel?.Id == id; }));
-            Alt(editor.funcButon1).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kapat").PerformClick();
+            Kontroller(editor.funcButon1).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kapat").PerformClick();
             Assert.True(editor.IsDisposed);
         }
 
@@ -319,7 +320,7 @@ namespace Velrevex.Tests.Onburo
             SatiriAc<Velrevex.Onburo.AcentaTanim>(1161, r => (r as AcentaViewPredicate)?.Acenta.Id == 3000, (editor, liste) =>
             {
                 Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return (editor.baseentity as EnBaseModel)?.Id == 3000; }));
-                Alt(editor.funcButon1).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kapat").Focus();
+                Kontroller(editor.funcButon1).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kapat").Focus();
                 Assert.True(editor.ValidateChildren());
                 var izci = ((EnBaseModel)editor.baseentity).aktifrep._dbContext.ChangeTracker;
                 Assert.Empty(izci.Entries().Where(e => e.State != System.Data.Entity.EntityState.Unchanged).Select(e => e.Entity.GetType().Name));
@@ -350,7 +351,7 @@ namespace Velrevex.Tests.Onburo
                     var log = Application.OpenForms.OfType<FrmIslemLog>().FirstOrDefault(f => f.Visible);
                     if (log == null) return;
                     zaman.Stop();
-                    var degisiklikler = Alt(log.Controls.Find("gridControl1", true).Single()).OfType<DataGridView>().First();
+                    var degisiklikler = Kontroller(log.Controls.Find("gridControl1", true).Single()).OfType<DataGridView>().First();
                     int kolon = degisiklikler.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Detay").Index;
                     degisiklikler.CurrentCell = degisiklikler.Rows[0].Cells[kolon];
                     typeof(DataGridView).GetMethod("OnCellMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
@@ -370,7 +371,5 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal(new[] { "adi: Eski Ad > Yeni Ad" }, detay);
         }
 
-        static System.Collections.Generic.IEnumerable<Control> Alt(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Alt(x)));
     }
 }

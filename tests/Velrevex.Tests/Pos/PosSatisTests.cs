@@ -172,14 +172,8 @@ namespace Velrevex.Tests.Pos
         [Fact]
         public void GunSonu_PosTarihiniIlerletirIkincisiReddedilir()
         {
-            string onburo = (string)Sql("select deger from onbparam where parametre = 1");
-            Action esitle = () => Sql("update onbparam set deger = @p0 where parametre in (1, 237)", onburo);
-            esitle();
-            Sql("update possipana set possipanamasadurum = @p0 where possipanamasadurum = @p1", (int)PosSipAnaDurum.Kapali, (int)PosSipAnaDurum.Acik);
-            var yarin = DateTime.Parse(onburo).AddDays(1);
-            try
+            GunSonundan(nameof(GunSonu), (alan, yarin) =>
             {
-                var alan = PosBaslangicTests.Calistir("senaryo", nameof(GunSonu), "yarin", yarin.ToString("yyyy-MM-dd"));
                 var sonuclar = (string[])alan.GetData("sonuclar");
                 var etiket = (string)alan.GetData("etiket");
                 int hesap = (int)alan.GetData("hesap");
@@ -187,12 +181,7 @@ namespace Velrevex.Tests.Pos
                 Assert.Equal(new[] { "Gün Sonu İşlemi Tamamlandı", "Günsonu İşlemi Yapılamaz. Tarihler Uyumsuz" }, sonuclar);
                 Assert.Equal(yarin.ToString(), etiket);
                 Assert.Equal(yarin, Sql("select tarih from possipana where id = @p0", hesap));
-            }
-            finally
-            {
-                esitle();
-                Sql("update possipana set possipanamasadurum = @p0 where possipanamasadurum = @p1", (int)PosSipAnaDurum.Kapali, (int)PosSipAnaDurum.Acik);
-            }
+            });
         }
 
         /// <summary>
@@ -203,25 +192,34 @@ namespace Velrevex.Tests.Pos
         [Fact]
         public void NakitOdeme_GunSonundanSonraYeniGununCashFoliosunaGider()
         {
-            string onburo = (string)Sql("select deger from onbparam where parametre = 1");
-            Action esitle = () => Sql("update onbparam set deger = @p0 where parametre in (1, 237)", onburo);
-            esitle();
-            Sql("update possipana set possipanamasadurum = @p0 where possipanamasadurum = @p1", (int)PosSipAnaDurum.Kapali, (int)PosSipAnaDurum.Acik);
-            var yarin = DateTime.Parse(onburo).AddDays(1);
-            try
+            GunSonundan(nameof(GunSonuNakit), (alan, yarin) =>
             {
-                var alan = PosBaslangicTests.Calistir("senaryo", nameof(GunSonuNakit), "yarin", yarin.ToString("yyyy-MM-dd"));
                 var hesaplar = (int[])alan.GetData("hesaplar");
                 Kaldir(alan);
                 var folio = "select distinct h.folioid from hrk h join posodemeler o on o.id = h.posodemelerid where o.possipanaid = @p0";
                 Assert.Equal(Sql(folio, hesaplar[0]), Sql(folio, hesaplar[1]));
                 Assert.Equal(yarin, Sql("select r.cintarih from folio f join rez r on r.id = f.rezid join geceleme g on g.rezid = r.id and g.gun = '1900-01-01' join oda o on o.id = g.odaid and o.adi = '9901' where f.id = @p0 and r.couttarih = r.cintarih", Sql(folio, hesaplar[0])));
                 Assert.Equal(4L, Sql("select count(*) from hrk h join posodemeler o on o.id = h.posodemelerid where o.possipanaid in (@p0, @p1) and h.tutar = 250", hesaplar[0], hesaplar[1]));
-            }
-            finally
+            });
+        }
+
+        /// <summary>
+        /// Runs an end-of-day scenario in the POS, from the POS date equal to the front office's and no
+        /// bill open, with "yarin" the day after; kontrol gets the POS's domain and that day. Then the
+        /// dates are put back and the bills left open closed.
+        /// </summary>
+        static void GunSonundan(string senaryo, Action<AppDomain, DateTime> kontrol)
+        {
+            string onburo = (string)Sql("select deger from onbparam where parametre = 1");
+            Action esitle = () =>
             {
-                esitle();
-            }
+                Sql("update onbparam set deger = @p0 where parametre in (1, 237)", onburo);
+                Sql("update possipana set possipanamasadurum = @p0 where possipanamasadurum = @p1", (int)PosSipAnaDurum.Kapali, (int)PosSipAnaDurum.Acik);
+            };
+            esitle();
+            var yarin = DateTime.Parse(onburo).AddDays(1);
+            try { kontrol(PosBaslangicTests.Calistir("senaryo", senaryo, "yarin", yarin.ToString("yyyy-MM-dd")), yarin); }
+            finally { esitle(); }
         }
 
         static object Sql(string sql, params object[] degerler)
@@ -241,7 +239,7 @@ namespace Velrevex.Tests.Pos
         {
             foreach (var x in MenudenAc<BaseListeForm>(ana, 2235)) yield return x;
             var liste = ana.MdiChildren.OfType<BaseListeForm>().Last();
-            Alt(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
+            Kontroller(liste).OfType<VelrevexSimpleButton>().Single(b => b.Text.Trim() == "Ekle").PerformClick();
             foreach (var x in Bekle(() => Acik<FrmPosSatKod>() != null, "FrmPosSatKod")) yield return x;
             var urun = Acik<FrmPosSatKod>();
             Yaz(urun, "AdiTextEditRenvivel", AppDomain.CurrentDomain.GetData("urun"));
@@ -250,7 +248,7 @@ namespace Velrevex.Tests.Pos
             Gorunur(fiyatlar);
             var view = fiyatlar.GetView();
             view.AddNewRow();
-            var ekran = Alt(fiyatlar).OfType<DataGridView>().First();
+            var ekran = Kontroller(fiyatlar).OfType<DataGridView>().First();
             foreach (var secim in new[] { "PosDepId=Restoran", "PosKdvTipiId=KDV %10" }.Select(x => x.Split('=')))
             {   // the outlet and VAT are picked from their cells' lists, as the user picks them
                 var kolon = (DataGridViewComboBoxColumn)ekran.Columns[secim[0]];
@@ -416,8 +414,7 @@ namespace Velrevex.Tests.Pos
             foreach (var x in GunSonuYap(satis, sonuclar)) yield return x;
             AppDomain.CurrentDomain.SetData("sonuclar", sonuclar.ToArray());
 
-            Sql("update onbparam set deger = @p0 where parametre = 1", AppDomain.CurrentDomain.GetData("yarin"));
-            foreach (var x in Bekle(() => Mesajlar().Any(m => m.StartsWith("Önbüro Çalışma Tarih Değişti")), "the front office's new date")) yield return x;
+            foreach (var x in OnburoYarina()) yield return x;
             foreach (var x in MasaAc(ana, "Masa 3")) yield return x;
             var siparis = Acik<FrmPosSipAna>();
             AppDomain.CurrentDomain.SetData("hesap", Alan<PosSipAna>(siparis, "_PosSipAna").Id);
@@ -431,8 +428,7 @@ namespace Velrevex.Tests.Pos
             ana.Size = new Size(1600, 1000);
             foreach (var x in MenudenAc<FrmPosSatis>(ana, 2230)) yield return x;
             foreach (var x in GunSonuYap(ana.MdiChildren.OfType<FrmPosSatis>().Last(), new List<string>())) yield return x;
-            Sql("update onbparam set deger = @p0 where parametre = 1", AppDomain.CurrentDomain.GetData("yarin"));
-            foreach (var x in Bekle(() => Mesajlar().Any(m => m.StartsWith("Önbüro Çalışma Tarih Değişti")), "the front office's new date")) yield return x;
+            foreach (var x in OnburoYarina()) yield return x;
             var hesaplar = new List<int>();
             foreach (var masa in new[] { "Masa 4", "Masa 1" })
             {
@@ -446,6 +442,13 @@ namespace Velrevex.Tests.Pos
             AppDomain.CurrentDomain.SetData("hesaplar", hesaplar.ToArray());
         }
 
+        /// <summary>The front office's end of day, stood for by its date's update to "yarin": waits until the POS has taken it.</summary>
+        static IEnumerable OnburoYarina()
+        {
+            Sql("update onbparam set deger = @p0 where parametre = 1", AppDomain.CurrentDomain.GetData("yarin"));
+            foreach (var x in Bekle(() => Mesajlar().Any(m => m.StartsWith("Önbüro Çalışma Tarih Değişti")), "the front office's new date")) yield return x;
+        }
+
         /// <summary>The sales screen's "Gün Sonu İşlemleri" and, on FrmGunSonu, "Gün Sonu Yap": notes the message given; the form is closed (left open when refused).</summary>
         static IEnumerable GunSonuYap(FrmPosSatis satis, List<string> sonuclar)
         {
@@ -454,7 +457,7 @@ namespace Velrevex.Tests.Pos
             Tikla(dugme);
             foreach (var x in Bekle(() => Acik<FrmGunSonu>() != null, "FrmGunSonu")) yield return x;
             var gunSonu = Acik<FrmGunSonu>();
-            Tikla(Alt(gunSonu).OfType<SimpleButton>().Single(b => b.Text == "Gün Sonu Yap"));
+            Tikla(Kontroller(gunSonu).OfType<SimpleButton>().Single(b => b.Text == "Gün Sonu Yap"));
             foreach (var x in MesajiKapat(sonuclar)) yield return x;
             if (!gunSonu.IsDisposed) gunSonu.Close();
             foreach (var x in Bekle(() => !gunSonu.Visible, "FrmGunSonu closed")) yield return x;
@@ -465,8 +468,8 @@ namespace Velrevex.Tests.Pos
         {
             foreach (var x in Bekle(() => Acik<Form>().Controls.OfType<PosDisplayMessageUC>().Any(), "the message")) yield return x;
             var mesaj = Acik<Form>();
-            yazilar.Add(Alt(mesaj).OfType<LabelControl>().Single().Text);
-            Alt(mesaj).OfType<SimpleButton>().Single(b => b.Text == "Tamam").PerformClick();
+            yazilar.Add(Kontroller(mesaj).OfType<LabelControl>().Single().Text);
+            Kontroller(mesaj).OfType<SimpleButton>().Single(b => b.Text == "Tamam").PerformClick();
             foreach (var x in Bekle(() => mesaj.IsDisposed, "the message closed")) yield return x;
         }
 
@@ -484,7 +487,7 @@ namespace Velrevex.Tests.Pos
             var view = Alan<ColumnView>(kapat, "view");
             Func<int> satir = () => Enumerable.Range(0, view.RowCount).First(i => (string)view.GetRowCellValue(i, "Adi") == "Restoran");
             SatiraTikla(grid, satir());
-            Tikla(Alt(kapat).OfType<SimpleButton>().Single(b => b.Text == "Seçili Departmanı Kapat"));
+            Tikla(Kontroller(kapat).OfType<SimpleButton>().Single(b => b.Text == "Seçili Departmanı Kapat"));
             var yazi = new List<string>();
             foreach (var x in MesajiKapat(yazi)) yield return x;
             sonuclar.Add(yazi.Single() + " / " + view.GetRowCellValue(satir(), "Kapatilabilir"));
@@ -584,14 +587,13 @@ namespace Velrevex.Tests.Pos
         /// <summary>A click (or a double-click) on a grid's row, in its first cell or the column of the caption given, as the grid's display reports it.</summary>
         static void SatiraTikla(GridControl grid, int satir, bool cift = false, string kolon = null)
         {
-            var ekran = Alt(grid).OfType<DataGridView>().First();
+            var ekran = Kontroller(grid).OfType<DataGridView>().First();
             int k = kolon == null ? 0 : ekran.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == kolon).Index;
             ekran.CurrentCell = ekran.Rows[satir].Cells[k];
             typeof(DataGridView).GetMethod(cift ? "OnCellMouseDoubleClick" : "OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(ekran, new object[] { new DataGridViewCellMouseEventArgs(k, satir, 2, 2, new MouseEventArgs(MouseButtons.Left, cift ? 2 : 1, 2, 2, 0)) });
         }
 
-        static IEnumerable<Control> Alt(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Alt(x)));
 
         /// <summary>The control is what a user sees at its middle: the window's control there, down the tree, is it or inside it.</summary>
         static void Gorunur(Control kontrol)
