@@ -151,7 +151,7 @@ END $$;
 -- Change history: gives a new record its izciid, stamps the row's guncellemetarihi (the lists
 -- compare it to find a changed row) and logs the change (see izcihrk), unless the
 -- session has set RENVIVEL.NOTRIGGER to TRUE (as FrmGunSonu does for its bulk fix). The user
--- is the session's renvivel.kullaniciid setting, when the program sets one.
+-- is the session's renvivel.kullaniciid setting (the logged-in user: staticContext.KullaniciyiVer).
 CREATE FUNCTION izci() RETURNS trigger LANGUAGE plpgsql AS $$
 DECLARE hrkid integer; tid integer;
 BEGIN
@@ -169,7 +169,9 @@ BEGIN
         SELECT hrkid, tid, (SELECT k.id FROM kolon k WHERE k.tabloid = tid AND k.sqlad = n.key AND NOT k.silinmis LIMIT 1),
                NEW.id, o.value, n.value
         FROM jsonb_each_text(to_jsonb(NEW)) n JOIN jsonb_each_text(to_jsonb(OLD)) o USING (key)
-        WHERE n.value IS DISTINCT FROM o.value;
+        WHERE n.value IS DISTINCT FROM o.value
+          -- a generated column is computed after this trigger: NEW holds no value for it yet
+          AND n.key NOT IN (SELECT a.attname FROM pg_attribute a WHERE a.attrelid = TG_RELID AND a.attgenerated <> '');
     END IF;
     RETURN NEW;
 END $$;

@@ -35,7 +35,7 @@ CALL pg_temp.ekle('musterikurumsal', jsonb_build_object(
     'id', 6600, 'musteriid', 6600, 'kurumsalid', 6600, 'columnorder', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
 -- Her stay, in house since yesterday and leaving tomorrow: its nights (the default one dated 1900-01-01,
--- with the guest), each priced at 1000, and its folio: yesterday's night posted (a debit from the
+-- with the guest), each priced at 1000 (the stay's fixed price), and its folio: yesterday's night posted (a debit from the
 -- reservation, Hrk.PostingYap's) on the posting department and a dinner (150) on a department of its
 -- own, at 10 % VAT. The accounting's summary of the folio (the web API's
 -- AcuWsCall) reads each charge department's type: the room department's is Oda.
@@ -47,7 +47,7 @@ CALL pg_temp.ekle('oda', jsonb_build_object(
     'id', 6600, 'kodu', '107', 'adi', '107', 'kapasite', 2, 'odakonumid', 3000, 'katid', 3000, 'odatemizid', 3100, 'hayali', false, 'diskonaklama', false, 'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('rez', jsonb_build_object(
     'id', 6600, 'no', 6600, 'adi', 'Deniz Yılmaz', 'satistarih', current_date - 1, 'cintarih', current_date - 1, 'couttarih', current_date + 1,
-    'status', 7, 'tipi', 1, 'turu', 1, 'voucher', 'SEED6600', 'dovizid', 3000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+    'status', 7, 'tipi', 1, 'turu', 1, 'voucher', 'SEED6600', 'dovizid', 3000, 'sabitfiyat', true, 'gunluktutar', 1000, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('rezdetayek', jsonb_build_object(
     'id', 6600, 'islenmetarih', current_date, 'opsiyontarih', current_date - 1, 'silinmis', false, 'guncellemetarihi', now()));
 DO $$ BEGIN

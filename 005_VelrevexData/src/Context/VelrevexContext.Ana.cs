@@ -8,7 +8,8 @@ namespace Velrevex.Data.Context
     /// <summary>
     /// The main part of the context: its constructors, the members the other parts and
     /// IRenvivelDBContext ask for, and a DbSet for every entity the other parts have none for.
-    /// Every context connects to the database staticContext chose (connectionString).
+    /// Every context connects to the database staticContext chose (connectionString), its
+    /// sessions under the logged-in user (staticContext.KullaniciyiVer).
     /// </summary>
     public partial class VelrevexContext : DbContext, IRenvivelDBContext
     {
@@ -17,6 +18,7 @@ namespace Velrevex.Data.Context
             // The web API hands what it reads to the serializer: that gets what the read included,
             // not what walking the proxies would load later (on a context that may be gone by then).
             Configuration.LazyLoadingEnabled = GenelStaticler.UserMessages?.Webmi != true;
+            Database.Connection.StateChange += staticContext.KullaniciyiVer;
         }
 
         /// <summary>

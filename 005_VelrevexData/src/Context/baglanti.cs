@@ -37,6 +37,7 @@ namespace Velrevex.Data.Context
         {
             var yeni = new NpgsqlConnection(staticContext.GetDefaultConnectionString(KeepAlive: "KeepAlive=15;"));
             if (GenelStaticler.Postgres_SSL) yeni.ProvideClientCertificatesCallback += staticContext.LoadRenvivelSSL;
+            yeni.StateChange += staticContext.KullaniciyiVer;
             return yeni;
         }
 

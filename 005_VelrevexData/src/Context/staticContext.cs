@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.Entity;
 using System.Diagnostics;
 using System.Linq;
@@ -7,6 +8,7 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using Microsoft.Win32;
+using Npgsql;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using Velrevex.Extensions;
@@ -120,6 +122,20 @@ namespace Velrevex.Data.Context
             var userCert = new X509Certificate2(enc.GetBytes(GenelStaticler.Postgres_UserCert));
             userCert.PrivateKey = Crypto.DecodeRsaPrivateKey(Convert.FromBase64String(GenelStaticler.Postgres_UserKey));
             sertifikalar.Add(userCert);
+        }
+
+        /// <summary>
+        /// Hands the logged-in user (OnburoParams.KullaniciId) to a session as it opens: the izci
+        /// trigger records the session's renvivel.kullaniciid as the user of each change.
+        /// </summary>
+        public static void KullaniciyiVer(object sender, StateChangeEventArgs e)
+        {
+            if (e.CurrentState != ConnectionState.Open || OnburoParams.KullaniciId <= 0) return;
+            using (var komut = new NpgsqlCommand("select set_config('renvivel.kullaniciid', @p0, false)", (NpgsqlConnection)sender))
+            {
+                komut.Parameters.AddWithValue("p0", OnburoParams.KullaniciId.ToString());
+                komut.ExecuteNonQuery();
+            }
         }
     }
 }

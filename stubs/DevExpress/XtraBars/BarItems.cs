@@ -69,7 +69,9 @@ namespace DevExpress.XtraBars
 
         public BarManager Manager { get => manager; set { if (manager == value) return; manager?.Items.Remove(this); manager = value; if (value != null && !value.Items.Contains(this)) value.Items.Add(this); } }
         internal void SetManagerSilently(BarManager m) { manager = m; }
-        public string Caption { get; set; } = "";
+        private string caption = "";
+        public string Caption { get => caption; set { caption = value; CaptionChanged?.Invoke(this, EventArgs.Empty); } }
+        internal event EventHandler CaptionChanged;
         public string Name { get; set; } = "";
         public string Description { get; set; } = "";
         public string Hint { get; set; } = "";

@@ -273,9 +273,19 @@ namespace DevExpress.XtraBars.Ribbon
         private void BuildStrip()
         {
             strip.Items.Clear();
-            foreach (var link in ItemLinks) strip.Items.Add(new ToolStripStatusLabel(link.Item.Caption) { Tag = link.Item });
+            foreach (var link in ItemLinks)
+            {
+                strip.Items.Add(new ToolStripStatusLabel(link.Item.Caption) { Tag = link.Item });
+                link.Item.CaptionChanged -= RefreshCaptions;
+                link.Item.CaptionChanged += RefreshCaptions;
+            }
         }
-        public void RefreshCaptions() { for (int i = 0; i < strip.Items.Count && i < ItemLinks.Count; i++) strip.Items[i].Text = ItemLinks[i].Item.Caption; }
+        /// <summary>The labels follow their items' captions (set from other threads too: the RAM counters').</summary>
+        private void RefreshCaptions(object sender, EventArgs e)
+        {
+            if (InvokeRequired) { BeginInvoke(new EventHandler(RefreshCaptions), sender, e); return; }
+            foreach (ToolStripItem label in strip.Items) label.Text = ((BarItem)label.Tag).Caption;
+        }
     }
 
     public class RibbonForm : Form
