@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -7,7 +9,10 @@ using Velrevex.Base.Forms;
 using Velrevex.Data.Context;
 using Velrevex.Interface;
 using Velrevex.Tests.Data;
+using Velrevex.Tests.Libs;
+using Velrevex.Tests.Onburo;
 using Xunit;
+using static Velrevex.Tests.Yardimci;
 
 namespace Velrevex.Tests.Desktop
 {
@@ -85,6 +90,41 @@ namespace Velrevex.Tests.Desktop
                 baglanti.staticbag = oncekiBaglanti;
                 datastatic.staticbag = oncekiBaglanti;
             }
+        }
+
+        /// <summary>
+        /// The front office started as a user starts it (in a domain of its own: one main window a process): after ADMIN's
+        /// login the status bar shows what SetAllDurumCubugu gives its items, the connection, server, database, user and
+        /// working date, where the user sees it (the stand-in's labels kept the designer's captions).
+        /// </summary>
+        [Fact]
+        public void AnaForm_GiristenSonraDurumCubuguDegerleriGosterir()
+        {
+            var alan = MenuEditoruTests.Baslat();
+            alan.DoCallBack(DurumCubugu);
+            var hata = (string)alan.GetData("hata");
+            var durum = (string[])alan.GetData("durum");
+            Kaldir(alan);
+            if (hata != null) Assert.Fail(hata);
+            var cs = new NpgsqlConnectionStringBuilder(Veritabani.TestDb);
+            var tarih = Convert.ToDateTime(Deger("select deger from onbparam where parametre = 1")).ToShortDateString();
+            Assert.Subset(new HashSet<string>(durum), new HashSet<string> { "True", "Test", cs.Host, cs.Database, "Sistem Yöneticisi", tarih });
+        }
+
+        static void DurumCubugu()
+        {
+            try
+            {
+                var ana = MenuEditoruTests.Gir();
+                AppDomain.CurrentDomain.SetData("durum", MenuEditoruTests.UIda(ana, () =>
+                {
+                    var serit = ana.rsbAnaSayfa.Controls.OfType<StatusStrip>().Single();
+                    var etiketler = serit.Items.Cast<ToolStripItem>();
+                    return etiketler.Select(e => e.Text).Append(etiketler.All(e => RezYasamTests.Gorunur(serit, new Point(e.Bounds.X + 2, e.Bounds.Y + 2))).ToString()).ToArray();
+                }));
+                MenuEditoruTests.Kapat(ana);
+            }
+            catch (Exception ex) { MenuEditoruTests.Hata(ex); }
         }
     }
 }

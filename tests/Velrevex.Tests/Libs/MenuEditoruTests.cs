@@ -32,10 +32,10 @@ namespace Velrevex.Tests.Libs
             Bekle(() => kutu.IsDisposed || !kutu.Visible ? kutu : null);
         }
 
-        static T UIda<T>(Control c, Func<T> is_) => (T)c.Invoke(is_);
+        internal static T UIda<T>(Control c, Func<T> is_) => (T)c.Invoke(is_);
 
         /// <summary>Logs ADMIN in and waits for the main window to finish loading.</summary>
-        static Velrevex.Onburo.AnaForm Gir()
+        internal static Velrevex.Onburo.AnaForm Gir()
         {
             var giris = Bekle(() => Application.OpenForms.OfType<BaseGirisForm>().FirstOrDefault(f => f.Visible));
             giris.Invoke((MethodInvoker)(() => { giris.txtKullanici.Text = "ADMIN"; giris.txtSifre.Text = "1234"; giris.btnGiris.PerformClick(); }));
@@ -72,14 +72,14 @@ namespace Velrevex.Tests.Libs
             });
         }
 
-        static void Kapat(Velrevex.Onburo.AnaForm ana)
+        internal static void Kapat(Velrevex.Onburo.AnaForm ana)
         {
             // ExitThread: under Mono the program's message loop may outlive its main window (as in
             // PosBaslangicTests), and the domain's unload would wait on it for good.
             ana.Invoke((MethodInvoker)(() => { GenelStaticler.FastTerminate = true; ana.Close(); Application.ExitThread(); }));
         }
 
-        static void Hata(Exception ex)
+        internal static void Hata(Exception ex)
         {
             var acik = Application.OpenForms.Cast<Form>().ToArray();
             AppDomain.CurrentDomain.SetData("hata", ex + "\nopen: " + string.Join(", ", acik.Select(f => f.GetType().Name + " '" + f.Text + "'")));
@@ -170,7 +170,7 @@ namespace Velrevex.Tests.Libs
             catch (Exception ex) { Hata(ex); }
         }
 
-        static AppDomain Baslat()
+        internal static AppDomain Baslat()
         {
             Environment.SetEnvironmentVariable("ASYADATABASE", Veritabani.BaglantiId);
             var alan = AppDomain.CreateDomain("Velrevex.Onburo", null, AppDomain.CurrentDomain.SetupInformation);

@@ -162,5 +162,50 @@ namespace Velrevex.Tests.Onburo
             Assert.Contains(cikis, geceler.Keys);
             Assert.All(geceler.Values, tutar => Assert.Equal(gunluk, tutar));
         }
+
+        /// <summary>
+        /// db/66's stay 6600 (in house, two nights at a fixed 1000) saved in its card with only a new voucher keeps 1000 on
+        /// each night: its seed row had no fixed price (sabitfiyat, gunluktutar), so Rez.Hesapla priced the nights at 0.
+        /// The voucher and the folio are put back after.
+        /// </summary>
+        [Fact]
+        public void SabitFiyatliKonaklama_VoucherDegisinceGeceFiyatiKalir()
+        {
+            string voucher = "V" + DateTime.Now.Ticks % 100000000;
+            int sonHrk = Convert.ToInt32(Deger("select max(id) from hrk"));
+            bool gorunur = false;
+            try
+            {
+                Ortamda(mesajlar =>
+                {
+                    IRenvivelParam p = new BasitParams();
+                    new Rez { Id = 6600 }.IEditRun(ref p, "OzelForm");
+                    var form = (OzelForm)p.GetParam("Form");
+                    try
+                    {
+                        Pump(() => form.AnaModel?.Id == 6600);
+                        Ayarla(form, "rezVoucherTextEditRenvivel", voucher);
+                        gorunur = Gorunur(form.Controls.Find("rezVoucherTextEditRenvivel", true).Single(), new System.Drawing.Point(5, 5));
+                        Assert.True(form.ValidateChildren());
+                        Kaydet(form);
+                        Assert.True(form.RezIslemTamamlandimi, string.Join("|", mesajlar.Mesajlar));
+                    }
+                    finally
+                    {
+                        form.Close();
+                        Application.DoEvents();
+                        form.Dispose();
+                    }
+                });
+                Assert.True(gorunur);
+                Assert.Equal(voucher + ": 1000/1000", Deger("select r.voucher || ': ' || string_agg(h.tutar::text, '/' order by g.gun) from rez r join geceleme g on g.rezid = r.id " +
+                                                           "join hesayr h on h.gecelemeid = g.id and not h.silinmis where r.id = 6600 and not g.silinmis and g.gun <> '1900-01-01' group by r.voucher"));
+            }
+            finally
+            {
+                Deger("update rez set voucher = 'SEED6600' where id = 6600");
+                Deger("delete from hrk where folioid = 6600 and id > @p0", sonHrk);
+            }
+        }
     }
 }

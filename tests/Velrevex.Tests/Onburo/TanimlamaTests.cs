@@ -371,5 +371,49 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal(new[] { "adi: Eski Ad > Yeni Ad" }, detay);
         }
 
+        /// <summary>
+        /// An operator saved in its editor by the logged-in user (OnburoParams.KullaniciId, as the login sets it) is logged
+        /// under that user: the record log's change (FrmIslemLog's izcihrk row, with its kullanici) names ADMIN. Before, no
+        /// session had the user (renvivel.kullaniciid) and every change had none.
+        /// </summary>
+        [Fact]
+        public void OperatorEditoru_KaydedenKullaniciLogaYazilir()
+        {
+            int id = Ekle("insert into operator (kodu, adi, efatura, pasif, sirketid, guncellemetarihi, silinmis) values (@p0, 'Eski', false, false, 1, now(), false) returning id", "KL" + DateTime.Now.Ticks % 100000000);
+            int oncekiKullanici = OnburoParams.KullaniciId;
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
+            OnburoParams.KullaniciId = 1;   // db/03's ADMIN
+            IRenvivelParam p = new BasitParams();
+            new Velrevex.Data.Model.Onburo.Operator { Id = id }.IEditRun(ref p, "");
+            var editor = (Velrevex.Onburo.Tanimlamalar.OperatorTanim)p.GetParam("Form");
+            try
+            {
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return editor.AnaModel?.Id == id; }));
+                ((TextEditRenvivel)editor.Controls.Find("AdiTextEditRenvivel", true).Single()).EditValue = "Yeni";
+                Assert.True(editor.ValidateChildren());
+                Kontroller(editor.funcButon1).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet").PerformClick();
+            }
+            finally
+            {
+                OnburoParams.KullaniciId = oncekiKullanici;
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                editor.Dispose();
+            }
+            Assert.Equal("Yeni/ADMIN", Deger("select o.adi || '/' || k.kodu from operator o join izcihrk i on i.izciid = o.izciid and i.tipi = 'U' left join kullanici k on k.id = i.kullaniciid where o.id = @p0", id));
+        }
+
+        /// <summary>
+        /// A guest changed in a field other than the name logs no change of the full name generated from it
+        /// (musteri.adsoyadigin, db/21): the change trigger (izci) runs before it is computed, and listed it as emptied.
+        /// </summary>
+        [Fact]
+        public void MisafirLogu_UretilenAdSoyadDegismisSayilmaz()
+        {
+            int id = Ekle("insert into musteri (ad, soyadi, adsoyad, profiltipi, guncellemetarihi, silinmis) values ('Log', 'Misafir', 'Log Misafir', 1, now(), false) returning id");
+            Ekle("update musteri set dogumtarihi = '1980-01-01' where id = @p0 returning id", id);
+            Assert.Equal("0/1", Deger("select count(*) filter (where a.eski = 'Log Misafir') || '/' || count(*) filter (where a.yeni like '1980-01-01%') from audit.alanlog a " +
+                                      "join izcihrk i on i.asyatransactionid = a.asyatransaction_id join musteri m on m.izciid = i.izciid where m.id = @p0", id));
+        }
     }
 }
