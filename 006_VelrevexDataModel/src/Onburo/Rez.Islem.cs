@@ -242,10 +242,8 @@ namespace Velrevex.Data.Model.Onburo
             rez.Adi = misafir?.adsoyad;
             if (misafir != null)
             {
-                // The named guest is the stay's first (the folio lists show a stay by it); a guest
-                // of that name and birth date is reused.
-                var musteri = Data.ReadSrv<Musteri>(x => x.Ad == misafir.ad && x.Soyadi == misafir.soyad && x.DogumTarihi == misafir.dtarihi).FirstOrDefault();
-                rez.DefGeceleme().GecelemeMusteriler.Add(new GecelemeMusteri { ColumnOrder = 1, MusteriId = musteri?.Id ?? 0, Musteri = musteri == null ? new Musteri { Ad = misafir.ad, Soyadi = misafir.soyad, Adsoyad = misafir.adsoyad, DogumTarihi = misafir.dtarihi } : null });
+                // The named guest is the stay's first (the folio lists show a stay by it).
+                rez.DefGeceleme().GecelemeMusteriler.Add(new GecelemeMusteri { ColumnOrder = 1, Musteri = new Musteri { Ad = misafir.ad, Soyadi = misafir.soyad, Adsoyad = misafir.adsoyad, DogumTarihi = misafir.dtarihi } });
             }
             IRenvivelParam p = new BasitParams();
             p.PutParam("Liste", true);

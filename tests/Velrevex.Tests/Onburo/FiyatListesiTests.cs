@@ -62,21 +62,9 @@ namespace Velrevex.Tests.Onburo
                 Yardimci.Pump(() => izgara.GetView().DataRowCount == 1);
                 Assert.Equal("Grup Fiyatı", ((Rate)izgara.GetView().GetRow(0)).Adi);
                 izgara.GetView().FocusedRowHandle = 0;
-
-                var yerlesim = Yardimci.Kontroller(liste).OfType<DevExpress.XtraLayout.LayoutControl>().Single();
-                var grup = (DevExpress.XtraLayout.LayoutControlGroup)typeof(RateListesi).GetField("layoutControlGroup1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(liste);
-                yerlesim.Refresh();
-                var butonlar = (List<KeyValuePair<DevExpress.XtraEditors.ButtonPanel.IBaseButton, Rectangle>>)typeof(DevExpress.XtraLayout.LayoutControlGroup)
-                    .GetProperty("HeaderButtonBounds", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grup);
-                var grupYeri = (Rectangle)typeof(DevExpress.XtraLayout.BaseLayoutItem).GetField("LastBounds", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grup);
                 zaman.Start();
-                var tikla = typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
                 foreach (var buton in new[] { baslik }.Concat(sonra))
-                {
-                    var yer = butonlar.Single(b => b.Key.Properties.Caption == buton).Value;
-                    Assert.True(grupYeri.Contains(yer), buton + " " + yer + " outside " + grupYeri);
-                    tikla.Invoke(yerlesim, new object[] { new MouseEventArgs(MouseButtons.Left, 1, yer.X + yer.Width / 2, yer.Y + yer.Height / 2, 0) });
-                }
+                    Bas(liste, buton);
             }
             finally
             {
@@ -87,6 +75,20 @@ namespace Velrevex.Tests.Onburo
                 System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
                 WindowsFormsSynchronizationContext.AutoInstall = true;
             }
+        }
+
+        /// <summary>Clicks the header button baslik of panel where it is drawn, checking the user sees it there.</summary>
+        static void Bas(Control panel, string baslik)
+        {
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            var yerlesim = Yardimci.Kontroller(panel).OfType<DevExpress.XtraLayout.LayoutControl>().First();
+            yerlesim.Refresh();
+            var yer = yerlesim.Items.OfType<DevExpress.XtraLayout.LayoutControlGroup>()
+                .SelectMany(g => (List<KeyValuePair<DevExpress.XtraEditors.ButtonPanel.IBaseButton, Rectangle>>)typeof(DevExpress.XtraLayout.LayoutControlGroup).GetProperty("HeaderButtonBounds", flags).GetValue(g))
+                .Single(b => b.Key.Properties.Caption == baslik).Value;
+            var orta = new Point(yer.X + yer.Width / 2, yer.Y + yer.Height / 2);
+            Assert.True(RezYasamTests.Gorunur(yerlesim, orta), baslik);
+            typeof(Control).GetMethod("OnMouseClick", flags).Invoke(yerlesim, new object[] { new MouseEventArgs(MouseButtons.Left, 1, orta.X, orta.Y, 0) });
         }
 
         /// <summary>
@@ -129,6 +131,7 @@ namespace Velrevex.Tests.Onburo
             GenelStaticler.UserMessages = mesajlar;
             var formlar = new List<Form>();
             bool gorunur = true;
+            string kod = "Y" + DateTime.Now.Ticks % 100000000;
             try
             {
                 FiyatListesindenAc("Yeni", f =>
@@ -137,7 +140,7 @@ namespace Velrevex.Tests.Onburo
                     formlar.Add(f);
                     var editler = Yardimci.Kontroller(f).OfType<DevExpress.XtraEditors.BaseEdit>().ToList();
                     gorunur &= RezYasamTests.Gorunur(editler[0], new Point(5, 5));
-                    if (formlar.Count == 1) { editler[0].EditValue = "YNI"; editler[1].EditValue = "Yeni Fiyat"; editler[2].EditValue = 3000; editler[3].EditValue = 3000; }
+                    if (formlar.Count == 1) { editler[0].EditValue = kod; editler[1].EditValue = "Yeni Fiyat"; editler[2].EditValue = 3000; editler[3].EditValue = 3000; }
                     else editler[1].EditValue = "Yeni Fiyat 2";
                     Yardimci.Kontroller(f).OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "Uygula").PerformClick();
                     return false;
@@ -147,7 +150,7 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal(2, formlar.Count);
             Assert.True(gorunur);
             Assert.Equal(new[] { "İşlem Tamamlandi", "İşlem Tamamlandi" }, mesajlar.Mesajlar);
-            var rate = Velrevex.Interface.Data.ReadWrite<Rate>(x => x.Kodu == "YNI" && !x.Silinmis).DataList.Single();
+            var rate = Velrevex.Interface.Data.ReadWrite<Rate>(x => x.Kodu == kod && !x.Silinmis).DataList.Single();
             Assert.Equal(new object[] { "Yeni Fiyat 2", 3000, 3000 }, new object[] { rate.Adi, rate.PansiyonId, rate.DovizId });
         }
 
@@ -287,21 +290,10 @@ namespace Velrevex.Tests.Onburo
         public void PeriyotVeAcenta_RateIleKaydedilirOdasiFiyatlanir()
         {
             var cin = Convert.ToDateTime(Yardimci.Deger("select cintarih from rez where id = 73000"));
+            string soyad = "Fiyatli" + DateTime.Now.Ticks % 100000000;
             var flags = BindingFlags.NonPublic | BindingFlags.Instance;
             Func<Control, DevExpress.XtraGrid.Views.Grid.GridView> izgara = k => (DevExpress.XtraGrid.Views.Grid.GridView)Yardimci.Kontroller(k).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
             Func<Form, Type, Control> panel = (f, t) => Yardimci.Kontroller(f).Single(k => k.GetType() == t);
-            // A header button of a panel clicked where it is drawn (the user sees it there).
-            Action<Control, string> bas = (k, baslik) =>
-            {
-                var yerlesim = Yardimci.Kontroller(k).OfType<DevExpress.XtraLayout.LayoutControl>().First();
-                yerlesim.Refresh();
-                var yer = yerlesim.Items.OfType<DevExpress.XtraLayout.LayoutControlGroup>()
-                    .SelectMany(g => (List<KeyValuePair<DevExpress.XtraEditors.ButtonPanel.IBaseButton, Rectangle>>)typeof(DevExpress.XtraLayout.LayoutControlGroup).GetProperty("HeaderButtonBounds", flags).GetValue(g))
-                    .Single(b => b.Key.Properties.Caption == baslik).Value;
-                var orta = new Point(yer.X + yer.Width / 2, yer.Y + yer.Height / 2);
-                Assert.True(RezYasamTests.Gorunur(yerlesim, orta), baslik);
-                typeof(Control).GetMethod("OnMouseClick", flags).Invoke(yerlesim, new object[] { new MouseEventArgs(MouseButtons.Left, 1, orta.X, orta.Y, 0) });
-            };
             Action<GrupRezForm, string> sekme = (form, ad) =>
             {
                 var sekmeler = (DevExpress.XtraLayout.TabbedControlGroup)typeof(GrupRezForm).GetField("tabbedControlGroup1", flags).GetValue(form);
@@ -328,17 +320,17 @@ namespace Velrevex.Tests.Onburo
                     var form = ac();
                     try
                     {
-                        bas(panel(form, typeof(PeriyotListesi)), "Yeni");
+                        Bas(panel(form, typeof(PeriyotListesi)), "Yeni");
                         var periyot = izgara(panel(form, typeof(PeriyotListesi)));
                         periyot.SetRowCellValue(periyot.FocusedRowHandle, "Periyot.Baslangic", cin);
                         periyot.SetRowCellValue(periyot.FocusedRowHandle, "Periyot.Bitis", cin.AddDays(5));
                         var fiyat = izgara(panel(form, typeof(FiyatListesi)));
                         fiyat.SetRowCellValue(fiyat.LocateByValue("Kategori", "1+0"), "Double", 1000.0);
                         fiyat.SetRowCellValue(fiyat.LocateByValue("Kategori", "2+0"), "Double", 2000.0);
-                        bas(panel(form, typeof(RateAcentaListesi)), "Yeni");
+                        Bas(panel(form, typeof(RateAcentaListesi)), "Yeni");
                         var acenta = izgara(panel(form, typeof(RateAcentaListesi)));
                         acenta.SetRowCellValue(acenta.FocusedRowHandle, "AcentaId", 3000);
-                        bas(panel(form, typeof(RateListesi)), "Kaydet");
+                        Bas(panel(form, typeof(RateListesi)), "Kaydet");
                     }
                     finally { form.Close(); form.Dispose(); }
 
@@ -354,30 +346,30 @@ namespace Velrevex.Tests.Onburo
                         sekme(form, "Yeni Rezervasyon Oluşturma");
                         var odalar = (VelrevexGridControl)form.Controls.Find("gridyenirez", true).Single();
                         odalar.gvListe.SetRowCellValue(0, "biryetiskinad", "Ayşe");
-                        odalar.gvListe.SetRowCellValue(0, "biryetiskinsoyad", "Fiyatli");
+                        odalar.gvListe.SetRowCellValue(0, "biryetiskinsoyad", soyad);
                         odalar.gvListe.SetRowCellValue(0, "ikiyetiskinad", "Can");
                         ((Button)form.Controls.Find("btnrezolustur", true).Single()).PerformClick();
 
                         sekme(form, "Fiyat");
                         acenta.FocusedRowHandle = 0;
-                        bas(panel(form, typeof(RateAcentaListesi)), "Sil");
-                        bas(panel(form, typeof(RateListesi)), "Kaydet");
+                        Bas(panel(form, typeof(RateAcentaListesi)), "Sil");
+                        Bas(panel(form, typeof(RateListesi)), "Kaydet");
                     }
                     finally { form.Close(); form.Dispose(); }
                     mesajlar = m.Mesajlar;
                 }
-                finally { Veritabani.BaskaBaglantidan("update rateacenta set silinmis = true where rateid = 73000"); }
+                finally { Veritabani.BaskaBaglantidan("update rateacenta set silinmis = true where rateid = 73000; update rateperiyot set silinmis = true where rateid = 73000 and id <> 73000"); }
             });
             Assert.Equal(new[] { "İşlem Tamamlandi", "İşlem Tamamlandi" }, mesajlar);
             Assert.Equal(2, periyotlar.Count);
             Assert.Contains(cin.ToShortDateString(), periyotlar);
             Assert.Equal(new[] { "Walk In" }, acentalar);
             Assert.Equal("1000,2000", Yardimci.Deger("select string_agg(k.tutar::text, ',' order by k.tutar) from rateperiyot rp join periyot p on p.id = rp.periyotid join rateperiyotkonumhamfiyat rk on rk.rateperiyotid = rp.id " +
-                "join konumhamfiyat k on k.id = rk.konumhamfiyatid where rp.rateid = 73000 and p.baslangic = @p0 and p.bitis = @p1 and k.fiyatkonumid = 3000", cin, cin.AddDays(5)));
+                "join konumhamfiyat k on k.id = rk.konumhamfiyatid where rp.id = (select max(id) from rateperiyot where rateid = 73000) and p.baslangic = @p0 and p.bitis = @p1 and k.fiyatkonumid = 3000", cin, cin.AddDays(5)));
             // The room's three nights, each priced from the new period's 2+0 by the rate.
             Assert.Equal("2000,2000,2000", Yardimci.Deger("select string_agg(h.tutar::text, ',' order by g.gun) from rez r join geceleme g on g.rezid = r.id " +
                 "join hesayr h on h.gecelemeid = g.id and not h.silinmis and h.rateid = 73000 where r.gruprezid = 73000 and exists (select 1 from geceleme g1 " +
-                "join gecelememusteri gm on gm.gecelemeid = g1.id join musteri m on m.id = gm.musteriid where g1.rezid = r.id and m.soyadi = 'Fiyatli')"));
+                "join gecelememusteri gm on gm.gecelemeid = g1.id join musteri m on m.id = gm.musteriid where g1.rezid = r.id and m.soyadi = @p0)", soyad));
             Assert.Equal(true, Yardimci.Deger("select silinmis from rateacenta where rateid = 73000 and acentaid = 3000"));
         }
     }

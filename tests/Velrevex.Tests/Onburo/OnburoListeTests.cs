@@ -62,115 +62,91 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
-        /// Ön Büro > Kat Hizmetleri > FrmOutOfOrder (row 7100): its Ekle opens FrmOutOfOrder on the working date (OutOfOrderBasTarih), where a room
-        /// of the test's own is put out of order (closed to sale) from the working date to the next day and saved. Teknik Rack (FrmRoomRack
-        /// "Technical") shows the room's tile red where its rooms are drawn, and the hotel status (FrmHotelStatus) counts a
-        /// room fewer for sale: its in-house occupancy is over the other rooms.
+        /// Ön Büro > Kat Hizmetleri > FrmOutOfOrder (row 7100), on a working date end of day has moved (onbparam 1, a day on): its
+        /// Ekle opens FrmOutOfOrder on that date (OutOfOrderBasTarih), where a room of the test's own is put out of order (closed to
+        /// sale) from the working date to the next day and saved; the list names its room in the Oda column, where a user sees it.
+        /// Teknik Rack (FrmRoomRack "Technical") shows the room's tile red where its rooms are drawn, and the hotel status
+        /// (FrmHotelStatus) counts a room fewer for sale: its in-house occupancy is over the other rooms. The seeded date is put back after.
         /// </summary>
         [Fact]
         public void OutOfOrder_OdaTeknikRacktaVeOtelDurumundaGorunur()
         {
-            var gun = CalismaTarihi();
+            var asil = CalismaTarihi();
+            var gun = asil.AddDays(1);
             string kodu = "O" + DateTime.Now.Ticks % 100000000;
             int odaId = Convert.ToInt32(Deger("insert into oda (kapasite, odakonumid, odatemizid, hayali, kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) values (2, 3000, 3100, false, @p0, 'Arızalı oda', false, 1, now(), false) returning id", kodu));
             Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Oda>(odaId) != null; }));
             var oncekiBaglam = System.Threading.SynchronizationContext.Current;
-            Pencerede((ana, mesajlar) =>
-            {
-                var editor = Ekle<FrmOutOfOrder>(7100, ana, out var liste);
-                // A new record starts and ends on the working date (it opened on 0001-01-01).
-                foreach (var tarih in new[] { "BasTarihDateEdit", "BitTarihDateEdit" })
-                    Assert.Equal(gun, ((DevExpress.XtraEditors.DateEdit)editor.Controls.Find(tarih, true).Single()).DateTime);
-                Ayarla(editor, "OdaIdLookUpEditRenvivel", odaId);
-                Ayarla(editor, "BasTarihDateEdit", gun);
-                Ayarla(editor, "BitTarihDateEdit", gun.AddDays(1));
-                Ayarla(editor, "DurumuComboBoxEditRenvivel", OutOfDurum.SatisaKapali);
-                Assert.True(editor.ValidateChildren());
-                Kaydet(editor);
-                Assert.True(editor.IsDisposed, string.Join("|", mesajlar.Mesajlar));
-                liste.Close();
-
-                WindowsFormsSynchronizationContext.AutoInstall = false;
-                System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
-                try
-                {
-                    using (var rack = new FrmRoomRack("Technical") { MdiParent = ana })
-                        try
-                        {
-                            rack.Show();
-                            VelrevexGridControl grid = null;
-                            int satir = -1;
-                            Pump(() => (grid = Kontroller(rack).OfType<VelrevexGridControl>().FirstOrDefault(g => g.DataSource is IEnumerable)) != null
-                                && (satir = ((DevExpress.XtraGrid.Views.Base.ColumnView)grid.MainView).LocateByValue("Oda.Id", odaId)) >= 0);
-                            var tiles = (DevExpress.XtraGrid.Views.Tile.TileView)grid.MainView;
-                            Assert.Equal(odaId, ((OdaViewPredicateData)tiles.GetRow(satir)).OutOda);
-                            // The room's row is drawn red, where the rack is seen.
-                            var satirlar = grid.Controls.OfType<DataGridView>().Single();
-                            var hucre = satirlar.GetCellDisplayRectangle(1, satir, true);
-                            var nokta = new Point(hucre.X + hucre.Width / 2, hucre.Y + hucre.Height - 3);
-                            Assert.True(Gorunur(satirlar, nokta));
-                            using (var resim = new Bitmap(satirlar.Width, satirlar.Height))
-                            {
-                                satirlar.DrawToBitmap(resim, new Rectangle(Point.Empty, satirlar.Size));
-                                Assert.Equal(Color.Red.ToArgb(), resim.GetPixel(nokta.X, nokta.Y).ToArgb());
-                            }
-                        }
-                        finally { rack.Close(); }
-                }
-                finally
-                {
-                    System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
-                    WindowsFormsSynchronizationContext.AutoInstall = true;
-                }
-
-                var durum = new FrmHotelStatus { MdiParent = ana, Size = new Size(1400, 900) };
-                durum.Show();
-                Assert.True(ListeTests.Bekle(() => durum.Controls.Find("btnRefresh", true).Single().Visible), "the hotel status has loaded");
-                var doluluk = (VelrevexGridControl)durum.Controls.Find("gridDoluluk", true).Single();
-                var inhouse = ((IEnumerable)doluluk.DataSource).Cast<FrmHotelStatus.Doluluk>().Single(d => d.Doluluktip == FrmHotelStatus.Doluluktip.Inhouse);
-                long satista = Convert.ToInt64(Deger("select count(*) from oda where not silinmis")) - 1;
-                Assert.True(inhouse.Oda > 0);
-                Assert.Equal(Math.Round(inhouse.Oda * 100.0 / satista, 2, MidpointRounding.AwayFromZero), inhouse.Oran);
-                Assert.True(ListeTests.SatirGorunur(durum, doluluk));
-                durum.Close();
-            });
-        }
-
-        /// <summary>
-        /// After end of day has moved the working date (onbparam 1), FrmOutOfOrder's Ekle opens a new record on the new date (it
-        /// opened on the load day: OutOfOrderBasTarih was a date of its own that nothing moved), and, saved, the record's row in
-        /// the list names its room in the Oda column, where a user sees it (it showed the room object's type, "System.D...").
-        /// </summary>
-        [Fact]
-        public void OutOfOrder_GunSonundanSonraYeniTarihteAcilirListedeOdaAdiGorunur()
-        {
-            var asil = CalismaTarihi();
-            var yeni = asil.AddDays(1);
-            string adi = "Arıza " + DateTime.Now.Ticks % 100000000;
-            int odaId = Convert.ToInt32(Deger("insert into oda (kapasite, odakonumid, odatemizid, hayali, kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) values (2, 3000, 3100, false, @p0, @p0, false, 1, now(), false) returning id", adi));
             try
             {
-                Assert.True(TarihiYap(yeni));
-                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Oda>(odaId) != null; }));
+                Assert.True(TarihiYap(gun));
                 Pencerede((ana, mesajlar) =>
                 {
                     var editor = Ekle<FrmOutOfOrder>(7100, ana, out var liste);
+                    // A new record starts and ends on the working date.
                     foreach (var tarih in new[] { "BasTarihDateEdit", "BitTarihDateEdit" })
-                        Assert.Equal(yeni, ((DevExpress.XtraEditors.DateEdit)editor.Controls.Find(tarih, true).Single()).DateTime);
+                        Assert.Equal(gun, ((DevExpress.XtraEditors.DateEdit)editor.Controls.Find(tarih, true).Single()).DateTime);
                     var kayit = (OutOfOrder)editor.AnaModel;
                     Ayarla(editor, "OdaIdLookUpEditRenvivel", odaId);
+                    Ayarla(editor, "BasTarihDateEdit", gun);
+                    Ayarla(editor, "BitTarihDateEdit", gun.AddDays(1));
+                    Ayarla(editor, "DurumuComboBoxEditRenvivel", OutOfDurum.SatisaKapali);
                     Assert.True(editor.ValidateChildren());
                     Kaydet(editor);
                     Assert.True(editor.IsDisposed, string.Join("|", mesajlar.Mesajlar));
                     var gv = liste.gcListe.gvListe;
-                    int satir = -1;
-                    Assert.True(ListeTests.Bekle(() => (satir = Enumerable.Range(0, gv.RowCount).Where(h => (gv.GetRow(h) as OutOfOrder)?.Id == kayit.Id).DefaultIfEmpty(-1).First()) >= 0));
-                    var satirlar = liste.gcListe.Controls.OfType<DataGridView>().Single();
+                    int sira = -1;
+                    Assert.True(ListeTests.Bekle(() => (sira = Enumerable.Range(0, gv.RowCount).Where(h => (gv.GetRow(h) as OutOfOrder)?.Id == kayit.Id).DefaultIfEmpty(-1).First()) >= 0));
+                    var kayitlar = liste.gcListe.Controls.OfType<DataGridView>().Single();
                     int kolon = gv.Columns["Oda"].VisibleIndex;
-                    Assert.Equal(adi, satirlar.Rows[satir].Cells[kolon].FormattedValue);
-                    var hucre = satirlar.GetCellDisplayRectangle(kolon, satir, true);
-                    Assert.True(Gorunur(satirlar, new Point(hucre.X + hucre.Width / 2, hucre.Y + hucre.Height / 2)));
+                    Assert.Equal("Arızalı oda", kayitlar.Rows[sira].Cells[kolon].FormattedValue);
+                    var oda = kayitlar.GetCellDisplayRectangle(kolon, sira, true);
+                    Assert.True(Gorunur(kayitlar, new Point(oda.X + oda.Width / 2, oda.Y + oda.Height / 2)));
                     liste.Close();
+
+                    WindowsFormsSynchronizationContext.AutoInstall = false;
+                    System.Threading.SynchronizationContext.SetSynchronizationContext(kuyruk);
+                    try
+                    {
+                        using (var rack = new FrmRoomRack("Technical") { MdiParent = ana })
+                            try
+                            {
+                                rack.Show();
+                                VelrevexGridControl grid = null;
+                                int satir = -1;
+                                Pump(() => (grid = Kontroller(rack).OfType<VelrevexGridControl>().FirstOrDefault(g => g.DataSource is IEnumerable)) != null
+                                    && (satir = ((DevExpress.XtraGrid.Views.Base.ColumnView)grid.MainView).LocateByValue("Oda.Id", odaId)) >= 0);
+                                var tiles = (DevExpress.XtraGrid.Views.Tile.TileView)grid.MainView;
+                                Assert.Equal(odaId, ((OdaViewPredicateData)tiles.GetRow(satir)).OutOda);
+                                // The room's row is drawn red, where the rack is seen.
+                                var satirlar = grid.Controls.OfType<DataGridView>().Single();
+                                var hucre = satirlar.GetCellDisplayRectangle(1, satir, true);
+                                var nokta = new Point(hucre.X + hucre.Width / 2, hucre.Y + hucre.Height - 3);
+                                Assert.True(Gorunur(satirlar, nokta));
+                                using (var resim = new Bitmap(satirlar.Width, satirlar.Height))
+                                {
+                                    satirlar.DrawToBitmap(resim, new Rectangle(Point.Empty, satirlar.Size));
+                                    Assert.Equal(Color.Red.ToArgb(), resim.GetPixel(nokta.X, nokta.Y).ToArgb());
+                                }
+                            }
+                            finally { rack.Close(); }
+                    }
+                    finally
+                    {
+                        System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
+                        WindowsFormsSynchronizationContext.AutoInstall = true;
+                    }
+
+                    var durum = new FrmHotelStatus { MdiParent = ana, Size = new Size(1400, 900) };
+                    durum.Show();
+                    Assert.True(ListeTests.Bekle(() => durum.Controls.Find("btnRefresh", true).Single().Visible), "the hotel status has loaded");
+                    var doluluk = (VelrevexGridControl)durum.Controls.Find("gridDoluluk", true).Single();
+                    var inhouse = ((IEnumerable)doluluk.DataSource).Cast<FrmHotelStatus.Doluluk>().Single(d => d.Doluluktip == FrmHotelStatus.Doluluktip.Inhouse);
+                    long satista = Convert.ToInt64(Deger("select count(*) from oda where not silinmis")) - 1;
+                    Assert.True(inhouse.Oda > 0);
+                    Assert.Equal(Math.Round(inhouse.Oda * 100.0 / satista, 2, MidpointRounding.AwayFromZero), inhouse.Oran);
+                    Assert.True(ListeTests.SatirGorunur(durum, doluluk));
+                    durum.Close();
                 });
             }
             finally

@@ -408,9 +408,10 @@ namespace Velrevex.Tests.Onburo
         /// <summary>
         /// One end of day (FrmGunSonu) as a user runs it, every question answered yes: its checks
         /// (Kontrol), the posting of the stays in house (Başla) and Günü Kapat. Given postingden, the
-        /// form is handed to it after Başla and the day is left open. Returns its messages.
+        /// form is handed to it after Başla and the day is left open; given ekran, the form and its
+        /// messages are handed to it in place of the steps. Returns its messages.
         /// </summary>
-        internal static EvetMesajlar GunSonu(Action<FrmGunSonu> postingden = null)
+        internal static EvetMesajlar GunSonu(Action<FrmGunSonu> postingden = null, Action<FrmGunSonu, EvetMesajlar> ekran = null)
         {
             var mesajlar = new EvetMesajlar();
             var oncekiMesajlar = GenelStaticler.UserMessages;
@@ -423,6 +424,7 @@ namespace Velrevex.Tests.Onburo
                     Application.DoEvents();
                     var dugme = new Func<string, Button>(ad => (Button)gunSonu.Controls.Find(ad, true).Single());
                     Assert.True(dugme("btnKontrol").Enabled);
+                    if (ekran != null) { ekran(gunSonu, mesajlar); gunSonu.Close(); return mesajlar; }
                     // Each step runs on a thread of its own and ends with its message, after it has enabled
                     // the next step's button: the next step starts, and the form closes, once the message
                     // is in, as a user answers it (a step still running on a closed form would throw).
@@ -521,42 +523,29 @@ namespace Velrevex.Tests.Onburo
         /// End of day's checks run a second time on the open screen, with the third row focused (as a user
         /// looks at a check's stays, then checks again): the form empties and refills its checks, and its
         /// grid lists them again where a user sees them. On the working date stays are still due to
-        /// arrive and leave, so the checks fail and "Gün Sonu Kontrol" stays enabled. Before, the grid
-        /// moved to the row it had focused over the emptied list, and the check's thread ended the
-        /// program (IndexOutOfRangeException "list position").
+        /// arrive and leave, so the checks fail and "Gün Sonu Kontrol" stays enabled.
         /// </summary>
         [Fact]
         public void GunSonu_IkinciKontrolDenetimleriYenidenListeler()
         {
             CalismaTarihi();
-            var mesajlar = new EvetMesajlar();
-            var oncekiMesajlar = GenelStaticler.UserMessages;
-            GenelStaticler.UserMessages = mesajlar;
-            try
+            GunSonu(ekran: (gunSonu, mesajlar) =>
             {
-                using (var gunSonu = new FrmGunSonu())
-                {
-                    gunSonu.Show();
-                    Application.DoEvents();
-                    var kontrol = (Button)gunSonu.Controls.Find("btnKontrol", true).Single();
-                    var grid = (DevExpress.XtraGrid.GridControl)gunSonu.Controls.Find("gdControl", true).Single();
-                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
-                    Func<int, bool> bitti = n => Veritabani.Bekle(() => { Application.DoEvents(); return mesajlar.Mesajlar.Count(m => m.Contains("Gün Sonu Kontrol İşlemleri")) == n && kontrol.Enabled; }, 120);
-                    kontrol.PerformClick();
-                    Assert.True(bitti(1), string.Join("|", mesajlar.Mesajlar));
-                    var ilk = Enumerable.Range(0, view.DataRowCount).Select(h => ((FrmGunSonu.Kontrol)view.GetRow(h)).Islem).ToList();
-                    view.FocusedRowHandle = 2;
-                    kontrol.PerformClick();
-                    Assert.True(bitti(2), string.Join("|", mesajlar.Mesajlar));
-                    Assert.Equal(ilk, Enumerable.Range(0, view.DataRowCount).Select(h => ((FrmGunSonu.Kontrol)view.GetRow(h)).Islem));
-                    Assert.True(Gorunur(grid, new Point(30, 30)));
-                    gunSonu.Close();
-                }
-            }
-            finally
-            {
-                GenelStaticler.UserMessages = oncekiMesajlar;
-            }
+                var kontrol = (Button)gunSonu.Controls.Find("btnKontrol", true).Single();
+                var grid = (DevExpress.XtraGrid.GridControl)gunSonu.Controls.Find("gdControl", true).Single();
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+                Func<int, bool> bitti = n => Veritabani.Bekle(() => { Application.DoEvents(); return mesajlar.Mesajlar.Count(m => m.Contains("Gün Sonu Kontrol İşlemleri")) == n && kontrol.Enabled; }, 120);
+                kontrol.PerformClick();
+                Assert.True(bitti(1), string.Join("|", mesajlar.Mesajlar));
+                var ilk = Enumerable.Range(0, view.DataRowCount).Select(h => ((FrmGunSonu.Kontrol)view.GetRow(h)).Islem).ToList();
+                Assert.True(ilk.Count >= 3, string.Join("|", ilk));
+                view.FocusedRowHandle = 2;
+                Assert.Equal(2, view.FocusedRowHandle);
+                kontrol.PerformClick();
+                Assert.True(bitti(2), string.Join("|", mesajlar.Mesajlar));
+                Assert.Equal(ilk, Enumerable.Range(0, view.DataRowCount).Select(h => ((FrmGunSonu.Kontrol)view.GetRow(h)).Islem));
+                Assert.True(Gorunur(grid, new Point(30, 30)));
+            });
         }
 
         /// <summary>

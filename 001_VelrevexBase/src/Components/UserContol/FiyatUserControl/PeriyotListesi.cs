@@ -9,7 +9,7 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl
     /// <summary>
     /// The price form's period panel: the rate's RatePeriyotlar that RateListesi hands over, with their
     /// dates. Yeni adds a period on the working date (its dates typed in its row), Sil flags the focused
-    /// one Silinmis (RateOku deletes it when the rate is read again); the rate list's Kaydet saves them
+    /// one Silinmis (RateOku, reading the rate again, flags it Deleted in its context); the rate list's Kaydet saves them
     /// with the rate. The price panel shows the focused period's prices (a new period's are typed there).
     /// </summary>
     public class PeriyotListesi : BaseSatirListesi
