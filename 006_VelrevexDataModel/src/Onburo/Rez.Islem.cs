@@ -522,7 +522,11 @@ namespace Velrevex.Data.Model.Onburo
         {
             if (aktifrep == null && Id != 0) return CheckAndReturnModel(0)?.IShareEt2Run(ref parametreler) == true;
             var kaynak = parametreler.GetParam("Rez") as Rez ?? ShareEdilecekRez;
-            if (kaynak == null) return FormAc("FrmShare", ref parametreler);
+            if (kaynak == null) IcFormAc("FrmShare", this, ref parametreler);
+            // The stay the user chose, read into this one's context: the save writes both stays' shared nights.
+            if (kaynak == null && ShareEdilecekRez != null)
+                kaynak = ShareEdilecekRez = Data.ReadWrite<Rez>(ShareEdilecekRez.Id, (IRenvivelDBContext)aktifrep._dbContext, "Gecelemeler", "Gecelemeler.Share", "Gecelemeler.Share.Gecelemeler").Data;
+            if (kaynak == null) return false;
             ShareAt(kaynak);
             return Kaydet(this);
         }
@@ -687,7 +691,7 @@ namespace Velrevex.Data.Model.Onburo
         public bool IHesSorgulaRun(ref IRenvivelParam parametreler)
         {
             parametreler.PutParamOverWrite("BaseDataObject", this);
-            IcFormAc("HesSorguFormView", parametreler, ref parametreler);
+            IcFormAc("FrmHesSorgu", this, ref parametreler);
             return true;
         }
 
@@ -701,11 +705,11 @@ namespace Velrevex.Data.Model.Onburo
             return Id != 0;
         }
 
+        /// <summary>The guests' answers to the KVKK questions (FrmRezKvkkSoru), kept in RezKvkkSorular and saved with the reservation.</summary>
         public bool IKvkkSoruRun(ref IRenvivelParam parametreler)
         {
             parametreler.PutParamOverWrite("BaseDataObject", this);
-            IcFormAc("FrmRezKvkkSoru", parametreler, ref parametreler);
-            return true;
+            return IcFormAc("FrmRezKvkkSoru", this, ref parametreler).DialogResultRenvivelImp == DialogResultRenvivel.OK && Kaydet(this);
         }
 
         public bool IKvkkSoruRunOperation(ref IRenvivelParam parametreler)
@@ -751,9 +755,11 @@ namespace Velrevex.Data.Model.Onburo
             return Id != 0;
         }
 
+        /// <summary>Opens a new note on this reservation in the note editor (as Acenta does).</summary>
         public bool INotluModelRun(ref IRenvivelParam parametreler)
         {
-            return FormAc("FrmNotlar", ref parametreler);
+            var not = new Notlar { KaynakId = Id, KaynakTabloId = TablId() };
+            return not.IEditRun(ref parametreler);
         }
 
         public List<INotHedef> OlasiHedefleriBul()

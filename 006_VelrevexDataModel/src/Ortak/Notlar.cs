@@ -18,6 +18,8 @@ namespace Velrevex.Data.Model.Ortak
         public virtual ICollection<NotHedef> NotHedefler { get; set; } = new List<NotHedef>();
         public string NotText { get; set; }
         public DateTime NotZaman { get; set; }
+        /// <summary>A note is written in FrmNotlar (a record's "Notlar" opens it on a new note).</summary>
+        public override string DefEditor() { return "FrmNotlar"; }
         /// <summary>The targets of the note as text (table and operation of each NotHedef), for the list.</summary>
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public string HedefListe => string.Join(", ", (NotHedefler ?? new List<NotHedef>()).Where(x => !x.Silinmis)

@@ -460,6 +460,12 @@ namespace DevExpress.XtraEditors
     public class ListBoxControl : ListBox, ISupportInitialize
     {
         public int ItemCount => Items.Count;
+        /// <summary>Any list of rows, as DevExpress's takes it: one WinForms' ListBox refuses (a query) is bound as its rows read now.</summary>
+        public new object DataSource
+        {
+            get => base.DataSource;
+            set => base.DataSource = value is IEnumerable rows && !(value is IList) && !(value is IListSource) ? System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<object>(rows)) : value;
+        }
         public new Controls.BorderStyles BorderStyle { get; set; }
         public IStyleController StyleController { get; set; }
         public void BeginInit() { }

@@ -146,9 +146,10 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// Clicks the item named islem of the reservation editor's (OzelForm) "İşlemler" on rezId,
-        /// opened as the list's edit opens it; returns the screens it opened (modal, each closed).
+        /// opened as the list's edit opens it; returns the screens it opened (modal, each closed once
+        /// hazir holds for it).
         /// </summary>
-        static List<string> FormIslemi(int rezId, string islem)
+        static List<string> FormIslemi(int rezId, string islem, Func<Form, bool> hazir = null)
         {
             var acilan = new List<string>();
             Ortamda(mesajlar =>
@@ -158,7 +159,7 @@ namespace Velrevex.Tests.Onburo
                 new Rez { Id = rezId }.IEditRun(ref p, "OzelForm");
                 var form = (OzelForm)p.GetParam("Form");
                 var zaman = new Timer { Interval = 100 };
-                zaman.Tick += (o, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList()) { acilan.Add(f.GetType().Name); f.Close(); } };
+                zaman.Tick += (o, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && (hazir == null || hazir(f))).ToList()) { acilan.Add(f.GetType().Name); f.Close(); } };
                 try
                 {
                     Pump(() => form.AnaModel?.Id == rezId);
@@ -181,6 +182,123 @@ namespace Velrevex.Tests.Onburo
         public void HesapAyrinti_FiyatDokumunuAcar()
         {
             Assert.Contains("FrmFiyatHesaplaYeni", FormIslemi(3400, "Hesap Ayrıntı"));
+        }
+
+        /// <summary>The card's "Notlar" writes a note in the note editor (FrmNotlar); the card opened again lists it in its notes.</summary>
+        [Fact]
+        public void Notlar_NotuKaydederKartTekrarAcilincaListeler()
+        {
+            string metin = "Not " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            FormIslemi(3400, "Notlar");
+            List<Notlar> listelenen = null;
+            Ortamda(mesajlar =>
+            {
+                var notlar = Application.OpenForms.OfType<Velrevex.Base.Forms.FrmNotlar>().Single();
+                Assert.True(RezYasamTests.Gorunur(notlar.txtNot, new System.Drawing.Point(5, 5)));
+                notlar.txtNot.Text = metin;
+                notlar.btnKaydet.PerformClick();
+                IRenvivelParam p = new BasitParams();
+                new Rez { Id = 3400 }.IEditRun(ref p, "OzelForm");
+                var form = (OzelForm)p.GetParam("Form");
+                try { Pump(() => (listelenen = ((form.GetDockPanel("Notlari") as Velrevex.DesktopUtil.RenvivelNotDock)?.gridControl1.DataSource as IEnumerable<Notlar>)?.ToList())?.Any(n => n.NotText == metin) == true); }
+                finally { form.Close(); Application.DoEvents(); form.Dispose(); }
+            });
+            Assert.Contains(listelenen, n => n.NotText == metin);
+        }
+
+        /// <summary>
+        /// "Share Et 2" on 3402 (no room yet) lists the stays holding a room over its night (FrmShare:
+        /// db/36's 3600); the one chosen shares it: both default nights on one share.
+        /// </summary>
+        [Fact]
+        public void ShareEt2_SecilenKonaklamaylaShareEder()
+        {
+            bool gorunur = false;
+            FormIslemi(3402, "Share Et 2", f =>
+            {
+                var share = (FrmShare)f;
+                share.liste.SelectedIndex = Enumerable.Range(0, share.liste.ItemCount).Single(i => share.liste.Items[i].ToString().StartsWith("3600 "));
+                gorunur = RezYasamTests.Gorunur(share.liste, new System.Drawing.Point(5, 5));
+                f.BeginInvoke(new Action(share.btnSec.PerformClick));
+                return false;
+            });
+            try
+            {
+                Assert.True(gorunur);
+                var shareId = Deger("select shareid from geceleme where rezid = 3402 and gun = '1900-01-01'");
+                Assert.NotEqual(DBNull.Value, shareId);
+                Assert.Equal(shareId, Deger("select shareid from geceleme where rezid = 3600 and gun = '1900-01-01'"));
+            }
+            finally
+            {
+                Deger("update geceleme set shareid = null, odaid = null where rezid = 3402; update geceleme set shareid = null where rezid = 3600");
+            }
+        }
+
+        /// <summary>
+        /// "KVKK" lists the stay's guest against db/80's question (FrmRezKvkkSoru); the answer ticked is
+        /// saved with the reservation (a rezkvkksoru row, with who gave it) and shown ticked again.
+        /// </summary>
+        [Fact]
+        public void Kvkk_MisafirinCevabiniKaydederTekrarGosterir()
+        {
+            bool gorunur = false, yeniden = false;
+            try
+            {
+                FormIslemi(3400, "KVKK", f =>
+                {
+                    var kvkk = (FrmRezKvkkSoru)f;
+                    gorunur = RezYasamTests.Gorunur(kvkk.sorular, new System.Drawing.Point(5, 5));
+                    kvkk.sorular.SetItemChecked(Enumerable.Range(0, kvkk.sorular.ItemCount).Single(i => kvkk.sorular.Items[i].ToString().StartsWith("Deneme Misafir: Kişisel")), true);
+                    f.BeginInvoke(new Action(kvkk.btnKaydet.PerformClick));
+                    return false;
+                });
+                Assert.True(gorunur);
+                Assert.Equal(true, Deger("select aktif from rezkvkksoru where rezid = 3400 and musteriid = 3400 and kvkksoruid = 8000 and guncelleyenkullaniciid is not null"));
+                FormIslemi(3400, "KVKK", f => yeniden = ((FrmRezKvkkSoru)f).sorular.CheckedItems.Cast<object>().Any(i => i.ToString().StartsWith("Deneme Misafir: Kişisel")));
+                Assert.True(yeniden);
+            }
+            finally
+            {
+                Deger("delete from rezkvkksoru where rezid = 3400");
+            }
+        }
+
+        /// <summary>
+        /// "HES Sorgula" on 3401 asks the HES service's stand-in (stubs/HesServisi, at ASYAHESSERVISURL)
+        /// for its guest's code (db/80): the stand-in's answer is listed for the guest and kept (hessorgusonuc).
+        /// </summary>
+        [Fact]
+        public void HesSorgula_MisafirinHesKodunuSorgularSonucuSaklar()
+        {
+            var dinleyici = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            dinleyici.Start();
+            int port = ((System.Net.IPEndPoint)dinleyici.LocalEndpoint).Port;
+            dinleyici.Stop();
+            var onceki = Environment.GetEnvironmentVariable("ASYAHESSERVISURL");
+            long sonId = Convert.ToInt64(Deger("select coalesce(max(id), 0) from hessorgusonuc"));
+            string donus = null;
+            bool gorunur = false;
+            using (var servis = DisServisTests.Baslat("HesServisi", port, "http://127.0.0.1:" + port + "/"))
+                try
+                {
+                    Environment.SetEnvironmentVariable("ASYAHESSERVISURL", "http://127.0.0.1:" + port + "/");
+                    FormIslemi(3401, "HES Sorgula", f =>
+                    {
+                        var hes = (FrmHesSorgu)f;
+                        donus = hes.Sonuclar.Single(s => s.Musteri.Id == 3401).Donus;
+                        return gorunur = RezYasamTests.Gorunur(hes.liste, new System.Drawing.Point(5, 5)) && hes.liste.Items.Cast<object>().Any(i => i.ToString() == "Konaklayan Misafir: " + donus);
+                    });
+                    Assert.True(gorunur);
+                    Assert.StartsWith("Riskli - ", donus);
+                    Assert.Equal("R9S8-T7U6-V5", Deger("select heskodu from hessorgusonuc where id > @p0 and musteriid = 3401 and hessaglikdurum = @p1", sonId, (int)HesSaglikDurum.Riskli));
+                }
+                finally
+                {
+                    Environment.SetEnvironmentVariable("ASYAHESSERVISURL", onceki);
+                    servis.Kill();
+                    Deger("delete from hessorgusonuc where id > @p0", sonId);
+                }
         }
     }
 }

@@ -1,0 +1,11 @@
+-- Velrevex: what a reservation's KVKK and HES actions read (its card's İşlemler "KVKK" and "HES Sorgula").
+-- Ids 8000-8099. pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
+
+-- The KVKK question a stay's guests answer (a question of FrmKvkkSoruTanim).
+CALL pg_temp.ekle('kvkksoru', jsonb_build_object(
+    'id', 8000, 'kodu', 'KVKK1', 'adi', 'Açık Rıza', 'soru', 'Kişisel verilerimin işlenmesine açık rıza veriyorum', 'onemsiz', false, 'aktif', true,
+    'pasif', false, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
+
+-- The HES code of 28's in-house guest (musteri 3401, whose identity db/36 gives), a code the HES
+-- service's stand-in knows (stubs/HesServisi/kayitlar.json).
+UPDATE musterikonaklamaek SET heskodu = 'R9S8-T7U6-V5' WHERE id = 3401;
