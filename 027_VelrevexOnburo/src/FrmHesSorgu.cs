@@ -20,6 +20,7 @@ namespace Velrevex.Onburo
     {
         public readonly List<HesSorguFormView> Sonuclar = new List<HesSorguFormView>();
         public readonly ListBoxControl liste = new ListBoxControl { Dock = DockStyle.Fill };
+        public readonly SimpleButton btnKapat = new SimpleButton { Text = "Kapat", Dock = DockStyle.Bottom, Height = 35, DialogResult = DialogResult.Cancel };
 
         public FrmHesSorgu(Rez rez)
         {
@@ -58,6 +59,8 @@ namespace Velrevex.Onburo
                 liste.Items.Add(musteri.Adsoyad + ": " + sorgu.Donus);
             }
             Controls.Add(liste);
+            Controls.Add(btnKapat);
+            CancelButton = btnKapat;
         }
     }
 }

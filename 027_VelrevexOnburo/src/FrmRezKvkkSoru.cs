@@ -18,6 +18,7 @@ namespace Velrevex.Onburo
         private readonly List<RezKvkkSoru> cevaplar = new List<RezKvkkSoru>();
         public readonly CheckedListBoxControl sorular = new CheckedListBoxControl { Dock = DockStyle.Fill, CheckOnClick = true };
         public readonly SimpleButton btnKaydet = new SimpleButton { Text = "Kaydet", Dock = DockStyle.Bottom, Height = 35 };
+        public readonly SimpleButton btnVazgec = new SimpleButton { Text = "Vazgeç", Dock = DockStyle.Bottom, Height = 35, DialogResult = DialogResult.Cancel };
 
         public FrmRezKvkkSoru(Rez rez)
         {
@@ -37,6 +38,8 @@ namespace Velrevex.Onburo
                 }
             Controls.Add(sorular);
             Controls.Add(btnKaydet);
+            Controls.Add(btnVazgec);
+            CancelButton = btnVazgec;
             btnKaydet.Click += (s, e) =>
             {
                 for (int i = 0; i < cevaplar.Count; i++)

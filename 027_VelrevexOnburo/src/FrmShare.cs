@@ -18,6 +18,7 @@ namespace Velrevex.Onburo
         private readonly List<Rez> rezler;
         public readonly ListBoxControl liste = new ListBoxControl { Dock = DockStyle.Fill };
         public readonly SimpleButton btnSec = new SimpleButton { Text = "Seç", Dock = DockStyle.Bottom, Height = 35 };
+        public readonly SimpleButton btnVazgec = new SimpleButton { Text = "Vazgeç", Dock = DockStyle.Bottom, Height = 35, DialogResult = DialogResult.Cancel };
 
         public FrmShare(Rez rez)
         {
@@ -35,6 +36,8 @@ namespace Velrevex.Onburo
                 liste.Items.Add(r.No + "  " + r.Adi + "  Oda " + Velrevex.Interface.Data.ReadRam<Oda>(odalar[r.Id])?.Adi + "  " + r.CinTarih.ToString("dd.MM.yyyy") + " - " + r.CoutTarih.ToString("dd.MM.yyyy"));
             Controls.Add(liste);
             Controls.Add(btnSec);
+            Controls.Add(btnVazgec);
+            CancelButton = btnVazgec;
             btnSec.Click += (s, e) =>
             {
                 if (liste.SelectedIndex < 0) return;

@@ -22,6 +22,7 @@ namespace Velrevex.Base.Forms
         public readonly CheckEdit chkRackUyari = new CheckEdit { Text = "Rack Uyarı", AutoSize = true };
         public readonly CheckedListBoxControl hedefler = new CheckedListBoxControl { Dock = DockStyle.Bottom, Height = 80, CheckOnClick = true };
         public readonly SimpleButton btnKaydet = new SimpleButton { Text = "Kaydet", Size = new Size(120, 35) };
+        public readonly SimpleButton btnVazgec = new SimpleButton { Text = "Vazgeç", Size = new Size(120, 35) };
 
         public INavigator ListeNavigator { get; set; }
 
@@ -35,13 +36,14 @@ namespace Velrevex.Base.Forms
             var kaynak = GenelStaticler.Modeller.Values.FirstOrDefault(m => m.Name == Velrevex.Interface.Data.ReadRam<Tablo>(not.KaynakTabloId)?.Ad);
             olasiHedefler = (kaynak == null ? null : (Activator.CreateInstance(kaynak) as INotluModel)?.OlasiHedefleriBul()) ?? new System.Collections.Generic.List<INotHedef>();
             foreach (var h in olasiHedefler)
-                hedefler.Items.Add(kaynak.Name + "/" + (GenelStaticler.InterfaceListeAdi.Values.FirstOrDefault(i => i.Id == h.HedefInterfaceId)?.IslemAdi ?? h.HedefInterfaceId.ToString()), true);
+                hedefler.Items.Add(kaynak.Name + "/" + GenelStaticler.InterfaceListeAdi.FirstOrDefault(i => i.Value.Id == h.HedefInterfaceId).Key?.Name, true);
             var tuslar = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 45, FlowDirection = FlowDirection.RightToLeft };
-            tuslar.Controls.AddRange(new Control[] { btnKaydet, chkRackUyari, chkUyari });
+            tuslar.Controls.AddRange(new Control[] { btnKaydet, btnVazgec, chkRackUyari, chkUyari });
             Controls.Add(txtNot);
             Controls.Add(hedefler);
             Controls.Add(tuslar);
             btnKaydet.Click += (s, e) => Kaydet();
+            btnVazgec.Click += (s, e) => Close();
         }
 
         private void Kaydet()
