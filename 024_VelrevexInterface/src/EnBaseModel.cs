@@ -334,11 +334,17 @@ namespace Velrevex.Interface
             return Id > 0;
         }
         /// <summary>
-        /// Deletes the row (marks it Silinmis) and saves.
+        /// Deletes the row (marks it Silinmis) and saves; a row held by no repository (a list's,
+        /// read from the cache) is read again by its id through a new one and deleted there.
         /// </summary>
         public virtual bool ISilRun(ref IRenvivelParam parametreler)
         {
-            if (aktifrep == null) return false;
+            if (aktifrep == null)
+            {
+                var rep = (IBaseRepository)Activator.CreateInstance(typeof(Repository<>).MakeGenericType(GetModelTipi()), datastatic._dbContextyeni);
+                rep.Delete(Id);
+                return rep.Save() >= 0;
+            }
             aktifrep.Delete(this);
             return aktifrep.Save() >= 0;
         }

@@ -3,7 +3,8 @@ namespace Velrevex.Data.Model.Onburo
     /// <summary>
     /// Kind of a folio of a reservation. The main folio (room charges, 1 in the SQL the lists
     /// run) goes under several names in the screens (Oda, Folio, Genel, Otel, Misafir,
-    /// NormalFolio); the extra folio likewise (Extra, Ekstra, Ek).
+    /// NormalFolio, Konaklama, Yatan); the extra folio likewise (Extra, Ekstra, Ek, Hrk), and
+    /// KrediFolioFatura as Nettener: the copies of one screen in several parts name one type so.
     /// </summary>
     public enum FolioTipi
     {
@@ -21,20 +22,20 @@ namespace Velrevex.Data.Model.Onburo
         KrediFolioFatura = 11,
         Ozel = 12,
         Kabin = 13,
-        Konaklama = 14,
-        Nettener = 15,
-        Yatan = 16,
         YetiskinKatk = 17,
         Yilbasi = 18,
         AileBilgileri = 19,
         Bos = 20,
-        Hrk = 21,
         Folio = Oda,
         Genel = Oda,
         Otel = Oda,
         Misafir = Oda,
         NormalFolio = Oda,
+        Konaklama = Oda,
+        Yatan = Oda,
         Ekstra = Extra,
         Ek = Extra,
+        Hrk = Extra,
+        Nettener = KrediFolioFatura,
     }
 }

@@ -197,10 +197,12 @@ namespace Velrevex.Data.Model.Onburo
             if (mesaj) GenelStaticler.UserMessages?.MesajVer("İşlem Başarılı", RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Information);
         }
 
-        /// <summary>Writes a reservation operation to the operation log.</summary>
+        /// <summary>Writes a reservation operation to the operation log and as the reservation's detail row (its Detay Bilgi).</summary>
         public void rezislemyaz(Rez rez, RezIslemTipi tip, string aciklama = "")
         {
             TextLog.WriteToIslemLog("Rez" + tip, "RezId:" + rez.Id + " No:" + rez.No + " Kid:" + OnburoParams.KullaniciId + " " + aciklama);
+            IRenvivelParam p = new BasitParams();
+            new RezDetayBilgi { RezId = rez.Id, IslemTipi = tip, IslemAciklama = aciklama, IslemZamani = DateTime.Now, OnburoTarihi = OnburoParams.OnburoTarihi }.IKaydetRun(ref p);
         }
 
         /// <summary>
@@ -428,10 +430,10 @@ namespace Velrevex.Data.Model.Onburo
             return liste.Count > 0 && liste.All(Kaydet);
         }
 
-        /// <summary>Room change: a reservation not checked out or cancelled.</summary>
+        /// <summary>Room change: a reservation not checked out or cancelled whose default night has a room (FrmOdaDegisim starts from it).</summary>
         public bool IRoomChangeRunable(ref IRenvivelParam parametreler)
         {
-            return !Silinmis && Id != 0 && Status != TipRezStatus.Cout && Status != TipRezStatus.Iptal;
+            return !Silinmis && Id != 0 && Status != TipRezStatus.Cout && Status != TipRezStatus.Iptal && DefGeceleme2()?.OdaId > 0;
         }
 
         public bool IRoomChangeRun(ref IRenvivelParam parametreler)

@@ -146,9 +146,10 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// Clicks the item named islem of the reservation editor's (OzelForm) "İşlemler" on rezId,
-        /// opened as the list's edit opens it; returns the screens it opened (modal, each closed).
+        /// opened as the list's edit opens it; returns the screens it opened (modal, each closed,
+        /// after bak has looked at it).
         /// </summary>
-        static List<string> FormIslemi(int rezId, string islem)
+        static List<string> FormIslemi(int rezId, string islem, Action<Form> bak = null)
         {
             var acilan = new List<string>();
             Ortamda(mesajlar =>
@@ -158,7 +159,7 @@ namespace Velrevex.Tests.Onburo
                 new Rez { Id = rezId }.IEditRun(ref p, "OzelForm");
                 var form = (OzelForm)p.GetParam("Form");
                 var zaman = new Timer { Interval = 100 };
-                zaman.Tick += (o, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList()) { acilan.Add(f.GetType().Name); f.Close(); } };
+                zaman.Tick += (o, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList()) { acilan.Add(f.GetType().Name); bak?.Invoke(f); f.Close(); } };
                 try
                 {
                     Pump(() => form.AnaModel?.Id == rezId);
@@ -181,6 +182,103 @@ namespace Velrevex.Tests.Onburo
         public void HesapAyrinti_FiyatDokumunuAcar()
         {
             Assert.Contains("FrmFiyatHesaplaYeni", FormIslemi(3400, "Hesap Ayrıntı"));
+        }
+
+        /// <summary>3402 open again, as db/28 seeds it (a test cancels or deletes it), once the program has it so.</summary>
+        static void Acik3402()
+        {
+            Veritabani.BaskaBaglantidan("update rez set status = @p0, silinmis = false where id = 3402; update rezdetayek set silinmis = false where id = 3402", (int)TipRezStatus.Giristen_acik);
+            Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); var r = Velrevex.Interface.Data.ReadRam<Rez>(3402); return r.Status == TipRezStatus.Giristen_acik && !r.Silinmis; }));
+        }
+
+        /// <summary>
+        /// 3402 cancelled from its row with a reason (FrmIslemNedeni's OK): its "Detay Bilgi" (FrmRezDetayBilgi)
+        /// lists the cancel with that reason, its grid in sight.
+        /// </summary>
+        [Fact]
+        public void DetayBilgi_IptaliNedeniyleListeler()
+        {
+            string neden = "Tarih degisti " + DateTime.Now.Ticks;
+            bool tiklandi = false;
+            var satirlar = new List<string>();
+            bool gorunur = false;
+            Acik3402();
+            try
+            {
+                Assert.True(SatirIslemi(3402, "IIptal", out var mesajlar, f =>
+                {
+                    f.Controls.Find("txtiptalnedeni", true).Single().Text = neden;
+                    if (!tiklandi) f.BeginInvoke(new Action(((Button)f.Controls.Find("btniptal", true).Single()).PerformClick));
+                    tiklandi = true;
+                    return false;
+                }));
+                Assert.Contains("FrmRezDetayBilgi", FormIslemi(3402, "Detay Bilgi", f =>
+                {
+                    var grid = Kontroller(f).OfType<VelrevexGridControl>().Single();
+                    satirlar = Enumerable.Range(0, grid.gvListe.DataRowCount).Select(h => (RezDetayBilgi)grid.gvListe.GetRow(h)).Select(d => d.IslemTipi + " " + d.IslemAciklama).ToList();
+                    gorunur = grid.gvListe.Columns["IslemAciklama"].Visible && RezYasamTests.Gorunur(grid, new System.Drawing.Point(20, 30));
+                }));
+                Assert.Contains(RezIslemTipi.Iptal + " " + neden, satirlar);
+                Assert.True(gorunur);
+            }
+            finally { Acik3402(); }
+        }
+
+        /// <summary>Sil on a list's row (a cached row, held by no repository) flags the reservation deleted; a list opened after shows it no more among the others.</summary>
+        [Fact]
+        public void Sil_SatiriSilerListedenDuser()
+        {
+            Acik3402();
+            try
+            {
+                Assert.True(SatirIslemi(3402, "ISil", out var mesajlar), string.Join("|", mesajlar));
+                Assert.True((bool)Deger("select silinmis from rez where id = 3402"));
+                Ortamda(m =>
+                {
+                    var liste = new FrmRezList();
+                    try
+                    {
+                        liste.Show();
+                        Func<VelrevexGridControl, List<int>> rezler = g => Enumerable.Range(0, g.gvListe.DataRowCount).Select(h => (g.gvListe.GetRow(h) as SqlTumRezList)?.RezId ?? 0).ToList();
+                        VelrevexGridControl grid = null;
+                        Pump(() => (grid = Kontroller(liste).OfType<VelrevexGridControl>().FirstOrDefault(g => rezler(g).Contains(3400))) != null);
+                        Assert.DoesNotContain(3402, rezler(grid));
+                    }
+                    finally { liste.Close(); }
+                });
+            }
+            finally { Acik3402(); }
+        }
+
+        /// <summary>
+        /// Fiyat Planlama (the card's İşlemler) on db/33's 33000, in house since yesterday: its nights listed in its grid
+        /// in sight, yesterday's with the amount its folio holds for that night (250), today's from its price rows.
+        /// </summary>
+        [Fact]
+        public void FiyatPlanlama_KonaklamaninGeceleriniListeler()
+        {
+            var geceler = new List<string>();
+            bool gorunur = false;
+            Assert.Contains("FrmFiyatPlanlama", FormIslemi(33000, "Fiyat Planlama", f =>
+            {
+                if (!(f is FrmFiyatPlanlama)) return;
+                var grid = Kontroller(f).OfType<VelrevexGridControl>().Single();
+                geceler = Enumerable.Range(0, grid.gvListe.DataRowCount).Select(h => (FiyatPlan)grid.gvListe.GetRow(h)).Select(p => p.Geceleme.Gun.ToString("yyyy-MM-dd") + " " + p.Tutar).ToList();
+                gorunur = RezYasamTests.Gorunur(grid, new System.Drawing.Point(20, 30));
+                // Its close asks about the changes the stay's record holds: answered Yes, as a user leaves it.
+                f.BeginInvoke(new Action(() => { foreach (var k in Application.OpenForms.Cast<Form>().Where(k => k.GetType().Name == "MessageBoxForm").ToList()) k.DialogResult = DialogResult.Yes; }));
+            }));
+            Assert.Equal(2, geceler.Count);
+            Assert.Equal(OnburoParams.OnburoTarihi.AddDays(-1).ToString("yyyy-MM-dd") + " 250", geceler[0]);
+            Assert.True(gorunur);
+        }
+
+        /// <summary>Oda Değişim is not offered on 3402's row, whose reservation has no room yet (FrmOdaDegisim starts from the room); RezYasamTests opens it on a stay.</summary>
+        [Fact]
+        public void OdaDegisim_OdasizRezervasyondaSunulmaz()
+        {
+            Acik3402();
+            Assert.Throws<Xunit.Sdk.EqualException>(() => SatirIslemi(3402, "IRoomChange", out _));
         }
     }
 }
