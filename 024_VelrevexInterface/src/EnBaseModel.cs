@@ -452,6 +452,8 @@ namespace Velrevex.Interface
         /// </summary>
         public IEditForm formac(string formadi, ref IRenvivelParam parametreler, bool dialog = true)
         {
+            // The extra folio form (IExtraFolioAc's) opens on a new record of its own, as the menu opens it.
+            if (this is IExtraFolioAc extra && extra.IExtraFolioAcGetSecenekler()?.Contains(formadi) == true) return formacstatic(formadi, ref parametreler, 0, GetModelTipi(), dialog);
             var link = new LinkIViewModel(GetModelTipi(), new Dictionary<Type, int>());
             if (Id > 0) link.idler.Add(GetModelTipi(), Id);
             else link.Model = this;

@@ -62,7 +62,9 @@ namespace Velrevex.Data.Model.Onburo
 
         /// <summary>Form state: copies to make, the source of a copy, a room-change/share choice, the room is picked from the vacant-room list.</summary>
         [NotMapped] public int CogaltAdet { get; set; }
-        [NotMapped] public Rez EskiRez { get; set; }
+        /// <summary>The source of a copy (the card's "kaynakrez"): the copy takes its stay as Çoğalt's copies do, its guests too unless it is a share.</summary>
+        [NotMapped] public Rez EskiRez { get => eskiRez; set { eskiRez = value; if (value != null) RezAlandoldur(Velrevex.Interface.Data.ReadSrv<Rez>(value.Id, "RezOzellik", "RezDetayEk", "Gecelemeler", "Gecelemeler.GecelemeDetayEk", "Gecelemeler.GecelemeMusteriler", "Gecelemeler.GecelemeMusteriler.Musteri"), this, !rezshare); } }
+        [NotMapped] Rez eskiRez;
         [NotMapped] public bool rezformu { get; set; }
         [NotMapped] public bool odadegisim { get; set; }
         [NotMapped] public bool rezdoluyashareet { get; set; }
