@@ -182,5 +182,76 @@ namespace Velrevex.Tests.Onburo
         {
             Assert.Contains("FrmFiyatHesaplaYeni", FormIslemi(3400, "Hesap Ayrıntı"));
         }
+
+        /// <summary>
+        /// Extra Folio Aç on in-house 3600 opens the extra folio form on a new extra folio, which its Kaydet saves as a
+        /// reservation of its own; 3600 keeps its number, type and status.
+        /// </summary>
+        [Fact]
+        public void ExtraFolioAc_YeniExtraFolioKaydederKonaklamaAyniKalir()
+        {
+            Rez extra = null;
+            bool gorunur = false;
+            Assert.True(SatirIslemi(3600, "IExtraFolioAc", out var mesajlar, f =>
+            {
+                var form = (FrmExtraFolio)f;
+                if (extra == null && form.ViewModel != null)
+                {
+                    extra = (Rez)form.AnaModel;
+                    var kaydet = form.funcButon1.Buttonlar.OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet");
+                    gorunur = RezYasamTests.Gorunur(kaydet, new System.Drawing.Point(5, 5));
+                    f.BeginInvoke(new Action(kaydet.PerformClick));
+                }
+                // The save closes the form.
+                return false;
+            }));
+            try
+            {
+                Assert.True(gorunur);
+                Assert.Equal("3600 1 7", Deger("select no || ' ' || turu || ' ' || status from rez where id = 3600"));
+                Assert.Equal((int)RezTuru.Ontanimli + " " + (int)TipRezStatus.Provisional, Deger("select turu || ' ' || status from rez where id = @p0", extra.Id));
+            }
+            finally
+            {
+                if (extra?.Id > 0) Deger("update rez set silinmis = true where id = @p0", extra.Id);
+            }
+        }
+
+        /// <summary>
+        /// The card's "Kopyala" on in-house 3600 opens a new card holding 3600's stay (from the working date on) and
+        /// guest, as Çoğalt's copies; its Kaydet saves it as a new reservation with 3600's agency, board and room types.
+        /// </summary>
+        [Fact]
+        public void Kopyala_KaynaginKonaklamasiylaYeniRezervasyonKaydeder()
+        {
+            FormIslemi(3600, "Kopyala");
+            Ortamda(mesajlar =>
+            {
+                var kopya = Application.OpenForms.OfType<OzelForm>().Last();
+                try
+                {
+                    Pump(() => kopya.ViewModel is RezViewer rv && rv.rez == kopya.AnaModel);
+                    var rez = (Rez)kopya.AnaModel;
+                    Assert.True(RezYasamTests.Gorunur(kopya.Controls.Find("gecelemeAcentaIdLookUpEditRenvivel", true).Single(), new System.Drawing.Point(5, 5)));
+                    Assert.Equal(0, rez.Id);
+                    Assert.Equal(OnburoParams.OnburoTarihi, rez.CinTarih);
+                    Assert.Equal("Anna", rez.DefGeceleme().GecelemeMusteriler.Single().Musteri.Ad);
+                    kopya.funcButon1.Buttonlar.OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet").PerformClick();
+                    Assert.True(kopya.RezIslemTamamlandimi);
+                }
+                finally { OzelFormlariKapat(kopya); }
+            });
+            var yeni = Deger("select max(id) from rez where voucher = 'SEED3600' and id <> 3600 and not silinmis");
+            try
+            {
+                const string konaklama = "select r.couttarih || ' ' || g.acentaid || ' ' || g.pansiyonid || ' ' || g.odakonumid || ' ' || g.fiyatkonumid " +
+                    "from rez r join geceleme g on g.rezid = r.id and g.gun = '1900-01-01' and not g.silinmis where r.id = @p0";
+                Assert.Equal(Deger(konaklama, 3600), Deger(konaklama, yeni));
+            }
+            finally
+            {
+                Deger("update rez set silinmis = true where id = @p0", yeni);
+            }
+        }
     }
 }
