@@ -984,7 +984,7 @@ namespace Velrevex.Interface
     Inhouse = Cin,
     KESINLEŞMİŞ = Definite,
     Konaklayan = Cin,
-    Konfirme = Confirmed,
+    Konfirme = 40,
     MsOnline = Cin,
     MsOnlineCikti = Cout,
     NoShow = 21,
