@@ -493,6 +493,15 @@ namespace DevExpress.XtraGrid.Views.Base
                     column.FieldName = pd.Name; column.Caption = pd.DisplayName; column.Name = GridColumnCollection.ColumnName(pd.Name);
                     if (liste) column.Visible = false; else column.VisibleIndex = i++;
                     Columns.Add(column);
+                    // A field shown expanded (ExpandableObjectConverter) also gets a column per field of its own, named by its path ("colA.B").
+                    if (pd.Converter is ExpandableObjectConverter)
+                        foreach (PropertyDescriptor alt in TypeDescriptor.GetProperties(pd.PropertyType))
+                            if (alt.IsBrowsable && (alt.PropertyType == typeof(string) || !typeof(IEnumerable).IsAssignableFrom(alt.PropertyType)))
+                            {
+                                var ic = CreateColumn();
+                                ic.FieldName = pd.Name + "." + alt.Name; ic.Caption = alt.DisplayName; ic.Name = "col" + ic.FieldName; ic.VisibleIndex = i++;
+                                Columns.Add(ic);
+                            }
                 }
             }
             finally { EndUpdate(); }
