@@ -369,7 +369,7 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
-        /// Fiyat Planlama (the card's İşlemler) on db/33's 33000, in house since yesterday: its nights listed in its grid
+        /// Fiyat Planlama (the card's İşlemler) on db/33's 33000, in house since yesterday: its nights listed by date (its Geceleme.Gun column) in its grid
         /// in sight, yesterday's with the amount its folio holds for that night (250), today's from its price rows.
         /// </summary>
         [Fact]
@@ -381,8 +381,8 @@ namespace Velrevex.Tests.Onburo
             {
                 if (!(f is FrmFiyatPlanlama)) return true;
                 var grid = Kontroller(f).OfType<VelrevexGridControl>().Single();
-                geceler = Enumerable.Range(0, grid.gvListe.DataRowCount).Select(h => (FiyatPlan)grid.gvListe.GetRow(h)).Select(p => p.Geceleme.Gun.ToString("yyyy-MM-dd") + " " + p.Tutar).ToList();
-                gorunur = RezYasamTests.Gorunur(grid, new System.Drawing.Point(20, 30));
+                geceler = Enumerable.Range(0, grid.gvListe.DataRowCount).Select(h => ((DateTime)grid.gvListe.GetRowCellValue(h, "Geceleme.Gun")).ToString("yyyy-MM-dd") + " " + grid.gvListe.GetRowCellValue(h, "Tutar")).ToList();
+                gorunur = grid.gvListe.Columns["Geceleme.Gun"].Visible && RezYasamTests.Gorunur(grid, new System.Drawing.Point(20, 30));
                 // Its close asks about the changes the stay's record holds: answered Yes, as a user leaves it.
                 f.BeginInvoke(new Action(() => { foreach (var k in Application.OpenForms.Cast<Form>().Where(k => k.GetType().Name == "MessageBoxForm").ToList()) k.DialogResult = DialogResult.Yes; }));
                 return true;
