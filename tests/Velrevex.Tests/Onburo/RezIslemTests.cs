@@ -134,14 +134,19 @@ namespace Velrevex.Tests.Onburo
         public void Iptal_GelecekRezervasyonuIptalEder()
         {
             bool tiklandi = false;
-            Assert.True(SatirIslemi(3402, "IIptal", out var mesajlar, f =>
+            Acik3402();
+            try
             {
-                var tamam = (Button)f.Controls.Find("btniptal", true).Single();
-                if (!tiklandi) f.BeginInvoke(new Action(tamam.PerformClick));
-                tiklandi = true;
-                return false;
-            }));
-            Assert.Equal((int)TipRezStatus.Iptal, Durum(3402));
+                Assert.True(SatirIslemi(3402, "IIptal", out var mesajlar, f =>
+                {
+                    var tamam = (Button)f.Controls.Find("btniptal", true).Single();
+                    if (!tiklandi) f.BeginInvoke(new Action(tamam.PerformClick));
+                    tiklandi = true;
+                    return false;
+                }));
+                Assert.Equal((int)TipRezStatus.Iptal, Durum(3402));
+            }
+            finally { Acik3402(); }
         }
 
         /// <summary>
