@@ -1020,7 +1020,7 @@ namespace Velrevex.Interface
     Onaylanmis = Confirmed,
     CheckCanceled = 37,
     CikisYapanlar = Cout,
-    OdemeYapanlar = 38,
+    OdemeYapanlar = Cin,
     Cancelled = Iptal,
     DepartedNoCharge = 39,
     KONAKLIYOR = Cin,

@@ -641,9 +641,12 @@ namespace Velrevex.Data.Model.Onburo
             return Id != 0 && Status == TipRezStatus.Cin;
         }
 
+        /// <summary>The stay's POS cards (FrmPosKartOn): a new card of this stay, its cards listed.</summary>
         public bool IPosKartTanimRun(ref IRenvivelParam parametreler)
         {
-            return FormAc("FrmPosKartTanim", ref parametreler);
+            var link = new LinkIViewModel(typeof(PosKart), new Dictionary<Type, int> { { typeof(PosKart), 0 } }, parametreler);
+            IcFormAc("FrmPosKartOn", new object[] { link, Id }, ref parametreler);
+            return true;
         }
 
         public bool IRezExtraIndirimRunable(ref IRenvivelParam parametreler)

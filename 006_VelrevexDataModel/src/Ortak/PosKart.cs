@@ -6,7 +6,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Ortak
 {
-    public class PosKart : BaseModelData
+    public class PosKart : BaseModelData, IEdit
     {
         public string KartNo { get; set; }
         public int? FolioId { get; set; }

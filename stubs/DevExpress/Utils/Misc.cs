@@ -19,7 +19,7 @@ namespace DevExpress.Utils
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollectionImages Images { get; } = new ImageCollectionImages();
-        public Size ImageSize { get; set; } = new Size(16, 16);
+        public Size ImageSize { get => Images.Size; set => Images.Size = value; }
         public ImageCollectionStreamer ImageStream { get; set; }
         public void AddImage(Image image) { Images.Add(image); }
         public void BeginInit() { }
@@ -29,8 +29,10 @@ namespace DevExpress.Utils
     public class ImageCollectionImages : List<Image>
     {
         private readonly Dictionary<string, Image> named = new Dictionary<string, Image>();
+        internal Size Size = new Size(16, 16);
         public Image this[string name] => named.TryGetValue(name, out var i) ? i : null;
-        public void SetKeyName(int index, string name) { if (index >= 0 && index < Count) named[name] = this[index]; }
+        // The images of an ImageStream are not in the tree: an index beyond those held gets a blank one of the collection's size.
+        public void SetKeyName(int index, string name) { if (index < 0) return; while (Count <= index) Add(new Bitmap(Size.Width, Size.Height)); named[name] = this[index]; }
     }
 
     public class ImageCollectionStreamer

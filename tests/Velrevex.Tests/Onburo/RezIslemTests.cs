@@ -182,5 +182,90 @@ namespace Velrevex.Tests.Onburo
         {
             Assert.Contains("FrmFiyatHesaplaYeni", FormIslemi(3400, "Hesap Ayrıntı"));
         }
+
+        /// <summary>
+        /// Pos Kart Tanım on in-house 3600 opens the stay's card form (FrmPosKartOn, its room shown): a card saved there
+        /// is the stay's and listed when the form opens again; its number on another stay in house (6600) is refused.
+        /// </summary>
+        [Fact]
+        public void PosKartTanim_KonaklayaninKartiniKaydeder()
+        {
+            string kart = (DateTime.Now.Ticks % 100000000).ToString();
+            // Types the card and saves it once; the form closes itself when saved, and is closed once a message is given.
+            Func<Func<Form, bool>> kaydet = () =>
+            {
+                bool tiklandi = false;
+                return f => KartFormu(f, g =>
+                {
+                    if (tiklandi) return ((TanimFormTests.KayitliMesajlar)GenelStaticler.UserMessages).Mesajlar.Count > 0;
+                    tiklandi = true;
+                    RezYasamTests.Ayarla(g, "KartNoTextEditRenvivel", kart);
+                    g.ValidateChildren();
+                    g.BeginInvoke(new Action(() => RezYasamTests.Kaydet(g)));
+                    return false;
+                });
+            };
+            try
+            {
+                Assert.True(SatirIslemi(3600, "IPosKartTanim", out _, kaydet()));
+                Assert.Equal(3600, Deger("select rezid from poskart where kartno = @p0 and not silinmis", kart));
+                bool listeli = false;
+                SatirIslemi(3600, "IPosKartTanim", out _, f => KartFormu(f, g =>
+                {
+                    var grid = g.Controls.Find("velrevexEditableGridviewInheritance1", true).Single();
+                    var kartlar = ((Velrevex.Base.Components.UserContol.VelrevexEditableGridviewInheritance)grid).DataSource as IEnumerable<PosKart>;
+                    return listeli = kartlar?.Any(k => k.KartNo == kart) == true && RezYasamTests.Gorunur(grid, new System.Drawing.Point(5, 5));
+                }));
+                Assert.True(listeli);
+                Assert.True(SatirIslemi(6600, "IPosKartTanim", out var mesajlar, kaydet()));
+                Assert.Contains(kart + " Numaralı kart 3600 numaralı rezervasyona tanımlı.", mesajlar);
+                Assert.Equal(1L, Deger("select count(*) from poskart where kartno = @p0", kart));
+            }
+            finally
+            {
+                Deger("delete from poskart where kartno = @p0", kart);
+            }
+        }
+
+        /// <summary>
+        /// For SatirIslemi on the card form, which holds a new card: once bitti holds the form is closed, and its question
+        /// (leave the unsaved card?) answered Yes.
+        /// </summary>
+        static bool KartFormu(Form f, Func<Form, bool> bitti)
+        {
+            if (f.GetType().Name == "MessageBoxForm")
+                f.BeginInvoke(new Action(Kontroller(f).OfType<Button>().Single(b => b.Text.Replace("&", "") == "Yes").PerformClick));
+            else if (bitti(f)) f.BeginInvoke(new Action(f.Close));
+            return false;
+        }
+
+        /// <summary>
+        /// Doküman Yazdır opens the document screen (Vaytpeycmng) on the reservation, its save button in sight; on a
+        /// database with no report group for reservations it first asks the new group's name.
+        /// </summary>
+        [Fact]
+        public void DokumanYazdir_DokumanEkraniniAcar()
+        {
+            string grup = "T" + DateTime.Now.Ticks % 100000000;
+            bool gorunur = false;
+            try
+            {
+                Assert.True(SatirIslemi(3402, "IDokumanYazdir", out _, f =>
+                {
+                    if (f.Text == "Rapor Adı")
+                    {
+                        Kontroller(f).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = grup;
+                        f.BeginInvoke(new Action(((Button)f.AcceptButton).PerformClick));
+                        return false;
+                    }
+                    return gorunur = f is Velrevex.Report.Vaytpeycmng && RezYasamTests.Gorunur(f.Controls.Find("dropDownButton3", true).Single(), new System.Drawing.Point(5, 5));
+                }));
+                Assert.True(gorunur);
+            }
+            finally
+            {
+                Deger("delete from whitepage where kodu = @p0", grup);
+            }
+        }
     }
 }

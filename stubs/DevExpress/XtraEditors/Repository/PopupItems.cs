@@ -187,7 +187,7 @@ namespace DevExpress.XtraEditors.Repository
         public string KeyMember { get; set; } = "";
         public object GetRowByKeyValue(object keyValue) => GetDataSourceRowByKeyValue(keyValue);
         /// <summary>Makes the popup view's columns from the source's fields.</summary>
-        public void PopulateViewColumns() { if (View.GridControl == null) View.GridControl = new DevExpress.XtraGrid.GridControl { DataSource = DataSource }; View.PopulateColumns(); }
+        public void PopulateViewColumns() { if (View.GridControl == null) View.GridControl = new DevExpress.XtraGrid.GridControl { MainView = View, DataSource = DataSource }; View.PopulateColumns(); }
         public IList GetFilteredRows(string searchText)
         {
             var rows = GetRows();
