@@ -40,5 +40,28 @@ namespace Velrevex.Tests.WebApi
             Assert.Equal(HttpStatusCode.OK, satis.StatusCode);
             Assert.Equal("500 500", Sorgu("select d.toplamfiyat || ' ' || a.toplam from possipdetay d join possipana a on a.id = d.possipanaid where a.id = @id", ("id", hesapId)));
         }
+
+        /// <summary>
+        /// With onbparam 130 (POSKARTNOILEARA) True the room search takes a stay's POS card: card 5001 of db/33's stay
+        /// 33000 (its poskart row, as the stay's card form saves it) answers 33000's folio, room 106.
+        /// </summary>
+        [Fact]
+        public async Task Oda_pos_kart_numarasiyla_bulunur()
+        {
+            Sorgu("update onbparam set deger = 'True' where parametre = 130");
+            var kart = Sorgu("insert into poskart (kartno, rezid, poskarttip, limitkontrolu, aktifbakiye, aktifpaket, silindimi, sirketid, silinmis, guncellemetarihi) " +
+                "values ('5001', 33000, 5, 0, 0, 0, false, 1, false, now()) returning id");
+            try
+            {
+                var folio = JObject.Parse(await (await Al("api/Tables/SearchFolio?RoomNumber=5001")).Content.ReadAsStringAsync())["Data"];
+                Assert.Equal(33000, (int)folio["RezId"]);
+                Assert.Equal("106", (string)folio["RoomNumber"]);
+            }
+            finally
+            {
+                Sorgu("delete from poskart where id = @id", ("id", kart));
+                Sorgu("update onbparam set deger = 'False' where parametre = 130");
+            }
+        }
     }
 }
