@@ -99,8 +99,14 @@ namespace Velrevex.Interface
         public IBaseRepository GetRep()
         {
             if (aktifrep == null)
-                aktifrep = (IBaseRepository)Activator.CreateInstance(typeof(Repository<>).MakeGenericType(GetModelTipi()), datastatic._dbContextyeni);
+                aktifrep = YeniRep();
             return aktifrep;
+        }
+
+        /// <summary>A repository of the model's type over a new context.</summary>
+        private IBaseRepository YeniRep()
+        {
+            return (IBaseRepository)Activator.CreateInstance(typeof(Repository<>).MakeGenericType(GetModelTipi()), datastatic._dbContextyeni);
         }
 
         public IBaseRepository GetRep(bool yeni)
@@ -341,7 +347,7 @@ namespace Velrevex.Interface
         {
             if (aktifrep == null)
             {
-                var rep = (IBaseRepository)Activator.CreateInstance(typeof(Repository<>).MakeGenericType(GetModelTipi()), datastatic._dbContextyeni);
+                var rep = YeniRep();
                 rep.Delete(Id);
                 return rep.Save() >= 0;
             }

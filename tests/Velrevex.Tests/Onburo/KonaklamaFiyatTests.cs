@@ -176,27 +176,14 @@ namespace Velrevex.Tests.Onburo
             bool gorunur = false;
             try
             {
-                Ortamda(mesajlar =>
+                Ortamda(mesajlar => RezIslemTests.Kartta(6600, form =>
                 {
-                    IRenvivelParam p = new BasitParams();
-                    new Rez { Id = 6600 }.IEditRun(ref p, "OzelForm");
-                    var form = (OzelForm)p.GetParam("Form");
-                    try
-                    {
-                        Pump(() => form.AnaModel?.Id == 6600);
-                        Ayarla(form, "rezVoucherTextEditRenvivel", voucher);
-                        gorunur = Gorunur(form.Controls.Find("rezVoucherTextEditRenvivel", true).Single(), new System.Drawing.Point(5, 5));
-                        Assert.True(form.ValidateChildren());
-                        Kaydet(form);
-                        Assert.True(form.RezIslemTamamlandimi, string.Join("|", mesajlar.Mesajlar));
-                    }
-                    finally
-                    {
-                        form.Close();
-                        Application.DoEvents();
-                        form.Dispose();
-                    }
-                });
+                    Ayarla(form, "rezVoucherTextEditRenvivel", voucher);
+                    gorunur = Gorunur(form.Controls.Find("rezVoucherTextEditRenvivel", true).Single(), new System.Drawing.Point(5, 5));
+                    Assert.True(form.ValidateChildren());
+                    Kaydet(form);
+                    Assert.True(form.RezIslemTamamlandimi, string.Join("|", mesajlar.Mesajlar));
+                }));
                 Assert.True(gorunur);
                 Assert.Equal(voucher + ": 1000/1000", Deger("select r.voucher || ': ' || string_agg(h.tutar::text, '/' order by g.gun) from rez r join geceleme g on g.rezid = r.id " +
                                                            "join hesayr h on h.gecelemeid = g.id and not h.silinmis where r.id = 6600 and not g.silinmis and g.gun <> '1900-01-01' group by r.voucher"));

@@ -160,26 +160,35 @@ namespace Velrevex.Tests.Onburo
             Ortamda(mesajlar =>
             {
                 OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
-                IRenvivelParam p = new BasitParams();
-                new Rez { Id = rezId }.IEditRun(ref p, "OzelForm");
-                var form = (OzelForm)p.GetParam("Form");
                 var zaman = new Timer { Interval = 100 };
                 zaman.Tick += (o, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && (hazir == null || hazir(f))).ToList()) { acilan.Add(f.GetType().Name); f.Close(); } };
-                try
+                Kartta(rezId, form =>
                 {
-                    Pump(() => form.AnaModel?.Id == rezId);
                     zaman.Start();
-                    form.funcButon1.Buttonlar.OfType<VelrevexDXMenuItem>().Single(b => b.Caption.Trim() == islem).GenerateClickEvent();
-                }
-                finally
-                {
-                    zaman.Stop();
-                    form.Close();
-                    Application.DoEvents();
-                    form.Dispose();
-                }
+                    try { form.funcButon1.Buttonlar.OfType<VelrevexDXMenuItem>().Single(b => b.Caption.Trim() == islem).GenerateClickEvent(); }
+                    finally { zaman.Stop(); }
+                });
             });
             return acilan;
+        }
+
+        /// <summary>Opens rezId's card (OzelForm) as the list's edit opens it, runs is_ on it once it holds the reservation, and closes it.</summary>
+        internal static void Kartta(int rezId, Action<OzelForm> is_)
+        {
+            IRenvivelParam p = new BasitParams();
+            new Rez { Id = rezId }.IEditRun(ref p, "OzelForm");
+            var form = (OzelForm)p.GetParam("Form");
+            try
+            {
+                Pump(() => form.AnaModel?.Id == rezId);
+                is_(form);
+            }
+            finally
+            {
+                form.Close();
+                Application.DoEvents();
+                form.Dispose();
+            }
         }
 
         /// <summary>The editor's "Hesap Ayrıntı" opens the price breakdown (FrmFiyatHesaplaYeni, a plain form taking the id list).</summary>
@@ -202,11 +211,7 @@ namespace Velrevex.Tests.Onburo
                 Assert.True(RezYasamTests.Gorunur(notlar.txtNot, new System.Drawing.Point(5, 5)));
                 notlar.txtNot.Text = metin;
                 notlar.btnKaydet.PerformClick();
-                IRenvivelParam p = new BasitParams();
-                new Rez { Id = 3400 }.IEditRun(ref p, "OzelForm");
-                var form = (OzelForm)p.GetParam("Form");
-                try { Pump(() => (listelenen = ((form.GetDockPanel("Notlari") as Velrevex.DesktopUtil.RenvivelNotDock)?.gridControl1.DataSource as IEnumerable<Notlar>)?.ToList())?.Any(n => n.NotText == metin) == true); }
-                finally { form.Close(); Application.DoEvents(); form.Dispose(); }
+                Kartta(3400, form => Pump(() => (listelenen = ((form.GetDockPanel("Notlari") as Velrevex.DesktopUtil.RenvivelNotDock)?.gridControl1.DataSource as IEnumerable<Notlar>)?.ToList())?.Any(n => n.NotText == metin) == true));
             });
             Assert.Contains(listelenen, n => n.NotText == metin);
         }
@@ -276,10 +281,7 @@ namespace Velrevex.Tests.Onburo
         [Fact]
         public void HesSorgula_MisafirinHesKodunuSorgularSonucuSaklar()
         {
-            var dinleyici = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            dinleyici.Start();
-            int port = ((System.Net.IPEndPoint)dinleyici.LocalEndpoint).Port;
-            dinleyici.Stop();
+            int port = CihazServisTests.BosPort();
             var onceki = Environment.GetEnvironmentVariable("ASYAHESSERVISURL");
             long sonId = Convert.ToInt64(Deger("select coalesce(max(id), 0) from hessorgusonuc"));
             string donus = null;
