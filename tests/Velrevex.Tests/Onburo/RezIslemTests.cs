@@ -534,33 +534,14 @@ namespace Velrevex.Tests.Onburo
             return false;
         }
 
-        /// <summary>
-        /// Doküman Yazdır opens the document screen (Vaytpeycmng) on the reservation, its save button in sight; on a
-        /// database with no report group for reservations it first asks the new group's name.
-        /// </summary>
+        /// <summary>Doküman Yazdır opens the document screen (Vaytpeycmng) on the reservation (db/80's report group), its save button in sight.</summary>
         [Fact]
         public void DokumanYazdir_DokumanEkraniniAcar()
         {
-            string grup = "T" + DateTime.Now.Ticks % 100000000;
             bool gorunur = false;
-            try
-            {
-                Assert.True(SatirIslemi(3402, "IDokumanYazdir", out _, f =>
-                {
-                    if (f.Text == "Rapor Adı")
-                    {
-                        Kontroller(f).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = grup;
-                        f.BeginInvoke(new Action(((Button)f.AcceptButton).PerformClick));
-                        return false;
-                    }
-                    return gorunur = f is Velrevex.Report.Vaytpeycmng && RezYasamTests.Gorunur(f.Controls.Find("dropDownButton3", true).Single(), new System.Drawing.Point(5, 5));
-                }));
-                Assert.True(gorunur);
-            }
-            finally
-            {
-                Deger("delete from whitepage where kodu = @p0", grup);
-            }
+            Assert.True(SatirIslemi(3402, "IDokumanYazdir", out _, f =>
+                gorunur = f is Velrevex.Report.Vaytpeycmng && RezYasamTests.Gorunur(f.Controls.Find("dropDownButton3", true).Single(), new System.Drawing.Point(5, 5))));
+            Assert.True(gorunur);
         }
     }
 }
