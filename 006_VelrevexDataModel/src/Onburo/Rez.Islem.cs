@@ -693,7 +693,6 @@ namespace Velrevex.Data.Model.Onburo
 
         public bool IHesSorgulaRun(ref IRenvivelParam parametreler)
         {
-            parametreler.PutParamOverWrite("BaseDataObject", this);
             IcFormAc("FrmHesSorgu", this, ref parametreler);
             return true;
         }
@@ -711,7 +710,6 @@ namespace Velrevex.Data.Model.Onburo
         /// <summary>The guests' answers to the KVKK questions (FrmRezKvkkSoru), kept in RezKvkkSorular and saved with the reservation.</summary>
         public bool IKvkkSoruRun(ref IRenvivelParam parametreler)
         {
-            parametreler.PutParamOverWrite("BaseDataObject", this);
             return IcFormAc("FrmRezKvkkSoru", this, ref parametreler).DialogResultRenvivelImp == DialogResultRenvivel.OK && Kaydet(this);
         }
 

@@ -95,7 +95,7 @@ namespace Velrevex.Tests.Desktop
         /// <summary>
         /// The front office started as a user starts it (in a domain of its own: one main window a process): after ADMIN's
         /// login the status bar shows what SetAllDurumCubugu gives its items, the connection, server, database, user and
-        /// working date, where the user sees it (the stand-in's labels kept the designer's captions).
+        /// working date, where the user sees it.
         /// </summary>
         [Fact]
         public void AnaForm_GiristenSonraDurumCubuguDegerleriGosterir()

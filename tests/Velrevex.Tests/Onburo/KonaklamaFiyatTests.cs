@@ -165,8 +165,7 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// db/66's stay 6600 (in house, two nights at a fixed 1000) saved in its card with only a new voucher keeps 1000 on
-        /// each night: its seed row had no fixed price (sabitfiyat, gunluktutar), so Rez.Hesapla priced the nights at 0.
-        /// The voucher and the folio are put back after.
+        /// each night. The voucher and the folio are put back after.
         /// </summary>
         [Fact]
         public void SabitFiyatliKonaklama_VoucherDegisinceGeceFiyatiKalir()

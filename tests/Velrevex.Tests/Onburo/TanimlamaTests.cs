@@ -373,8 +373,7 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// An operator saved in its editor by the logged-in user (OnburoParams.KullaniciId, as the login sets it) is logged
-        /// under that user: the record log's change (FrmIslemLog's izcihrk row, with its kullanici) names ADMIN. Before, no
-        /// session had the user (renvivel.kullaniciid) and every change had none.
+        /// under that user: the record log's change (FrmIslemLog's izcihrk row, with its kullanici) names ADMIN.
         /// </summary>
         [Fact]
         public void OperatorEditoru_KaydedenKullaniciLogaYazilir()
@@ -405,7 +404,7 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// A guest changed in a field other than the name logs no change of the full name generated from it
-        /// (musteri.adsoyadigin, db/21): the change trigger (izci) runs before it is computed, and listed it as emptied.
+        /// (musteri.adsoyadigin, db/21).
         /// </summary>
         [Fact]
         public void MisafirLogu_UretilenAdSoyadDegismisSayilmaz()
