@@ -24,7 +24,7 @@ using DevExpress.XtraGrid.Columns;
 
 namespace Velrevex.Onburo
 {
-    public partial class FrmExtraFolio : BaseTanimFormOzel, IEditForm
+    public partial class FrmExtraFolio : BaseTanimFormOzel, IEditForm, ISuggestAlir
     {
        
         /// <summary>

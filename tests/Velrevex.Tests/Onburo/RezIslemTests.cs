@@ -409,7 +409,7 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// Extra Folio Aç on in-house 3600 opens the extra folio form on a new extra folio, which its Kaydet saves as a
-        /// reservation of its own; 3600 keeps its number, type and status.
+        /// reservation of its own, with the guest typed in its "Folio Kişi Bilgisi"; 3600 keeps its number, type and status.
         /// </summary>
         [Fact]
         public void ExtraFolioAc_YeniExtraFolioKaydederKonaklamaAyniKalir()
@@ -423,6 +423,15 @@ namespace Velrevex.Tests.Onburo
                 {
                     extra = (Rez)form.AnaModel;
                     var kaydet = form.funcButon1.Buttonlar.OfType<VelrevexSimpleButton>().Single(b => b.Text == "Kaydet");
+                    // The guest's name and surname typed in the guest row's fields, then the click on Kaydet.
+                    var misafir = Kontroller(form).OfType<MCokluBase>().Single(m => m.Name == "gecelemeGecelemeMusterilerMCokluMusteri");
+                    foreach (var (alan, metin) in new[] { ("textEdit1", "Ekstra"), ("textEdit2", "Konuk") })
+                    {
+                        var kutu = misafir.Controls.Find(alan, true).Single();
+                        kutu.Focus();
+                        kutu.Text = metin;
+                    }
+                    kaydet.Focus();
                     gorunur = RezYasamTests.Gorunur(kaydet, new System.Drawing.Point(5, 5));
                     f.BeginInvoke(new Action(kaydet.PerformClick));
                 }
@@ -434,6 +443,7 @@ namespace Velrevex.Tests.Onburo
                 Assert.True(gorunur);
                 Assert.Equal("3600 1 7", Deger("select no || ' ' || turu || ' ' || status from rez where id = 3600"));
                 Assert.Equal((int)RezTuru.Ontanimli + " " + (int)TipRezStatus.Provisional, Deger("select turu || ' ' || status from rez where id = @p0", extra.Id));
+                Assert.Equal("EKSTRA KONUK", Deger("select upper(m.ad || ' ' || m.soyadi) from gecelememusteri gm join geceleme g on g.id = gm.gecelemeid join musteri m on m.id = gm.musteriid where g.rezid = @p0 and not gm.silinmis", extra.Id));
             }
             finally
             {
