@@ -160,30 +160,36 @@ namespace Velrevex.Tests.Onburo
         /// The stay's "Oda Değişim" from the list's row menu opens FrmOdaDegisim on it: room 103
         /// chosen among the vacant rooms by its code, as its drop-down shows them, with a note; the
         /// stay's nights from the working date on and its default night move there, and the stay's
-        /// row carries the save's time (the reservation list finds a changed row by it).
+        /// row carries the save's time (the reservation list finds a changed row by it). The change
+        /// is recorded (odadegisim, which the hotel status lists) and the note kept as the stay's
+        /// operation (Detay Bilgi). A second run on the same database moves it back to 102.
         /// </summary>
         [Fact]
         public void OdaDegisim_KonaklamayiBaskaOdayaTasir()
         {
             var bugun = CalismaTarihi();
             var once = Convert.ToDateTime(Deger("select guncellemetarihi from rez where id = 31000"));
+            int eski = Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31000 and gun = '1900-01-01' and not silinmis")), yeni = eski == 31001 ? 31000 : 31001;
+            string neden = "Klima arızası " + DateTime.Now.Ticks;
             bool secildi = false;
             Assert.True(SatirIslemi(31000, "IRoomChange", out var mesajlar, f =>
             {
                 if (!(f is FrmOdaDegisim degisim) || degisim.AnaModel?.Id != 31000 || secildi) return secildi;
                 var oda = (DevExpress.XtraEditors.BaseEdit)f.Controls.Find("blokajSearchLookupEdit1", true).Single();
                 Assert.Contains(((IEnumerable)((DevExpress.XtraEditors.LookUpEditBase)oda).Properties.DataSource).OfType<Rez.VacantRooms>(), v => v.OdaId == 31001);
-                oda.EditValue = ((DevExpress.XtraEditors.LookUpEditBase)oda).Properties.GetKeyValueByDisplayText("103");
-                f.Controls.Find("rezAciklamaTextEditRenvivel", true).Single().Text = "Klima arızası";
+                oda.EditValue = ((DevExpress.XtraEditors.LookUpEditBase)oda).Properties.GetKeyValueByDisplayText(yeni == 31001 ? "103" : "102");
+                f.Controls.Find("rezAciklamaTextEditRenvivel", true).Single().Text = neden;
                 Assert.True(f.ValidateChildren());
                 Kaydet(f);
                 secildi = true;
                 return true;
             }));
-            Assert.Equal(31001, Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31000 and gun = '1900-01-01' and not silinmis")));
-            Assert.Equal(31001, Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31000 and gun = @p0 and not silinmis", bugun)));
+            Assert.Equal(yeni, Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31000 and gun = '1900-01-01' and not silinmis")));
+            Assert.Equal(yeni, Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31000 and gun = @p0 and not silinmis", bugun)));
             Assert.Equal(31000, Convert.ToInt32(Deger("select odaid from geceleme where rezid = 31000 and gun = @p0 and not silinmis", bugun.AddDays(-1))));
             Assert.True(Convert.ToDateTime(Deger("select guncellemetarihi from rez where id = 31000")) > once);
+            Assert.Equal($"{eski}>{yeni} {bugun:yyyy-MM-dd}", Deger("select odaid || '>' || yeniodaid || ' ' || tarih::date from odadegisim where rezid = 31000 order by id desc limit 1"));
+            Assert.Equal(1L, Convert.ToInt64(Deger("select count(*) from rezdetaybilgi where rezid = 31000 and islemtipi = @p0 and islemaciklama = @p1", (int)RezIslemTipi.OdaDegisim, neden)));
         }
 
         /// <summary>
