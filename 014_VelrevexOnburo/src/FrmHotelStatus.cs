@@ -504,7 +504,7 @@ namespace Velrevex.Onburo
                 sonIslemler.Add(new SonIslem
                 {
 
-                    IslemTipi = "Uzatma",
+                    IslemTipi = "Oda Değişim",
                     Oda = dr["oda_kodu"] != null ? dr["oda_kodu"].ToString() : "",
                     Zaman = Convert.ToDateTime(dr["zaman"]).ToShortTimeString(),
                     Aciklama = "Eski Oda: " + (dr["eskioda"]?.ToString() ?? "") + "  Yeni Oda: " + (dr["yenioda"]?.ToString() ?? "")
