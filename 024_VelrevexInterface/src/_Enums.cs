@@ -984,7 +984,7 @@ namespace Velrevex.Interface
     Inhouse = Cin,
     KESINLEŞMİŞ = Definite,
     Konaklayan = Cin,
-    Konfirme = 40,
+    Konfirme = Confirmed,
     MsOnline = Cin,
     MsOnlineCikti = Cout,
     NoShow = 21,

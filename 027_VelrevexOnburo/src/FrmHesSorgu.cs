@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -18,7 +17,6 @@ namespace Velrevex.Onburo
     /// </summary>
     public class FrmHesSorgu : Base.Forms.BaseForm
     {
-        public readonly List<HesSorguFormView> Sonuclar = new List<HesSorguFormView>();
         public readonly ListBoxControl liste = new ListBoxControl { Dock = DockStyle.Fill };
         public readonly SimpleButton btnKapat = new SimpleButton { Text = "Kapat", Dock = DockStyle.Bottom, Height = 35, DialogResult = DialogResult.Cancel };
 
@@ -55,7 +53,6 @@ namespace Velrevex.Onburo
                             : "Kaydedilemedi";
                     }
                 }
-                Sonuclar.Add(sorgu);
                 liste.Items.Add(musteri.Adsoyad + ": " + sorgu.Donus);
             }
             Controls.Add(liste);

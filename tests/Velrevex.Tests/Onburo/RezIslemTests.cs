@@ -37,8 +37,6 @@ namespace Velrevex.Tests.Onburo
             Ortamda(kayit =>
             {
                 verilen = kayit.Mesajlar;
-                OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
-                var liste = new FrmRezList();
                 var zaman = new Timer { Interval = 100 };
                 int tik = 0;
                 zaman.Tick += (o, e) =>
@@ -47,28 +45,36 @@ namespace Velrevex.Tests.Onburo
                     kuyruk.Calistir();
                     foreach (var f in Application.OpenForms.Cast<Form>().ToList().Where(f => f.Modal && f.Visible && tik > 5 && (tik > 200 || hazir == null || hazir(f))).ToList()) f.Close();
                 };
-                try
+                SatirMenusunde(rezId, islem, buton =>
                 {
-                    liste.Show();
-                    VelrevexGridControl grid = null;
-                    Pump(() => (grid = Kontroller(liste).OfType<VelrevexGridControl>().FirstOrDefault(g => Enumerable.Range(0, g.gvListe.DataRowCount).Any(h => (g.gvListe.GetRow(h) as SqlTumRezList)?.RezId == rezId))) != null);
-                    Assert.NotNull(grid);
-                    grid.gvListe.FocusedRowHandle = Enumerable.Range(0, grid.gvListe.DataRowCount).First(h => (grid.gvListe.GetRow(h) as SqlTumRezList)?.RezId == rezId);
-                    var buton = grid.CustomMenuItems.OfType<RenvivelBarButtonItem>().Single(b => b.mtype.Name == islem);
-                    // The row's right click (the view's PopupMenuShowing) shows the items its row allows.
-                    grid.reg.GHandler.sagtikliste(grid.CustomMenuItems, grid.gvListe, false);
                     Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, buton.Visibility);
                     zaman.Start();
-                    sonuc = buton.Run();
-                }
-                finally
-                {
-                    zaman.Stop();
-                    liste.Close();
-                }
+                    try { sonuc = buton.Run(); }
+                    finally { zaman.Stop(); }
+                });
             });
             mesajlar = verilen;
             return sonuc;
+        }
+
+        /// <summary>Shows the list's row menu on reservation rezId (the row focused and right clicked) and runs is_ on the item of the action named islem; the list is closed after.</summary>
+        static void SatirMenusunde(int rezId, string islem, Action<RenvivelBarButtonItem> is_)
+        {
+            OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+            var liste = new FrmRezList();
+            try
+            {
+                liste.Show();
+                VelrevexGridControl grid = null;
+                Pump(() => (grid = Kontroller(liste).OfType<VelrevexGridControl>().FirstOrDefault(g => Enumerable.Range(0, g.gvListe.DataRowCount).Any(h => (g.gvListe.GetRow(h) as SqlTumRezList)?.RezId == rezId))) != null);
+                Assert.NotNull(grid);
+                grid.gvListe.FocusedRowHandle = Enumerable.Range(0, grid.gvListe.DataRowCount).First(h => (grid.gvListe.GetRow(h) as SqlTumRezList)?.RezId == rezId);
+                var buton = grid.CustomMenuItems.OfType<RenvivelBarButtonItem>().Single(b => b.mtype.Name == islem);
+                // The row's right click (the view's PopupMenuShowing) shows the items its row allows.
+                grid.reg.GHandler.sagtikliste(grid.CustomMenuItems, grid.gvListe, false);
+                is_(buton);
+            }
+            finally { liste.Close(); }
         }
 
         internal static int Durum(int rezId)
@@ -129,26 +135,6 @@ namespace Velrevex.Tests.Onburo
             Assert.Contains("FrmRezDetayBilgi", FormIslemi(3400, "Detay Bilgi"));
         }
 
-        /// <summary>A booking not yet arrived (status Confirmed, which IIptalRunable names Giristen_acik) is cancelled after its reason's OK.</summary>
-        [Fact]
-        public void Iptal_GelecekRezervasyonuIptalEder()
-        {
-            bool tiklandi = false;
-            Acik3402();
-            try
-            {
-                Assert.True(SatirIslemi(3402, "IIptal", out var mesajlar, f =>
-                {
-                    var tamam = (Button)f.Controls.Find("btniptal", true).Single();
-                    if (!tiklandi) f.BeginInvoke(new Action(tamam.PerformClick));
-                    tiklandi = true;
-                    return false;
-                }));
-                Assert.Equal((int)TipRezStatus.Iptal, Durum(3402));
-            }
-            finally { Acik3402(); }
-        }
-
         /// <summary>
         /// Clicks the item named islem of the reservation editor's (OzelForm) "İşlemler" on rezId,
         /// opened as the list's edit opens it; returns the screens it opened (modal, each closed once
@@ -164,8 +150,11 @@ namespace Velrevex.Tests.Onburo
                 zaman.Tick += (o, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && (hazir == null || hazir(f))).ToList()) { acilan.Add(f.GetType().Name); f.Close(); } };
                 Kartta(rezId, form =>
                 {
+                    var item = form.funcButon1.Buttonlar.OfType<VelrevexDXMenuItem>().Single(b => b.Caption.Trim() == islem);
+                    // Offered on this card: its İşlemler hides the items its reservation does not allow (FuncButon.butoonlariupdateet).
+                    Assert.True(item.Visible, islem);
                     zaman.Start();
-                    try { form.funcButon1.Buttonlar.OfType<VelrevexDXMenuItem>().Single(b => b.Caption.Trim() == islem).GenerateClickEvent(); }
+                    try { item.GenerateClickEvent(); }
                     finally { zaman.Stop(); }
                 });
             });
@@ -217,17 +206,17 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
-        /// "Share Et 2" on 3402 (no room yet) lists the stays holding a room over its night (FrmShare:
-        /// db/36's 3600); the one chosen shares it: both default nights on one share.
+        /// "Share Et 2" on db/33's 33000 (in house) lists the stays holding a room over its nights (FrmShare:
+        /// db/66's 6600); the one chosen shares it: both default nights on one share.
         /// </summary>
         [Fact]
         public void ShareEt2_SecilenKonaklamaylaShareEder()
         {
             bool gorunur = false;
-            FormIslemi(3402, "Share Et 2", f =>
+            FormIslemi(33000, "Share Et 2", f =>
             {
                 var share = (FrmShare)f;
-                share.liste.SelectedIndex = Enumerable.Range(0, share.liste.ItemCount).Single(i => share.liste.Items[i].ToString().StartsWith("3600 "));
+                share.liste.SelectedIndex = Enumerable.Range(0, share.liste.ItemCount).Single(i => share.liste.Items[i].ToString().StartsWith("6600 "));
                 gorunur = RezYasamTests.Gorunur(share.liste, new System.Drawing.Point(5, 5));
                 f.BeginInvoke(new Action(share.btnSec.PerformClick));
                 return false;
@@ -235,13 +224,13 @@ namespace Velrevex.Tests.Onburo
             try
             {
                 Assert.True(gorunur);
-                var shareId = Deger("select shareid from geceleme where rezid = 3402 and gun = '1900-01-01'");
+                var shareId = Deger("select shareid from geceleme where rezid = 33000 and gun = '1900-01-01'");
                 Assert.NotEqual(DBNull.Value, shareId);
-                Assert.Equal(shareId, Deger("select shareid from geceleme where rezid = 3600 and gun = '1900-01-01'"));
+                Assert.Equal(shareId, Deger("select shareid from geceleme where rezid = 6600 and gun = '1900-01-01'"));
             }
             finally
             {
-                Deger("update geceleme set shareid = null, odaid = null where rezid = 3402; update geceleme set shareid = null where rezid = 3600");
+                Deger("update geceleme set shareid = null, odaid = 33000 where rezid = 33000; update geceleme set shareid = null where rezid = 6600");
             }
         }
 
@@ -293,8 +282,8 @@ namespace Velrevex.Tests.Onburo
                     FormIslemi(3401, "HES Sorgula", f =>
                     {
                         var hes = (FrmHesSorgu)f;
-                        donus = hes.Sonuclar.Single(s => s.Musteri.Id == 3401).Donus;
-                        return gorunur = RezYasamTests.Gorunur(hes.liste, new System.Drawing.Point(5, 5)) && hes.liste.Items.Cast<object>().Any(i => i.ToString() == "Konaklayan Misafir: " + donus);
+                        donus = hes.liste.Items.Cast<object>().Select(i => i.ToString()).SingleOrDefault(i => i.StartsWith("Konaklayan Misafir: "))?.Substring("Konaklayan Misafir: ".Length);
+                        return gorunur = RezYasamTests.Gorunur(hes.liste, new System.Drawing.Point(5, 5)) && donus != null;
                     });
                     Assert.True(gorunur);
                     Assert.StartsWith("Riskli - ", donus);
@@ -316,11 +305,12 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
-        /// 3402 cancelled from its row with a reason (FrmIslemNedeni's OK): its "Detay Bilgi" (FrmRezDetayBilgi)
-        /// lists the cancel with that reason, its grid in sight.
+        /// 3402, a booking not yet arrived (status Confirmed, which IIptalRunable names Giristen_acik), cancelled from its row
+        /// with a reason (FrmIslemNedeni's OK): it is cancelled, and its "Detay Bilgi" (FrmRezDetayBilgi) lists the cancel with
+        /// that reason, its grid in sight.
         /// </summary>
         [Fact]
-        public void DetayBilgi_IptaliNedeniyleListeler()
+        public void Iptal_GelecekRezervasyonuIptalEderDetayBilgiNedeniyleListeler()
         {
             string neden = "Tarih degisti " + DateTime.Now.Ticks;
             bool tiklandi = false;
@@ -336,6 +326,7 @@ namespace Velrevex.Tests.Onburo
                     tiklandi = true;
                     return false;
                 }));
+                Assert.Equal((int)TipRezStatus.Iptal, Durum(3402));
                 Assert.Contains("FrmRezDetayBilgi", FormIslemi(3402, "Detay Bilgi", f =>
                 {
                     var grid = Kontroller(f).OfType<VelrevexGridControl>().Single();
@@ -404,7 +395,7 @@ namespace Velrevex.Tests.Onburo
         public void OdaDegisim_OdasizRezervasyondaSunulmaz()
         {
             Acik3402();
-            Assert.Throws<Xunit.Sdk.EqualException>(() => SatirIslemi(3402, "IRoomChange", out _));
+            Ortamda(m => SatirMenusunde(3402, "IRoomChange", buton => Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Never, buton.Visibility)));
         }
 
         /// <summary>
