@@ -485,6 +485,8 @@ namespace Velrevex.Interface
             // Id 0 too: CreateModel makes a new row on a repository only for a type it is given.
             if (modeltyp != null) link.idler.Add(modeltyp, Id);
             link.parametreler = parametreler;
+            // A context handed on ("Context", as Rez.IShareEtRun hands its own): the form's model is read or made on it.
+            link.GelenContext = parametreler?.GetParam("Context") as IRenvivelDBContext;
             var form = (IEditForm)FormOlustur(formadi, new object[] { link });
             FormGoster(form, dialog);
             return form;

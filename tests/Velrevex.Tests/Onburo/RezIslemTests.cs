@@ -479,6 +479,48 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
+        /// The card's "Share Et" on in-house 3600 opens a new card on 3600's context: its guest typed and saved, it is one
+        /// new reservation whose default night stands on 3600's share; 3600's card saved after adds no reservation.
+        /// </summary>
+        [Fact]
+        public void ShareEt_YeniRezervasyonKonaklamaylaShareEder()
+        {
+            var sonRez = Deger("select max(id) from rez");
+            Ortamda(mesajlar =>
+            {
+                OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+                OzelForm yeni = null;
+                Kartta(3600, kaynak =>
+                {
+                    kaynak.funcButon1.Buttonlar.OfType<VelrevexDXMenuItem>().Single(b => b.Caption.Trim() == "Share Et").GenerateClickEvent();
+                    yeni = Application.OpenForms.OfType<OzelForm>().Last();
+                    Pump(() => yeni.ViewModel is RezViewer rv && rv.rez == yeni.AnaModel);
+                    var misafir = Kontroller(yeni).OfType<MTekMusteri>().First();
+                    misafir.Controls.Find("textEdit1", true).Single().Text = "Ortak";
+                    misafir.Controls.Find("textEdit2", true).Single().Text = "Konuk";
+                    misafir.LeaveIslem(misafir, EventArgs.Empty).Wait(5000);
+                    Assert.True(RezYasamTests.Gorunur(misafir, new System.Drawing.Point(5, 5)));
+                    RezYasamTests.Kaydet(yeni);
+                    Assert.True(yeni.RezIslemTamamlandimi, string.Join("|", mesajlar.Mesajlar));
+                    RezYasamTests.Kaydet(kaynak);
+                    Assert.True(kaynak.RezIslemTamamlandimi, string.Join("|", mesajlar.Mesajlar));
+                });
+                OzelFormlariKapat(yeni);
+            });
+            try
+            {
+                const string share = "select shareid from geceleme where gun = '1900-01-01' and rezid = @p0";
+                Assert.Equal(1L, Deger("select count(*) from rez where id > @p0", sonRez));
+                Assert.NotEqual(DBNull.Value, Deger(share, 3600));
+                Assert.Equal(Deger(share, 3600), Deger(share, Deger("select max(id) from rez")));
+            }
+            finally
+            {
+                Deger("update geceleme set shareid = null where rezid = 3600; update rez set silinmis = true where id > @p0", sonRez);
+            }
+        }
+
+        /// <summary>
         /// Pos Kart Tanım on in-house 3600 opens the stay's card form (FrmPosKartOn, its room shown): a card saved there
         /// is the stay's and listed when the form opens again; its number on another stay in house (6600) is refused.
         /// </summary>
