@@ -138,16 +138,17 @@ namespace Velrevex.Data.Model.Onburo
                 // Nights are synced before guests, so Musteri_Changed walks the updated night
                 // list.
                 Geceleme_Changed();
-                // A room change (FrmOdaDegisim) records the move from the stored default night's
-                // room, and its reason as the reservation's operation (Detay Bilgi).
-                if (odadegisim && RamdenDefGeceleme()?.OdaId is int eskiOda && eskiOda != DefGeceleme().OdaId)
-                {
-                    OdaDegisimYap(eskiOda, DefGeceleme());
-                    rezislemyaz(this, RezIslemTipi.OdaDegisim, OdaDegisimAciklama);
-                }
                 // A room change (FrmOdaDegisim) or a room block (the block screens' vacant-room
                 // pick) puts the default night's new room on the nights from the working date on.
                 if (odadegisim || VacantRoomArama) GecelemeAlanlari_Changed(nameof(Geceleme.OdaId));
+                // A room change records the move from the stored default night's room, unless the
+                // nights' update recorded it (a held block's night on the working date), and its
+                // reason as the reservation's operation (Detay Bilgi).
+                if (odadegisim && RamdenDefGeceleme()?.OdaId is int eskiOda && eskiOda != DefGeceleme().OdaId)
+                {
+                    if (OdaDegisimlar?.Any(d => d.Id == 0) != true) OdaDegisimYap(eskiOda, DefGeceleme());
+                    rezislemyaz(this, RezIslemTipi.OdaDegisim, OdaDegisimAciklama);
+                }
             }
             catch (Exception y)
             {

@@ -80,12 +80,11 @@ namespace Velrevex.Data.Model.Onburo
         }
 
         /// <summary>
-        /// Sets the current room on the nights from the working date on and records the change.
+        /// Records the change of room (its callers put the new room on the nights: GecelemeAlanlari_Changed
+        /// asks first where nights are planned in other rooms).
         /// </summary>
         public void OdaDegisimYap(int eskiOdaId, Geceleme yeni)
         {
-            foreach (var g in Gecelemeler.Where(x => !x.Silinmis && x.Gun >= OnburoParams.OnburoTarihi))
-                g.OdaId = yeni.OdaId;
             if (OdaDegisimlar == null) OdaDegisimlar = new List<OdaDegisim>();
             OdaDegisimlar.Add(new OdaDegisim { Rez = this, OdaId = eskiOdaId, YeniOdaId = yeni.OdaId, Tarih = OnburoParams.OnburoTarihi });
         }
