@@ -60,7 +60,7 @@ namespace Velrevex.Tests.Onburo
         /// <summary>Shows the list's row menu on reservation rezId (the row focused and right clicked) and runs is_ on the item of the action named islem; the list is closed after.</summary>
         static void SatirMenusunde(int rezId, string islem, Action<RenvivelBarButtonItem> is_)
         {
-            OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+            RezYasamTests.CalismaTarihi();
             var liste = new FrmRezList();
             try
             {
@@ -145,7 +145,7 @@ namespace Velrevex.Tests.Onburo
             var acilan = new List<string>();
             Ortamda(mesajlar =>
             {
-                OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+                RezYasamTests.CalismaTarihi();
                 var zaman = new Timer { Interval = 100 };
                 zaman.Tick += (o, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && (hazir == null || hazir(f))).ToList()) { acilan.Add(f.GetType().Name); f.Close(); } };
                 Kartta(rezId, form =>
@@ -489,7 +489,7 @@ namespace Velrevex.Tests.Onburo
             var sonRez = Deger("select max(id) from rez");
             Ortamda(mesajlar =>
             {
-                OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+                RezYasamTests.CalismaTarihi();
                 OzelForm yeni = null;
                 Kartta(3600, kaynak =>
                 {
