@@ -72,6 +72,7 @@ namespace Velrevex.Tests.Onburo
                 form.Close();
                 Application.DoEvents();
                 form.Dispose();
+                Application.DoEvents();
                 System.Threading.SynchronizationContext.SetSynchronizationContext(oncekiBaglam);
                 WindowsFormsSynchronizationContext.AutoInstall = true;
             }
@@ -244,7 +245,7 @@ namespace Velrevex.Tests.Onburo
                         Assert.True(RezYasamTests.Gorunur(izgara, new Point(yer.X + yer.Width / 2, yer.Y + yer.Height / 2)), satirlar[r.Index] + " " + yer);
                     }
                 }
-                finally { form.Close(); form.Dispose(); }
+                finally { form.Close(); form.Dispose(); Application.DoEvents(); }
             });
             Assert.Equal("Grup Fiyatı", rate);
             Assert.Equal(new[] { "0-PpTutar", "1+0", "2+0", "2+1" }, satirlar);
