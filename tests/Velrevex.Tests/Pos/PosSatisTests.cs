@@ -428,6 +428,7 @@ namespace Velrevex.Tests.Pos
             ana.Size = new Size(1600, 1000);
             foreach (var x in MenudenAc<FrmPosSatis>(ana, 2230)) yield return x;
             foreach (var x in GunSonuYap(ana.MdiChildren.OfType<FrmPosSatis>().Last(), new List<string>())) yield return x;
+            foreach (var x in Bekle(() => Mesajlar().Any(m => m.StartsWith("POS Çalışma Tarih Değişti")), "the new POS date")) yield return x;
             foreach (var x in OnburoYarina()) yield return x;
             var hesaplar = new List<int>();
             foreach (var masa in new[] { "Masa 4", "Masa 1" })
