@@ -32,7 +32,7 @@ namespace Velrevex.Tests.Onburo
         /// nights differ from their contract, among them db/65's stay 6510 (two nights at agency
         /// WEB's 1000, posted at 1000 and 900: 2000 to post, 1900 posted); its row chosen, its nights
         /// show what was posted against the contract. Listele reads the credit-card department it
-        /// leaves out (onbparam 531: it threw NullReferenceException), the posting departments
+        /// leaves out (onbparam 531), the posting departments
         /// (13 and the postingtarih row of 2023-07-10 its SQL names) and the room department (532).
         /// "Seçili Olanı Güncelle" then brings the short night up to the contract.
         /// </summary>
@@ -89,16 +89,9 @@ namespace Velrevex.Tests.Onburo
         /// to the accounting service (stubs/MuhasebeServis, started as the README starts them, on a free port), which
         /// numbers it and reports the number back (api/Fatura/GercekFatNoGuncelle). The invoice holds
         /// the lines and the folio, with that number, which the folio's title shows when it is opened
-        /// again; the invoice list (menu row 1128) opens with no message and its Hazırla, as a user
-        /// prepares it on the working date ("Acente Faturaları"), lists the folio, moved to the city
-        /// ledger that day, with the invoice's number and the accounting's.
-        /// Before: the screen opened empty on a bare invoice (InvalidOperationException at
-        /// FrmFatura.cs:136); the restaurant's department had no type (DepartmanTipi), and the web API's
-        /// summary of the folio (AcuWsCall) stopped on it ("Fatura alinirken Hata Oluştu ... Nullable
-        /// object must have a value"): the invoice was saved but never numbered; Hazırla threw
-        /// NullReferenceException (FrmFaturaListesi.4.cs:339: the C/L and default departments it reads,
-        /// onbparam 568 HesapClKodu and 569 DepKod, were not seeded), and its three buttons showed no
-        /// captions (the layout had squeezed them below the height a button is made with).
+        /// again; the invoice list (menu row 1128) opens with no message, its three buttons whole with
+        /// their captions, and its Hazırla, as a user prepares it on the working date ("Acente Faturaları"),
+        /// lists the folio, moved to the city ledger that day, with the invoice's number and the accounting's.
         /// </summary>
         [Fact]
         public void FoliodanFatura_MuhasebeyeGiderNumarasiFoliodaVeFaturaListesindeGorunur()

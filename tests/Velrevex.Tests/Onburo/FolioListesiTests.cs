@@ -16,9 +16,7 @@ namespace Velrevex.Tests.Onburo
     {
         /// <summary>
         /// The folio list shows the room and extra folios of the stays in house (the POS's invoice
-        /// folios, tipi 3, are on none of its tabs): folio numbers are text
-        /// ("&lt;rez no&gt;-&lt;n&gt;", Hrk.FolioAc), which the list's row type read as an int and
-        /// so showed "Input string was not in a correct format" and no rows. It opens on the room folios' tab.
+        /// folios, tipi 3, are on none of its tabs), with no message. It opens on the room folios' tab.
         /// </summary>
         [Fact]
         public void FolioListesi_KonaklayanlarinFoliolariniGosterir()
@@ -86,8 +84,7 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// The reservation form opened from its menu row (no reservation) closes into the form cache
-        /// (BaseForm.OnClosing hides it for reuse): its closing cleared a suggestions panel that only
-        /// the constructor taking a reservation made, and threw.
+        /// (BaseForm.OnClosing hides it for reuse) without an error.
         /// </summary>
         [Fact]
         public void MenudenAcilanRezervasyonFormuKapanir()

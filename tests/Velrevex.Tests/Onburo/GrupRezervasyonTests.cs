@@ -19,7 +19,7 @@ namespace Velrevex.Tests.Onburo
     {
         /// <summary>
         /// The menu's GrupRezForm opens on a new group with a copy of the hotel's default billboard
-        /// (onbparam 411: before, it asked for one in a dialog whose grid adds none, and closed):
+        /// (onbparam 411):
         /// typed and saved, the group is listed in FrmGrupRezList, whose row's double click opens it
         /// again in GrupRezForm; there, on "Yeni Rezervasyon Oluşturma", two rooms typed with their
         /// guests and "Rezervasyon Oluştur" save two reservations of the group, each with its own number.

@@ -46,8 +46,7 @@ namespace Velrevex.Tests.Onburo
         /// ("Sabit" ticked, agency WALK without a price list) in room 104, on a working date with
         /// nothing else to arrive or leave; checked in from the list's row menu, then two ends of day.
         /// Each night is on its folio at 500, once: the save and the check-in post the arrival night,
-        /// end of day posts it again (the same movement) and the second night. Before, the nights had
-        /// no price row and every night posted 0.
+        /// end of day posts it again (the same movement) and the second night.
         /// </summary>
         [Fact]
         public void SabitFiyatliKonaklama_HerGeceFoliosunaBirKezYansir()
@@ -130,8 +129,7 @@ namespace Velrevex.Tests.Onburo
         /// <summary>
         /// The stay's "Uzatma" from the list's row menu (FrmUzatma) on db/31's stay 31000 (a fixed
         /// 100 a night): one night more, with the note. The night it adds is priced as the stay's
-        /// other nights: each has its daily price as its price row (before, it had none, and a stay
-        /// priced once before threw in the pricing of the extension's save).
+        /// other nights: each has its daily price as its price row.
         /// </summary>
         [Fact]
         public void Uzatma_EklenenGeceDigerGecelerGibiFiyatlanir()

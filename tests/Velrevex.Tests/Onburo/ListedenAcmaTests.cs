@@ -78,8 +78,7 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// The reservation list's row of booking 31001 (db/31) opens its card (OzelForm), showing
-        /// its number and its guest where a user sees them: Rez named no editor, so the list's
-        /// default action (IEdit) had no button and a double click did nothing.
+        /// its number and its guest where a user sees them.
         /// </summary>
         [Fact]
         public void RezervasyonSatiri_KartiniAcar()
@@ -112,7 +111,7 @@ namespace Velrevex.Tests.Onburo
         /// <summary>
         /// The folio list's row of folio 3600-2 (db/36's stay 3600) opens its reservation's folio
         /// screen (FrmFolio) on stay 3600, with the guest's name and the folio's tab where a user
-        /// sees them: its default action named the row class (SqlFolioOrtak), which no action button carries.
+        /// sees them.
         /// </summary>
         [Fact]
         public void FolioSatiri_FoliosunuAcar()

@@ -245,9 +245,7 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// Every button of the front office's ribbon (its AnaMenu rows) that opens an editor (a definition screen,
-        /// BaseTanimForm, or a pricing one, IFiyatForm) opens it on a record, with its Kaydet shown. Before, the rows of
-        /// FrmPaketKopyala (a package's copy, opened from the rate lists with its package), FrmMaidSefTanim, FrmOnbGrupTanim
-        /// and FrmDenemeForm (editors no model opens) showed them bare: empty fields, no Kaydet.
+        /// BaseTanimForm, or a pricing one, IFiyatForm) opens it on a record, with its Kaydet shown.
         /// </summary>
         [Fact]
         public void Menu_EditorAcanSatirlarKayitlaAcar()

@@ -22,9 +22,7 @@ namespace Velrevex.Tests.Onburo
         /// db/31's stay 31000, in house: its folio opened from the list's row ("Folio", FrmFolio),
         /// "Room Posting"'s "Gün Posting" posts the working date's night (or finds it posted), the
         /// folio's grid shows it; "Gün Posting İptal" then cancels it: the movement is deleted in the
-        /// database and leaves the grid, and nothing else is posted. Before, the menu never found the
-        /// night (PostingYap made a room-type movement of no source, and the posting date had no
-        /// value), and PostingYap posted the nights for a cancel.
+        /// database and leaves the grid, and nothing else is posted.
         /// </summary>
         [Fact]
         public void GunPostingIptal_GununPostinginiSiler()

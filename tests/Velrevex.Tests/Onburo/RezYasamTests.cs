@@ -496,7 +496,7 @@ namespace Velrevex.Tests.Onburo
         /// date (as its roll-back, "Gün Sonu Tarihini Geri Al", leaves it; nothing is due to arrive or
         /// leave then), Başla lists stay 31000 (db/31: "Sabit", each night priced at its daily price)
         /// among the rooms posted, where a user sees the checks' grid, and its folio holds that night
-        /// once at the night's price. Before, its nights had no price rows and end of day posted it nothing.
+        /// once at the night's price.
         /// </summary>
         [Fact]
         public void GunSonu_KonaklamaninGecesiniFiyatiylaPostlar()
@@ -557,8 +557,7 @@ namespace Velrevex.Tests.Onburo
         /// <summary>
         /// The in-house list (the menu's FrmRespList, its "Inhouse Listesi") shows stay 31002 (db/31: in
         /// room 104, leaving today) where a user sees it; its row menu's Cout checks it out (its folio
-        /// is empty) and it leaves the list. Before, its default night had no guest: no list showed it,
-        /// and it held room 104 for good.
+        /// is empty) and it leaves the list.
         /// </summary>
         [Fact]
         public void InhouseListesi_GidenKonaklamayiGosterirVeCikisYapar()

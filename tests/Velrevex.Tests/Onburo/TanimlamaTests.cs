@@ -295,7 +295,7 @@ namespace Velrevex.Tests.Onburo
         /// <summary>
         /// A saved operator opened in its editor, as the list's edit opens it (IEditRun), closes with
         /// the editor's Kapat (Esc runs the same handler): every record can be closed (BaseModel's
-        /// IKapat), not only the models that name it, whose forms alone could be closed before.
+        /// IKapat), not only the models that name it.
         /// </summary>
         [Fact]
         public void OperatorEditoru_KapatIleKapanir()

@@ -19,9 +19,8 @@ namespace Velrevex.Tests.Onburo
     {
         /// <summary>
         /// The menu's FrmUyandirma (row 1119) lists the guests in house on the working date by their rooms,
-        /// where a user sees its grid: db/28's 101, db/36's 105 and db/33's 106 among them (its stay
-        /// had no room, and the list threw on it and showed none). A call at 07:30 typed in 106's
-        /// row and "Uyandırmayı Kaydet" is saved for that stay and room on the date.
+        /// where a user sees its grid: db/28's 101, db/36's 105 and db/33's 106 among them. A call at
+        /// 07:30 typed in 106's row and "Uyandırmayı Kaydet" is saved for that stay and room on the date.
         /// </summary>
         [Fact]
         public void UyandirmaListesi_KonaklayanlariGosterirVeCagriKaydeder()
