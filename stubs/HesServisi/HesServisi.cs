@@ -1,10 +1,11 @@
 // Stand-in for the health-code (HES) query service, an outside service this machine cannot
-// reach: a small HTTP service on this machine that answers the web API's HesCodeManager. It keeps
+// reach: a small HTTP service on this machine that answers HesCodeManager (the web API's and the
+// front office's HES Sorgula). It keeps
 // its own register (a JSON file: the accounts allowed to ask, and the codes with their holders),
 // checks the account (HTTP basic), finds the code, masks its holder's names and reports the
 // health state, "SuresiGecmis" once the code's validity has passed.
 //   dotnet HesServisi.dll [address, default http://localhost:5090/] [register, default kayitlar.json]
-// The web API finds it through the setting ASYAHESSERVISURL (the same address).
+// The web API and the front office find it through the setting ASYAHESSERVISURL (the same address).
 using System;
 using System.Collections.Generic;
 using System.IO;
