@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Npgsql;
 using Velrevex.Base.Components;
 using Velrevex.Data;
+using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
@@ -161,8 +162,9 @@ namespace Velrevex.Tests.Onburo
         /// chosen among the vacant rooms by its code, as its drop-down shows them, with a note; the
         /// stay's nights from the working date on and its default night move there, and the stay's
         /// row carries the save's time (the reservation list finds a changed row by it). The change
-        /// is recorded (odadegisim, which the hotel status lists) and the note kept as the stay's
-        /// operation (Detay Bilgi). A second run on the same database moves it back to 102.
+        /// is recorded (odadegisim, which the hotel status lists as "Oda Değişim" with its old and new
+        /// rooms) and the note kept as the stay's operation (Detay Bilgi). A second run on the same
+        /// database moves it back to 102.
         /// </summary>
         [Fact]
         public void OdaDegisim_KonaklamayiBaskaOdayaTasir()
@@ -190,6 +192,7 @@ namespace Velrevex.Tests.Onburo
             Assert.True(Convert.ToDateTime(Deger("select guncellemetarihi from rez where id = 31000")) > once);
             Assert.Equal($"{eski}>{yeni} {bugun:yyyy-MM-dd}", Deger("select odaid || '>' || yeniodaid || ' ' || tarih::date from odadegisim where rezid = 31000 order by id desc limit 1"));
             Assert.Equal(1L, Convert.ToInt64(Deger("select count(*) from rezdetaybilgi where rezid = 31000 and islemtipi = @p0 and islemaciklama = @p1", (int)RezIslemTipi.OdaDegisim, neden)));
+            Assert.Contains(new HotelStatusIslem(null, false).SonIslemler(), s => s.IslemTipi == "Oda Değişim" && s.Aciklama == (yeni == 31001 ? "Eski Oda: 102  Yeni Oda: 103" : "Eski Oda: 103  Yeni Oda: 102"));
         }
 
         /// <summary>

@@ -661,7 +661,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 if (refKontrolRez(Convert.ToInt32(item["odadegisim_rezid"])) == false) continue;
                 Liste.Add(new SonIslem
                 {
-                    IslemTipi = "Uzatma",
+                    IslemTipi = "Oda Değişim",
                     Oda = item["oda_kodu"] != null ? item["oda_kodu"].ToString() : "",
                     Zaman = Convert.ToDateTime(item["zaman"]).ToShortTimeString(),
                     Aciklama = "Eski Oda: " + (item["eskioda"] != null ? item["eskioda"].ToString() : "") + "  Yeni Oda: " + (item["yenioda"] != null ? item["yenioda"].ToString() : "")
