@@ -490,7 +490,7 @@ namespace Velrevex.Onburo
                     IslemTipi = "Uzatma",
                     Oda = dr["oda_kodu"] != null ? dr["oda_kodu"].ToString() : "",
                     Zaman = Convert.ToDateTime(dr["zaman"]).ToShortTimeString(),
-                    Aciklama = "Eski Tarih: " + Convert.ToDateTime(dr["odauzatma_eskitarih"]).ToShortTimeString() + "  Yeni Tarih: " + Convert.ToDateTime(dr["odauzatma_yenitarih"]).ToShortTimeString()
+                    Aciklama = "Eski Tarih: " + Convert.ToDateTime(dr["odauzatma_eskitarih"]).ToShortDateString() + "  Yeni Tarih: " + Convert.ToDateTime(dr["odauzatma_yenitarih"]).ToShortDateString()
                 });
             }
 
