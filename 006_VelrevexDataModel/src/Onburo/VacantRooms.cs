@@ -99,7 +99,7 @@ namespace Velrevex.Data.Model.Onburo
             if (kaynak == null || kaynak == this) return;
             if (kaynak.Share == null && kaynak.ShareId == null) kaynak.Share = new Share();
             Share = kaynak.Share;
-            ShareId = kaynak.ShareId;
+            if (kaynak.ShareId != null) ShareId = kaynak.ShareId;
             OdaId = kaynak.OdaId;
         }
 

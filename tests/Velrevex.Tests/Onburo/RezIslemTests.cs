@@ -200,37 +200,47 @@ namespace Velrevex.Tests.Onburo
                 Assert.True(RezYasamTests.Gorunur(notlar.txtNot, new System.Drawing.Point(5, 5)));
                 notlar.txtNot.Text = metin;
                 notlar.btnKaydet.PerformClick();
-                Kartta(3400, form => Pump(() => (listelenen = ((form.GetDockPanel("Notlari") as Velrevex.DesktopUtil.RenvivelNotDock)?.gridControl1.DataSource as IEnumerable<Notlar>)?.ToList())?.Any(n => n.NotText == metin) == true));
+                Kartta(3400, form =>
+                {
+                    // 3400 Confirmed as db/28 seeds it (Giris checks it in, a later test): its İşlemler offers no Kopyala.
+                    Assert.False(form.funcButon1.Buttonlar.OfType<VelrevexDXMenuItem>().Single(b => b.Caption.Trim() == "Kopyala").Visible);
+                    Pump(() => (listelenen = ((form.GetDockPanel("Notlari") as Velrevex.DesktopUtil.RenvivelNotDock)?.gridControl1.DataSource as IEnumerable<Notlar>)?.ToList())?.Any(n => n.NotText == metin) == true);
+                });
             });
             Assert.Contains(listelenen, n => n.NotText == metin);
         }
 
         /// <summary>
         /// "Share Et 2" on db/33's 33000 (in house) lists the stays holding a room over its nights (FrmShare:
-        /// db/66's 6600); the one chosen shares it: both default nights on one share.
+        /// db/66's 6600); the one chosen shares it: both default nights on one share. 6600's Share Et 2 then onto db/31's
+        /// 31000, in no share: 6600's default night and its nights from the working date on 31000's shares, in its room.
         /// </summary>
         [Fact]
         public void ShareEt2_SecilenKonaklamaylaShareEder()
         {
             bool gorunur = false;
-            FormIslemi(33000, "Share Et 2", f =>
+            Func<string, Func<Form, bool>> sec = no => f =>
             {
                 var share = (FrmShare)f;
-                share.liste.SelectedIndex = Enumerable.Range(0, share.liste.ItemCount).Single(i => share.liste.Items[i].ToString().StartsWith("6600 "));
+                share.liste.SelectedIndex = Enumerable.Range(0, share.liste.ItemCount).Single(i => share.liste.Items[i].ToString().StartsWith(no + " "));
                 gorunur = RezYasamTests.Gorunur(share.liste, new System.Drawing.Point(5, 5));
                 f.BeginInvoke(new Action(share.btnSec.PerformClick));
                 return false;
-            });
+            };
+            FormIslemi(33000, "Share Et 2", sec("6600"));
             try
             {
                 Assert.True(gorunur);
                 var shareId = Deger("select shareid from geceleme where rezid = 33000 and gun = '1900-01-01'");
                 Assert.NotEqual(DBNull.Value, shareId);
                 Assert.Equal(shareId, Deger("select shareid from geceleme where rezid = 6600 and gun = '1900-01-01'"));
+                FormIslemi(6600, "Share Et 2", sec("31000"));
+                Assert.Equal(2L, Deger("select count(*) from geceleme g join geceleme k on k.rezid = 31000 and k.gun = g.gun and k.shareid = g.shareid and k.odaid = g.odaid " +
+                    "where g.rezid = 6600 and (g.gun = '1900-01-01' or g.gun >= (select deger::date from onbparam where parametre = 1))"));
             }
             finally
             {
-                Deger("update geceleme set shareid = null, odaid = 33000 where rezid = 33000; update geceleme set shareid = null where rezid = 6600");
+                Deger("update geceleme set shareid = null, odaid = rezid where rezid in (33000, 6600, 31000)");
             }
         }
 
