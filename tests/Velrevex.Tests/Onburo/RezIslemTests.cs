@@ -240,7 +240,7 @@ namespace Velrevex.Tests.Onburo
             }
             finally
             {
-                Deger("update geceleme set shareid = null, odaid = rezid where rezid in (33000, 6600, 31000)");
+                Deger("update geceleme set shareid = null, odaid = rezid where rezid in (33000, 6600); update geceleme set shareid = null where rezid = 31000");
             }
         }
 
