@@ -219,7 +219,8 @@ namespace Velrevex.Onburo
           
             acentaAdiPopupEditRenvivel.Properties.dsyukle<Velrevex.Data.Model.Onburo.Acenta>();
             pansiyonpopup.Properties.dsyukle<Velrevex.Data.Model.Onburo.Pansiyon>();
-            var RezStatus = Enum.GetValues(typeof(TipRezStatus));
+            // The statuses 1-9 once each: the enum's later names repeat values and add others.
+            var RezStatus = Enumerable.Range(1, 9).Select(v => (TipRezStatus)v).ToArray();
             List<EnumModel> eM = new List<EnumModel>();
             // Id is the 1-based position in declaration order, not the member's numeric value: the
             // first member gets Id 1, the seventh Id 7. These Ids are what the rez_status filter

@@ -773,7 +773,8 @@ namespace Velrevex.Onburo
                 popFiyRef.Properties.gvListe.UnselectRow(i);
             }
 
-            Array enumValues = typeof(TipRezStatus).GetEnumValues();
+            // The statuses 1-9 once each: the enum's later names repeat values and add others.
+            Array enumValues = Enumerable.Range(1, 9).Select(v => (TipRezStatus)v).ToArray();
             List<EnumModel> getEnumValues = new List<EnumModel>();
             for (int i = 0; i < enumValues.Length; i++)
             {

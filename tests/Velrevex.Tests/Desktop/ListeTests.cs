@@ -218,6 +218,38 @@ namespace Velrevex.Tests.Desktop
         }
 
         /// <summary>
+        /// FrmRezList's Rez Durumu offers each status once, an entry's Id its name's value (Inhouse the stay's, 7); the
+        /// confirmed status chosen, Filtrele lists only reservations of status 3 (db/28's 3400 and db/31's 31001 among
+        /// them), where a user sees them. The Ids were positions among the enum's 87 names: the confirmed name sent 4.
+        /// </summary>
+        [Fact]
+        public void RezervasyonListesi_RezDurumuSecilenDurumuListeler()
+        {
+            using (var anaForm = new Form { IsMdiContainer = true })
+            {
+                anaForm.Show();
+                var liste = new Velrevex.Onburo.FrmRezList { MdiParent = anaForm };
+                liste.Show();
+                Application.DoEvents();
+                var sekme = Sec(liste, "Tüm Rezervasyonlar");
+                var durumlar = ((PopupContainerEditRenvivel)liste.Controls.Find("popupContainerEditRenvivel1", true).Single()).Properties.gvListe;
+                var secenekler = Enumerable.Range(0, durumlar.DataRowCount).Select(h => (RepositoryItemPopupContainerEditRenvivel.popConColums)durumlar.GetRow(h)).ToList();
+                Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 7, 8 }, secenekler.Select(s => s.Id));
+                Assert.All(secenekler, s => Assert.Equal(s.Id, (int)Enum.Parse(typeof(TipRezStatus), s.Adi)));
+                durumlar.SelectRow(secenekler.FindIndex(s => s.Id == (int)TipRezStatus.Confirmed));
+                ((DevExpress.XtraEditors.SimpleButton)liste.Controls.Find("btnFiltre", true).Single()).PerformClick();
+                Application.DoEvents();
+                var grid = Kontroller(sekme).OfType<VelrevexGridControl>().Single();
+                var satirlar = Enumerable.Range(0, grid.gvListe.RowCount).ToList();
+                Assert.All(satirlar, h => Assert.Equal(3, Convert.ToInt32(grid.gvListe.GetRowCellValue(h, "Durum"))));
+                foreach (int no in new[] { 3400, 31001 })
+                    Assert.Contains(satirlar, h => Equals(grid.gvListe.GetRowCellValue(h, "Rez No"), no));
+                Assert.True(SatirGorunur(liste, grid));
+                liste.Close();
+            }
+        }
+
+        /// <summary>
         /// FrmRespList, opened in a main window with its tabbed MDI manager (as BaseAnaForm sets it up):
         /// the in-house tab shows its stays across the window (not at the form's designed 440 pixels, the
         /// detail panel's 270 beside it); another tab, chosen, loads its list behind its wait box and is
