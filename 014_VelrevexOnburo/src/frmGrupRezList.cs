@@ -222,9 +222,8 @@ namespace Velrevex.Onburo
             // The statuses 1-9 once each: the enum's later names repeat values and add others.
             var RezStatus = Enumerable.Range(1, 9).Select(v => (TipRezStatus)v).ToArray();
             List<EnumModel> eM = new List<EnumModel>();
-            // Id is the 1-based position in declaration order, not the member's numeric value: the
-            // first member gets Id 1, the seventh Id 7. These Ids are what the rez_status filter
-            // sends.
+            // Id is the 1-based position, which is the member's numeric value: the first member
+            // gets Id 1, the seventh Id 7. These Ids are what the rez_status filter sends.
             for (int i = 0; i < RezStatus.Length; i++)
             {
                 string Ad = RezStatus.GetValue(i).ToString();
