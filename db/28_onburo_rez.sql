@@ -69,3 +69,8 @@ CALL pg_temp.ekle('geceleme', jsonb_build_object(
     'id', 3403, 'rezid', 3402, 'gun', '1900-01-01', 'acentaid', 3000, 'odakonumid', 3000, 'pansiyonid', 3000, 'fiyatkonumid', 3000,
     'pax', 1, 'odasayisi', 1, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 CALL pg_temp.ekle('gecelemedetayek', jsonb_build_object('id', 3403, 'pazarid', 3000, 'silinmis', false, 'guncellemetarihi', now()));
+-- Its guest (the reservation list lists a reservation by its guests' rows).
+CALL pg_temp.ekle('musteri', jsonb_build_object(
+    'id', 3402, 'ad', 'Gelecek', 'soyadi', 'Misafir', 'adsoyad', 'Gelecek Misafir', 'profiltipi', 1, 'silinmis', false, 'guncellemetarihi', now()));
+CALL pg_temp.ekle('gecelememusteri', jsonb_build_object(
+    'id', 3403, 'columnorder', 1, 'gecelemeid', 3403, 'musteriid', 3402, 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));

@@ -219,8 +219,8 @@ namespace Velrevex.Tests.Desktop
 
         /// <summary>
         /// FrmRezList's Rez Durumu offers each status once, an entry's Id its name's value (Inhouse the stay's, 7); the
-        /// confirmed status chosen, Filtrele lists only reservations of status 3 (db/28's 3400 and db/31's 31001 among
-        /// them), where a user sees them. The Ids were positions among the enum's 87 names: the confirmed name sent 4.
+        /// confirmed status chosen, Filtrele lists only reservations of status 3 (db/28's 3402 and db/31's 31001 among
+        /// them), where a user sees them.
         /// </summary>
         [Fact]
         public void RezervasyonListesi_RezDurumuSecilenDurumuListeler()
@@ -242,7 +242,7 @@ namespace Velrevex.Tests.Desktop
                 var grid = Kontroller(sekme).OfType<VelrevexGridControl>().Single();
                 var satirlar = Enumerable.Range(0, grid.gvListe.RowCount).ToList();
                 Assert.All(satirlar, h => Assert.Equal(3, Convert.ToInt32(grid.gvListe.GetRowCellValue(h, "Durum"))));
-                foreach (int no in new[] { 3400, 31001 })
+                foreach (int no in new[] { 3402, 31001 })
                     Assert.Contains(satirlar, h => Equals(grid.gvListe.GetRowCellValue(h, "Rez No"), no));
                 Assert.True(SatirGorunur(liste, grid));
                 liste.Close();
