@@ -201,13 +201,16 @@ namespace DevExpress.XtraGrid
             {
                 var view = mainView as ColumnView;
                 var cols = view?.VisibleColumns.ToList() ?? new System.Collections.Generic.List<GridColumn>();
-                bool same = display.Columns.Count == cols.Count;
+                // A view that selects rows by check boxes (CheckBoxRowSelect) gets a leading column of them, before its own columns.
+                int k = view is GridView g && g.OptionsSelection.MultiSelect && g.OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect ? 1 : 0;
+                bool same = display.Columns.Count == cols.Count + k && (k == 0 || CheckCell(0));
                 // A column given its lookup editor after it was first shown (the editable grid's PrepareLookup) is shown again as a list.
-                for (int i = 0; same && i < cols.Count; i++) same = display.Columns[i].Tag == cols[i] && display.Columns[i] is DataGridViewComboBoxColumn == cols[i].ColumnEdit is RepositoryItemLookUpEditBase;
+                for (int i = 0; same && i < cols.Count; i++) same = display.Columns[i + k].Tag == cols[i] && display.Columns[i + k] is DataGridViewComboBoxColumn == cols[i].ColumnEdit is RepositoryItemLookUpEditBase;
                 if (!same)
                 {
                     display.RowCount = 0;
                     display.Columns.Clear();
+                    if (k == 1) display.Columns.Add(new DataGridViewCheckBoxColumn { Width = 24, ReadOnly = true, SortMode = DataGridViewColumnSortMode.NotSortable });
                     // A lookup column is edited in a list of its rows' display texts (a lookup's popup), any other as text.
                     foreach (var c in cols)
                     {
@@ -218,9 +221,9 @@ namespace DevExpress.XtraGrid
                 }
                 for (int i = 0; i < cols.Count; i++)
                 {
-                    display.Columns[i].HeaderText = cols[i].GetCaption();
-                    display.Columns[i].ReadOnly = !cols[i].OptionsColumn.AllowEdit || cols[i].OptionsColumn.ReadOnly || cols[i].ColumnEdit is RepositoryItemHyperLinkEdit;
-                    if (display.Columns[i] is DataGridViewComboBoxColumn liste && cols[i].ColumnEdit is RepositoryItemLookUpEditBase lookup)
+                    display.Columns[i + k].HeaderText = cols[i].GetCaption();
+                    display.Columns[i + k].ReadOnly = !cols[i].OptionsColumn.AllowEdit || cols[i].OptionsColumn.ReadOnly || cols[i].ColumnEdit is RepositoryItemHyperLinkEdit;
+                    if (display.Columns[i + k] is DataGridViewComboBoxColumn liste && cols[i].ColumnEdit is RepositoryItemLookUpEditBase lookup)
                     {
                         var metinler = new[] { "" }.Concat(lookup.GetRows().Cast<object>().Select(lookup.GetRowDisplayText)).Distinct().ToArray();
                         if (!metinler.SequenceEqual(liste.Items.Cast<object>().Select(o => o?.ToString()))) { liste.Items.Clear(); liste.Items.AddRange(metinler); }
@@ -286,6 +289,7 @@ namespace DevExpress.XtraGrid
 
         private void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
+            if (mainView is ColumnView selecting && CheckCell(e.ColumnIndex)) e.Value = selecting.IsRowSelected(HandleAt(e.RowIndex));
             if (!(mainView is ColumnView view) || !(display.Columns[e.ColumnIndex].Tag is GridColumn c)) return;
             if (HandleAt(e.RowIndex) != NewItemRowHandle) e.Value = view.GetRowCellDisplayText(HandleAt(e.RowIndex), c);
             else if (e.ColumnIndex == 0) e.Value = (view as GridView)?.NewItemRowText;
@@ -310,6 +314,14 @@ namespace DevExpress.XtraGrid
             var me = new MouseEventArgs(e.Button, e.Clicks, rect.X + e.X, rect.Y + e.Y, e.Delta);
             if (e.Button == MouseButtons.Right && !doubleClick) view.OnRowRightClick(HandleAt(e.RowIndex), column, me);
             else view.OnRowClick(HandleAt(e.RowIndex), column, me, doubleClick);
+            // A click on a row's check box selects or unselects that row, the others staying as they are (its CheckBoxSelectorField written at once).
+            if (CheckCell(e.ColumnIndex) && e.Button == MouseButtons.Left && !doubleClick)
+            {
+                int handle = HandleAt(e.RowIndex);
+                bool secili = !view.IsRowSelected(handle);
+                if (secili) view.SelectRow(handle); else view.UnselectRow(handle);
+                EditValueHelper.SetValue(view.GetRow(handle), ((GridView)view).OptionsSelection.CheckBoxSelectorField, secili);
+            }
             // A hyperlink cell is not edited as text: a click on it raises the link's Click and OpenLink.
             if (column?.ColumnEdit is RepositoryItemHyperLinkEdit link && e.Button == MouseButtons.Left && !doubleClick) link.RaiseLinkClick(view.GetRowCellValue(HandleAt(e.RowIndex), column));
             // A cell that is all button (a button edit hiding its text) is pressed by a click, where the column can be edited
@@ -324,6 +336,9 @@ namespace DevExpress.XtraGrid
             if (view is GridView g && g.EditsInForm) { g.FocusedRowHandle = NewItemRowHandle; g.ShowEditForm(); }
             else view.AddNewRow();
         }
+
+        /// <summary>Whether a display column is the check box column of a CheckBoxRowSelect view (a view's own columns are never check box columns).</summary>
+        private bool CheckCell(int columnIndex) => columnIndex >= 0 && columnIndex < display.ColumnCount && display.Columns[columnIndex] is DataGridViewCheckBoxColumn;
 
         private RepositoryItemButtonEdit ButtonCell(int columnIndex) => columnIndex >= 0 && display.Columns[columnIndex].Tag is GridColumn c && c.ColumnEdit is RepositoryItemButtonEdit b
             && !(b is RepositoryItemHyperLinkEdit) && b.TextEditStyle == DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor ? b : null;

@@ -219,7 +219,7 @@ namespace Velrevex.Tests.Desktop
 
         /// <summary>
         /// FrmRezList's Rez Durumu offers each status once, an entry's Id its name's value (Inhouse the stay's, 7); the
-        /// confirmed status chosen, Filtrele lists only reservations of status 3 (db/28's 3400 and db/31's 31001 among
+        /// confirmed status ticked in its popup, Filtrele lists only reservations of status 3 (db/28's 3400 and db/31's 31001 among
         /// them), where a user sees them. The Ids were positions among the enum's 87 names: the confirmed name sent 4.
         /// </summary>
         [Fact]
@@ -232,11 +232,21 @@ namespace Velrevex.Tests.Desktop
                 liste.Show();
                 Application.DoEvents();
                 var sekme = Sec(liste, "Tüm Rezervasyonlar");
-                var durumlar = ((PopupContainerEditRenvivel)liste.Controls.Find("popupContainerEditRenvivel1", true).Single()).Properties.gvListe;
+                var durum = (PopupContainerEditRenvivel)liste.Controls.Find("popupContainerEditRenvivel1", true).Single();
+                var durumlar = durum.Properties.gvListe;
                 var secenekler = Enumerable.Range(0, durumlar.DataRowCount).Select(h => (RepositoryItemPopupContainerEditRenvivel.popConColums)durumlar.GetRow(h)).ToList();
                 Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 7, 8 }, secenekler.Select(s => s.Id));
                 Assert.All(secenekler, s => Assert.Equal(s.Id, (int)Enum.Parse(typeof(TipRezStatus), s.Adi)));
-                durumlar.SelectRow(secenekler.FindIndex(s => s.Id == (int)TipRezStatus.Confirmed));
+                // Ticked as a user does: a click on the confirmed row's check box in the open popup, where the popup shows it.
+                durum.ShowPopup();
+                var kutular = Satirlar(durum.Properties.velrevexGridControl);
+                int satir = secenekler.FindIndex(s => s.Id == (int)TipRezStatus.Confirmed);
+                var kutu = kutular.GetCellDisplayRectangle(0, satir, true);
+                Assert.Same(kutular, Gorunen(kutular.FindForm(), kutular, new Point(kutu.X + kutu.Width / 2, kutu.Y + kutu.Height / 2)));
+                typeof(DataGridView).GetMethod("OnCellMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(kutular, new object[] { new DataGridViewCellMouseEventArgs(0, satir, kutu.Width / 2, kutu.Height / 2, new MouseEventArgs(MouseButtons.Left, 1, kutu.X + kutu.Width / 2, kutu.Y + kutu.Height / 2, 0)) });
+                durum.ClosePopup();
+                Assert.Equal(secenekler[satir].Adi, durum.EditValue);
                 ((DevExpress.XtraEditors.SimpleButton)liste.Controls.Find("btnFiltre", true).Single()).PerformClick();
                 Application.DoEvents();
                 var grid = Kontroller(sekme).OfType<VelrevexGridControl>().Single();

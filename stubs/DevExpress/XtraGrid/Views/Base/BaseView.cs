@@ -453,9 +453,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public void UnselectRow(int rowHandle) { if (selectedRows.Remove(rowHandle)) RaiseSelectionChanged(CollectionChangeAction.Remove, rowHandle); }
         public void SelectAll() { for (int h = 0; h < RowCount; h++) selectedRows.Add(h); RaiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle); }
         public void ClearSelection() { selectedRows.Clear(); RaiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle); }
+        public bool IsRowSelected(int rowHandle) => GetSelectedRows().Contains(rowHandle);
         public int[] GetSelectedRows() => OptionsSelection.MultiSelect ? selectedRows.Where(IsValidRowHandle).ToArray() : (IsValidRowHandle(focusedRowHandle) ? new[] { focusedRowHandle } : new int[0]);
         public int SelectedRowsCount => GetSelectedRows().Length;
-        private void RaiseSelectionChanged(CollectionChangeAction action, int rowHandle) { SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(action, rowHandle)); }
+        /// <summary>Raises SelectionChanged; the grid redraws (its rows' check boxes show the selection).</summary>
+        private void RaiseSelectionChanged(CollectionChangeAction action, int rowHandle) { SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(action, rowHandle)); GridControl?.Invalidate(true); }
 
         public void RefreshRow(int rowHandle) { GridControl?.InvalidateRow(rowHandle); }
 
