@@ -243,8 +243,7 @@ namespace Velrevex.Tests.Desktop
                 int satir = secenekler.FindIndex(s => s.Id == (int)TipRezStatus.Confirmed);
                 var kutu = kutular.GetCellDisplayRectangle(0, satir, true);
                 Assert.Same(kutular, Gorunen(kutular.FindForm(), kutular, new Point(kutu.X + kutu.Width / 2, kutu.Y + kutu.Height / 2)));
-                typeof(DataGridView).GetMethod("OnCellMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(kutular, new object[] { new DataGridViewCellMouseEventArgs(0, satir, kutu.Width / 2, kutu.Height / 2, new MouseEventArgs(MouseButtons.Left, 1, kutu.X + kutu.Width / 2, kutu.Y + kutu.Height / 2, 0)) });
+                Velrevex.Tests.Pos.PosSatisTests.SatiraTikla(durum.Properties.velrevexGridControl, satir);
                 durum.ClosePopup();
                 Assert.Equal(secenekler[satir].Adi, durum.EditValue);
                 ((DevExpress.XtraEditors.SimpleButton)liste.Controls.Find("btnFiltre", true).Single()).PerformClick();

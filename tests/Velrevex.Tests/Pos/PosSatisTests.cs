@@ -407,7 +407,7 @@ namespace Velrevex.Tests.Pos
             var satis = ana.MdiChildren.OfType<FrmPosSatis>().Last();
             var sonuclar = new List<string>();
             foreach (var x in GunSonuYap(satis, sonuclar)) yield return x;
-            foreach (var x in Bekle(() => Mesajlar().Any(m => m.StartsWith("POS Çalışma Tarih Değişti")), "the new POS date on the screen")) yield return x;
+            foreach (var x in PosYarina()) yield return x;
             var etiket = Alan<Control>(satis, "posDateLbl");
             Gorunur(etiket);
             AppDomain.CurrentDomain.SetData("etiket", etiket.Text);
@@ -428,7 +428,7 @@ namespace Velrevex.Tests.Pos
             ana.Size = new Size(1600, 1000);
             foreach (var x in MenudenAc<FrmPosSatis>(ana, 2230)) yield return x;
             foreach (var x in GunSonuYap(ana.MdiChildren.OfType<FrmPosSatis>().Last(), new List<string>())) yield return x;
-            foreach (var x in Bekle(() => Mesajlar().Any(m => m.StartsWith("POS Çalışma Tarih Değişti")), "the new POS date")) yield return x;
+            foreach (var x in PosYarina()) yield return x;
             foreach (var x in OnburoYarina()) yield return x;
             var hesaplar = new List<int>();
             foreach (var masa in new[] { "Masa 4", "Masa 1" })
@@ -441,6 +441,12 @@ namespace Velrevex.Tests.Pos
             }
             Assert.Equal(2, Mesajlar().Count(m => m == "Masa Kapatıldı"));
             AppDomain.CurrentDomain.SetData("hesaplar", hesaplar.ToArray());
+        }
+
+        /// <summary>Waits until the POS has taken the new date its end of day gave it.</summary>
+        static IEnumerable PosYarina()
+        {
+            foreach (var x in Bekle(() => Mesajlar().Any(m => m.StartsWith("POS Çalışma Tarih Değişti")), "the new POS date")) yield return x;
         }
 
         /// <summary>The front office's end of day, stood for by its date's update to "yarin": waits until the POS has taken it.</summary>
@@ -586,7 +592,7 @@ namespace Velrevex.Tests.Pos
         }
 
         /// <summary>A click (or a double-click) on a grid's row, in its first cell or the column of the caption given, as the grid's display reports it.</summary>
-        static void SatiraTikla(GridControl grid, int satir, bool cift = false, string kolon = null)
+        internal static void SatiraTikla(GridControl grid, int satir, bool cift = false, string kolon = null)
         {
             var ekran = Kontroller(grid).OfType<DataGridView>().First();
             int k = kolon == null ? 0 : ekran.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == kolon).Index;
