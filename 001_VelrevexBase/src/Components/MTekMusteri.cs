@@ -99,6 +99,7 @@ namespace Velrevex.Base.Components
 
             protected virtual int altpuanla(string bakModel,string refModel) {
                 int puan = 0;
+                if (bakModel == null || refModel == null) return 0;
                 if (bakModel.Equals(refModel)) return 90000;
 
                 int minleng = Math.Min(bakModel.Length, refModel.Length);
