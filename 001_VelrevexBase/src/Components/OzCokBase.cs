@@ -104,7 +104,9 @@ namespace Velrevex.Base.Components
                     // Each linked record is matched to the token whose Ozellik has the same Id.
                     // This relies on TumTokenlar having been filled above; if the property list
                     // came back null, TumTokenlar stays unset from this call.
-                    sonuc.Add(TumTokenlar.FirstOrDefault(s => ((Ozellik)s.Value).Id == Ozel.OzellikId).Value);
+                    var token = TumTokenlar == null ? null : TumTokenlar.FirstOrDefault(s => ((Ozellik)s.Value).Id == Ozel.OzellikId);
+                    if (token != null)
+                        sonuc.Add(token.Value);
                 }               
                 tokenedit.EditValue = sonuc;
             }
