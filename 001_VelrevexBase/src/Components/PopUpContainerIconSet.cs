@@ -70,6 +70,7 @@ namespace Velrevex.Base.Components
                 if (item.Yol != null)
                 {
                     ms.Write(item.Yol, 0, item.Yol.Length);
+                    ms.Position = 0;
                     // The item caption is built from the current second and millisecond, so two
                     // items can get the same caption; it is hidden because ShowItemText is false.
                     _galleryControl.Gallery.Groups[0].Items.Add(new GalleryItem(Image.FromStream(ms, true),
