@@ -111,10 +111,9 @@ namespace Velrevex.Base.Components
                     int? deger = AnaControl.EditValue != DBNull.Value && AnaControl.EditValue != null && AnaControl.EditValue != "" ? (int?)Convert.ToInt32(AnaControl.EditValue) : null;
                     var t1 = new zamanla("Kaydetme Validateddan cıktı");
 
-                    // The await resumes on a thread-pool thread because of ConfigureAwait(false),
-                    // so the save and SonrakiSatir run off the UI thread; only the mirror reset
-                    // below is marshalled back through RForm.Invoke.
-                    await Task.Delay(1).ConfigureAwait(false);
+                    // The await resumes on the UI thread, so the save and SonrakiSatir run there;
+                    // the mirror reset below also goes through RForm.Invoke.
+                    await Task.Delay(1);
                     // The validated* fields were captured in Validating from blokajListesi.secRez
                     // and secGece, so the save uses the row that was current when validation
                     // passed, even if the selection moves during the delay.
