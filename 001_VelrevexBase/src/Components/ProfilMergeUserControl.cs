@@ -300,9 +300,13 @@ namespace Velrevex.Base.Components
 
                     if (liste.Count > 0)
                     {
-                        ListEkle(Sira);
-                        Liste.Add(this);
-                        panelmus.Controls.Add(this);
+                        if (ct == null)
+                            ListEkle(Sira);
+                        if (!Liste.Contains(this))
+                        {
+                            Liste.Add(this);
+                            panelmus.Controls.Add(this);
+                        }
                         PointBul();
 
                         foreach (var satir in liste)
@@ -329,6 +333,9 @@ namespace Velrevex.Base.Components
 
         private void ListBox1_DoubleClick(object sender, EventArgs e)
         {
+
+            if (listBox1.SelectedIndex < 0)
+                return;
 
             Muskısa seli = liste[listBox1.SelectedIndex];
 
