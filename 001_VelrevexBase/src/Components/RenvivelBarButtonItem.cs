@@ -71,7 +71,7 @@ namespace Velrevex.Base.Components
             }
             foreach (var item in active)
             {
-                if (TView != null)
+                if (TView != null && View == null)
                 {
                     id = GetID(TView.GetRow(item), ObjectType.Name);
                     ids.Add(id);
@@ -190,7 +190,7 @@ namespace Velrevex.Base.Components
             {
 
 
-                if (TView != null)
+                if (TView != null && View == null)
                     id = GetID(TView.GetRow(item), ObjectType.Name);
                 else
                     id = View.GetModelID(View.GetRow(item), ObjectType.Name);
