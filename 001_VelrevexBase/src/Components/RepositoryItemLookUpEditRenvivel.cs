@@ -334,14 +334,14 @@ namespace Velrevex.Base.Components
             // Here Acenta and Rez records each see only their own billboard source.
             if (tname == "TumBilbord")
             {
-                if (((BindingSource)Bind?.DataSource).DataSource.ToString() == "Velrevex.Data.Model.Onburo.Acenta") OzelPredicate = new Func<TumBilbord, bool>(s => s.Silinmis == false && s.BilbordKaynak== BilbordKaynak.Acenta);
-                if (((BindingSource)Bind?.DataSource).DataSource.ToString() == "Velrevex.Data.Model.Onburo.Rez") OzelPredicate = new Func<TumBilbord, bool>(s => s.Silinmis == false && s.BilbordKaynak == BilbordKaynak.Rez);
+                if (((BindingSource)Bind?.DataSource)?.DataSource?.ToString() == "Velrevex.Data.Model.Onburo.Acenta") OzelPredicate = new Func<TumBilbord, bool>(s => s.Silinmis == false && s.BilbordKaynak== BilbordKaynak.Acenta);
+                if (((BindingSource)Bind?.DataSource)?.DataSource?.ToString() == "Velrevex.Data.Model.Onburo.Rez") OzelPredicate = new Func<TumBilbord, bool>(s => s.Silinmis == false && s.BilbordKaynak == BilbordKaynak.Rez);
             }
 
             // KTumBilbord gets its own predicate here, before it is renamed to TumBilbord below.
             // Moving the rename above this block would lose the KAcenta filter.
             if(tname == "KTumBilbord") {
-                if (((BindingSource)Bind?.DataSource).DataSource.ToString() == "Velrevex.Data.Model.Onburo.Acenta") OzelPredicate = new Func<TumBilbord, bool>(s => s.Silinmis == false && s.BilbordKaynak == BilbordKaynak.KAcenta);
+                if (((BindingSource)Bind?.DataSource)?.DataSource?.ToString() == "Velrevex.Data.Model.Onburo.Acenta") OzelPredicate = new Func<TumBilbord, bool>(s => s.Silinmis == false && s.BilbordKaynak == BilbordKaynak.KAcenta);
             }
 
             // Group reservation fields load the Rez table, limited to undeleted group-type
@@ -356,10 +356,10 @@ namespace Velrevex.Base.Components
             // When the user has an allowed-reference list, only locations under those references
             // are offered. When the list is null, the default undeleted filter applies.
             if(tname == "OdaKonum") {
-                if (Velrevex.Data.Model.Ortak.Kullanici.KulYetkiliRefler != null) OzelPredicate = new Func<OdaKonum, bool>(s => s.Silinmis == false && Velrevex.Data.Model.Ortak.Kullanici.KulYetkiliRefler.Contains(s.OnbReferansId.Value));
+                if (Velrevex.Data.Model.Ortak.Kullanici.KulYetkiliRefler != null) OzelPredicate = new Func<OdaKonum, bool>(s => s.Silinmis == false && s.OnbReferansId.HasValue && Velrevex.Data.Model.Ortak.Kullanici.KulYetkiliRefler.Contains(s.OnbReferansId.Value));
             }
             if (tname == "FiyatKonum") {
-                if (Velrevex.Data.Model.Ortak.Kullanici.KulYetkiliRefler != null) OzelPredicate = new Func<FiyatKonum, bool>(s => s.Silinmis == false && Velrevex.Data.Model.Ortak.Kullanici.KulYetkiliRefler.Contains(s.OnbReferansId.Value));
+                if (Velrevex.Data.Model.Ortak.Kullanici.KulYetkiliRefler != null) OzelPredicate = new Func<FiyatKonum, bool>(s => s.Silinmis == false && s.OnbReferansId.HasValue && Velrevex.Data.Model.Ortak.Kullanici.KulYetkiliRefler.Contains(s.OnbReferansId.Value));
             }
 
 
