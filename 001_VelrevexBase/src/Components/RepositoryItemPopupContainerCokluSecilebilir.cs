@@ -345,8 +345,8 @@ namespace Velrevex.Base.Components
             {
                 for (int i = 0; i < gvListe.DataRowCount; i++)
                 {
-                    BaseModel modelSatir = (BaseModel)gvListe.GetRow(i);
-                    if (modelSatir.Id == ices.GetAltModel())
+                    object satirId = gvListe.GetRowCellValue(i, "Id");
+                    if (satirId != null && (int)satirId == ices.GetAltModel())
                     {
                         gvListe.SelectRow(i);
                     }
@@ -371,7 +371,7 @@ namespace Velrevex.Base.Components
             {
                 var SatirModel = gvListe.GetRow(SatirNo);
                 Interface.ICokluSecilebilir yeni = (Interface.ICokluSecilebilir)eskiler.AddNew();
-                yeni.SetAltModel(((BaseModel)SatirModel).Id);
+                yeni.SetAltModel((int)gvListe.GetRowCellValue(SatirNo, "Id"));
             }
         }
         /// <summary>
