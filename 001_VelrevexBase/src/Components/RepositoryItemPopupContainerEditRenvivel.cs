@@ -52,12 +52,12 @@ namespace Velrevex.Base.Components
         {
             // The ticks are restored from the bound list only once per binding. BindData resets
             // this flag, so the next menu after a rebind re-runs TikleriAt.
-            if (!tikatildi && !DesignMode)
+            if (!tikatildi && !DesignMode && tip != null)
             {
                 tikatildi = true;
                 var zaman = new zamanla("Genetic Invoke");
                 // The entity type is only known at run time, so the generic TikleriAt<T> is built
-                // by reflection. This fails if tip is null or does not satisfy ICokluSecilebilir.
+                // by reflection. This fails if tip does not satisfy ICokluSecilebilir.
                 var method = GetType().GetMethod("TikleriAt");
                 var generic = method.MakeGenericMethod(tip);
                 generic.Invoke(this, null);
@@ -344,7 +344,7 @@ namespace Velrevex.Base.Components
         {
             if (DesignMode) return;
             var col = datasource.Select(secili => new popConColums { Id = secili.Id, Kodu = ((dynamic)secili).Kodu, Adi = ((dynamic)secili).Adi });
-            velrevexGridControl.DataSource = col;
+            velrevexGridControl.DataSource = col.ToList();
             gvListe.PopulateColumns();
             velrevexGridControl.ForceInitialize();
             gvListe.BestFitColumns();
@@ -656,11 +656,11 @@ namespace Velrevex.Base.Components
             foreach (int sirketId in sirketIdler)
             {
                 // This builds an OR filter on [Sirket.Id], for example ids 3 and 5 give
-                // "[Sirket.Id] = 3or [Sirket.Id] = 5". An empty list gives a null filter. Any
+                // "[Sirket.Id] = 3 or [Sirket.Id] = 5". An empty list gives a null filter. Any
                 // earlier filter is cleared, and the filter panel is hidden so the user cannot
                 // remove this filter.
                 if (StrFltr != null)
-                    StrFltr = StrFltr + "or [Sirket.Id] = " + sirketId;
+                    StrFltr = StrFltr + " or [Sirket.Id] = " + sirketId;
                 else
                     StrFltr = StrFltr + "[Sirket.Id] = " + sirketId;
             }
