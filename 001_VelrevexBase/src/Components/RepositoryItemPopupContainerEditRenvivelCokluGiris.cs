@@ -286,12 +286,12 @@ namespace Velrevex.Base.Components
             }
             /// <summary>
             /// Returns the name of the first generic argument, so a List&lt;MusteriTel&gt; gives
-            /// "MusteriTel". The value must be a generic object; a non-generic value throws on the
-            /// index.
+            /// "MusteriTel". A null or non-generic value gives an empty name.
             /// </summary>
             public string modelName(object _getObject)
             {
-                Type type = _getObject.GetType();
+                Type type = _getObject?.GetType();
+                if (type == null || type.GenericTypeArguments.Length == 0) return "";
                
                 return type.GenericTypeArguments[0].Name;
             }
@@ -320,7 +320,7 @@ namespace Velrevex.Base.Components
             public void VeriGeldi(int id, string adi)
             {
                 // An int is not a generic collection, so the editValueGuncelle call made by this
-                // setter fails in modelName.
+                // setter finds no model name and leaves the text blank.
                 this.EditValueTekSecim = id;
             }
 
