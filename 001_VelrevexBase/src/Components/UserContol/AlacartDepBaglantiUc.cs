@@ -80,11 +80,13 @@ namespace Velrevex.Base.Components.UserContol
             IDictionary<int, string> dic = new Dictionary<int, string>();
             bool duraksa = false;
             int? tutrestblmmsId = GelenId;
-            // The walk stops only at a level-1 row. If no undeleted row matches an id, entity is
-            // null and the next line throws.
+            // The walk stops at a level-1 row, or when no undeleted row matches an id, which
+            // returns the path collected so far.
             do
             {
                 var entity = Velrevex.Interface.Data.ReadRam<RestoranBolumMasaTanim>(x => x.Silinmis == false && x.Id == tutrestblmmsId).FirstOrDefault();
+                if (entity == null)
+                    break;
                 // The parent id is read before the switch so that the next pass loads the parent
                 // row.
                 tutrestblmmsId = entity.UstKirilimId;
