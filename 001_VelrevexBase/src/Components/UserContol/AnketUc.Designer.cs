@@ -92,8 +92,11 @@ namespace Velrevex.Base.Components.UserContol
             }
             else
             {
+                var secilenAnket = DataSource as Anket;
+                if (secilenAnket == null)
+                    return;
                 var anketObj = new Anket();
-                anketObj.DetayFormAc((DataSource as Anket).Id);
+                anketObj.DetayFormAc(secilenAnket.Id);
             }
         }
 
