@@ -86,7 +86,7 @@ namespace Velrevex.Base.Components.UserContol
             for (int i = 0; i < popConOzellik.Properties.gvListe.DataRowCount; i++)
             {
                 var getOzellik = (RepositoryItemPopupContainerEditRenvivel.popConColums)popConOzellik.Properties.gvListe.GetRow(i);
-                if (getRezOzellikler.Where(s => s.Id == getOzellik.Id).Count() > 0)
+                if (getRezOzellikler.Where(s => s.OzellikId == getOzellik.Id).Count() > 0)
                     popConOzellik.Properties.gvListe.SelectRow(i);
             }
             chckHayaliDahil.Checked = false;
