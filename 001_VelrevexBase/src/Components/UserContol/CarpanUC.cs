@@ -127,7 +127,7 @@ namespace Velrevex.Base.Components.UserContol
                            {
                                FiyatKonumId = secilikonum.Id,
                                KategoriId=kategori.Id,
-                               Deger= System.Convert.ToDouble(e.ProposedValue),
+                               Deger= e.ProposedValue == DBNull.Value?0: System.Convert.ToDouble(e.ProposedValue),
                                Silinmis = false,
                                SirketId = OnburoParams.Sid
                            });
