@@ -136,6 +136,7 @@ namespace Velrevex.Base.Components.UserContol
             base.DataSource = dt;
             gvListe.PopulateColumns();
             SetInplaceEditor();
+            SetColumns2Disable();
         }
 
         #region Grid Utilize
@@ -185,7 +186,8 @@ namespace Velrevex.Base.Components.UserContol
             // position; for example, values 1 and 2 place those columns first and second.
             foreach (KeyValuePair<string, int> item in gelen.OrderBy(s => s.Value))
             {
-                gvListe.Columns[item.Key].VisibleIndex = item.Value;
+                if (item.Value > 0)
+                    gvListe.Columns[item.Key].VisibleIndex = item.Value;
             }
         }
 
