@@ -48,7 +48,7 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl {
 				if (column.Column != null && column.Column.ToString() != "Kategori")
 					column.Items.Add(Kopyalama("Kopyala", column.Column, Velrevex.Base.Properties.Resources.Copy_16x16));
 				// Paste is offered only after a copy, since degerler is null until then.
-				if (degerler != null && column.Column.ToString() != "Kategori")
+				if (degerler != null && column.Column != null && column.Column.ToString() != "Kategori")
 					column.Items.Add(Yapistir("Yapıştır", column.Column, Velrevex.Base.Properties.Resources.Paste_16x16));
 			}
 		}
@@ -197,10 +197,8 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl {
 						// stored price, so applying the same multiplier again changes nothing.
 						if ((datafiyat == null || datafiyat.KonumHamFiyat?.Tutar != sonuc) && sonuc > 0) {
 							// Assigning the cell raises DataTable.ColumnChanged, so
-							// DataTable_ColumnChanged runs for this value as well as the FiyatYaz
-							// call below.
+							// DataTable_ColumnChanged registers this value.
 							row[item.Ordinal] = sonuc;
-							FiyatYaz(sonuc, kategori, secilikonum, false, rateperiyotkonumHamFiyat);
 						}
 					}
 				}
@@ -344,7 +342,7 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl {
 								valid = true;
 							}
 						}
-						if (valid) {
+						if (valid && e.ProposedValue != DBNull.Value) {
 							FiyatYaz(Convert.ToDouble(e.ProposedValue), kategori, secilikonum, ppmi, ratePeriyotKonumHamFiyatlar);
 						}
 					}
@@ -397,6 +395,12 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl {
 			if (kategori == null) {
 				discountrow["Kategori"] = "0-PpTutar";
 				foreach (var rateperiyotfiyat in rateperiyotkonumHamFiyat.Where(c => c.KonumHamFiyat.KategoriId == null && !c.Silinmis)) {
+					if (rateperiyotfiyat.KonumHamFiyat.FiyatKonum.Pasif)
+						continue;
+					if (b != null) {
+						if (b != rateperiyotfiyat.KonumHamFiyat.FiyatKonum.OnbReferansId)
+							continue;
+					}
 					discountrow[rateperiyotfiyat.KonumHamFiyat.FiyatKonum.Adi] = rateperiyotfiyat.KonumHamFiyat.Tutar;
 				}
 			} else {
