@@ -207,10 +207,10 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl
                 RateAcentaPaket rl = (RateAcentaPaket)cardView1.GetFocusedRow();
                 if (rl.Paket != null)
                 {
-                    // The package's own discount type id is passed as the id to leave out of the
-                    // list.
+                    // No country is left out of the list; the discount type id does not apply to
+                    // countries.
                     paketidm = rl.Paket.PaketindirimTipiId;
-                    Velrevex.Base.Components.UserContol.FiyatUserControl.PaketListesi.PaketUsercontrol pm = new Velrevex.Base.Components.UserContol.FiyatUserControl.PaketListesi.PaketUsercontrol(rl.Paket.PaketUlkeler, paketidm);
+                    Velrevex.Base.Components.UserContol.FiyatUserControl.PaketListesi.PaketUsercontrol pm = new Velrevex.Base.Components.UserContol.FiyatUserControl.PaketListesi.PaketUsercontrol(rl.Paket.PaketUlkeler, 0);
 
                     XtraDialogArgs z = new XtraDialogArgs(null, pm, "Ulkeler", new DialogResult[] { DialogResult.OK, DialogResult.Cancel }, 0);
                     z.Showing += (sender1, e1) =>
@@ -246,7 +246,7 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl
                 if (rp.Paket != null)
                 {
                     paketidm = rp.Paket.PaketindirimTipiId;
-                    Velrevex.Base.Components.UserContol.FiyatUserControl.PaketListesi.PaketUsercontrol pm = new Velrevex.Base.Components.UserContol.FiyatUserControl.PaketListesi.PaketUsercontrol(rp.Paket.PaketUlkeler, paketidm);
+                    Velrevex.Base.Components.UserContol.FiyatUserControl.PaketListesi.PaketUsercontrol pm = new Velrevex.Base.Components.UserContol.FiyatUserControl.PaketListesi.PaketUsercontrol(rp.Paket.PaketUlkeler, 0);
 
                     XtraDialogArgs z = new XtraDialogArgs(null, pm, "Ulkeler", new DialogResult[] { DialogResult.OK, DialogResult.Cancel }, 0);
                     z.Showing += (sender1, e1) =>
@@ -534,6 +534,10 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl
                         break;
 
                     case "Sil":
+                        if (Fiyatdatasource == null)
+                            return;
+                        if (cardView1.GetRow(row) == null)
+                            return;
                         // The type is chosen by matching the source's type name. "RatePaket" is
                         // tested first, and "RateAcentaPaket" does not contain that substring, so
                         // each list type goes to its own branch. Anything else is treated as
@@ -1200,8 +1204,7 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl
                 if (haricpaketid != 0)
                 {
                     // A non-zero haricpaketid drops that one record from the choices. The country
-                    // dialog passes the package's own type id here even though the list holds Ulke
-                    // rows, so a country whose Id equals that type id is left out.
+                    // dialog passes 0, so no country is left out.
                     girdiler = Interface.Data.ReadRam<T>(x => !x.Silinmis && x.Id != haricpaketid);
                 }
                 else
