@@ -362,6 +362,7 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl
                 case "LOG":
                     // The log form is keyed by entity type with the focused rate's id.
                     var zX = (Rate)grid.GetRow(row);
+                    if (zX == null) { break; }
 
 
 
@@ -438,8 +439,11 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl
 
                 case "DYS":
 
-                    IRenvivelParam asyaparam = new BasitParams();
-                    rate.IDysOperasyonRun(ref asyaparam);
+                    if (rate != null)
+                    {
+                        IRenvivelParam asyaparam = new BasitParams();
+                        rate.IDysOperasyonRun(ref asyaparam);
+                    }
 
 
 
@@ -910,7 +914,7 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl
 
                 if (linkTasi != null)
                 {
-                    FiyatForm.PaketControl.LinkTasi = null;
+                    FiyatForm.FiyatControl.LinkTasi = null;
                 }
             }
 
