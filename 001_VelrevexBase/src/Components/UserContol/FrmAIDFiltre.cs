@@ -430,7 +430,7 @@ namespace Velrevex.Base.Components.UserContol
         /// </summary>
         private void VipSetupControl(int rezId, GridColumn col, bool durum)
         {
-            for (int i = 0; i < Grid.gvListe.RowCount; i++)
+            for (int i = 0; i < Grid.gvListe.DataRowCount; i++)
             {
                 var odaAdi = Grid.gvListe.GetRowCellValue(i, "OdaAdi");
 
