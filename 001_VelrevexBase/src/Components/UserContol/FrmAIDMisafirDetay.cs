@@ -15,9 +15,8 @@ namespace Velrevex.Base.Components.UserContol
             set
             {
                 _DataSource = value;
-                // Null is stored in the field but not passed on, so the panel keeps showing the
-                // previous record.
-                if (_DataSource != null) aIDMusteriViewBindingSource.DataSource = _DataSource;
+                // The value is passed on as is, so null clears the panel.
+                aIDMusteriViewBindingSource.DataSource = _DataSource;
             }
         }
     }
