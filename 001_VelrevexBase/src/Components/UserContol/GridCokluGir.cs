@@ -105,9 +105,9 @@ namespace Velrevex.Base.Components.UserContol
                             txtsifre.Text = setMusteriEmail.Email.Sifre;                 
                             cmbGiris1.EditValue =setMusteriEmail.Email.MailSunucuId;
                                 
-                          // Mail operation types are read from the database for this e-mail, not
-                          // from Email.MailIslemler, and deleted ones are left out.
-                          var result =  SQL2Model.readQueryToModel<MailIslem>("select * from mailislem where silinmis = false and emailid = " + setMusteriEmail.EmailId).ToList();
+                          // Mail operation types are read from Email.MailIslemler for this e-mail,
+                          // and deleted ones are left out.
+                          var result =  setMusteriEmail.Email.MailIslemler.Where(x => !x.Silinmis).ToList();
                             string[] tipler = new string[result.Count()];
                             for (int i = 0; i < result.Count; i++)
                             {
