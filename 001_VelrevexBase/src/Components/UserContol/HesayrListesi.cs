@@ -56,7 +56,7 @@ namespace Velrevex.Base.Components.UserContol
 
         private void DataOlustur()
         {
-            velrevexGridControl1.DataSource = null;
+            velrevexGridControl1.DataSource = _DataSourceOzel;
             velrevexGridControl1.gvListe.OptionsBehavior.AutoPopulateColumns = false;
             velrevexGridControl1.gvListe.PopulateColumns();
             velrevexGridControl1.gvListe.OptionsView.ShowGroupPanel = false;
