@@ -60,7 +60,7 @@ namespace Velrevex.Base.Components.UserContol
             // Setter
             set
             {
-                if (value != null || value.Id != 0)
+                if (value != null)
                 {
                     _Rez = value;
 
