@@ -56,8 +56,9 @@ namespace Velrevex.Base.Components.UserContol
             var gecelemeler = ((Share)_renvivelDataSource).Gecelemeler.Where(i => i.Gun == GenelStaticler.NullDay && i.Silinmis == false).ToList();
             var gecemusteriler = VelrevexDbManager.Instance.GetTableList<GecelemeMusteri>(false);
             var musteriler = VelrevexDbManager.Instance.GetTableList<Musteri>(false);
-            // An empty night list only hides the control; the empty query is still bound below.
-            if (gecelemeler == null || gecelemeler.Count == 0) this.Visible = false;
+            // An empty night list hides the control and any other shows it; the empty query is still
+            // bound below.
+            this.Visible = !(gecelemeler == null || gecelemeler.Count == 0);
             // Left joins keep nights that have no guest row, so such bookings still appear with an
             // empty name.
             var liste = from gece in gecelemeler
@@ -68,9 +69,8 @@ namespace Velrevex.Base.Components.UserContol
                         where gecemus == null || (gecemus.ColumnOrder < 2 && gecemus.Silinmis == false)
                         where gece.RezId != burez?.Id
                         select new shareliste { rezid = gece.RezId, mus = musteri };
-            // The query is deferred, so the guest tables are enumerated again each time the
-            // control reads the source.
-            this.DataSource = liste;
+            // The query is materialized once into a list before it is bound to the control.
+            this.DataSource = liste.ToList();
         }
 
 
