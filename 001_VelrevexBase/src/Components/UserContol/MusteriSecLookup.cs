@@ -112,12 +112,13 @@ namespace Velrevex.Base.Components.UserContol
 
                     }
                     // One header row per distinct reservation. ParentId -1 makes it a root node,
-                    // and guest rows point back to it through ParentId = Rez.Id.
+                    // and guest rows point back to it through ParentId = -Rez.Id - 1, a negative key
+                    // that cannot match a guest row id.
                     var ParentKeyList = geceDetay.Select(gc => gc.RezId).Distinct();
                     foreach (int? item in ParentKeyList)
                     {
                         MusteriMi MusteriMii = new MusteriMi();
-                        MusteriMii.Id = Convert.ToInt32(item);
+                        MusteriMii.Id = -Convert.ToInt32(item) - 1;
                         MusteriMii.RezNo = geceDetay.Where(x => x.RezId == item).FirstOrDefault().Rez.No.ToString();
                         MusteriMii.CinTarih = geceDetay.Where(x => x.RezId == item).FirstOrDefault().Rez.CinTarih;
                         MusteriMii.CoutTarih = geceDetay.Where(x => x.RezId == item).FirstOrDefault().Rez.CoutTarih;
@@ -128,7 +129,7 @@ namespace Velrevex.Base.Components.UserContol
                                     (gclm, gecmus) => new MusteriMi
                                     {
                                         Id = Convert.ToInt32(gecmus.Id),
-                                        ParentId = gclm.Rez.Id,
+                                        ParentId = -Convert.ToInt32(gclm.Rez.Id) - 1,
                                         RezNo = gclm.Rez.No.ToString(),
                                         Adi = gecmus.Musteri.Ad,
                                         Soyadi = gecmus.Musteri.Soyadi,
