@@ -36,6 +36,7 @@ namespace Velrevex.Base.Components.UserContol
                 // New rows are entered at the top of the grid.
                 velrevexEditableGridviewInheritance1.InitNewRow(DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Top);
                 gridView.BeginInit();
+                gridView.EndInit();
             }
         }
 
