@@ -178,6 +178,23 @@ namespace Velrevex.Base.Components.UserContol
         RepositoryItemSearchLookUpEdit search = new RepositoryItemSearchLookUpEdit();
 
         /// <summary>
+        /// Pairs of grid row Heskod and the latest copy built from it by an edit.
+        /// </summary>
+        private readonly List<Heskod[]> kopyalar = new List<Heskod[]>();
+
+        private bool Kopyasi(Heskod satir, Heskod bagli)
+        {
+            var onceki = kopyalar.FirstOrDefault(k => ReferenceEquals(k[0], satir));
+            return ReferenceEquals(bagli, satir) || (onceki != null && ReferenceEquals(bagli, onceki[1]));
+        }
+
+        private void KopyaKaydet(Heskod satir, Heskod yeni)
+        {
+            var onceki = kopyalar.FirstOrDefault(k => ReferenceEquals(k[0], satir));
+            if (onceki != null) onceki[1] = yeni; else kopyalar.Add(new[] { satir, yeni });
+        }
+
+        /// <summary>
         /// Returns null when no resource has that name.
         /// </summary>
         public Image getImage(string _imageName)
@@ -193,7 +210,7 @@ namespace Velrevex.Base.Components.UserContol
             if (deger == true)
             {
                 // The grid row is removed first. The Heskod, and every still-active link that
-                // points to it by HeskodId, are then only flagged Silinmis; nothing is taken out
+                // points to it by a saved HeskodId or by reference, are then only flagged Silinmis; nothing is taken out
                 // of the collections.
                 gridView1.DeleteRow(secili);
                 hesk.Silinmis = true;
@@ -201,7 +218,7 @@ namespace Velrevex.Base.Components.UserContol
                 {
                     foreach (DepkodHeskod item in depkod.DepkodHeskodlar.Where(x => x.Silinmis == false))
                     {
-                        if (item.HeskodId == hesk.Id)
+                        if ((hesk.Id > 0 && item.HeskodId == hesk.Id) || Kopyasi(hesk, item.Heskod))
                         {
                             item.Silinmis = true;
                         }
@@ -211,7 +228,7 @@ namespace Velrevex.Base.Components.UserContol
                 {
                     foreach (AcenteHeskod item in acenta.AcenteHeskodlar.Where(x => x.Silinmis == false))
                     {
-                        if (item.HeskodId == hesk.Id)
+                        if ((hesk.Id > 0 && item.HeskodId == hesk.Id) || Kopyasi(hesk, item.Heskod))
                         {
                             item.Silinmis = true;
                         }
@@ -221,7 +238,7 @@ namespace Velrevex.Base.Components.UserContol
                 {
                     foreach (DovizHeskod item in doviz.DovizHeskodlar.Where(x => x.Silinmis == false))
                     {
-                        if (item.HeskodId == hesk.Id)
+                        if ((hesk.Id > 0 && item.HeskodId == hesk.Id) || Kopyasi(hesk, item.Heskod))
                         {
                             item.Silinmis = true;
                         }
@@ -272,7 +289,7 @@ namespace Velrevex.Base.Components.UserContol
                     secili = gridView1.FocusedRowHandle;
                     gridColumn = gridView1.FocusedColumn;
                     hesk = (Heskod)gridView1.GetRow(secili);
-                    if (secili != 10063474)
+                    if (secili != 10063474 && hesk != null)
                     {
                         MenuItem.Caption = "Satır Sil";
                         MenuItem.ImageOptions.Image = getImage("DeleteSheetRows_16x16");
@@ -295,7 +312,8 @@ namespace Velrevex.Base.Components.UserContol
         }
 
         /// <summary>
-        /// Edits are copy-on-write. The edited Heskod is never saved in place; every link to its Id
+        /// Edits are copy-on-write. The edited Heskod is never saved in place; every link to its Id,
+        /// to the row object or to its latest copy
         /// is marked Silinmis, and a new link holding a fresh Heskod copy, a new Anahtar and the
         /// current time is built. The row is read from the focused handle, not from e.RowObject.
         /// </summary>
@@ -307,13 +325,12 @@ namespace Velrevex.Base.Components.UserContol
             if (_DataSourceOzel.GetType() == typeof(List<DepkodHeskod>))
             {
 
-                // Only a row with a positive Id can already have links to retire. Rows with Id
-                // zero or below just get the new link.
-                if (ac.Id > 0)
+                // Links are retired by positive Id, or by reference to the row object or to
+                // the latest copy built from it.
                 {
                     foreach (var item in depkod.DepkodHeskodlar)
                     {
-                        if (item.HeskodId == ac.Id)
+                        if ((ac.Id > 0 && item.HeskodId == ac.Id) || Kopyasi(ac, item.Heskod))
                         {
                             item.Silinmis = true;
                         }
@@ -348,17 +365,17 @@ namespace Velrevex.Base.Components.UserContol
                 else
                 {
                     depkod.DepkodHeskodlar.Add(dp);
+                    KopyaKaydet(ac, dp.Heskod);
                 }
 
             }
             if (_DataSourceOzel.GetType() == typeof(List<AcenteHeskod>))
             {
 
-                if (ac.Id > 0)
                 {
                     foreach (var item in acenta.AcenteHeskodlar)
                     {
-                        if (item.HeskodId == ac.Id)
+                        if ((ac.Id > 0 && item.HeskodId == ac.Id) || Kopyasi(ac, item.Heskod))
                         {
                             item.Silinmis = true;
                         }
@@ -391,17 +408,17 @@ namespace Velrevex.Base.Components.UserContol
                 else
                 {
                     acenta.AcenteHeskodlar.Add(dp);
+                    KopyaKaydet(ac, dp.Heskod);
                 }
 
             }
 
             if (_DataSourceOzel.GetType() == typeof(List<DovizHeskod>))
             {
-                if (ac.Id > 0)
                 {
                     foreach (var item in doviz.DovizHeskodlar)
                     {
-                        if (item.HeskodId == ac.Id)
+                        if ((ac.Id > 0 && item.HeskodId == ac.Id) || Kopyasi(ac, item.Heskod))
                         {
                             item.Silinmis = true;
                         }
@@ -434,6 +451,7 @@ namespace Velrevex.Base.Components.UserContol
                 {
 
                     doviz.DovizHeskodlar.Add(dp);
+                    KopyaKaydet(ac, dp.Heskod);
                 }
             }
 
