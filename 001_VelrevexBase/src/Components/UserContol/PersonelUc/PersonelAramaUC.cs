@@ -120,7 +120,7 @@ namespace Velrevex.Base.Components.UserContol.PersonelUc
             }
             // Group rows are ignored; only data rows with an Id pick a record.
             DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo ghi = gridPersonelSirket.gvListe.CalcHitInfo((e as System.Windows.Forms.MouseEventArgs).Location);
-            if (!ghi.InGroupRow && gridPersonelSirket.gvListe.GetFocusedRowCellValue("Id") != null)
+            if (ghi.InRow && !ghi.InGroupRow && gridPersonelSirket.gvListe.GetFocusedRowCellValue("Id") != null)
             {
                 // Assumes the query returns Id as an int; another type would make this cast throw.
                 int personelSirketId = (int)gridPersonelSirket.gvListe.GetFocusedRowCellValue("Id");
