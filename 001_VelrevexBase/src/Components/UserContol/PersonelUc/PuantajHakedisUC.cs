@@ -144,7 +144,7 @@ namespace Velrevex.Base.Components.UserContol.PersonelUc {
             foreach (var item in listeKS) {
                 // Deduction fields are read-only. Their values come from secPuantaj.EkKesintiler
                 // through KesintileriGuncelle, which finds them by HakedisTipi Kesinti. The total
-                // carries the same type, so it is visited too.
+                // carries the same type but is skipped there, keeping its binding.
                 baselitem = LayoutAt(lygroupKesintiler, 60, 80, item.Adi, new HakSecenek { bindField = "Ucret", HakEnumTip = HakEnum.Ucret, Hakedis = item, HakedisTipi = PerHakedisTipi.Kesinti }, true, true, null, false, false);
             }
             altTopKesintiTutar = LayoutAt(lygroupKesintiler, 60, 80, "Toplam", new HakSecenek { bindField = "KesintiTopTutar", altToplam = true, HakEnumTip = HakEnum.Ucret, Hakedis = null, HakedisTipi = PerHakedisTipi.Kesinti }, true, true, null, true, false);
@@ -243,7 +243,7 @@ namespace Velrevex.Base.Components.UserContol.PersonelUc {
                 hak.Puantaj = secPuantaj;
                 hak.HakedisId = getHakSec.Hakedis.Id;
                 hak.SetHataAlici(hak.Puantaj, null);
-                decimal parsedValue = Convert.ToDecimal(textedit.Text);
+                decimal parsedValue = string.IsNullOrWhiteSpace(textedit.Text) ? 0 : Convert.ToDecimal(textedit.Text);
                 string tx = textedit.Text;
                 ((List<PuantajHakedis>)_PuantajHakedis).Add(hak);
 
@@ -270,7 +270,7 @@ namespace Velrevex.Base.Components.UserContol.PersonelUc {
 
             } else {
                 textedit.DataBindings.Clear();
-                decimal parsedValue = Convert.ToDecimal(textedit.Text);
+                decimal parsedValue = string.IsNullOrWhiteSpace(textedit.Text) ? 0 : Convert.ToDecimal(textedit.Text);
                 string tx = textedit.Text;
 
                 if (getHakSec.Hakedis.UcretTipi == PerUcretTipi.Brut && (getHakSec.HakEnumTip == HakEnum.Ucret))
@@ -448,7 +448,7 @@ namespace Velrevex.Base.Components.UserContol.PersonelUc {
 
                     var getHakSec = textedit.Tag as HakSecenek;
                     if (getHakSec == null) continue;
-                    if (getHakSec.HakedisTipi != PerHakedisTipi.Kesinti) continue;
+                    if (getHakSec.HakedisTipi != PerHakedisTipi.Kesinti || getHakSec.altToplam) continue;
                     // Every Kesinti field first shows "0.00" in the current culture.
                     textedit.Text = aa.ToString("N2");
 
