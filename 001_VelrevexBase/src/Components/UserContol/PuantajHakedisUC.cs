@@ -47,7 +47,7 @@ namespace Velrevex.Base.Components.UserContol
         /// <summary>
         /// Only a List&lt;PuantajHakedis&gt; may be assigned, because the setter casts it and any
         /// other type throws InvalidCastException. Null is ignored and the previous list is kept.
-        /// Every assignment calls Action, but Action builds and binds only on the first call.
+        /// Every assignment calls Action, which builds the layout on the first call and binds each new list.
         /// </summary>
         public object PuantajHakedis
         {
@@ -461,7 +461,7 @@ namespace Velrevex.Base.Components.UserContol
                  // Convert.ToDecimal throws FormatException on empty or non-numeric text before
                  // any record is created. The same parsed value then goes to whichever field
                  // HakEnumTip selects.
-                 gun = Convert.ToDecimal(olusanText.Text);
+                 decimal.TryParse(olusanText.Text, out gun);
                  saat = gun;
                  ucret = gun;
                 // Adding the binding copies the record's current value into Text, which would
@@ -485,7 +485,7 @@ namespace Velrevex.Base.Components.UserContol
             {
                 //bind temizle
                 olusanText.DataBindings.Clear();
-                decimal daa = Convert.ToDecimal(olusanText.Text);
+                decimal.TryParse(olusanText.Text, out decimal daa);
                 string oldtext = olusanText.Text;//bindden sonrasını garanti eder
               
                 // The binding is replaced on each Leave so that the editor points to the record
@@ -583,13 +583,14 @@ namespace Velrevex.Base.Components.UserContol
 
         /// <summary>
         /// Binds every editor cell to the matching record, and every total cell to the shared
-        /// Puantaj. Later calls return immediately, so a new list replaces _PuantajHakedis but the
-        /// editors stay bound to the objects of the first list.
+        /// Puantaj. The layout is built on the first call only; later calls with a different list
+        /// rebind the editors to that list's objects.
         /// </summary>
+        List<PuantajHakedis> bagliListe;
         void Action(List<PuantajHakedis> puantajHakedis)
         {
-            if (!ilkAction) return;
-            if (!IsInDesignMode)
+            if (!ilkAction && ReferenceEquals(puantajHakedis, bagliListe)) return;
+            if (ilkAction && !IsInDesignMode)
                 DefaultYukle();
             
 
@@ -612,7 +613,7 @@ namespace Velrevex.Base.Components.UserContol
                     PuantajHakedis getPHakedis = puantajHakedis.Where(s => s.HakedisId == getHakSec.Hakedis?.Id).FirstOrDefault();
                     // A pay type with no record for the period stays unbound and shows 0. Its
                     // record is created on the first Leave.
-                    if (getPHakedis == null && getHakSec.altToplam == false)  continue;
+                    if (getPHakedis == null && getHakSec.altToplam == false) { cItem.Text = 0.ToString(); continue; }
                     
                     {
 
@@ -633,6 +634,7 @@ namespace Velrevex.Base.Components.UserContol
 
                 }
             }
+            bagliListe = puantajHakedis;
             ilkAction = false;//tek dongu surecek pholdrscroll içinde sonsuz dongu icin
         }
         #endregion
