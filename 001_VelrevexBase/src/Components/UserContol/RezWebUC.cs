@@ -63,7 +63,7 @@ namespace Velrevex.Base.Components.UserContol
                 }
                 catch (Exception)
                 {
-
+                    ClearControllers();
                 }
             }
         }
@@ -85,9 +85,9 @@ namespace Velrevex.Base.Components.UserContol
             txtDovizTipi.Text = _rezweb.Doviz; txtDovizTutar.Text = _rezweb.TutarDV;
             txtKomisyonFark.Text = _rezweb.RezKomisyonDv;
             double toplamExt = 0;
-            foreach (var c in _rezweb.RezWebExtralar)
+            foreach (var c in _rezweb.RezWebExtralar.Where(x => x.Silinmis == false))
             {
-                toplamExt += Math.Round(StringToDouble(c.ExtraDVTutar));
+                toplamExt += StringToDouble(c.ExtraDVTutar);
             }
             // Amount charged minus booking amount plus extras, to two places. Charged "500.00",
             // booking "420.50", extras 30 and 45: 500 - 495.5 = 4.50. "F2" uses the current
