@@ -327,12 +327,13 @@ namespace Velrevex.Base.Components.UserContol
                 if (x != null)
                 {
                     var hatasizlik = new List<string>();
-                    // Every entry is cast to FormValidate. A list that mixes in other error types
-                    // would throw here once any FormValidate is present.
+                    // Every entry is cast to FormValidate. Entries of other error types are
+                    // skipped.
                     foreach (var a in EnBaseModel.ModelResultList.Tumhatalar
                     )
                         {
                             var hata = a as FormValidate;
+                            if (hata == null) continue;
                             // An error with an empty HataText or an empty CozumText is dropped, so
                             // it never blocks a row.
                             if (string.IsNullOrEmpty(hata.HataText) == false && string.IsNullOrEmpty(hata.CozumText) == false)
@@ -412,7 +413,7 @@ namespace Velrevex.Base.Components.UserContol
             
             // Soft-deleted rows (Silinmis) are hidden here instead of being removed from the list.
             // They stay in the bound collection.
-            EnBaseModel a = view.GetRow(e.ListSourceRow) as EnBaseModel;
+            EnBaseModel a = view.DataController.GetListSourceRow(e.ListSourceRow) as EnBaseModel;
                 if (a != null)
                 {
                     if (a.Silinmis == true)
@@ -495,9 +496,9 @@ namespace Velrevex.Base.Components.UserContol
                 }
                 else if (this.OnValidation != null && Hatalar.Count(x => x.ErrorState == false) == 0)
                 {
-                    // This assumes OnAfterSuccessValidation has a subscriber whenever OnValidation
-                    // has one. The event is raised without a null check.
-                    this.OnAfterSuccessValidation(model, new ValidationEventArgs
+                    // OnAfterSuccessValidation may have no subscriber even when OnValidation has
+                    // one, so it is raised only when attached.
+                    this.OnAfterSuccessValidation?.Invoke(model, new ValidationEventArgs
                     {
                         ErrorList = Hatalar,
                         Data = model,
@@ -640,8 +641,8 @@ namespace Velrevex.Base.Components.UserContol
             IRenvivelParam iasyaparam=new BasitParams();
             iasyaparam.PutParam("DontSave", true);
             // A row with Id > 0 is saved in the database and is deleted through ISilRun with
-            // DontSave. A row with Id 0 or less is new, so detaching it from the context is
-            // enough.
+            // DontSave. A row with Id 0 or less is new, so it is marked deleted and detached
+            // from the context.
             if (row.Id > 0)
             {
                 var x = row.ISilRun(ref iasyaparam);
@@ -659,6 +660,7 @@ namespace Velrevex.Base.Components.UserContol
                 var onay = GenelStaticler.UserMessages.SoruSor("Kayıt Silinecektir. Emin Misiniz?");
                 if (onay)
                 {
+                    row.Silinmis = true;
                     baseRepository._dbContext.Entry(row).State = EntityState.Detached;
                 }
             }
