@@ -82,6 +82,10 @@ namespace Velrevex.Base.Components.UserContol
         private void TreeList1_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
             string Tipi = "";
+            if (treeList1.FocusedNode == null)
+            {
+                return;
+            }
             // Levels above 3 leave Tipi null, so the item reads " Ekle".
             KirilimTanimlari.TryGetValue(treeList1.FocusedNode.Level, out Tipi);
             // The click handler reads this node rather than the focused node at click time.
@@ -99,9 +103,9 @@ namespace Velrevex.Base.Components.UserContol
             {
                 case "TagEkle":
                     
-                    // The new entry gets the clicked node's parent as UstBolumYerId. The clicked
-                    // node must therefore have a parent row.
-                    BolumYer Parent = (BolumYer)treeList1.GetRow(ReferansNode.ParentNode.Id);
+                    // The new entry gets the clicked node's parent as UstBolumYerId. A root node
+                    // has no parent row, so the new entry is added as a root.
+                    BolumYer Parent = ReferansNode.ParentNode == null ? null : (BolumYer)treeList1.GetRow(ReferansNode.ParentNode.Id);
 
                     BolumYer Yenibolumyer = new BolumYer()
                     {
@@ -110,7 +114,7 @@ namespace Velrevex.Base.Components.UserContol
                         Silinmis=false,
                         Kodu= "Deneme" + System.DateTime.Now.Millisecond.ToString(),
                         SirketId=1,
-                        UstBolumYerId=((BolumYer)treeList1.GetRow(ReferansNode.ParentNode.Id)).Id,                
+                        UstBolumYerId=Parent?.Id,                
                     };
                     VelrevexDbManager.Instance.AddRecord(Yenibolumyer);
                     BolumYer eklenen = Yenibolumyer;
