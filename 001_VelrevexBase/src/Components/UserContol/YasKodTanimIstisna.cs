@@ -200,19 +200,19 @@ namespace Velrevex.Base.Components.UserContol
                             }
                             else if (kolondeger.ToString().Substring(2, 1) == "P")
                             {
-                                findyaskod.Pax = e.ProposedValue == "" ? 0 : Convert.ToInt32(e.ProposedValue);
+                                findyaskod.Pax = e.ProposedValue == "" || e.ProposedValue == DBNull.Value ? 0 : Convert.ToInt32(e.ProposedValue);
                             }
                             else if (kolondeger.ToString().Substring(2, 1) == "C")
                             {
-                                findyaskod.Child = e.ProposedValue == "" ? 0 : Convert.ToInt32(e.ProposedValue);
+                                findyaskod.Child = e.ProposedValue == "" || e.ProposedValue == DBNull.Value ? 0 : Convert.ToInt32(e.ProposedValue);
                             }
                             else if (kolondeger.ToString().Substring(2, 1) == "F")
                             {
-                                findyaskod.Free = e.ProposedValue == "" ? 0 : Convert.ToInt32(e.ProposedValue);
+                                findyaskod.Free = e.ProposedValue == "" || e.ProposedValue == DBNull.Value ? 0 : Convert.ToInt32(e.ProposedValue);
                             }
                             else if (kolondeger.ToString().Substring(2, 1) == "B")
                             {
-                                findyaskod.Bebek = e.ProposedValue == "" ? 0 : Convert.ToInt32(e.ProposedValue);
+                                findyaskod.Bebek = e.ProposedValue == "" || e.ProposedValue == DBNull.Value ? 0 : Convert.ToInt32(e.ProposedValue);
                             }
                         }
                     }
