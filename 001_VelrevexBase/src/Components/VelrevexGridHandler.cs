@@ -356,7 +356,7 @@ namespace Velrevex.Base.Components
                 // A column named exactly "Tarih" gets a date-time display format.
                 if (kolinfo == "Tarih")
                 {
-                    column.DisplayFormat.FormatString = "yyyy/MM/dd hh:mm:ss";
+                    column.DisplayFormat.FormatString = "yyyy/MM/dd HH:mm:ss";
                     column.DisplayFormat.FormatType = FormatType.DateTime;
                 }
                 gridView.Columns.Add(column);
@@ -500,7 +500,8 @@ namespace Velrevex.Base.Components
                 // "Musteri.Adi" gives "Adi".
                 string propname = kolinfo.FieldText.Split('.').Where(x => !String.IsNullOrWhiteSpace(x)).LastOrDefault();
                 gridControl.proprepler.Add(new VelrevexGridControl.proprep { prop = propname, rep = column });
-                gridControl.RepositoryItems.Add(repo);
+                if (repo != null)
+                    gridControl.RepositoryItems.Add(repo);
                 column.ColumnEdit = repo;
 
 
