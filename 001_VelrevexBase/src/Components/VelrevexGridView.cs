@@ -507,9 +507,9 @@ namespace Velrevex.Base.Components
                 {
                     var icintipler = justvar.Value; var anaMTipi = justvar.Key;
                     int? ic = null;
-                    if (this.GetRow(this.GetFocusedDataSourceRowIndex()) != null)
+                    if (this.GetRow(this.FocusedRowHandle) != null)
                     {
-                        ic = GetModelID(this.GetRow(this.GetFocusedDataSourceRowIndex()), anaMTipi.Name);
+                        ic = GetModelID(this.GetRow(this.FocusedRowHandle), anaMTipi.Name);
                     }
                     // Ids that are null, zero or negative are left out, so a type missing from
                     // Tidler means no usable id.
@@ -533,7 +533,7 @@ namespace Velrevex.Base.Components
                         int ids = 0;
                         if (Tidler.TryGetValue(g.VeriTipi, out ids))
                         {
-                            IBaseModel icm = this.GetIBaseModel(this.GetRow(this.GetFocusedDataSourceRowIndex()),g.VeriTipi, ids);
+                            IBaseModel icm = this.GetIBaseModel(this.GetRow(this.FocusedRowHandle),g.VeriTipi, ids);
                             g.Glink = g.LinkIGraph.Predi(icm);
                         }
                     }
