@@ -6,8 +6,8 @@ using DevExpress.XtraGrid;
 
 namespace Velrevex.Base.Components {
     /// <summary>
-    /// Builds the view, view info and handler for "VelrevexGridView". Only the first view gets a new
-    /// handler; later views reuse it through GHandler.
+    /// Builds the view, view info and handler for "VelrevexGridView". Each view gets its own
+    /// handler; the first one is also kept in GHandler.
     /// </summary>
     public class VelrevexGridViewInfoRegistrator : GridInfoRegistrator {
         public VelrevexGridHandler GHandler;
@@ -15,8 +15,9 @@ namespace Velrevex.Base.Components {
         public override BaseView CreateView(DevExpress.XtraGrid.GridControl grid) { return new VelrevexGridView(grid); }
         public override BaseViewInfo CreateViewInfo(BaseView view) { return new VelrevexGridViewInfo(view as VelrevexGridView); }
         public override BaseViewHandler CreateHandler(BaseView view) {
-            if (GHandler == null) GHandler = new VelrevexGridHandler(view as VelrevexGridView);
-            return GHandler;
+            VelrevexGridHandler handler = new VelrevexGridHandler(view as VelrevexGridView);
+            if (GHandler == null) GHandler = handler;
+            return handler;
         }
     }
 }
