@@ -132,7 +132,7 @@ namespace Velrevex.Base.Components
 
             // This lookup's result is never used; the menu captions come from NodeKontrol alone.
             string strKirilimTip = "";
-            KirilimTanimlari.TryGetValue(FocusedNode.Level, out strKirilimTip);
+            KirilimTanimlari.TryGetValue(FocusedNode?.Level ?? 0, out strKirilimTip);
             // The items are rebuilt on each opening because the captions depend on the focused
             // node's level.
             var popupItems = NodeKontrol();
@@ -154,6 +154,16 @@ namespace Velrevex.Base.Components
             string strKirilimTipUst;
             string strKirilimTipKendi;
 
+            if (FocusedNode == null)
+            {
+                KirilimTanimlari.TryGetValue(0, out strKirilimTipKendi);
+                if (strKirilimTipKendi != null)
+                {
+                    dXMenuItemList.Add(new DXMenuItem($"{strKirilimTipKendi} Ekle", DXMenuItem_Click, Resources.Group2_16x16) { Tag = "KirilimKendiTag" });
+                }
+                return dXMenuItemList;
+            }
+
             // Level + 1 is the child level; for a root node at level 0, the entry for level 1
             // decides whether a child can be added.
             KirilimTanimlari.TryGetValue(FocusedNode.Level + 1, out strKirilimTipUst);
@@ -169,9 +179,11 @@ namespace Velrevex.Base.Components
                 dXMenuItemList.Add(new DXMenuItem($"{strKirilimTipKendi} Ekle", DXMenuItem_Click, Resources.Group2_16x16) { Tag = "KirilimKendiTag" });
             }
 
-            // Delete and edit are added even when the level has no caption, in which case the text
-            // starts with a space.
-            dXMenuItemList.Add(new DXMenuItem($"{ strKirilimTipKendi } Sil", DXMenuItem_Click, Resources.Delete_16x16) { Tag = "SilTag" });
+            // Delete is offered only on leaf nodes, so a parent is never removed while it still has
+            // children. Delete and edit are added even when the level has no caption, in which case
+            // the text starts with a space.
+            if (!FocusedNode.HasChildren)
+                dXMenuItemList.Add(new DXMenuItem($"{ strKirilimTipKendi } Sil", DXMenuItem_Click, Resources.Delete_16x16) { Tag = "SilTag" });
             dXMenuItemList.Add(new DXMenuItem($"{ strKirilimTipKendi } Duzenle", DXMenuItem_Click, Resources.Edit_16x16) { Tag = "DuzenleTag" });
 
             return dXMenuItemList;
@@ -268,7 +280,7 @@ namespace Velrevex.Base.Components
                     UstIdArg = UstId,
                     EnumIdArg = GetEnumByLevel(),
                     GelenModel = cls,
-                    TiklananModel = GetRow(FocusedNode.Id)
+                    TiklananModel = FocusedNode == null ? null : GetRow(FocusedNode.Id)
                 });
             }
             else
@@ -365,10 +377,10 @@ namespace Velrevex.Base.Components
             object pkey = null;
             // A root-level sibling has no parent, so null is returned, which ObjeEkle stores as
             // the parent id.
-            if (FocusedNode.Level == 0 || FocusedNode.ParentNode == null) //rootnode seviyesinde hangi isim üretilecekse o parent id sini vermemmiz gerekiyor.
+            if (FocusedNode == null || FocusedNode.Level == 0 || FocusedNode.ParentNode == null) //rootnode seviyesinde hangi isim üretilecekse o parent id sini vermemmiz gerekiyor.
             {
                 pkey = null;
-                SetEnumByLevel(FocusedNode.Level);
+                SetEnumByLevel(FocusedNode == null ? 0 : FocusedNode.Level);
                 return pkey;
             }
 
