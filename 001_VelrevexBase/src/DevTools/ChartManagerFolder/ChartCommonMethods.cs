@@ -42,7 +42,7 @@ namespace Velrevex.Base.DevTools.ChartManagerFolder
                 else
                 {
                     var rez = Velrevex.Interface.Data.ReadRam<Rez>(x => x.Id == geception.RezId).FirstOrDefault();
-                    if (rez.Status == TipRezStatus.Check_Out)
+                    if (rez.Status == TipRezStatus.Check_Out || rez.Status == TipRezStatus.Check_In)
                         RoomUseCount++;
                     else
                         RoomNotUseCount++;
