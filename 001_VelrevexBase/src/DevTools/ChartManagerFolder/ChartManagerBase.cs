@@ -130,8 +130,7 @@ namespace Velrevex.Base.DevTools.ChartManagerFolder
 
         private string _Title;
         /// <summary>
-        /// _Title is assigned before SetChartTitle runs, because that method reads Title and
-        /// ignores its own argument.
+        /// _Title is assigned before SetChartTitle runs, so Title matches the text shown.
         /// </summary>
         public string Title { get => _Title; set { _Title = value; SetChartTitle(_Title); } }
 
@@ -182,7 +181,7 @@ namespace Velrevex.Base.DevTools.ChartManagerFolder
             // Clearing first keeps exactly one title on the chart.
             this.chartControl.Titles.Clear();
             // The title text is wrapped in bold markup.
-            ChartTitle1.Text = "<b>" + Title + "</b>";
+            ChartTitle1.Text = "<b>" + title + "</b>";
             ChartTitle1.Alignment = System.Drawing.StringAlignment.Center;
             ChartTitle1.Dock = ChartTitleDockStyle.Top;
             ChartTitle1.Font = new System.Drawing.Font("Tahoma", 14F, FontStyle.Bold);
@@ -205,7 +204,7 @@ namespace Velrevex.Base.DevTools.ChartManagerFolder
                     item = new StackedBarSeriesView();
                     break;
                 case GrafikType.Stacked100BarGrafik:
-                    item = new StackedBarSeriesView();
+                    item = new FullStackedBarSeriesView();
                     break;
                 case GrafikType.PieGrafik:
                     item = new PieSeriesView();
@@ -300,10 +299,15 @@ namespace Velrevex.Base.DevTools.ChartManagerFolder
 
         public void UpdateDataSource()
         {
-            // Does nothing when a series field is set.
-            if (SeriesField == "")
+            // A bound single series gets its own source; otherwise the chart-level source is replaced.
+            var dataSource = _chartManagerDataSource.GetDataSource();
+            if (SeriesField == "" && this.chartControl.Series.Count > 0)
             {
-                this.chartControl.DataSource = _chartManagerDataSource.GetDataSource();
+                this.chartControl.Series[0].DataSource = dataSource;
+            }
+            else
+            {
+                this.chartControl.DataSource = dataSource;
             }
         }
 
