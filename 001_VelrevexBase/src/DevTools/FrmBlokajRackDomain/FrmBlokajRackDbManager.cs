@@ -99,15 +99,15 @@ namespace Velrevex.Base.DevTools.FrmBlokajRackDomain
         }
 
         /// <summary>
-        /// Assumes the reservation has a NullDay night and that this night has at least one guest.
-        /// Otherwise FirstOrDefault returns null and the member access throws.
+        /// Assumes the reservation has a NullDay night; when that night has no guest, Musteri stays null.
+        /// Without a NullDay night FirstOrDefault returns null and the member access throws.
         /// </summary>
         public OdaViewPredicate RezRamTamOku(int rezId)
         {
             var vargece = Data.ReadRam<Geceleme>(g => g.Gun == GenelStaticler.NullDay && g.Silinmis == false && g.SirketId == OnburoParams.Sid && g.RezId == rezId);
             var odavarmi = Data.ReadRam<Oda>(vargece.FirstOrDefault().OdaId);
             var gecemusteri = Data.ReadRam<GecelemeMusteri>(x => x.GecelemeId == vargece.FirstOrDefault().Id);
-            var musteri = Data.ReadRam<Musteri>(gecemusteri.FirstOrDefault().MusteriId);
+            var musteri = Data.ReadRam<Musteri>(gecemusteri.FirstOrDefault()?.MusteriId);
             // When the room is missing, empty objects are used instead of null for cleanliness and
             // location.
             var odatemizvarmi = odavarmi != null ? Data.ReadRam<OdaTemiz>(odavarmi.OdaTemizId) : new OdaTemiz();
