@@ -59,7 +59,14 @@ namespace Velrevex.Base.DevTools
                             List<IncomingIdList> NewIncomingIdList = IncomingIdList.Select(x => x).ToList(); // Listede ne veri varsa yeni listeye aktar.
                             IncomingIdList.Clear();// önce listeyi temizle.
 
-                            _OperationAction.Invoke(NewIncomingIdList); // Gelen Nesne Listesini Action kısmına gönder
+                            try
+                            {
+                                _OperationAction.Invoke(NewIncomingIdList); // Gelen Nesne Listesini Action kısmına gönder
+                            }
+                            catch (Exception actionEx)
+                            {
+                                Console.WriteLine(DateTime.Now.ToString() + " -> " + "Action Hatası" + Environment.NewLine + actionEx.ToString());
+                            }
                         }
                     }
 
@@ -76,8 +83,8 @@ namespace Velrevex.Base.DevTools
             }
             catch (Exception ex)
             {
-                // A cancellation ends here, and so does any exception thrown by the callback;
-                // either way the loop stops for good.
+                // A cancellation ends here and the loop stops for good; an exception thrown by
+                // the callback is logged inside the loop, which then goes on.
                 Console.WriteLine("Task İptal Edildi" + Environment.NewLine + ex.Message.ToString());
             }
         }
