@@ -264,7 +264,7 @@ namespace Velrevex.Base.DevTools
             {
                 VelrevexGridControl cont = item as VelrevexGridControl;
                 if (cont != null)
-                    if (cont.Glink.CiktiTaslakGrid == true)
+                    if (cont.Glink != null && cont.Glink.CiktiTaslakGrid == true)
                     {
                         varmi = true;
                         currentGrid = cont;
@@ -274,7 +274,8 @@ namespace Velrevex.Base.DevTools
                 printGrid.Parent.Controls.Add(currentGrid);
             // The copy shares the printed grid's Glink, then is hidden and marked for printing.
             currentGrid.Glink = printGrid.Glink;
-            currentGrid.Glink.CiktiTaslakGrid = true;
+            if (currentGrid.Glink != null)
+                currentGrid.Glink.CiktiTaslakGrid = true;
             currentGrid.Visible = false;
             currentGrid.yazdirmi = true;
         }
