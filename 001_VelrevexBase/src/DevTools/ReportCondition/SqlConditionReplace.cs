@@ -42,7 +42,7 @@ namespace Velrevex.Base.DevTools.ReportCondition
             ayiriciKaldir = "";
             string query = item.raporFiltre.FiltreQueryText;
             if (query.IndexOf('[') != -1 & query.IndexOf(']') != -1)
-                ayiriciKaldir = query.Substring(query.IndexOf('[') + 1, query.IndexOf(']')-2);
+                ayiriciKaldir = query.Substring(query.IndexOf('[') + 1, query.IndexOf(']') - query.IndexOf('[') - 1);
 
             if (item.ilkKontrolAdi != null)
             {
