@@ -685,8 +685,7 @@ namespace Velrevex.Base.DevTools.UIServices
                 }
             };
             repositoryItemSearchLookUpEdit.SelectFirstRowOnEnterKey = DefaultBoolean.False;
-            repositoryItemSearchLookUpEdit.View.SortInfo.AddRange(new GridColumnSortInfo[] { new GridColumnSortInfo(repositoryItemSearchLookUpEdit.View.Columns["ReceiptCode"], ColumnSortOrder.Ascending),
-                new GridColumnSortInfo(repositoryItemSearchLookUpEdit.View.Columns["ReceiptName"], ColumnSortOrder.Ascending)});
+            repositoryItemSearchLookUpEdit.View.SortInfo.AddRange(new GridColumnSortInfo[] { new GridColumnSortInfo(repositoryItemSearchLookUpEdit.View.Columns["DevirTarih"], ColumnSortOrder.Descending)});
             repositoryItemSearchLookUpEdit.DisplayMember = "DevirTarih";
             repositoryItemSearchLookUpEdit.ValueMember = "DevirTarih";
             // PopupFormSize is set together with the minimum, so the popup opens at 800×600.
