@@ -283,6 +283,11 @@ namespace Velrevex.Base.Forms
                 // onto it.
                 var Anagecleme = Grez.Gecelemeler.FirstOrDefault(x => x.Gun == Interface.GenelStaticler.sonsuzgiristarihi);
                 var Tegecleme = Grez.Gecelemeler.FirstOrDefault(x => x.Gun == Interface.GenelStaticler.NullDay);
+                if (Anagecleme == null || Tegecleme == null || Anagecleme.GecelemeDetayEk == null || Tegecleme.GecelemeDetayEk == null)
+                {
+                    Interface.GenelStaticler.UserMessages.MesajVer("Geceleme Bilgisi Bulunamadı...");
+                    return;
+                }
                 Tegecleme.PansiyonId = Anagecleme.PansiyonId;
                 Tegecleme.OdaKonumId = Anagecleme.OdaKonumId;
                 Tegecleme.FiyatKonumId = Anagecleme.FiyatKonumId;
