@@ -39,17 +39,17 @@ namespace Velrevex.Base.Forms
         public AktarGroup(Aktarproplari gaktar )
         {
             aktarprop = gaktar;
-            // Resolves the property on the old record's type, so EskiVeri must be non-null here
-            // whenever PropAdi is set.
-            if (gaktar.PropAdi != null && gaktar.propinfo == null) gaktar.propinfo = gaktar.EskiVeri.GetType().GetProperty(gaktar.PropAdi);
+            // Resolves the property on the old record's type, or on the new record's type when the
+            // old one is null, so one of them must be non-null here whenever PropAdi is set.
+            if (gaktar.PropAdi != null && gaktar.propinfo == null) gaktar.propinfo = (gaktar.EskiVeri ?? gaktar.YeniVeri).GetType().GetProperty(gaktar.PropAdi);
             OrtakInit();
         }
 
         public void yenile()
         {
-            // Only rebuilds when EskiVeri is a collection. Clearing Items also removes the "Tümünü
-            // Aktar" button item.
-            if (aktarprop.EskiVeri is ICollection)
+            // Only rebuilds when the list property of EskiVeri is a collection. Clearing Items also
+            // removes the "Tümünü Aktar" button item.
+            if (aktarprop.propinfo != null && aktarprop.propinfo.GetValue(aktarprop.EskiVeri, null) is ICollection)
             {
                 Items.Clear();
                 CollectionYaz();
