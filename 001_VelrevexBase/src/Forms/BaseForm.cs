@@ -469,7 +469,7 @@ namespace Velrevex.Base.Forms
 
                 // The control type is looked up by simple name in three namespaces, in order, and
                 // the first match wins.
-                var userControlType = Type.GetType($"Velrevex.Base.Components.{lnk.UserControlType}") ?? Type.GetType($"Velrevex.Base.Forms.{lnk.UserControlType}") ?? Type.GetType($"Velrevex.Base.Base.Components.UserContol.{lnk.UserControlType}");
+                var userControlType = Type.GetType($"Velrevex.Base.Components.{lnk.UserControlType}") ?? Type.GetType($"Velrevex.Base.Forms.{lnk.UserControlType}") ?? Type.GetType($"Velrevex.Base.Components.UserContol.{lnk.UserControlType}");
 
 
                 var Grafik = Activator.CreateInstance(userControlType) as Control;
