@@ -1278,8 +1278,9 @@ namespace Velrevex.Base.Forms
                         if (!((InterfaceBilgileri)getAllint.Value).ButonActionIzin(this)()) return;
                     }
                     // Only a button for that interface with non-empty text is clicked. When no
-                    // such button exists, h is null and Focus throws NullReferenceException.
+                    // such button exists, the key press is ignored.
                     var h = (Velrevex.Base.Components.VelrevexSimpleButton)funcButon1.Buttonlar.Where(x=>(x as Velrevex.Base.Components.VelrevexSimpleButton).InterfaceId== getAllint.Value.Id && (x as Velrevex.Base.Components.VelrevexSimpleButton).Text!="").FirstOrDefault();
+                    if (h == null) return;
                     h.Focus();
                     (h as Velrevex.Base.Components.VelrevexSimpleButton).PerformClick();
                 }
