@@ -797,12 +797,12 @@ namespace Velrevex.Base.Forms
                     #region kypateş
                     case CrmParamTip.CRM_KYP_ATESTE_HANGI_ISTIPI_GIDSIN:
                         look.DataSource = Velrevex.Interface.Data.ReadRam<IstipiTum>(x => x.Silinmis == false
-                        && (int)x.Istipi == 2 || (int)x.Istipi == 3).ToList();
+                        && ((int)x.Istipi == 2 || (int)x.Istipi == 3)).ToList();
                         RepLookSet(look);
                         break;
                     case CrmParamTip.CRM_KYP_ATESTE_HANGI_BOLUM_GIDSIN:
                         look.DataSource = Velrevex.Interface.Data.ReadRam<BolumYer>(x => x.Silinmis == false
-                        && (int)x.BolumYerOda == 3 || (int)x.BolumYerOda == 2).ToList();
+                        && ((int)x.BolumYerOda == 3 || (int)x.BolumYerOda == 2)).ToList();
                         RepLookSet(look);
                         break;
                     case CrmParamTip.CRM_KYP_CEVAP_DEFAULT_SORU:
