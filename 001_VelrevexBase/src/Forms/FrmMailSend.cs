@@ -157,6 +157,7 @@ namespace Velrevex.Base.Forms
 
         private void MailDeneme_Load(object sender, EventArgs e)
         {
+            fileuploadbtn.Click -= Fileuploadbtn_Click;
             fileuploadbtn.Click += Fileuploadbtn_Click;
 
             if (yol != null)
@@ -223,13 +224,13 @@ namespace Velrevex.Base.Forms
             #region Lookup Mail Adresleri
 
             var kullanici = Interface.Data.ReadRam<Kullanici>(s => s.Id == kullaniciId).FirstOrDefault();
-            var musteri = Interface.Data.ReadRam<Musteri>(s => s.Id == kullanici.MusteriId).FirstOrDefault();
-            var adresListID = SQL2Model.readQueryToModel<MusteriEmail>("select * from musteriemail where silinmis = false and musteriid = " + musteri.Id);
+            var musteri = kullanici == null ? null : Interface.Data.ReadRam<Musteri>(s => s.Id == kullanici.MusteriId).FirstOrDefault();
+            var adresListID = musteri == null ? null : SQL2Model.readQueryToModel<MusteriEmail>("select * from musteriemail where silinmis = false and musteriid = " + musteri.Id);
 
             getEmail = new List<Email>();
             // Each linked address is read with its own query, and deleted or missing addresses are
             // skipped.
-            for (int i = 0; i < adresListID.Count; i++)
+            for (int i = 0; adresListID != null && i < adresListID.Count; i++)
             {
                 var adres = SQL2Model.readQueryToModel<Email>("select * from email where silinmis = false and id = " + adresListID[i].EmailId).FirstOrDefault();
 
