@@ -197,9 +197,11 @@ namespace Velrevex.Base.Forms
             
 
             // The value editor for a row is built only when the row handle differs from the last
-            // one seen and the Parametre cell is visited with a value. Every later call for the
-            // same row reuses repItem and repVar from that build.
-            if (e.RowHandle != eRowHandle && e.Column.FieldName== "Parametre" && e.CellValue!=null)
+            // one seen and the Parametre or Deger cell is visited while the row's Parametre has a
+            // value. Every later call for the same row reuses repItem and repVar from that build.
+            object paramDeger = e.Column.FieldName == "Parametre" ? e.CellValue
+                : (e.Column.FieldName == "Deger" ? ((GridView)sender).GetRowCellValue(e.RowHandle, "Parametre") : null);
+            if (e.RowHandle != eRowHandle && paramDeger != null)
             {
                
 
@@ -210,9 +212,9 @@ namespace Velrevex.Base.Forms
                 RepositoryItemLookUpEdit repLook = new RepositoryItemLookUpEdit();
                 RepositoryItemButtonEdit repKisayol = new RepositoryItemButtonEdit();
                 repCombo.Items.Clear();
-                // The cell must hold a MuhasebeParamTip, or the cast throws. The returned type
-                // name, such as "System.Int32", picks the editor below.
-                string tip = EnumValues.GetDefaultValueDataType((MuhasebeParamTip)e.CellValue);
+                // The row's Parametre must hold a MuhasebeParamTip, or the cast throws. The returned
+                // type name, such as "System.Int32", picks the editor below.
+                string tip = EnumValues.GetDefaultValueDataType((MuhasebeParamTip)paramDeger);
 
                 switch (tip)
                 {
@@ -257,7 +259,7 @@ namespace Velrevex.Base.Forms
                 repLook = new RepositoryItemLookUpEdit();
                 // This runs after the type switch, so for FaturaEntegratorTipi the enum lookup
                 // replaces whatever the switch chose. RepLookSetEnum also sets repVar back to 1.
-                switch ((MuhasebeParamTip)e.CellValue)
+                switch ((MuhasebeParamTip)paramDeger)
                 {
                     case MuhasebeParamTip.FaturaEntegratorTipi:
 
@@ -299,9 +301,10 @@ namespace Velrevex.Base.Forms
                 e.RepositoryItem = repLookIcon ;
             }
 
-            // This is updated on every call, including calls for other columns, so the check above
-            // sees the row as already handled for the rest of its cells.
-            eRowHandle = e.RowHandle;
+            // This is updated only after an editor is built, so the check above sees the row as
+            // already handled for the rest of its cells.
+            if (paramDeger != null)
+                eRowHandle = e.RowHandle;
         }
 
 
