@@ -196,7 +196,8 @@ namespace Velrevex.Base.Forms
         {
 
 
-            if (e.RowHandle != eRowHandle && e.Column.FieldName == nameof(StokParam.Parametre) && e.CellValue != null)
+            object paramDeger = e.Column.FieldName == nameof(StokParam.Deger) ? ((GridView)sender).GetRowCellValue(e.RowHandle, nameof(StokParam.Parametre)) : null;
+            if (paramDeger != null)
             {
                 repVar = 1;
                 RepositoryItemComboBox repCombo = new RepositoryItemComboBox();
@@ -205,7 +206,7 @@ namespace Velrevex.Base.Forms
                 RepositoryItemLookUpEdit repLook = new RepositoryItemLookUpEdit();
                 RepositoryItemButtonEdit repBtn = new RepositoryItemButtonEdit();
                 repCombo.Items.Clear();
-                string tip = ((StokParamTip)e.CellValue).GetDefaultValueDataType();
+                string tip = ((StokParamTip)paramDeger).GetDefaultValueDataType();
                 switch (tip)
                 {
                     case "System.Boolean":
@@ -233,7 +234,7 @@ namespace Velrevex.Base.Forms
                         break;
                 }
                 repLook = new RepositoryItemLookUpEdit();
-                switch ((StokParamTip)e.CellValue)
+                switch ((StokParamTip)paramDeger)
                 {
                     case StokParamTip.SiparisHarketDetay_DefaultAsama:
                         repCombo = new RepositoryItemComboBox();
@@ -265,7 +266,7 @@ namespace Velrevex.Base.Forms
                         break;
                 }
             }
-            if (e.Column.FieldName == nameof(StokParam.Deger) && repVar == 1)
+            if (e.Column.FieldName == nameof(StokParam.Deger) && paramDeger != null && repVar == 1)
             {
                 e.RepositoryItem = repItem;
             }
