@@ -247,11 +247,10 @@ namespace Velrevex.Base
 
         private void GvListe_CustomRowCellEdit(object sender, CustomRowCellEditEventArgs e)
         {
-            // The editor for a row is built only when its Parametre cell is requested, and only
-            // once per row, because eRowHandle remembers the last row handled. This relies on the
-            // grid requesting a row's Parametre cell before its Deger cell. The Deger editor is
-            // always the one built for the most recently handled row.
-            if (e.RowHandle != eRowHandle && e.Column.FieldName == "Parametre" && e.CellValue != null)
+            // The editor is built each time a Deger cell is requested, from the Parametre value of
+            // that same row in the grid that raised the event.
+            object prmDeger = e.Column.FieldName == "Deger" ? ((GridView)sender).GetRowCellValue(e.RowHandle, "Parametre") : null;
+            if (prmDeger != null)
             {
                 // repVar set to 1 means "use repItem for Deger". The Boolean, DateTime and Int32
                 // cases keep it. The default case clears it, so other value types get the grid's
@@ -264,7 +263,7 @@ namespace Velrevex.Base
                 RepositoryItemButtonEdit repFatDegerBtn = new RepositoryItemButtonEdit();
                 repComboDegerText.Items.Clear();
 
-                string tip = EnumValues.GetDefaultValueDataType((OnbParamTip)e.CellValue);//Parametrenin tipini al 
+                string tip = EnumValues.GetDefaultValueDataType((OnbParamTip)prmDeger);//Parametrenin tipini al 
                 //TextBox ve CheckBox için tip atanmadığından bu degişiklik yapıldı
                 switch (tip)
                 {
@@ -299,7 +298,7 @@ namespace Velrevex.Base
                 }
                 // This runs after the type switch, so a specific parameter here replaces whatever
                 // editor the value type chose, and it sets repVar back to 1.
-                switch ((OnbParamTip)e.CellValue)
+                switch ((OnbParamTip)prmDeger)
                 {
                     #region HesapKod kolonları
 
@@ -313,7 +312,7 @@ namespace Velrevex.Base
                     case OnbParamTip.hsFarkBilirkisi:
                     case OnbParamTip.EFaturaNormalDepoKod:
                         repDegerLookUp = new RepositoryItemLookUpEdit();
-                        switch ((OnbParamTip)e.CellValue)
+                        switch ((OnbParamTip)prmDeger)
                         {
                             case OnbParamTip.KambiyoKarHesap:
                                 repDegerLookUp.DataSource = Interface.Data.ReadRam<Depkod>(s => s.Silinmis == false && s.DepartmanTipi == DepartmanTipi.SEVIDEPO);
@@ -582,8 +581,7 @@ namespace Velrevex.Base
             {
                 e.RepositoryItem = new PopUpContainerIconSet();
             }
-            // Recorded for every cell, so the next Parametre cell on the same row does not rebuild
-            // the editor.
+            // Recorded for every cell as the last row handled.
             eRowHandle = e.RowHandle;
         }
 
