@@ -106,7 +106,7 @@ namespace Velrevex.Base
 
             // The spinner's range is 6 to 24. NumericUpDown throws ArgumentOutOfRangeException
             // when Value is set outside its range.
-            numericUpDown1.Value = Convert.ToDecimal(ciktiTaslak.FontSize);
+            numericUpDown1.Value = Math.Min(numericUpDown1.Maximum, Convert.ToDecimal(ciktiTaslak.FontSize));
             fontEdit1.Text = ciktiTaslak.FontFamily;
             // Assigned after normalizing, so the bound controls show the corrected values.
             ViewModel = ciktiTaslak;
