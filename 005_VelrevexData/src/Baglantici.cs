@@ -29,6 +29,7 @@ namespace Velrevex.Data
         public NpgsqlConnection bag = null;
         public NpgsqlTransaction transaction = null;
         private string ConnectionString = "";
+        private string OzelConnectionString = null;
         private bool AsAdmin = false;
         private bool KullaniciyiGenelStatiklereTasi = false;
         private AsLogger _logger = new AsLogger("Baglantici");
@@ -43,7 +44,7 @@ namespace Velrevex.Data
 
         public Baglantici()
         {
-            InitBaglanti();
+            bag = InitBaglanti();
         }
 
         public Baglantici(bool _AsAdmin)
@@ -54,7 +55,8 @@ namespace Velrevex.Data
 
         public Baglantici(string _server, string _user, string _port, string _password, string _database, string _app, string _ek, bool _ssl)
         {
-            SistemConnectionString = CreateConnectionString(_server, _user, _port, _password, _database, _app, _ek, _ssl);
+            OzelConnectionString = CreateConnectionString(_server, _user, _port, _password, _database, _app, _ek, _ssl);
+            bag = InitBaglanti();
         }
 
 
@@ -86,7 +88,7 @@ namespace Velrevex.Data
         public NpgsqlDataReader DataReaderAl(string sql)
         {
             NpgsqlDataReader reader = null;
-            if (bag.State != ConnectionState.Open) InitBaglanti();
+            if (bag.State != ConnectionState.Open) { bag?.Dispose(); bag = InitBaglanti(); }
             try
             {
                 NpgsqlCommand npgCom = new NpgsqlCommand(sql.TrimEnd(), bag);
@@ -202,7 +204,7 @@ namespace Velrevex.Data
         public DataSet DataSetAl(string sql)
         {
             DataSet veriseti = new DataSet();
-            if (bag.State != ConnectionState.Open) InitBaglanti();
+            if (bag.State != ConnectionState.Open) { bag?.Dispose(); bag = InitBaglanti(); }
             try
             {
                 NpgsqlDataAdapter veriadp = new NpgsqlDataAdapter(sql, bag);
@@ -253,7 +255,7 @@ namespace Velrevex.Data
             }
             else
             {
-                ConnectionString = SistemConnectionString;
+                ConnectionString = OzelConnectionString ?? SistemConnectionString;
                 userdata.CaRoot = GenelStaticler.Postgres_RootCert;
                 userdata.UserCert = GenelStaticler.Postgres_UserCert;
                 userdata.UserKey = GenelStaticler.Postgres_UserKey;
