@@ -179,6 +179,7 @@ public class VelrevexCustomInitializer : IDatabaseInitializer<VelrevexContext>
             GenelStaticler.UserMessages.MesajVer("Migration Komut Seti Yürütme Hatası->" + ex.Message + "\nInner Message : " + ex.InnerException?.Message + "\nTableName : " + (ex as Npgsql.PostgresException)?.TableName);
             log.Info("MIGRATIONERROR : " + _sql);
             GenelStaticler.MigrationDurum = GenelStaticler.EnumMigrationDurum.Hata;
+            return false;
         }
         if (rows < 0) return false; else return true;
     }
