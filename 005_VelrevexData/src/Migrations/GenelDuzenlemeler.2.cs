@@ -22,6 +22,7 @@ namespace Velrevex.Data.Migrations
                         kodu = c.String(maxLength: 100),
                         adi = c.String(maxLength: 100),
                         designxml = c.String(),
+                        pasif = c.Boolean(nullable: false),
                         gondereninkullanicisi = c.Int(),
                         guncellemetarihi = c.DateTime(nullable: false),
                     })
@@ -38,6 +39,7 @@ namespace Velrevex.Data.Migrations
                         posyazicidizaynid = c.Int(),
                         possatkodid = c.Int(),
                         posaltkategorilerid = c.Int(),
+                        pasif = c.Boolean(nullable: false),
                         gondereninkullanicisi = c.Int(),
                         guncellemetarihi = c.DateTime(nullable: false),
                     })
@@ -53,6 +55,7 @@ namespace Velrevex.Data.Migrations
                         yaziciismi = c.String(maxLength: 100),
                         yazicilocation = c.String(maxLength: 280),
                         nethostport = c.String(maxLength: 500),
+                        pasif = c.Boolean(nullable: false),
                         gondereninkullanicisi = c.Int(),
                         guncellemetarihi = c.DateTime(nullable: false),
                     })
@@ -78,6 +81,7 @@ namespace Velrevex.Data.Migrations
                         maxSecimSayisi = c.Int(nullable: false),
                         aktifmi = c.Boolean(nullable: false),
                         varsayilanUstKategoriSayisi = c.Boolean(nullable: false),
+                        pasif = c.Boolean(nullable: false),
                         gondereninkullanicisi = c.Int(),
                         guncellemetarihi = c.DateTime(nullable: false),
                     })
@@ -96,6 +100,7 @@ namespace Velrevex.Data.Migrations
                         adi = c.String(maxLength: 100),
                         stokDusulecekMi = c.Double(nullable: false),
                         secimaktifmi = c.Boolean(nullable: false),
+                        pasif = c.Boolean(nullable: false),
                         gondereninkullanicisi = c.Int(),
                         guncellemetarihi = c.DateTime(nullable: false),
                     })
@@ -114,6 +119,7 @@ namespace Velrevex.Data.Migrations
                         uptarih = c.DateTime(nullable: false),
                         uprefid = c.Int(nullable: false),
                         sil = c.Boolean(nullable: false),
+                        pasif = c.Boolean(nullable: false),
                         gondereninkullanicisi = c.Int(),
                         guncellemetarihi = c.DateTime(nullable: false),
                     })
@@ -142,6 +148,7 @@ namespace Velrevex.Data.Migrations
                         tahsilatdevirfisinoid = c.Int(nullable: false),
                         azatdevirfisi = c.Boolean(nullable: false),
                         azatdevirfisinoid = c.Int(nullable: false),
+                        pasif = c.Boolean(nullable: false),
                         gondereninkullanicisi = c.Int(),
                         guncellemetarihi = c.DateTime(nullable: false),
                     })
@@ -157,6 +164,7 @@ namespace Velrevex.Data.Migrations
                         possatkodid = c.Int(nullable: false),
                         possatkodcondimentid = c.Int(nullable: false),
                         yaziciyagonderimgrubu = c.Int(nullable: false),
+                        pasif = c.Boolean(nullable: false),
                         gondereninkullanicisi = c.Int(),
                         guncellemetarihi = c.DateTime(nullable: false),
                     })
@@ -175,6 +183,7 @@ namespace Velrevex.Data.Migrations
                         item = c.String(),
                         price = c.String(maxLength: 50),
                         aktifmi = c.Int(nullable: false),
+                        pasif = c.Boolean(nullable: false),
                         gondereninkullanicisi = c.Int(),
                         guncellemetarihi = c.DateTime(nullable: false),
                     })
@@ -195,6 +204,7 @@ namespace Velrevex.Data.Migrations
                         price = c.String(maxLength: 50),
                         miktar = c.String(maxLength: 50),
                         durumu = c.Int(nullable: false),
+                        pasif = c.Boolean(nullable: false),
                         gondereninkullanicisi = c.Int(),
                         guncellemetarihi = c.DateTime(nullable: false),
                     })
@@ -265,6 +275,9 @@ namespace Velrevex.Data.Migrations
             AddColumn("public.adres", "ulkeid", c => c.Int(nullable: false));
             AddColumn("public.adres", "ilceid", c => c.Int(nullable: false));
             AddColumn("public.adres", "ilid", c => c.Int(nullable: false));
+            DropColumn("public.possipana", "possipdurum");
+            DropColumn("public.possipana", "rezid");
+            DropColumn("public.restoranbolummasatanim", "bolumsaat");
             // Each new table gets a plain index on guncellemetarihi, which supports range queries
             // on the last-update time.
             CreateIndex("public.posyazicidizayn", "guncellemetarihi");
@@ -294,6 +307,7 @@ namespace Velrevex.Data.Migrations
             CreateIndex("public.possipana", "folioid");
             // Down recreates this key on posodenmezikram without pasif, so rows that differ only
             // in pasif must be merged before Down can run.
+            DropIndex("public.posodenmezikram", "SirketKod");
             CreateIndex("public.posodenmezikram", new[] { "sirketid", "kodu", "pasif" }, unique: true, name: "SirketKod");
             CreateIndex("public.poskart", "guncellemetarihi");
             CreateIndex("public.poskart", "posodenmezikramid");
@@ -309,6 +323,7 @@ namespace Velrevex.Data.Migrations
             CreateIndex("public.rezervasyonmenuler", new[] { "sirketid", "sirketkod", "rezervasyonmusteriid", "RezervasyonMenuTanim_Id", "pasif" }, unique: true, name: "SirketKod");
             // This unique key on public.rezervasyon adds sirketkod and pasif to its key columns.
             // Down recreates the key with only its four earlier columns.
+            DropIndex("public.rezervasyon", "SirketKod");
             CreateIndex("public.rezervasyon", new[] { "sirketid", "sirketkod", "rezervasyontarih", "gecelememusteriid", "restoranbolummasatanimid", "pasif" }, unique: true, name: "SirketKod");
             CreateIndex("public.restoranbolummasatanim", "bolumsaatid");
             CreateIndex("public.adresulke", "guncellemetarihi");
