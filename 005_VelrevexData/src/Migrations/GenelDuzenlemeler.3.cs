@@ -77,7 +77,7 @@ namespace Velrevex.Data.Migrations
             AddForeignKey("Hesapta.BirimIliskisi", "BirimID", "Hesapta.Birim", "BirimID", cascadeDelete: true);
             CreateIndex("Hesapta.BirimIliskisi", "KurumHesapID");
             CreateIndex("Hesapta.BirimIliskisi", "BirimID");
-            AddForeignKey("CRoutine.Hat", "VarliklarID", "Sabitkiymet.Varlıklar", "VarliklarID", cascadeDelete: true);
+            DropForeignKey("CRoutine.Hat", "VarliklarID", "Sabitkiymet.Varlıklar");
             DropColumn("CRoutine.Hat", "HatAdi");
             DropColumn("CRoutine.Hat", "HatNo");
             DropColumn("CRoutine.Hat", "FireMiktarı");
