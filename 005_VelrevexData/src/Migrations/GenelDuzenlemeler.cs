@@ -85,7 +85,7 @@ namespace Velrevex.Data.Migrations
                 .ForeignKey("public.rezervasyon", t => t.rezervasyonmusteriid, cascadeDelete: true)
                 .ForeignKey("public.sirket", t => t.sirketid, cascadeDelete: true)
                 .Index(t => t.rezervasyonmusteriid)
-                .Index(t => t.sirketid, unique: true, name: "SirketKod")
+                .Index(t => t.sirketid, name: "SirketKod")
                 .Index(t => t.guncellemetarihi)
                 .Index(t => t.RezervasyonMenuTanim_Id);
             
