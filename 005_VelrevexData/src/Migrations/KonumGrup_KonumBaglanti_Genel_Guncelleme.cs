@@ -17,7 +17,7 @@ namespace Velrevex.Data.Migrations
                         p => new
                             {
                                 id = p.Int(false, true),
-                                sirketid = p.String(false),
+                                sirketid = p.Int(false),
                                 kodu = p.String(),
                                 dogrulamagerekli = p.Boolean(false),
                                 stokkonum = p.Int(false),
