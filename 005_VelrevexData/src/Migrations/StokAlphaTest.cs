@@ -140,6 +140,7 @@ namespace Velrevex.Data.Migrations
                 .ForeignKey("public.posdep", t => t.posdepid, cascadeDelete: true)
                 .ForeignKey("public.sirket", t => t.sirketid, cascadeDelete: true)
                 .Index(t => new { t.sirketid, t.posdepid }, unique: true, name: "SirketKod")
+                .Index(t => t.posdepid)
                 .Index(t => t.depkodid)
                 .Index(t => t.depkodindirimid)
                 .Index(t => t.kdvid)
