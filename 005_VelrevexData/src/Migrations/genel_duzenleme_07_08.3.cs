@@ -93,7 +93,7 @@ public sealed partial class genel_duzenleme_07_08 : DbMigration
                     Aktif = c.Boolean(nullable: false),
                 })
             .PrimaryKey(t => t.Id)
-            .ForeignKey("rpr.Depo", t => t.Atanacak_Malzeme_Id)
+            .ForeignKey("tnm.Malzeme", t => t.Atanacak_Malzeme_Id)
             .ForeignKey("tnm.Malzeme", t => t.Malzeme_Id)
             .ForeignKey("tanim.Rulman_Cesidi", t => t.Rulman_Cesidi_Id)
             .Index(t => t.Malzeme_Id)
