@@ -63,6 +63,7 @@ namespace Velrevex.Data.Migrations
                 c => new
                     {
                         id = c.Int(nullable: false, identity: true),
+                        guncellemetarihi = c.DateTime(),
                         sirketid = c.Int(nullable: false),
                         kodu = c.String(nullable: false, maxLength: 30, fixedLength: true),
                         aciklama = c.String(maxLength: 200, fixedLength: true),
@@ -79,6 +80,7 @@ namespace Velrevex.Data.Migrations
                 c => new
                     {
                         id = c.Int(nullable: false, identity: true),
+                        guncellemetarihi = c.DateTime(),
                         sirketid = c.Int(nullable: false),
                         kodu = c.String(nullable: false, maxLength: 30, fixedLength: true),
                         aciklama = c.String(maxLength: 200, fixedLength: true),
@@ -95,6 +97,7 @@ namespace Velrevex.Data.Migrations
                 c => new
                     {
                         id = c.Int(nullable: false, identity: true),
+                        guncellemetarihi = c.DateTime(),
                         sirketid = c.Int(nullable: false),
                         uretimreceteid = c.Int(nullable: false),
                         kodu = c.String(nullable: false, maxLength: 30, fixedLength: true),
@@ -113,6 +116,7 @@ namespace Velrevex.Data.Migrations
                 c => new
                     {
                         id = c.Int(nullable: false, identity: true),
+                        guncellemetarihi = c.DateTime(),
                         sirketid = c.Int(nullable: false),
                         zurtid = c.Int(nullable: false),
                         uretimreceteid = c.Int(nullable: false),
@@ -132,6 +136,7 @@ namespace Velrevex.Data.Migrations
                 c => new
                     {
                         id = c.Int(nullable: false, identity: true),
+                        guncellemetarihi = c.DateTime(),
                         sirketid = c.Int(nullable: false),
                         zartid = c.Int(nullable: false),
                         uretimreceteid = c.Int(nullable: false),
@@ -149,6 +154,7 @@ namespace Velrevex.Data.Migrations
                 c => new
                     {
                         id = c.Int(nullable: false, identity: true),
+                        guncellemetarihi = c.DateTime(),
                         sirketid = c.Int(nullable: false),
                         kodu = c.String(nullable: false, maxLength: 30, fixedLength: true),
                         aciklama = c.String(maxLength: 200, fixedLength: true),
