@@ -25,6 +25,7 @@ namespace Velrevex.Data.Migrations
                                             id = c.Int(nullable: false),
                                             silindi = c.Boolean(),
                                             pasif = c.Boolean(),
+                                            guncellemetarihi = c.DateTime(),
                                             oncekionayagonderildi = c.Boolean(),
                                             onaylanantoplamtutar = c.Double(),
                                             onaylanantutar = c.Double(),
