@@ -11,6 +11,7 @@ namespace Velrevex.Data.Migrations
             // Non-nullable, so every existing isyeri row must get a value when this column is
             // added.
             AddColumn("public.isyeri", "merkez", c => c.Boolean(nullable: false));
+            AddColumn("public.prohrk", "musteriid", c => c.Int(nullable: false));
             CreateIndex("public.prohrk", "musteriid", unique: false, name: "SadeceMusteriId");
         }
         
@@ -18,6 +19,7 @@ namespace Velrevex.Data.Migrations
         {
             // The index is dropped by the name given in Up, in reverse order of creation.
             DropIndex("public.prohrk", "SadeceMusteriId");
+            DropColumn("public.prohrk", "musteriid");
             DropColumn("public.isyeri", "merkez");
             DropColumn("public.musteri", "ekkalis");
         }
