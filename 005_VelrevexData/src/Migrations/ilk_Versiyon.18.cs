@@ -52,7 +52,8 @@ namespace Velrevex.Data.Migrations
                         UpdatedUserId = c.Int(),
                         CreatedDate = c.DateTime(nullable: false),
                         IsDeleted = c.Boolean(nullable: false),
-                    });
+                    })
+                .PrimaryKey(t => t.Id);
             
             CreateTable(
                 "public.Customers",
@@ -66,7 +67,8 @@ namespace Velrevex.Data.Migrations
                         CreatedDate = c.DateTime(nullable: false),
                         IsDeleted = c.Boolean(nullable: false),
                         SupplierId = c.Int(),
-                    });
+                    })
+                .PrimaryKey(t => t.Id);
             
             CreateTable(
                 "public.CustomerTypes",
@@ -106,7 +108,8 @@ namespace Velrevex.Data.Migrations
                         UpdatedUserId = c.Int(),
                         CreatedDate = c.DateTime(nullable: false),
                         IsDeleted = c.Boolean(nullable: false),
-                    });
+                    })
+                .PrimaryKey(t => t.Id);
             
             CreateTable(
                 "public.Regions",
@@ -120,7 +123,8 @@ namespace Velrevex.Data.Migrations
                         UpdatedUserId = c.Int(),
                         CreatedDate = c.DateTime(nullable: false),
                         IsDeleted = c.Boolean(nullable: false),
-                    });
+                    })
+                .PrimaryKey(t => t.Id);
             
             CreateTable(
                 "public.Suppliers",
@@ -133,7 +137,8 @@ namespace Velrevex.Data.Migrations
                         UpdatedUserId = c.Int(),
                         CreatedDate = c.DateTime(nullable: false),
                         IsDeleted = c.Boolean(nullable: false),
-                    });
+                    })
+                .PrimaryKey(t => t.Id);
         }
     }
 }
