@@ -260,7 +260,7 @@ namespace Velrevex.Data.Migrations
                             PK_TEK_ID = c.Int(nullable: false, identity: true),
                             FK_KUL_EKLEYEN_ID = c.Int(nullable: false),
                             FK_KUL_DEGISTIREN_ID = c.Int(nullable: false),
-                            FK_KUL_SILEN_ID = c.Int(nullable: false),
+                            FK_KUL_SILEN_ID = c.Int(),
                             TEK_SILKAYITVAR = c.Boolean(nullable: false),
                             TEK_EKLEMETARIHI = c.DateTime(nullable: false),
                             TEK_ONAY = c.Boolean(nullable: false),
