@@ -18,7 +18,7 @@ namespace Velrevex.Data.Migrations
                         ulkeno = c.Int(nullable: false, identity: true),
                         ulkeadi = c.String(maxLength: 200),
                         digeralanlar = c.String(maxLength: 200),
-                        skrid = c.DateTime(),
+                        skrid = c.Int(),
                         skrdurum = c.Int(),
                         devrdurum = c.Int(),
                         devredilenskrid = c.Int(),
@@ -93,8 +93,8 @@ namespace Velrevex.Data.Migrations
                         skrid = c.Int(),
                         skrdurum = c.Int(defaultValue: 0),
                         devrdurum = c.Int(defaultValue: 0),
-                        devredilenskrid = c.DateTime(),
-                        devredilenskrtarih = c.Int(),
+                        devredilenskrid = c.Int(),
+                        devredilenskrtarih = c.DateTime(),
                         silindi = c.Boolean(defaultValue: false),
                     })
                 .PrimaryKey(t => t.personelno)
