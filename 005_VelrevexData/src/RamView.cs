@@ -23,6 +23,7 @@ namespace Velrevex.Data
         /// A public field, not a property, so setting it raises no notification of its own.
         /// </summary>
         public bool ChangeEventDisable = false;
+        [field: NonSerialized]
         public event PropertyChangedEventHandler PropertyChanged;
         protected void OnPropertyChanged(string name)
         {
