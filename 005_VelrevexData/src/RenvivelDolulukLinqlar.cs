@@ -77,7 +77,7 @@ namespace Velrevex.Data
                          .Select(bilbtek => new
                          {
                              bilbtek.bilbord,
-                             bilfkonumlar = bilfkonumlar
+                             bilfkonumlar = bilfkonumlar.Where(d => d.BilbordId == bilbtek.bilbord.Id).ToList()
                          });
 
             foreach (var bilbtek in liste)
