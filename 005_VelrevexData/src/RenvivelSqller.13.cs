@@ -213,7 +213,7 @@ namespace Velrevex.Data
                         ? (int?) null
                         : Model.Ortak.Kullanici.RefNereden == ReferansNereden.OdaTipi
                             ? Data.ReadRam<Oda>(_Oda.Id)?.OnbReferansId
-                            : Data.ReadRam<OdaKonum>(Data.ReadRam<Oda>(_Oda.Id)?.OdaKonumId).OnbReferansId
+                            : Data.ReadRam<OdaKonum>(Data.ReadRam<Oda>(_Oda.Id)?.OdaKonumId)?.OnbReferansId
                 }).ToList());
         }
 
