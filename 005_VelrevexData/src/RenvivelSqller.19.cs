@@ -56,8 +56,8 @@ namespace Velrevex.Data
         /// </summary>
         public static OperasyonPredicate __SQL_ReadOperasyon(this Velrevex.Interface.IControlRenvivel cont, Velrevex.Data.Model.Crm.Operasyon op)
         {
-            // Departman dereferences the OperasyonEk2 read without a null check. A work order with
-            // no OperasyonEk2 therefore fails here.
+            // Departman reads the OperasyonEk2 with a null-conditional access. A work order with
+            // no OperasyonEk2 therefore gets no Departman.
             OperasyonPredicate query = new OperasyonPredicate(cont)
             {
                 BolumYer = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Crm.BolumYer>(op.BolumYerId),
@@ -66,7 +66,7 @@ namespace Velrevex.Data
                 OperasyonEk = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Crm.OperasyonEk>(op.Id),
                 OperasyonEk2 = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Crm.OperasyonEk2>(op.Id),
                 OperasyonTarih = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Crm.OperasyonTarih>(op.Id),
-                Departman = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.Departman>(Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Crm.OperasyonEk2>(op.Id).DepartmanId),
+                Departman = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.Departman>(Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Crm.OperasyonEk2>(op.Id)?.DepartmanId),
                 R =
                      (op.BolumYerId != null ?
                      (Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Crm.BolumYer>(op.BolumYerId).BolumYerOda == BolumYerOda.Boot ?
