@@ -35,9 +35,9 @@ namespace Velrevex.Data
                                                       join dgece_son in vargece on rez.Id equals dgece_son.RezId
                                                       join dgecedetay in vargecedetay on dgece_son.Id equals dgecedetay.GecelemeId
                                                       join dgecemusteri in vargecemusteri on dgece_son.Id equals dgecemusteri.GecelemeId into dgecemusteri_array
-                                                      from dgecemusteri in dgecemusteri_array.DefaultIfEmpty()
+                                                      from dgecemusteri in dgecemusteri_array.Take(1).DefaultIfEmpty()
                                                       join dons in varrezdetayek on rez.Id equals dons.RezId into dons_array
-                                                      from dons in dons_array.DefaultIfEmpty()
+                                                      from dons in dons_array.Take(1).DefaultIfEmpty()
                                                       join dOda in varOda on dgece_son.OdaId equals dOda.Id into dOda_array
                                                       from dOda in dOda_array.DefaultIfEmpty()
                                                       join dsabit in varfolio on new { RezId = (int?)rez.Id, Sabit = 1 } equals new { dsabit.RezId, dsabit.Sabit } into dsabit_array
