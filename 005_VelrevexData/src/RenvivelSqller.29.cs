@@ -38,7 +38,7 @@ namespace Velrevex.Data
                            where Velrevex.Interface.Data.ReadRam<TumBilbord>(Convert.ToInt32(gruprez?.TumBilbordId)) == null
                            || Velrevex.Interface.Data.ReadRam<TumBilbord>(Convert.ToInt32(gruprez?.TumBilbordId)).Adi == "TRANSFER"
                            || Velrevex.Interface.Data.ReadRam<TumBilbord>(Convert.ToInt32(gruprez?.TumBilbordId)).Adi == "Transfer"
-                           || r.GrupRezId == gruprez.Id
+                           || gruprez == null
                            select new RezViewPredicate(cont)
                            {
                                // A null night, room or board id becomes 0 through Convert.ToInt32,
