@@ -34,13 +34,13 @@ namespace Velrevex.Data
                         on gla2.MaidId equals maid.Id into gjmaid
                     from gla3 in gjmaid.DefaultIfEmpty()
                     join geceleme in vargece
-                        on gla3.Id equals geceleme.MaidId into gjgeceleme
+                        on (gla3 == null ? 0 : gla3.Id) equals geceleme.MaidId into gjgeceleme
                     from gla4 in gjgeceleme.DefaultIfEmpty()
                     join pansiyon in varPansiyon
-                        on gla4.PansiyonId equals pansiyon.Id into pansiyonJoin
+                        on (gla4 == null ? 0 : gla4.PansiyonId) equals pansiyon.Id into pansiyonJoin
                     from pjoin in pansiyonJoin.DefaultIfEmpty()
                     join acenta in varAcenta
-                        on pjoin.AcentaId equals acenta.Id into acentaJoin
+                        on (pjoin == null ? 0 : pjoin.AcentaId) equals acenta.Id into acentaJoin
                     from acentaj in acentaJoin.DefaultIfEmpty()
                     join odaOk in varOdaOk
                         on oda.Id equals odaOk.OdaId into odaOkJoin
@@ -52,16 +52,16 @@ namespace Velrevex.Data
                         on oda.Id equals odaServis.OdaId into odaServisJoin
                     from odaServisx in odaServisJoin.DefaultIfEmpty()
                     join rez in varrez.Where(a => a.StatusId != cont.cons.INT_IPTALID)
-                        on odaServisx.Id equals rez.OdaServisId into rezjoin
+                        on (odaServisx == null ? 0 : odaServisx.Id) equals rez.OdaServisId into rezjoin
                     from rezw in rezjoin.DefaultIfEmpty()
                     join rezdetayek in varrezdetayek 
-                        on rezw.Id equals rezdetayek.RezId into rezdetayekJoin
+                        on (rezw == null ? 0 : rezw.Id) equals rezdetayek.RezId into rezdetayekJoin
                     from rezdetayekLeft in rezdetayekJoin.DefaultIfEmpty()
                     join gecemusteri in vargecemusteri
-                        on rezdetayekLeft.GecelemeId equals gecemusteri.GecelemeId into gecemusteriJoin
+                        on (rezdetayekLeft == null ? 0 : rezdetayekLeft.GecelemeId) equals gecemusteri.GecelemeId into gecemusteriJoin
                     from gecemusteriLeft in gecemusteriJoin.DefaultIfEmpty()
                     join musteri in varMusteri
-                        on gecemusteriLeft.MusteriId equals musteri.Id into musteriJoin
+                        on (gecemusteriLeft == null ? 0 : gecemusteriLeft.MusteriId) equals musteri.Id into musteriJoin
                     from musteriW in musteriJoin.DefaultIfEmpty()
                     select new OdaViewPredicate
                     {
@@ -97,11 +97,11 @@ namespace Velrevex.Data
                         Odano = odaOkw == null ? false : odaOkw.OkId,
                         OdaTemizNo = odaTemizW == null ? false : odaTemizW.TemizId,
                         OdaServisNo = odaServisx == null ? false : odaServisx.OdaServisId,
-                        MaidId = gla3.Id,
-                        MaidAdi =gla3.MaidAdi,
-                        GirisTarihi = gla4.GirisTarihi,
-                        CikisTarihi = gla4.CikisTarihi,
-                        HeapNo = gla3.HeapNo,
+                        MaidId = gla3 == null ? 0 : gla3.Id,
+                        MaidAdi = gla3 == null ? "" : gla3.MaidAdi,
+                        GirisTarihi = gla4 == null ? default : gla4.GirisTarihi,
+                        CikisTarihi = gla4 == null ? default : gla4.CikisTarihi,
+                        HeapNo = gla3 == null ? default : gla3.HeapNo,
                         IsoKodu = acentaj == null ? "" : acentaj.IsoKodu,
                         CountryCode = pjoin == null ? "" : pjoin.CountryCode,
                         Paid = gla4 == null ? 0 : (decimal)gla4.RoomPrice,
