@@ -46,7 +46,7 @@ namespace Velrevex.Data
                         join odaMaid in Data.ReadRam<Maid>(s => s.Silinmis == false) on new { Id = o.MaidId } equals new { Id = (int?)odaMaid.Id } into _odaOdaMaid
                         from odaOdaMaid in _odaOdaMaid.DefaultIfEmpty()
                         select new OdaViewPredicate(cont) {Oda = o,OdaKonum =Data.ReadRam<OdaKonum>(o.OdaKonumId), Rez = subGece?.Rez, OdaTemiz = odaOdaTemiz, Musteri = Data.ReadRam<Musteri>(subGece?.GecelemeMusteri?.MusteriId), Geceleme = subGece?.Geceleme, Maid = odaOdaMaid
-                            ,R = Kullanici.RefNereden==ReferansNereden.Yok? null : Kullanici.RefNereden==ReferansNereden.StandardReferans? Data.ReadRam<Oda>(o.Id)?.OnbReferansId : Data.ReadRam<OdaKonum>(Data.ReadRam<Oda>(o.Id)?.OdaKonumId).OnbReferansId}
+                            ,R = Kullanici.RefNereden==ReferansNereden.Yok? null : Kullanici.RefNereden==ReferansNereden.StandardReferans? Data.ReadRam<Oda>(o.Id)?.OnbReferansId : Data.ReadRam<OdaKonum>(Data.ReadRam<Oda>(o.Id)?.OdaKonumId)?.OnbReferansId}
                     orderby a.Oda?.Adi select a).ToList());
         }//End Method OdaView
 
