@@ -135,8 +135,8 @@ namespace Velrevex.Data
                             Pazar = Data.ReadRam<Pazar>(unvan?.PazarId) ?? new Pazar(),
                             Musteri = Data.ReadRam<Musteri>(unvan?.MusteriId),
                             OdaTemiz = Data.ReadRam<OdaTemiz>(geceleme?.OdaTemizId),
-                            OdaFiyat = _rezodafiyat.Tutar,
-                            OdaFiyatDv = _rezodafiyat.TutarDv
+                            OdaFiyat = _rezodafiyat != null ? _rezodafiyat.Tutar : default,
+                            OdaFiyatDv = _rezodafiyat != null ? _rezodafiyat.TutarDv : default
                         }).ToList();      
         }
 
@@ -154,19 +154,19 @@ namespace Velrevex.Data
                     from geceleme in gecelist.DefaultIfEmpty()
                     join _rezDetayEkList in Context.db.RezDetayEksets on rezref.Id equals _rezDetayEkList.RezId_Fk into rezdetayekliste
                     from rezdetayek in rezdetayekliste.DefaultIfEmpty()
-                    join gecemusteri in Context.db.GecelemeMusterilersets on geceleme.Id equals gecemusteri.GecelemeId into geceMusterileri
+                    join gecemusteri in Context.db.GecelemeMusterilersets on geceleme?.Id equals gecemusteri.GecelemeId into geceMusterileri
                     from gecemusteri in geceMusterileri.DefaultIfEmpty()
-                    join _gecedetaylist in Context.db.GecelemeDetaysets on geceleme.Id equals _gecedetaylist.GecelemeId into gecedetaylist
+                    join _gecedetaylist in Context.db.GecelemeDetaysets on geceleme?.Id equals _gecedetaylist.GecelemeId into gecedetaylist
                     from _gecedetaylist in gecedetaylist.DefaultIfEmpty()
                     
-                    join odalar in Context.db.Odasets on geceleme.OdaId equals odalar.Id into odadet
+                    join odalar in Context.db.Odasets on geceleme?.OdaId equals odalar.Id into odadet
                     from odalar in odadet.DefaultIfEmpty()
                     join _rezOdaFiyatList in Context.db.RezOdaFiyatsets on rezref.Id equals _rezOdaFiyatList.RezId into rezodafiyat
                     from _rezodafiyat in rezodafiyat.DefaultIfEmpty()
                     select new RezViewPredicate(cont)
                     {
-                        // geceleme can be null here, yet the later joins read geceleme.Id and
-                        // geceleme.OdaId without a null check.
+                        // geceleme can be null here, so the later joins read geceleme?.Id and
+                        // geceleme?.OdaId.
                         Rez = rezref,
                         Geceleme = geceleme,
                         Acenta = Data.ReadRam<Acenta>(geceleme?.AcentaId),
@@ -181,8 +181,8 @@ namespace Velrevex.Data
                         Pazar = Data.ReadRam<Pazar>(_gecedetaylist?.PazarId) ?? new Pazar(),
                         Musteri = Data.ReadRam<Musteri>(gecemusteri?.MusteriId),
                         OdaTemiz = Data.ReadRam<OdaTemiz>(odalar?.OdaTemizId),
-                        OdaFiyat = _rezodafiyat.Tutar,
-                        OdaFiyatDv = _rezodafiyat.TutarDv
+                        OdaFiyat = _rezodafiyat != null ? _rezodafiyat.Tutar : default,
+                        OdaFiyatDv = _rezodafiyat != null ? _rezodafiyat.TutarDv : default
                     }).ToList();         
         }
 
@@ -197,11 +197,11 @@ namespace Velrevex.Data
                      from geceleme in gecelist.DefaultIfEmpty()
                      join _rezDetayEkList in Context.db.RezDetayEksets on rezref.Id equals _rezDetayEkList.RezId_Fk into rezdetayekliste
                      from rezdetayek in rezdetayekliste.DefaultIfEmpty()
-                     join gecemusteri in Context.db.GecelemeMusterilersets on geceleme.Id equals gecemusteri.GecelemeId into geceMusterileri
+                     join gecemusteri in Context.db.GecelemeMusterilersets on geceleme?.Id equals gecemusteri.GecelemeId into geceMusterileri
                      from gecemusteri in geceMusterileri.DefaultIfEmpty()
-                     join _gecedetaylist in Context.db.GecelemeDetaysets on geceleme.Id equals _gecedetaylist.GecelemeId into gecedetaylist
+                     join _gecedetaylist in Context.db.GecelemeDetaysets on geceleme?.Id equals _gecedetaylist.GecelemeId into gecedetaylist
                      from _gecedetaylist in gecedetaylist.DefaultIfEmpty()
-                     join odalar in Context.db.Odasets on geceleme.OdaId equals odalar.Id into odadet
+                     join odalar in Context.db.Odasets on geceleme?.OdaId equals odalar.Id into odadet
                      from odalar in odadet.DefaultIfEmpty()
                      join _rezOdaFiyatList in Context.db.RezOdaFiyatsets on rezref.Id equals _rezOdaFiyatList.RezId into rezodafiyat
                      from _rezodafiyat in rezodafiyat.DefaultIfEmpty()
@@ -222,8 +222,8 @@ namespace Velrevex.Data
                          Pazar = Data.ReadRam<Pazar>(_gecedetaylist?.PazarId) ?? new Pazar(),
                          Musteri = Data.ReadRam<Musteri>(gecemusteri?.MusteriId),
                          OdaTemiz = Data.ReadRam<OdaTemiz>(odalar?.OdaTemizId),
-                         OdaFiyat = _rezodafiyat.Tutar,
-                         OdaFiyatDv = _rezodafiyat.TutarDv
+                         OdaFiyat = _rezodafiyat != null ? _rezodafiyat.Tutar : default,
+                         OdaFiyatDv = _rezodafiyat != null ? _rezodafiyat.TutarDv : default
                      }).ToList();
         }
 
@@ -275,7 +275,7 @@ namespace Velrevex.Data
                         Ulke = Data.ReadRam<Ulke>(rezdetayek?.UlkeId),
                         Vip = Data.ReadRam<Vip>(rezdetayek?.VipId),
                         Musteri = Data.ReadRam<Musteri>(musteri.Id),
-                        R = Kullanici.RefNereden == ReferansNereden.Konum ? Data.ReadRam<OdaKonum>(geceleme?.OdaKonumId).OnbReferansId : Data.ReadRam<Oda>(Convert.ToInt32(geceleme?.OdaId))?.OnbReferansId
+                        R = Kullanici.RefNereden == ReferansNereden.Konum ? Data.ReadRam<OdaKonum>(geceleme?.OdaKonumId)?.OnbReferansId : Data.ReadRam<Oda>(Convert.ToInt32(geceleme?.OdaId))?.OnbReferansId
                     }).ToList();
         }
     }
