@@ -431,10 +431,10 @@ namespace Velrevex.Data
                 {
                     case "PosOdemeTipi":
                         return PosOdemeTipi?.Id == (gid as PosOdemeTipi)?.Id;
-                    // The label "DepKod" is matched against the exact runtime type name, and that
+                    // The label "Depkod" is matched against the exact runtime type name, and that
                     // comparison is case-sensitive. A Depkod instance reports "Depkod", so it
-                    // falls through to the default arm and is compared as a PosOdemeTipi.
-                    case "DepKod":
+                    // is compared against this view's department code.
+                    case "Depkod":
                         return Depkod?.Id == (gid as Depkod)?.Id;
                     default:
                         // Any type not listed is compared as a PosOdemeTipi. The as-cast gives
