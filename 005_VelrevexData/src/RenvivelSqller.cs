@@ -35,7 +35,8 @@ namespace Velrevex.Data
             // above requires HasValue. A room missing from memory gives a null code, so Oda
             // becomes "-" followed by the name.
             var qFromQueryableSql = from q in QueryableSql                       
-                              where (CikmayacakFolioId != null ? !CikmayacakFolioId.Contains(q.Id) : true)
+                              where (CikmayacakFolioId != null ? !CikmayacakFolioId.Contains(q.folioID) : true)
+                              && (SadeceRezlerId != null ? SadeceRezlerId.Contains(q.Id) : true)
                                                                                                               
                               select new { FolioNumer = Data.ReadRam<Onburo.Oda>(Convert.ToInt32($"{q.odaID}"))?.Kodu, q.folioTipi, q.Adi, CinTarih= q.CinTarih, CoutTarih=q.CoutTarih, folioID = q.folioID, q.Id, Oda = Data.ReadRam<Onburo.Oda>(Convert.ToInt32($"{q.odaID}"))?.Kodu + "-" + q.Adi };
 
