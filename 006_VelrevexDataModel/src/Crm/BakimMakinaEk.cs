@@ -331,7 +331,6 @@ namespace Velrevex.Data.Model.Crm
                                 {
                                     _DurumText = OperasyonDurumu.Onaylandi;
                                 }
-                                _DurumText = OperasyonDurumu.Onaylandi;
                             }
                         }
                     }
