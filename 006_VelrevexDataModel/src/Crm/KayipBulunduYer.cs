@@ -39,7 +39,7 @@ namespace Velrevex.Data.Model.Crm
         public override List<string> IEditGetSecenekler()
         {
             List<string> secenekler = new List<string>();
-            secenekler.Add("FrmEsyaBulunduYer");
+            secenekler.Add("FrmEsyaBulunduguYer");
             return secenekler;
         }
         /// <summary>
