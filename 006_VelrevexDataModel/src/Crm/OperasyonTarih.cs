@@ -61,7 +61,7 @@ namespace Velrevex.Data.Model.Crm
           }
           else
           {
-            HataCıkar(s);
+            HataCıkar("iptaltarihi");
           }
         }
       }
@@ -456,7 +456,7 @@ namespace Velrevex.Data.Model.Crm
       get
       {
         String GeriyeKalanGun = "";
-        if (this.Tamamlandi)
+        if (this.Tamamlandi && this.TamamlamaTarihi != null)
         {
           TimeSpan ts = new TimeSpan();
           // Creation minus completion is negative when finished later, so the minus signs are
