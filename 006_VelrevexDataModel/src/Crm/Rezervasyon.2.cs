@@ -247,7 +247,7 @@ namespace Velrevex.Data.Model.Crm
                     returnData.Restoran = restoran.Adi;
 
                 if (saat != null)
-                    returnData.Saat = Data.ReadRam<BolumSaat>(x => x.Id == saat.BolumSaatId).FirstOrDefault().Adi;
+                    returnData.Saat = Data.ReadRam<BolumSaat>(x => x.Id == saat.BolumSaatId).FirstOrDefault()?.Adi;
 
                 if (masa != null)
                     returnData.Masa = masa.Adi;
@@ -383,10 +383,10 @@ namespace Velrevex.Data.Model.Crm
                     masaTipleri.Add((int)MasaKonumTipi.Teras);
 
                     if (Convert.ToBoolean(CrmParam.GetParam(CrmParamTip.RezFormu_BalkonTeras)))
-                        masaTipleri.Add((int)MasaKonumTipi.WinterGarden);
+                        masaTipleri.Add((int)MasaKonumTipi.Balkon);
 
                     if (Convert.ToBoolean(CrmParam.GetParam(CrmParamTip.RezFormu_winterGardenTeras)))
-                        masaTipleri.Add((int)MasaKonumTipi.Balkon);
+                        masaTipleri.Add((int)MasaKonumTipi.WinterGarden);
 
                     break;
 
