@@ -180,7 +180,7 @@ namespace Velrevex.Data.Model.Crm
                     // The parameter is a day offset, normally negative; e.g. -3 on the 10th gives
                     // the 7th, and existing bookings dated before the 7th cannot be edited. The
                     // message negates it to show 3.
-                    if (CrmParam.GetParam(CrmParamTip.CrmRezervasyonSonDegistirilmeTarihi) != null)
+                    if (CrmParam.GetParam(CrmParamTip.CrmRezervasyonSonDegistirilmeTarihi) != null && CrmParam.GetParam(CrmParamTip.CrmRezervasyonSonDegistirilmeTarihi) != "")
                     {
                         var sayi = Convert.ToInt32(CrmParam.GetParam(CrmParamTip.CrmRezervasyonSonDegistirilmeTarihi));
                         var date = DateTime.Now.Date;
