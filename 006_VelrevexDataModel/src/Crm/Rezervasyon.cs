@@ -339,7 +339,7 @@ namespace Velrevex.Data.Model.Crm
                     }
 
                     if (string.IsNullOrEmpty(this.RezSilSebepAciklama) == true ||
-                        this.CrmRezSilSebId == 0)
+                        this.CrmRezSilSebId == null || this.CrmRezSilSebId == 0)
                     {
                         sonuc = false;
                     }
@@ -549,8 +549,8 @@ namespace Velrevex.Data.Model.Crm
         /// <summary>
         /// Checks every guest against the restaurant's YasSiniri, using _RestoranId set by
         /// RestoranSaatIdDoldur. A limit of 99 means no age limit. A guest not found on the server
-        /// fails the check. The first guest with no age ends the loop with success, so guests after
-        /// that one are not checked. For example, with a limit of 18, a guest aged 16 fails and a
+        /// fails the check. A guest with no age is skipped, and the remaining guests are still
+        /// checked. For example, with a limit of 18, a guest aged 16 fails and a
         /// guest aged 18 passes. A reservation with no guests passes.
         /// </summary>
         public bool YasGeciyormuRestoran()
@@ -572,7 +572,7 @@ namespace Velrevex.Data.Model.Crm
                 if (musteri.yas == null)
                 {
                     sonuc = true;
-                    break;
+                    continue;
                 }
 
                 if (restoran.YasSiniri != 99 && musteri.yas < restoran.YasSiniri)
@@ -607,7 +607,7 @@ namespace Velrevex.Data.Model.Crm
                 if (musteri.yas == null)
                 {
                     sonuc = true;
-                    break;
+                    continue;
                 }
 
                 if (restoran.YasSiniri != 99 && musteri.yas < restoran.YasSiniri)
