@@ -34,15 +34,14 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.BaseProcess
         /// </summary>
         private string ParametersToString(Dictionary<string, string> Paramters)
         {
-            // Values are wrapped in quotes without escaping, so a value containing '"' or '\'
-            // produces invalid JSON; all values are sent as strings.
+            // Keys and values are written as escaped JSON strings; all values are sent as strings.
             string strParam = "";
             List<string> lstStrings = new List<string>();
             foreach (var item in Paramters)
             {
                 strParam = "";
-                strParam = '"' + item.Key + '"' + ':';
-                strParam = strParam + '"' + item.Value.ToString() + '"';
+                strParam = JsonConvert.ToString(item.Key) + ':';
+                strParam = strParam + JsonConvert.ToString(item.Value);
                 lstStrings.Add(strParam);
             }
             strParam = string.Join(",", lstStrings);
