@@ -80,7 +80,9 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.BookLogic.Api
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(RoomsInventoryRS));
                 // postXMLData returns null on any HTTP or network failure; Deserialize then throws
                 // and the catch below swallows it, so the method simply does nothing.
-                var ReservationRequestResponse = (RoomsInventoryRS)xmlSerializer.Deserialize(postXMLData(destinationUrl, envelope));
+                RoomsInventoryRS ReservationRequestResponse;
+                using (Stream responseStream = postXMLData(destinationUrl, envelope))
+                    ReservationRequestResponse = (RoomsInventoryRS)xmlSerializer.Deserialize(responseStream);
                 if (ReservationRequestResponse != null)
                 {
                     var kanallar = Velrevex.Interface.Data.ReadRam<KanalAcente>(x => !x.Silinmis);
@@ -124,7 +126,9 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.BookLogic.Api
             try
             {
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(syncBookingRS));
-                var ReservationRequestResponse = (syncBookingRS)xmlSerializer.Deserialize(postXMLData(destinationUrl, envelope));
+                syncBookingRS ReservationRequestResponse;
+                using (Stream responseStream = postXMLData(destinationUrl, envelope))
+                    ReservationRequestResponse = (syncBookingRS)xmlSerializer.Deserialize(responseStream);
 
                 if (ReservationRequestResponse != null)
                 {
