@@ -64,7 +64,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.HotelRunner.Api
                 tempUrl.AddParameterValue("price", price);
             if (minStay != "")
                 tempUrl.AddParameterValue("min_stay", minStay);
-            if (stopSale != "" || stopSale != "0" )
+            if (stopSale != "" )
                 tempUrl.AddParameterValue("stop_sale", stopSale);
 
             // GetExactUrl appends token and hr_id after the caller's parameters. For example,
