@@ -228,16 +228,16 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.KapiKilit.KaleKilit
             byte[] opPara = new byte[8];
             short extRoomAmt;
             // The extra reservation details are looked up by the reservation's own Id; a missing
-            // row makes the time checks below throw.
+            // row falls back to the default times below.
             var siramrezdetayek = Interface.Data.ReadRam<RezDetayEk>(s => s.Id == rez.Id).FirstOrDefault();
             var defaultDate = Convert.ToDateTime("13:00:00");
             var tarihSaat2 = Convert.ToDateTime("13:00:00");
             // A stored time of exactly midnight is treated as unset and falls back to 13:00, the
             // same default used for check-out.
-            var cinsaat = siramrezdetayek.CinSaat != null && (siramrezdetayek.CinSaat.Value.Minutes != 0
+            var cinsaat = siramrezdetayek?.CinSaat != null && (siramrezdetayek.CinSaat.Value.Minutes != 0
                                                               || siramrezdetayek.CinSaat.Value.Hours != 0 ||
                                                               siramrezdetayek.CinSaat.Value.Seconds != 0) ? siramrezdetayek.CinSaat.Value : defaultDate.TimeOfDay;
-            var coutsaat = siramrezdetayek.CoutSaat != null && (siramrezdetayek.CoutSaat.Value.Minutes != 0
+            var coutsaat = siramrezdetayek?.CoutSaat != null && (siramrezdetayek.CoutSaat.Value.Minutes != 0
                              || siramrezdetayek.CoutSaat.Value.Hours != 0 ||
                              siramrezdetayek.CoutSaat.Value.Seconds != 0) ? siramrezdetayek.CoutSaat.Value : tarihSaat2.TimeOfDay;
             firstDate = rez.CinTarih + cinsaat;
