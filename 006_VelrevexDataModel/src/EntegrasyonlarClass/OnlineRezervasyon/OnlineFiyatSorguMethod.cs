@@ -156,8 +156,10 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineRezervasyon
                 comm = sqlxyastip;
                 var dsxyastip = staticbag.DataSetAlExternalConnect(comm);
                 dt = dsxyastip.Tables[0];
-                // This expects fiyatratebul to return at least one row with a non-null yaskodid.
-                // The Asisia variant checks for DBNull here; this one does not.
+                // This expects fiyatratebul to return at least one row. If the rate has no age
+                // code, the guests are not regrouped and the raw adult and child counts are used.
+                if (dt.Rows[0]["yaskodid"] != DBNull.Value)
+                {
                 int yaskdxyas = Convert.ToInt32(dt.Rows[0]["yaskodid"]);
                 string chixyas = "";
                 for (int x = 0; x < pax; x++)
@@ -188,6 +190,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineRezervasyon
                 var dsxyas = staticbag.DataSetAlExternalConnect(comm);
                 dt = dsxyas.Tables[0];
                 xyas=true;
+                }
             }
             if (xyas)
             {
@@ -208,7 +211,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineRezervasyon
             var acenta = Data.ReadRam<Acenta>(acentaid);
             // An agency period that covers the arrival date overrides the agency's own minimum
             // stay.
-            var acentaTarihsel = Data.ReadRam<AcentaTarihsel>(d => d.AcentaId == acenta.Id).FirstOrDefault(f => f.Ilktar <= bastar && f.SonTar >= bastar);
+            var acentaTarihsel = Data.ReadRam<AcentaTarihsel>(d => d.AcentaId == acentaid).FirstOrDefault(f => f.Ilktar <= bastar && f.SonTar >= bastar);
             if (acenta != null)
             {
                 if (acentaTarihsel != null && acentaTarihsel.Deger != null && acentaTarihsel.Deger > 0)
@@ -555,7 +558,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineRezervasyon
                 var acenta = Data.ReadRam<Acenta>(acentaid);
                 int? minimumGec = null;
 
-                var acentaTarihsel = Data.ReadRam<AcentaTarihsel>(d => d.AcentaId == acenta.Id).FirstOrDefault(f => f.Ilktar <= bastar && f.SonTar >= bastar);
+                var acentaTarihsel = Data.ReadRam<AcentaTarihsel>(d => d.AcentaId == acentaid).FirstOrDefault(f => f.Ilktar <= bastar && f.SonTar >= bastar);
                 double rteq = _hesrez.gunfarkibul();
                 if (acenta != null)
                 {
@@ -579,6 +582,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineRezervasyon
                 foreach (var odaKonum in odaKonums)
                 {
                     int? minDegisken = null;
+                    if (minimumGec >= 10) rate_Adi = "";
                     // For a two-digit minimum, room types with OnbReferansId 5 use the ones digit
                     // and other room types use the tens digit. For example, 73 gives 3 nights for
                     // reference 5 and 7 nights for the others.
@@ -681,9 +685,9 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.OnlineRezervasyon
                             int? odayar = 0;
 
                             odayar = odaKonum.WebShort == null ? 0 : odaKonum.WebShort;
-                            // The night with the fewest booked rooms (toplam) within the stay
-                            // decides availability.
-                            var sqlkont = sqlquery.Where(s => s.odakonum_id == odaKonum.Id).OrderBy(s => s.toplam).FirstOrDefault();
+                            // The night with the fewest free rooms (toplamOda - toplam) within the
+                            // stay decides availability.
+                            var sqlkont = sqlquery.Where(s => s.odakonum_id == odaKonum.Id).OrderBy(s => s.toplamOda - s.toplam).FirstOrDefault();
                             // Rooms held back by a minimum-stay text keep their sellable count
                             // unchanged.
                             if (_ftl[odasayi].Rates.Any(s => s.Rate_Adi.EndsWith("gece konaklamalar içý")))
