@@ -132,9 +132,9 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.TcmbKurAlXml
             //dökümanı ayrıştırarak kurların listesini dön
             xDoc = XDocument.Parse(xml);
             XElement xRoot = xDoc.Root;
-            // Parsed with the current culture, so the date read depends on the machine's regional
-            // settings.
-            KurTarih = DateTime.Parse(xRoot.Attribute("Tarih").Value.ToString());
+            // Parsed with the tr-TR culture, so the date read does not depend on the machine's
+            // regional settings.
+            KurTarih = DateTime.Parse(xRoot.Attribute("Tarih").Value.ToString(), ci);
             // A blank or unparsable rate field becomes 0 rather than failing the whole list.
             kurModels = xRoot.Descendants("Currency").Select(
                 sonuc => new KurModel()
