@@ -101,6 +101,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 // by breakid.
                 var breakdownHrk = Interface.Data.ReadRam<BreakdownHrk>(x => !x.Silinmis && x.DovizId == dovizid);
                 double toplamTutar = 0;
+                bool mevcutKayit = hrk.BreakdownDagilimlar.Count > 0;
                 foreach (BreakdownHrk item in breakdownHrk)
                 {
                     BreakMalzeme malzeme = Interface.Data.ReadRam<BreakMalzeme>(item.BreakMalzemeId);
@@ -138,7 +139,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                         
                         // When items exist, only those with a matching material are updated; a new
                         // material is not added in that case.
-                        if (hrk.BreakdownDagilimlar.Count > 0)
+                        if (mevcutKayit)
                         {
                             foreach (BreakdownDagilim item2 in hrk.BreakdownDagilimlar)
                             {
@@ -168,7 +169,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                     var tutar = Math.Round(hrk.TutarDv - toplamTutar, 2, MidpointRounding.AwayFromZero);
                     // On a first-time split the tolerance item is added; on a re-split the
                     // existing one is updated.
-                    if (hrk.BreakdownDagilimlar.Count > 0 && !yenikayit)
+                    if (mevcutKayit)
                     {
                         foreach (BreakdownDagilim item2 in hrk.BreakdownDagilimlar)
                         {
