@@ -101,11 +101,14 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                     htmSilinmis += "<tr>\r\n       <td  style='border:1px solid black;'>" + rez[0].musteri_ad + "</td><td  style='border:1px solid black;'>" + rez[0].musteri_soyadi + "</td><td  style='border:1px solid black;'>" + depkod.Adi + "</td><td  style='border:1px solid black;'>" + doviz.Adi + "</td><td  style='border:1px solid black;'>" + item.Tutar.ToString() + "</td><td  style='border:1px solid black;'>" + item.TutarDv.ToString() + "</td></tr>";
                 }
                 // The deleted section is only added when there is at least one deleted entry.
-                // Otherwise htmlSilinmis keeps its previous value, which is null on a fresh
-                // instance.
+                // Otherwise htmlSilinmis is cleared, so no earlier table is carried over.
                 if (GonderHrkList.Where(s => s.Silinmis == true).Count() > 0)
                 {
                     this.htmlSilinmis = "<h1>Silinmiş Kayıtlar</h1>\r\n<table >\r\n    <tr style='border:1px solid black;'>\r\n      <th style='border:1px solid black;'>Müşteri Adı</th>\r\n      <th style='border:1px solid black;'>Müşteri Soyadi</th>\r\n      <th style='border:1px solid black;'>Departman</th>\r\n      <th style='border:1px solid black;'>Döviz</th>\r\n      <th style='border:1px solid black;'>Tutar</th>\r\n      <th style='border:1px solid black;'>Tutar Doviz</th>\r\n    </tr>" + htmSilinmis + "</table>";
+                }
+                else
+                {
+                    this.htmlSilinmis = null;
                 }
                 // The <hr> separator is always present, so htmlSon is never empty once this runs.
                 htmlSon = this.html + " <hr> " + this.htmlSilinmis;
@@ -135,10 +138,11 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 for (int i = 0; i < mailslem.Count; i++)
                 {
                     // A setting whose email row is deleted or missing gives a null e here and
-                    // throws.
+                    // is skipped.
                     e = SQL2Model.readQueryToModel<Email>("select * from email where silinmis = false and id = " + mailslem[i].EmailId).FirstOrDefault();
-                    SenderMail[i] = e.EmailText;
+                    SenderMail[i] = e?.EmailText;
                 }
+                SenderMail = SenderMail.Where(s => s != null).ToArray();
                 var subject = "Departman Maili";
                 mailSend.NotAsyc = true;
                 MailContent content = new MailContent(subject, htmlSon, BccMail, SenderMail, ReceiverMail, CcMail, 1, 0, null, MailIslemTipi.DepartmanRezMail, true);
