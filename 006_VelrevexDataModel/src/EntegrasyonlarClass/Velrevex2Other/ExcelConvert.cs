@@ -156,8 +156,9 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 MemoryStream stream = new MemoryStream(ByteFile);
                 return (stream);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                UserMessages.MesajVer("Excel Dosyası Oluşturulamadı.. " + ex.Message);
                 return (new MemoryStream());
             }
         }
