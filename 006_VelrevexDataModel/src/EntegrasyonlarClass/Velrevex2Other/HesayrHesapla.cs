@@ -43,12 +43,12 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other {
                 c.Silinmis == false && c.RezId == rez.Id)
                 .ToList();
             var formuldeger = Interface.Data
-                       .ReadRam<Acenta>(s => s.Silinmis == false && s.SirketId == Velrevex.Interface.OnburoParams.Sid && s.Id == uygunformul.AcentaId)
+                       .ReadRam<Acenta>(s => s.Silinmis == false && s.SirketId == Velrevex.Interface.OnburoParams.Sid && uygunformul != null && s.Id == uygunformul.AcentaId)
                        .FirstOrDefault();
 
             // The agency of the first non-deleted night chooses the formula. Its steps, in Sira
             // order, set the column order.
-            formul = Velrevex.Interface.Data.ReadRam<Formul>(Convert.ToInt32(formuldeger.FormulId));
+            formul = formuldeger == null ? null : Velrevex.Interface.Data.ReadRam<Formul>(Convert.ToInt32(formuldeger.FormulId));
             var formulsiralist = Interface.Data
                 .ReadRam<FormulSira>(c => c.Silinmis == false && formul != null && c.FormulId == formul.Id);
 
@@ -147,8 +147,8 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other {
                     else
                     {
                         // With no package on the entry, the default night's packages decide
-                        // whether this type counts as applied. The rate shown comes from the first
-                        // package in that list, not from the one that matched.
+                        // whether this type counts as applied. The rate shown comes from the
+                        // package that matched.
                         if (rez.DefGeceleme().GecelemeFiyatpaketler.Count > 0)
                         {
 
@@ -160,7 +160,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other {
                                 {
                                     indvar.uygulandi = true;
                                 }
-                                Drow[okunanpaketindirimtipi.Adi + "-Ind"] = rez.DefGeceleme().GecelemeFiyatpaketler.FirstOrDefault().Paket?.Oran;
+                                Drow[okunanpaketindirimtipi.Adi + "-Ind"] = grp1.Paket.Oran;
                             }
                         }
                     }
@@ -259,14 +259,14 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other {
                     }
                     if (okunanpaketindirimtipi.Adi == "HAM")
                     {
-                        // Keys are the date text plus the column name. Adding the same key twice
-                        // throws, so each night may hold only one entry per type.
-                        dt.Columns["HAM"].ExtendedProperties.Add(tekgece.Gun.Date.ToShortDateString() + "HAM", hes.RateId);
+                        // Keys are the date text plus the column name. A later entry of the same
+                        // type on a night replaces the earlier value.
+                        dt.Columns["HAM"].ExtendedProperties[tekgece.Gun.Date.ToShortDateString() + "HAM"] = hes.RateId;
                     }
                     else
                     {
-                        dt.Columns[okunanpaketindirimtipi.Adi].ExtendedProperties.Add(tekgece.Gun.Date.ToShortDateString() + okunanpaketindirimtipi.Adi, hes.PaketId);
-                        dt.Columns[okunanpaketindirimtipi.Adi + "-Ind"].ExtendedProperties.Add(tekgece.Gun.Date.ToShortDateString() + okunanpaketindirimtipi.Adi + "-Ind", hes.PaketId);
+                        dt.Columns[okunanpaketindirimtipi.Adi].ExtendedProperties[tekgece.Gun.Date.ToShortDateString() + okunanpaketindirimtipi.Adi] = hes.PaketId;
+                        dt.Columns[okunanpaketindirimtipi.Adi + "-Ind"].ExtendedProperties[tekgece.Gun.Date.ToShortDateString() + okunanpaketindirimtipi.Adi + "-Ind"] = hes.PaketId;
                     }
                 }
 
