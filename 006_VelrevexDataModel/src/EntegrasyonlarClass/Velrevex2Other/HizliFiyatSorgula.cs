@@ -63,7 +63,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                     foreach (Kategori ktg in kategorier)
                     {
                         DataRow drr = dataTable.NewRow();
-                        fiyatHesapla(dr.Field<int>("odakonumid"), ktg.Pax, ktg.Child, cin, cout, satis, acentaId, yaslar, ozelIndirims, manuelkisi, ulkeid);
+                        fiyatHesapla(dr.Field<int>("odakonumid"), ktg.Pax, ktg.Child, cin, cout, satis, acentaId, yaslar, ozelIndirims, manuelkisi, ulkeid, pansiyonId);
                     }
                 }
             }
