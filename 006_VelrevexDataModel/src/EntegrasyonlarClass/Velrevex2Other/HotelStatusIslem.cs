@@ -57,6 +57,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
         /// so each new board rebuilds it from its own secRefList on first use.
         /// </summary>
         public static RefCashModel getRefCashModel;
+        private RefCashModel refCashModelim;
 
         public HotelStatusIslem(List<int> secRefListgelen, bool hayaliDahilGelen)
         {
@@ -155,7 +156,9 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
         /// </summary>
         public void refCashle()
         {
-            if (getRefCashModel == null)
+            if (refCashModelim != null)
+                getRefCashModel = refCashModelim;
+            if (getRefCashModel == null || getRefCashModel != refCashModelim)
             {
                 getRefCashModel = new RefCashModel();
                 getRefCashModel.cashRez = SQL2Model.readQueryToModel<Velrevex.Data.Model.Onburo.Rez>("select rez.id from rez inner join geceleme on geceleme.rezid = rez.id where rez.silinmis = false and geceleme.gun between '" + dunDate.ToString("yyyy-MM-dd") + "' and '" + ilerikiDate.ToString("yyyy-MM-dd") + "' and geceleme.silinmis = false group by rez.id");
@@ -183,6 +186,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 // Replaces the full room list with only the rooms in the selected groups, so
                 // refKontrolOda checks membership in that filtered list.
                 getRefCashModel.cashOda = refOdalar;
+                refCashModelim = getRefCashModel;
             }
         }
         /// <summary>
@@ -257,7 +261,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
             }
             // Occupancy percentage is rooms / ready rooms × 100, rounded to 2 places, with halves
             // rounded away from zero. For example, 45 rooms over 120 ready gives 37.5.
-            doluluk.Oran = Math.Round(Convert.ToDouble(Convert.ToDecimal(doluluk.Oda) / hazirOda * 100),2,MidpointRounding.AwayFromZero);
+            doluluk.Oran = hazirOda == 0 ? 0 : Math.Round(Convert.ToDouble(Convert.ToDecimal(doluluk.Oda) / hazirOda * 100),2,MidpointRounding.AwayFromZero);
             foreach (var item in GelenRez)
             {
                 // Reservations outside the selected reference groups are skipped before any total
@@ -279,7 +283,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 doluluk.Fre += item.geceleme_fre;
                 doluluk.Beb += item.geceleme_beb;
             }
-            doluluk.Oran = Math.Round(Convert.ToDouble(Convert.ToDecimal(doluluk.Oda) / hazirOda * 100), 2, MidpointRounding.AwayFromZero);
+            doluluk.Oran = hazirOda == 0 ? 0 : Math.Round(Convert.ToDouble(Convert.ToDecimal(doluluk.Oda) / hazirOda * 100), 2, MidpointRounding.AwayFromZero);
             foreach (var item in GidenRez)
             {
                 if (refKontrolRez(item.RezId) == false) continue;
@@ -297,7 +301,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 doluluk.Fre += item.geceleme_fre;
                 doluluk.Beb += item.geceleme_beb;
             }
-            doluluk.Oran = Math.Round(Convert.ToDouble(Convert.ToDecimal(doluluk.Oda) / hazirOda * 100), 2, MidpointRounding.AwayFromZero);
+            doluluk.Oran = hazirOda == 0 ? 0 : Math.Round(Convert.ToDouble(Convert.ToDecimal(doluluk.Oda) / hazirOda * 100), 2, MidpointRounding.AwayFromZero);
             foreach (var item in InhouseRez)
             {
                 if (refKontrolRez(item.RezId) == false) continue;
@@ -330,7 +334,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 dIn.Beb = item.geceleme_beb;
                 this.InhouseDetayList.Add(dIn);
             }
-            doluluk.Oran = Math.Round(Convert.ToDouble(Convert.ToDecimal(doluluk.Oda) / hazirOda * 100), 2, MidpointRounding.AwayFromZero);
+            doluluk.Oran = hazirOda == 0 ? 0 : Math.Round(Convert.ToDouble(Convert.ToDecimal(doluluk.Oda) / hazirOda * 100), 2, MidpointRounding.AwayFromZero);
             foreach (var item in gelecekRez)
             {
                 if (refKontrolRez(item.RezId) == false) continue;
@@ -348,7 +352,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 doluluk.Fre += item.geceleme_fre;
                 doluluk.Beb += item.geceleme_beb;
             }
-            doluluk.Oran = Math.Round(Convert.ToDouble(Convert.ToDecimal(doluluk.Oda) / hazirOda * 100), 2, MidpointRounding.AwayFromZero);
+            doluluk.Oran = hazirOda == 0 ? 0 : Math.Round(Convert.ToDouble(Convert.ToDecimal(doluluk.Oda) / hazirOda * 100), 2, MidpointRounding.AwayFromZero);
             foreach (var item in gidecekRez)
             {
                 if (refKontrolRez(item.RezId) == false) continue;
@@ -366,7 +370,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 doluluk.Fre += item.geceleme_fre;
                 doluluk.Beb += item.geceleme_beb;
             }
-            doluluk.Oran = Math.Round(Convert.ToDouble(Convert.ToDecimal(doluluk.Oda) / hazirOda * 100), 2, MidpointRounding.AwayFromZero);
+            doluluk.Oran = hazirOda == 0 ? 0 : Math.Round(Convert.ToDouble(Convert.ToDecimal(doluluk.Oda) / hazirOda * 100), 2, MidpointRounding.AwayFromZero);
             // The expected end-of-day row is taken directly from today's night totals. It is not
             // derived from the arrival and departure rows above.
             foreach (var item in getDetayGunBugun)
@@ -385,7 +389,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 gunsonu.Fre += item.Fre;
                 gunsonu.Beb += item.Beb;
             }
-            gunsonu.Oran = Math.Round(Convert.ToDouble(Convert.ToDecimal(gunsonu.Oda) / hazirOda * 100), 2, MidpointRounding.AwayFromZero);
+            gunsonu.Oran = hazirOda == 0 ? 0 : Math.Round(Convert.ToDouble(Convert.ToDecimal(gunsonu.Oda) / hazirOda * 100), 2, MidpointRounding.AwayFromZero);
             // Each breakdown groups in-house rows by name and sorts the groups by room count,
             // largest first. Rooms of hayali reservations already count as 0 here when they are
             // excluded.
@@ -481,7 +485,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 }
                 // Occupied and blocked counts require a night today, a live reservation and a
                 // status of Giris or OdaSec.
-                if (item["geceleme_id"] != DBNull.Value && item["rez_id"] != DBNull.Value && item["geceleme_gun"] != item["rez_cout"] && (TipRezStatus)Enum.Parse(typeof(TipRezStatus), item["rez_status"].ToString()) == TipRezStatus.Giris && (TipOdaTemiz)Enum.Parse(typeof(TipOdaTemiz), item["odatemiz_temiz"].ToString()) == TipOdaTemiz.Kirli)
+                if (item["geceleme_id"] != DBNull.Value && item["rez_id"] != DBNull.Value && !Equals(item["geceleme_gun"], item["rez_cout"]) && (TipRezStatus)Enum.Parse(typeof(TipRezStatus), item["rez_status"].ToString()) == TipRezStatus.Giris && (TipOdaTemiz)Enum.Parse(typeof(TipOdaTemiz), item["odatemiz_temiz"].ToString()) == TipOdaTemiz.Kirli)
                 { // Dolu Kirli Oda
                     OdaDurum itemx = OdaDurumList.Where(s => s.OdaDurumTip == OdaDurumTip.DoluKirli).FirstOrDefault();
                     if (itemx == null)
@@ -493,7 +497,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                     }
                     itemx.Adet += 1;
                 }
-                if (item["geceleme_id"] != DBNull.Value && item["rez_id"] != DBNull.Value && item["geceleme_gun"] != item["rez_cout"] && (TipRezStatus)Enum.Parse(typeof(TipRezStatus), item["rez_status"].ToString()) == TipRezStatus.OdaSec && (TipOdaTemiz)Enum.Parse(typeof(TipOdaTemiz), item["odatemiz_temiz"].ToString()) == TipOdaTemiz.Kirli)
+                if (item["geceleme_id"] != DBNull.Value && item["rez_id"] != DBNull.Value && !Equals(item["geceleme_gun"], item["rez_cout"]) && (TipRezStatus)Enum.Parse(typeof(TipRezStatus), item["rez_status"].ToString()) == TipRezStatus.OdaSec && (TipOdaTemiz)Enum.Parse(typeof(TipOdaTemiz), item["odatemiz_temiz"].ToString()) == TipOdaTemiz.Kirli)
                 { // Blokajlı Kirli Oda
                     OdaDurum itemx = OdaDurumList.Where(s => s.OdaDurumTip == OdaDurumTip.BlokajliKirli).FirstOrDefault();
                     if (itemx == null)
@@ -505,7 +509,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                     }
                     itemx.Adet += 1;
                 }
-                if (item["geceleme_id"] != DBNull.Value && item["rez_id"] != DBNull.Value && item["geceleme_gun"] != item["rez_cout"] && (TipRezStatus)Enum.Parse(typeof(TipRezStatus), item["rez_status"].ToString()) == TipRezStatus.OdaSec && (TipOdaTemiz)Enum.Parse(typeof(TipOdaTemiz), item["odatemiz_temiz"].ToString()) == TipOdaTemiz.Temiz)
+                if (item["geceleme_id"] != DBNull.Value && item["rez_id"] != DBNull.Value && !Equals(item["geceleme_gun"], item["rez_cout"]) && (TipRezStatus)Enum.Parse(typeof(TipRezStatus), item["rez_status"].ToString()) == TipRezStatus.OdaSec && (TipOdaTemiz)Enum.Parse(typeof(TipOdaTemiz), item["odatemiz_temiz"].ToString()) == TipOdaTemiz.Temiz)
                 { // Blokajlı Temiz Oda 
                     OdaDurum itemx = OdaDurumList.Where(s => s.OdaDurumTip == OdaDurumTip.BlokajliTemiz).FirstOrDefault();
                     if (itemx == null)
@@ -604,7 +608,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
             BindingList<SonIslem> Liste = new BindingList<SonIslem>();
             // Joining through the 1900-01-01 night gives each posting its reservation's room name.
             // Transaction types 10, 11 and 12 are left out.
-            DataSet dsa = SQLRezIslemler.readQueryToDataset("select hrk.tutar as hrk_tutar,depkod.adi as depkod_adi, hrk.tutardv as hrk_tutardv ,hrk.silinmis as hrk_silinmis,hrk.guncellemetarihi as hrk_guncellemetarihi  ,oda.adi as oda_adi,doviz.adi as doviz_adi from hrk  inner join depkod on depkod.id = hrk.depkodid  inner join doviz on doviz.id = hrk.dovizid  inner join folio on folio.id = hrk.folioid  inner join rez on rez.id = folio.rezid  inner join geceleme on geceleme.rezid = rez.id   inner join oda on oda.id = geceleme.odaid  where geceleme.gun = '1900-01-01' and geceleme.silinmis = false and  hrk.tarih = '" + bugunDate.ToString("yyyy-MM-dd") + "' and hrk.islemtipi not in (10, 11, 12) order by hrk.guncellemetarihi limit 50");
+            DataSet dsa = SQLRezIslemler.readQueryToDataset("select hrk.tutar as hrk_tutar,depkod.adi as depkod_adi, hrk.tutardv as hrk_tutardv ,hrk.silinmis as hrk_silinmis,hrk.guncellemetarihi as hrk_guncellemetarihi  ,oda.adi as oda_adi,doviz.adi as doviz_adi from hrk  inner join depkod on depkod.id = hrk.depkodid  inner join doviz on doviz.id = hrk.dovizid  inner join folio on folio.id = hrk.folioid  inner join rez on rez.id = folio.rezid  inner join geceleme on geceleme.rezid = rez.id   inner join oda on oda.id = geceleme.odaid  where geceleme.gun = '1900-01-01' and geceleme.silinmis = false and  hrk.tarih = '" + bugunDate.ToString("yyyy-MM-dd") + "' and hrk.islemtipi not in (10, 11, 12) order by hrk.guncellemetarihi desc limit 50");
             foreach (DataRow item in dsa.Tables[0].Rows)
             {
                 Liste.Add(new SonIslem
