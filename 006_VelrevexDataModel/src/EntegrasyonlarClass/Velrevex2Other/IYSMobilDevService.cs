@@ -118,9 +118,8 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
         public static DataResponse KayitEkle(Musteri musteri)
         {
             logindonus = LoginIslem();
-            // Here the path adds "/data/" after Endpoint, while other calls add no leading slash,
-            // so a trailing-slash endpoint yields a double slash.
-            var client = new RestClient(ParametreOku().Endpoint + "/data/" + ParametreOku().Collector);
+            // Like the other calls, the path adds "data/" after Endpoint with no leading slash.
+            var client = new RestClient(ParametreOku().Endpoint + "data/" + ParametreOku().Collector);
             client.Timeout = -1;
             var request = new RestRequest(Method.POST);
             request.AddHeader("Content-Type", "application/json");
