@@ -78,9 +78,9 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                             bool.TryParse(dr["Secim"].ToString(), out kolaySifreEngelle);
                     }
 
-                    if (gecmisSifreKontrol)
+                    Kullanici kt = gecmisSifreKontrol ? Interface.Data.ReadSrv<Kullanici>(s => s.Kodu == kullaniciKodu && s.Silinmis == false).FirstOrDefault() : null;
+                    if (kt != null)
                     {
-                        Kullanici kt = Interface.Data.ReadSrv<Kullanici>(s => s.Kodu == kullaniciKodu && s.Silinmis == false).FirstOrDefault();
                         StringBuilder sql = new StringBuilder();
                         sql.AppendLine($"SELECT * FROM kullanicisifresi s where s.kullaniciid = {kt.Id} order by guncellemetarihi desc limit 3");
                         var dsa = staticbag.DataSetAl(sql.ToString());
