@@ -41,7 +41,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
             DateTime girisTarihi = rez.CinTarih;
             DateTime cikisTarihi = rez.CoutTarih;
             string musteriAdi = getRezIsim(rez);
-            string cariAdi = acen.Adi;
+            string cariAdi = acen?.Adi;
             bool onlinemi = Convert.ToBoolean(acen?.OnlineAcenta);
 
 
