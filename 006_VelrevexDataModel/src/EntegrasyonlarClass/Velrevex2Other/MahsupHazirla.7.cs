@@ -45,8 +45,8 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 var acentaOdemeTakipKontlar = Dal.HesKod.Where(y => y.ParentTableName == "AcentaOdemeTakip").Select(y => new { AcentaId = y.ParentId, y.ToplamHesapId });
 
                 // Only the department join is inner, so a posting with no matching Depkod row is
-                // dropped. The rest are left joins. A reservation with several Hesgece rows yields
-                // one row per night, which repeats the amounts in the sums.
+                // dropped. The rest are left joins. Only the first Hesgece row of a reservation is
+                // used, so the amounts are not repeated once per night.
                 var results = from hrk in linuqHrk
                               join depkod in Dal.Depkod on hrk.DepkodId equals (int?)depkod.Id
                               join heskodovizkont in dovizKontlar on hrk.DovizId equals (int?)heskodovizkont.DovizId into heskodovizkonttek
@@ -62,7 +62,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                               join hesrez in Dal.Rez on hrk.RezId equals (int?)hesrez.Id into hesreztek
                               from hesrez in hesreztek.DefaultIfEmpty()
                               join hesgece in Dal.Hesgece on hesrez?.Id equals (int?)hesgece.RezId into hesgecetek
-                              from hesgece in hesgecetek.DefaultIfEmpty()
+                              from hesgece in hesgecetek.Take(1).DefaultIfEmpty()
                               join heskodacentaodemetakipkont in acentaOdemeTakipKontlar on hesgece?.AcentaId equals (int?)heskodacentaodemetakipkont.AcentaId into heskodacentaodemetakipkonttek
                               from heskodacentaodemetakipkont in heskodacentaodemetakipkonttek.DefaultIfEmpty()
                               where !(hrk.TutarDv == 0) && heskodfatkont?.MatrahHesapId != null && heskodkasakont?.MatrahHesapId != null && heskodovizkont?.ToplamHesapId != null
@@ -95,7 +95,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 // where clause dropped rows without an invoice account. MnMult is true only when a
                 // reservation id survived grouping. A rezId of 0 becomes null, so the two "no
                 // reservation" cases come out the same.
-                return gruplar.Select(x => (x.Depkod ?? 0, x.matrahHesapId.Value, x.rezId != 0, x.rezId == 0 ? null : x.rezId, x.IslemTipi, x.DovizId, x.dovizHesapId, x.kasaHesapId, x.matrahHesapId, x.AcentaOdemeTakipId, x.DepkodOdemeTakipId, x.total, x.totaldv)).ToArray();
+                return gruplar.Select(x => (x.Depkod ?? 0, x.matrahHesapId.Value, x.rezId != null && x.rezId != 0, x.rezId == 0 ? null : x.rezId, x.IslemTipi, x.DovizId, x.dovizHesapId, x.kasaHesapId, x.matrahHesapId, x.AcentaOdemeTakipId, x.DepkodOdemeTakipId, x.total, x.totaldv)).ToArray();
             }
         }
     }
