@@ -95,7 +95,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                                 join kvHeskod in kvHeskodlar on mahm.DepkodId equals kvHeskod.DepkodId into tekKvHeskod
                                 from kvHeskod in tekKvHeskod.DefaultIfEmpty()
                                 where !balansKv || kvHeskod != null
-                                from hsh in getKonaklamaVergisi.Where(k => k.DepkodId == mahm.DepkodId)
+                                from hsh in getKonaklamaVergisi.Where(k => k.DepkodId == mahm.DepkodId && mahm.Tarih >= k.IlkTarih && mahm.Tarih <= k.SonTarih).Take(1).DefaultIfEmpty()
                                 select new
                                 {
                                     Folioid = mahm.FolioId,
@@ -108,8 +108,8 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                                     KvHesapKodu = kvHeskod != null ? kvHeskod.KvHesapKodu : null,
                                     ToplamTutar = Convert.ToDouble(mahm.Tutar),
                                     MatrahTutar = Convert.ToDecimal(mahm.Tutar) /
-                                                  (1 + (Convert.ToDecimal(kdvm.Oran) + (kvHeskod != null ? Convert.ToDecimal(hsh.KonakVergiOran) : 0)) / 100),
-                                    KonakVergiOran = kvHeskod != null ? Convert.ToDecimal(hsh.KonakVergiOran) : 0
+                                                  (1 + (Convert.ToDecimal(kdvm.Oran) + (balansKv && kvHeskod != null && hsh != null ? Convert.ToDecimal(hsh.KonakVergiOran) : 0)) / 100),
+                                    KonakVergiOran = balansKv && kvHeskod != null && hsh != null ? Convert.ToDecimal(hsh.KonakVergiOran) : 0
                                 }
                                 into x
                                 group x by new { x.Folioid, x.DepartmanId, x.BorcAlacak, x.KdvOran, x.MatrahHesapKodu, x.KdvHesapKodu, x.ToplamHesapKodu, x.KvHesapKodu, x.KonakVergiOran }
