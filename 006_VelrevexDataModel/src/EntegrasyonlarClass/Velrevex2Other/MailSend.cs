@@ -59,6 +59,11 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 // The first live MailIslem of the requested type whose account belongs to that set
                 // decides the sending address.
                 var mail = MailIslemleri.FirstOrDefault(x => !x.Silinmis && x.MailIslemTipi == mailContent.MailIslemTipi && getMusRenvivelList.Contains(x.EmailId));
+                if (mail == null)
+                {
+                    Interface.GenelStaticler.UserMessages.MesajVer(Hatalar[1].HataKodu + " " + Hatalar[1].HataAciklamasi);
+                    return false;
+                }
                 // Narrows the user's customer e-mails to that one account, so getCustEmail[0]
                 // below is the chosen account.
                 getCustEmail = Data.Model.Ortak.SQL2Model.readQueryToModel<MusteriEmail>("select * from musteriemail where silinmis = false and musteriid = " + userCust.Id.ToString() + " and emailid = "+mail.EmailId.ToString()+"");
