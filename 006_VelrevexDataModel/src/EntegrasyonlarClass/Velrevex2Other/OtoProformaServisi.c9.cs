@@ -199,9 +199,9 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
             System.Collections.Generic.List<System.Data.DataSet> getReportStreams = iBaseForm.RenvivelParam.GetParam("RaporSqlDataSet") as System.Collections.Generic.List<System.Data.DataSet>;
             if (checklist)
             {
-                // acenlist becomes null when the report gives no data set, and the foreach over
-                // acentalist would then throw.
-                acenlist = getReportStreams.FirstOrDefault()?.Tables[0].AsEnumerable().GroupBy(s => s.Field<int>("acenta_id")).Select(s => s.Key).ToList();
+                // acenlist becomes an empty list when the report gives no data set, so the group
+                // is skipped.
+                acenlist = getReportStreams.FirstOrDefault()?.Tables[0].AsEnumerable().GroupBy(s => s.Field<int>("acenta_id")).Select(s => s.Key).ToList() ?? new List<int>();
                 return null;
             }
             else
