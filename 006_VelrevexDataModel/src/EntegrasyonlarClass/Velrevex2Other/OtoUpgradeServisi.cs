@@ -85,7 +85,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 foreach (var item in mailIslems)
                 {
                     var eposta = Ortak.SQL2Model.readQueryToModel<Ortak.Email>("select * from email where silinmis = false and id = " + item.EmailId.ToString()).FirstOrDefault();
-                    if (!eposta.EmailText.Contains("@")) continue;
+                    if (eposta == null || eposta.EmailText == null || !eposta.EmailText.Contains("@")) continue;
                     TOstring[MailSayisi] = eposta.EmailText;
                     MailSayisi++;
                 }
