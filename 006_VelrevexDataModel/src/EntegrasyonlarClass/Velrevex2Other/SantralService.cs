@@ -74,6 +74,16 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
 
             if (_listenThread != null)
                 _listenThread.Abort();
+
+            // Closing each client ends its reader thread, whose blocked read then fails.
+            if (_connectedClients != null)
+            {
+                foreach (var item in _connectedClients.ToArray())
+                {
+                    if (item != null)
+                        item.Close();
+                }
+            }
         }
 
         // Method to listen to the connected clients.
