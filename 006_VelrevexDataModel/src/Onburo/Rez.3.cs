@@ -147,9 +147,9 @@ namespace Velrevex.Data.Model.Onburo
                     // saves (no form) goes on to its nights.
                     if (onaylimi == true && RezForm?.RezIslemTamamlandimi == false)
                     {
-                        // The last live night on the departure day must exist and have a detail
-                        // record, otherwise this lookup throws.
-                        var uyarivarposcreditcard = HesabilgiGetirViews().Where(d => d.CreditCard).FirstOrDefault(d=> d.RezDetayId == Gecelemeler.LastOrDefault(s => s.Gun == CoutTarih && !s.Silinmis).GecelemeDetayEk.Id);
+                        // The stay's last live night is matched; it is the last one before
+                        // departure, since no night is kept on the departure day.
+                        var uyarivarposcreditcard = HesabilgiGetirViews().Where(d => d.CreditCard).FirstOrDefault(d=> d.RezDetayId == burdasoneneshare.GecelemeDetayEk?.Id);
                         if (uyarivarposcreditcard != null)
                         {
                             MesajVer(uyarivarposcreditcard.FolioNo.ToString() + " folio numarali Folioda Kredi Karti mevcuttur. Lutfen cikariniz.");
@@ -172,9 +172,10 @@ namespace Velrevex.Data.Model.Onburo
             gereksizgecelemesil();
 
             // Nights run from arrival up to but not including departure: arrival 10th and
-            // departure 13th gives 3 nights, the 10th, 11th and 12th. Equal dates give none.
+            // departure 13th gives 3 nights, the 10th, 11th and 12th. Equal dates give one, on
+            // that day, for a room's stay (a day use); a folio account (Extra) gets none.
             int dongugunu= (CoutTarih - CinTarih).Days;
-            for (int i = 0; i < dongugunu; i++)
+            for (int i = 0; i < Math.Max(dongugunu, Turu == RezTuru.Oda ? 1 : 0); i++)
             {
                 DateTime ilkgun = CinTarih.AddDays(i);
 
@@ -241,15 +242,15 @@ namespace Velrevex.Data.Model.Onburo
             var ShareKaynaklar = KaynakRez.DefGeceleme().Share?.Gecelemeler.Where(s => s.RezId != null && s.Gun != Velrevex.Interface.GenelStaticler.NullDay && s.Silinmis == false).Select(d1 => d1.RezId.Value).ToList();
             int? burdanazillabailm = null;
             // Only overlapping date ranges are joined.
-            if (KaynakRez.CinTarih <= CoutTarih || KaynakRez.CoutTarih >= CinTarih)
+            if (KaynakRez.CinTarih <= CoutTarih && KaynakRez.CoutTarih >= CinTarih)
             {
                 DefGeceleme().ShareAt(KaynakRez.DefGeceleme());
                 // Only nights from the front-office date to departure are joined; past nights keep
                 // their own share.
                 for (DateTime i = Velrevex.Interface.OnburoParams.OnburoTarihi; i <= CoutTarih; i = i.AddDays(1))
                 {
-                    Geceleme bulduruldugecele = KaynakRez.Gecelemeler.FirstOrDefault(d => d.Gun == i);
-                    Geceleme hedefgece = Gecelemeler.FirstOrDefault(c => c.Gun == i);
+                    Geceleme bulduruldugecele = KaynakRez.Gecelemeler.FirstOrDefault(d => d.Gun == i && !d.Silinmis);
+                    Geceleme hedefgece = Gecelemeler.FirstOrDefault(c => c.Gun == i && !c.Silinmis);
                     if (hedefgece != null)
                     {
                         if (bulduruldugecele != null)
