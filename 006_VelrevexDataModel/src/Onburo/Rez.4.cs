@@ -69,10 +69,9 @@ namespace Velrevex.Data.Model.Onburo
                             DefGeceleme().OdaId = odalar.Where(s => hayaliodalar.Contains(s.OdaId)).Select(s => (int?)s.OdaId).ToList().FirstOrDefault();
                         }
                         // If no placeholder is vacant, the first placeholder room is used
-                        // regardless of occupancy. If there are none, FirstOrDefault on the int
-                        // list gives 0, so OdaId becomes 0, not null.
+                        // regardless of occupancy. If there are none, OdaId stays null.
                         if (DefGeceleme().OdaId == null) {
-                            DefGeceleme().OdaId = hayaliodalar.FirstOrDefault();
+                            DefGeceleme().OdaId = hayaliodalar.Select(s => (int?)s).FirstOrDefault();
                         }
                         if (DefGeceleme().OdaId != null)
                         {
