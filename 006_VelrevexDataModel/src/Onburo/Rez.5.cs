@@ -27,9 +27,9 @@ namespace Velrevex.Data.Model.Onburo
             FiyatPlan fp = null;
             if (fiyatplan != null)
             {
-                // A night that has not been saved yet has Id 0. Copying it here makes GecelemeId 0
-                // too, so the match by Gun below is used.
-                if (fiyatplan.Geceleme?.Id == 0)
+                // A saved night's Id is copied when GecelemeId is still unset, so the match by Id
+                // below finds it. An unsaved night has Id 0 and is matched by Gun instead.
+                if (fiyatplan.GecelemeId == 0 && fiyatplan.Geceleme?.Id > 0)
                 {
                     fiyatplan.GecelemeId = fiyatplan.Geceleme.Id;
                 }
@@ -203,8 +203,7 @@ namespace Velrevex.Data.Model.Onburo
                     }
 
                     // Fallback when no entry matched the agency's formula: the first Sira-0 entry
-                    // takes the amount. This happens only if the agency has a formula; if formulid
-                    // is null, all entries stay at 0.
+                    // takes the amount. This also applies when the agency has no formula.
                     if (acentaligg==false)
                     {
                         foreach (var _hesayr in _geceleme.Hesayrler.Where(x => !x.Silinmis))
@@ -214,7 +213,7 @@ namespace Velrevex.Data.Model.Onburo
                                 .FirstOrDefault();
                             if (_varsayilankonsept!=null)
                             {
-                                if ((formulid != null) && (acentaligg == false))
+                                if (acentaligg == false)
                                 {
                                     _hesayr.Tutar = fiyatplan.Tutar;
                                     acentaligg = true;
