@@ -34,6 +34,7 @@ namespace Velrevex.Data.Model.Onburo
 			System.Windows.Forms.MessageBoxManager.Register();
 			// The default button is Cancel, so pressing Enter makes no change.
 			DialogResult dr = MessageBox.Show("Varsayılan değer olarak ayarlanacaktır...Emin misiniz?", "Uyarı", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button3);
+			System.Windows.Forms.MessageBoxManager.Unregister();
 
 			if (dr == DialogResult.Yes || dr == DialogResult.No)
 			{
@@ -144,10 +145,12 @@ namespace Velrevex.Data.Model.Onburo
 					GecelemeDetayEk ge2 = e.DefGeceleme2().GecelemeDetayEk;
 					if (ge2 == null)
 						ge2 = new GecelemeDetayEk();
-					// This reads the source's GecelemeDetayEk without a null check, so a source
-					// with no detail row throws here.
-					ge2.OdemeId = DefGeceleme2().GecelemeDetayEk.OdemeId;
-					ge2.PazarId = DefGeceleme2().GecelemeDetayEk.PazarId;
+					// A source with no detail row leaves these fields at their defaults.
+					if (DefGeceleme2().GecelemeDetayEk != null)
+					{
+						ge2.OdemeId = DefGeceleme2().GecelemeDetayEk.OdemeId;
+						ge2.PazarId = DefGeceleme2().GecelemeDetayEk.PazarId;
+					}
 					e.DefGeceleme2().GecelemeDetayEk = ge2;
 
 					Geceleme orjgece = new Geceleme
@@ -185,7 +188,7 @@ namespace Velrevex.Data.Model.Onburo
 							// assumption that it is the one soft-deleted above.
 							var silinengecele = Velrevex.Interface.Data.ReadWrite<Geceleme>(c => c.Silinmis == true && c.AcentaId == seciliacenta && c.Gun == GenelStaticler.sonsuzgiristarihi).DataList.OrderByDescending(x => x.Id).FirstOrDefault();
 
-							if (gecelemem != null)
+							if (gecelemem != null && silinengecele != null)
 							{
 								var rezervasyonx = Velrevex.Interface.Data.ReadWrite<Rez>(r => r.Silinmis == true && r.Id == silinengecele.RezId, "Gecelemeler", "Gecelemeler.GecelemeDetayEk", "RezDetayEk").DataList.OrderByDescending(x => x.Id).FirstOrDefault();
 
@@ -519,9 +522,9 @@ namespace Velrevex.Data.Model.Onburo
                     inneIRenvivelParam.PutParam("SadeceKaydet", true);
                     inneIRenvivelParam.PutParam("webservis", "webservis");
 
-                    // On the attached path the save result is ignored, and success is returned
-                    // regardless.
-                    this.IKaydetRun(ref inneIRenvivelParam);
+                    // On the attached path a failed save is reported as a failure.
+                    if (!this.IKaydetRun(ref inneIRenvivelParam))
+                        return false;
                 }
                 else 
                 {
