@@ -37,10 +37,10 @@ namespace Velrevex.Data.Model.Onburo
         public List<VacantRooms> GetVacantRooms(bool hizli)
         {
 
-            // The whole list is cached under a SHA-256 key built from the method name and the
-            // hizli flag, so the fast and full lists are cached separately and a cached list is
-            // returned as is until the cache entry is replaced.
-            var ret = Velrevex.Interface.datastatic._cache.GetOrSetRam(Velrevex.Interface.datastatic._dbContext, Velrevex.Interface.Helper.Sha256("GetVacantRooms" + hizli.ToString()), () =>
+            // The whole list is cached under a SHA-256 key built from the method name, the
+            // hizli flag and the reservation's id and dates, so the fast and full lists are cached
+            // separately per stay and a cached list is returned as is until the cache entry is replaced.
+            var ret = Velrevex.Interface.datastatic._cache.GetOrSetRam(Velrevex.Interface.datastatic._dbContext, Velrevex.Interface.Helper.Sha256("GetVacantRooms" + hizli.ToString() + Id.ToString() + CinTarih.ToString() + CoutTarih.ToString()), () =>
              {
                  // A room counts as locked only when a reservation from this set is on that room
                  // and the current moment lies strictly between its check-in date plus time and
@@ -72,15 +72,15 @@ namespace Velrevex.Data.Model.Onburo
                                         Id = vacOda.Id,
                                         Oda = vacOda.Oda,
                                         Konum = vacOda.Konum,
-                                        RezId = getGecelemeCikislar.FirstOrDefault(s => s.OdaId == vacOda.Id)?.RezId,
+                                        RezId = getGecelemeCikislar?.FirstOrDefault(s => s.OdaId == vacOda.Id)?.RezId,
                                         Kat = vacOda.Kat,
                                         Kapasite = vacOda.Kapasite,
                                         OdaTemiz = vacOda.OdaTemiz,
                                         OnDolu = hizli ? "" : getGecelemeCikislar.FirstOrDefault(s => s.OdaId == vacOda.Id) != null ? "X" : "",
                                         ArkaDolu = hizli ? "" : getGecelemeGirisler.FirstOrDefault(s => s.OdaId == vacOda.Id && s.Gun == CoutTarih) != null ? "X" : "",
-                                        OnRezBilgi = (Velrevex.Interface.Data.ReadRam<Rez>(getGecelemeCikislar.FirstOrDefault(s => s.OdaId == vacOda.Id)?.RezId) == null ? " "
-                                            : Velrevex.Interface.Data.ReadRam<Rez>(getGecelemeCikislar.FirstOrDefault(s => s.OdaId == vacOda.Id)?.RezId)?.Status == Velrevex.Interface.TipRezStatus.Cin ? "İÇERİDE"
-                                            : Velrevex.Interface.Data.ReadRam<Rez>(getGecelemeCikislar.FirstOrDefault(s => s.OdaId == vacOda.Id)?.RezId)?.Status == Velrevex.Interface.TipRezStatus.Cout ? "ÇIKTI"
+                                        OnRezBilgi = (Velrevex.Interface.Data.ReadRam<Rez>(getGecelemeCikislar?.FirstOrDefault(s => s.OdaId == vacOda.Id)?.RezId) == null ? " "
+                                            : Velrevex.Interface.Data.ReadRam<Rez>(getGecelemeCikislar?.FirstOrDefault(s => s.OdaId == vacOda.Id)?.RezId)?.Status == Velrevex.Interface.TipRezStatus.Cin ? "İÇERİDE"
+                                            : Velrevex.Interface.Data.ReadRam<Rez>(getGecelemeCikislar?.FirstOrDefault(s => s.OdaId == vacOda.Id)?.RezId)?.Status == Velrevex.Interface.TipRezStatus.Cout ? "ÇIKTI"
                                             : "GELECEK") + (kilit ? "-KİLİTLİ" : ""),
                                         OdaId = vacOda.Id,
                                         OdaTipleri = odaOzellikList.FirstOrDefault(x => x.Key == vacOda.Id).Value,
