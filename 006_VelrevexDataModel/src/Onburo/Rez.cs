@@ -37,21 +37,20 @@ namespace Velrevex.Data.Model.Onburo
                 if (EnBaseModel.ModelResultList.Tumhatalar
                         .FirstOrDefault(s => s is FormValidate) != null)
                 {
-                    // Every result is cast to FormValidate once any one of them is a FormValidate,
-                    // so a mixed list throws InvalidCastException here.
+                    // Only FormValidate results are read; other result types are skipped.
                     foreach (IModelResult modelResult in EnBaseModel.ModelResultList.Tumhatalar)
                     {
-                        FormValidate formValidate = (FormValidate)modelResult;
-                        if (!string.IsNullOrEmpty(formValidate.HataText))
+                        FormValidate formValidate = modelResult as FormValidate;
+                        if (formValidate != null && !string.IsNullOrEmpty(formValidate.HataText))
                         {
-                            // An entry is added only when it has both a hata text and a cozum
-                            // text, and the two are joined with a single space.
-                            if (!string.IsNullOrEmpty(formValidate.HataText) && !string.IsNullOrEmpty(formValidate.CozumText))
+                            // An entry is added for every hata text, and a cozum text, when
+                            // present, is joined to it with a single space.
+                            if (!string.IsNullOrEmpty(formValidate.HataText))
                             {
                                 hatalar.Add(new HataAliciSonuc
                                 {
                                     ErrorState = formValidate.sonuc,
-                                    ErrorText = formValidate.HataText + " " + formValidate.CozumText,
+                                    ErrorText = string.IsNullOrEmpty(formValidate.CozumText) ? formValidate.HataText : formValidate.HataText + " " + formValidate.CozumText,
                                     Warning = formValidate.warning
                                 });
                             }
@@ -189,9 +188,10 @@ namespace Velrevex.Data.Model.Onburo
                         }
 
                         Yaslar newyas = new Yaslar();
-                        // A guest with no stored yas gets age 99, so it sorts first and is treated
-                        // as an adult, even when a birth date is present.
-                        if (geceleme.Musteri.yas == null)
+                        // A guest with no stored yas and no birth date gets age 99, so it sorts
+                        // first and is treated as an adult.
+                        if (geceleme.Musteri.yas == null && !(geceleme.Musteri.DogumTarihi != null &&
+                            geceleme.Musteri.DogumTarihi > GenelStaticler.NullDay))
                         {
                             newyas.yas = 99;
                         }
@@ -268,10 +268,9 @@ namespace Velrevex.Data.Model.Onburo
                                 var yasbul = siraliyas.FirstOrDefault(x => x.sira == yasKodSiraIstisna.IstisnaNo).yas;
                                 if (yasbul >= (double)yasKodSiraIstisna.AltYasSiniri && yasbul <= (double)yasKodSiraIstisna.UstYasSiniri)
                                 {
-                                    // A match is taken only when the guest at that position (found
-                                    // by age, so the first of any equal ages) is the last position
-                                    // the rules define, that is, the highest KisiNo.
-                                    if (siraliyas.FirstOrDefault(x => x.yas == yasbul).sira ==
+                                    // A match is taken only when the guest at that position is the
+                                    // last position the rules define, that is, the highest KisiNo.
+                                    if (yasKodSiraIstisna.IstisnaNo ==
                                         YasKodSiraIstisnalist.Where(x => x.IstisnaMi == false).OrderByDescending(x => x.KisiNo).Take(1)
                                             .FirstOrDefault().KisiNo)
                                     {
