@@ -114,24 +114,12 @@ namespace Velrevex.Data.Model.Onburo
         public RezViewer()
         {
             rez = new Rez();
-            geceleme = rez.DefGeceleme();
-            geceleme.SetHataAlici(this.rez);
-            if (rez.RezDetayEk == null) rez.RezDetayEk = new RezDetayEk();
-            rez.RezDetayEk.SetHataAlici(this.rez);
-            if (geceleme.GecelemeDetayEk == null) geceleme.GecelemeDetayEk = new GecelemeDetayEk();
-            geceleme.GecelemeDetayEk.SetHataAlici(this.rez);
-            MusteriOlustur();
+            AnaModelYenile();
         }
         public RezViewer(Rez rezg)
         {
             rez = rezg;
-            geceleme = rez.DefGeceleme();
-            geceleme.SetHataAlici(this.rez);
-            if (rez.RezDetayEk == null) rez.RezDetayEk = new RezDetayEk();
-            rez.RezDetayEk.SetHataAlici(this.rez);
-            if (geceleme.GecelemeDetayEk == null) geceleme.GecelemeDetayEk = new GecelemeDetayEk();
-            geceleme.GecelemeDetayEk.SetHataAlici(this.rez);
-            MusteriOlustur();
+            AnaModelYenile();
         }
         /// <summary>
         /// Unlike the other constructors, this one builds no guest slots and wires no change
@@ -244,17 +232,38 @@ namespace Velrevex.Data.Model.Onburo
         }
 
         /// <summary>
-        /// Replaces only the reservation; geceleme and the guest slots still point at the previous
-        /// one.
+        /// Replaces the reservation and rebuilds geceleme and the guest slots from it.
         /// </summary>
         public void SetAnaModel(IBaseModel entity)
         {
             rez = (Rez)entity;
+            AnaModelYenile();
         }
 
         public void SetAnaModel(int id)
         {
             rez = (Rez) GenelStaticler.RenvivelData.CreateModel(typeof(Rez), id, null);
+            AnaModelYenile();
+        }
+
+        private void AnaModelYenile()
+        {
+            Musteri1.PropertyChanged -= Musteri1_PropertyChanged;
+            Musteri2.PropertyChanged -= Musteri2_PropertyChanged;
+            Musteri3.PropertyChanged -= Musteri3_PropertyChanged;
+            GMEntity1 = null;
+            GMEntity2 = null;
+            GMEntity3 = null;
+            Musteri1 = new Musteri();
+            Musteri2 = new Musteri();
+            Musteri3 = new Musteri();
+            geceleme = rez.DefGeceleme();
+            geceleme.SetHataAlici(this.rez);
+            if (rez.RezDetayEk == null) rez.RezDetayEk = new RezDetayEk();
+            rez.RezDetayEk.SetHataAlici(this.rez);
+            if (geceleme.GecelemeDetayEk == null) geceleme.GecelemeDetayEk = new GecelemeDetayEk();
+            geceleme.GecelemeDetayEk.SetHataAlici(this.rez);
+            MusteriOlustur();
         }
 
         public List<RezOzellik> RezOzellik { get; set; }
