@@ -214,8 +214,8 @@ namespace Velrevex.Data.Model.Onburo
 
         /// <summary>
         /// For an existing record with no active repository, the full record is reloaded on a new
-        /// context and saved through that copy with fresh parameters, so this instance's unsaved
-        /// edits are not what gets saved. Otherwise the room service state is refreshed only after
+        /// context, this instance's fault fields are copied onto it, and it is saved through that
+        /// copy with fresh parameters. Otherwise the room service state is refreshed only after
         /// a successful save of a fault-type record.
         /// </summary>
         public override bool IKaydetRun(ref Velrevex.Interface.IRenvivelParam parametreler)
@@ -226,6 +226,15 @@ namespace Velrevex.Data.Model.Onburo
                 if (aktifrep == null)
                 {
                     var kisi = ((Velrevex.Interface.IRenvivelDBContext)Velrevex.Interface.datastatic._dbContextyeni).TamOku(typeof(Teknik), this.Id) as Teknik;
+                    if (kisi == null) return false;
+                    kisi.ArizaTarihi = ArizaTarihi;
+                    kisi.OdaId = OdaId;
+                    kisi.OperasyonId = OperasyonId;
+                    kisi.ArizaAciklama = ArizaAciklama;
+                    kisi.ArizaGiderildi = ArizaGiderildi;
+                    kisi.ArizaGiderildiAciklama = ArizaGiderildiAciklama;
+                    kisi.ArizaGiderildiTarihi = ArizaGiderildiTarihi;
+                    kisi.HouseKeepingTip = HouseKeepingTip;
 
                     return kisi.IKaydetRun(ref parametrelerkayit);
                 }
