@@ -378,8 +378,8 @@ namespace Velrevex.Data.Model.Onburo
                     // end time from the time field. The difference in seconds divided by
                     // KontorSaniye gives units. A negative difference, such as across midnight,
                     // gives negative units.
-                    var timeBitSpan = Convert.ToDateTime(timebas).TimeOfDay;
-                    var timeBasSpan = Convert.ToDateTime(timebit).TimeOfDay;
+                    var timeBitSpan = Convert.ToDateTime(timebit).TimeOfDay;
+                    var timeBasSpan = Convert.ToDateTime(timebas).TimeOfDay;
                     var getSure = Convert.ToDouble(getSantral.Satis);
                     var sureFarkı = Convert.ToInt32((timeBitSpan - timeBasSpan).TotalSeconds);
                     kontorHsp = sureFarkı / Convert.ToInt32(getSantral.KontorSaniye);
