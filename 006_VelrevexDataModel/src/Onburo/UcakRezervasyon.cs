@@ -77,11 +77,11 @@ namespace Velrevex.Data.Model.Onburo
                 HataCıkar(nameof(this.MisafirSoyad), "Form");
 
             // This shares the CinUcakTarih key with the past-date check above, so a passing result
-            // here removes an error that the past-date check just added. If either date is null
-            // the comparison is false and the error is removed.
+            // here removes the error only when the past-date check did not add one. If either date
+            // is null the comparison is false and the error is removed unless the date is past.
             if (CinUcakTarih > CoutUcakTarih)
                 HataEkle("Form", nameof(this.CinUcakTarih), "CinUcakTarih", false, "C/In Uçuş Tarihi C/Out Uçuş Tarihinden Küçük Olamaz", "C/In Uçuş Tarihi C/Out Uçuş Tarihinden Küçük Olamaz");
-            else
+            else if (!(CinUcakTarih < simdi))
                 HataCıkar(nameof(this.CinUcakTarih), "Form");
 
             // In a two-way transfer both legs need a date, time, hotel and headcount. This block
@@ -92,7 +92,7 @@ namespace Velrevex.Data.Model.Onburo
 
                 if (CinUcakTarih == null)
                     HataEkle("Form", nameof(this.CinUcakTarih), "CinUcakTarih", false, "Çift Yön Transferde Cin Tarihi Zorunludur", "Çift Yön Transferde Cin Tarihi Zorunludur");
-                else
+                else if (!(CinUcakTarih < simdi) && !(CinUcakTarih > CoutUcakTarih))
                     HataCıkar(nameof(this.CinUcakTarih), "Form");
 
                 if (CinUcakSaat == null)
@@ -102,7 +102,7 @@ namespace Velrevex.Data.Model.Onburo
 
                 if (CoutUcakTarih == null)
                     HataEkle("Form", nameof(this.CoutUcakTarih), "CoutUcakTarih", false, "Çift Yön Transferde Cout Tarihi Zorunludur", "Çift Yön Transferde Cout Tarihi Zorunludur");
-                else
+                else if (!(CoutUcakTarih < simdi))
                     HataCıkar(nameof(this.CoutUcakTarih), "Form");
 
                 if (CoutUcakSaat == null)
@@ -120,14 +120,13 @@ namespace Velrevex.Data.Model.Onburo
                 else
                     HataCıkar(nameof(this.CoutOtel), "Form");
 
-                // Only the empty string is caught. A null headcount is not equal to "" and clears
-                // the error.
-                if (this.CinKisiSayisi == "")
+                // Both a null headcount and the empty string are caught.
+                if (string.IsNullOrEmpty(this.CinKisiSayisi))
                     HataEkle("Form", nameof(this.CinKisiSayisi), "CinKisiSayisi", false, "C/In Kişi sayısı Boş Olamaz", "C/In Kişi sayısı Boş Olamaz");
                 else
                     HataCıkar(nameof(this.CinKisiSayisi), "Form");
 
-                if (this.CoutKisiSayisi == "")
+                if (string.IsNullOrEmpty(this.CoutKisiSayisi))
                     HataEkle("Form", nameof(this.CoutKisiSayisi), "CoutKisiSayisi", false, "C/Out Kişi sayısı Boş Olamaz", "C/Out Kişi sayısı Boş Olamaz");
                 else
                     HataCıkar(nameof(this.CoutKisiSayisi), "Form");
@@ -135,14 +134,14 @@ namespace Velrevex.Data.Model.Onburo
             }
 
 
-            // In a one-way arrival only the check-in leg is required. Check-out fields are neither
-            // checked nor cleared, so any errors already left on them stay in place.
+            // In a one-way arrival only the check-in leg is required. Check-out fields are not
+            // checked, and errors an earlier validation left on them are cleared.
             if (this.UcakRezTransferTipi == UcakRezTransferTipi.BirYonGelis)
             {
 
                 if (CinUcakTarih == null)
                     HataEkle("Form", nameof(this.CinUcakTarih), "CinUcakTarih", false, "Tek Yön Gelişte Tarihi Zorunludur", "Tek Yön Gelişte Tarihi Zorunludur");
-                else
+                else if (!(CinUcakTarih < simdi))
                     HataCıkar(nameof(this.CinUcakTarih), "Form");
 
                 if (CinUcakSaat == null)
@@ -155,10 +154,14 @@ namespace Velrevex.Data.Model.Onburo
                 else
                     HataCıkar(nameof(this.CinOtel), "Form");
 
-                if (this.CinKisiSayisi == "")
+                if (string.IsNullOrEmpty(this.CinKisiSayisi))
                     HataEkle("Form", nameof(this.CinKisiSayisi), "CinKisiSayisi", false, "C/In Kişi sayısı Boş Olamaz", "C/In Kişi sayısı Boş Olamaz");
                 else
                     HataCıkar(nameof(this.CinKisiSayisi), "Form");
+
+                HataCıkar(nameof(this.CoutUcakSaat), "Form");
+                HataCıkar(nameof(this.CoutOtel), "Form");
+                HataCıkar(nameof(this.CoutKisiSayisi), "Form");
             }
 
             // In a one-way return only the check-out leg is required. The messages reuse the
@@ -168,7 +171,7 @@ namespace Velrevex.Data.Model.Onburo
 
                 if (CoutUcakTarih == null)
                     HataEkle("Form", nameof(this.CoutUcakTarih), "CoutUcakTarih", false, "Tek Yön Gelişte Tarihi Zorunludur", "Tek Yön Gelişte Tarihi Zorunludur");
-                else
+                else if (!(CoutUcakTarih < simdi))
                     HataCıkar(nameof(this.CoutUcakTarih), "Form");
 
                 if (CoutUcakSaat == null)
@@ -181,8 +184,8 @@ namespace Velrevex.Data.Model.Onburo
                 else
                     HataCıkar(nameof(this.CoutOtel), "Form");
 
-                // As with check-in, null passes this check and only "" is reported.
-                if (this.CoutKisiSayisi == "")
+                // As with check-in, both null and "" are reported.
+                if (string.IsNullOrEmpty(this.CoutKisiSayisi))
                     HataEkle("Form", nameof(this.CoutKisiSayisi), "CoutKisiSayisi", false, "C/Out Kişi sayısı Boş Olamaz", "C/Out Kişi sayısı Boş Olamaz");
                 else
                     HataCıkar(nameof(this.CoutKisiSayisi), "Form");
@@ -334,7 +337,7 @@ namespace Velrevex.Data.Model.Onburo
             }
         }
         /// <summary>
-        /// The headcount is kept as a string. The validation checks only for "", not for a number.
+        /// The headcount is kept as a string. The validation checks only for null or "", not for a number.
         /// </summary>
         public string CinKisiSayisi
         {
