@@ -324,7 +324,7 @@ namespace Velrevex.Data.Model.Ortak
         {
             // A positive KVOran keeps KdvTutar exactly as entered. Otherwise KdvTutarDüzeltme uses
             // the typed KdvTutar, which must be non-null or the cast throws. Failing both, the
-            // rate applies to Matrah. Example: Oran 18 on Matrah 100 gives 18.
+            // rate applies to NetToplam. Example: Oran 18 on NetToplam 100 gives 18.
             double TempKDV;
             if (KVOran != null && KVOran > 0)//İstisna olan kod xml falan için kv toplam tutar yaz
             {
@@ -345,11 +345,12 @@ namespace Velrevex.Data.Model.Ortak
                         // FirstOrDefault returns null and reading Oran throws.
                         var kdvt = Velrevex.Interface.Data.ReadRam<Kdv>(s => s.Id == KdvId).FirstOrDefault();
                         if (kdvt.Oran != null && kdvt.Oran > 0)
-                            TempKDV = Math.Round((double)(((double)kdvt.Oran * (double)Matrah) / 100f), 2, MidpointRounding.AwayFromZero);
+                            TempKDV = Math.Round((double)(((double)kdvt.Oran * (double)NetToplam) / 100f), 2, MidpointRounding.AwayFromZero);
                     }
                 }
-                if (this.Tevkifat != null && SatirKdvTutar > 0) TevkifatHesapla(Neresi);
+                SatirTevkifatTutar = 0;
                 SatirKdvTutar = TempKDV;
+                if (this.Tevkifat != null && SatirKdvTutar > 0) TevkifatHesapla(Neresi);
                 KdvTutar = (double?)TempKDV;
             }
 
@@ -363,14 +364,14 @@ namespace Velrevex.Data.Model.Ortak
         /// <param name="Neresi">Hesaplama işlemi nerede yapılıyor ve ne durumdayken sadece tevkifat hesaplanıyor?</param>
         public void TevkifatHesapla(string Neresi)
         {
-            // The withholding is Pay/Payda of the line VAT, rounded to a whole number with the
-            // default to-even midpoint rule. Example: 5/10 of 18 gives 9. TevkifatId must resolve,
+            // The withholding is Pay/Payda of the line VAT, rounded to two decimals with midpoints
+            // away from zero. Example: 5/10 of 18 gives 9. TevkifatId must resolve,
             // and Payda must be non-zero.
             double TempTevkifat = 0;
 
             Tevkifat TevkifatTemp = Velrevex.Interface.Data.ReadWrite<Tevkifat>(s => s.Id == TevkifatId,new string[] {"TevkifatOran"}).Data;
             double? Result =((double?)TevkifatTemp.TevkifatOran.Pay * SatirKdvTutar) /(double?)TevkifatTemp.TevkifatOran.Payda;
-            TempTevkifat = Math.Round((double)Result);
+            TempTevkifat = Math.Round((double)Result, 2, MidpointRounding.AwayFromZero);
                 SatirTevkifatTutar = TempTevkifat;
         }
 
@@ -380,7 +381,7 @@ namespace Velrevex.Data.Model.Ortak
         /// <param name="gelen"></param>
         public void SatirHesapla(string gelen)
         {
-            // The order is required. Discounts read Matrah, VAT reads Matrah, and the total reads
+            // The order is required. Discounts read Matrah, VAT reads NetToplam, and the total reads
             // NetToplam together with the line VAT fields set by the earlier steps.
             MatrahHesapla(gelen);
             IskontoHesapla(gelen);
