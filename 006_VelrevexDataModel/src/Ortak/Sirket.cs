@@ -67,7 +67,7 @@ namespace Velrevex.Data.Model.Ortak
 
         [VelrevexAttribute(LongName = "Pasif", IsVisibleAtGrid = true)]
         public bool? Pasif { get; set; }
-        [VelrevexAttribute(LongName = "Şifre", IsVisibleAtGrid = true)]
+        [VelrevexAttribute(LongName = "Şifre", IsVisibleAtGrid = false)]
         public string Sifre { get; set; }
 
         /// <summary>
