@@ -16,17 +16,19 @@ namespace Velrevex.Data.Model.Ortak
         /// </summary>
         DateTime OnbDate;
         string sqlRezKolonText = null;
+        DateTime sqlRezKolonTarih;
         string sqlFolioKolonText = null;
         /// <summary>
-        /// The column list is built once per instance and reused, but the date in the PostingFiyat
-        /// and citykontrol subqueries is the one in effect on the first call. A later business date
-        /// still changes the WHERE clause but not those columns.
+        /// The column list is reused while the business date stays the same and is rebuilt when it
+        /// changes, so the PostingFiyat and citykontrol subqueries use the current date.
         /// </summary>
         public string sqlRezHazirla()
         {
             onbParamOku();
-            if (sqlRezKolonText==null)
+            if (sqlRezKolonText==null || sqlRezKolonTarih != OnbDate)
             {
+                sqlRezKolonText = null;
+                sqlRezKolonTarih = OnbDate;
                 ArrayList sqlList = new ArrayList();
                 sqlList.Add("oda_id as \"OdaId\"");
                 sqlList.Add("rez_id as \"RezId\"");
