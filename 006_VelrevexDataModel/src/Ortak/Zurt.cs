@@ -29,7 +29,7 @@ namespace Velrevex.Data.Model.Ortak
 			var eStat = Cont.Entry(bulunacak);
 			if (Bul == null)
 			{
-				if (eStat != null)
+				if (eStat.State != System.Data.Entity.EntityState.Detached)
 				{
 
 					// A copy of the current values is taken, then the tracked instance is set to
