@@ -29,7 +29,7 @@ namespace Velrevex.Data.Model.Personel
             if (param != null)
                 return (T)Convert.ChangeType(param.Deger, typeof(T));
             else
-                return (T)Convert.ChangeType(null, typeof(T));
+                return default(T);
         }
     }
 }
