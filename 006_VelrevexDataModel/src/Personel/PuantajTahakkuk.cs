@@ -315,18 +315,6 @@ namespace Velrevex.Data.Model.Personel
         /// </summary>
         public decimal GelirVergisiHesaplaILAVE()
         {
-            GelirVergiMatrah = 315;
-            HesapDeg.IlaveGvMatrah = 21000;
-
-            GelirVergiMatrah = 1500;
-            HesapDeg.IlaveGvMatrah = 21000;
-
-            GelirVergiMatrah = 20000;
-            HesapDeg.IlaveGvMatrah = 7000;
-
-            GelirVergiMatrah =1250;
-            HesapDeg.IlaveGvMatrah = 23000;
-
             bool ilaveDevirKes = true;
 
             var KumulatifVergi = KumulatifOncekiDevirGetir();
@@ -555,9 +543,9 @@ namespace Velrevex.Data.Model.Personel
         /// </summary>
         public void BrutHesaplaNet()
         {
-            // This period-specific read only decides whether to go on. When it finds nothing, the
-            // user is warned and the net is set to 0. The parameters actually used are taken by
-            // the next read.
+            // This period-specific read decides whether to go on. When it finds nothing, the
+            // user is warned and the net is set to 0. The parameters it finds are the ones used
+            // below.
             getParam = Velrevex.Interface.Data.ReadRam<Parametre>(s => 
                 PersonelSirket.PersonelSirketEk != null
                  && s.DonemYil == PuantajData.DonemYil
@@ -570,7 +558,6 @@ namespace Velrevex.Data.Model.Personel
                 HesNetUcret = 0;
                 return;
             }
-            getParam = Velrevex.Interface.Data.ReadRam<Parametre>(s => s.Silinmis == false).FirstOrDefault();
 
             // Day and hour rates derive from the monthly amounts. For example, gross 30000 with 30
             // days and 225 hours gives 1000 a day and 30000 / (30 × 7.5) = 133.33 an hour. A zero
@@ -680,7 +667,7 @@ namespace Velrevex.Data.Model.Personel
             hesPuantajTahakkuk.PuantajHakedisler.Add(getPuantajHakedis);
 
             
-            hesPuantajTahakkuk.HesapDeg.IlaveSskGun = getPuantajTahakkuk.SskGun;
+            hesPuantajTahakkuk.HesapDeg.IlaveSskGun = getPuantajTahakkukDevreden.SskGun;
             hesPuantajTahakkuk.HesapDeg.IlaveSskMatrah = getPuantajTahakkukDevreden.SskMatrah;
             hesPuantajTahakkuk.HesapDeg.IlaveGvMatrah = getPuantajTahakkukDevreden.GelirVergiMatrah;
             hesPuantajTahakkuk.HesapDeg.IlaveHes = true;
@@ -897,8 +884,8 @@ namespace Velrevex.Data.Model.Personel
         }
 
         /// <summary>
-        /// The January read for the worker's law and document selects nothing that is used. The
-        /// returned parameter set is the first non-deleted one.
+        /// The January read for the worker's law and document is used. The first non-deleted
+        /// parameter set is taken only when that read finds nothing.
         /// </summary>
         public Parametre getParametreAgi()
         {
@@ -910,13 +897,13 @@ namespace Velrevex.Data.Model.Personel
                 && s.DonemYil == PuantajData.DonemYil
             ).FirstOrDefault();
 
-            par = Velrevex.Interface.Data.ReadRam<Parametre>(s => s.Silinmis == false).FirstOrDefault();
+            par = par ?? Velrevex.Interface.Data.ReadRam<Parametre>(s => s.Silinmis == false).FirstOrDefault();
             return par;
         }
 
         /// <summary>
-        /// As with the allowance lookup, the period-matched read is replaced by the first
-        /// non-deleted parameter set.
+        /// The period-matched read is used. The first non-deleted parameter set is taken only
+        /// when that read finds nothing.
         /// </summary>
         public Parametre getParametre()
         {
@@ -929,7 +916,7 @@ namespace Velrevex.Data.Model.Personel
                 && s.DonemYil == PuantajData.DonemYil
             ).FirstOrDefault();
 
-            par = Velrevex.Interface.Data.ReadRam<Parametre>(s => s.Silinmis == false).FirstOrDefault();
+            par = par ?? Velrevex.Interface.Data.ReadRam<Parametre>(s => s.Silinmis == false).FirstOrDefault();
             return par;
         }
 
