@@ -43,9 +43,13 @@ namespace Velrevex.Data.Model.Pos
         }
         public int FindLastBillNoManuelSerial(int departmentId)
         {
-            // Takes the first manual serial of the department; with none, serial is null and the
-            // next line throws.
+            // Takes the first manual serial of the department; with none, no bills can exist and
+            // the result is 1.
             var serial = GetSeriesByDepartmentManuel(Convert.ToInt32(departmentId)).FirstOrDefault();
+            if (serial == null)
+            {
+                return 1;
+            }
 
             // Unlike FindLastBillNo, no start number applies here: an empty serial yields 1.
             return dbSet.Where(x => x.PosAdisyonSeriId == serial.Id).Select(x => x.AdisyonNo).DefaultIfEmpty(0).Max().Value + 1;
