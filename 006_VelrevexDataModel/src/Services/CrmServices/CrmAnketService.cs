@@ -57,9 +57,8 @@ namespace Velrevex.Data.Model.Services.CrmServices
                 // Answer options with an empty name are left out.
                 var cevapKumesi = Velrevex.Interface.Data.ReadRam<CevapIcerik>(x => x.Silinmis == false && x.CevapId == anketSoruCls.CevapId && x.Adi != "").ToList();
 
-                // If every option of the answer set was filtered out, FirstOrDefault returns null
-                // here and reading CevapId throws.
-                Cevap toret = Velrevex.Interface.Data.ReadRam<Cevap>(x => x.Silinmis == false && x.Id == cevapKumesi.FirstOrDefault().CevapId).FirstOrDefault();
+                // The answer set is looked up through the question itself.
+                Cevap toret = Velrevex.Interface.Data.ReadRam<Cevap>(x => x.Silinmis == false && x.Id == anketSoruCls.CevapId).FirstOrDefault();
                 var anketSr = OrtakMethod.AnketSorular().Where(x => x.Id == anketSorusu.AnketSoruId).FirstOrDefault();
                 // The parent question's name serves as the department; a question without a parent
                 // gets a null name, and those sort first.
@@ -74,8 +73,8 @@ namespace Velrevex.Data.Model.Services.CrmServices
                 });
             }
             // A null flag counts as visible. A row whose Cevap was not found has a null Cevap and
-            // throws here.
-            var disList = list.Where(x => x.Cevap.WebdeCikmasin == false || x.Cevap.WebdeCikmasin == null).OrderBy(x => x.DepartmanAdi).ToList();
+            // is skipped.
+            var disList = list.Where(x => x.Cevap != null && (x.Cevap.WebdeCikmasin == false || x.Cevap.WebdeCikmasin == null)).OrderBy(x => x.DepartmanAdi).ToList();
 
             return disList;
         }
@@ -134,8 +133,8 @@ namespace Velrevex.Data.Model.Services.CrmServices
             {
                 foreach (var anketSr in view.Data.AnketSiralar)
                 {
-                    // A question without a parent (null UstAnketSoruId) throws on the int cast.
-                    if(departmanlar.Contains((int)anketSr.AnketSoru.UstAnketSoruId))
+                    // A question without a parent (null UstAnketSoruId) is skipped.
+                    if(anketSr.AnketSoru.UstAnketSoruId != null && departmanlar.Contains((int)anketSr.AnketSoru.UstAnketSoruId))
                     enSonRaporSatiri.Add(
                         new AnketPdfRaporYazdirView
                         {
