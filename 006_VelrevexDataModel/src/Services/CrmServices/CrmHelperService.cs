@@ -204,11 +204,11 @@ namespace Velrevex.Data.Model.Services.CrmServices
             for (int i = 0; i < mailIslemList.Count; i++)
             {
                 // One query per mail entry; an entry whose email row is deleted or missing makes
-                // getEmail null and the next line throws.
+                // getEmail null and that entry is skipped.
                 Email getEmail = SQL2Model.readQueryToModel<Email>("select * from email where silinmis = false and id = " + mailIslemList[i].EmailId.ToString()).FirstOrDefault();
-                mailArray[i] = getEmail.EmailText;
+                mailArray[i] = getEmail?.EmailText;
             }
-            return mailArray;
+            return mailArray.Where(x => x != null).ToArray();
         }
 
         public bool MailEksizGonder(object mailEk, string baslik, string mailBody, MailIslemTipi mailAliciTipi)
@@ -262,12 +262,12 @@ namespace Velrevex.Data.Model.Services.CrmServices
 
             for (int i = 0; i < mailIslemList.Count; i++)
             {
-                // Inactive or deleted addresses come back as null here, and reading Email then
-                // throws.
+                // Inactive or deleted addresses come back as null here, and they are then
+                // skipped.
                 CrmEmail getEmail = SQL2Model.readQueryToModel<CrmEmail>("select * from crmemail where silinmis = false and pasif =false and id = " + mailIslemList[i].CrmEmailId.ToString()).FirstOrDefault();
-                mailArray[i] = getEmail.Email;
+                mailArray[i] = getEmail?.Email;
             }
-            return mailArray;
+            return mailArray.Where(x => x != null).ToArray();
 
         }
 
