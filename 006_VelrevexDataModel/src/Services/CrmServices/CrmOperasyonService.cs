@@ -201,6 +201,8 @@ namespace Velrevex.Data.Model.Services.CrmServices
             // values.
             operasyon.Turu = (OperasyonTakipIslemTuru)operasyonView.Turu;
             operasyon.Konu = (OperasyonTakipKonu)operasyonView.Konu;
+            operasyon.OperasyonEk.istek = operasyonView.Istek == true;
+            operasyon.OperasyonEk.sikayet = operasyonView.Sikayet == true;
             operasyon.OperasyonEk2.ArizaNedeniId = operasyonView.ArizaNedeniId;
             operasyon.OperasyonEk.aciklama = operasyonView.Aciklama;
             operasyon.OperasyonEk.iletisim = operasyonView.Iletisim;
@@ -505,7 +507,7 @@ namespace Velrevex.Data.Model.Services.CrmServices
             DateTime btarih = OnburoParams.OnburoTarihi;
             DateTime btarih7 = btarih.AddDays((gelenason));
 
-            string query = @$"select NULLIF( count(*), 0)::int as c  from operasyon o where o.guncellemetarihi >= '20230304'";
+            string query = @$"select NULLIF( count(*), 0)::int as c  from operasyon o where o.silinmis = false";
             var ds = datastatic.staticbag.DataSetAl(query);
 
             if (ds != null && ds.Tables.Count > 0)
