@@ -33,8 +33,11 @@ namespace Velrevex.Data.Model.Services
 
                     var ret = ArrayParseEt(param);
                     returner.sqlstr = returner.sqlstr + ret.sqlstr;
-                    returner.textarama = ret.textarama;
-                    returner.stringmi = ret.stringmi;
+                    if (!(jArray[i] is JArray))
+                    {
+                        returner.textarama = ret.textarama;
+                        returner.stringmi = ret.stringmi;
+                    }
                 }
             }
             else if (filter is JValue)
@@ -58,6 +61,7 @@ namespace Velrevex.Data.Model.Services
                         returner.sqlstr = returner.sqlstr + " " + token.Value?.ToString();
                         break;
                     case JTokenType.Float:
+                        returner.sqlstr = returner.sqlstr + " " + Convert.ToString(token.Value, System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     case JTokenType.String:
                         string tokenString = (string)token.Value;
