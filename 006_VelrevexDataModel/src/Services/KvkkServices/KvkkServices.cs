@@ -150,6 +150,9 @@ namespace Velrevex.Data.Model.Services.KvkkServices
                         case bool _:
                             break;
                         case int _:
+                        case long _:
+                        case short _:
+                        case byte _:
                         case float _:
                         case double _:
                         case decimal _:
