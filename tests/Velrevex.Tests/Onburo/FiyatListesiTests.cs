@@ -213,42 +213,60 @@ namespace Velrevex.Tests.Onburo
         /// <summary>
         /// The group's rate and the guest categories are read from the memory cache: the group's Rate
         /// box names its rate (rez.rateid), and the Fiyat tab's price grid has a row for each of db/64's
-        /// categories under the per-person one, drawn where the user sees them.
+        /// categories under the per-person one, drawn where the user sees them; a room type made passive
+        /// after its per-person price was entered in the rate (Eski Suit) gets no column, and the Double
+        /// keeps its per-person 1500.
         /// </summary>
         [Fact]
         public void GrupFormu_RateKutusunuVeFiyatKategoriSatirlariniGosterir()
         {
             string rate = null;
-            List<string> satirlar = null;
-            Yardimci.Ortamda(m =>
+            List<string> satirlar = null, kolonlar = null;
+            object kisiBasi = null;
+            Veritabani.BaskaBaglantidan("with fk as (insert into fiyatkonum (kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) values ('73010', 'Eski Suit', true, 1, now(), false) returning id), " +
+                "k as (insert into konumhamfiyat (fiyatkonumid, tutar, guncellemetarihi, silinmis) select id, 900, now(), false from fk returning id) " +
+                "insert into rateperiyotkonumhamfiyat (rateperiyotid, konumhamfiyatid, guncellemetarihi, silinmis) select 73000, id, now(), false from k");
+            try
             {
-                OnburoParams.KullaniciId = 1;
-                IRenvivelParam p = new BasitParams();
-                new Rez { Id = 73000 }.IEditRun(ref p, "GrupRezForm");
-                var form = (GrupRezForm)p.GetParam("Form");
-                try
+                Yardimci.Ortamda(m =>
                 {
-                    form.Size = new Size(1600, 900);
-                    form.Show();
-                    var kutu = (LookUpEditRenvivel)form.Controls.Find("rezRateIdLookUpEditRenvivel", true).Single();
-                    Yardimci.Pump(() => kutu.Text == "Grup Fiyatı");
-                    rate = kutu.Text;
-                    Assert.True(RezYasamTests.Gorunur(kutu, new Point(kutu.Width / 2, kutu.Height / 2)));
-                    var sekmeler = (DevExpress.XtraLayout.TabbedControlGroup)typeof(GrupRezForm).GetField("tabbedControlGroup1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                    sekmeler.SelectedTabPage = sekmeler.TabPages.Cast<DevExpress.XtraLayout.LayoutControlGroup>().Single(g => g.Text == "Fiyat");
-                    var izgara = Yardimci.Kontroller(Yardimci.Kontroller(form).OfType<FiyatListesi>().Single()).OfType<DataGridView>().Single();
-                    Yardimci.Pump(() => izgara.RowCount == 4);
-                    satirlar = izgara.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["Kategori"].FormattedValue)).ToList();
-                    foreach (DataGridViewRow r in izgara.Rows)
+                    OnburoParams.KullaniciId = 1;
+                    IRenvivelParam p = new BasitParams();
+                    new Rez { Id = 73000 }.IEditRun(ref p, "GrupRezForm");
+                    var form = (GrupRezForm)p.GetParam("Form");
+                    try
                     {
-                        var yer = izgara.GetCellDisplayRectangle(r.Cells["Kategori"].ColumnIndex, r.Index, true);
-                        Assert.True(RezYasamTests.Gorunur(izgara, new Point(yer.X + yer.Width / 2, yer.Y + yer.Height / 2)), satirlar[r.Index] + " " + yer);
+                        form.Size = new Size(1600, 900);
+                        form.Show();
+                        var kutu = (LookUpEditRenvivel)form.Controls.Find("rezRateIdLookUpEditRenvivel", true).Single();
+                        Yardimci.Pump(() => kutu.Text == "Grup Fiyatı");
+                        rate = kutu.Text;
+                        Assert.True(RezYasamTests.Gorunur(kutu, new Point(kutu.Width / 2, kutu.Height / 2)));
+                        var sekmeler = (DevExpress.XtraLayout.TabbedControlGroup)typeof(GrupRezForm).GetField("tabbedControlGroup1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                        sekmeler.SelectedTabPage = sekmeler.TabPages.Cast<DevExpress.XtraLayout.LayoutControlGroup>().Single(g => g.Text == "Fiyat");
+                        var izgara = Yardimci.Kontroller(Yardimci.Kontroller(form).OfType<FiyatListesi>().Single()).OfType<DataGridView>().Single();
+                        Yardimci.Pump(() => izgara.RowCount == 4);
+                        satirlar = izgara.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["Kategori"].FormattedValue)).ToList();
+                        foreach (DataGridViewRow r in izgara.Rows)
+                        {
+                            var yer = izgara.GetCellDisplayRectangle(r.Cells["Kategori"].ColumnIndex, r.Index, true);
+                            Assert.True(RezYasamTests.Gorunur(izgara, new Point(yer.X + yer.Width / 2, yer.Y + yer.Height / 2)), satirlar[r.Index] + " " + yer);
+                        }
+                        kolonlar = izgara.Columns.Cast<DataGridViewColumn>().Select(c => c.Name).ToList();
+                        kisiBasi = izgara.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["Kategori"].FormattedValue) == "0-PpTutar").Cells["Double"].Value;
                     }
-                }
-                finally { form.Close(); form.Dispose(); Application.DoEvents(); }
-            });
+                    finally { form.Close(); form.Dispose(); Application.DoEvents(); }
+                });
+            }
+            finally
+            {
+                Veritabani.BaskaBaglantidan("delete from rateperiyotkonumhamfiyat where konumhamfiyatid in (select k.id from konumhamfiyat k join fiyatkonum f on f.id = k.fiyatkonumid where f.adi = 'Eski Suit'); " +
+                    "delete from konumhamfiyat where fiyatkonumid in (select id from fiyatkonum where adi = 'Eski Suit'); delete from fiyatkonum where adi = 'Eski Suit'");
+            }
             Assert.Equal("Grup Fiyatı", rate);
             Assert.Equal(new[] { "0-PpTutar", "1+0", "2+0", "2+1" }, satirlar);
+            Assert.DoesNotContain("Eski Suit", kolonlar);
+            Assert.Equal(1500d, Convert.ToDouble(kisiBasi));
         }
 
         /// <summary>
