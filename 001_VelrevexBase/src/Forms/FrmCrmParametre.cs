@@ -653,14 +653,15 @@ namespace Velrevex.Base.Forms
         }
 
         /// <summary>
-        /// Runs for every cell. A row's Parametre cell builds the editor into repItem, and the same
-        /// row's Deger cell then picks it up. This relies on the Parametre cell of a row being
-        /// asked for before its Deger cell. eRowHandle keeps the editor from being rebuilt for the
-        /// other cells of that row.
+        /// Runs for every cell. A row's Parametre or Deger cell builds the editor into repItem from
+        /// that row's Parametre, and the same row's Deger cell then picks it up. eRowHandle keeps
+        /// the editor from being rebuilt for the other cells of that row.
         /// </summary>
         private void GvListe_CustomRowCellEdit(object sender, CustomRowCellEditEventArgs e)
         {
-            if (e.RowHandle != eRowHandle && e.Column.FieldName == "Parametre" && e.CellValue != null)
+            object paramDeger = e.Column.FieldName == "Parametre" ? e.CellValue
+                : (e.Column.FieldName == "Deger" ? ((GridView)sender).GetRowCellValue(e.RowHandle, "Parametre") : null);
+            if (e.RowHandle != eRowHandle && paramDeger != null)
             {
                 repVar = 1;
                 #region lookup gerektirmeyenler
@@ -673,7 +674,7 @@ namespace Velrevex.Base.Forms
                 // The data type name picks the base editor. Any type not listed clears repVar, so
                 // Deger falls back to the grid's default editor unless a lookup case below
                 // applies.
-                string tip = EnumValues.GetDefaultValueDataType((CrmParamTip)e.CellValue);
+                string tip = EnumValues.GetDefaultValueDataType((CrmParamTip)paramDeger);
                 switch (tip)
                 {
                     case "System.Boolean":
@@ -710,7 +711,7 @@ namespace Velrevex.Base.Forms
                 // This switch always runs after the type switch. A matching case replaces the
                 // type-based editor, and RepLookSet sets repVar back to 1 even when the type was
                 // unrecognised.
-                switch ((CrmParamTip)e.CellValue)
+                switch ((CrmParamTip)paramDeger)
                 {
                     #region default lookup kayıtları
                     case CrmParamTip.CRM_ALACARTE_DEFAULT_DIL:
@@ -814,8 +815,7 @@ namespace Velrevex.Base.Forms
                 #endregion
             }
 
-            // repItem and repVar are form fields, so the Deger cell gets whatever the last
-            // Parametre evaluation left there.
+            // repItem and repVar are form fields, built above for the row in eRowHandle.
             if (e.Column.FieldName == "Deger" && repVar == 1)
             {
                 e.RepositoryItem = repItem;
@@ -832,9 +832,10 @@ namespace Velrevex.Base.Forms
                 e.RepositoryItem = new Base.Components.PopUpContainerIconSet();
             }
             #endregion
-            // Updated after every cell, so later calls for the same row skip rebuilding and reuse
-            // repItem/repVar.
-            eRowHandle = e.RowHandle;
+            // Updated only after an editor is built, so later calls for the same row skip
+            // rebuilding and reuse repItem/repVar.
+            if (paramDeger != null)
+                eRowHandle = e.RowHandle;
         }
 
         /// <summary>
