@@ -88,7 +88,7 @@ namespace Velrevex.Crm.Tanimlamalar.Anket
         {
             // Rows flagged Silinmis are hidden; Handled stops the grid's own filter from showing
             // them again.
-            EnBaseModel gr = gridView3.GetRow(e.ListSourceRow) as EnBaseModel;
+            EnBaseModel gr = gridView3.DataController.GetListSourceRow(e.ListSourceRow) as EnBaseModel;
             if (gr != null)
             {
                 if (gr.Silinmis)
