@@ -65,9 +65,9 @@ namespace Velrevex.Base.Components
             if (active.Count() == 0)
             {
                 if (TView != null && View == null)
-                    active = new int[] { TView.GetFocusedDataSourceRowIndex() };
+                    active = new int[] { TView.FocusedRowHandle };
                 else
-                    active = new int[] { View.GetFocusedDataSourceRowIndex() };
+                    active = new int[] { View.FocusedRowHandle };
             }
             foreach (var item in active)
             {
@@ -182,9 +182,9 @@ namespace Velrevex.Base.Components
             if (selects.Count() == 0)
             {
                 if (TView != null && View == null)
-                    selects = new int[] { TView.GetFocusedDataSourceRowIndex() };
+                    selects = new int[] { TView.FocusedRowHandle };
                 else
-                    selects = new int[] { View.GetFocusedDataSourceRowIndex() };
+                    selects = new int[] { View.FocusedRowHandle };
             }
             foreach (var item in selects)
             {
