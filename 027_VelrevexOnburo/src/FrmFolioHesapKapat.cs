@@ -500,7 +500,7 @@ namespace Velrevex.Onburo
         private void GviewBakiye_DoubleClick(object sender, EventArgs e)
         {
             GridHitInfo hi = gviewBakiye.CalcHitInfo((e as System.Windows.Forms.MouseEventArgs).Location);
-            if (!hi.InGroupRow)
+            if (hi.InRow && !hi.InGroupRow)
             {
                 HesapBakiye hesapBakiye = (HesapBakiye)gviewBakiye.GetFocusedRow();
                 // A zero balance row is ignored, so no empty payment is created.
