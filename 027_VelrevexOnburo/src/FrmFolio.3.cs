@@ -185,7 +185,7 @@ namespace Velrevex.Onburo
             EkranKontGetir(getFolio);
             DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo info = FolioGridBakiyeDoivz.gvListe.CalcHitInfo((e as MouseEventArgs).Location);
 
-            if (!info.InGroupRow)
+            if (info.InRow && !info.InGroupRow)
             {
                 object val_1 = FolioGridBakiyeDoivz.gvListe.GetFocusedRowCellValue("DovizId");
                 object val_2 = FolioGridBakiyeDoivz.gvListe.GetFocusedRowCellValue("TutarDv");
