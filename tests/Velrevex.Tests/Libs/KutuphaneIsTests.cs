@@ -520,5 +520,39 @@ namespace Velrevex.Tests.Libs
                 }
             });
         }
+
+        /// <summary>
+        /// Yönetim → Parametreler (db/35): once the grid has drawn its rows (each row's Parametre cell, then
+        /// its Deger cell), a click on any row's Deger cell edits it with the editor that row's own
+        /// parameter type gives, not the one built for the row drawn last.
+        /// </summary>
+        [Theory]
+        [InlineData(3501)]
+        [InlineData(3502)]
+        [InlineData(3503)]
+        [InlineData(3504)]
+        public void Ayarlar_DegerHucresiKendiSatirininEditorunuAlir(int menuId)
+        {
+            Ortamda(mesajlar =>
+            {
+                using (var form = AyarEkrani(menuId))
+                {
+                    Tikla(Kontroller(form).OfType<VelrevexSimpleButton>().Single(b => b.Text == "Parametreleri Dağıt"));
+                    var view = Kontroller(form).OfType<VelrevexGridControl>().First().gvListe;
+                    Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return view.RowCount > 1; }));
+                    var parametre = view.Columns["Parametre"];
+                    var deger = view.Columns["Deger"];
+                    var cizilen = Enumerable.Range(0, view.RowCount).Select(h =>
+                    {
+                        view.GetRowCellRepositoryItem(h, parametre);
+                        return view.GetRowCellRepositoryItem(h, deger)?.GetType();
+                    }).ToList();
+                    Assert.True(cizilen.Distinct().Count() > 1, "the rows have values of more than one type");
+                    for (int h = 0; h < view.RowCount; h++)
+                        Assert.Equal(cizilen[h], view.GetRowCellRepositoryItem(h, deger)?.GetType());
+                    form.Close();
+                }
+            });
+        }
     }
 }
