@@ -52,5 +52,29 @@ namespace Velrevex.Tests.WebApi
             sorgu.Remove("pansiyonId");
             Assert.Equal("HATA-Pansiyon Tanımsız", JToken.Parse(await (await Gonder("api/FiyatSorgu/FiyatSorgu", sorgu)).Content.ReadAsStringAsync()).Value<string>());
         }
+
+        /// <summary>The channel price query (GetXml/Asisia) sells of a room type what its fullest night of the stay leaves free: two web rooms, one sold on the first night only, leave one.</summary>
+        [Fact]
+        public async Task Asisia_sorgusu_en_dolu_gecenin_bos_odasini_satar()
+        {
+            Sorgu("insert into oda (id, kodu, adi, odakonumid, kapasite, pasif, sirketid, guncellemetarihi, silinmis) values (33090, '3390', '3390', 33000, 2, false, 1, now(), false), (33091, '3391', '3391', 33000, 2, false, 1, now(), false)");
+            Sorgu("insert into rez (id, no, satistarih, cintarih, couttarih, status, tipi, turu, dovizid, sabitfiyat, gunluktutar, blokajkilitli, sirketid, guncellemetarihi, silinmis) values (33090, 33090, now(), @g, @c, 3, 1, 1, 3000, false, 0, false, 1, now(), false)",
+                ("g", DateTime.Today.AddDays(1)), ("c", DateTime.Today.AddDays(2)));
+            Sorgu("insert into geceleme (id, rezid, gun, odakonumid, fiyatkonumid, pax, chi, beb, fre, odasayisi, fiyatdegisimdurum, lockstatus, sirketid, guncellemetarihi, silinmis) values (33090, 33090, @g, 33000, 33000, 2, 0, 0, 0, 1, false, false, 1, now(), false)",
+                ("g", DateTime.Today.AddDays(1)));
+            try
+            {
+                var cevap = await Al($"api/FiyatSorgu/GetXml/Asisia?Baslangic={Gun(1)}&Bitis={Gun(3)}&Pax=2&UlkeKodu=NL");
+                Assert.Equal(HttpStatusCode.OK, cevap.StatusCode);
+                var metin = await cevap.Content.ReadAsStringAsync();
+                var satilabilir = XDocument.Parse(metin).Descendants("Satilabilir_Oda").Select(e => (string)e).ToList();
+                Assert.NotEmpty(satilabilir);
+                Assert.All(satilabilir, s => Assert.Equal("1", s));
+            }
+            finally
+            {
+                Sorgu("delete from geceleme where id = 33090; delete from rez where id = 33090; delete from oda where id in (33090, 33091)");
+            }
+        }
     }
 }
