@@ -468,7 +468,8 @@ namespace Velrevex.Onburo
 
                     foreach (var hatyakala in rez.ModelResultList.Tumhatalar)
                     {
-                        var form = (FormValidate)hatyakala;
+                        var form = hatyakala as FormValidate;
+                        if (form == null) continue;
                         // A message is added only when both the error text and the solution text
                         // are non-empty; entries with just one of them are skipped.
                         if (!(String.IsNullOrEmpty(form.HataText) || String.IsNullOrEmpty(form.CozumText)))
