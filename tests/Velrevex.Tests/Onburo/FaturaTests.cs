@@ -213,5 +213,20 @@ namespace Velrevex.Tests.Onburo
                 File.Delete(kayitlar);
             }
         }
+
+        /// <summary>
+        /// An invoice line with a discount (FrmFatura's line grid: unit price 100, one item, a 10 %
+        /// discount, VAT 10 %, db/32's kdv 32000) is taxed on its discounted amount: 90 net, 9 VAT,
+        /// 99 in all.
+        /// </summary>
+        [Fact]
+        public void FaturaSatiri_KdvIskontoluTutardanHesaplanir()
+        {
+            var sira = new FaturaSira { BirimFiyat = 100, Miktar = 1, KdvId = 32000, Iskontolar = new List<Iskonto> { new Iskonto { Oran = 10 } } };
+            sira.SatirHesapla("BirimFiyat");
+            Assert.Equal(90, sira.NetToplam);
+            Assert.Equal(9, sira.KdvTutar);
+            Assert.Equal(99, sira.GenelToplam);
+        }
     }
 }
