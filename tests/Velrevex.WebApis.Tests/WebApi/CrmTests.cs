@@ -68,7 +68,7 @@ namespace Velrevex.Tests.WebApi
             Assert.Equal("Güncel hali", (string)okunan["crmYorumSiralar"].Single()["bildirimAciklama"]);
         }
 
-        /// <summary>A fault is opened on a work type and place, listed, and refused without its kind.</summary>
+        /// <summary>A fault is opened on a work type and place, listed as the request it was opened as, and refused without its kind.</summary>
         [Fact]
         public async Task Ariza_acilir_listelenir_eksigi_bildirilir()
         {
@@ -80,6 +80,7 @@ namespace Velrevex.Tests.WebApi
             var liste = JObject.Parse(await (await Al("api/Operasyon/GetAllOperasyon")).Content.ReadAsStringAsync())["data"];
             var satir = liste.Single(o => (string)o["aciklama"] == metin);
             Assert.Equal("Teknik Servis", (string)satir["bidirenDepartmanAdi"]);
+            Assert.True((bool)satir["istek"]);
 
             ariza.Remove("Turu");
             var eksik = await Gonder("api/Operasyon/CreateOperasyon", ariza);
