@@ -113,8 +113,9 @@ namespace Velrevex.Onburo
             for (int i = 0; i < mailIslems.Count; i++)
             {
                 Email mail = SQL2Model.readQueryToModel<Email>("select * from email where silinmis = false and id = " + mailIslems[i].EmailId).FirstOrDefault();
-                itemArray[i] = mail.EmailText;
+                itemArray[i] = mail?.EmailText;
             }
+            itemArray = itemArray.Where(x => x != null).ToArray();
 
             String[] ccItem = null;
             String[] cMbItem = null;
