@@ -77,10 +77,10 @@ namespace Velrevex.Onburo
         BindingList<Dagilimlar> getDetayGunTutar;
         BindingList<SonIslem> sonIslemler;
         /// <summary>
-        /// Static, so every open instance of this form shares one reference cache. Setting it to
-        /// null forces refCashle to rebuild it on the next filter call.
+        /// Each open instance of this form keeps its own reference cache. Setting it to null
+        /// forces refCashle to rebuild it on the next filter call.
         /// </summary>
-        public static FrmHotelStatus.RefCashModel getRefCashModel;
+        public FrmHotelStatus.RefCashModel getRefCashModel;
         /// <summary>
         /// Selected reference ids. It is reloaded from popRef whenever it or the cache is null. An
         /// empty list turns the reference filter off.
@@ -437,7 +437,7 @@ namespace Velrevex.Onburo
 
             // Desk postings dated today, excluding check-in, transfer and check-out posting types,
             // capped at 50. Those three event types are listed separately below.
-            var checkIslemler = SQLRezIslemler.readQueryToDataset("select hrk.tutar as hrk_tutar,depkod.adi as depkod_adi, hrk.tutardv as hrk_tutardv ,hrk.silinmis as hrk_silinmis,hrk.guncellemetarihi as hrk_guncellemetarihi  ,oda.adi as oda_adi,doviz.adi as doviz_adi from hrk  inner join depkod on depkod.id = hrk.depkodid  inner join doviz on doviz.id = hrk.dovizid  inner join folio on folio.id = hrk.folioid  inner join rez on rez.id = folio.rezid  inner join geceleme on geceleme.rezid = rez.id   inner join oda on oda.id = geceleme.odaid  where geceleme.gun = '1900-01-01' and geceleme.silinmis = false and  hrk.tarih = '" + bugunDate.ToString("yyyy-MM-dd") + "' and hrk.islemtipi not in (" + ((Int32)TipHrkIslemTip.CheckIn).ToString() + ", " + ((Int32)TipHrkIslemTip.Transfer).ToString() + ", " + ((Int32)TipHrkIslemTip.CheckOut).ToString() + ") order by hrk.guncellemetarihi limit 50");
+            var checkIslemler = SQLRezIslemler.readQueryToDataset("select hrk.tutar as hrk_tutar,depkod.adi as depkod_adi, hrk.tutardv as hrk_tutardv ,hrk.silinmis as hrk_silinmis,hrk.guncellemetarihi as hrk_guncellemetarihi  ,oda.adi as oda_adi,doviz.adi as doviz_adi from hrk  inner join depkod on depkod.id = hrk.depkodid  inner join doviz on doviz.id = hrk.dovizid  inner join folio on folio.id = hrk.folioid  inner join rez on rez.id = folio.rezid  inner join geceleme on geceleme.rezid = rez.id   inner join oda on oda.id = geceleme.odaid  where geceleme.gun = '1900-01-01' and geceleme.silinmis = false and  hrk.tarih = '" + bugunDate.ToString("yyyy-MM-dd") + "' and hrk.islemtipi not in (" + ((Int32)TipHrkIslemTip.CheckIn).ToString() + ", " + ((Int32)TipHrkIslemTip.Transfer).ToString() + ", " + ((Int32)TipHrkIslemTip.CheckOut).ToString() + ") order by hrk.guncellemetarihi desc limit 50");
             foreach (DataRow dr in checkIslemler.Tables[0].Rows)
             {
                 SonIslem siekle = new SonIslem();
@@ -578,7 +578,7 @@ namespace Velrevex.Onburo
             }
             // Percentage of ready rooms, rounded to two places. For example, 45 rooms out of 120
             // gives 37.5.
-            dunsayisisi.Oran = Math.Round(Convert.ToDouble((Convert.ToDecimal(dunsayisisi.Oda) / toplamoda) * 100), 2, MidpointRounding.AwayFromZero);
+            dunsayisisi.Oran = toplamoda == 0 ? 0 : Math.Round(Convert.ToDouble((Convert.ToDecimal(dunsayisisi.Oda) / toplamoda) * 100), 2, MidpointRounding.AwayFromZero);
 
             #endregion
             #region Gerceklesen CheckIn grid
@@ -607,7 +607,7 @@ namespace Velrevex.Onburo
                 dunsayisigerceklesencin.Beb += rezitems.geceleme_beb;
                 #endregion
             }
-            dunsayisigerceklesencin.Oran = Math.Round(Convert.ToDouble((Convert.ToDecimal(dunsayisigerceklesencin.Oda) / toplamoda) * 100), 2, MidpointRounding.AwayFromZero);
+            dunsayisigerceklesencin.Oran = toplamoda == 0 ? 0 : Math.Round(Convert.ToDouble((Convert.ToDecimal(dunsayisigerceklesencin.Oda) / toplamoda) * 100), 2, MidpointRounding.AwayFromZero);
             #endregion
             #region Gerceklesen Checkout grid
 
@@ -632,7 +632,7 @@ namespace Velrevex.Onburo
                 dunsayisiGerceklesencout.Beb += rezitems.geceleme_beb;
                 #endregion
             }
-            dunsayisiGerceklesencout.Oran = Math.Round(Convert.ToDouble((Convert.ToDecimal(dunsayisiGerceklesencout.Oda) / toplamoda) * 100), 2, MidpointRounding.AwayFromZero);
+            dunsayisiGerceklesencout.Oran = toplamoda == 0 ? 0 : Math.Round(Convert.ToDouble((Convert.ToDecimal(dunsayisiGerceklesencout.Oda) / toplamoda) * 100), 2, MidpointRounding.AwayFromZero);
             #endregion
             #region inhouse rezler 
 
@@ -671,7 +671,7 @@ namespace Velrevex.Onburo
                 InhouseDetayList.Add(inhousetablo);
                 #endregion
             }
-            dunsayisiinhouserezler.Oran = Math.Round(Convert.ToDouble((Convert.ToDecimal(dunsayisiinhouserezler.Oda) / toplamoda) * 100), 2, MidpointRounding.AwayFromZero);
+            dunsayisiinhouserezler.Oran = toplamoda == 0 ? 0 : Math.Round(Convert.ToDouble((Convert.ToDecimal(dunsayisiinhouserezler.Oda) / toplamoda) * 100), 2, MidpointRounding.AwayFromZero);
             #endregion
             #region Gelecek rezler 
 
@@ -696,7 +696,7 @@ namespace Velrevex.Onburo
                 dunsayisigelecekRez.Beb += rezitems.geceleme_beb;
                 #endregion 
             }
-            dunsayisigelecekRez.Oran = Math.Round(Convert.ToDouble((Convert.ToDecimal(dunsayisigelecekRez.Oda) / toplamoda) * 100), 2, MidpointRounding.AwayFromZero);
+            dunsayisigelecekRez.Oran = toplamoda == 0 ? 0 : Math.Round(Convert.ToDouble((Convert.ToDecimal(dunsayisigelecekRez.Oda) / toplamoda) * 100), 2, MidpointRounding.AwayFromZero);
             #endregion
             #region Giden rezler 
 
@@ -721,7 +721,7 @@ namespace Velrevex.Onburo
                 dunsayisiGidenRez.Beb += rezitems.geceleme_beb;
                 #endregion
             }
-            dunsayisiGidenRez.Oran = Math.Round(Convert.ToDouble((Convert.ToDecimal(dunsayisiGidenRez.Oda) / toplamoda) * 100), 2, MidpointRounding.AwayFromZero);
+            dunsayisiGidenRez.Oran = toplamoda == 0 ? 0 : Math.Round(Convert.ToDouble((Convert.ToDecimal(dunsayisiGidenRez.Oda) / toplamoda) * 100), 2, MidpointRounding.AwayFromZero);
             #endregion
             #region gunsonu grid
             var dunsayisigunsonu = new Doluluk();
@@ -741,7 +741,7 @@ namespace Velrevex.Onburo
                 dunsayisigunsonu.Fre += items.Fre;
                 dunsayisigunsonu.Beb += items.Beb;
             }
-            dunsayisigunsonu.Oran = Math.Round(Convert.ToDouble((Convert.ToDecimal(dunsayisigunsonu.Oda) / toplamoda) * 100), 2, MidpointRounding.AwayFromZero);
+            dunsayisigunsonu.Oran = toplamoda == 0 ? 0 : Math.Round(Convert.ToDouble((Convert.ToDecimal(dunsayisigunsonu.Oda) / toplamoda) * 100), 2, MidpointRounding.AwayFromZero);
             #endregion
             #endregion
 
@@ -992,7 +992,7 @@ namespace Velrevex.Onburo
 
                 // Çıkış Bekleyen Rezler Kirli
 
-                else if (r["geceleme_id"] != DBNull.Value && r["rez_id"] != DBNull.Value && r["geceleme_gun"] != r["rez_cout"] && (TipRezStatus)System.Enum.Parse(typeof(TipRezStatus), r["rez_status"].ToString()) == TipRezStatus.Cikis && (TipOdaTemiz)System.Enum.Parse(typeof(TipOdaTemiz), r["odatemiz_temiz"].ToString()) == TipOdaTemiz.Kirli)
+                else if (r["geceleme_id"] != DBNull.Value && r["rez_id"] != DBNull.Value && !Equals(r["geceleme_gun"], r["rez_cout"]) && (TipRezStatus)System.Enum.Parse(typeof(TipRezStatus), r["rez_status"].ToString()) == TipRezStatus.Cikis && (TipOdaTemiz)System.Enum.Parse(typeof(TipOdaTemiz), r["odatemiz_temiz"].ToString()) == TipOdaTemiz.Kirli)
                 {
                     var dunsayisi = odaDurumList.Where(s => s.OdaDurumTip == OdaDurumTip.DoluKirli).FirstOrDefault();
                     if (dunsayisi == null)
@@ -1009,7 +1009,7 @@ namespace Velrevex.Onburo
                 // These checks are separate ifs, not else-ifs, so one room can be counted in more
                 // than one category. For example, a dirty room in the third branch may also be
                 // counted in Toplam Dolu.
-                if (r["geceleme_id"] != DBNull.Value && r["rez_id"] != DBNull.Value && r["geceleme_gun"] != r["rez_cout"] && (TipRezStatus)System.Enum.Parse(typeof(TipRezStatus), r["rez_status"].ToString()) == TipRezStatus.Checkin && (TipOdaTemiz)System.Enum.Parse(typeof(TipOdaTemiz), r["odatemiz_temiz"].ToString()) == TipOdaTemiz.Kirli)
+                if (r["geceleme_id"] != DBNull.Value && r["rez_id"] != DBNull.Value && !Equals(r["geceleme_gun"], r["rez_cout"]) && (TipRezStatus)System.Enum.Parse(typeof(TipRezStatus), r["rez_status"].ToString()) == TipRezStatus.Checkin && (TipOdaTemiz)System.Enum.Parse(typeof(TipOdaTemiz), r["odatemiz_temiz"].ToString()) == TipOdaTemiz.Kirli)
                 {
                     var dunsayisi = odaDurumList.Where(s => s.OdaDurumTip == OdaDurumTip.BlokajliKirli).FirstOrDefault();
                     if (dunsayisi == null)
@@ -1023,7 +1023,7 @@ namespace Velrevex.Onburo
                 }
                 #endregion
                 #region dun blokajlı check inlist
-                if (r["geceleme_id"] != DBNull.Value && r["rez_id"] != DBNull.Value && r["geceleme_gun"] != r["rez_cout"] && (TipRezStatus)System.Enum.Parse(typeof(TipRezStatus), r["rez_status"].ToString()) == TipRezStatus.Checkin && (TipOdaTemiz)System.Enum.Parse(typeof(TipOdaTemiz), r["odatemiz_temiz"].ToString()) == TipOdaTemiz.Temiz)
+                if (r["geceleme_id"] != DBNull.Value && r["rez_id"] != DBNull.Value && !Equals(r["geceleme_gun"], r["rez_cout"]) && (TipRezStatus)System.Enum.Parse(typeof(TipRezStatus), r["rez_status"].ToString()) == TipRezStatus.Checkin && (TipOdaTemiz)System.Enum.Parse(typeof(TipOdaTemiz), r["odatemiz_temiz"].ToString()) == TipOdaTemiz.Temiz)
                 {
                     var dunsayisi = odaDurumList.Where(s => s.OdaDurumTip == OdaDurumTip.BlokajliTemiz).FirstOrDefault();
                     if (dunsayisi == null)
