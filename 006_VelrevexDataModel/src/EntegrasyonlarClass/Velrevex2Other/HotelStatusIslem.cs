@@ -53,11 +53,10 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
         public List<GunFiyat> gunFiyatList;
 
         /// <summary>
-        /// Static, so one cache is shared by every instance. The constructor sets it back to null,
-        /// so each new board rebuilds it from its own secRefList on first use.
+        /// Each board keeps its own cache (private, so the web API's answer does not carry it). The
+        /// constructor sets it to null, so the board builds it from its own secRefList on first use.
         /// </summary>
-        public static RefCashModel getRefCashModel;
-        private RefCashModel refCashModelim;
+        private RefCashModel getRefCashModel;
 
         public HotelStatusIslem(List<int> secRefListgelen, bool hayaliDahilGelen)
         {
@@ -68,8 +67,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
             else
                 secRefList = secRefListgelen;
 
-            // Drops any cache built by an earlier instance, which could have used a different
-            // reference selection.
+            // No cache yet: refCashle builds it from this reference selection.
             getRefCashModel = null;
 
             hayaliDahil = hayaliDahilGelen;
@@ -156,9 +154,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
         /// </summary>
         public void refCashle()
         {
-            if (refCashModelim != null)
-                getRefCashModel = refCashModelim;
-            if (getRefCashModel == null || getRefCashModel != refCashModelim)
+            if (getRefCashModel == null)
             {
                 getRefCashModel = new RefCashModel();
                 getRefCashModel.cashRez = SQL2Model.readQueryToModel<Velrevex.Data.Model.Onburo.Rez>("select rez.id from rez inner join geceleme on geceleme.rezid = rez.id where rez.silinmis = false and geceleme.gun between '" + dunDate.ToString("yyyy-MM-dd") + "' and '" + ilerikiDate.ToString("yyyy-MM-dd") + "' and geceleme.silinmis = false group by rez.id");
@@ -186,7 +182,6 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 // Replaces the full room list with only the rooms in the selected groups, so
                 // refKontrolOda checks membership in that filtered list.
                 getRefCashModel.cashOda = refOdalar;
-                refCashModelim = getRefCashModel;
             }
         }
         /// <summary>
