@@ -66,6 +66,10 @@ namespace Velrevex.Data.Model.Services.MarketServices
             // Receipt lines, their products, product price types, department and user are always
             // loaded; Includes only adds paths to these.
             IQueryable<MarketHrkAna> _dbQuery = (renvivelDBContext as DbContext).Set<MarketHrkAna>().Include("MarketHrkDetaylar.Urun").Include("MarketHrkDetaylar.Urun.UrunFiyatTipi").Include("DepartmanAna").Include("MarketHrkDetaylar").Include("Kullanici").Where(expression);
+            if (!IncludeDeleted)
+            {
+                _dbQuery = _dbQuery.Where(x => x.Silinmis == false);
+            }
 
 
             if (Includes != null)
@@ -179,6 +183,11 @@ namespace Velrevex.Data.Model.Services.MarketServices
         /// </summary>
         public void MarketFisIptal(MarketHrkAna marketHrkAna)
         {
+            if (marketHrkAna.MarketOdemeler.Any(x => x.Id != 0))
+            {
+                GenelStaticler.UserMessages.MesajVer("Ödemesi Alınmış Kayıtlar Silinmeten Satış Fişi Silineme");
+                return;
+            }
             foreach (var item in marketHrkAna.MarketOdemeler)
             {
                 if (item.Id == 0)
@@ -187,8 +196,7 @@ namespace Velrevex.Data.Model.Services.MarketServices
                 }
                 else
                 {
-                    // The first saved payment stops the loop, but a deleted flag set by an earlier
-                    // unsaved payment is kept.
+                    // Saved payments are caught before the loop, so this branch leaves the flag unset.
                     GenelStaticler.UserMessages.MesajVer("Ödemesi Alınmış Kayıtlar Silinmeten Satış Fişi Silineme");
                     break;
                 }
@@ -239,8 +247,8 @@ namespace Velrevex.Data.Model.Services.MarketServices
                     item.UrunFiyatTipi = marketHrkDetay.UrunFiyatTipi;
                     item.DovizId = marketHrkDetay.DovizId;
                     item.MarketUrunFiyatTipiEnum = marketHrkDetay.MarketUrunFiyatTipiEnum;
-                    // The repricing runs on the incoming line, not on the matched item, so the
-                    // item's totals keep their old values.
+                    // The repricing runs on the matched item and on the incoming line.
+                    MarketSatisDovizFiyatiniAyarla(item);
                     MarketSatisDovizFiyatiniAyarla(marketHrkDetay);
                 }
             }
