@@ -119,14 +119,14 @@ namespace Velrevex.Data.Model.Services.MarketServices
         }
         public Interface.ServiceOperationResult<MarketKasaCikisHrk> yeniKasaCikisDefaultDegerler(Data.Model.Stok.MarketKasaCikisHrk marketKasaCikis)
         {
-            // Looks up the payment type whose enum is Degisik and copies only its enum onto the
-            // record's existing payment type, so MarketOdemeTip must already be set or this
-            // throws.
+            // Looks up the payment type whose enum is Degisik and sets it as the record's
+            // payment type.
             var MarketOdemeTipNakit = GetContext.Set<MarketOdemeTip>().Where(x => x.MarketOdemeTipiEnum == Interface.MarketOdemeTipiEnum.Degisik).FirstOrDefault();
 
             if (MarketOdemeTipNakit!=null)
             {
-                marketKasaCikis.MarketOdemeTip.MarketOdemeTipiEnum = MarketOdemeTipNakit.MarketOdemeTipiEnum;
+                marketKasaCikis.MarketOdemeTip = MarketOdemeTipNakit;
+                marketKasaCikis.MarketOdemeTipId = MarketOdemeTipNakit.Id;
             }
 
             return new Interface.ServiceOperationResult<MarketKasaCikisHrk>(true,
