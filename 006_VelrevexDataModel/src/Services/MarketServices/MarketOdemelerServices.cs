@@ -82,7 +82,7 @@ namespace Velrevex.Data.Model.Services.MarketServices
         {
             Data.Model.Stok.MarketOdemeler marketOdemeler = new MarketOdemeler();
             marketHrkAna.MarketOdemeler = new List<MarketOdemeler>();
-            marketOdemeler.Tutar = marketHrkAna.MarketHrkDetaylar.Sum(x => x.Tutar);
+            marketOdemeler.Tutar = marketHrkAna.MarketHrkDetaylar.Where(x => x.Silinmis == false).Sum(x => x.Tutar);
             marketOdemeler.MarketOdemeTip = marketOdemeTip;
             marketOdemeler.DovizId = marketOdemeTip.DovizId.Value;
             marketHrkAna.MarketOdemeler.Add(marketOdemeler);
@@ -227,6 +227,10 @@ namespace Velrevex.Data.Model.Services.MarketServices
                 if (item.MarketOdenmezIkram != null)
                 {
                     marketOdemeler.MarketOdenmezIkramId = item.MarketOdenmezIkram.Id;
+                }
+                else if (item.MarketOdenmezIkramId > 0)
+                {
+                    marketOdemeler.MarketOdenmezIkramId = Convert.ToInt32(item.MarketOdenmezIkramId);
                 }
                 marketHrkAna.MarketOdemeler.Add(marketOdemeler);
             }
