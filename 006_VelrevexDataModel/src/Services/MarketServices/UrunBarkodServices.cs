@@ -63,6 +63,10 @@ namespace Velrevex.Data.Model.Services.MarketServices
             // Urun and Urun.Envanter are always eager-loaded, so callers can read the product and
             // its inventory without extra queries. Includes only adds to these.
             Liste = (renvivelDBContext as DbContext).Set<UrunBarkod>().Include("Urun").Include("Urun.Envanter").Where(expression);
+            if (!IncludeDeleted)
+            {
+                Liste = Liste.Where(x => x.Silinmis != true);
+            }
 
             if (Includes != null)
             {
