@@ -26,9 +26,8 @@ namespace Velrevex.Data.Model.Services.MuhasebeServices
             {
                 renvivelDBContext = GetContext as IRenvivelDBContext;
             }
-            // The query runs on GetContext, not on the renvivelDBContext argument, so passing a
-            // context here has no effect on which one is read.
-            var lstEFaturaSube = GetContext.Set<EFaturaSube>().Where(predicate).Where(x => x.Silinmis == false)
+            // The query runs on the renvivelDBContext argument when given, otherwise on GetContext.
+            var lstEFaturaSube = (renvivelDBContext as DbContext ?? GetContext).Set<EFaturaSube>().Where(predicate).Where(x => x.Silinmis == false)
                 .Include(x => x.EFaturaSubeAdres).Include(x => x.EFaturaSubeEArsiv).Include(x => x.EFaturaSubeEIrsaliye)
                 .Include(x => x.EFaturaSubePortal).ToList();
 
@@ -41,9 +40,9 @@ namespace Velrevex.Data.Model.Services.MuhasebeServices
             {
                 renvivelDBContext = GetContext as IRenvivelDBContext;
             }
-            // Like the branch query, this reads from GetContext whatever context is passed, and
+            // Like the branch query, this reads from the passed context or GetContext, and
             // skips soft-deleted companies.
-            var lstEFaturaSirket = GetContext.Set<EFaturaSirket>().Where(predicate).Where(x => x.Silinmis == false)
+            var lstEFaturaSirket = (renvivelDBContext as DbContext ?? GetContext).Set<EFaturaSirket>().Where(predicate).Where(x => x.Silinmis == false)
                 .Include(x => x.EFaturaSirketAdres).Include(x => x.EFaturaSirketIletisim)
                 .ToList();
 
