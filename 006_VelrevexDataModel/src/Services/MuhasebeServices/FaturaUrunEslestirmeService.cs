@@ -223,10 +223,10 @@ namespace Velrevex.Data.Model.Services.MuhasebeServices
                 DataSet dsGelenTaglarBarkodu = null;
                 if (EFatKurumsalHesap.EslesmeUrunBazinda)
                 {
-                    dsGelenTaglarUrun = datastatic.staticbag.DataSetAl($"Select * from fuzzysearchefattag('{ClearSpecialChar(urunSatiri.Not.Trim())}',{EFatKurumsalHesap.KurumsalHesapId},{Convert.ToInt32(eslestirmeTipi)},{Convert.ToInt32(EslestirmeAlani.Notu)}, 1," + tolerans.ToString().Replace(",", ".") + ")");
-                    dsGelenTaglarAciklama = datastatic.staticbag.DataSetAl($"Select * from fuzzysearchefattag('{ClearSpecialChar(urunSatiri.Aciklama.Trim())}',{EFatKurumsalHesap.KurumsalHesapId},{Convert.ToInt32(eslestirmeTipi)},{Convert.ToInt32(EslestirmeAlani.Aciklama)}," +
+                    dsGelenTaglarUrun = datastatic.staticbag.DataSetAl($"Select * from fuzzysearchefattag('{ClearSpecialChar(urunSatiri.Not?.Trim())}',{EFatKurumsalHesap.KurumsalHesapId},{Convert.ToInt32(eslestirmeTipi)},{Convert.ToInt32(EslestirmeAlani.Notu)}, 1," + tolerans.ToString().Replace(",", ".") + ")");
+                    dsGelenTaglarAciklama = datastatic.staticbag.DataSetAl($"Select * from fuzzysearchefattag('{ClearSpecialChar(urunSatiri.Aciklama?.Trim())}',{EFatKurumsalHesap.KurumsalHesapId},{Convert.ToInt32(eslestirmeTipi)},{Convert.ToInt32(EslestirmeAlani.Aciklama)}," +
                         "1," + tolerans.ToString().Replace(",", ".") + ")");
-                    dsGelenTaglarAdi = datastatic.staticbag.DataSetAl($"Select * from fuzzysearchefattag('{ClearSpecialChar(urunSatiri.Adi.Trim())}',{EFatKurumsalHesap.KurumsalHesapId},{Convert.ToInt32(eslestirmeTipi)},{Convert.ToInt32(EslestirmeAlani.Adi)}" +
+                    dsGelenTaglarAdi = datastatic.staticbag.DataSetAl($"Select * from fuzzysearchefattag('{ClearSpecialChar(urunSatiri.Adi?.Trim())}',{EFatKurumsalHesap.KurumsalHesapId},{Convert.ToInt32(eslestirmeTipi)},{Convert.ToInt32(EslestirmeAlani.Adi)}" +
                         ",1," + tolerans.ToString().Replace(",", ".") + ")");
                     DirekEslesenEFaturaTag(EFatKurumsalHesap, urunSatiri, gelenTaglar, context, EslestirmeAlani.Barkodu, eslestirmeTipi);
                 }
@@ -364,7 +364,7 @@ namespace Velrevex.Data.Model.Services.MuhasebeServices
             else if (alan == EslestirmeAlani.Adi)
                 aranacakMetin = urunSatiri.Adi.Trim() + " ";
             else if (alan == EslestirmeAlani.Barkodu)
-                aranacakMetin = urunSatiri.Barkod.Trim() + " ";
+                aranacakMetin = urunSatiri.Barkod?.Trim() + " ";
             else
                 aranacakMetin = urunSatiri.Not.Trim() + " ";
 
@@ -403,9 +403,9 @@ namespace Velrevex.Data.Model.Services.MuhasebeServices
         {
             System.Linq.Expressions.Expression<Func<EFaturaTag, bool>> efatTagReturn = null;
             if (kayitTipi == EslestirmeKayitTipi.Hesap)
-                efatTagReturn = x => x.KurumsalHesapId == kurumsalHesapId && x.EslestirmeKayitTipi == kayitTipi && x.UrunId == id;
-            else
                 efatTagReturn = x => x.KurumsalHesapId == kurumsalHesapId && x.EslestirmeKayitTipi == kayitTipi && x.HesapId == id;
+            else
+                efatTagReturn = x => x.KurumsalHesapId == kurumsalHesapId && x.EslestirmeKayitTipi == kayitTipi && x.UrunId == id;
 
             EFaturaTag efatTag = (gelenContext as DbContext).Set<EFaturaTag>().Where(efatTagReturn).FirstOrDefault();
             if (efatTag == null)
@@ -525,7 +525,7 @@ namespace Velrevex.Data.Model.Services.MuhasebeServices
 
                 if (dogruUrun != null)
                 {
-                    if (dogruUrun.UrunBarkodlar.Where(x => x.UrunBarkodKodu == urun.Barkod).Count() == 0)
+                    if (dogruUrun.UrunBarkodlar.Where(x => x.UrunBarkodKodu == urun.Barkod).Count() == 0 && urun.EFaturaTag.UrunBirimId != null)
                     {
                         dogruUrun.UrunBarkodlar.Add(new UrunBarkod()
                         {
