@@ -62,7 +62,7 @@ namespace Velrevex.Data.Model.Services.MuhasebeServices
                     HesapId = kayitliData.KurumsalHesap.HesapId,
                     HesapKodu = kayitliData.KurumsalHesap.Hesap.Kodu,
                     KurumsalAdi = kayitliData.KurumsalHesap.Kurumsal.Unvan,
-                    Id = kayitliData.Id
+                    Id = kayitliData.KurumsalHesapId
                 });
             }
             // Reports failure only when neither linked accounts nor a mapping exist; a mapping
