@@ -39,15 +39,17 @@ namespace Velrevex.Data.Model.Services.OnburoServices {
                 {
                     EntMusteri musteri = new EntMusteri();
                     // Several phone rows can come back for the same customer, and each row
-                    // overwrites the fields, so the last row wins. Field<int> and Field<DateTime>
-                    // throw when the birth date or nationality is null in the database.
+                    // overwrites the fields, so the last row wins. A birth date or nationality
+                    // that is null in the database leaves that field unset.
                     foreach (DataRow dr in dst.Tables[0].Rows)
                     {
                         musteri.Id = dr.Field<int>("id");
                         musteri.Ad = dr.Field<string>("ad");
                         musteri.Soyad = dr.Field<string>("soyad");
-                        musteri.DogumTarihi = dr.Field<DateTime>("dogtar");
-                        musteri.UyrukId = dr.Field<int>("uyrukid");
+                        if (!dr.IsNull("dogtar"))
+                            musteri.DogumTarihi = dr.Field<DateTime>("dogtar");
+                        if (!dr.IsNull("uyrukid"))
+                            musteri.UyrukId = dr.Field<int>("uyrukid");
                     }
                     return new ServiceOperationResult<Musteri>(true, false, musteri);
                 }
