@@ -115,11 +115,11 @@ namespace Velrevex.Data.Model.Services.OnburoServices
                 if (item.KonumHamFiyat.Kategori != null)
                 {
                     // The category is matched by Pax and Child rather than by id; if no live
-                    // category matches, FirstOrDefault returns null and reading Id throws.
+                    // category matches, kategoriId stays null.
                     kategoriId =
                         Velrevex.Interface.Data.ReadRam<Kategori>(x => x.Silinmis == false &&
                                                       x.Pax == item.KonumHamFiyat.Kategori.Pax &&
-                                                      x.Child == item.KonumHamFiyat.Kategori.Child).FirstOrDefault().Id;
+                                                      x.Child == item.KonumHamFiyat.Kategori.Child).FirstOrDefault()?.Id;
                 }
                 newRatePeriyot.RatePeriyotKonumHamFiyatlar.Add(new RatePeriyotKonumHamFiyat()
                 {
@@ -243,7 +243,7 @@ namespace Velrevex.Data.Model.Services.OnburoServices
                                       "Sart", "YasKod", "Carpan", "Doviz", "Doviz.Banka", "OnbReferans", "Pansiyon", 
                                       "YasKod", "Formul", "Carpan.CarpanHrklar",
 
-                                      "RatePaketler", "RatePaketler.Paket", "RatePaketler.Paket.Depkod", "RatePaketler.Paket.PaketIndirimTipi", 
+                                      "RatePaketler", "RatePaketler.Paket", "RatePaketler.Paket.Depkod", "RatePaketler.Paket.PaketindirimTipi", 
                                       "RatePaketler.Paket.Paketistisnalar", 
                                       "RatePaketler.Paket.PaketUlkeler", "RatePaketler.Paket.PaketUlkeler.Ulke",
 
@@ -259,7 +259,7 @@ namespace Velrevex.Data.Model.Services.OnburoServices
                                       "RateAcentalar", "RateAcentalar.Acenta", "RateAcentalar.YasKod", 
                                       "RateAcentalar.RateAcentaPaketler", "RateAcentalar.RateAcentaPaketler.Paket", 
                                       "RateAcentalar.RateAcentaPaketler.Paket.Depkod", 
-                                      "RateAcentalar.RateAcentaPaketler.Paket.PaketIndirimTipi",
+                                      "RateAcentalar.RateAcentaPaketler.Paket.PaketindirimTipi",
                                       "RateAcentalar.RateAcentaPaketler.Paket.PaketUlkeler", 
                                       "RateAcentalar.RateAcentaPaketler.Paket.PaketUlkeler.Ulke",
                                       "RateAcentalar.RateAcentaPaketler.Paket.Paketistisnalar", 
@@ -393,7 +393,7 @@ namespace Velrevex.Data.Model.Services.OnburoServices
                 Kodu = ratekodu == "9999999" ? okunanrate.Kodu : ratekodu,
                 Adi = ratekodu == "9999999" ? okunanrate.Adi : rateadi,
                 CarpanId = ratekodu != "9999999" ? (okunanrate.Carpan != null ? GetId<Carpan>(okunanrate.Carpan?.Kodu) : null) : null,
-                DovizId = DovizIdBul(okunanrate.Doviz.Banka, okunanrate.Doviz),
+                DovizId = DovizIdBul(okunanrate.Doviz?.Banka, okunanrate.Doviz),
                 OnbReferansId = okunanrate.OnbReferans != null ? GetId<OnbReferans>(okunanrate.OnbReferans.Kodu) : null,
                 PansiyonId = Convert.ToInt32(GetId<Pansiyon>(okunanrate.Pansiyon.Kodu)),
                 Sart = SartAlanlar(okunanrate),
