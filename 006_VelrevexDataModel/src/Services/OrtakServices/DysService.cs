@@ -266,8 +266,8 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
             }
             var client = new RestClient(OnbaroParamAPIManager + "/api/Dys");
-            // A 5-second timeout applies to the whole multi-file request.
-            client.Timeout = 5000;
+            // A 60-second timeout applies to the whole multi-file request.
+            client.Timeout = 60000;
             var request = new RestRequest(Method.POST);
 
             // The type name and Id tell the server which record owns the files. The Id cast
@@ -373,6 +373,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
                 {
                     // Overwrites any existing file of the same name, then opens it with its
                     // associated program.
+                    Directory.CreateDirectory(DownloadFolder);
                     File.WriteAllBytes(DownloadTargetPath, response.RawBytes);
                     System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo();
                     startInfo.FileName = DownloadTargetPath;
