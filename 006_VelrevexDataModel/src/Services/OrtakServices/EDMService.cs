@@ -344,9 +344,9 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             foreach (var item in response)
             {
                 var viewEttnNoVergiDonus = new ViewETTNNoVergiDonus();
-                if (item.HEADER?.TAX_TOTAL == null)
+                if (item.HEADER?.TAX_TOTAL != null)
                 {
-                    // Toplam is filled only when the header has no tax total. Otherwise it keeps
+                    // Toplam is filled only when the header has a tax total. Otherwise it keeps
                     // its default value. Convert.ToDecimal returns 0 for a null amount, so a
                     // missing header or amount gives a total of 0, not an exception.
                     viewEttnNoVergiDonus.Toplam = Convert.ToDecimal(item.HEADER?.PAYABLE_AMOUNT?.Value);
