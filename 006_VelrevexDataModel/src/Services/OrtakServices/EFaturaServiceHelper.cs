@@ -75,9 +75,9 @@ namespace Velrevex.Data.Model.Services.OrtakServices
                 // company, never from the branch.
                 EFaturaSube sube = _dbContext.Set<EFaturaSube>().Where(x => x.Id == subeId && x.Silinmis == false).FirstOrDefault();
                 EFaturaSirket sirket = _dbContext.Set<EFaturaSirket>().Where(x => x.Silinmis == false).FirstOrDefault();
-                // Only a missing branch is reported as a failure here. The company row read just
-                // above is not checked before its VergiNo is used.
-                if (sube == null)
+                // A missing branch, or a missing company row whose VergiNo is needed, is reported
+                // as a failure here.
+                if (sube == null || sirket == null)
                 {
                     return new ServiceOperationResult<ViewEFaturaLogin>
                     (
@@ -315,7 +315,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
                             foreach (string prop in listProps)
                             {
                                 var keyVal = prop.Split(':');
-                                if (keyVal[0].ToLower().Contains("kdv"))
+                                if (keyVal.Length > 1 && keyVal[0].ToLower().Contains("kdv"))
                                 {
                                     entegrasyon.KDV = Convert.ToDecimal(keyVal[1]);
                                 }
@@ -377,10 +377,10 @@ namespace Velrevex.Data.Model.Services.OrtakServices
                 FaturaSorguTipi = sorguTipiEnum,
                 OzellestirmeNo = xmlDoc != null ? xmlDoc.GetElementsByTagName("cbc:CustomizationID")?.Item(0)?.InnerText : null,
                 Senaryo = xmlDoc != null ? xmlDoc.GetElementsByTagName("cbc:ProfileID")?.Item(0)?.InnerText : null,
-                DuzenlenmeTarihi = xmlDoc?.SelectSingleNode("cac:DespatchDocumentReference", nsmgr)?.SelectSingleNode("cac:ValidityPeriod", nsmgr)?.SelectSingleNode("cbc:StartDate", nsmgr)?.InnerText != "" ? Convert.ToDateTime(xmlDoc?.SelectSingleNode("cac:DespatchDocumentReference", nsmgr)?.SelectSingleNode("cac:ValidityPeriod", nsmgr)?.SelectSingleNode("cbc:StartDate", nsmgr)?.InnerText) : (DateTime?)null,
-                DuzenlenmeZamani = xmlDoc?.SelectSingleNode("cac:DespatchDocumentReference", nsmgr)?.SelectSingleNode("cac:ValidityPeriod", nsmgr)?.SelectSingleNode("cbc:StartTime", nsmgr)?.InnerText != "" ? Convert.ToDateTime(xmlDoc?.SelectSingleNode("cac:DespatchDocumentReference", nsmgr)?.SelectSingleNode("cac:ValidityPeriod", nsmgr)?.SelectSingleNode("cbc:StartTime", nsmgr)?.InnerText).TimeOfDay : (TimeSpan?)null,
+                DuzenlenmeTarihi = !string.IsNullOrEmpty(xmlDoc?.DocumentElement?.SelectSingleNode("cac:DespatchDocumentReference", nsmgr)?.SelectSingleNode("cac:ValidityPeriod", nsmgr)?.SelectSingleNode("cbc:StartDate", nsmgr)?.InnerText) ? Convert.ToDateTime(xmlDoc?.DocumentElement?.SelectSingleNode("cac:DespatchDocumentReference", nsmgr)?.SelectSingleNode("cac:ValidityPeriod", nsmgr)?.SelectSingleNode("cbc:StartDate", nsmgr)?.InnerText) : (DateTime?)null,
+                DuzenlenmeZamani = !string.IsNullOrEmpty(xmlDoc?.DocumentElement?.SelectSingleNode("cac:DespatchDocumentReference", nsmgr)?.SelectSingleNode("cac:ValidityPeriod", nsmgr)?.SelectSingleNode("cbc:StartTime", nsmgr)?.InnerText) ? Convert.ToDateTime(xmlDoc?.DocumentElement?.SelectSingleNode("cac:DespatchDocumentReference", nsmgr)?.SelectSingleNode("cac:ValidityPeriod", nsmgr)?.SelectSingleNode("cbc:StartTime", nsmgr)?.InnerText).TimeOfDay : (TimeSpan?)null,
                 IrsaliyeNo = xmlDoc != null ? xmlDoc.GetElementsByTagName("cac:DespatchDocumentReference")?.Item(0)?.SelectSingleNode("cbc:ID", nsmgr)?.InnerText : null,
-                IrsaliyeTarihi = xmlDoc?.SelectSingleNode("cac:DespatchDocumentReference", nsmgr)?.SelectSingleNode("cbc:ID", nsmgr)?.InnerText != "" ? Convert.ToDateTime(xmlDoc?.SelectSingleNode("cac:DespatchDocumentReference", nsmgr)?.SelectSingleNode("cbc:ID", nsmgr)?.InnerText) : (DateTime?)null,
+                IrsaliyeTarihi = !string.IsNullOrEmpty(xmlDoc?.DocumentElement?.SelectSingleNode("cac:DespatchDocumentReference", nsmgr)?.SelectSingleNode("cbc:IssueDate", nsmgr)?.InnerText) ? Convert.ToDateTime(xmlDoc?.DocumentElement?.SelectSingleNode("cac:DespatchDocumentReference", nsmgr)?.SelectSingleNode("cbc:IssueDate", nsmgr)?.InnerText) : (DateTime?)null,
                 AliciCari = aliciCari,
                 SaticiCari = saticiCari,
                 KDVler = kdvListesi,
@@ -572,7 +572,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
                             foreach (string prop in listProps)
                             {
                                 var keyVal = prop.Split(':');
-                                if (keyVal[0].ToLower().Contains("kdv"))
+                                if (keyVal.Length > 1 && keyVal[0].ToLower().Contains("kdv"))
                                 {
                                     entegrasyon.KDV = Convert.ToDecimal(keyVal[1]);
                                 }
