@@ -4,6 +4,7 @@ using Velrevex.Interface;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -276,7 +277,6 @@ namespace Velrevex.Data.Model.Services.OrtakServices
                 };
 
                 ConnectorServiceClient Service1 = new ConnectorServiceClient();
-                SetCookie(Service1);
 
                 // The login is repeated for every page, so each page runs with a freshly stored
                 // session cookie.
@@ -286,6 +286,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
                     statusInformation.OperationResultMessages.AddRange(newLoginStatus.OperationResultMessages);
                     return statusInformation;
                 }
+                SetCookie(Service1);
 
                 serviceReturnType[] response = null;
                 try
@@ -306,8 +307,10 @@ namespace Velrevex.Data.Model.Services.OrtakServices
                 }
 
 
-                // An empty first or later page ends the query with a failure message, even if
-                // earlier pages already collected documents.
+                // An empty later page ends paging with the documents already collected. An empty
+                // first page ends the query with a failure message.
+                if (response.Length == 0 && sonuc.Count > 0)
+                    break;
                 if (response.Length == 0)
                 {
                     statusMessage.OperationResultMessages.Add("Verilen Tarih Aralığında " + faturaTipi + " Bulunamadı");
@@ -525,13 +528,13 @@ namespace Velrevex.Data.Model.Services.OrtakServices
                         BelgeTarihi = EFaturaServiceHelper.TarihVer(item.belgeTarihi),
                         ETTN = item.ettn,
                         GondericiVKN = item.gondericiVkn,
-                        KDV18 = Convert.ToDecimal(item.kdv18Tutar == "" ? "0" : item.kdv18Tutar.Replace(".", ",")),
-                        KDV8 = Convert.ToDecimal(item.kdv8Tutar == "" ? "0" : item.kdv8Tutar.Replace(".", ",")),
-                        KDV1 = Convert.ToDecimal(item.kdv1Tutar == "" ? "0" : item.kdv1Tutar.Replace(".", ",")),
-                        KDVTevkifat = Convert.ToDecimal(item.kdvTevkifatTutari == "" ? "0" : item.kdvTevkifatTutari.Replace(".", ",")),
-                        ToplamKDV = Convert.ToDecimal(item.kdvToplamTutari == "" ? "0" : item.kdvToplamTutari.Replace(".", ",")),
-                        Matrah = Convert.ToDecimal(item.malHizmetToplamTutari == "" ? "0" : item.malHizmetToplamTutari.Replace(".", ",")),
-                        Toplam = Convert.ToDecimal(item.odenecekTutar == "" ? "0" : item.odenecekTutar.Replace(".", ",")),
+                        KDV18 = Convert.ToDecimal(item.kdv18Tutar == "" ? "0" : item.kdv18Tutar.Replace(".", ","), CultureInfo.GetCultureInfo("tr-TR")),
+                        KDV8 = Convert.ToDecimal(item.kdv8Tutar == "" ? "0" : item.kdv8Tutar.Replace(".", ","), CultureInfo.GetCultureInfo("tr-TR")),
+                        KDV1 = Convert.ToDecimal(item.kdv1Tutar == "" ? "0" : item.kdv1Tutar.Replace(".", ","), CultureInfo.GetCultureInfo("tr-TR")),
+                        KDVTevkifat = Convert.ToDecimal(item.kdvTevkifatTutari == "" ? "0" : item.kdvTevkifatTutari.Replace(".", ","), CultureInfo.GetCultureInfo("tr-TR")),
+                        ToplamKDV = Convert.ToDecimal(item.kdvToplamTutari == "" ? "0" : item.kdvToplamTutari.Replace(".", ","), CultureInfo.GetCultureInfo("tr-TR")),
+                        Matrah = Convert.ToDecimal(item.malHizmetToplamTutari == "" ? "0" : item.malHizmetToplamTutari.Replace(".", ","), CultureInfo.GetCultureInfo("tr-TR")),
+                        Toplam = Convert.ToDecimal(item.odenecekTutar == "" ? "0" : item.odenecekTutar.Replace(".", ","), CultureInfo.GetCultureInfo("tr-TR")),
                     };
                     newList.Add(response_response);
                 }
@@ -564,8 +567,8 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
         /// <summary>
         /// Calls wsLogin and keeps the Set-Cookie response header in the static sharedCookie. That
-        /// field is shared by every instance and thread, so the latest login decides which session
-        /// all later SetCookie calls send.
+        /// field is kept per thread, so the latest login on a thread decides which session later
+        /// SetCookie calls on that thread send.
         /// </summary>
         private static OperationResult LoginOl(string UserName, string Password)
         {
@@ -687,9 +690,10 @@ namespace Velrevex.Data.Model.Services.OrtakServices
         }
 
         /// <summary>
-        /// Holds the session cookie from the most recent LoginOl call. It starts empty, and
+        /// Holds the session cookie from the most recent LoginOl call on the current thread.
         /// SetCookie sends it unchanged.
         /// </summary>
+        [ThreadStatic]
         private static string sharedCookie = "";
 
 
