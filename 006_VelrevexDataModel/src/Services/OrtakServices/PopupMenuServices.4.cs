@@ -183,7 +183,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
                 // Only a deleted line whose deletion state is one of the two transferred states
                 // can show the request it was merged into.
-                if (durumcek.Silinmis == true && (durumcek.SilinmisDurumu == SilinmisDurumu.AktarildiMaasa || durumcek.SilinmisDurumu == SilinmisDurumu.AktarildiMaser))
+                if (durumcek != null && durumcek.Silinmis == true && (durumcek.SilinmisDurumu == SilinmisDurumu.AktarildiMaasa || durumcek.SilinmisDurumu == SilinmisDurumu.AktarildiMaser))
                 {
                     return new ServiceOperationResult<object>(true, false, DataModelId);
                 }
