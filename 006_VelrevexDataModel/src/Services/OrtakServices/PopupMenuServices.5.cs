@@ -112,7 +112,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
             // When no corporate account is set, the false result still carries DataModelId, and no
             // end event follows the start event.
-            if (viewETTNNoDonus.EFatHesapKurumsal != null)
+            if (viewETTNNoDonus != null && viewETTNNoDonus.EFatHesapKurumsal != null)
             {
                 // The shared multi-item form is told to match against stock items. The ledger
                 // variant passes false to the same form. PutParamOverWrite replaces any value left
@@ -188,7 +188,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             IRenvivelParam renvivelParam = RunParams[0] as IRenvivelParam;
             ViewETTNNoDonus viewETTNNoDonus = renvivelParam.GetParam("_eFatHesapKurumsal") as ViewETTNNoDonus;
 
-            if (viewETTNNoDonus.EFatHesapKurumsal != null)
+            if (viewETTNNoDonus != null && viewETTNNoDonus.EFatHesapKurumsal != null)
             {
                 // False makes the shared multi-item form match against ledger items instead of
                 // stock items.
