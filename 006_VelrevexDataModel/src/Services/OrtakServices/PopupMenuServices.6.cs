@@ -76,6 +76,8 @@ namespace Velrevex.Data.Model.Services.OrtakServices
                     GenelStaticler.UserMessages.MesajVer("Silinecek Devir İçin " +
                                                          "Bağlı Devir Fişi Bulunamadı",
                         RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Error);
+                    RunPopupMenuButtonClickEnd(null, new PopupMenuButtonClickEventArgs(
+                        RunParams[0] as BasitParams, DataModelId, att._ModelType, att._InterfaceType));
                     // This still returns success, so callers treat a missing link as a handled run
                     // rather than a failure.
                     return new ServiceOperationResult<object>(true, false, DataModelId, null, null);
@@ -324,10 +326,10 @@ namespace Velrevex.Data.Model.Services.OrtakServices
                     var selectedSayım = dbContext.Set<SayimHrkAna>().Where(x => x.Id == DataModelId)
                        .Select(x => x.DepartmanAna).FirstOrDefault();
 
-                    // Counts whose department has DepartmanMiAmbarMi equal to Departman are
+                    // Counts whose department has DepartmanMiAmbarMi other than Departman are
                     // refused. The refusal carries the department as Data and the message in the
                     // error list, so the menu can explain why it is disabled.
-                    if (selectedSayım.DepartmanMiAmbarMi==AmbDep.Departman)
+                    if (selectedSayım.DepartmanMiAmbarMi!=AmbDep.Departman)
                     {
                         return new ServiceOperationResult<object>(false,
                             false, selectedSayım, new List<string>() { "Depo Sayımdan Tüketim Oluşturulamaz" }, null);
@@ -386,9 +388,9 @@ namespace Velrevex.Data.Model.Services.OrtakServices
                 var selectedSayım = dbContext.Set<SayimHrkAna>().Where(x => x.Id == DataModelId)
                    .Select(x => x.DepartmanAna).FirstOrDefault();
 
-                // This uses the same rule as the consumption action above: Departman counts are
-                // refused, and any other kind may go on to the transfer form.
-                if (selectedSayım.DepartmanMiAmbarMi == AmbDep.Departman)
+                // This uses the same rule as the consumption action above: only Departman counts
+                // may go on to the transfer form, and any other kind is refused.
+                if (selectedSayım.DepartmanMiAmbarMi != AmbDep.Departman)
                 {
                     return new ServiceOperationResult<object>(false,
                         false, selectedSayım, new List<string>() { "Depo Sayımdan Devir Oluşturulamaz" }, null);
