@@ -91,7 +91,7 @@ namespace Velrevex.Data.Model.Services.OrtakServices
         /// <summary>
         /// Deletes one recipe line after confirmation. A start event is raised before the question,
         /// but the finish event fires only on a successful save. A refusal, or a failed delete
-        /// operation, falls through to the final success-shaped return.
+        /// operation, falls through to the final failure return.
         /// </summary>
         [PopupMenuProperties(typeof(ReceteIcerik), typeof(ISil), "Run")]
         public ServiceOperationResult<object> Recete_ISil_Run(int DataModelId, object[] RunParams)
@@ -134,8 +134,8 @@ namespace Velrevex.Data.Model.Services.OrtakServices
                 }
             }
             // This is reached when the user declines or when DeleteRecipeRowOperation reports
-            // failure, and it returns a success status either way.
-            return new ServiceOperationResult<object>(true, false, DataModelId);
+            // failure, and it returns a failure status either way.
+            return new ServiceOperationResult<object>(false, false, DataModelId);
         }
 
 
