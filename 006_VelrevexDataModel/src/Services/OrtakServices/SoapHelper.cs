@@ -37,8 +37,9 @@ namespace Velrevex.Data.Model.Services.OrtakServices
             // begin async call to web request.
             IAsyncResult asyncResult = webRequest.BeginGetResponse(null, null);
 
-            // suspend this thread until call is complete.
-            asyncResult.AsyncWaitHandle.WaitOne();
+            // suspend this thread until call is complete or the request timeout elapses.
+            if (!asyncResult.AsyncWaitHandle.WaitOne(webRequest.Timeout))
+                webRequest.Abort();
 
             // get the response from the completed web request.
 
