@@ -102,9 +102,9 @@ namespace Velrevex.Data.Model.Services.POSServices
                     // zero marks a table with no open order.
                     if (itemRow.PosSipAna != null && itemRow.PosSipAna.Count > 0)
                     {
-                        if (itemRow.PosSipAna.FirstOrDefault(x => x.PosSipAnaMasaDurum == PosSipAnaDurum.Acik) != null)
+                        if (itemRow.PosSipAna.FirstOrDefault(x => x.PosSipAnaMasaDurum == PosSipAnaDurum.Acik && x.Silinmis == false) != null)
                         {
-                            table.PosSipAnaId = itemRow.PosSipAna.FirstOrDefault(x => x.PosSipAnaMasaDurum == PosSipAnaDurum.Acik).Id;
+                            table.PosSipAnaId = itemRow.PosSipAna.FirstOrDefault(x => x.PosSipAnaMasaDurum == PosSipAnaDurum.Acik && x.Silinmis == false).Id;
                         }
                         else
                         {
