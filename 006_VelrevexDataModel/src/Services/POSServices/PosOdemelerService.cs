@@ -178,6 +178,7 @@ namespace Velrevex.Data.Model.Services.POSServices
                 }
 
                 posOdemelerProcessView.PosOdemeBazHareketOdemeler.Add(OdemelerHesap);
+                posOdemelerProcessView.ReCalculate();
 
                 // When the remaining total reaches zero the whole group is saved. Return 1 means
                 // saved, 0 means the save failed, and 2 means the payment is only held in memory
@@ -323,9 +324,9 @@ namespace Velrevex.Data.Model.Services.POSServices
                 it.Silinmis = true;
             }
 
-            // Quantities come from the selected payment's items only, which matches the rule that
-            // only the group's first payment carries items.
-            List<PosOdemeBazHareket> bazHareketList = selectedPayment.PosOdemeBazHareketler.ToList();
+            // Quantities come from the items of every payment in the group, since only the
+            // group's first payment carries items.
+            List<PosOdemeBazHareket> bazHareketList = PaymentsToBeDeleted.Concat(new[] { selectedPayment }).Distinct().SelectMany(x => x.PosOdemeBazHareketler).ToList();
 
             Remove(PaymentsToBeDeleted);
 
@@ -545,6 +546,7 @@ namespace Velrevex.Data.Model.Services.POSServices
                 paymentModelList = _renvivelDB
                     .Set<PosOdemeler>()
                     .Where(x => x.Id == _PosOdemeler.UstOdemeID
+                    || x.UstOdemeID == _PosOdemeler.UstOdemeID
                     || x.Id == _PosOdemeler.Id).ToList();
             }
             else
@@ -835,7 +837,7 @@ namespace Velrevex.Data.Model.Services.POSServices
                                 if (CreateNoPostPayments != true)
                                 {
                                     string ReceiptLocal = GuestName + possipDetayIteration.PosSipDetay.PosSatKod.Adi + " x " + possipDetayIteration.BazMiktar.ToString("n2");
-                                    string HrkKeyPayment = posOdeme.PosSipAna.FisNo.ToString();
+                                    string HrkKeyPayment = posOdeme.HrkKey.ToString();
                                     Hrk.CekIsle CekIsleModel;
                                     int DepkodLocal = CheckDetailOperationResult.GetData<int>();
                                     int IndexLocal = Convert.ToInt32(posOdemelerOperationView.PosSipAna.FolioId);
@@ -887,7 +889,7 @@ namespace Velrevex.Data.Model.Services.POSServices
                         #endregion Departman_| Urun
 
                         string ReceiptLocal = GuestName + possipDetayIteration.PosSipDetay.PosSatKod.Adi + " x " + possipDetayIteration.BazMiktar.ToString("n2");
-                        string HrkKeyPayment = posOdeme.PosSipAna.FisNo.ToString();
+                        string HrkKeyPayment = posOdeme.HrkKey.ToString();
                         Hrk.CekIsle CekIsleModel;
                         int DepkodLocal = CheckDetailOperationResult.GetData<int>();
                         int IndexLocal = Convert.ToInt32(cashFolioRelatedReservation.Id);
@@ -902,7 +904,7 @@ namespace Velrevex.Data.Model.Services.POSServices
                     if (posOdeme.Tutar > 0)
                     {
                         string ReceiptLocal = GuestName + posOdeme.PosOdemeTipi.Adi;
-                        string HrkKeyPayment = posOdeme.PosSipAna.FisNo.ToString();
+                        string HrkKeyPayment = posOdeme.HrkKey.ToString();
                         int DepkodLocal = Convert.ToInt32(posOdeme.PosOdemeTipi.DepkodId);
                         int IndexLocal = Convert.ToInt32(cashFolioRelatedReservation.Id);
                         Hrk.CekIsle CekIsleModel = CreateCekIsleModel(ReceiptLocal, HrkKeyPayment, DepkodLocal, posOdeme.Tutar, CurrenyConvert(posOdeme.Tutar, currencyRatio), IndexLocal, negative: false, _DovizId: currencyId, PosOdemeler: posOdeme);
@@ -938,7 +940,7 @@ namespace Velrevex.Data.Model.Services.POSServices
         public OperationResult DepartmentFinder(PosSatKod posSatKod, List<PosDepBaglanti> posDepBaglantiList, int? departmentId)
         {
             PosDepBaglanti posDepBaglantiFinder = posDepBaglantiList.Where(x =>
-            (x.PosSatKodId == posSatKod.Id && x.PosKdvTipiId == (posSatKod.GetByDepartment(departmentId).PosKdvTipiId) && x.PosDepId == departmentId)).FirstOrDefault();
+            (x.PosSatKodId == posSatKod.Id && x.PosKdvTipiId == (posSatKod.GetByDepartment(departmentId)?.PosKdvTipiId) && x.PosDepId == departmentId)).FirstOrDefault();
 
             if (posDepBaglantiFinder == null)
             {
