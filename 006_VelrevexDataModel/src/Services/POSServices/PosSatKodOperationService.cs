@@ -211,9 +211,8 @@ namespace Velrevex.Data.Model.Services.POSServices
                 // Columns 0 and 1 hold the department and its price; board-type columns follow in
                 // panList order, so the row index is row_count + 1.
                 object[] row = new object[dt.Columns.Count];
-                // A price row with no department would fail here, since PosDep is read without a
-                // null check.
-                row[0] = item.PosDep.Adi;
+                // A price row with no department leaves the department cell empty.
+                row[0] = item.PosDep != null ? (object)item.PosDep.Adi : DBNull.Value;
                 row[1] = item.BirinciFiyat;
                 int row_count = 1;
                 for (int i = 0; i < panList.Count(); i++)
@@ -292,7 +291,7 @@ namespace Velrevex.Data.Model.Services.POSServices
             }
             // Compares by reference so the entry being validated, already in the collection, does
             // not count as its own duplicate.
-            if (posSatKod.PosSatKodFiyatlar.Any(x => x.PosDepId == posSatKodFiyat.PosDepId && x != posSatKodFiyat))
+            if (posSatKod.PosSatKodFiyatlar.Any(x => x.PosDepId == posSatKodFiyat.PosDepId && x.Silinmis == false && x != posSatKodFiyat))
             {
                 return new ServiceOperationResult<PosSatKod>(false, false, posSatKodFiyat, new List<string>() { "Aynı Departman İçin Birden Fazla Fiyat Tanımı Yapılamaz" }, null);
             }
