@@ -25,6 +25,7 @@ namespace Velrevex.Data.Model.Services.POSServices
         /// of the most recently constructed service.
         /// </summary>
         static IRenvivelDBContext _renvivelDBContext;
+        IRenvivelDBContext _instanceDBContext;
 
         private PosOperationServices _PosOperationServices = null;
         private PosOperationServices PosOperationServices
@@ -45,6 +46,7 @@ namespace Velrevex.Data.Model.Services.POSServices
         public PosSipDetayService(IRenvivelDBContext velrevexContext) : base(velrevexContext)
         {
             _renvivelDBContext = velrevexContext;
+            _instanceDBContext = velrevexContext;
             baseRepository = new Repository<PosSipDetay>(velrevexContext as DbContext);
             dbSet = baseRepository._dbContext.Set<PosSipDetay>();
 
@@ -169,7 +171,7 @@ namespace Velrevex.Data.Model.Services.POSServices
                     continue;
                 }
 
-                double bazmiktar = item.PosOdemeBazHareket.Sum(x => x.BazMiktar);
+                double bazmiktar = item.PosOdemeBazHareket.Where(x => x.Silinmis == false).Sum(x => x.BazMiktar);
 
                 // Two clones are made: RawPosSipDetay keeps the full quantity, and the second
                 // clone carries the unpaid remainder, so the tracked entity is not modified.
@@ -218,6 +220,8 @@ namespace Velrevex.Data.Model.Services.POSServices
             }
             else
             {
+                if (PosSipDetay.PosOdemeBazHareket.Count > 0)
+                    return;
                 double newQuantity = PosSipDetay.Miktar - Quantity;
                 PosSipDetay newPosSipDetay = new PosSipDetay();
 
@@ -416,7 +420,7 @@ namespace Velrevex.Data.Model.Services.POSServices
                 {
                     // A null reason compares as not greater than 0, so the existing reason is
                     // kept.
-                    if (__PosIptalSebebId > 0)
+                    if (__PosIptalSebebId > 0 && CancelQuantity == posSipDetay.Miktar)
                         posSipDetay.PosIptalSebepId = __PosIptalSebebId;
                     // Cancelling the full quantity marks the line itself as cancelled. Anything
                     // less splits it.
@@ -449,6 +453,8 @@ namespace Velrevex.Data.Model.Services.POSServices
                         DuplicatePosSipDetay.Miktar = CancelQuantity;
                         DuplicatePosSipDetay.PosSipDetayTip = PosSipDetayTip.Iptal;
                         DuplicatePosSipDetay.PosSiparisDurumu = PosSiparisDurumu.Iptal;
+                        if (__PosIptalSebebId > 0)
+                            DuplicatePosSipDetay.PosIptalSebepId = __PosIptalSebebId;
 
 
 
@@ -533,7 +539,7 @@ namespace Velrevex.Data.Model.Services.POSServices
 
         public OperationResult ApplyDiscountToCollection(List<PosSipDetay> posSipDetayList, double discountPercent, int WaiterId, IRenvivelParam renvivelParam)
         {
-            OperationResult finalResult = null;
+            OperationResult finalResult = new OperationResult(true, false, posSipDetayList);
             foreach (var item in posSipDetayList)
             {
                 OperationResult Result = this.ApplyDiscount(item.PosSipAna, item, discountPercent, WaiterId, renvivelParam);
@@ -545,7 +551,7 @@ namespace Velrevex.Data.Model.Services.POSServices
                 finalResult = new OperationResult(true, false, posSipDetayList);
             }
 
-            // With an empty list no result is ever set, so this line throws. The first failure
+            // With an empty list the initial success result is returned. The first failure
             // stops the loop and rolls back every line in the list.
             if (!finalResult.OperationResultStatus)
             {
@@ -613,7 +619,7 @@ namespace Velrevex.Data.Model.Services.POSServices
         }
         public OperationResult CancelDiscount(List<PosSipDetay> posSipDetayList, IRenvivelParam renvivelParam)
         {
-            OperationResult finalResult = null;
+            OperationResult finalResult = new OperationResult(true, false, posSipDetayList);
             foreach (var item in posSipDetayList)
             {
                 OperationResult Result = this.CancelDiscount(item.PosSipAna, item, renvivelParam);
@@ -624,7 +630,7 @@ namespace Velrevex.Data.Model.Services.POSServices
                 }
                 finalResult = new OperationResult(true, false, posSipDetayList);
             }
-            // Same rule as the apply loop: an empty list throws here, and a failure rolls back the
+            // Same rule as the apply loop: an empty list returns success, and a failure rolls back the
             // whole list.
             if (!finalResult.OperationResultStatus)
             {
@@ -675,7 +681,7 @@ namespace Velrevex.Data.Model.Services.POSServices
         /// </summary>
         public void RollBackByObjects(Object o)
         {
-            var item = (_renvivelDBContext as DbContext).Entry(o);
+            var item = (_instanceDBContext as DbContext).Entry(o);
             switch (item.State)
             {
                 case EntityState.Modified:
@@ -697,7 +703,7 @@ namespace Velrevex.Data.Model.Services.POSServices
         }
         public int SaveChanges()
         {
-            return (_renvivelDBContext as DbContext).SaveChanges();
+            return (_instanceDBContext as DbContext).SaveChanges();
         }
     }
 }
