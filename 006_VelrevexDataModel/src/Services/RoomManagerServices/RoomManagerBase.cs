@@ -27,7 +27,8 @@ namespace Velrevex.Data.Model.Services.RoomManagerServices
         public async void SendGetRequestWithHttp(string requestURL)
         {
             using var client = new HttpClient();
-            client.BaseAddress = new Uri("");
+            if (Uri.TryCreate("", UriKind.Absolute, out var baseAddress))
+                client.BaseAddress = baseAddress;
 
             // A relative requestURL is resolved against BaseAddress, so the value set above
             // decides the final address.
