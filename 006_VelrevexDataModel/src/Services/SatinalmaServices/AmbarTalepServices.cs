@@ -203,8 +203,9 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
                 foreach (var item in ambarTalepList)
                 {
                     // Reopens the previous step's approval; a request with no approval at OnaySira
-                    // - 1 gives null here and the assignment below throws.
+                    // - 1 is skipped.
                     var ambarTalepOnay = item.AmbarTalepOnaylar.FirstOrDefault(x => x.OnayAdimKullanici.OnaySira == CurrentOnayAdimKullanici.OnaySira - 1);
+                    if (ambarTalepOnay == null) continue;
                     ambarTalepOnay.SipHrkAnaOnayTipi = SipHrkAnaOnayTipi.bekliyor;
                     ambarTalepOnay.OncekiOnayaGonderildi = true;
                     item.GuncellemeTarihi = DateTime.Now;
@@ -290,9 +291,9 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
                 AmbarTalepOnay ambarTalepOnay = new AmbarTalepOnay();
                 ambarTalepOnay.OnayAdimKullaniciId = CurrentOnayAdimKullanici.Id;
                 ambarTalepOnay.SipHrkAnaOnayTipi = SipHrkAnaOnayTipi.reddedildi;
-                // The rejection record is attached to the caller's rowData, not to the loaded
-                // entity, so this save writes only the stage change.
-                rowData.RetAmbarTalepOnay = ambarTalepOnay;
+                // The rejection record is attached to the loaded entity, so this save writes it
+                // together with the stage change.
+                result.RetAmbarTalepOnay = ambarTalepOnay;
                 ContextComplete contextComplete = (_dbContext as IRenvivelDBContext).SaveChangesDetailReturn();//save yapıcaz
                 if (contextComplete.ContextCommitResult != ContextCommitResult.False)
                 {
@@ -311,9 +312,8 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
         {
             using (var _dbContext = datastatic._dbContextyeni)
             {
-                // The two Id conditions exclude each other, so this query matches no row and this
-                // branch is never taken.
-                if (_dbContext.Set<AmbarTalepOnay>().Where(x => x.Id == rowData.AmbarTalep.AmbarTalepOnay.Id && x.Id != rowData.AmbarTalep.AmbarTalepOnay.Id && x.OnayAdimKullaniciId == CurrentOnayAdimKullanici.Id).ToList().Count() > 0)
+                // Another approval by the same user on this request blocks a second one.
+                if (_dbContext.Set<AmbarTalepOnay>().Where(x => x.AmbarTalepId == rowData.AmbarTalep.Id && x.Id != rowData.AmbarTalep.AmbarTalepOnay.Id && x.OnayAdimKullaniciId == CurrentOnayAdimKullanici.Id).ToList().Count() > 0)
                 {
                     return new ServiceOperationResult<AmbarTalepOnayView>(false, false, rowData, new List<string> { "Aynı Kullanıcı Birden Fazla Satıcıyı Onaylayamaz. Lütfen Geçerli Onayı İptal Ediniz" });
                 }
@@ -448,7 +448,7 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
             foreach (var item in ambarTalepOnayViewList)
             {
                 // Matching both product and warehouse; with no match, KalanHes stays null.
-                KalanHes kalanHes = KalanHesList.FirstOrDefault(x => x.UrunId == item.AmbarTalep.UrunId && x.DepartmanId == item.AmbarTalep.DepartmanAna.DepartmanAmbar.Id);
+                KalanHes kalanHes = KalanHesList.FirstOrDefault(x => x.UrunId == item.AmbarTalep.UrunId && x.DepartmanId == item.AmbarTalep.DepartmanAna.DepartmanAmbarId);
                 item.KalanHes = kalanHes;
             }
 
