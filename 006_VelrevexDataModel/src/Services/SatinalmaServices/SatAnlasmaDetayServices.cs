@@ -88,9 +88,13 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
             }
             else
             {
-                // Reads through CreateModel, which hides soft-deleted rows. An Id that is deleted
-                // or missing gives null here, and the next line then throws.
-                satAnlasmaDetayModel  =  CreateModel(x => x.Id == satAnlasmaDetay.Id, renvivelDBContext).FirstOrDefault();
+                // Reads the set directly, so soft-deleted rows are found as well. An Id that is
+                // missing gives null here and is reported as a failed operation.
+                satAnlasmaDetayModel  =  (renvivelDBContext as DbContext).Set<SatAnlasmaDetay>().FirstOrDefault(x => x.Id == satAnlasmaDetay.Id);
+                if (satAnlasmaDetayModel == null)
+                {
+                    return new ServiceOperationResult<SatAnlasmaDetay>(false, false, satAnlasmaDetay);
+                }
                 satAnlasmaDetayModel.UrunId = satAnlasmaDetay.UrunId;
                 satAnlasmaDetayModel.UrunMarkaId = satAnlasmaDetay.UrunMarkaId;
                 satAnlasmaDetayModel.Miktar = satAnlasmaDetay.Miktar;
