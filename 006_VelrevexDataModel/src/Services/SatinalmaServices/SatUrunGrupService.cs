@@ -66,7 +66,7 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
             // it, even if it is this same group.
             if (Urun.SatUrunGrupId != null) return new ServiceOperationResult<SatUrunGrupUrun>(false, false, null, new List<string> { "Seçilen Ürün Başka Ürün Grubunda Kayıtlı. Ürün Eklenemez" });
 
-            return new ServiceOperationResult<SatUrunGrupUrun>(true, false, Urun, null);
+            return new ServiceOperationResult<SatUrunGrupUrun>(true, false, new SatUrunGrupUrun { Urun = Urun }, null);
         }
 
         public ServiceOperationResult<SatUrunGrupKurumsal> CreateNewSatUrunGrupKurumsalValidation(SatUrunGrupKurumsal SatUrunGrupKurumsal)
