@@ -191,7 +191,7 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
             int userId = OnburoParams.KullaniciId;
             // Reads the cached records instead of the database; with several records for one user
             // only the first is used.
-            var list = Velrevex.Interface.Data.ReadRam<SatAsamaYetki>(x => x.KullaniciId == userId);
+            var list = Velrevex.Interface.Data.ReadRam<SatAsamaYetki>(x => x.KullaniciId == userId && x.Silinmis == false);
 
             var userSatAsamaYetki = list.FirstOrDefault(); 
             if (userSatAsamaYetki == null)
