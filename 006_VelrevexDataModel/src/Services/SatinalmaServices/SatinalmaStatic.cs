@@ -13,6 +13,7 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
     public static class SatinalmaStatic
     {
         public static Dictionary<int, string> LastReferenceNumbers = new Dictionary<int, string>();
+        private static readonly object LastReferenceNumbersLock = new object();
         /// <summary>
         /// Adds the user or overwrites their earlier number, so only the latest number is kept.
         /// </summary>
@@ -20,13 +21,16 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
         {
             #region LastReferenceNumber
 
-            if (LastReferenceNumbers.ContainsKey(UserId))
+            lock (LastReferenceNumbersLock)
             {
-                LastReferenceNumbers[UserId] = ReferenceNumber;
-            }
-            else
-            {
-                LastReferenceNumbers.Add(UserId, ReferenceNumber);
+                if (LastReferenceNumbers.ContainsKey(UserId))
+                {
+                    LastReferenceNumbers[UserId] = ReferenceNumber;
+                }
+                else
+                {
+                    LastReferenceNumbers.Add(UserId, ReferenceNumber);
+                }
             }
 
             #endregion LastReferenceNumber
@@ -39,13 +43,16 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
         {
             #region GetLastReferenceNumber
 
-            if (LastReferenceNumbers.ContainsKey(UserId))
+            lock (LastReferenceNumbersLock)
             {
-                return LastReferenceNumbers[UserId].ToString();
-            }
-            else
-            {
-                return string.Empty;
+                if (LastReferenceNumbers.ContainsKey(UserId))
+                {
+                    return LastReferenceNumbers[UserId].ToString();
+                }
+                else
+                {
+                    return string.Empty;
+                }
             }
 
             #endregion GetLastReferenceNumber
