@@ -80,6 +80,7 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
             if (poolModel == null)
             {
                 poolModel = CreateNewModel();
+                dbSet.Remove(poolModel.SipHrkAna);
                 poolModel.SipHrkAna.SipHrkTarih = DateTime.Now.Date;
                 // New pool receipts get a fixed 09:00 time rather than the current time.
                 poolModel.SipHrkAna.SipHrkSaat = new TimeSpan(09, 00, 00);
@@ -123,6 +124,16 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
             var linqQueryMaterializedIdlist = linqQueryMaterialized.Select(x => x.Id).ToList();
 
             List<SipHrkAnaView> returnModel = PrepareSipHrkAnaView(linqQueryMaterialized);
+            if (!IncludeDeletedInnerRows)
+            {
+                foreach (var view in returnModel)
+                {
+                    foreach (var row in view.SipHrkDetayViewDbList.Where(x => x.SipHrkDetay.Silinmis).ToList())
+                    {
+                        view.SipHrkDetayViewDbList.Remove(row);
+                    }
+                }
+            }
             return returnModel;
         }
 
@@ -221,9 +232,9 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
             GetContext.SaveChanges();
             foreach (var item in sipHrkTeklifOnayView)
             {
-                if (item.SipHrkTeklif.Id > 0)
+                if (item.SipHrkOnay.Id > 0)
                 {
-                    item.SipHrkTeklif.Id = 0;
+                    item.SipHrkOnay.Id = 0;
                 }
             }
             return new ServiceOperationResult<List<SipHrkTeklifOnayView>>(true, false, sipHrkTeklifOnayView, null, null);
@@ -1002,7 +1013,7 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
                 foreach (var item in sipHrkDetayGroupList.ToList())
                 {
                     // Mikler'i Tutarız...
-                    foreach (var _sipMik in item.SipMikler)
+                    foreach (var _sipMik in item.SipMikler.Where(x => x.Silinmis == false))
                     {
                         // Aynı Uzerinde Oluşmuş MIK.
                         var mik = mainRow.SipMikler.FirstOrDefault(x => x.DepartmanAnaId == _sipMik.DepartmanAnaId);
@@ -1182,11 +1193,6 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
 
             foreach (var ambarTalepIteration in ambarTalep)
             {
-                if (ambarTalepIteration.SipHrkDetayId != null)
-                {
-                    continue;
-                }
-
                 WarehouseRequestToRequestReceiptInnerView warehouseRequestToRequestReceipt = new WarehouseRequestToRequestReceiptInnerView();
 
                 SipHrkDetay sipHrkDetayCreated = new SipHrkDetay();
