@@ -198,9 +198,8 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
 
                 if (cc.ContextCommitResult == ContextCommitResult.Error)
                 {
-                    // Even on a failed save the first flag is true. Callers must read the messages
-                    // to detect this error.
-                    ServiceOperationResult<SipHrkTeklifOnayView> retModel = new ServiceOperationResult<SipHrkTeklifOnayView>(true, true, rowData, new List<string>() { "Ön Onay Kaydedilemedi. " + Environment.NewLine + cc.ContextCommitResultMessage });
+                    // A failed save returns a false status together with the save messages.
+                    ServiceOperationResult<SipHrkTeklifOnayView> retModel = new ServiceOperationResult<SipHrkTeklifOnayView>(false, true, rowData, new List<string>() { "Ön Onay Kaydedilemedi. " + Environment.NewLine + cc.ContextCommitResultMessage });
                     return retModel;
                 }
                 else
@@ -933,9 +932,9 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
         {
             // The stage argument is not part of the filter. All requests in the date range are
             // returned in the result.
-            var dataModels = CreateModelIqueryable(x => x.Tarih >= startDate && x.Tarih <= endDate, null, false, null);
+            var dataModels = CreateModel(x => x.Tarih >= startDate && x.Tarih <= endDate, null, false, null);
 
-            ServiceOperationResult<List<SipHrkDetayView>> retModel = new ServiceOperationResult<List<SipHrkDetayView>>(true, false, dataModels);
+            ServiceOperationResult<List<SipHrkDetayView>> retModel = new ServiceOperationResult<List<SipHrkDetayView>>(true, false, SipHrkAnaService.PrepareSipHrkDetayDbView(dataModels));
             return retModel;
 
         }
@@ -1217,8 +1216,8 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
         public Velrevex.Data.Model.Stok.SipHrkTeklif CreateNewsipHrkTeklif(TeklifKaynak teklifKaynak, int SatKurumsalId, int SipHrkDetayId, double TeklifTutari, float Miktar, int? SatAnlasmaDetayId)
         {
             Random random = new Random();
-            // NextDouble is in [0, 1), so randNum falls in [1.1, 10.5). It is used only when the
-            // caller passes a zero price.
+            // NextDouble is in [0, 1), so randNum falls in [1.1, 10.5). It is not stored on the
+            // offer.
             double randNum = random.NextDouble() * 9.4 + 1.1;
 
 
@@ -1230,9 +1229,8 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
 
             if (TeklifTutari == 0)
             {
-                // A zero TeklifTutari is replaced by randNum rounded to 2 decimals. Every offer
-                // built through this method therefore leaves with a price above zero.
-                retModel.TeklifTutari = Math.Round(randNum, 2, MidpointRounding.AwayFromZero);
+                // A zero TeklifTutari is kept as zero, so the offer still needs a real price.
+                retModel.TeklifTutari = TeklifTutari;
             }
 
             else
@@ -1969,7 +1967,7 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
                 cSipHrkDetay.Miktar = item.Value.Sum(x => x.Miktar);
 
                 // Every supplier assigned to the product group gets an offer. With price 0, each
-                // receives a randomised price from CreateNewsipHrkTeklif.
+                // starts with a zero price from CreateNewsipHrkTeklif.
                 if (itmed.Urun.SatUrunGrup != null)
                 {
                     foreach (var item2 in itmed.Urun.SatUrunGrup.SatUrunGrupKurumsallar)
