@@ -92,7 +92,7 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
                 StokDepartmanYetkiUpdate.DepartmanAnaId = StokDepartmanYetki.DepartmanAnaId;
             }
             var contextComplete = (dbContext as IRenvivelDBContext).SaveChangesDetailReturn();
-            if (contextComplete.ContextCommitResult != ContextCommitResult.SuccesfullyUpdated)
+            if (contextComplete.ContextCommitResult != ContextCommitResult.Error)
             {
                 return new ServiceOperationResult<SatAsamaYetki>(true, true, StokDepartmanYetkiUpdate);
             }
