@@ -79,9 +79,10 @@ namespace Velrevex.Data.Model.Services.StokServices
             bool deger2 = this.keyValuePairs.TryGetValue(typeof(T), out deger);
             if (!deger2)
             {
-                this.keyValuePairs.Add(typeof(T), new BaseRenvivelService(this.GetContext as IRenvivelDBContext));
+                deger = Activator.CreateInstance(typeof(T), this.GetContext as IRenvivelDBContext) as BaseRenvivelService;
+                this.keyValuePairs.Add(typeof(T), deger);
             }
-            return Convert.ChangeType(deger, typeof(T)) as T;
+            return deger as T;
         }
 
         public object RevertChanges(object kayiphrk)
@@ -201,11 +202,11 @@ namespace Velrevex.Data.Model.Services.StokServices
 
                     var TempItem1 = item.GetType().GetProperty(TempPropertyNames[j]);
                     var value = TempItem1.GetValue(item);
-                    if (TempItem1.PropertyType.IsEnum)
+                    if ((Nullable.GetUnderlyingType(TempItem1.PropertyType) ?? TempItem1.PropertyType).IsEnum)
                     {
-                        if (Nullable.GetUnderlyingType(TempItem1.GetType()) != null)
+                        if (Nullable.GetUnderlyingType(TempItem1.PropertyType) != null)
                         {
-                            value = (int?)value;
+                            value = value == null ? (int?)null : (int)value;
                         }
                         else
                         {
@@ -308,13 +309,13 @@ namespace Velrevex.Data.Model.Services.StokServices
                     {
                         var TempItem1 = item.GetType().GetProperty(propertyname);
                         var value = TempItem1.GetValue(item);
-                        if (TempItem1.PropertyType.IsEnum)
+                        if ((Nullable.GetUnderlyingType(TempItem1.PropertyType) ?? TempItem1.PropertyType).IsEnum)
                         {
                             // Enums are cast to int so they are written as integer values rather
                             // than as the enum type.
-                            if (Nullable.GetUnderlyingType(TempItem1.GetType()) != null)
+                            if (Nullable.GetUnderlyingType(TempItem1.PropertyType) != null)
                             {
-                                value = (int?)value;
+                                value = value == null ? (int?)null : (int)value;
                             }
                             else
                             {
@@ -400,11 +401,11 @@ namespace Velrevex.Data.Model.Services.StokServices
 
                     var TempItem1 = item.GetType().GetProperty(propertyname);
                     var value = TempItem1.GetValue(item);
-                    if (TempItem1.PropertyType.IsEnum)
+                    if ((Nullable.GetUnderlyingType(TempItem1.PropertyType) ?? TempItem1.PropertyType).IsEnum)
                     {
-                        if (Nullable.GetUnderlyingType(TempItem1.GetType()) != null)
+                        if (Nullable.GetUnderlyingType(TempItem1.PropertyType) != null)
                         {
-                            value = (int?)value;
+                            value = value == null ? (int?)null : (int)value;
                         }
                         else
                         {
@@ -417,7 +418,8 @@ namespace Velrevex.Data.Model.Services.StokServices
             }
             List<NpgsqlParameter> TempNpgsqlParameter2 = new List<NpgsqlParameter>();
             TempNpgsqlParameter2.AddRange(TempNpgsqlParameter);
-            NpgsqlParameterGroups.Add(TempNpgsqlParameter2);
+            if (TempNpgsqlParameter2.Count > 0)
+                NpgsqlParameterGroups.Add(TempNpgsqlParameter2);
 
             for (int i = 0; i < NpgsqlParameterGroups.Count; i++)
             {
