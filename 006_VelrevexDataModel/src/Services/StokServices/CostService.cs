@@ -466,6 +466,8 @@ namespace Velrevex.Data.Model.Services.StokServices
             foreach (var _StokHrkDetayListIteration in StokHrkDetayList)
             {
 
+                HasDeliverNegative = false;
+                HasReceiveNegative = false;
                 var rd = new VirtualValidationResultObjects();
                 rd.VirtualValidationDelivery = new VirtualValidation();
                 rd.VirtualValidationReceive = new VirtualValidation();
@@ -524,7 +526,7 @@ namespace Velrevex.Data.Model.Services.StokServices
                     else
                     {
 
-                        if (PreventHistoricalNegative && DeliverStokKalanHes.TarihKalanMiktar < 0 && HasDeliverNegative == false || ReceiveStokKalanHes.TarihKalanMiktar < 0 && HasReceiveNegative == false)
+                        if (PreventHistoricalNegative && ((DeliverStokKalanHes.TarihKalanMiktar < 0 && HasDeliverNegative == false) || (ReceiveStokKalanHes.TarihKalanMiktar < 0 && HasReceiveNegative == false)))
                         {
                             rd.ValidationResult = false;
                             rd.ValidationResultMessage = "Yapılan değişiklik stok miktarını  eksiye düşecektir  - Tarih : " + _StokHrkDetayListIteration.StokhrkAna.FisTarih.Date.ToShortDateString() +
@@ -660,6 +662,7 @@ namespace Velrevex.Data.Model.Services.StokServices
                     if (q.validation_amount < 0)
                     {
                         PrepareProductMovementSummaryInner(new List<KalanHes> { kalan }, false, ViewUnitId);
+                        break;
                     }
                 }
                 returnObjectList.AddRange(kalan.CostQueryResultsSql.OrderRenvivel());
