@@ -651,7 +651,7 @@ namespace Velrevex.Data.Model.Services.StokServices
 						}
 						item.UnitPrice = kalanHes.TarihMaliyet;
 						item.MainRecipeCostAmount = CostService.MaliyetCarp(kalanHes.TarihMaliyet, item.ReceteIcerik.VBMiktarKisi * itema.ReceteIcerik.VBToplamMiktar);
-						item.MainRecipeSaleCostAmount = CostService.MaliyetCarp(kalanHes.TarihMaliyet, itema.MainRecipeSaleDefaultQuantity);
+						item.MainRecipeSaleCostAmount = CostService.MaliyetCarp(kalanHes.TarihMaliyet, item.MainRecipeSaleDefaultQuantity);
 					}
 					itema.MainRecipeCostAmount = itema.ReceteIcerikInnner.Sum(x => x.MainRecipeCostAmount);
 					itema.MainRecipeSaleCostAmount = itema.ReceteIcerikInnner.Sum(x => x.MainRecipeSaleCostAmount);
@@ -664,9 +664,9 @@ namespace Velrevex.Data.Model.Services.StokServices
 						continue;
 					}
 					itema.UnitPrice = kalanHes.TarihMaliyet;
-					// Portion cost for a plain row uses the per-person base-unit quantity, while
+					// Recipe cost for a plain row uses the total base-unit quantity, while
 					// the sale cost uses the quantity scaled by the number of sold portions.
-					itema.MainRecipeCostAmount = CostService.MaliyetCarp(kalanHes.TarihMaliyet, itema.ReceteIcerik.VBMiktarKisi);
+					itema.MainRecipeCostAmount = CostService.MaliyetCarp(kalanHes.TarihMaliyet, itema.ReceteIcerik.VBToplamMiktar);
 					itema.MainRecipeSaleCostAmount = CostService.MaliyetCarp(kalanHes.TarihMaliyet, itema.MainRecipeSaleDefaultQuantity);
 				}
 			}
@@ -898,14 +898,24 @@ namespace Velrevex.Data.Model.Services.StokServices
 			foreach (var item in _PosSipDetayList)
 			{
 				// Only the sale-code recipe for the order's own POS department is used; when none
-				// exists, the next step throws.
+				// exists, the row is left out.
 				item.PosSatKodRecete = item.PosSatKod.PosSatKodReceteler.FirstOrDefault(x=>x.PosDepId==item.PosSipAna.PosMasa.PosDepId && x.Silinmis==false);
 			}
+			_PosSipDetayList = _PosSipDetayList.Where(x => x.PosSatKodRecete != null).ToList();
 			var receteIdList = _PosSipDetayList.Select(x => x.PosSatKodRecete.ReceteId).ToList();
 			var ReceteBaglantiAnaList = GetContext.Set<ReceteBaglantiAna>()
 				.Include(x => x.ReceteBaglantilar).Where(x => receteIdList.Contains(x.ReceteId)).ToList();
 
 			List<RecipeRequest> _RecipeRequestList = new List<RecipeRequest>();
+			foreach (var item in _PosSipDetayList)
+			{
+				RecipeRequest _RecipeRequest = new RecipeRequest();
+				_RecipeRequest.PosDep = item.PosSipAna.PosMasa.PosDep;
+				_RecipeRequest.ReceteId = item.PosSatKodRecete.ReceteId;
+				_RecipeRequest.SaleQuantity = (decimal)item.Miktar;
+				_RecipeRequest.POSSaleKey = item.Id.ToString();
+				_RecipeRequestList.Add(_RecipeRequest);
+			}
 			List<RecipeView> _RecipeViewModelList = new List<RecipeView>();
 			List<PosSipDetayToRecipeSaleView> ResultList = new List<PosSipDetayToRecipeSaleView>();
 
