@@ -687,7 +687,7 @@ namespace Velrevex.Data.Model.Services.StokServices
                 // Only rows where none of the three counts was entered are filled from the system
                 // balance. Rows the user counted are left as they are.
                 if (item.BirinciSayimMiktar == 0 && item.IkinciSayimMiktar == 0 && item.UcuncuSayimMiktar == 0) {
-                    StokHrkDetayValidationView _hasar = _StokhrkDetayService.CreateNewStokHrkDetayValidation(
+                    StokHrkDetayValidationView _hasar = StokhrkDetayService.CreateNewStokHrkDetayValidation(
                         new List<StokhrkDetay> { item }, false).GetData().FirstOrDefault();
 
                     // Rows that fail validation, or whose balance at the count date is negative,
@@ -696,11 +696,11 @@ namespace Velrevex.Data.Model.Services.StokServices
                     var _kalanHes = _costQueryResults.FirstOrDefault(x => x.UrunId == item.UrunId && x.DepartmanId == sayimHrkAna.DepartmanAnaId);
                     if (_kalanHes.TarihKalanMiktar < 0) { continue; }
                     // The balance goes into the first count slot, converted to the row's unit, and
-                    // the base unit is recorded as the unit of that count.
+                    // the row's unit is recorded as the unit of that count.
                     item.BirinciSayimMiktar = UrunBirimService.QuantityTransform(
                         _kalanHes.TarihKalanMiktar
-                        , _kalanHes.UrunId, item.UrunBirimId);
-                    item.BirinciSayimUrunBirimId = UrunBirimService.GetUrunBirim(item.UrunId, BirimTuru.BaseUnit).Id;
+                        , _kalanHes.UrunId, UrunBirimService.GetUrunBirim(item.UrunId, BirimTuru.BaseUnit).Id, item.UrunBirimId);
+                    item.BirinciSayimUrunBirimId = item.UrunBirimId;
 
                     
                     SetCountReceiptRowsProperties(item);
