@@ -24,17 +24,17 @@ namespace Velrevex.Data.Model.Services.StokServices
         {
             // A context that does not implement IRenvivelDBContext becomes null here, and every
             // service then receives null.
-            _IRenvivelDbContext = _IRenvivelDbContextParam as IRenvivelDBContext;
+            ChangeContext(_IRenvivelDbContextParam);
+        }
+        public void ChangeContext(DbContext newContext)
+        {
+            _IRenvivelDbContext = newContext as IRenvivelDBContext;
             StokhrkAnaService = new StokhrkAnaService(_IRenvivelDbContext);
             StokhrkDetayService = new StokhrkDetayService(_IRenvivelDbContext);
             SayimHrkAnaService = new SayimHrkAnaService(_IRenvivelDbContext);
             DepDevirService = new DepDevirService(_IRenvivelDbContext);
             ReceteService = new ReceteService(_IRenvivelDbContext);
             ReceteHrkAnaServices = new ReceteHrkAnaServices(_IRenvivelDbContext);
-        }
-        public void ChangeContext(DbContext newContext)
-        {
-            _IRenvivelDbContext = null;
         }
         public Repository<T> GenerateGenericRepository<T>() where T : EnBaseModel
         {
