@@ -10,14 +10,17 @@ namespace Velrevex.Data.Model.Services.StokServices
     public static class StokUOWStatic
     {
         /// <summary>
-        /// One StokUOW instance is shared by every caller for the process lifetime, created against
+        /// One StokUOW instance is kept per thread, created on first use against
         /// datastatic._dbContextyeni.
         /// </summary>
-        private static StokUOW _StokUOW = new StokUOW(Velrevex.Interface.datastatic._dbContextyeni);
+        [System.ThreadStatic]
+        private static StokUOW _StokUOW;
 
         public static StokUOW GetStokUOW(IRenvivelDBContext renvivelDBContext)
         {
-            // Each call repoints that shared instance; a context that is not a DbContext is passed
+            if (_StokUOW == null)
+                _StokUOW = new StokUOW(Velrevex.Interface.datastatic._dbContextyeni);
+            // Each call repoints this thread's instance; a context that is not a DbContext is passed
             // on as null.
             _StokUOW.ChangeContext(renvivelDBContext as DbContext);
             return _StokUOW;
