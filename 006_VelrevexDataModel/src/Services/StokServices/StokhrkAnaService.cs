@@ -136,10 +136,6 @@ IRenvivelDBContext renvivelDBContext = null, bool IncludeDeleted = false, List<s
             {
                 dataQuery = dataQuery.Where(x => x.Silinmis == false);
             }
-            else
-            {
-                dataQuery = dataQuery.Where(x => x.Silinmis == false);
-            }
             if (Includes != null)
             {
                 foreach (var include in Includes)
@@ -521,7 +517,7 @@ IRenvivelDBContext renvivelDBContext = null, bool IncludeDeleted = false, List<s
                         stokHrkDetay.RenvivelSetQuantity(result.TarihKalanMiktar, result.TarihKalanMiktar);
                     }
                 }
-                if (CalculateCost)
+                if (CalculateCost && result != null)
                 {
                     // With CalculateCost, the line is priced at the dated cost from the cost
                     // result for that product and department.
@@ -892,6 +888,7 @@ IRenvivelDBContext renvivelDBContext = null, bool IncludeDeleted = false, List<s
             // One percent of the previous purchase price; the allowed band is orandeger percent on
             // either side of that price.
             decimal birimYuzde = costQueryResultSql.stokhrkdetay_birimfiyat / 100;
+            if (birimYuzde == decimal.Zero) return new ServiceOperationResult<object>(false, false, "", new List<string>() { "Hesaplanacak Fark Bulunamadı" }, null);
             decimal maxDegerOraniHesap = birimYuzde * orandeger;
             decimal maxBirimFiyat = maxDegerOraniHesap + costQueryResultSql.stokhrkdetay_birimfiyat;
             // Worked example: a previous price of 50 and orandeger 10 give birimYuzde 0.5 and a
