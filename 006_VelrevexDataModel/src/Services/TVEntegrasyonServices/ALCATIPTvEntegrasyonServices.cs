@@ -127,10 +127,12 @@ namespace Velrevex.Data.Model.Services.TVEntegrasyonServices
         {
             try
             {
-                TcpClient client = new TcpClient(_cleanURL, _port);
+                using (TcpClient client = new TcpClient(_cleanURL, _port))
+                {
                 var message = xmlMessage.ToString();
                 byte[] data = Encoding.UTF8.GetBytes(message);
-                NetworkStream stream = client.GetStream();
+                using (NetworkStream stream = client.GetStream())
+                {
                 stream.Write(data, 0, data.Length);
                 byte[] response = new byte[1024];
                 int responseLength = stream.Read(response, 0, response.Length);
@@ -140,6 +142,8 @@ namespace Velrevex.Data.Model.Services.TVEntegrasyonServices
                 if (command == "ok") return true;
 
                 return false;
+                }
+                }
             }
             catch (Exception)
             {
