@@ -136,7 +136,7 @@ namespace Velrevex.Data.Model.Services.TVEntegrasyonServices
         {
             var myGuest = new TVEntegrasyonMusteri(cinRegister.Rez, "");
             return string.Format(@"<guestIn><idGuest>{0}</idGuest><roomNumber>{1}</roomNumber><fullName>{2}</fullName><language>{3}</language><treatment>{4}</treatment><dateIn>{5}</dateIn><dateOut>{6}</dateOut><tvRights>{7}</tvRights></guestIn>", myGuest.RezId,
-                myGuest.RoomNumber, myGuest.Name, myGuest.Language, myGuest.Treatment, myGuest.DateCin.ToString().Replace(".", "/"), myGuest.DateCout, myGuest.TVRights);
+                myGuest.RoomNumber, System.Security.SecurityElement.Escape(myGuest.Name), myGuest.Language, myGuest.Treatment, myGuest.DateCin.ToString().Replace(".", "/"), myGuest.DateCout, myGuest.TVRights);
         }
 
         private string RegisterGuestChangeXML(HelperClasses.GuestChangeRegister guestChangeRegister)
@@ -156,7 +156,7 @@ namespace Velrevex.Data.Model.Services.TVEntegrasyonServices
         {
             var myGuest = new TVEntegrasyonMusteri(messageRegister.Rez, "");
             var xmlMessage = string.Format(@"<guestMessage><idGuest>{0}</idGuest><idMessage>{1}</idMessage><textMessage>{2}</textMessage><roomNumber>{3}</roomNumber><dateIn>{4}</dateIn></guestMessage>",
-                myGuest.RezId, messageRegister.MessageId, messageRegister.Message, myGuest.RoomNumber, myGuest.DateCin);
+                myGuest.RezId, messageRegister.MessageId, System.Security.SecurityElement.Escape(messageRegister.Message), myGuest.RoomNumber, myGuest.DateCin);
             return xmlMessage;
         }
 
