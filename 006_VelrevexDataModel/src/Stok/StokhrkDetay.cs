@@ -87,9 +87,9 @@ namespace Velrevex.Data.Model.Stok
 
         /// <summary>
         /// Copies the fields RollBack copies; a null source leaves every field at its default and
-        /// the collections null, since the parameterless constructor is not run.
+        /// the collections start empty, since the parameterless constructor runs first.
         /// </summary>
-        public StokhrkDetay(StokhrkDetay stokhrkDetay)
+        public StokhrkDetay(StokhrkDetay stokhrkDetay) : this()
         {
             this.RollBack(stokhrkDetay);
         }
