@@ -10,7 +10,7 @@ namespace Velrevex.Data.Model.Stok
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "", ElementName = "sales", DataType = "string",
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "", ElementName = "sales",
         IsNullable = false)]
     public class SuperPOSView
     {
