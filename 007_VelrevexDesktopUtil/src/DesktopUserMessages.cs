@@ -86,14 +86,14 @@ namespace Velrevex.DesktopUtil
                 lock (GenelStaticler.RamDataLock)
                 {
                     ActionlarKppya = Actionlar.ToList();
-                    // Invoke blocks until the UI thread has run the whole list, so the Clear below
-                    // only happens after every action has run.
-                    EskiRenvivelInvoke(Actionlar, cont);
+                    // The copy is sent to the UI thread after the lock is released, so the UI
+                    // thread can take the lock while the batch runs.
                     Actionlar.Clear();
                     // Resetting IlkGelen lets the next Ekle start a new flush task.
                     SonGelen = default(DateTime?);
                     IlkGelen = default(DateTime?);
                 }
+                EskiRenvivelInvoke(ActionlarKppya, cont);
 
 
                 return;
