@@ -166,7 +166,7 @@ namespace Velrevex.Muhasebe
             {
                 // Two tax-number types replace the customer's number with fixed values. Any other
                 // type keeps _fatura.TcknVkn.
-                switch (kurumsal.VergiNoTipi)
+                switch (kurumsal?.VergiNoTipi)
                 {
                     case VergiNoTipi.Ykblstsz:
                         VergiKimlikNo = "11111111111";
@@ -193,12 +193,13 @@ namespace Velrevex.Muhasebe
 
                 // Only non-deleted credit movements from the first folio count toward the payment
                 // totals.
-                var ofolios = _fatura.OnburoFoliolar.FirstOrDefault()?.Hareketler?.Where(s => !s.Silinmis && s.Depkod.BA == BorcAlacak.Alacak);
+                var ofolios = _fatura.OnburoFoliolar?.FirstOrDefault()?.Hareketler?.Where(s => !s.Silinmis && s.Depkod.BA == BorcAlacak.Alacak);
 
                 // Sums Tutar per Depkod and names each group by the Depkod's Adi. For example, two
                 // cash movements of 100 and 50 plus one card movement of 200 give (150,"Nakit")
                 // and (200,"Kredi"). The query is deferred, so Count() and the foreach below each
                 // run it again.
+                if (ofolios != null)
                 GenelToplamKodGrubu = from Secili in ofolios
                                       join c in depkodlar on Secili.DepkodId equals c.Id
                                       group new { Secili, c } by new { c.Id } into GruplananBilgi
@@ -249,7 +250,7 @@ namespace Velrevex.Muhasebe
                     _fatura.OnburoFoliolar?.FirstOrDefault()?.Rez?.CinTarih.ToString("yyyyMMdd"),
                     _fatura.OnburoFoliolar?.FirstOrDefault()?.Rez?.CoutTarih.ToString("yyyyMMdd"),
                     _fatura.OnburoFoliolar?.FirstOrDefault()?.Rez?.DefGeceleme()?.Acenta?.VoucherAdet == 1 ? _fatura.OnburoFoliolar?.FirstOrDefault()?.Rez?.Voucher : "",
-                    _fatura.OnburoFoliolar?.FirstOrDefault()?.Rez?.DefGeceleme()?.Acenta.Kodu,
+                    _fatura.OnburoFoliolar?.FirstOrDefault()?.Rez?.DefGeceleme()?.Acenta?.Kodu,
                     _fatura.OnburoFoliolar?.FirstOrDefault()?.Rez?.DefGeceleme()?.Oda.Kodu,
                     muhasebeOnekleriText,
                     toAscii(currentadres?.AdresText),
