@@ -26,7 +26,9 @@ namespace Velrevex.Muhasebe
             // Each call takes the Id of the first row returned by the call before it, so groups,
             // subgroups and inventory must load in this order.
             var aa = _MuhasebeUOW.FaturaUrunEslestirmeService.GetUrunGrup();
+            if (aa.FirstOrDefault() == null) return;
             var bb = _MuhasebeUOW.FaturaUrunEslestirmeService.GetUrunAltGrup(aa.FirstOrDefault().Id);
+            if (bb.FirstOrDefault() == null) return;
             var cc = _MuhasebeUOW.FaturaUrunEslestirmeService.GetUrunEnvanter(bb.FirstOrDefault().Id);
         }
 
