@@ -505,7 +505,7 @@ namespace Velrevex.Muhasebe
             else if (args.DataModelType == typeof(EFaturaTag) && args.InterfaceType == typeof(IMuhasebeUrunTagEslestirmeStokCoklu))
             {
                 args.RenvivelParam.PutParamOverWrite("tcvkn", _data.eFatura.SaticiCari.VKN);
-                args.RenvivelParam.PutParamOverWrite("EslestirmeKayitTipi", EslestirmeKayitTipi.Muhasebe);
+                args.RenvivelParam.PutParamOverWrite("EslestirmeKayitTipi", EslestirmeKayitTipi.Stok);
                 args.RenvivelParam.PutParamOverWrite("StokMu", true);
                 args.RenvivelParam.PutParamOverWrite("UrunSatirlari", _data.eFatura.Urunler);
                 args.RenvivelParam.PutParamOverWrite("Context", this._MuhasebeUOW.GetContext);
