@@ -124,6 +124,10 @@ namespace Velrevex.Muhasebe
                         else
                             MuhasebeUIService.HataMesajiVer(res.UOWCommitResultMessage);
                     }
+                    else
+                    {
+                        _renvivelDBContext.Entry(tag).State = EntityState.Detached;
+                    }
                     // The grid row is removed whatever the commit result was.
                     gridView1.DeleteRow(gridView1.FocusedRowHandle);
                 }
@@ -206,6 +210,7 @@ namespace Velrevex.Muhasebe
                     {
                         e.ErrorText = "Bu Ürünün Tag Tanımlaması Daha Önce Yapılmış.Lütfen Kaydı Güncelleyin...";
                         MuhasebeUIService.HataMesajiVer(e.ErrorText);
+                        e.Valid = false;
                         return;
                     }
                 }
@@ -215,6 +220,7 @@ namespace Velrevex.Muhasebe
                     {
                         e.ErrorText = "Bu Hesabın Tag Tanımlaması Daha Önce Yapılmış.Lütfen Kaydı Güncelleyin...";
                         MuhasebeUIService.HataMesajiVer(e.ErrorText);
+                        e.Valid = false;
                         return;
                     }
                     
@@ -225,6 +231,7 @@ namespace Velrevex.Muhasebe
             {
                 e.ErrorText = String.Join(",", res.GetErrorMessagesRows());
                 MuhasebeUIService.HataMesajiVer(e.ErrorText);
+                e.Valid = false;
             }
             else
             {
@@ -250,6 +257,11 @@ namespace Velrevex.Muhasebe
             // Every row is validated again before commit, and any failing row blocks the whole
             // save. Each failure adds the product name (empty for account rows), its messages on
             // separate lines, and a blank line.
+            if (_tagler == null)
+            {
+                MuhasebeUIService.BilgiMesajiVer("Önce Girilecek Kayıt Tipini Girin");
+                return;
+            }
             foreach (var tag in _tagler)
             {
                 var res = _MuhasebeUOW.EFaturaService.ValidateEFaturaTag(tag, _ettnNo.EFatHesapKurumsal);
