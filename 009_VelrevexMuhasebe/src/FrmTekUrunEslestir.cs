@@ -152,6 +152,11 @@ namespace Velrevex.Muhasebe
             {
                 // The search keys come from the bound model, whose UrunId and HesapId follow
                 // lkpUrun and lkpHesap through the binding source.
+                if (( AnaModel as EFaturaTag).UrunId == null)
+                {
+                    MuhasebeUIService.HataMesajiVer("Ürün Bilgisi Girin");
+                    return;
+                }
                 eFatTag = _MuhasebeUOW.FaturaUrunEslestirmeService.EFatIsExistWithSearchTag(( AnaModel as EFaturaTag).KurumsalHesapId,
                                                                                            ( AnaModel as EFaturaTag).UrunId.Value, EslestirmeKayitTipi.Urun,
                                                                                            tagAlan, _MuhasebeUOW.GetContext as IRenvivelDBContext)
@@ -159,6 +164,11 @@ namespace Velrevex.Muhasebe
             }
             else
             {
+                if ((AnaModel as EFaturaTag).HesapId == null)
+                {
+                    MuhasebeUIService.HataMesajiVer("Hesap Bilgisi Girin");
+                    return;
+                }
                 eFatTag = _MuhasebeUOW.FaturaUrunEslestirmeService.EFatIsExistWithSearchTag(( AnaModel as EFaturaTag).KurumsalHesapId,
                                                                                            (AnaModel as EFaturaTag).HesapId.Value, EslestirmeKayitTipi.Hesap,
                                                                                            tagAlan, _MuhasebeUOW.GetContext as IRenvivelDBContext)
