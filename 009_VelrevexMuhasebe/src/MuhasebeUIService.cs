@@ -148,6 +148,7 @@ namespace Velrevex.Muhasebe
             listenumara = MuhasebeStatik.BosSeriListesiAl(tekserialma);
             // A rule failure from the lookup is passed back as its own check code.
             if (tekserialma.Hata) return tekserialma.faturaNoCheck;
+            if (listenumara == null) return FaturaNoCheck.SeriBosYerYok;
 
             // A number found in the free list reports SeriBos, and a number outside it reports
             // SeriBosYerYok.
