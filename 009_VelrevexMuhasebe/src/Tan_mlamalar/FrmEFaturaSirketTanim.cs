@@ -71,7 +71,7 @@ namespace Velrevex.Muhasebe.Tanımlamalar
         }
         public override void baseentityoku(LinkIViewModel entity)
         {
-            base.baseentityoku2<EDefterBelgeTipi>(entity);
+            base.baseentityoku2<EFaturaSirket>(entity);
         }
         public override void DataSourceAt()
         {
