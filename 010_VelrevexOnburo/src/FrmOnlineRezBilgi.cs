@@ -60,7 +60,11 @@ namespace Velrevex.Onburo
                     {
                         // The browser executable is started with the URL as its argument instead
                         // of relying on the shell's URL association.
-                        Process.Start(new ProcessStartInfo(browserName, rezEntegrasyonbilgi.VoucherUrl ) );
+                        if (Uri.TryCreate(rezEntegrasyonbilgi.VoucherUrl, UriKind.Absolute, out var voucherUri) &&
+                            (voucherUri.Scheme == Uri.UriSchemeHttp || voucherUri.Scheme == Uri.UriSchemeHttps))
+                        {
+                            Process.Start(new ProcessStartInfo(browserName, "\"" + voucherUri.AbsoluteUri + "\"" ) );
+                        }
                     }
                     else if (rezEntegrasyonbilgi.VoucherUrl != null && rezEntegrasyonbilgi.VoucherUrl.Length >= 12)
                     {
@@ -104,7 +108,7 @@ namespace Velrevex.Onburo
                 Velrevex.Interface.Data.ReadWrite<RezEntegrasyonBilgi>(_rez.Id).Data;
             if (rezEntegrasyonbilgi!=null)
             {
-                if (rezEntegrasyonbilgi.VoucherUrl.Length > 12)
+                if (rezEntegrasyonbilgi.VoucherUrl != null && rezEntegrasyonbilgi.VoucherUrl.Length > 12)
                 {
                     if (rezEntegrasyonbilgi.KeyField != "" && rezEntegrasyonbilgi.Logid != "")
                     {
@@ -120,9 +124,15 @@ namespace Velrevex.Onburo
 
                 if (rezEntegrasyonbilgi.Jsonicerik!=null)
                 {
-                    // Malformed JSON makes JsonDocument.Parse throw, and the exception leaves the
-                    // constructor.
-                    txtjson.Text = BeautifyJson(rezEntegrasyonbilgi.Jsonicerik);
+                    // Malformed JSON makes JsonDocument.Parse throw; the raw content is shown instead.
+                    try
+                    {
+                        txtjson.Text = BeautifyJson(rezEntegrasyonbilgi.Jsonicerik);
+                    }
+                    catch (JsonException)
+                    {
+                        txtjson.Text = rezEntegrasyonbilgi.Jsonicerik;
+                    }
                 }
 
             }
