@@ -52,7 +52,7 @@ namespace Velrevex.Onburo
             baseentity = (Formul)GenelStaticler.RenvivelData.CreateModel(entity.ViewType, entity);
             AnaModel = baseentity;
             Formul = (Formul)baseentity;
-            // For a new formula, the Ofis_Havale_13 type always goes first with Sira 0. Every
+            // For a new formula, the Ofis_Havale_13 type, if present, goes first with Sira 0. Every
             // other non-deleted type is then added in IndirimTipi order as 1..n, and none start as
             // cumulative.
             if (Formul.Id==0)
@@ -61,9 +61,9 @@ namespace Velrevex.Onburo
                 var sirala = Velrevex.Data.Model.Onburo.PaketindirimTipi.ReadRam(x => x.Silinmis == false)
                     .Where(x => x.IndirimTipi == PaketIndirimSekli.Ofis_Havale_13).OrderBy(x => x.IndirimTipi)
                     .FirstOrDefault();
-                // sira is still 0 here, so this branch always runs for a new formula. If no
-                // Ofis_Havale_13 type exists, sirala is null.
-                if (sira== 0)
+                // sira is still 0 here. If no Ofis_Havale_13 type exists, sirala is null and
+                // no Sira 0 row is added.
+                if (sira== 0 && sirala != null)
                 {
                     Formul.FormulSiralar.Add(new FormulSira
                     {
@@ -93,7 +93,7 @@ namespace Velrevex.Onburo
             }
             else
             {
-                var sira = Formul.FormulSiralar.OrderByDescending(x => x.Sira).LastOrDefault().Sira;
+                var sira = Formul.FormulSiralar.OrderByDescending(x => x.Sira).Select(x => x.Sira).FirstOrDefault();
 
                 // Types created after this formula was saved are appended as non-cumulative. Types
                 // the formula already holds are left as they are.
@@ -138,7 +138,7 @@ namespace Velrevex.Onburo
                 GenelStaticler.UserMessages.MesajVer("Formul Kodu Alanı Boş Geçilemez...", RenvivelMessageBoxButtons.OK,
                     RenvivelMessageBoxIcon.Error);
             }
-            else if(Formul.Adi=="GENEL")
+            else if(Formul.Kodu=="GENEL")
             {
                 MessageBox.Show("GENEL tanımlama üzerinde değişiklik yapılamaz.\nAcenta kartından formul ekle yaparak yeni formul açınız.", "Velrevex Yazılım", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -235,7 +235,7 @@ namespace Velrevex.Onburo
             // edited row now holds. For example, if the edited row is set to 2 and the others are
             // A, B and C in that order, they become A=1, B=3 and C=4. Rows with Sira 0 are left
             // out, so they keep position 0.
-            var sf = Formul.FormulSiralar.Where(s => s.Sira != 0 && s.Id != getSira.Id).OrderBy(s => s.Sira).ToList();
+            var sf = Formul.FormulSiralar.Where(s => s.Sira != 0 && !ReferenceEquals(s, getSira)).OrderBy(s => s.Sira).ToList();
             int count = 0;
             foreach (var item in sf)
             {
