@@ -63,7 +63,7 @@ namespace Velrevex.Onburo
                             KapiEnt.KapiKilitYap(_RezListDb[0]);
                             aktifRezIndex++;
                         }
-                        else if (aktifRezIndex >= 2)
+                        else if (aktifRezIndex >= 2 && aktifRezIndex / 2 < _RezListDb.Count)
                         {
                             KapiEnt.KapiKilitYap(_RezListDb[aktifRezIndex / 2]);
                             aktifRezIndex++;
@@ -84,8 +84,8 @@ namespace Velrevex.Onburo
         }
         public async void GetRezListFromDB()
         {
-            // Cards are written in this list's order, which the query leaves unsorted, while the
-            // grid shows rows by room code. The Includes load the nights, rooms and guests that
+            // Cards are written in this list's order, which is sorted by room code as the grid
+            // shows rows. The Includes load the nights, rooms and guests that
             // the grid rows read.
             _RezListDb = await FormContext.Rez
                 .Where(x => _RezIdList.Contains(x.Id))
@@ -95,6 +95,7 @@ namespace Velrevex.Onburo
                 .Include(x => x.RezDetayEk)
                 .Include(x => x.Gecelemeler.Select(y => y.Oda))
                 .ToListAsync();
+            _RezListDb = _RezListDb.OrderBy(s => s.DefGeceleme().Oda.Kodu).ToList();
             var siram = 1;
             // Rows are numbered from 1 in room-code order.
             foreach (var item in _RezListDb.OrderBy(s => s.DefGeceleme().Oda.Kodu))
