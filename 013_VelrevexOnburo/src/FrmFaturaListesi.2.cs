@@ -113,7 +113,7 @@ namespace Velrevex.Onburo
                     yenifatno = tekeleman.faturano;
 
                 }
-                int kdvoran = kdv_liste.FirstOrDefault(x => x.Id == tekeleman.kdvid).Oran.Value;
+                int kdvoran = (kdv_liste.FirstOrDefault(x => x.Id == tekeleman.kdvid) ?? Data.ReadRam<Kdv>(x => x.Id == tekeleman.kdvid).FirstOrDefault()).Oran.Value;
                 if (tekeleman.kvOran > 0)
                 {
                     // Convert.ToInt32 rounds the extra rate to a whole number before it is added.
