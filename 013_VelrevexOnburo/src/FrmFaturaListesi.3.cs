@@ -271,7 +271,7 @@ namespace Velrevex.Onburo
                     x.OnburoFaturatipi == (int)EnumFaturaOnburoTipi.Krediler
                     && !x.Silinmis &&
                     !x.Pasif && (int)x.Kaynak == 0
-                    ).FirstOrDefault().Seri;
+                    ).FirstOrDefault()?.Seri;
             }
             else if (_faturaetipi == FaturaETipi.eInvoice)
             {
@@ -281,7 +281,7 @@ namespace Velrevex.Onburo
                     x.OnburoFaturatipi == (int)EnumFaturaOnburoTipi.Krediler
                     && !x.Silinmis &&
                     !x.Pasif && (int)x.Kaynak == 1
-                    ).FirstOrDefault().Seri;
+                    ).FirstOrDefault()?.Seri;
             }
             if (BaglantiCoklu)
             {
