@@ -324,7 +324,7 @@ namespace Velrevex.Onburo
                         {
                             ortakkur = nettutar;
                             gecisoran = Convert.ToDecimal(GetParam.GetKvGecisOranVer(fattarih.DateTime));
-                            var departman = Velrevex.Interface.Data.ReadRam<Depkod>(depkod.Id);
+                            var departman = depkod == null ? null : Velrevex.Interface.Data.ReadRam<Depkod>(depkod.Id);
                             var kvolacakmi = false;
                             if (gecisoran > 0)
                                 kvolacakmi = true;
@@ -363,7 +363,7 @@ namespace Velrevex.Onburo
                                 });
                                 ortakkur = nettutar;
                                 gecisoran = Convert.ToDecimal(GetParam.GetKvGecisOranVer(fattarih.DateTime));
-                                var departman = Velrevex.Interface.Data.ReadRam<Depkod>(depkod.Id);
+                                var departman = depkod == null ? null : Velrevex.Interface.Data.ReadRam<Depkod>(depkod.Id);
                                 var kvolacakmi = false;
                                 if (gecisoran > 0)
                                     kvolacakmi = true;
@@ -476,7 +476,7 @@ namespace Velrevex.Onburo
 
                     // When no room period was opened, the first extra takes period number 1
                     // instead of 2.
-                    if (ilktarihsatirivarmi == false)
+                    if (PeriyotGecemler.Count == 0)
                     {
                         if (periyot_sira == 2)
                         {
