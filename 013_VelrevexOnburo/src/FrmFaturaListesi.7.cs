@@ -122,7 +122,10 @@ namespace Velrevex.Onburo
                 if (tekper.depid > 0)
                 {
                     var dep = extradepler.FirstOrDefault(x => x.Id == tekper.depid);
-                    if (dep.DepartmanTipi != DepartmanTipi.EXTRA)
+                    if (dep == null)
+                    {
+                    }
+                    else if (dep.DepartmanTipi != DepartmanTipi.EXTRA)
                     {
                         apt.Adi = dep.Adi + "-" + musteri?.Ad;
                         apt.Soyadi = musteri?.Soyadi;
@@ -224,9 +227,8 @@ namespace Velrevex.Onburo
             apt.grupmasterfolioid = grupmasterfolioid;
             // When the agency always invoices in TL, the rate is fixed at 1. Otherwise an extra's
             // rate is its TL net amount divided by its foreign amount, to five decimals. For
-            // example, 3250 / 100 gives 32.5. An extradvtut of zero makes this division produce
-            // infinity or NaN rather than throw.
-            apt.KurTutar = acenta.HerZamanTLFatura == true ? 1 : (odaExtra == OdaExtra.Oda ?
+            // example, 3250 / 100 gives 32.5. An extradvtut of zero uses kurum instead.
+            apt.KurTutar = acenta.HerZamanTLFatura == true ? 1 : (odaExtra == OdaExtra.Oda || tekper.extradvtut == 0 ?
             kurum : Math.Round(tekper.nettutar / tekper.extradvtut, 5,
             MidpointRounding.AwayFromZero));
             apt.Aciklama = per == 1 ? _rezDetayEk.Aciklama : null;
