@@ -93,7 +93,7 @@ namespace Velrevex.Onburo
                 this.taskout = this.VerigetirOut(this.outsql);
                 this.tasklar[i] = this.Verigetir(this.yilsql[i]);
             }
-            await Task.Delay(1).ConfigureAwait(false);
+            await Task.Delay(1);
             this.xyDiagram2.AxisY.WholeRange.MinValue = (object)0;
             this.xyDiagram2.AxisY.VisualRange.MinValue = (object)0;
             for (int i = 0; i < 7; ++i)
