@@ -80,7 +80,7 @@ namespace Velrevex.Onburo
             }
 
             // A zero Id on either side means no password is asked for this action.
-            if (progSifreKont?.Id != 0 && progSifreTablo?.Id != 0)
+            if ((progSifreKont?.Id ?? 0) != 0 && (progSifreTablo?.Id ?? 0) != 0)
             {
                 if (!ProgramSifreIslem(progSifreKont.Id, progSifreTablo.Id)) return false;
             }
