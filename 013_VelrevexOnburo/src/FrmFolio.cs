@@ -72,7 +72,7 @@ namespace Velrevex.Onburo
                 txtTopTL.Text = (0d).ToString("N2");
                 txtGunTL.Text = (0d).ToString("N2");
 
-                if (RezFolioViewer.Rez.RezDetayEk.CinKuru != null && RezFolioViewer.Rez.RezDetayEk.CinKuru > 0)
+                if (RezFolioViewer.Rez.RezDetayEk?.CinKuru != null && RezFolioViewer.Rez.RezDetayEk.CinKuru > 0)
                 {
                     txtTopTL.Text = rezFolioPosting.Sum(s => s.Tutar).ToString("N2");
                     txtGunTL.Text = rezFolioPosting.Where(s => s.Tarih == filtTarih).Sum(s => s.Tutar).ToString("N2");
