@@ -30,13 +30,13 @@ namespace Velrevex.Onburo
                         where !hr.Silinmis && hr.IslemTipi != IslemTipi.IzinVerilenFazlaMesai && hr.IslemTipi != IslemTipi.IzinVerilenCalismaSaati
                         group hr by new { hr.KdvId, kvoran } into gkdv
                         let toplamtutar = Math.Round(gkdv.Sum(c => c.Tutar), 2, MidpointRounding.AwayFromZero)
-                        let icmatrah = Math.Round(toplamtutar / (100 + Convert.ToDouble(Data.ReadRam<Kdv>(Convert.ToInt32(gkdv.Key.KdvId)).Oran) + Convert.ToDouble(gkdv.Key.kvoran)) * 100, 2, MidpointRounding.AwayFromZero)
-                        let kdvtut = Math.Round(icmatrah * Convert.ToDouble(Data.ReadRam<Kdv>(Convert.ToInt32(gkdv.Key.KdvId)).Oran) / 100, 2, MidpointRounding.AwayFromZero)
+                        let icmatrah = Math.Round(toplamtutar / (100 + Convert.ToDouble(Data.ReadRam<Kdv>(Convert.ToInt32(gkdv.Key.KdvId))?.Oran) + Convert.ToDouble(gkdv.Key.kvoran)) * 100, 2, MidpointRounding.AwayFromZero)
+                        let kdvtut = Math.Round(icmatrah * Convert.ToDouble(Data.ReadRam<Kdv>(Convert.ToInt32(gkdv.Key.KdvId))?.Oran) / 100, 2, MidpointRounding.AwayFromZero)
                         let kvtut = Math.Round(icmatrah * Convert.ToDouble(gkdv.Key.kvoran) / 100, 2, MidpointRounding.AwayFromZero)
                         select new KdvList
                         {
                             // The VAT rate is padded to two digits, so 8 is shown as "%08 Kdv".
-                            Oran = "%" + Convert.ToDouble(Data.ReadRam<Kdv>(Convert.ToInt32(gkdv.Key.KdvId)).Oran).ToString().PadLeft(2, '0') + " Kdv",
+                            Oran = "%" + Convert.ToDouble(Data.ReadRam<Kdv>(Convert.ToInt32(gkdv.Key.KdvId))?.Oran).ToString().PadLeft(2, '0') + " Kdv",
                             KV = gkdv.Key.kvoran.ToString(),
                             Tutar = toplamtutar,
                             Kdv = kdvtut,
