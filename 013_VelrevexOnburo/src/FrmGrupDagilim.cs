@@ -198,7 +198,7 @@ namespace Velrevex.Onburo
                     grup.OdaKonumId = odakonumid;
 
                     DateTime tarih;
-                    DateTime.TryParse(row["tarih"].ToString(), out tarih);
+                    DateTime.TryParse(row[0].ToString(), out tarih);
 
                     int s = 0, d = 0, t = 0, q = 0;
                     int.TryParse(row[1].ToString(), out s);
@@ -230,9 +230,9 @@ namespace Velrevex.Onburo
 
                 this.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
