@@ -30,9 +30,11 @@ namespace Velrevex.Onburo
             {
                 if (RamTimer_TickIslemlerLockTaken) System.Threading.Monitor.Exit(RamTimer_TickIslemlerLock);
             }
+            // FormClosed is raised before any await, while the form is still alive.
+            base.OnFormClosed(e);
             if (RamTimer_TickIslemlerTaskLocal != null)
             {
-                await RamTimer_TickIslemlerTaskLocal;
+                try { await RamTimer_TickIslemlerTaskLocal; } catch (Exception) { }
             }
 
             // Timer work may have replaced the task while the earlier one was awaited. Loop until
@@ -55,11 +57,8 @@ namespace Velrevex.Onburo
                     if (RamTimer_TickIslemlerLockTaken1) System.Threading.Monitor.Exit(RamTimer_TickIslemlerLock);
                 }
                 if (RamTimer_TickIslemlerTaskLocal == null) break;
-                await RamTimer_TickIslemlerTaskLocal;
+                try { await RamTimer_TickIslemlerTaskLocal; } catch (Exception) { }
             } while (true);
-
-            // This runs only after every captured timer task has finished.
-            base.OnFormClosed(e);
         }
 
         protected override async void OnFormClosing(System.Windows.Forms.FormClosingEventArgs e)
