@@ -514,6 +514,7 @@ namespace Velrevex.Onburo
                 Kapaniyor = true;
 
             }
+            base.OnFormClosed(e);
             // Waits for a refresh already in progress before the close completes.
             if (RamTimer_TickIslemlerTask != null)
                 await RamTimer_TickIslemlerTask;
@@ -526,7 +527,7 @@ namespace Velrevex.Onburo
 
         protected override async void OnFormClosing(FormClosingEventArgs e)
         {
-            
+            base.OnFormClosing(e);
         }
 
         /// <summary>
