@@ -22,7 +22,7 @@ namespace Velrevex.Onburo
     public class KbsService
     {
         /// <summary>
-        /// Set only at the start of JandarmaCout; it is 0 until then.
+        /// Set at the start of JandarmaCout and of JandarmaInHouseHotelCheckOutReservations; it is 0 until then.
         /// </summary>
         private int ReferenceId = 0;
 
@@ -59,8 +59,14 @@ namespace Velrevex.Onburo
                     if (!sonucYabanci.Basarili)
                     {
                         var wSMusteri = new Data.Model.VelrevexJandarmaWebService.MusteriKimlikNoCikisTalep();
-                        // Throws on a null or non-numeric identity number.
-                        wSMusteri.KIMLIKNO = long.Parse(musteri.KimlikNumber);
+                        // A null or non-numeric identity number counts as a failure.
+                        long kimlikNo;
+                        if (!long.TryParse(musteri.KimlikNumber, out kimlikNo))
+                        {
+                            basarisizCoutlar.Add(musteri);
+                            continue;
+                        }
+                        wSMusteri.KIMLIKNO = kimlikNo;
                         wSMusteri.CKSTIP = Data.Model.VelrevexJandarmaWebService.snfEnumKonaklayanCikisTurleri.CHK24;
                         wSMusteri.CKSTRH = DateTime.Parse(DateTime.Now.ToShortDateString());
                         var sonuc = CitizenCheckOut.CheckOut(wSMusteri);
@@ -86,6 +92,7 @@ namespace Velrevex.Onburo
         {
             try
             {
+                ReferenceId = GetFirstReferenceId();
                 Velrevex.Data.Model.EntegrasyonlarClass.JandarmaKbs.Inhouse.InhouseList inhouseList = new InhouseList();
                 KbsDb kbsDb = new KbsDb();
                 List<MusteriView> musteriViewGet = inhouseList.GetList(ReferenceId);
