@@ -97,9 +97,12 @@ namespace Velrevex.Onburo
                         if (Convert.ToInt32(OnbVipGun.Deger)>0)
                         {
                             // Builds the query from the Musteri Id of the first stay's guest with
-                            // ColumnOrder 1. It throws if the booking has no stays or no such
+                            // ColumnOrder 1. Nothing runs if the booking has no stays or no such
                             // guest. The id is an int, so only digits reach the SQL text.
-                            string sql = "select * from getmusterikalis(" + ((Data.Model.Onburo.Rez)this.AnaModel).Gecelemeler.FirstOrDefault().GecelemeMusteriler.Where(s => s.ColumnOrder == 1).FirstOrDefault().Musteri.Id.ToString() + ")";
+                            var musteriId = ((Data.Model.Onburo.Rez)this.AnaModel).Gecelemeler.FirstOrDefault()?.GecelemeMusteriler.Where(s => s.ColumnOrder == 1).FirstOrDefault()?.Musteri?.Id;
+                            if (musteriId == null)
+                                return;
+                            string sql = "select * from getmusterikalis(" + musteriId.ToString() + ")";
                             DataSet ds = baglanti.staticbag.DataSetAlExternalConnect(sql);
                             if (ds.Tables.Count>0 && ds.Tables[0].Rows.Count>0)
                             {
@@ -240,10 +243,10 @@ namespace Velrevex.Onburo
 
         public override bool UpdateForm(LinkIViewModel entity, int pos)
         {
-            // paramal runs before this.entity is assigned, so it reads the parameters of the
-            // entity the form already holds, not the new argument.
-            paramal();
+            // paramal runs after this.entity is assigned, so it reads the parameters of the
+            // new argument.
             this.entity = entity;
+            paramal();
 
             AsenkronOku();
             ShownTask = BaseTanimFormOzel_ShownMAnuel(this, null);
