@@ -262,7 +262,7 @@ namespace Velrevex.Onburo.Tanimlamalar
 
         public override void baseentityoku(LinkIViewModel entity)
         {
-            baseentityoku2<Pansiyon>(entity);
+            baseentityoku2<KanalGiris>(entity);
         }
         #endregion
 
