@@ -60,7 +60,7 @@ namespace Velrevex.Onburo.Tanimlamalar
         /// <param name="entity">Modal ekranda olduğumuz için bir model olan IBaseModelViewDon linkIbaseVİewModel tipine çevirir.</param>
         public override void baseentityoku(LinkIViewModel entity)
         {
-            baseentityoku2<Data.Model.Ortak.MailSunucu>(entity);
+            baseentityoku2<Data.Model.Onburo.OdaDegisiklikNedenleri>(entity);
         }
 
         public override void DataSourceAt()
