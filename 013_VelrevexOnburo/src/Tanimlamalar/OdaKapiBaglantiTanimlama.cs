@@ -45,7 +45,7 @@ namespace Velrevex.Onburo.Tanimlamalar
         }
         public override void baseentityoku(LinkIViewModel entity)
         {
-            base.baseentityoku2<Banka>(entity);
+            base.baseentityoku2<OdaKapiBaglanti>(entity);
         }
         public override void DataSourceAt()
         {
