@@ -115,11 +115,11 @@ namespace Velrevex.Onburo
                             Velrevex.Data.Model.Onburo.Acenta acenpegas = acentas.FirstOrDefault(x => x.Id == filtGece.AcentaId);
                             if (acenpegas == null)
                             {
-                                return;
+                                continue;
                             }
                             if (string.IsNullOrEmpty(acenpegas.SchauinslandKodu))
                             {
-                                return;
+                                continue;
                             }
                         }
                     }
@@ -129,6 +129,9 @@ namespace Velrevex.Onburo
                     {
                         Velrevex.Data.Model.Onburo.Rez filtGrez = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Onburo.Rez>(folio.RezId);
                         Velrevex.Data.Model.Onburo.Geceleme filtGece = Velrevex.Interface.Data.ReadRam<Data.Model.Onburo.Geceleme>(x => x.RezId == filtGrez.Id && x.Gun == GenelStaticler.NullDay).FirstOrDefault();
+
+                        if (filtGece == null)
+                            continue;
 
                         int ntexrezid = intList.Where(c => c.Equals(filtGece.AcentaId)).FirstOrDefault();
 
@@ -288,7 +291,7 @@ namespace Velrevex.Onburo
                 {
                     foreach (Data.Model.Onburo.KrediFaturaSira kfsilist in this.krediFaturaSiras)
                     {
-                        if (kfsilist.Folio.Id == at.FolioId)
+                        if (kfsilist.grupmasterfolioid == at.FolioId)
                         {
                             // This separate status text tells master-folio mismatches apart from
                             // single-folio ones.
