@@ -189,9 +189,9 @@ namespace Velrevex.Onburo
                     }
                 });
                 // Tax-number type comes from the number with spaces removed. More than 10
-                // characters gives TuzelKisi, and anything else gives GercekKisi. For example,
-                // "123 456 7890" is 10 characters and gives GercekKisi, while "12345678901" is 11
-                // and gives TuzelKisi.
+                // characters gives GercekKisi, and anything else gives TuzelKisi. For example,
+                // "123 456 7890" is 10 characters and gives TuzelKisi, while "12345678901" is 11
+                // and gives GercekKisi.
                 acent.Musteri.MusteriKurumsallar.Add(new MusteriKurumsal()
                 {
                     ColumnOrder = 1,
@@ -202,7 +202,7 @@ namespace Velrevex.Onburo
                         Adres = acent.Musteri.MusteriAdres.FirstOrDefault().Adres,
                         VergiDaire = cariler.VergiDaire,
                         Silinmis = false,
-                        VergiNoTipi = cariler.TcknVkn.Trim().Replace(" ", string.Empty).Length > 10 ? VergiNoTipi.TuzelKisi : VergiNoTipi.GercekKisi
+                        VergiNoTipi = (cariler.TcknVkn ?? string.Empty).Trim().Replace(" ", string.Empty).Length > 10 ? VergiNoTipi.GercekKisi : VergiNoTipi.TuzelKisi
                     }
                 });
             }
