@@ -95,7 +95,7 @@ namespace Velrevex.Onburo
                 // Both the corporate record and its address are required, because their ids are
                 // unboxed with .Value just below. The first missing one stops the whole batch, and
                 // invoices already processed stay saved.
-                if (hesap.KurumsalHesaplar?.FirstOrDefault().Kurumsal?.Adres?.Id == null || hesap.KurumsalHesaplar?.FirstOrDefault().Kurumsal?.Id == null)
+                if (hesap.KurumsalHesaplar?.FirstOrDefault()?.Kurumsal?.Adres?.Id == null || hesap.KurumsalHesaplar?.FirstOrDefault()?.Kurumsal?.Id == null)
                 {
                     DonusAciklama1 = "Müşteri/Kurumsal Adresi Gelmedi !!!!";
                     MessageBox.Show(DonusAciklama1);
@@ -363,10 +363,10 @@ namespace Velrevex.Onburo
                 
                 ff.ShowDialog();
 
-                // If the user closes without saving, the invoice and its folios are detached from
-                // the shared context. That keeps later SaveChanges calls on that context from
-                // persisting them.
-                if (!ff.FormKaydedildimi)
+                // If the user closes without saving and a shared context was used, the invoice and
+                // its folios are detached from it. That keeps later SaveChanges calls on that
+                // context from persisting them.
+                if (!ff.FormKaydedildimi && GelenContext != null)
                 {
                     DetachEt();
                 }
@@ -460,7 +460,7 @@ namespace Velrevex.Onburo
                             .Join(depkod_list, Secili => Secili.DepkodId, c => c.Id, (Secili, c) => new { Secili, c })
                             .GroupBy(a => new { a.Secili.KdvId, Bilgi = a.c.Adi, _id = a.c.Id }, (a) => new { a.Secili, a.c })
                             .Select(GruplananBilgi => new Tuple<double, int?, string, int, double?,string>
-                                (GruplananBilgi.Sum(z => z.Secili.Tutar), GruplananBilgi.Select(z => z.Secili.KdvId).First(), GruplananBilgi.Select(t => t.c.DepartmanTipi.ToString()).First(), 0, 0, string.Empty));
+                                (GruplananBilgi.Sum(z => z.Secili.Tutar), GruplananBilgi.Select(z => z.Secili.KdvId).First(), GruplananBilgi.Select(t => t.c.DepartmanTipi.ToString()).First(), GruplananBilgi.Key._id, 0, string.Empty));
                     break;
                 case OnburoFaturalastirmaTip.TekSatir:
                     last = folio.Hareketler
