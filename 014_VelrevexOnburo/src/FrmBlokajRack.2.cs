@@ -233,7 +233,10 @@ namespace Velrevex.Onburo
                 }
                 if (BeklenecekTask != null) await BeklenecekTask; else devam = false;
             }
-            base.OnFormClosed(e);
+            GenelStaticler.RForm.Invoke((MethodInvoker)delegate
+            {
+                base.OnFormClosed(e);
+            });
         }
         #endregion
         #region SetAppointment()
@@ -253,20 +256,20 @@ namespace Velrevex.Onburo
         #region Refresh()
         /// <summary>
         /// Rebuilds all reservations and dependencies from scratch. The new set is built before the
-        /// storage is cleared, so the chart is empty only briefly. RefreshData is marshalled to the
-        /// UI thread. This method hides Control.Refresh, so calls made through a Control reference
+        /// storage is cleared, so the chart is empty only briefly. The storage update and RefreshData
+        /// are marshalled to the UI thread. This method hides Control.Refresh, so calls made through a Control reference
         /// reach the base method instead.
         /// </summary>
         public void Refresh()
         {
                 var globalCollect2 = new SchedulerManager.AppointmentsGroupModel();
                 globalCollect2 = schedulerManager.CreateAllReservations();
+            Invoke((MethodInvoker)delegate
+            {
                 schedulerControl1.DataStorage.Appointments.Clear();
                 schedulerControl1.DataStorage.AppointmentDependencies.Clear();
                 schedulerControl1.DataStorage.Appointments.AddRange(globalCollect2.appointmentsArray);
                 schedulerControl1.DataStorage.AppointmentDependencies.AddRange(globalCollect2.appointmentsDependedArray);
-            Invoke((MethodInvoker)delegate
-            {
                 schedulerControl1.RefreshData();
             });
 
@@ -312,8 +315,8 @@ namespace Velrevex.Onburo
         }
         public void setDefault()
         {
-            // Turns off the cross-thread access check. The timer path touches the scheduler
-            // storage from thread-pool threads.
+            // Turns off the cross-thread access check. The timer path runs on thread-pool
+            // threads.
             CheckForIllegalCrossThreadCalls = false;
             resourcesTree1.RowCellClick += ResourcesTree1_RowCellClick;
             
@@ -448,7 +451,7 @@ namespace Velrevex.Onburo
                     e.Appearance.ForeColor = Color.Black;
                     // An empty odaRenk falls back to AntiqueWhite. Any other value is read as a
                     // packed ARGB int.
-                    e.Appearance.BackColor = c != (object)"" ?
+                    e.Appearance.BackColor = !string.IsNullOrEmpty(c?.ToString()) ?
                       Color.FromArgb(Convert.ToInt32(c)) : Color.AntiqueWhite;
                     e.Appearance.FontStyleDelta = FontStyle.Bold; // Kalın yazı olarak yazar
 
