@@ -263,6 +263,8 @@ namespace Velrevex.Onburo
             {
                 schedulerDataStorage1.Appointments.Remove(item);
             }
+            schedulerDataStorage1.AppointmentDependencies.Clear();
+            SetAppointments();
             Appointment resultAppointment =
             schedulerDataStorage1.Appointments.Items.
             Where(x => ((Rez)x.StatusKey).Id.ToString() == textEdit1.Text.ToString()).
@@ -495,8 +497,8 @@ namespace Velrevex.Onburo
             if (rez != null)
             {
                 rez.CinTarih = cin;
-                rez.DefGeceleme().OdaKonumId = odaKonum.Id;
                 rez.DefGeceleme().EskiOdaKonumId = rez.DefGeceleme().OdaKonumId;
+                rez.DefGeceleme().OdaKonumId = odaKonum.Id;
                 rez.CoutTarih = cout;
                 rez.DefGeceleme().OdaId = odaId;
                 return rez;
@@ -514,9 +516,9 @@ namespace Velrevex.Onburo
             var rez = rezGetir(rezId);
             if (rez != null)
             {
-                rez.DefGeceleme().OdaKonumId = odaKonum.Id;
-
                 rez.DefGeceleme().EskiOdaKonumId = rez.DefGeceleme().OdaKonumId;
+
+                rez.DefGeceleme().OdaKonumId = odaKonum.Id;
                 rez.DefGeceleme().OdaId = odaId;
                 return rez;
             }
