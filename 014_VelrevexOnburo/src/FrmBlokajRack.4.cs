@@ -304,7 +304,7 @@ namespace Velrevex.Onburo
                     // Every other status moves both room and dates.
                     if (clipboardAppointment.Reservation().Status == TipRezStatus.RackBlokaj)
                     {
-                        if (frmBlokajRackDbManager.ConflictControl(dateTime, datetime, num, odaKonum.Id, clipboardAppointment.Reservation().Id))
+                        if (frmBlokajRackDbManager.ConflictControl(clipboardAppointment.Start, clipboardAppointment.End, num, odaKonum.Id, clipboardAppointment.Reservation().Id))
                         {
                             Velrevex.Data.Model.Onburo.Rez rez = RezAyarla(num, (clipboardAppointment.StatusKey as Velrevex.Data.Model.Onburo.Rez).Id, odaKonum);
                             if (OrtakKaydet(rez))
