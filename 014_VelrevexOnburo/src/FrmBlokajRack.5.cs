@@ -39,7 +39,9 @@ namespace Velrevex.Onburo
                 if (item.Name == "IEkle")
                 {
                     Oda o = Velrevex.Interface.Data.ReadRam<Oda>(f => f.Id == Convert.ToInt32(tl.SelectedResource.Id)).FirstOrDefault();
+                    if (o == null) return false;
                     OdaKonum ok = Velrevex.Interface.Data.ReadRam<OdaKonum>(p => p.Id == o.OdaKonumId).FirstOrDefault();
+                    if (ok == null) return false;
                     // Four fields joined by '#': start, end, room id, location id. Dates use the
                     // current culture's ToString format.
                     Runparam.PutParam("blokajrackyenirez", tl.SelectedInterval.Start.ToString() + "#" +
