@@ -369,7 +369,7 @@ namespace Velrevex.Onburo
 
             // Nothing on the rack yet, so the whole group is built. Dependencies are added after
             // the appointments they link.
-            if (appEskiler.Count()==0)
+            if (appEskiler.Count()==0 && !tek.Silinmis && tek.Status != TipRezStatus.Iptal && tek.Status != TipRezStatus.Gelmedi && !gecelemeler.Any(x => x.OdaId == null))
             {
                 var appointmentGroup = schedulerManager.CreateReservation(rez, gecelemeler);
 
