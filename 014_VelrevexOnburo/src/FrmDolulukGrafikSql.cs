@@ -564,25 +564,31 @@ namespace Velrevex.Onburo
         private void TextEditRenvivel_TextChanged(object sender, EventArgs e)
         {
             // An empty count is treated as 0, and PastaHazirla turns that into 1. Non-numeric text
-            // throws from Convert.ToInt32.
+            // is treated as 0 too.
             if (comboBoxEditRenvivel.SelectedItem.ToString() == "Acenta")
             {
                 List<ChartModel> chartModels = PastaDataHazirla("acenta_adi", comboBoxEditRenvivel2.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                 ((comboBoxEditRenvivel.Tag as ChartControl)).DataSource = chartModels;
-                PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, string.IsNullOrEmpty(textEditRenvivel.Text) ? 0 : Convert.ToInt32(textEditRenvivel.Text));
+                PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, AdetAl());
             }
             if (comboBoxEditRenvivel.SelectedItem.ToString() == "Ulke")
             {
                 List<ChartModel> chartModels = PastaDataHazirla("ulke_adi", comboBoxEditRenvivel2.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                 ((comboBoxEditRenvivel.Tag as ChartControl)).DataSource = chartModels;
-                PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, string.IsNullOrEmpty(textEditRenvivel.Text) ? 0 : Convert.ToInt32(textEditRenvivel.Text));
+                PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, AdetAl());
             }
             if (comboBoxEditRenvivel.SelectedItem.ToString() == "Pazar")
             {
                 List<ChartModel> chartModels = PastaDataHazirla("pazar_adi", comboBoxEditRenvivel2.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                 ((comboBoxEditRenvivel.Tag as ChartControl)).DataSource = chartModels;
-                PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, string.IsNullOrEmpty(textEditRenvivel.Text) ? 0 : Convert.ToInt32(textEditRenvivel.Text));
+                PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, AdetAl());
             }
+        }
+
+        private int AdetAl()
+        {
+            int adet;
+            return int.TryParse(textEditRenvivel.Text, out adet) ? adet : 0;
         }
 
         private void ComboBoxEditRenvivel_SelectedValueChanged1(object sender, EventArgs e)
@@ -596,21 +602,21 @@ namespace Velrevex.Onburo
                 {
                     List<ChartModel> chartModels = PastaDataHazirla("acenta_adi", comboBoxEditRenvivel2.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((comboBoxEditRenvivel.Tag as ChartControl)).DataSource = chartModels;
-                    // Unlike the count box handler, an empty count here throws from
-                    // Convert.ToInt32.
-                    PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, Convert.ToInt32(textEditRenvivel.Text));
+                    // As in the count box handler, an empty or non-numeric count is
+                    // treated as 0.
+                    PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, AdetAl());
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Ulke")
                 {
                     List<ChartModel> chartModels = PastaDataHazirla("ulke_adi", comboBoxEditRenvivel2.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((comboBoxEditRenvivel.Tag as ChartControl)).DataSource = chartModels;
-                    PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, AdetAl());
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Pazar")
                 {
                     List<ChartModel> chartModels = PastaDataHazirla("pazar_adi", comboBoxEditRenvivel2.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((comboBoxEditRenvivel.Tag as ChartControl)).DataSource = chartModels;
-                    PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, AdetAl());
                 }
             }
 
@@ -620,19 +626,19 @@ namespace Velrevex.Onburo
                 {
                     List<ChartModel> chartModels = PastaDataHazirla("acenta_adi", comboBoxEditRenvivel2.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((comboBoxEditRenvivel.Tag as ChartControl)).DataSource = chartModels;
-                    PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, AdetAl());
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Ulke")
                 {
                     List<ChartModel> chartModels = PastaDataHazirla("ulke_adi", comboBoxEditRenvivel2.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((comboBoxEditRenvivel.Tag as ChartControl)).DataSource = chartModels;
-                    PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, AdetAl());
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Pazar")
                 {
                     List<ChartModel> chartModels = PastaDataHazirla("pazar_adi", comboBoxEditRenvivel2.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((comboBoxEditRenvivel.Tag as ChartControl)).DataSource = chartModels;
-                    PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla(comboBoxEditRenvivel.Tag as ChartControl, chartModels, AdetAl());
                 }
             }
         }
@@ -646,19 +652,19 @@ namespace Velrevex.Onburo
                 (box.Tag as ChartControl).DataSource = chartModels;
                 // Both combo boxes must have a selection, because SelectedItem.ToString() throws
                 // on null.
-                PastaHazirla(box.Tag as ChartControl, chartModels, Convert.ToInt32(textEditRenvivel.Text));
+                PastaHazirla(box.Tag as ChartControl, chartModels, AdetAl());
             }
             if (box.SelectedItem.ToString() == "Ulke")
             {
                 List<ChartModel> chartModels = PastaDataHazirla("ulke_adi", comboBoxEditRenvivel2.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                 (box.Tag as ChartControl).DataSource = chartModels;
-                PastaHazirla(box.Tag as ChartControl, chartModels, Convert.ToInt32(textEditRenvivel.Text));
+                PastaHazirla(box.Tag as ChartControl, chartModels, AdetAl());
             }
             if (box.SelectedItem.ToString() == "Pazar")
             {
                 List<ChartModel> chartModels = PastaDataHazirla("pazar_adi", comboBoxEditRenvivel2.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                 (box.Tag as ChartControl).DataSource = chartModels;
-                PastaHazirla(box.Tag as ChartControl, chartModels, Convert.ToInt32(textEditRenvivel.Text));
+                PastaHazirla(box.Tag as ChartControl, chartModels, AdetAl());
             }
         }
 
@@ -711,13 +717,13 @@ namespace Velrevex.Onburo
             ChartTitle chartTitleTutar = new ChartTitle();
             ChartTitle chartTitleTarih = new ChartTitle();
             chartTitle.Font = new System.Drawing.Font("Tahoma", 10f, System.Drawing.FontStyle.Bold);
-            // Decimal division throws DivideByZeroException when capacity, ready beds, pax nights
-            // or room nights sum to zero.
+            // A ratio is shown as 0 when capacity, ready beds, pax nights or room nights sum to
+            // zero.
             chartTitle.Text = $"Oda Geceleme : {RoomCalc().ToString()} / {AllRoomEstCalc().ToString()}" +
                 $" (%{Percent().ToString()}) " +
-                $"Hesaplanan Kişi Geceleme : {PaxCalc().ToString()}/{HazirYatak().ToString()}(%{Math.Round((PaxCalc() / HazirYatak()) * 100, 2, MidpointRounding.AwayFromZero).ToString()}) " +
+                $"Hesaplanan Kişi Geceleme : {PaxCalc().ToString()}/{HazirYatak().ToString()}(%{Math.Round(Bol(PaxCalc(), HazirYatak()) * 100, 2, MidpointRounding.AwayFromZero).ToString()}) " +
                 $"\nKişi Geceleme : {dataTable.AsEnumerable().Select(x => x.Field<decimal>("geceleme_paxim")).Sum()} Ücretli Çocuk : {PriceChildCalc().ToString()} Ücretsiz : {FreeCalc().ToString()} Bebek : {BabyCalc().ToString()} " +
-                $"DOCC : {Math.Round(PaxCalc() / RoomCalc(), 2, MidpointRounding.AwayFromZero).ToString()}";
+                $"DOCC : {Math.Round(Bol(PaxCalc(), RoomCalc()), 2, MidpointRounding.AwayFromZero).ToString()}";
 
             chartTitleTutar.Font = new System.Drawing.Font("Tahoma", 10f, System.Drawing.FontStyle.Bold);
 
@@ -743,13 +749,18 @@ namespace Velrevex.Onburo
             chartControl.Titles.Add(chartTitleTarih);
         }
 
+        private static decimal Bol(decimal pay, decimal payda)
+        {
+            return payda == 0 ? 0 : pay / payda;
+        }
+
         public decimal Percent()
         {
             var P1 = AllRoomEstCalc();
             var D1 = RoomCalc();
 
             // Occupancy percent = room nights / capacity × 100. For 90 / 120, the result is 75.00.
-            decimal result1 = D1 / P1 * 100;
+            decimal result1 = Bol(D1, P1) * 100;
             return Math.Round(result1, 2);
 
         }
@@ -794,8 +805,8 @@ namespace Velrevex.Onburo
             var doluEUR = dataTable.AsEnumerable().Sum(x => x.Field<double>("Çevrim Tutar"));
 
             // Average amount per pax night. 10,000 over 250 pax nights gives 40.00. Zero pax
-            // nights throws.
-            decimal resultPax = (decimal)doluEUR / Sum;
+            // nights gives 0.
+            decimal resultPax = Bol((decimal)doluEUR, Sum);
             return Math.Round(resultPax, 2);
         }
 
@@ -804,7 +815,7 @@ namespace Velrevex.Onburo
             var Sum = RoomCalc();
             var doluEUR = dataTable.AsEnumerable().Sum(x => x.Field<double>("Çevrim Tutar"));
 
-            decimal resultPax = (decimal)doluEUR / Sum;
+            decimal resultPax = Bol((decimal)doluEUR, Sum);
             return Math.Round(resultPax, 2);
         }
         /// <summary>
