@@ -4,6 +4,7 @@ using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;
 using DevExpress.XtraEditors;
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -119,10 +120,17 @@ namespace Velrevex.Onburo
         public override void DataSourceAt()
         {
             RezViewer view = (RezViewer)ViewModel;
-            // The folio number is generated here on every data bind, overwriting any number
-            // already on the model, so the No field always shows a fresh value.
-            view.rez.No = view.rez.rezfisnoal();
+            // The folio number is generated here only when the model has none yet, so a stored
+            // number is kept on every later data bind.
+            if (NoBosMu(view.rez.No)) view.rez.No = view.rez.rezfisnoal();
             rezViewerBindingSource.DataSource = view;
+        }
+
+        private static bool NoBosMu<T>(T deger)
+        {
+            string metin = deger as string;
+            if (metin != null) return metin.Length == 0;
+            return EqualityComparer<T>.Default.Equals(deger, default(T));
         }
 
         private void Init()
