@@ -677,7 +677,8 @@ namespace Velrevex.Onburo
             // 
             // acentasearch
             // 
-            this.acentasearch.EditValue = "[Seçiniz]";
+            this.acentasearch.EditValue = null;
+            this.acentasearch.Properties.NullText = "[Seçiniz]";
             this.acentasearch.Location = new System.Drawing.Point(114, 48);
             this.acentasearch.Name = "acentasearch";
             this.acentasearch.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
