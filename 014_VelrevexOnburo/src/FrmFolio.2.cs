@@ -315,7 +315,7 @@ namespace Velrevex.Onburo
                             break;
                         case TipRezStatus.Iptal:
                             GenelStaticler.UserMessages.MesajVer("Iptal Rezervasyon." + "\n" + "İşleme Devam Edilemiyor!", RenvivelMessageBoxButtons.Ok, RenvivelMessageBoxIcon.Error);
-                            break;
+                            return;
                     }
                     if (engelle)
                         return;
