@@ -273,7 +273,7 @@ namespace Velrevex.Onburo
 
                 // The row type depends on the list: room rows carry an Oda and maybe a Rez,
                 // reservation rows carry a Rez.
-                if (gridv.GetFocusedRow().GetType() == typeof(OdaViewPredicate))
+                if (gridv.GetFocusedRow()?.GetType() == typeof(OdaViewPredicate))
                 {
                     Rez rezre = (gridv.GetRow(NewFocus) as OdaViewPredicate)?.Rez;
                     // The panel is cleared before each new id is set, so details from the previous
@@ -393,8 +393,11 @@ namespace Velrevex.Onburo
                 }
                 else
                 {
-                    var od = (gv.GetFocusedRow() as OdaViewPredicate).Oda;
-                    userQuickRez.OdaId = od.Id;
+                    var od = (gv.GetFocusedRow() as OdaViewPredicate)?.Oda;
+                    if (od != null)
+                    {
+                        userQuickRez.OdaId = od.Id;
+                    }
                 }
             }
 
