@@ -123,6 +123,12 @@ namespace Velrevex.Onburo
         private void Btntamam_Click(object sender, EventArgs e)
         {
             bool t = false;
+            int adet;
+            if(!int.TryParse(txtadet.Text, out adet))
+            {
+                this.DialogResult = DialogResult.None;
+                return;
+            }
             // Counts of 10 or more get an extra confirmation before the normal one.
             if(Convert.ToInt32(txtadet.Text)>9)
             {
