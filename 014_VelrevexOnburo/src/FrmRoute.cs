@@ -308,9 +308,9 @@ namespace Velrevex.Onburo
                 foreach (var getRezKayit in ekranRoute.FolioRouteRezler.Where(s => s.Silinmis == false))
                 {
                     Rez _getRez = Data.ReadSrv<Rez>(getRezKayit.RezId);
-                    // A reservation is processed only when its status is Cancel and it is not a
+                    // A reservation is processed only when its status is not Cancel and it is not a
                     // Servis type. Every other reservation is skipped.
-                    if (_getRez.Status != TipRezStatus.Cancel) { continue; }
+                    if (_getRez.Status == TipRezStatus.Cancel) { continue; }
                     if (_getRez.Tipi == TipRezTipi.Servis) { continue; }
                     
                     List<Folio> _getFolList = Data.ReadSrv<Folio>(x => x.RezId == _getRez.Id);
