@@ -29,6 +29,8 @@ namespace Velrevex.Onburo
       // The wait form opens before the input check and closes once at the end, which covers both
       // the query branch and the prompt branch.
       SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+      try
+      {
       SplashScreenManager.Default.SetWaitFormCaption("Lütfen Bekleyiniz...");
       SplashScreenManager.Default.SetWaitFormDescription("Yükleniyor...");
 
@@ -72,7 +74,8 @@ namespace Velrevex.Onburo
 
           rapor.Kolbandi.Id = ((System.Data.DataRow)data).Field<int>("kolnadiid");
           rapor.Kolbandi.KNo = ((System.Data.DataRow)data).Field<string>("kno");
-          rapor.KolBandiHrk.Hrktipi = (KolBandiHrk.Kolbandihrktipi)((System.Data.DataRow)data).Field<int>("hrktipi");
+          if (((System.Data.DataRow)data).Field<object>("hrktipi") != null)
+            rapor.KolBandiHrk.Hrktipi = (KolBandiHrk.Kolbandihrktipi)((System.Data.DataRow)data).Field<int>("hrktipi");
           // Field<object> returns null for DBNull, so guest fields are read only when the guest
           // join matched, and keep their defaults otherwise.
           if (((System.Data.DataRow)data).Field<object>("musteriid") != null)
@@ -96,7 +99,8 @@ namespace Velrevex.Onburo
           }
           rapor.CariKolbandi = ((System.Data.DataRow)data).Field<string>("carikolbandi");
           rapor.OdaNo = ((System.Data.DataRow)data).Field<string>("odano");
-          rapor.KolBandiHrk.GuncellemeTarihi = ((System.Data.DataRow)data).Field<DateTime>("guncellemetarihi");
+          if (((System.Data.DataRow)data).Field<object>("guncellemetarihi") != null)
+            rapor.KolBandiHrk.GuncellemeTarihi = ((System.Data.DataRow)data).Field<DateTime>("guncellemetarihi");
           // Staff first name and surname are joined with a space, so a row without staff shows a
           // single space.
           rapor.Kullanici = ((System.Data.DataRow)data).Field<string>("stafad") + " " + ((System.Data.DataRow)data).Field<string>("stafsoyadi");
@@ -136,7 +140,11 @@ namespace Velrevex.Onburo
         GenelStaticler.UserMessages.MesajVer("Lütfen Bir Kolbandı Numarası Giriniz");
       }
 
-      SplashScreenManager.CloseForm();
+      }
+      finally
+      {
+        SplashScreenManager.CloseForm();
+      }
     }
 
     public string Gelentip { get; set; }
