@@ -55,8 +55,7 @@ namespace Velrevex.Onburo
             else
             {
             // Only the agency's TumBilbord reference is loaded here, with its TumBilbordEk; the
-            // next statement reads Acenta.TumBilbord, so it assumes the agency already has a set
-            // and would throw if none loaded.
+            // boards are loaded only when a set was found, otherwise a new set is created below.
             Acenta.aktifrep._dbContext.Entry(Acenta)
                 .Reference(x => x.TumBilbord)
                 .Query()
@@ -65,12 +64,20 @@ namespace Velrevex.Onburo
             // Boards are loaded together with their BilbordFiyatKonumlar before
             // InitializeComponent, so the grid bound to Bilbordlar sees the full collection when
             // it first binds.
-            Acenta.aktifrep._dbContext.Entry(Acenta.TumBilbord)
-                .Collection(x => x.Bilbordlar)
-                .Query()
-                .Include(x => x.BilbordFiyatKonumlar)
-                .Load();
-            baseentity = ((Acenta)entity.Model).TumBilbord;
+            if (Acenta.TumBilbord != null)
+                Acenta.aktifrep._dbContext.Entry(Acenta.TumBilbord)
+                    .Collection(x => x.Bilbordlar)
+                    .Query()
+                    .Include(x => x.BilbordFiyatKonumlar)
+                    .Load();
+            baseentity = ((Acenta)entity.Model).TumBilbord ?? new TumBilbord()
+            {
+                SirketId = OnburoParams.Sid,
+                Adi = Acenta.Adi + "Ön Rezervasyonlari",
+                Kodu = DateTime.Now.ToString() + "OnRezler",
+                DefAcentaId = Acenta.Id,
+                BilbordKaynak = BilbordKaynak.OnRez
+            };
             }
             this.TumBilbord = (Velrevex.Data.Model.Onburo.TumBilbord)baseentity;
             AnaModel = (Velrevex.Interface.IBaseModel)baseentity;
