@@ -376,7 +376,7 @@ namespace Velrevex.Onburo
 
             if (e.Column.FieldName == "Durum")
             {
-                if (e.Value != null)
+                if (e.Value != null && e.Value != DBNull.Value)
                 {
                     int id = (int)e.Value;
                     // Shows the stored number with the name of the member having that value, e.g.
