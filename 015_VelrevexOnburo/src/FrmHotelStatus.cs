@@ -165,10 +165,9 @@ namespace Velrevex.Onburo
             ilerikiDate = bugunDate.AddDays(15);
             btnRefresh.Visible = false;
 
-            // ConfigureAwait(false) lets the rest of this handler continue off the UI thread, so
-            // the data load below does not hold up the form while it first opens. The red
-            // "loading" label stays visible until the UI work finishes.
-            await Task.Delay(1).ConfigureAwait(false);
+            // The short delay lets the form first appear before the data load below runs on the
+            // UI thread. The red "loading" label stays visible until the UI work finishes.
+            await Task.Delay(1);
 
             ekranYukle(true);
 
