@@ -126,14 +126,14 @@ namespace Velrevex.Onburo
 
         /// <summary>
         /// Builds one grid row per active, undeleted restaurant department, plus an "all
-        /// departments" row, and fills in any rate already stored for the reservation. Stored rates
-        /// are read through the service, not from rez.RezExtraIndirimler.
+        /// departments" row, and fills in any rate already held for the reservation. Rates are
+        /// read from rez.RezExtraIndirimler, so entries not yet saved are shown too.
         /// </summary>
         private void FrmRezExtraIndirim_Load(object sender, EventArgs e)
         {
             var depkods = Velrevex.Interface.Data.ReadSrv<Depkod>(s => s.DepartmanTipi == DepartmanTipi.Restorant && s.Silinmis == false && s.Pasif == false).ToList();
 
-            var restrexindirim = Velrevex.Interface.Data.ReadSrv<RezExtraIndirim>(s => s.RezId == rez.Id).ToList();
+            var restrexindirim = rez.RezExtraIndirimler.ToList();
 
             List<ExtraIndirim> liste=new List<ExtraIndirim>();
 
