@@ -671,7 +671,7 @@ namespace Velrevex.Pos
             else
             {
                 PosSipDetay saleDetails = new PosSipDetay();
-                saleDetails.PosDepId = 2;
+                saleDetails.PosDepId = _PossipAna.PosMasa.PosDepId;
                 saleDetails.BirimFiyat = posSatKod.GecerliFiyat;
                 // A saved header (Id not 0) is attached as Unchanged so that adding the line does
                 // not insert the header a second time. A new header stays as it is and is saved
@@ -819,7 +819,7 @@ namespace Velrevex.Pos
             if (notSent > 0)
             {
                 PosPrintService printService = new PosPrintService();
-                printService.KitchenPrint(_PossipAna.PosSipDetaylar.Where(r => r.PosMutfakDurum == PosMutfakDurum.Mutfaga_Gidecek_Urun).ToList());
+                printService.KitchenPrint(_PossipAna.PosSipDetaylar.Where(r => r.PosMutfakDurum == PosMutfakDurum.Mutfaga_Gidecek_Urun && r.PosSipDetayTip != PosSipDetayTip.Iptal_Edildi).ToList());
 
                 // Only lines that are not cancelled become sent. The items are changed in the list
                 // returned by ToList, and these are the same tracked objects, so the final commit
