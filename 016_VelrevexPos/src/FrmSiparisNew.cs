@@ -160,6 +160,7 @@ namespace Velrevex.Pos
         void RevertProductCancelBtn_Click(object sender, EventArgs e)
         {
             var dr = GetSelectedSale();
+            if (dr == null) return;
             // Only a canceled line can be restored. The same dialog is used for cancel and
             // restore, and its last argument true selects restore.
             if (dr.PosSipDetayTip != PosSipDetayTip.Canceled)
@@ -176,6 +177,7 @@ namespace Velrevex.Pos
         void CancelProductBtn_Click(object sender, EventArgs e)
         {
             var dr = GetSelectedSale();
+            if (dr == null) return;
             // A line that is already canceled cannot be canceled again; false selects cancel in
             // the dialog.
             if (dr.PosSipDetayTip == PosSipDetayTip.Canceled)
@@ -193,6 +195,7 @@ namespace Velrevex.Pos
         {
             var bt = sender as SimpleButton;
             var selectedSale = GetSelectedSale();
+            if (selectedSale == null) return;
             var qty = selectedSale.Miktar;
             // The designer sets the Tag: "1" means increase and "0" means decrease. Other buttons
             // also carry "0" but are not wired to this handler.
