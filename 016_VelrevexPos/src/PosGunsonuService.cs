@@ -92,6 +92,7 @@ namespace Velrevex.Pos
             int result = _PosCommonWorks.Complete();
             if (result > 0)
             {
+                OnburoParams.PosTarihi = DateTime.Parse(dt.Deger);
                 return true;
             }
             else
