@@ -239,7 +239,9 @@ namespace Velrevex.Pos
                 CreatePaymentProducts(posOdemelerProcessView, posSipDetayItem, true, 0);
             }
             var toplamFiyat = posOdemelerProcessView.ToplamFiyat;
-            CreatePayment(posOdemelerOperationView, posOdemelerProcessView, toplamFiyat, FastCashPosOdemeTipi);
+            var createResult = CreatePayment(posOdemelerOperationView, posOdemelerProcessView, toplamFiyat, FastCashPosOdemeTipi);
+            if (createResult == 0)
+                return false;
             var operationStatus = SaveAllPayments(posOdemelerProcessView, posOdemelerOperationView);
             return operationStatus;
 
@@ -280,7 +282,7 @@ namespace Velrevex.Pos
             // A split payment is deleted together with its first payment, and a first payment
             // together with all payments pointing to it, so a group is never left half removed.
             if (selectedPayment.UstOdemeID != null)
-                PaymentsToBeDeleted.AddRange(posOdemelerOperationView.PosOdemeler.Where(x => x.Id == selectedPayment.UstOdemeID || x.Id == selectedPayment.Id));
+                PaymentsToBeDeleted.AddRange(posOdemelerOperationView.PosOdemeler.Where(x => x.Id == selectedPayment.UstOdemeID || x.UstOdemeID == selectedPayment.UstOdemeID || x.Id == selectedPayment.Id));
             else
                 PaymentsToBeDeleted.AddRange(posOdemelerOperationView.PosOdemeler.Where(x => x.Id == selectedPayment.Id || x.UstOdemeID == selectedPayment.Id));
 
@@ -298,7 +300,7 @@ namespace Velrevex.Pos
             }
             // The covered items are captured before removal, because the entities are detached
             // once deleted.
-            var releasedProducts = selectedPayment.PosOdemeBazHareketler.ToList();
+            var releasedProducts = PaymentsToBeDeleted.SelectMany(x => x.PosOdemeBazHareketler).ToList();
             this.Remove(PaymentsToBeDeleted);
             int result = this.SaveChanges();
             // Quantities go back to the order only if the delete actually wrote rows.
