@@ -85,9 +85,9 @@ namespace Velrevex.Pos
             }
             else
             {
-                // Fallback is the first row with no department, whether or not it is marked
+                // Fallback is the first row with no department that is not marked
                 // deleted.
-                var defaultPrice = posSatKod.PosSatKodFiyatlar.Where(x => x.PosDepId == null).FirstOrDefault();
+                var defaultPrice = posSatKod.PosSatKodFiyatlar.Where(x => x.PosDepId == null && !x.Silinmis).FirstOrDefault();
                 if(defaultPrice != null)
                 {
                     posSatKod.GecerliFiyat = defaultPrice.BirinciFiyat;
