@@ -63,9 +63,9 @@ namespace Velrevex.Pos
         public List<PosSipDetay> GetByAnaId(int id)
         {
             var list = dbSet.Where(x => x.PosSipAnaId==id)
-                .Include("PossipDetaylar.PosSatKod")
-                .Include("PossipDetaylar.PosSipDetayIndirimler")
-                .Include("PosSipDetaylar.PosSipDetayFiyHrk").ToList();
+                .Include("PosSatKod")
+                .Include("PosSipDetayIndirimler")
+                .Include("PosSipDetayFiyHrk").ToList();
             return list;
         }
 
@@ -231,7 +231,7 @@ namespace Velrevex.Pos
             if (_possipDetay.PosOdemeBazHareket.Count > 0)
                 return;
             // Reads a fresh untracked copy from the database to use as the new cancel line.
-            var temp = GetTemp(_possipDetay.Id);
+            var temp = GetTemp(_possipDetay.Id) ?? (_possipDetay.Clone() as PosSipDetay);
             temp.PosMutfakDurum = PosMutfakDurum.Iptal;//mutfakta iptal işaretleme amaçlı
             var posSipDetayExisting = _posSipDetayList.Where(x => x.PosSipDetayTip == PosSipDetayTip.Iptal && x.PosSatKodId == _possipDetay.PosSatKodId).FirstOrDefault();
            
@@ -436,6 +436,8 @@ namespace Velrevex.Pos
             }
             else
             {
+                if (PosSipDetay.PosOdemeBazHareket.Count > 0)
+                    return;
                 var posSipDetayMiktar = PosSipDetay.Miktar - Quantity;
                 var posSipDetay = new PosSipDetay()
                 {
@@ -457,7 +459,7 @@ namespace Velrevex.Pos
                         Sira = posSipDetayIndirimler.Sira,
                     });
                 }
-                posSipDetay.PosSipDetayFiyHrk = null;
+                posSipDetay.PosSipDetayFiyHrk = new List<PosSipDetayFiyHrk>();
                 posSipDetay.PosDepId = PosSipDetay.PosDepId;
                 posSipDetay.PosSipAna = NewPossipAna;
                 dbSet.Add(posSipDetay);
