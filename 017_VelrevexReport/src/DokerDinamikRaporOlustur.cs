@@ -484,7 +484,7 @@ namespace Velrevex.Report
             };
             tb.BeginInit();
 
-            foreach (var r in rs.Satirlar.Where(g => g.RaporBolumSira == raporbolum && !g.Gizli).OrderBy(h => h.KolonDetaySira))
+            foreach (var r in rs.Satirlar.Where(g => g.RaporBolumSira == raporbolum && !g.Gizli && g.KolonDetaySira < 500).OrderBy(h => h.KolonDetaySira))
             {
                 var tablecell = new XRTableCell
                 {
@@ -503,7 +503,7 @@ namespace Velrevex.Report
                     switch (r.FooterExpType)
                     {
                         case TipFooterExpressionType.Ozellestirilmis:
-                            er = r.FooterExp;
+                            er = r.FooterExp ?? "";
                             fr = r.FooterFormat;
                             break;
                         case TipFooterExpressionType.Ortalama:
@@ -560,9 +560,9 @@ namespace Velrevex.Report
          
 
             var drb = new DetailReportBand() { Name = "DetailReportBandRapor" + rdb.RaporBolumSira };
-            // Every section uses the same Bilgi source with no data member set.
+            // Every section uses the same Bilgi source, bound to its own table by section number.
             drb.DataSource = Bilgi;
-            drb.DataMember = null;
+            drb.DataMember = "Tablo" + rdb.RaporBolumSira;
             // The header, detail and footer share one level, so one section prints as title,
             // column headings, rows, then totals.
             var gb = GroupHeaderTaslakCiz(rdb.RaporBaslik, rdb.RaporBolumSira, level);
