@@ -239,6 +239,7 @@ namespace Velrevex.Report
             // Group rows carry RaporId 0, so the id checks below keep a double-click on them from
             // opening anything.
             int id = int.Parse(Agac.FocusedNode.GetValue(Agac.Columns["RaporId"]) + "");
+            if (id == 0) return;
             if (!YetkiKontrol(id)) GenelStaticler.UserMessages.MesajVer("Bu rapor için yetkiniz bulunmamaktadır");
             else
             {
