@@ -110,16 +110,17 @@ namespace Velrevex.Report
         {
             IRenvivelParam param = new BasitParams();
             // raporsql den datayi çekticek
-            RaporFiltreHelper helper = new RaporFiltreHelper(gRaporSql.Rapor.Id);
-            helper.RaporSql(gRaporSql.Rapor.Id);
+            var raporId = gRaporSql?.Rapor?.Id ?? gRapor.Id;
+            RaporFiltreHelper helper = new RaporFiltreHelper(raporId);
+            helper.RaporSql(raporId);
 
             Form form = new Form();
-            RaporFrame frame = new RaporFrame(form, gRaporSql.Rapor.Id);
+            RaporFrame frame = new RaporFrame(form, raporId);
             // The query is converted only when filter values were collected.
             if (frame.FiltreDegerleriniAl())
             {
-                RaporFiltreHelper helper2 = new RaporFiltreHelper(gRaporSql.Rapor.Id);
-                helper2.RaporSql(gRaporSql.Rapor.Id);
+                RaporFiltreHelper helper2 = new RaporFiltreHelper(raporId);
+                helper2.RaporSql(raporId);
                 frame.SqlCevirSalih(null);
             }
             VaytpeycmngSettings vaytpeycmngSettings = new VaytpeycmngSettings();
@@ -143,13 +144,17 @@ namespace Velrevex.Report
         private void BtnDizaynDuzenle_Click(object sender, EventArgs e)
         {
             RaporSqlDizayn dizayn = (RaporSqlDizayn)lookDizayn.GetSelectedDataRow(); //aktif dizaynı getir
+            if (gRaporSql == null)
+                return;
             RaporSqlDizayn defDizayn = Velrevex.Interface.Data.ReadRam<RaporSqlDizayn>(s => s.RaporSqlId == gRaporSql.Id).FirstOrDefault();// aktif dizaynı getir
+            if (defDizayn == null)
+                return;
 
             List<RaporSqlDizaynKolon> defdizKol = Velrevex.Interface.Data.ReadRam<RaporSqlDizaynKolon>(rKol => rKol.RaporSqlDizaynId == defDizayn.Id);//default dizaynlari getir
             foreach (var defdiz in defdizKol)//eksik kolonlari eklemek icin veritabanindaki tum kolonlari dondurur
             {
                 // aktif olana eklenmemiş default kolonlari ekler
-                var y = dizayn.RaporSqlDizaynKolonlar.Where(s => s.RaporSqlDizaynId == defDizayn.Id && s.Adi == defdiz.Adi);
+                var y = dizayn.RaporSqlDizaynKolonlar.Where(s => s.Adi == defdiz.Adi);
                 if (y.Count() != 0)
                     continue;
                 RaporSqlDizaynKolon kol = new RaporSqlDizaynKolon();
@@ -205,7 +210,7 @@ namespace Velrevex.Report
             // and the form still closes.
             try
             {
-                rpsql.SqlRaporTuru = (SqlRaporTuru)Enum.Parse(typeof(SqlRaporTuru), cmbGridTipi.SelectedText);
+                rpsql.SqlRaporTuru = (SqlRaporTuru)Enum.Parse(typeof(SqlRaporTuru), cmbGridTipi.Text);
             }
             catch (Exception ex)
             {
@@ -270,7 +275,7 @@ namespace Velrevex.Report
                 // one row in table 0.
                 if (ds.Tables.Count > 1)
                 {
-                    if (ds.Tables[0].Rows[0][0].ToString() == "NoneTable")
+                    if (ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0][0].ToString() == "NoneTable")
                         tableRowCountActive = 1;
                 }
 
@@ -577,6 +582,8 @@ namespace Velrevex.Report
         private void btnDizaynSil_Click(object sender, EventArgs e)
         {
             RaporSqlDizayn dizayn = (RaporSqlDizayn)lookDizayn.GetSelectedDataRow();
+            if (dizayn == null)
+                return;
             // The design is only flagged deleted. The filter in ComboDizaynDoldur hides it from
             // the list.
             dizayn.Silinmis = true;
