@@ -55,12 +55,13 @@ namespace Velrevex.Report
 
             #region DizaynAlanindaolanRaporBilgilerininDoldurulmasi.
             // Only the lowest Sira active query supplies layout fields. With no active query
-            // FirstOrDefault yields null and the next member access throws.
+            // the layout list stays empty.
             var sqlDizaynlist = rapor.RaporSqller
                 .Where(s => !s.Silinmis).OrderBy(x => x.Sira)
-                .FirstOrDefault().RaporSqlDizaynlar;
-            foreach (var dizayn in sqlDizaynlist.Where(s => !s.Silinmis))
-                DizaynList.Add(dizayn);
+                .FirstOrDefault()?.RaporSqlDizaynlar;
+            if (sqlDizaynlist != null)
+                foreach (var dizayn in sqlDizaynlist.Where(s => !s.Silinmis))
+                    DizaynList.Add(dizayn);
             #endregion DizaynAlanindaolanRaporBilgilerininDoldurulmasi.
 
             return DizaynList;
