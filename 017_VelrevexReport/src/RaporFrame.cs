@@ -733,15 +733,14 @@ namespace Velrevex.Report
 
             bool SaveIcToml = false;
             // Values are cleared before they are read, so nothing from an earlier run is carried
-            // over. The loop stops at the first filter that has no sinif, and the filters after it
-            // keep null values.
+            // over. A filter that has no sinif is skipped and keeps null values.
             foreach (var flt in Flt)
             {
                 flt.ilkDeger = null;
                 flt.sonDeger = null;
 
                 if (flt.sinif == null)
-                    break;
+                    continue;
 
                 switch (flt.raporFiltre.KontrolAdi)
                 {
