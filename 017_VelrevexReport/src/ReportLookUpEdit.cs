@@ -56,7 +56,7 @@ namespace Velrevex.Report
         public void DataRefresh(MemFiltreler gel, LinqServerModeSource cascadedDt)
         {
             ilkKontrol.Properties.DataSource = cascadedDt;
-            ilkKontrol.ItemIndex = 1;
+            ilkKontrol.ItemIndex = 0;
             if (gel.raporFiltre.AralikSor)
             {
                 sonKontrol.Properties.DataSource = cascadedDt;
@@ -108,9 +108,9 @@ namespace Velrevex.Report
                             {
                                 sonKontrol.Properties.DataSource = dt;
                                 sonKontrol.Properties.ForceInitialize();
-                                // Setting ItemIndex to the row count of a second fetch of the same
+                                // Setting ItemIndex to the last row index of a second fetch of the same
                                 // data aims the end editor at the far end of the list.
-                                sonKontrol.ItemIndex = ((System.ComponentModel.IListSource)Diger.DataCek(gel.raporFiltre)).GetList().Count;
+                                sonKontrol.ItemIndex = ((System.ComponentModel.IListSource)Diger.DataCek(gel.raporFiltre)).GetList().Count - 1;
                             }
                         }
                         break;
@@ -125,6 +125,13 @@ namespace Velrevex.Report
                             Dictionary<string, object> d = Diger.GetEnumNameAndValues(tip);
                             ilkKontrol.Properties.DataSource = d;
                             ilkKontrol.Properties.Columns["Key"].Caption = Gelen.AlanAdi;
+                            if (Gelen.AralikSor)
+                            {
+                                sonKontrol.Properties.DisplayMember = "Key";
+                                sonKontrol.Properties.ValueMember = "Value";
+                                sonKontrol.Properties.DataSource = d;
+                                sonKontrol.Properties.Columns["Key"].Caption = Gelen.AlanAdi;
+                            }
                         }
                         break;
                     case TipFiltreKaynak.Manual:
@@ -139,8 +146,8 @@ namespace Velrevex.Report
                             sonKontrol.Properties.DataSource = deger.Veri;
                             sonKontrol.Properties.ForceInitialize();
                             // Same positioning as the table case: the end editor is aimed at the
-                            // far end of the list by using its count as the index.
-                            sonKontrol.ItemIndex = deger.Veri.Count;
+                            // far end of the list by using its last index.
+                            sonKontrol.ItemIndex = deger.Veri.Count - 1;
                             sonKontrol.Properties.Columns["Key"].Caption = deger.anahtar;
                             sonKontrol.Properties.Columns["Value"].Caption = deger.deger;
                         }
