@@ -134,6 +134,7 @@ namespace Velrevex.Report
             this._ayar = ayar;
             Whitepageoku();
             rapor = XtraReportNesnesiDondur(ayar.DataSource, ayar.DizaynId.Value);
+            if (rapor == null) return;
 
             // For print actions on the "LateCout" model, output goes to the non-deleted printer
             // coded "LATECOUT" by name, and the action becomes a direct print. When no such
@@ -159,6 +160,7 @@ namespace Velrevex.Report
             this._ayar = ayar;
             Whitepageoku();
             rapor = XtraReportNesnesiDondur(ayar.DataSource, ayar.DizaynId.Value);
+            if (rapor == null) return;
             MemoryStream ms=null;
             // For an export type other than Pdf or Excel, the stream stays null and
             // ExportMemoryStream is set to null.
@@ -195,14 +197,18 @@ namespace Velrevex.Report
             this._ayar = ayar;
             Whitepageoku();
             rapor = XtraReportNesnesiDondur(ayar.DataSource, ayar.DizaynId.Value);
-            // With no file path given, the target is a MemoryStream object. The lookup above asks
-            // for a string first parameter.
+            if (rapor == null) return null;
+            // With no file path given, the target is a MemoryStream object. The lookup below
+            // matches the first parameter to the target's type.
             object _result = kayityeri != null ? kayityeri : new MemoryStream();
 
             // The export method name is built from the extension in title case. For example, "pdf"
-            // becomes ExportToPdf. The lookup asks for a (string, PdfExportOptions) signature, and
+            // becomes ExportToPdf. The lookup asks for a (target, export options) signature, and
             // the options are passed as null.
-            var method = rapor.GetType().GetMethod("ExportTo" + CultureInfo.CurrentCulture.TextInfo.ToTitleCase(ext.ToLower()), new Type[] { typeof(string), typeof(DevExpress.XtraPrinting.PdfExportOptions) });
+            string _metotAdi = "ExportTo" + CultureInfo.CurrentCulture.TextInfo.ToTitleCase(ext.ToLower());
+            var method = rapor.GetType().GetMethods().FirstOrDefault(m => m.Name == _metotAdi && m.GetParameters().Length == 2
+                && m.GetParameters()[0].ParameterType.IsAssignableFrom(_result.GetType())
+                && m.GetParameters()[1].ParameterType.Name.EndsWith("ExportOptions"));
             method.Invoke(rapor, new object[] { _result, null });
 
             // The open prompt appears only when a file path was the target.
@@ -234,7 +240,7 @@ namespace Velrevex.Report
             {
                 case Islem.Print2DefaultPrinter:
                     rapor.PrintingSystem.StartPrint += PrintingSystem_StartPrint;
-                    rapor.Print("");
+                    rapor.Print(_printerName ?? "");
                     break;
                 case Islem.PrintSelectPrinter:
                     rapor.PrintingSystem.StartPrint += PrintingSystem_StartPrint;
@@ -242,7 +248,7 @@ namespace Velrevex.Report
                     break;
                 case Islem.Print2SelectedPrinter:
                     rapor.PrintingSystem.StartPrint += PrintingSystem_StartPrint;
-                    rapor.PrintDialog();
+                    if (_printerName == null) rapor.PrintDialog(); else rapor.Print(_printerName);
                     break;
                 case Islem.Edit:
                     DizaynciAc(rapor, false);
