@@ -653,6 +653,8 @@ namespace Velrevex.Report
             ayar.RaporId = _raporEkle.Id;
             ayar.DizaynId = 0;
             LoadRaporCombo(null);
+            ayar.RaporId = _raporEkle.Id;
+            raporedit.EditValue = ayar.RaporId;
             LoadDizaynCombo();
             return true;
         }
