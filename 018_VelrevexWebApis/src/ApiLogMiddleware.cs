@@ -37,8 +37,10 @@ namespace Velrevex.WebApis
                     {
                         httpContext.Request.EnableBuffering();
                         var buffer = new byte[Convert.ToInt32(httpContext.Request.ContentLength)];
-                        httpContext.Request.Body.Read(buffer, 0, buffer.Length);
-                        data = Encoding.UTF8.GetString(buffer);
+                        int offset = 0, read;
+                        while (offset < buffer.Length && (read = httpContext.Request.Body.ReadAsync(buffer, offset, buffer.Length - offset).GetAwaiter().GetResult()) > 0)
+                            offset += read;
+                        data = Encoding.UTF8.GetString(buffer, 0, offset);
                         httpContext.Request.Body.Position = 0;
 
                     }
