@@ -142,7 +142,15 @@ namespace Velrevex.WebApis.Controllers.ArizaTakip
             {
                 var raw_operation = service.GetRawOperation(operasyonChangeState.Id);
                 service.MarkAsCompleted(operation);
-                service.CommitOperasyon(operation, raw_operation);
+                var commit = service.CommitOperasyon(operation, raw_operation);
+                if (!commit.OperationResultStatus)
+                {
+                    return BadRequest(
+                        new ReturnHelper<Operasyon>(
+                            false,
+                            commit.GetData(),
+                            commit.GetErrorMessagesRowsProp));
+                }
             }
 
             var result = service.GetContext.SaveChanges();
