@@ -25,7 +25,7 @@ namespace Velrevex.WebApis.Controllers.Helpers
             try
             {
                 Result = _result;
-                if (_data.GetType().FullName.Contains("List"))
+                if (_data != null && _data.GetType().FullName.Contains("List"))
                 {
                     Data = new List<T>();
                     Data = _data;
@@ -37,7 +37,7 @@ namespace Velrevex.WebApis.Controllers.Helpers
                 }
                 Validation = new List<FormValidate>();
 
-                if (!(((_data.GetType().FullName.Contains("List") == false
+                if (!((((_data != null && _data.GetType().FullName.Contains("List")) == false
                     && typeof(T).BaseType.FullName.Contains("EnBaseModel")) == false)
                     && typeof(T).BaseType.FullName.Contains("BaseModelTanim") == false
                     && typeof(T).BaseType.FullName.Contains("BaseModelData") == false)
@@ -65,7 +65,7 @@ namespace Velrevex.WebApis.Controllers.Helpers
             {
                 TotalDataSize = _totalDataSize;
                 Result = _result;
-                if (_data.GetType().FullName.Contains("List"))
+                if (_data != null && _data.GetType().FullName.Contains("List"))
                 {
                     Data = new List<T>();
                     Data = _data;
@@ -77,7 +77,7 @@ namespace Velrevex.WebApis.Controllers.Helpers
                 }
                 Validation = new List<FormValidate>();
 
-                if (!(((_data.GetType().FullName.Contains("List") == false
+                if (!((((_data != null && _data.GetType().FullName.Contains("List")) == false
                     && typeof(T).BaseType.FullName.Contains("EnBaseModel")) == false)
                     && typeof(T).BaseType.FullName.Contains("BaseModelTanim") == false
                     && typeof(T).BaseType.FullName.Contains("BaseModelData") == false)
