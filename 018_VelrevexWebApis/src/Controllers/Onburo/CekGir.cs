@@ -136,7 +136,7 @@ namespace Velrevex.WebApis.Controllers.Onburo
                     }
 
                     cekIsle.DepID = DepartmanId;
-                    cekIsle.DovizId = folio.Hareketler.FirstOrDefault().DovizId??0;
+                    cekIsle.DovizId = folio.Hareketler.FirstOrDefault()?.DovizId??rez.DovizId;
                 }
 
                 var r = Velrevex.Data.Model.Onburo.Hrk.CekIsleHrk(cekIsle, CekIsleHrkTip.CekIsleModel);
