@@ -81,6 +81,7 @@ namespace Velrevex.WebApis.Controllers.Onburo
             catch (Exception e)
             {
                 log = "Hata olustu ->" + e.Message;
+                result = HataDondur("Err3", e.Message);
             }
             DateTime bitiş = DateTime.Now;
             return result;
