@@ -435,20 +435,20 @@ group by
             List<OdaADRView> resultADR = new List<OdaADRView>();
             foreach (var odaTutar in result1)
             {
-                // Each revenue row needs a forecast row with the same type and day. If none
-                // exists, resultForecastF is null and building tempresult throws.
+                // Each revenue row is matched to a forecast row with the same type and day. If none
+                // exists, resultForecastF is null and the room counts stay 0.
                 var resultForecastF = resultForecast.Where(x => x.Konum_Id == odaTutar.KonumId &&
                                                             x.tarih == odaTutar.Tarih).FirstOrDefault();
-                // Date, type and room counts are taken from the forecast row; only the revenue
-                // comes from the revenue query.
+                // Date, type and room counts are taken from the forecast row when one exists; only
+                // the revenue comes from the revenue query.
                 OdaADRView tempresult = new OdaADRView
                 {
-                    KalanOda = (int)(resultForecastF.Kalan),
-                    SatilanOda = (int)(resultForecastF.Satilan),
-                    KonumId = (int)(resultForecastF.Konum_Id),
-                    Tarih = (DateTime)(resultForecastF.tarih),
-                    Konum = resultForecastF.Konum,
-                    ToplamOda = (int)(resultForecastF.Toplam),
+                    KalanOda = resultForecastF?.Kalan ?? 0,
+                    SatilanOda = resultForecastF?.Satilan ?? 0,
+                    KonumId = resultForecastF?.Konum_Id ?? odaTutar.KonumId,
+                    Tarih = resultForecastF?.tarih ?? odaTutar.Tarih,
+                    Konum = resultForecastF?.Konum,
+                    ToplamOda = resultForecastF?.Toplam ?? 0,
                     ToplamDoviz = Math.Round((double)(odaTutar.ToplamDoviz), 2)
                 };
                 // ADR is left at 0 when there is no revenue or no room sold, which also prevents
