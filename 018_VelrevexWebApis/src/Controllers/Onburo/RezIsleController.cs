@@ -145,7 +145,7 @@ namespace Velrevex.WebApis.Controllers.Onburo
                 reservation.asyareservationmesaj.asyareservationemail
                     = rezi.DefGeceleme().GecelemeMusteriler.Where(x => x.ColumnOrder == 1).FirstOrDefault()?.Musteri?.MusteriEmail
                     ?.FirstOrDefault()?.Email?.EmailText;
-                reservation.asyareservationmesaj.asyareservationnot = rezi.RezDetayEk.Aciklama;
+                reservation.asyareservationmesaj.asyareservationnot = rezi.RezDetayEk?.Aciklama;
                 reservation.asyareservationmesaj.asyareservationtel = rezi.DefGeceleme().GecelemeMusteriler.Where(x => x.ColumnOrder == 1).FirstOrDefault()
                     ?.Musteri?.MusteriTel?.FirstOrDefault()?.Tel?.Telno;
                 var profiller = new asyareservationprofillerAsyareservationprofilItems[
@@ -384,18 +384,18 @@ namespace Velrevex.WebApis.Controllers.Onburo
                 rezler.bebek = rez.DefGeceleme().Beb;
                 rezler.voucher = rez.Voucher;
                 rezler.misafirTipiId = rez.RezDetayEk.VipId.GetValueOrDefault();
-                rezler.misafirTipi_adi = rez.RezDetayEk.Vip.Adi;
-                rezler.pazarId = rez.DefGeceleme().GecelemeDetayEk.PazarId.Value;
-                rezler.ulkeId = rez.RezDetayEk.UlkeId.Value;
-                rezler.odemeTipiId = rez.DefGeceleme().GecelemeDetayEk.OdemeId.Value;
+                rezler.misafirTipi_adi = rez.RezDetayEk.Vip?.Adi;
+                rezler.pazarId = (rez.DefGeceleme().GecelemeDetayEk?.PazarId).GetValueOrDefault();
+                rezler.ulkeId = rez.RezDetayEk.UlkeId.GetValueOrDefault();
+                rezler.odemeTipiId = (rez.DefGeceleme().GecelemeDetayEk?.OdemeId).GetValueOrDefault();
                 rezler.odaKonumId = rez.DefGeceleme().OdaKonumId;
                 rezler.fiyatkonum_adi = rez.DefGeceleme().FiyatKonum.Adi;
                 rezler.odaKonum_adi = rez.DefGeceleme().OdaKonum.Adi;
-                rezler.odemeTipi_adi = rez.DefGeceleme().GecelemeDetayEk.Odeme.Adi;
+                rezler.odemeTipi_adi = rez.DefGeceleme().GecelemeDetayEk?.Odeme?.Adi;
                 rezler.pansiyon_adi = rez.DefGeceleme().Pansiyon.Adi;
                 rezler.aciklama = rez.RezDetayEk.Aciklama;
-                rezler.pazar_adi = rez.DefGeceleme().GecelemeDetayEk.Pazar.Adi;
-                rezler.ulke_adi = rez.RezDetayEk.Ulke.Adi;
+                rezler.pazar_adi = rez.DefGeceleme().GecelemeDetayEk?.Pazar?.Adi;
+                rezler.ulke_adi = rez.RezDetayEk.Ulke?.Adi;
                 rezler.aciklama2 = rez.RezDetayEk.OzelAciklama;
                 rezler.ozellikler = rez.RezOzellik.Select(d => (int?)d.OzellikId).ToArray();
 
