@@ -75,7 +75,13 @@ namespace Velrevex.WebApis.Controllers.Ortak
                 try
                 {
                     dysDokuman = JsonConvert.DeserializeObject<DysDokuman>(item.FormFileDetails);
-                    using (var fileStream = new FileStream(Path.Combine(ExactPath, dysDokuman.DokumanIndex), FileMode.Create))
+                    var tamYol = Path.GetFullPath(Path.Combine(ExactPath, dysDokuman.DokumanIndex));
+                    var anaKlasor = Path.GetFullPath(ExactPath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
+                    if (!tamYol.StartsWith(anaKlasor, StringComparison.Ordinal))
+                    {
+                        throw new InvalidOperationException("Geçersiz doküman yolu.");
+                    }
+                    using (var fileStream = new FileStream(tamYol, FileMode.Create))
                     {
                         await item.FormFile.CopyToAsync(fileStream);
                         dysDokumanList.Add(dysDokuman);
@@ -169,6 +175,18 @@ namespace Velrevex.WebApis.Controllers.Ortak
                     {
                         Console.Write(res.OperationResultMessages.FirstOrDefault());
                     }
+                    if (!res.OperationResultStatus)
+                    {
+                        donus.result = false;
+                        donus.Message = "Döküman Eklenemedi HATA: " + string.Join(" ", res.OperationResultMessages);
+                        return BadRequest(donus);
+                    }
+                }
+                else
+                {
+                    donus.result = false;
+                    donus.Message = "Döküman Eklenemedi HATA: " + response.StatusCode;
+                    return BadRequest(donus);
                 }
                 donus.result = true;
                 donus.Message = "Döküman Eklendi";
