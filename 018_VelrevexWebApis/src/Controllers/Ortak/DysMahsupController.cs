@@ -28,7 +28,7 @@ namespace Velrevex.WebApis.Controllers.Ortak
             dokumandetay dokumandetay = new dokumandetay();
             try
             {
-                if (System.IO.File.Exists(Path.Combine(GetPath, belgenolistesi.belgeno)))
+                if (IsUnderStorage(Path.Combine(GetPath, belgenolistesi.belgeno)) && System.IO.File.Exists(Path.Combine(GetPath, belgenolistesi.belgeno)))
                 {
                     string base64DataString = await GetBase64(belgenolistesi.belgeno);
                     dokumandetay.dokumanbase64 = base64DataString;
@@ -125,6 +125,10 @@ namespace Velrevex.WebApis.Controllers.Ortak
                 dysMahsupFileViewResult.FileInvoiceno = item.FormFileInvoiceNo;
                 try
                 {
+                    if (!IsUnderStorage(item.TargetPath))
+                    {
+                        throw new UnauthorizedAccessException("Hedef yol geçersiz.");
+                    }
                     using (var fileStream = new FileStream(Path.Combine(new string[] { item.TargetPath }), FileMode.Create))
                     {
                         await item.FormFile.CopyToAsync(fileStream);
@@ -184,6 +188,11 @@ namespace Velrevex.WebApis.Controllers.Ortak
                 dokumanlistesi.respfault.respfaultstring = ex.ToString();
                 return BadRequest(dokumanlistesi);
             }
+        }
+        private bool IsUnderStorage(string path)
+        {
+            string root = Path.GetFullPath(GetPath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            return Path.GetFullPath(path).StartsWith(root, StringComparison.OrdinalIgnoreCase);
         }
         [NonAction]
         public async Task<string> GetBase64(string dokumanIndex)
