@@ -1,5 +1,6 @@
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
+using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using System;
 using System.Collections.Generic;
@@ -19,6 +20,7 @@ namespace Velrevex.WebApis.Controllers.Ortak
     /// </summary>
     [Route("api/[controller]")]
     [ApiController]
+    [Authorize]
     public class FaturaController : ControllerBase
     {
         [HttpGet]
