@@ -106,12 +106,12 @@ namespace Velrevex.WebApis.Controllers.Ortak
                     var ctx = kurumsalHesapRw.Context;
                     if (kurumsalHesap == null)
                     {
-                        return CreateXmlResponse(true, cekIsleService.hesapkodu + " / " + cekIsleService.hesapadi + " Kaydedilemedi.kurumsalHesap Bulunamadi... HesapId :" + hesap.Id);
+                        return CreateXmlResponse(false, cekIsleService.hesapkodu + " / " + cekIsleService.hesapadi + " Kaydedilemedi.kurumsalHesap Bulunamadi... HesapId :" + hesap.Id);
                     }
                     var kurumsals = Velrevex.Interface.Data.ReadWrite<Velrevex.Data.Model.Ortak.Kurumsal>(x => x.Id == kurumsalHesap.KurumsalId && x.Silinmis != true, ctx, "Adres", "KurumsalHesaplar").DataList.ToList();
                     if (kurumsals == null || kurumsals.Count == 0)
                     {
-                        return CreateXmlResponse(true, cekIsleService.hesapkodu + " / " + cekIsleService.hesapadi + " Kaydedilemedi.kurumsal Bulunamadi... KurumsalHesapId" + kurumsalHesap.Id);
+                        return CreateXmlResponse(false, cekIsleService.hesapkodu + " / " + cekIsleService.hesapadi + " Kaydedilemedi.kurumsal Bulunamadi... KurumsalHesapId" + kurumsalHesap.Id);
                     }
                     foreach (var k in kurumsals)
                     {
@@ -137,7 +137,7 @@ namespace Velrevex.WebApis.Controllers.Ortak
                 }
                 else
                 {
-                    return CreateXmlResponse(true, cekIsleService.hesapkodu + " / " + cekIsleService.hesapadi + " Kaydedilemedi. SaveChanges Hata Döndürdü.");
+                    return CreateXmlResponse(false, cekIsleService.hesapkodu + " / " + cekIsleService.hesapadi + " Kaydedilemedi. SaveChanges Hata Döndürdü.");
                 }
             }
             catch (Exception ex)
