@@ -64,7 +64,7 @@ namespace Velrevex.WebApis.Controllers.POS
             VelrevexContext db = new VelrevexContext();
             var _posCommon = new PosCommonWorks(db);
 
-            List<PosMasa> tables = _posCommon.PosMasaService.GetAllTables().Where(x => x.AcKapat == false && x.PosDepId == id).ToList();
+            List<PosMasa> tables = _posCommon.PosMasaService.GetAllTables().Where(x => x.PosDepId == id).ToList();
             var tablesAsDepartment = _posCommon.PosMasaService.GetAllTablesAsDepartmentView(tables);
 
             return new ApiHelper().GetObj(true, tablesAsDepartment.FirstOrDefault(), "");
