@@ -234,10 +234,10 @@ namespace Velrevex.WebApis.Controllers.RenvivelCobol
                     {
                         var rezDetayEk = Velrevex.Interface.Data.ReadRam<RezDetayEk>(s => s.Id == _fatura.OnburoFoliolar.FirstOrDefault().RezId).FirstOrDefault();
                         // A workplace id of null or 0 falls back to the local parameter 67.
-                        if (rezDetayEk.IsYeriId != 0 && rezDetayEk.IsYeriId.HasValue)
+                        if (rezDetayEk != null && rezDetayEk.IsYeriId != 0 && rezDetayEk.IsYeriId.HasValue)
                         {
                             var isYeri = SQL2Model.readQueryToModel<IsYeri>("select  * from isyeri where id = " + rezDetayEk.IsYeriId).FirstOrDefault();
-                            if (!isYeri.Merkez)
+                            if (isYeri != null && !isYeri.Merkez)
                             {
                                 var uzakBaglanti = new baglanti();
                                 // Single quotes are doubled because the host and database names
@@ -247,7 +247,7 @@ namespace Velrevex.WebApis.Controllers.RenvivelCobol
                                 DataSet uzakParam = uzakBaglanti.DataSetAl("select * from dblink('hostaddr=" + isYeri.UzakIp?.Replace("'", "''")
                                     + " port=6543 dbname=" + isYeri.Database?.Replace("'", "''")
                                     + " user=DB_USER password=DB_PASSWORD','select deger from onbparam o where o.parametre = 67') as t1(deger VARCHAR(100))");
-                                if (uzakParam.Tables[0] != null)
+                                if (uzakParam.Tables[0] != null && uzakParam.Tables[0].Rows.Count > 0)
                                     acuRapor6066Sir = uzakParam.Tables[0].Rows[0].Field<string>("deger");
                             }
                             else
@@ -355,7 +355,7 @@ namespace Velrevex.WebApis.Controllers.RenvivelCobol
                     // For a passport holder, the number sent as tckn moves to pasaportno, and tckn
                     // gets a fixed value. Foreign tax numbers also get a fixed tckn. vkn keeps the
                     // original number in both cases.
-                    switch (_fatura.Kurumsal.VergiNoTipi)
+                    switch (_fatura.Kurumsal?.VergiNoTipi)
                     {
                         case VergiNoTipi.Pasaport:
                             request.pasaportno = request.tckn;
@@ -382,7 +382,7 @@ namespace Velrevex.WebApis.Controllers.RenvivelCobol
                     // Movements are grouped per department, currency and date, and each group's
                     // Tutar and TutarDv are summed. Item3 joins the department type number and the
                     // department name with "[#]", so that the two can be split apart again below.
-                    odemerecord = from Secili in pencereler2
+                    odemerecord = pencereler2 == null ? null : from Secili in pencereler2
                                   join c in deplist on Secili.DepkodId equals c.Id
                                   group new { Secili, c } by new { c.Id, Secili.DovizId, Secili.Tarih } into GruplananBilgi
                                   select new Tuple<double, double, string, DateTime, string>(
@@ -393,7 +393,7 @@ namespace Velrevex.WebApis.Controllers.RenvivelCobol
                                       GruplananBilgi.Select(n => n.Secili.Doviz?.MbKodu)?.FirstOrDefault());
                     Console.WriteLine("start if (odemerecord !=null)");
                     // Count() runs the query once, and the foreach runs it again. odemerecord
-                    // itself is never null once the query is assigned.
+                    // is null when the invoice has no folio.
                     if (odemerecord != null && odemerecord.Count() > 0)
                     {
                         foreach (Tuple<double, double, string, DateTime, string> hizmetturu in odemerecord)
@@ -407,7 +407,7 @@ namespace Velrevex.WebApis.Controllers.RenvivelCobol
                             request.odemeturu = request.odemeturu + parsehiz[0] + "-" + hizmetturu.Item4.ToString("dd-MM-yyyy")
                                 + "-" + parsehiz[1] + "=" + hizmetturu.Item1.ToString("N2")
                                 + "__" + hizmetturu.Item2.ToString("N2")
-                                + "__" + hizmetturu.Item5.ToString()
+                                + "__" + hizmetturu.Item5?.ToString()
                                 + ";";
                         }
                     }
