@@ -193,6 +193,12 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp.Crm
             if (rez.RestoranBolumMasaTanimId != 0)
             {
                 var rb = Velrevex.Interface.Data.ReadRam<RestoranBolumMasaTanim>(x => x.Silinmis == false && x.Id == rez.RestoranBolumMasaTanimId).FirstOrDefault();
+                if (rb == null)
+                {
+                    var bulunamadi = "Restoran Bölüm Masa Tanımı Bulunamadı";
+                    rez.HataEkle("Form", "RestoranKap", "RestoranKap", false, bulunamadi, bulunamadi);
+                    return new ApiHelper<Rezervasyon>().Post(rez, ResponseType.Status);
+                }
                 var kisiSayi = rez.RezervasyonPax + rez.RezervasyonChild + Convert.ToInt32(rez.RezervasyonFree) + Convert.ToInt32(rez.RezervasyonBeb);
                 var kapCntrl = Rezervasyon.RestoranEksiKapasiteKontrolBolumId(kisiSayi, rb.UstKirilimId, rez.RezervasyonTarih);
                 if (kapCntrl.BolumEkside && !kapCntrl.RestoranEkside)
