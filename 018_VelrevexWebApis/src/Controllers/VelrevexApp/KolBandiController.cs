@@ -125,15 +125,23 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
             var data = baglanti.staticbag.yeniasyncbag().DataSetAl(sqlQuery);
             KolBandiKontrolView fkc = new KolBandiKontrolView();
 
+            // kolbandi bulunamadi
+            if (data.Tables[0].Rows.Count == 0 && sTipi == SorguTipi.KolBandi)
+                return null;
+
             // kolbandi mevcut
             if (data.Tables[0].Rows.Count != 0 && sTipi == SorguTipi.KolBandi)
             {
                 fkc.Kolbandi.Id = data.Tables[0].Rows[0].Field<int>("kolnadiid");
                 fkc.Kolbandi.KNo = data.Tables[0].Rows[0].Field<string>("kno");
-                fkc.KolBandiHrk.Hrktipi = (KolBandiHrk.Kolbandihrktipi)data.Tables[0].Rows[0].Field<int>("hrktipi");
+                var hrktipi = data.Tables[0].Rows[0].Field<int?>("hrktipi");
+                if (hrktipi.HasValue)
+                    fkc.KolBandiHrk.Hrktipi = (KolBandiHrk.Kolbandihrktipi)hrktipi.Value;
                 fkc.CariKolbandi = data.Tables[0].Rows[0].Field<string>("carikolbandi");
                 fkc.Kullanici = data.Tables[0].Rows[0].Field<string>("stafad") + " " + data.Tables[0].Rows[0].Field<string>("stafsoyadi");
-                fkc.KolBandiHrk.GuncellemeTarihi = data.Tables[0].Rows[0].Field<DateTime>("guncellemetarihi");
+                var guncellemeTarihi = data.Tables[0].Rows[0].Field<DateTime?>("guncellemetarihi");
+                if (guncellemeTarihi.HasValue)
+                    fkc.KolBandiHrk.GuncellemeTarihi = guncellemeTarihi.Value;
             }
 
 
