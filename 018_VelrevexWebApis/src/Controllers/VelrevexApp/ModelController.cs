@@ -33,7 +33,7 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
             }
 
             var result = GetInstance(ModelName);
-            return Ok(result);
+            return result as IActionResult ?? Ok(result);
 
         }
 
@@ -47,7 +47,7 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
             }
 
             var result = GetInstance(ModelName, modelid);
-            return Ok(result);
+            return result as IActionResult ?? Ok(result);
         }
 
         [HttpGet]
