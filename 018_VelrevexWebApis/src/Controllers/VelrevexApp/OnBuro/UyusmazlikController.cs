@@ -62,7 +62,7 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp.OnBuro
         public IActionResult HkUyusmazlikGiris(RoomStateView roomStateView)
         {
             if (roomStateView == null) return BadRequest();
-            else if (string.IsNullOrEmpty(roomStateView.BaseRoomView.RoomKey)) return Ok(new { success = true, message = "RoomStateView Model\'s Properties Cannot be null" });
+            else if (string.IsNullOrEmpty(roomStateView.BaseRoomView.RoomKey)) return BadRequest(new { success = false, message = "RoomStateView Model\'s Properties Cannot be null" });
             else
             {
                 using (var dbContext = datastatic._dbContextyeni)
