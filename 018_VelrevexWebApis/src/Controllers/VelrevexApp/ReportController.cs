@@ -49,7 +49,7 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
             RaporSql reportSql = reportView.RaporSqller.Where(x => !x.Silinmis).OrderBy(x => x.Sira).FirstOrDefault();
             IEnumerable<RaporFiltre> raporFiltres = reportView.RaporFiltreler.Where(x => !x.Silinmis);
             RaporSqlDizayn reportDesigns = reportSql?.RaporSqlDizaynlar.Where(x => !x.Silinmis).FirstOrDefault();
-            if (!(reportSql != null && raporFiltres != null) || raporFiltres == null)
+            if (!(reportSql != null && raporFiltres != null) || raporFiltres == null || reportDesigns == null)
             {
                 return BadRequest("model or relations is not received");
             }
@@ -244,7 +244,7 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
             RaporSql reportSql = reportView.RaporSqller.Where(x => !x.Silinmis).OrderBy(x => x.Sira).FirstOrDefault();
             IEnumerable<RaporFiltre> raporFiltres = reportView.RaporFiltreler.Where(x => !x.Silinmis);
             RaporSqlDizayn reportDesigns = reportSql?.RaporSqlDizaynlar.Where(x => !x.Silinmis).FirstOrDefault();
-            if (!(reportSql != null && raporFiltres != null) || raporFiltres == null)
+            if (!(reportSql != null && raporFiltres != null) || raporFiltres == null || reportDesigns == null)
             {
                 return BadRequest(new ReturnHelper<ReportExecuteResponseView>(false, "Rapor Bulunamadı"));
             }
@@ -268,6 +268,9 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
                 mainSql = psc.Replace(mainSql, dr);
             }
             mainSql = psc.SqlEkParamYukle(mainSql);
+
+            mainSql = mainSql.Replace("[GELFILT_ARABAS]", "");
+            mainSql = mainSql.Replace("[GELFILT_ARABIT]", "");
             #endregion
 
 
