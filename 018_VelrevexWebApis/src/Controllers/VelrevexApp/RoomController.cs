@@ -35,7 +35,7 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
                     x.Id,
                     x.Kodu,
                     x.Adi,
-                    x.OdaTemiz.Temiz,
+                    Temiz = x.OdaTemiz?.Temiz,
                     x.Hayali,
                     MaidId = x.Maid?.Id,
                     MaidName=x.Maid?.Adi
@@ -57,7 +57,7 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
             }
             else if(string.IsNullOrEmpty(roomStateView.BaseRoomView.RoomKey) || string.IsNullOrEmpty(roomStateView.RoomStateEnum))
             {
-                return Ok(new { State = true, msg = "RoomStateView Model's Properties Cannot be null" });
+                return Ok(new { State = false, msg = "RoomStateView Model's Properties Cannot be null" });
             } 
             else
             {
