@@ -20,6 +20,7 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp.Satinalma
         }
 
         [HttpPost]
+        [AllowAnonymous]
         public IActionResult Post(ViewSatinalmaLogin loginView)
         {
             if (loginView == null || loginView.UserName == "" || loginView.Password =="" || loginView.VergiNo=="")
