@@ -235,15 +235,15 @@ namespace Velrevex.Data.Model.Services.MuhasebeServices
                     if (!EFatKurumsalHesap.EslesmeUrunBazinda)
                     {
                         if (EFatKurumsalHesap.StokMuhasebeEslesmeAlani == EslestirmeAlani.Notu)
-                            dsGelenTaglarUrun = datastatic.staticbag.DataSetAl($"Select * from fuzzysearchefattag('{ClearSpecialChar(urunSatiri.Not.Trim())}',{EFatKurumsalHesap.KurumsalHesapId},{Convert.ToInt32(eslestirmeTipi)},{Convert.ToInt32(EslestirmeAlani.Notu)}, 1," + tolerans.ToString().Replace(",", ".") + ")");
+                            dsGelenTaglarUrun = datastatic.staticbag.DataSetAl($"Select * from fuzzysearchefattag('{ClearSpecialChar(urunSatiri.Not?.Trim())}',{EFatKurumsalHesap.KurumsalHesapId},{Convert.ToInt32(eslestirmeTipi)},{Convert.ToInt32(EslestirmeAlani.Notu)}, 1," + tolerans.ToString().Replace(",", ".") + ")");
 
                         if (EFatKurumsalHesap.StokMuhasebeEslesmeAlani == EslestirmeAlani.Aciklama)
-                            dsGelenTaglarAciklama = datastatic.staticbag.DataSetAl($"Select * from fuzzysearchefattag('{ClearSpecialChar(urunSatiri.Aciklama.Trim())}',{EFatKurumsalHesap.KurumsalHesapId},{Convert.ToInt32(eslestirmeTipi)},{Convert.ToInt32(EslestirmeAlani.Aciklama)}," +
+                            dsGelenTaglarAciklama = datastatic.staticbag.DataSetAl($"Select * from fuzzysearchefattag('{ClearSpecialChar(urunSatiri.Aciklama?.Trim())}',{EFatKurumsalHesap.KurumsalHesapId},{Convert.ToInt32(eslestirmeTipi)},{Convert.ToInt32(EslestirmeAlani.Aciklama)}," +
                             "1," + tolerans.ToString().Replace(",", ".") + ")");
 
                         if (EFatKurumsalHesap.StokMuhasebeEslesmeAlani == EslestirmeAlani.Adi)
                             //Stok Muhasebe  /StandartAlanı
-                            dsGelenTaglarAdi = datastatic.staticbag.DataSetAl($"Select * from fuzzysearchefattag('{ClearSpecialChar(urunSatiri.Adi.Trim())}',{EFatKurumsalHesap.KurumsalHesapId},{Convert.ToInt32(eslestirmeTipi)}," +
+                            dsGelenTaglarAdi = datastatic.staticbag.DataSetAl($"Select * from fuzzysearchefattag('{ClearSpecialChar(urunSatiri.Adi?.Trim())}',{EFatKurumsalHesap.KurumsalHesapId},{Convert.ToInt32(eslestirmeTipi)}," +
                                     $"{Convert.ToInt32(EslestirmeAlani.Adi)},1," + tolerans.ToString().Replace(",", ".") + ")"); //Sırayla Ad
 
                         if (EFatKurumsalHesap.StokMuhasebeEslesmeAlani == EslestirmeAlani.Barkodu)
@@ -360,13 +360,13 @@ namespace Velrevex.Data.Model.Services.MuhasebeServices
         {
             string aranacakMetin = " ";
             if (alan == EslestirmeAlani.Aciklama)
-                aranacakMetin = urunSatiri.Aciklama.Trim() + " ";
+                aranacakMetin = urunSatiri.Aciklama?.Trim() + " ";
             else if (alan == EslestirmeAlani.Adi)
-                aranacakMetin = urunSatiri.Adi.Trim() + " ";
+                aranacakMetin = urunSatiri.Adi?.Trim() + " ";
             else if (alan == EslestirmeAlani.Barkodu)
                 aranacakMetin = urunSatiri.Barkod?.Trim() + " ";
             else
-                aranacakMetin = urunSatiri.Not.Trim() + " ";
+                aranacakMetin = urunSatiri.Not?.Trim() + " ";
 
             var direktEslestirmeTaglar = context.Set<EFaturaTag>().Where(x => x.Silinmis == false && x.EslestirmeKayitTipi == tip && x.EslestirmeAlani == alan && x.KurumsalHesapId == EFatKurumsalHesap.KurumsalHesapId && (aranacakMetin.Contains(x.Tag1.Trim()) || string.IsNullOrEmpty(x.Tag1.Trim())) && (aranacakMetin.Contains(x.Tag2.Trim()) || string.IsNullOrEmpty(x.Tag2.Trim())) && (aranacakMetin.Contains(x.Tag3.Trim()) || string.IsNullOrEmpty(x.Tag3.Trim())) && (aranacakMetin.Contains(x.Tag4.Trim()) || string.IsNullOrEmpty(x.Tag4.Trim())) && (aranacakMetin.Contains(x.Tag5.Trim()) || string.IsNullOrEmpty(x.Tag5.Trim())) && (x.UrunBirimId != null || x.HesapId != null)).Include(x => x.Urun).Include(x => x.UrunBirim).Include(x => x.Urun.UrunBarkodlar).Include(x => x.Hesap).Include(x => x.KurumsalHesap).ToList();
             gelenTaglar.AddRange(direktEslestirmeTaglar);
