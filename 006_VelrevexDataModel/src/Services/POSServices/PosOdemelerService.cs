@@ -285,9 +285,9 @@ namespace Velrevex.Data.Model.Services.POSServices
         }
 
         /// <summary>
-        /// Gathers the payments that have to go together: for a child, its parent and itself; for a
-        /// parent, itself and all its children. It reads only the in-memory list and does not touch
-        /// the database.
+        /// Gathers the payments that have to go together: for a child, its parent, itself and the
+        /// other children; for a parent, itself and all its children. It reads only the in-memory
+        /// list and does not touch the database.
         /// </summary>
         public List<PosOdemeler> DeletePayment(PosOdemelerOperationView posOdemelerOperationView, PosOdemeler posOdemeler)
         {
@@ -299,7 +299,7 @@ namespace Velrevex.Data.Model.Services.POSServices
             if (selectedPayment.UstOdemeID != null)
             {
                 // Var ise Hafızadaki Modellerden Üst Kayıt ve Kayıt Ödeme Modelleri Çekiliyor
-                PaymentsToBeDeleted.AddRange(posOdemelerOperationView.PosOdemeler.Where(x => x.Id == selectedPayment.UstOdemeID || x.Id == selectedPayment.Id).ToList());
+                PaymentsToBeDeleted.AddRange(posOdemelerOperationView.PosOdemeler.Where(x => x.Id == selectedPayment.UstOdemeID || x.UstOdemeID == selectedPayment.UstOdemeID || x.Id == selectedPayment.Id).ToList());
             }
             else
             {
