@@ -66,6 +66,10 @@ namespace Velrevex.Data.Model.Services.MarketServices
             IQueryable<UrunBarkod> Liste;
          
             Liste = (renvivelDBContext as DbContext).Set<UrunBarkod>().Where(expression);
+            if (!IncludeDeleted)
+            {
+                Liste = Liste.Where(x => x.Silinmis != true);
+            }
 
             // A null Includes list means plain rows without related entities.
             if (Includes!=null)
