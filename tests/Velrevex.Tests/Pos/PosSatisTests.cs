@@ -132,7 +132,8 @@ namespace Velrevex.Tests.Pos
 
         /// <summary>
         /// Payment corrections: a line moved to payment goes back with its "Geri Al" cell, and a
-        /// recorded cash payment is taken back with its "sil" cell.
+        /// recorded cash payment is taken back with its "sil" cell; a payment split in three parts
+        /// is taken back whole from its second part, and the line comes back to the table.
         /// </summary>
         [Fact]
         public void OdemeDuzeltme_SatirGeriAlinirOdemeSilinir()
@@ -140,8 +141,10 @@ namespace Velrevex.Tests.Pos
             var alan = PosBaslangicTests.Calistir("senaryo", nameof(OdemeDuzelt));
             int hesap = (int)alan.GetData("hesap");
             var odenen = alan.GetData("odenen");
+            var geri = alan.GetData("geri");
             Kaldir(alan);
             Assert.Equal(250d, odenen);
+            Assert.Equal(1d, geri);
             Assert.Equal(0L, Sql("select count(*) from posodemeler where possipanaid = @p0", hesap));
         }
 
@@ -373,6 +376,19 @@ namespace Velrevex.Tests.Pos
             var odenen = Alan<GridControl>(odeme, "paidListGridControl");
             SatiraTikla(odenen, 0, kolon: "sil");
             foreach (var x in Bekle(() => odenen.MainView.RowCount == 0, "payment deleted")) yield return x;
+            // Paid again in three cash parts; deleting the second (a child of the first) takes the whole group and gives the line back.
+            Alan<SimpleButton>(odeme, "payByTotalAmountBtn").PerformClick();
+            var tipler = Alan<GridControl>(odeme, "paymentTypesGridControl");
+            int nakit = Satir(Alan<ColumnView>(odeme, "paymentTypesTileView"), x => ((PosOdemeTipi)x).PosOdemeTipiEnum == PosOdemeTipiEnum.Nakit);
+            foreach (var tutar in new[] { "100", "100", "50" })
+            {
+                Alan<TextEdit>(odeme, "receivedAmountTxt").Text = tutar;
+                SatiraTikla(tipler, nakit);
+            }
+            foreach (var x in Bekle(() => odenen.MainView.RowCount == 3, "paid in three parts")) yield return x;
+            SatiraTikla(odenen, Satir(Alan<ColumnView>(odeme, "paidListGridView"), x => ((PosOdemeler)x).UstOdemeID != null), kolon: "sil");
+            foreach (var x in Bekle(() => odenen.MainView.RowCount == 0, "split payment deleted")) yield return x;
+            AppDomain.CurrentDomain.SetData("geri", Alan<Velrevex.Data.Model.Pos.Views.PosOdemelerOperationView>(odeme, "_PosOdemelerOperationView").PosSipDetayView.Sum(x => x.PosSipDetay.Miktar));
         }
 
         static IEnumerator DepartmanKapat(BaseAnaForm ana)
