@@ -496,7 +496,7 @@ namespace Velrevex.Data.Model.Services.StokServices
 						// per-person times main total. For example, price 10 × (0.5 × 3) gives 15.
 						item.MainRecipeLastInvoiceAmount = CostService.MaliyetCarp(costLadingRow.BirimFiyat, item.ReceteIcerik.VBMiktarKisi * itema.ReceteIcerik.VBToplamMiktar);
 						item.MainRecipeSaleLastInvoiceUnitPrice = costLadingRow.BirimFiyat;
-						item.MainRecipeSaleLastInvoiceAmount = CostService.MaliyetCarp(costLadingRow.BirimFiyat, (item.ReceteIcerik.VBMiktarKisi * itema.ReceteIcerik.VBToplamMiktar) * itema.MainRecipeSaleDefaultQuantity);
+						item.MainRecipeSaleLastInvoiceAmount = CostService.MaliyetCarp(costLadingRow.BirimFiyat, item.MainRecipeSaleDefaultQuantity);
 						item.LastInvoiceDate = costLadingRow.StokhrkAna.FisTarih;
 					}
 					itema.MainRecipeCostAmount = itema.ReceteIcerikInnner.Sum(x => x.MainRecipeCostAmount);
