@@ -299,7 +299,7 @@ namespace Velrevex.Data.Model.Services.POSServices
             // SetCurrentPrice.
             if (!posSatKodFiyat.PosDepId.HasValue)
             {
-                if (posSatKod.PosSatKodFiyatlar.Any(x => !x.PosDepId.HasValue && x != posSatKodFiyat))
+                if (posSatKod.PosSatKodFiyatlar.Any(x => !x.PosDepId.HasValue && x.Silinmis == false && x != posSatKodFiyat))
                 {
                     return new ServiceOperationResult<PosSatKod>(false, false, posSatKodFiyat, new List<string>() { "Birden Fazla Departman Varsayılanı Tanımlanamaz. Lütfen Başka Departman Seçiniz" }, null);
 
