@@ -77,7 +77,7 @@ namespace Velrevex.Data.Model.Services.POSServices
 
                 foreach (var item in posSipDetayServices)
                 {
-                    (_renvivelDBContext as DbContext).Entry(item.PosSatKod).Collection("PosSatKodFiyatlar").Load();
+                    (_instanceDBContext as DbContext).Entry(item.PosSatKod).Collection("PosSatKodFiyatlar").Load();
 
                     // Only price levels 1 to 4 are handled. Any other value leaves the line
                     // unchanged and still reports success.
@@ -348,9 +348,9 @@ namespace Velrevex.Data.Model.Services.POSServices
             var result = IUrunSilRunable(posSipDetay, renvivelParam);
             if (result.OperationResultStatus)
             {
-                var state = ((_renvivelDBContext as DbContext).Entry(posSipDetay).State);
-                (_renvivelDBContext as DbContext).Entry(posSipDetay).State = EntityState.Detached;
-                var state2 = ((_renvivelDBContext as DbContext).Entry(posSipDetay).State);
+                var state = ((_instanceDBContext as DbContext).Entry(posSipDetay).State);
+                (_instanceDBContext as DbContext).Entry(posSipDetay).State = EntityState.Detached;
+                var state2 = ((_instanceDBContext as DbContext).Entry(posSipDetay).State);
                 return new OperationResult(true, false, posSipDetay);
             }
             else
@@ -443,7 +443,7 @@ namespace Velrevex.Data.Model.Services.POSServices
                         // from the tracked line. It keeps the stored values except the fields set
                         // below. It needs the line to exist in the database; if it does not, the
                         // null access is caught below.
-                        var DuplicatePosSipDetay = (_renvivelDBContext as DbContext).Set<PosSipDetay>().AsNoTracking().Where(x => x.Id == posSipDetay.Id).FirstOrDefault();
+                        var DuplicatePosSipDetay = (_instanceDBContext as DbContext).Set<PosSipDetay>().AsNoTracking().Where(x => x.Id == posSipDetay.Id).FirstOrDefault();
 
                         // The tracked line keeps the remaining quantity, and the copy carries the
                         // cancelled part. For example, cancelling 2 of 5 leaves 3 active and 2
@@ -463,7 +463,7 @@ namespace Velrevex.Data.Model.Services.POSServices
                         // with the order, and its sales code is loaded for display.
                         posSipDetay.PosSipAna.PosSipDetaylar.Add(DuplicatePosSipDetay);
 
-                        (_renvivelDBContext as DbContext).Entry(DuplicatePosSipDetay).Reference("PosSatKod").Load();
+                        (_instanceDBContext as DbContext).Entry(DuplicatePosSipDetay).Reference("PosSatKod").Load();
 
 
                         // The cancelled copy comes first in the result list, followed by the
