@@ -70,7 +70,11 @@ namespace Velrevex.Onburo
                     {
                         // When Logid or KeyField is empty, the first 12 characters are dropped; a
                         // 20-character VoucherUrl opens as its last 8 characters.
-                        Process.Start(new ProcessStartInfo(browserName, rezEntegrasyonbilgi.VoucherUrl.Substring(12,rezEntegrasyonbilgi.VoucherUrl.Length-12)));
+                        if (Uri.TryCreate(rezEntegrasyonbilgi.VoucherUrl.Substring(12,rezEntegrasyonbilgi.VoucherUrl.Length-12), UriKind.Absolute, out var kisaUri) &&
+                            (kisaUri.Scheme == Uri.UriSchemeHttp || kisaUri.Scheme == Uri.UriSchemeHttps))
+                        {
+                            Process.Start(new ProcessStartInfo(browserName, "\"" + kisaUri.AbsoluteUri + "\"" ) );
+                        }
                     }
                 }
                 
