@@ -38,7 +38,7 @@ namespace Velrevex.Onburo
 
         private void Btnvoucher_Click(object sender, EventArgs e)
         {
-            if (rezEntegrasyonbilgi == null) return;
+            if (rezEntegrasyonbilgi?.VoucherUrl == null) return;
             // Falls back to iexplore.exe when the user has no http UserChoice entry or its ProgId
             // matches none of the names checked below.
             string temp = "iexplore.exe";
@@ -78,8 +78,7 @@ namespace Velrevex.Onburo
         public string BeautifyJson(string json)
         {
 
-            // Throws JsonException on malformed input, and the constructor lets it propagate, so a
-            // bad Jsonicerik stops the form from opening.
+            // Throws JsonException on malformed input; the constructor then shows the raw text.
             var jsonDocument = JsonDocument.Parse(json);
             var stream = new MemoryStream();
             var utf8JsonWriter = new Utf8JsonWriter(stream, new JsonWriterOptions
@@ -110,7 +109,7 @@ namespace Velrevex.Onburo
             {
                 // The same rule as the click handler: when the URL is 12 characters or shorter,
                 // the button keeps its designer text "Voucher".
-                if (rezEntegrasyonbilgi.VoucherUrl.Length > 12)
+                if (rezEntegrasyonbilgi.VoucherUrl?.Length > 12)
                 {
                     if (rezEntegrasyonbilgi.KeyField != "" && rezEntegrasyonbilgi.Logid != "")
                     {
@@ -123,8 +122,14 @@ namespace Velrevex.Onburo
                 }
                 if (rezEntegrasyonbilgi.Jsonicerik != null)
                 {
-                    txtjson.Text = BeautifyJson(rezEntegrasyonbilgi.Jsonicerik);
-
+                    try
+                    {
+                        txtjson.Text = BeautifyJson(rezEntegrasyonbilgi.Jsonicerik);
+                    }
+                    catch (JsonException)
+                    {
+                        txtjson.Text = rezEntegrasyonbilgi.Jsonicerik;
+                    }
                 }
 
             }
