@@ -341,7 +341,7 @@ namespace Velrevex.Onburo
                 BavelxmlElemanYaz(xmlwriter, "Description", "Accomodation");
                 BavelxmlElemanYaz(xmlwriter, "SupplierBookingRef", tekeleman.RezNo.ToString());
                 BavelxmlElemanYaz(xmlwriter, "ClientBookingRef", tekeleman.voucher);
-                int kdvoran = kdv_liste.FirstOrDefault(x => x.Id == tekeleman.kdvid).Oran.Value;
+                int kdvoran = (kdv_liste.FirstOrDefault(x => x.Id == tekeleman.kdvid) ?? Data.ReadRam<Kdv>(x => x.Id == tekeleman.kdvid).FirstOrDefault()).Oran.Value;
                 // Prices are tax-inclusive, so the taxable base is backed out of the gross. For
                 // example, 1180 at 18 gives 1180 / 1.18 = 1000.00.
                 Tax1 = Math.Round(BasilanFinal / ((100 + Convert.ToDouble(kdvoran)) / 100), 2, MidpointRounding.AwayFromZero);
