@@ -93,9 +93,8 @@ namespace Velrevex.Onburo
                 {
                     faturano = tekeleman.faturano;
                 }
-                // A non-deleted Kdv record with this kdvid must exist, because its Oran is read
-                // without a null check.
-                int aliciikdvorani = kdvlar.FirstOrDefault(x => x.Id == tekeleman.kdvid).Oran.Value;
+                // A VAT rate deleted since the line was posted is still read from the cache.
+                int aliciikdvorani = (kdvlar.FirstOrDefault(x => x.Id == tekeleman.kdvid) ?? Data.ReadRam<Kdv>(x => x.Id == tekeleman.kdvid).FirstOrDefault()).Oran.Value;
                 if (tekeleman.kvOran > 0)
                 {
                     aliciikdvorani = aliciikdvorani + Convert.ToInt32(tekeleman.kvOran);
@@ -280,7 +279,7 @@ namespace Velrevex.Onburo
                 BavelxmlElemanYaz(writer, "Description", "Accomodation", true);
                 BavelxmlElemanYaz(writer, "SupplierBookingRef", tekeleman.RezNo.ToString(), true);
                 BavelxmlElemanYaz(writer, "ClientBookingRef", tekeleman.voucher, true);
-                int aliciikdvorani = kdvlar.FirstOrDefault(x => x.Id == tekeleman.kdvid).Oran.Value;
+                int aliciikdvorani = (kdvlar.FirstOrDefault(x => x.Id == tekeleman.kdvid) ?? Data.ReadRam<Kdv>(x => x.Id == tekeleman.kdvid).FirstOrDefault()).Oran.Value;
                 // This splits the tax-included line amount into its taxable base. For example,
                 // 110.00 at a 10 rate gives 110 / 1.10 = 100.00. The base is rounded half away
                 // from zero to two decimals.
