@@ -165,14 +165,14 @@ namespace Velrevex.Onburo
 
             // E-invoice takes the active, non-deleted series with Kaydak 1 and e-archive the one
             // with Kaynak 0; both filter on the E_Fatura onburo type. With no matching series,
-            // FirstOrDefault returns null and reading Seri throws.
+            // the series is left unset.
             if (_faturaetipi==FaturaETipi.E_Fatura)
             {
                 _gelenFatura.FaturaSeri = Data.ReadRam<FaturaSeri>(x =>
                 (int?)x.OnburoFaturatipi == (int?)FaturaETipi.E_Fatura &&
                 !x.Silinmis &&
                 !x.Pasif &&
-                (int)x.Kaynak == 1).FirstOrDefault().Seri;
+                (int)x.Kaynak == 1).FirstOrDefault()?.Seri;
             }
 
             else if (_faturaetipi == FaturaETipi.E_Arsiv)
@@ -181,7 +181,7 @@ namespace Velrevex.Onburo
                 (int?)x.OnburoFaturatipi == (int?)FaturaETipi.E_Fatura &&
                 !x.Silinmis &&
                 !x.Pasif &&
-                (int)x.Kaynak == 0).FirstOrDefault().Seri;
+                (int)x.Kaynak == 0).FirstOrDefault()?.Seri;
             }
 
             Foturaci foturaci = new Foturaci(_gelenFatura);
