@@ -313,7 +313,7 @@ namespace Velrevex.Onburo
                             oncekihamtut = hamtut; //ilk kontrol amaçlı atanıyor.
                             decimal kahvekvg24val = Convert.ToDecimal(Velrevex.Data.Model.GetParam.GetKvGecisOranVer(fattarih.DateTime));
 
-                            var okname168 = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Onburo.Depkod>(depkod.Id);
+                            var okname168 = depkod == null ? null : Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Onburo.Depkod>(depkod.Id);
                             bool kvvar = false;
                             if (kahvekvg24val > 0)
                                 kvvar = true;
@@ -452,10 +452,9 @@ namespace Velrevex.Onburo
                 foreach (var x in ax)
                 {
                     periyot_sira += 1;
-                    // Extra periods are numbered after the room periods. If the last night
-                    // processed had no positive base amount and the counter reaches 2, it goes
-                    // back to 1.
-                    if ((ebvar == false && periyot_sira == 2))//Ebyoksa
+                    // Extra periods are numbered after the room periods. With no room period,
+                    // the first extra takes 1 instead of 2.
+                    if ((PeriyotGecemler.Count == 0 && periyot_sira == 2))//Ebyoksa
                         periyot_sira = 1;
                     var doviz3 = Dovizs.FirstOrDefault(c => c.Id == x.Dovid);
                     var abcc = Convert.ToDecimal(Velrevex.Data.Model.GetParam.GetKvGecisOranVer(fattarih.DateTime));
