@@ -164,8 +164,8 @@ namespace Velrevex.Onburo
 
             // Room rows use the rate passed in. Extras derive it from the TL total over the
             // foreign-currency amount, rounded to 5 places. For example, 1000 TL for a 30-unit
-            // extra gives 33.33333.
-            satir.KurTutar = odaExtra == OdaExtra.Oda ? kurum : Math.Round(tekper.nettutar / tekper.extradvtut, 5, MidpointRounding.AwayFromZero);
+            // extra gives 33.33333. An extra with no foreign-currency amount takes kurum.
+            satir.KurTutar = odaExtra == OdaExtra.Oda || tekper.extradvtut == 0 ? kurum : Math.Round(tekper.nettutar / tekper.extradvtut, 5, MidpointRounding.AwayFromZero);
             satir.Aciklama = per == 1 ? _rezDetayEk.Aciklama : null;
             satir.Doviz = tekper.dovizadi;
             satir.Eb = satireb == null ? string.Empty : satireb;
