@@ -96,11 +96,11 @@ namespace Velrevex.Onburo
             }
 
             // The loop above only starts the queries; yielding here lets them run, and
-            // ConfigureAwait(false) means the rest of this method may resume off the UI thread.
+            // ConfigureAwait(false) means the rest of this method may resume off the UI thread,
+            // so the chart's axis is set through Ekranİslem.
             await Task.Delay(1).ConfigureAwait(false);
 
-            this.xyDiagram2.AxisY.WholeRange.MinValue = 0;
-            this.xyDiagram2.AxisY.VisualRange.MinValue = 0;
+            Ekranİslem(() => { this.xyDiagram2.AxisY.WholeRange.MinValue = 0; this.xyDiagram2.AxisY.VisualRange.MinValue = 0; });
                 for (int i = 0; i < 7; i++)
                 {
 
