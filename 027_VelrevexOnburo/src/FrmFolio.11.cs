@@ -86,11 +86,10 @@ namespace Velrevex.Onburo
                     tablo = Data.ReadRam<Tablo>(x => x.Ad == "Rez").FirstOrDefault();
                     break;
             }
-            // Both ids must be non-zero for the program password check to run. A null lookup makes
-            // the ?. comparison true, so a missing interface or table entry still reaches
-            // ProgramSifreIslem. Any SifreKontTip without a case leaves the freshly built objects
-            // in place, whose Id is presumably zero, and the method returns true.
-            if (interfaceBilgi?.Id != 0 && tablo?.Id != 0)
+            // Both ids must be non-zero for the program password check to run; a missing
+            // interface or table entry counts as zero. Any SifreKontTip without a case leaves the
+            // freshly built objects in place, whose Id is presumably zero, and the method returns true.
+            if ((interfaceBilgi?.Id ?? 0) != 0 && (tablo?.Id ?? 0) != 0)
                 if (!ProgramSifreIslem(interfaceBilgi.Id, tablo.Id)) return false;
             return true;
 
