@@ -95,9 +95,8 @@ namespace Velrevex.Onburo
                 txtGunTL.Text = maxTutar.ToString("N2");
 
                 // Local-currency totals are filled only when a check-in rate above zero exists.
-                // Otherwise both boxes stay at the zero written just above. RezDetayEk is read
-                // without a null check here, unlike in the header load.
-                if (RezFolioViewer.Rez.RezDetayEk.CinKuru > 0)
+                // Otherwise both boxes stay at the zero written just above.
+                if (RezFolioViewer.Rez.RezDetayEk?.CinKuru > 0)
                 {
                     txtTopTL.Text = rezFolioPosting.Sum(s => s.Tutar).ToString("N2");
                     txtGunTL.Text = rezFolioPosting.Where(s => s.Tarih == filtTarih).Sum(s => s.Tutar).ToString("N2");
