@@ -225,10 +225,10 @@ namespace Velrevex.Onburo
              {
                  // The rate label is built from the group key, the Hrk.KdvId. A value of 8 gives
                  // "%08 Kdv", because PadLeft(2, '0') only pads single-digit rates.
-                 Oran = "%" + Convert.ToDouble(Velrevex.Interface.Data.ReadRam<Kdv>(Convert.ToInt32(gkdv.Key)).Oran).ToString().PadLeft(2, '0') + " Kdv",
+                 Oran = "%" + Convert.ToDouble(Velrevex.Interface.Data.ReadRam<Kdv>(Convert.ToInt32(gkdv.Key))?.Oran).ToString().PadLeft(2, '0') + " Kdv",
                  Tutar = gkdv.Sum(c => c.Tutar),
-                 Kdv = Math.Round(gkdv.Sum(c => c.Tutar) - Math.Round(Convert.ToDouble(gkdv.Sum(c => c.Tutar)) / ((100 + Convert.ToDouble(Velrevex.Interface.Data.ReadRam<Kdv>(Convert.ToInt32(gkdv.Key)).Oran)) / 100), 2, MidpointRounding.AwayFromZero), 2, MidpointRounding.AwayFromZero),
-                 Matrah = Math.Round(Math.Round(Convert.ToDouble(gkdv.Sum(c => c.Tutar)) / ((100 + Convert.ToDouble(Velrevex.Interface.Data.ReadRam<Kdv>(Convert.ToInt32(gkdv.Key)).Oran)) / 100), 2, MidpointRounding.AwayFromZero), 2, MidpointRounding.AwayFromZero)
+                 Kdv = Math.Round(gkdv.Sum(c => c.Tutar) - Math.Round(Convert.ToDouble(gkdv.Sum(c => c.Tutar)) / ((100 + Convert.ToDouble(Velrevex.Interface.Data.ReadRam<Kdv>(Convert.ToInt32(gkdv.Key))?.Oran)) / 100), 2, MidpointRounding.AwayFromZero), 2, MidpointRounding.AwayFromZero),
+                 Matrah = Math.Round(Math.Round(Convert.ToDouble(gkdv.Sum(c => c.Tutar)) / ((100 + Convert.ToDouble(Velrevex.Interface.Data.ReadRam<Kdv>(Convert.ToInt32(gkdv.Key))?.Oran)) / 100), 2, MidpointRounding.AwayFromZero), 2, MidpointRounding.AwayFromZero)
              };
             List<KdvList> kdvs = asd.ToList();
             return kdvs;
