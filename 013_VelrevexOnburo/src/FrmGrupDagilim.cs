@@ -255,7 +255,7 @@ namespace Velrevex.Onburo
                 {
                     DateTime gun = DateTime.Now;
                     DateTime.TryParse(item.Gun.ToString(), out gun);
-                    DataRow row = table.Select(string.Format("tarih = '{0}' ", gun)).FirstOrDefault();
+                    DataRow row = table.Select(string.Format("[{0}] = '{1}' ", table.Columns[0].ColumnName, gun)).FirstOrDefault();
 
                     int s = 0, d = 0, tr = 0, q = 0;
                     int.TryParse(row[1].ToString(), out s);
