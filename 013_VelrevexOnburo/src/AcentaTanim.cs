@@ -111,7 +111,7 @@ namespace Velrevex.Onburo
                         Adres = acenta.Musteri.MusteriAdres.FirstOrDefault().Adres,
                         VergiDaire = joinedTable.VergiDaire,
                         Silinmis = false,
-                        VergiNoTipi = joinedTable.TcknVkn.Trim().Replace(" ", string.Empty).Length > 10 ? VergiNoTipi.VKN : VergiNoTipi.TCKN
+                        VergiNoTipi = (joinedTable.TcknVkn ?? string.Empty).Trim().Replace(" ", string.Empty).Length > 10 ? VergiNoTipi.TCKN : VergiNoTipi.VKN
                     }
                 });
             }
