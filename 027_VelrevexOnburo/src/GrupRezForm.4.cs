@@ -22,7 +22,8 @@ namespace Velrevex.Onburo
     public partial class GrupRezForm : BaseTanimFormOzel
     {
         /// <summary>
-        /// Detach and stop the timer, then drain pending tick work before the base close runs.
+        /// Detach and stop the timer and run the base close before any await, while the form is
+        /// still alive, then drain pending tick work.
         /// </summary>
         protected override async void OnFormClosed(FormClosedEventArgs e)
         {
@@ -44,8 +45,9 @@ namespace Velrevex.Onburo
                 // the read.
                 RamTimerIslemler_Task = RamTimer_TickIslemlerTask;
             }
+            base.OnFormClosed(e);
             if (RamTimerIslemler_Task != null)
-                await RamTimerIslemler_Task;
+                try { await RamTimerIslemler_Task; } catch (Exception) { }
 
             bool IcerdeKaldi = true;
             while (IcerdeKaldi)
@@ -61,13 +63,10 @@ namespace Velrevex.Onburo
                 }
 
                 if (RamTimerIslemler_Task != null)
-                    await RamTimerIslemler_Task;
+                    try { await RamTimerIslemler_Task; } catch (Exception) { }
                 else
                     IcerdeKaldi = false;
             }
-
-            // Runs last, only after no tick task remains.
-            base.OnFormClosed(e);
         }
     }
 
