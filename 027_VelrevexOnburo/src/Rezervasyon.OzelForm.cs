@@ -241,10 +241,11 @@ namespace Velrevex.Onburo
                             baglanti b = baglanti.staticbag;
                             string str1 = "select * from getmusterikalis(";
                             string str2 = ")";
-                            // Assumes the first night (Gecelemeler) exists and has a guest with
-                            // ColumnOrder 1 and a linked Musteri; FirstOrDefault returning null at
-                            // any step throws here.
-                            int secilimusteriid = ((EnBaseModel)((GecelemeMusteri)((Velrevex.Data.Model.Onburo.Rez)AnaModel).Gecelemeler.FirstOrDefault().GecelemeMusteriler.Where(s => s.ColumnOrder == 1).FirstOrDefault()).Musteri).Id;
+                            // Nothing runs if the first night (Gecelemeler) is missing or has no
+                            // guest with ColumnOrder 1 and a linked Musteri.
+                            int? secilimusteriid = ((EnBaseModel)((GecelemeMusteri)((Velrevex.Data.Model.Onburo.Rez)AnaModel).Gecelemeler.FirstOrDefault()?.GecelemeMusteriler.Where(s => s.ColumnOrder == 1).FirstOrDefault())?.Musteri)?.Id;
+                            if (secilimusteriid == null)
+                                return;
                             // The guest id is joined straight into the SQL text; it is an int, so
                             // only digits reach the query.
                             var ds = b.DataSetAlExternalConnect(str1 + secilimusteriid.ToString() + str2);
@@ -383,11 +384,9 @@ namespace Velrevex.Onburo
         }
         public override bool UpdateForm(LinkIViewModel entity, int pos = -1)
         {
-            // Parameters are read before this.entity is replaced, so they still come from the
-            // previous entity; the new entity's parameters take effect on the next paramal call.
-            paramal();
-            
+            // Parameters are read after this.entity is replaced, so they come from the new entity.
             this.entity = entity;
+            paramal();
 
             AsenkronOku();
 
