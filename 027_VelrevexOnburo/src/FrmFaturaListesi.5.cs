@@ -129,13 +129,12 @@ namespace Velrevex.Onburo
                         if (pegasmi)
                         {
                             var eb = this.acentas.FirstOrDefault(x => x.Id == filtGece.AcentaId);
-                            // Unlike the skips above, a missing agency or tour-operator code ends
-                            // the whole loop, so later charges are not listed and the amount check
-                            // is not run.
+                            // As with the skips above, a missing agency or tour-operator code
+                            // skips only this charge.
                             if (eb == null)
-                                return;
+                                continue;
                             if (string.IsNullOrEmpty(eb.SchauinslandKodu))
-                                return;
+                                continue;
 
                         }
 
@@ -146,6 +145,8 @@ namespace Velrevex.Onburo
                     {
                         var filtGrez = Data.ReadRam<Rez>(fol.RezId);
                         var filtGece = Data.ReadRam<Geceleme>(x => x.RezId == filtGrez.Id && x.Gun == GenelStaticler.NullDay).FirstOrDefault();
+                        if (filtGece == null)
+                            continue;
                         // The list holds int agency ids, so a missing match yields 0 and the
                         // charge is skipped; this assumes no agency has id 0.
                         int gm = intList.Where(c => c.Equals(filtGece.AcentaId)).FirstOrDefault();
@@ -331,9 +332,8 @@ new
                 {
                     foreach (var items in krediFaturaSiras)
                     {
-                        // Only rows whose own folio is the master folio get this status; the other
-                        // members of the group keep theirs.
-                        if (items.Folio.Id == item.Key)
+                        // Every row grouped under this master folio gets this status.
+                        if (items.grupmasterfolioid == item.Key)
                         {
                             items.Durum = "TUTAR-HATASI MASTER";
                         }
