@@ -419,7 +419,8 @@ namespace Velrevex.Onburo
             {
                 frm.ShowDialog();
 
-                if (!frm.FormKaydedildimi) DetachEt();
+                // The city-ledger path saves without a shared context, so there is nothing to detach.
+                if (!frm.FormKaydedildimi && GelenContext != null) DetachEt();
 
 
                 frm.Dispose();
@@ -552,7 +553,7 @@ namespace Velrevex.Onburo
 
 
                           DepAdi = GruplananBilgi.Select(t => t.c.DepartmanTipi.ToString()).First(),
-                          DepId = 0,
+                          DepId = GruplananBilgi.Key.Id,
                           TutarDv = 0,
                           DovizAdi = string.Empty,
 
