@@ -100,15 +100,7 @@ namespace Velrevex.Onburo
         #endregion
         private void araBtn_Click(object sender, EventArgs e)
         {
-            List<Appointment> RemoveAppointments = new List<Appointment>();
-            RemoveAppointments = schedulerDataStorage1.Appointments.Items.ToList<Appointment>();
-            foreach (var appointment in RemoveAppointments)
-            {
-
-                schedulerDataStorage1.Appointments.Remove(appointment);
-            }
-
-            Appointment resultAppointment = schedulerDataStorage1.Appointments.Items.Where(x => (x.StatusKey as Velrevex.Data.Model.Onburo.Rez).Id.ToString() == textEdit1.Text.ToString()).FirstOrDefault();
+            Appointment resultAppointment = schedulerDataStorage1.Appointments.Items.Where(x => x.GetBlokajRackView()?.RezId.ToString() == textEdit1.Text.ToString()).FirstOrDefault();
             if (resultAppointment != null)
             {
                 resourcesTree1.FocusedNode = null;
@@ -408,8 +400,8 @@ namespace Velrevex.Onburo
             if (rez != null)
             {
                 rez.CinTarih = cin;
-                rez.DefGeceleme().OdaKonumId = odaKonum.Id;
                 rez.DefGeceleme().EskiOdaKonumId = rez.DefGeceleme().OdaKonumId;
+                rez.DefGeceleme().OdaKonumId = odaKonum.Id;
                 rez.CoutTarih = cout;
                 rez.DefGeceleme().OdaId = odaId;
                 return rez;
@@ -433,8 +425,8 @@ namespace Velrevex.Onburo
             {
 
 
-                rez.DefGeceleme().OdaKonumId = odaKonum.Id;
                 rez.DefGeceleme().EskiOdaKonumId = rez.DefGeceleme().OdaKonumId;
+                rez.DefGeceleme().OdaKonumId = odaKonum.Id;
                 rez.DefGeceleme().OdaId = odaId;
                 return rez;
             }
