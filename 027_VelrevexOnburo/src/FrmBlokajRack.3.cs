@@ -138,7 +138,7 @@ namespace Velrevex.Onburo {
 
                     // The save runs only when ConflictControl returns true. Otherwise nothing is
                     // saved, no message is shown and the clipboard keeps the stay.
-                    if (frmBlokajRackDbManager.ConflictControl(targetAppointmentStart, targetAppointmentEnd,
+                    if (frmBlokajRackDbManager.ConflictControl(clipboardAppointment.Start, clipboardAppointment.End,
                         roomId, odaKonum.Id, clipboardAppointment.Reservation().Id)) {
 
                         var rez = RezAyarla(roomId, (clipboardAppointment.StatusKey as Rez).Id, odaKonum);
