@@ -48,10 +48,12 @@ namespace Velrevex.Onburo
                 Runparam = new BasitParams();
                 if (item.Name == "IEkle")
                 {
-                    // For a new booking a room must be selected. FirstOrDefault gives null when no
-                    // room matches, and the OdaKonum lookup then fails on oda.OdaKonumId.
+                    // For a new booking a room must be selected. Nothing runs when no room or no
+                    // room location matches.
                     var oda = Velrevex.Interface.Data.ReadRam<Oda>(o => o.Id == Convert.ToInt32(tl.SelectedResource.Id)).FirstOrDefault();
+                    if (oda == null) return false;
                     var odayeri = Velrevex.Interface.Data.ReadRam<OdaKonum>(ok => ok.Id == oda.OdaKonumId).FirstOrDefault();
+                    if (odayeri == null) return false;
 
                     // Value is start#end#roomId#locationId, joined with '#'. The dates use the
                     // current culture's ToString format, so the reader must split and parse them
