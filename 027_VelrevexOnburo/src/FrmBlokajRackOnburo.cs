@@ -565,7 +565,11 @@ namespace Velrevex.Onburo
                 if (BeklenecekTask != null) await BeklenecekTask;
                 else devam = false;
             }
-            base.OnFormClosed(e);
+            // The rest runs on a thread-pool thread, so the base close is marshalled to the UI thread.
+            GenelStaticler.RForm.Invoke((MethodInvoker)(() =>
+            {
+                base.OnFormClosed(e);
+            }));
         }
 
         #region Mappings
