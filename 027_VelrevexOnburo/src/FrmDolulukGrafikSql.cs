@@ -1010,30 +1010,39 @@ namespace Velrevex.Onburo
             {
                 var yer = PastaDataHazirla("acenta_adi", secilenGerceText);
                 ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
-                PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, textEditRenvivel.Text == "" ? 0 : Convert.ToInt32(textEditRenvivel.Text));
+                PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
             }
             if (comboBoxEditRenvivel.SelectedItem.ToString() == "Ulke")
             {
                 var yer = PastaDataHazirla("ulke_adi", secilenGerceText);
                 ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
-                PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, textEditRenvivel.Text == "" ? 0 : Convert.ToInt32(textEditRenvivel.Text));
+                PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
 
             }
             if (comboBoxEditRenvivel.SelectedItem.ToString() == "Pazar")
             {
                 var yer = PastaDataHazirla("pazar_adi", secilenGerceText);
                 ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
-                PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, textEditRenvivel.Text == "" ? 0 : Convert.ToInt32(textEditRenvivel.Text));
+                PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
 
             }
             if (comboBoxEditRenvivel.SelectedItem.ToString() == "OdaKonum")
             {
                 var yer = PastaDataHazirla("odakonum_adi", secilenGerceText);
                 ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
-                PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, textEditRenvivel.Text == "" ? 0 : Convert.ToInt32(textEditRenvivel.Text));
+                PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
 
             }
 
+        }
+
+        /// <summary>
+        /// The slice count typed in the count box; empty or non-numeric text counts as 0.
+        /// </summary>
+        private int AdetAl()
+        {
+            int adet;
+            return int.TryParse(textEditRenvivel.Text, out adet) ? adet : 0;
         }
 
         /// <summary>
@@ -1051,27 +1060,27 @@ namespace Velrevex.Onburo
                 {
                     var yer = PastaDataHazirla("acenta_adi", tt.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
-                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Ulke")
                 {
                     var yer = PastaDataHazirla("ulke_adi", tt.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
-                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
 
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Pazar")
                 {
                     var yer = PastaDataHazirla("pazar_adi", tt.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
-                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
 
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "OdaKonum")
                 {
                     var yer = PastaDataHazirla("odakonum_adi", tt.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
-                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
 
                 }
             }
@@ -1081,27 +1090,27 @@ namespace Velrevex.Onburo
                 {
                     var yer = PastaDataHazirla("acenta_adi", tt.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
-                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Ulke")
                 {
                     var yer = PastaDataHazirla("ulke_adi", tt.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
-                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
 
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Pazar")
                 {
                     var yer = PastaDataHazirla("pazar_adi", tt.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
-                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
 
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "OdaKonum")
                 {
                     var yer = PastaDataHazirla("odakonum_adi", tt.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
-                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
 
                 }
             }
@@ -1111,27 +1120,27 @@ namespace Velrevex.Onburo
                 {
                     var yer = PastaDataHazirla("acenta_adi", tt.SelectedItem.ToString() == "Tutar" ? "Çevrim Tutar" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
-                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, Convert.ToInt32(textEditRenvivel.Text), true);
+                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl(), true);
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Ulke")
                 {
                     var yer = PastaDataHazirla("ulke_adi", tt.SelectedItem.ToString() == "Tutar" ? "Çevrim Tutar" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
-                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, Convert.ToInt32(textEditRenvivel.Text), true);
+                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl(), true);
 
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Pazar")
                 {
                     var yer = PastaDataHazirla("pazar_adi", tt.SelectedItem.ToString() == "Tutar" ? "Çevrim Tutar" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
-                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, Convert.ToInt32(textEditRenvivel.Text), true);
+                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl(), true);
 
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "OdaKonum")
                 {
                     var yer = PastaDataHazirla("odakonum_adi", tt.SelectedItem.ToString() == "Tutar" ? "Çevrim Tutar" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
-                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag,yer , Convert.ToInt32(textEditRenvivel.Text), true);
+                    PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag,yer , AdetAl(), true);
 
                 }
             }
@@ -1155,11 +1164,11 @@ namespace Velrevex.Onburo
                 ((ChartControl)tt.Tag).DataSource = yer;
                 if (secilenGerceText == "Çevrim Tutar")
                 {
-                    PastaHazirla((ChartControl)tt.Tag, yer, Convert.ToInt32(textEditRenvivel.Text), true);
+                    PastaHazirla((ChartControl)tt.Tag, yer, AdetAl(), true);
                 }
                 else
                 {
-                    PastaHazirla((ChartControl)tt.Tag, yer, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla((ChartControl)tt.Tag, yer, AdetAl());
                 }
             }
             if (tt.SelectedItem.ToString() == "Ulke")
@@ -1168,11 +1177,11 @@ namespace Velrevex.Onburo
                 ((ChartControl)tt.Tag).DataSource = yer;
                 if (secilenGerceText == "Çevrim Tutar")
                 {
-                    PastaHazirla((ChartControl)tt.Tag, yer, Convert.ToInt32(textEditRenvivel.Text), true);
+                    PastaHazirla((ChartControl)tt.Tag, yer, AdetAl(), true);
                 }
                 else
                 {
-                    PastaHazirla((ChartControl)tt.Tag, yer, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla((ChartControl)tt.Tag, yer, AdetAl());
                 }
 
             }
@@ -1182,11 +1191,11 @@ namespace Velrevex.Onburo
                 ((ChartControl)tt.Tag).DataSource = yer;
                 if (secilenGerceText == "Çevrim Tutar")
                 {
-                    PastaHazirla((ChartControl)tt.Tag, yer, Convert.ToInt32(textEditRenvivel.Text), true);
+                    PastaHazirla((ChartControl)tt.Tag, yer, AdetAl(), true);
                 }
                 else
                 {
-                    PastaHazirla((ChartControl)tt.Tag, yer, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla((ChartControl)tt.Tag, yer, AdetAl());
                 }
 
             }
@@ -1196,11 +1205,11 @@ namespace Velrevex.Onburo
                 ((ChartControl)tt.Tag).DataSource = yer;
                 if (secilenGerceText == "Çevrim Tutar")
                 {
-                    PastaHazirla((ChartControl)tt.Tag, yer, Convert.ToInt32(textEditRenvivel.Text), true);
+                    PastaHazirla((ChartControl)tt.Tag, yer, AdetAl(), true);
                 }
                 else
                 {
-                    PastaHazirla((ChartControl)tt.Tag, yer, Convert.ToInt32(textEditRenvivel.Text));
+                    PastaHazirla((ChartControl)tt.Tag, yer, AdetAl());
                 }
 
             }
@@ -1299,7 +1308,7 @@ namespace Velrevex.Onburo
                 }
                 // DOCC is pax per occupied room. Example: 180 pax over 100 rooms gives 1.80. It is
                 // computed only when pax is above 0.
-                hazirpuan = Math.Round(PaxCalc() / RoomCalc(),2, MidpointRounding.AwayFromZero).ToString();
+                hazirpuan = Math.Round(Bol(PaxCalc(), RoomCalc()),2, MidpointRounding.AwayFromZero).ToString();
             }
             chartTitle1.Text = "Oda Geceleme : " + RoomCalc().ToString() + " / " + AllRoomEstCalc().ToString() + " (%" + Percent().ToString() + ") Hesaplanan Kişi Geceleme : " + PaxCalc().ToString() + "/" + HazirYatak().ToString() + "(%" + yuzde.ToString() + ") \n" +
                 "Kişi Geceleme : " + dataTable.AsEnumerable().Sum(x => x.Field<decimal?>("geceleme_paxim").GetValueOrDefault()) + " Ücretli Çocuk : " + PriceChildCalc().ToString() + " Ücretsiz : " + FreeCalc().ToString() + " Bebek : " + BabyCalc().ToString() + " DOCC : " + hazirpuan;
@@ -1321,14 +1330,19 @@ namespace Velrevex.Onburo
         #region Calculation
         /// <summary>
         /// Occupied room nights as a share of ready room nights. Example: 620 over 1000 gives
-        /// 62.00. Decimal division throws when there are no ready rooms.
+        /// 62.00. With no ready rooms it is 0.
         /// </summary>
         public decimal Percent()
         {
             var roomNightAll = AllRoomEstCalc();
             var roomNight = RoomCalc();
-            var Calculation = roomNight / roomNightAll * 100;
+            var Calculation = Bol(roomNight, roomNightAll) * 100;
             return Math.Round(Calculation, 2);
+        }
+
+        private static decimal Bol(decimal pay, decimal payda)
+        {
+            return payda == 0 ? 0 : pay / payda;
         }
 
         public decimal AllRoomEstCalc()
@@ -1360,8 +1374,7 @@ namespace Velrevex.Onburo
             return dataTable.AsEnumerable().Sum(x => x.Field<decimal?>("geceleme_beb").GetValueOrDefault());
         }
         /// <summary>
-        /// Average amount per pax night. A zero total returns 0 before dividing. A nonzero total
-        /// with zero pax throws.
+        /// Average amount per pax night. A zero total, or zero pax, gives 0.
         /// </summary>
         public decimal OverallPaxPrice()
         {
@@ -1373,7 +1386,7 @@ namespace Velrevex.Onburo
             }
             else
             {
-                return Math.Round((decimal)toplamTutar / pax, 2);
+                return Math.Round(Bol((decimal)toplamTutar, pax), 2);
             }
 
         }
@@ -1391,7 +1404,7 @@ namespace Velrevex.Onburo
             }
             else
             {
-                return Math.Round((decimal)toplamTutar / oda, 2);
+                return Math.Round(Bol((decimal)toplamTutar, oda), 2);
             }
         }
         #endregion
