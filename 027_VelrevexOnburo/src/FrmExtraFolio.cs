@@ -78,9 +78,9 @@ namespace Velrevex.Onburo
         public override void DataSourceAt()
         {
             RezViewer _RezView = (RezViewer)ViewModel;
-            // No is filled before the binding source is set, so the bound No field shows it from
-            // the start.
-            _RezView.rez.No = _RezView.rez.rezfisnoal();
+            // No is filled, when the model has none yet, before the binding source is set, so the
+            // bound No field shows it from the start; a stored number is kept.
+            if (_RezView.rez.No == 0) _RezView.rez.No = _RezView.rez.rezfisnoal();
             rezViewerBindingSource.DataSource = _RezView;
         }
 
