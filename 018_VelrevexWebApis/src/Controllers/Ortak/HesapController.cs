@@ -216,7 +216,7 @@ namespace Velrevex.WebApis.Controllers.Ortak
                 }
                 else
                 {
-                    return CreateXmlResponse(true, cekIsleService.hesapkodu + " / " + cekIsleService.hesapadi + " Kaydedilemedi. SaveChanges Hata Döndürdü.");
+                    return CreateXmlResponse(false, cekIsleService.hesapkodu + " / " + cekIsleService.hesapadi + " Kaydedilemedi. SaveChanges Hata Döndürdü.");
                 }
             }
             catch (Exception ex)
