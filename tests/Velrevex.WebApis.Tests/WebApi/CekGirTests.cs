@@ -24,6 +24,11 @@ namespace Velrevex.Tests.WebApi
             int hrkId = (int)JObject.Parse(await cevap.Content.ReadAsStringAsync())["dataObject"];
             Assert.Equal("33000 3400 3000 75.5", Sorgu("select folioid || ' ' || depkodid || ' ' || dovizid || ' ' || tutar from hrk where id = @id", ("id", hrkId)));
 
+            // db/28's stay 3401: its folio has no movement yet, so the charge takes the reservation's currency.
+            var ilk = await Gonder("api/CekGir/CekIsleModel", new JObject { ["RezNo"] = 3401, ["Tutar"] = 20, ["TutarDv"] = 20, ["IslemTipi"] = 1, ["Aciklama"] = "Ilk masraf" });
+            Assert.Equal(HttpStatusCode.OK, ilk.StatusCode);
+            Assert.Equal("3401 3000", Sorgu("select folioid || ' ' || dovizid from hrk where id = @id", ("id", (int)JObject.Parse(await ilk.Content.ReadAsStringAsync())["dataObject"])));
+
             string soap = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><PostTransaction xmlns=\"http://tempuri.org/\"><transaction>" +
                 "<FolioId>33000</FolioId><DepID>3400</DepID><DovizId>3000</DovizId><Aciklama>Telefon test</Aciklama><Tutar>12.25</Tutar><CekNo>TEL-33</CekNo>" +
                 "</transaction></PostTransaction></soap:Body></soap:Envelope>";
