@@ -352,7 +352,7 @@ namespace Velrevex.Onburo
                     CancelGuestSearch();
                     break;
             }
-            if (e.Modifiers == Keys.Control && e.KeyCode == Keys.Alt)
+            if (e.Modifiers == (Keys.Control | Keys.Alt) && (e.KeyCode == Keys.Menu || e.KeyCode == Keys.ControlKey))
             {
                 myTileView1.ShowFindPanel();
             }
