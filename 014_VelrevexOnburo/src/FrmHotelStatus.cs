@@ -292,10 +292,9 @@ namespace Velrevex.Onburo
         private async void FrmHotelStatus_Load(object sender, EventArgs e)
         {
             btnRefresh.Visible = false;
-            // ConfigureAwait(false) lets the rest of this method continue on a thread-pool thread,
-            // so the data load runs off the UI thread. For that reason, everything that touches
-            // controls afterwards goes through BeginInvoke.
-            await System.Threading.Tasks.Task.Delay(1).ConfigureAwait(false);
+            // The short delay lets the form first appear before the data load below runs on the
+            // UI thread, which ekranYukle needs as it reads the combo and the reference selection.
+            await System.Threading.Tasks.Task.Delay(1);
 
 
             ekranYukle();
