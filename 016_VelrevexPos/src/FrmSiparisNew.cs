@@ -237,7 +237,7 @@ namespace Velrevex.Pos
             }
 
             PosSipDetay dr = new PosSipDetay();
-            dr.PosDepId = 1;
+            dr.PosDepId = _ActiveDepartmentId;
             dr.BirimFiyat = data.GecerliFiyat;
 
             // An order that is already saved (Id not 0) is attached as Unchanged, so adding the
