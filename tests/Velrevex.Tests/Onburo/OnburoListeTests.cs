@@ -244,6 +244,28 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
+        /// Ön Büro > KolBandiKontrolTekNo (row 1138): a wristband that has had no movement yet (no kolbandihrk row) is
+        /// found by its number and listed, as the query's left joins mean.
+        /// </summary>
+        [Fact]
+        public void KolBandiKontrol_HareketsizBandListelenir()
+        {
+            string kno = "KB" + DateTime.Now.Ticks % 100000000;
+            Deger("insert into kolbandi (kno, remote, rowstate, guncellemekullaniciid, sirketid, guncellemetarihi, silinmis) values (@p0, false, 0, 1, 1, now(), false)", kno);
+            Pencerede((ana, mesajlar) =>
+            {
+                var form = MenuEkrani(1138);
+                form.MdiParent = ana;
+                form.Show();
+                Ayarla(form, "kolbandiTxt", kno);
+                ((Button)form.Controls.Find("sorgulaBtn", true).Single()).PerformClick();
+                var grid = (VelrevexGridControl)form.Controls.Find("kolBandiGrid", true).Single();
+                Assert.Equal(new[] { kno }, Enumerable.Range(0, grid.gvListe.RowCount).Select(h => ((KolBandiKontrolView)grid.gvListe.GetRow(h)).Kolbandi.KNo));
+                form.Close();
+            });
+        }
+
+        /// <summary>
         /// Every button of the front office's ribbon (its AnaMenu rows) that opens an editor (a definition screen,
         /// BaseTanimForm, or a pricing one, IFiyatForm) opens it on a record, with its Kaydet shown.
         /// </summary>
