@@ -65,7 +65,6 @@ namespace Velrevex.Base
 
         List<Kolon> salih;
         IRepository<Kolon> contextTablo;
-        int? eRowHandle = null;
         int repVar = 0;
 
         /// <summary>
@@ -581,8 +580,6 @@ namespace Velrevex.Base
             {
                 e.RepositoryItem = new PopUpContainerIconSet();
             }
-            // Recorded for every cell as the last row handled.
-            eRowHandle = e.RowHandle;
         }
 
        

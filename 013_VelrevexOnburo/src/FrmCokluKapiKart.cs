@@ -98,7 +98,7 @@ namespace Velrevex.Onburo
             _RezListDb = _RezListDb.OrderBy(s => s.DefGeceleme().Oda.Kodu).ToList();
             var siram = 1;
             // Rows are numbered from 1 in room-code order.
-            foreach (var item in _RezListDb.OrderBy(s => s.DefGeceleme().Oda.Kodu))
+            foreach (var item in _RezListDb)
             {
                 listem.Add(new GeciciListem()
                 {

@@ -179,7 +179,6 @@ namespace Velrevex.Onburo
             double toplamodatutari = 0;
             double toplametutari = 0;
             double toplameb = 0;
-            bool ilktarihsatirivarmi = false;
             bool satir2 = false;
             if (folio.Tipi != FolioTipi.KrediFolioFatura)
             {
@@ -193,7 +192,6 @@ namespace Velrevex.Onburo
                 }
                 foreach (var tekgece in gecelemeler.OrderBy(c => c.Gun))
                 {
-                    ilktarihsatirivarmi = false;
                     // When the invoice is dated December 31, nights after that date are left out,
                     // so a stay crossing the year end is split between invoices.
                     if (fattarih.DateTime == new DateTime(fattarih.DateTime.Year, 12, 31))
@@ -315,7 +313,6 @@ namespace Velrevex.Onburo
                     // the totals.
                     if (hamtutar > 0)
                     {
-                        ilktarihsatirivarmi = true;
                         nettutar = Math.Round(hamtutar + indirimtutari, 2,
                         MidpointRounding.AwayFromZero);
                         // ortakkur is zero only before the first priced night, so this branch

@@ -5,6 +5,7 @@ using Velrevex.Base.Forms;
 using Velrevex.Data;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
+using Velrevex.Data.Model.Stok;
 using Velrevex.Interface;
 using Velrevex.Interface.GenelStaticler;
 using DevExpress.Data;
@@ -721,9 +722,9 @@ namespace Velrevex.Onburo
             // zero.
             chartTitle.Text = $"Oda Geceleme : {RoomCalc().ToString()} / {AllRoomEstCalc().ToString()}" +
                 $" (%{Percent().ToString()}) " +
-                $"Hesaplanan Kişi Geceleme : {PaxCalc().ToString()}/{HazirYatak().ToString()}(%{Math.Round(Bol(PaxCalc(), HazirYatak()) * 100, 2, MidpointRounding.AwayFromZero).ToString()}) " +
+                $"Hesaplanan Kişi Geceleme : {PaxCalc().ToString()}/{HazirYatak().ToString()}(%{Math.Round(PaxCalc().SafeDivision(HazirYatak()) * 100, 2, MidpointRounding.AwayFromZero).ToString()}) " +
                 $"\nKişi Geceleme : {dataTable.AsEnumerable().Select(x => x.Field<decimal>("geceleme_paxim")).Sum()} Ücretli Çocuk : {PriceChildCalc().ToString()} Ücretsiz : {FreeCalc().ToString()} Bebek : {BabyCalc().ToString()} " +
-                $"DOCC : {Math.Round(Bol(PaxCalc(), RoomCalc()), 2, MidpointRounding.AwayFromZero).ToString()}";
+                $"DOCC : {Math.Round(PaxCalc().SafeDivision(RoomCalc()), 2, MidpointRounding.AwayFromZero).ToString()}";
 
             chartTitleTutar.Font = new System.Drawing.Font("Tahoma", 10f, System.Drawing.FontStyle.Bold);
 
@@ -749,18 +750,13 @@ namespace Velrevex.Onburo
             chartControl.Titles.Add(chartTitleTarih);
         }
 
-        private static decimal Bol(decimal pay, decimal payda)
-        {
-            return payda == 0 ? 0 : pay / payda;
-        }
-
         public decimal Percent()
         {
             var P1 = AllRoomEstCalc();
             var D1 = RoomCalc();
 
             // Occupancy percent = room nights / capacity × 100. For 90 / 120, the result is 75.00.
-            decimal result1 = Bol(D1, P1) * 100;
+            decimal result1 = D1.SafeDivision(P1) * 100;
             return Math.Round(result1, 2);
 
         }
@@ -806,7 +802,7 @@ namespace Velrevex.Onburo
 
             // Average amount per pax night. 10,000 over 250 pax nights gives 40.00. Zero pax
             // nights gives 0.
-            decimal resultPax = Bol((decimal)doluEUR, Sum);
+            decimal resultPax = ((decimal)doluEUR).SafeDivision(Sum);
             return Math.Round(resultPax, 2);
         }
 
@@ -815,7 +811,7 @@ namespace Velrevex.Onburo
             var Sum = RoomCalc();
             var doluEUR = dataTable.AsEnumerable().Sum(x => x.Field<double>("Çevrim Tutar"));
 
-            decimal resultPax = Bol((decimal)doluEUR, Sum);
+            decimal resultPax = ((decimal)doluEUR).SafeDivision(Sum);
             return Math.Round(resultPax, 2);
         }
         /// <summary>

@@ -4,7 +4,6 @@ using Velrevex.Data.Model.Onburo;
 using Velrevex.Interface;
 using DevExpress.XtraEditors;
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -122,15 +121,8 @@ namespace Velrevex.Onburo
             RezViewer view = (RezViewer)ViewModel;
             // The folio number is generated here only when the model has none yet, so a stored
             // number is kept on every later data bind.
-            if (NoBosMu(view.rez.No)) view.rez.No = view.rez.rezfisnoal();
+            if (view.rez.No == 0) view.rez.No = view.rez.rezfisnoal();
             rezViewerBindingSource.DataSource = view;
-        }
-
-        private static bool NoBosMu<T>(T deger)
-        {
-            string metin = deger as string;
-            if (metin != null) return metin.Length == 0;
-            return EqualityComparer<T>.Default.Equals(deger, default(T));
         }
 
         private void Init()

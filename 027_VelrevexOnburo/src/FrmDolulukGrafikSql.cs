@@ -4,6 +4,7 @@ using Velrevex.Base.Forms;
 using Velrevex.Data;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
+using Velrevex.Data.Model.Stok;
 using Velrevex.Interface;
 using Velrevex.Report;
 using DevExpress.Data;
@@ -1308,7 +1309,7 @@ namespace Velrevex.Onburo
                 }
                 // DOCC is pax per occupied room. Example: 180 pax over 100 rooms gives 1.80. It is
                 // computed only when pax is above 0.
-                hazirpuan = Math.Round(Bol(PaxCalc(), RoomCalc()),2, MidpointRounding.AwayFromZero).ToString();
+                hazirpuan = Math.Round(PaxCalc().SafeDivision(RoomCalc()),2, MidpointRounding.AwayFromZero).ToString();
             }
             chartTitle1.Text = "Oda Geceleme : " + RoomCalc().ToString() + " / " + AllRoomEstCalc().ToString() + " (%" + Percent().ToString() + ") Hesaplanan Kişi Geceleme : " + PaxCalc().ToString() + "/" + HazirYatak().ToString() + "(%" + yuzde.ToString() + ") \n" +
                 "Kişi Geceleme : " + dataTable.AsEnumerable().Sum(x => x.Field<decimal?>("geceleme_paxim").GetValueOrDefault()) + " Ücretli Çocuk : " + PriceChildCalc().ToString() + " Ücretsiz : " + FreeCalc().ToString() + " Bebek : " + BabyCalc().ToString() + " DOCC : " + hazirpuan;
@@ -1336,13 +1337,8 @@ namespace Velrevex.Onburo
         {
             var roomNightAll = AllRoomEstCalc();
             var roomNight = RoomCalc();
-            var Calculation = Bol(roomNight, roomNightAll) * 100;
+            var Calculation = roomNight.SafeDivision(roomNightAll) * 100;
             return Math.Round(Calculation, 2);
-        }
-
-        private static decimal Bol(decimal pay, decimal payda)
-        {
-            return payda == 0 ? 0 : pay / payda;
         }
 
         public decimal AllRoomEstCalc()
@@ -1386,7 +1382,7 @@ namespace Velrevex.Onburo
             }
             else
             {
-                return Math.Round(Bol((decimal)toplamTutar, pax), 2);
+                return Math.Round(((decimal)toplamTutar).SafeDivision(pax), 2);
             }
 
         }
@@ -1404,7 +1400,7 @@ namespace Velrevex.Onburo
             }
             else
             {
-                return Math.Round(Bol((decimal)toplamTutar, oda), 2);
+                return Math.Round(((decimal)toplamTutar).SafeDivision(oda), 2);
             }
         }
         #endregion

@@ -181,7 +181,6 @@ namespace Velrevex.Onburo
             double tutgx1 = 0;
             double tutgx = 0;
             double guncel = 0;
-            bool ebvar = false;
             bool paketindirimvar = false;
 
             if (folio.Tipi != FolioTipi.Nettener)
@@ -199,8 +198,6 @@ namespace Velrevex.Onburo
 
                 foreach (var tekgece in g.OrderBy(c => c.Gun))
                 {
-                    ebvar = false;
-
                     // When the invoice date is 31 December, nights after that date are skipped. A
                     // year-end invoice therefore only carries nights up to that date.
                     if (((DateTime)fattarih.DateTime) == new DateTime(((DateTime)fattarih.DateTime).Year, 12, 31))
@@ -301,7 +298,6 @@ namespace Velrevex.Onburo
                     // amount is zero or negative is left out of every total.
                     if (eb > 0)
                     {
-                        ebvar = true;
                         // Example: a base of 120.00 and discount rows adding up to -20.00 give a
                         // hamtut of 100.00.
                         hamtut = Math.Round(eb + TutNet, 2, MidpointRounding.AwayFromZero);  //rezervasyon üzerindeki net tutarlar

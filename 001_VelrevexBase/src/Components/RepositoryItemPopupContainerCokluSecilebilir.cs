@@ -369,7 +369,6 @@ namespace Velrevex.Base.Components
 
             foreach (var SatirNo in selectedRows)
             {
-                var SatirModel = gvListe.GetRow(SatirNo);
                 Interface.ICokluSecilebilir yeni = (Interface.ICokluSecilebilir)eskiler.AddNew();
                 yeni.SetAltModel((int)gvListe.GetRowCellValue(SatirNo, "Id"));
             }

@@ -507,9 +507,9 @@ namespace Velrevex.Base.Components
                 {
                     var icintipler = justvar.Value; var anaMTipi = justvar.Key;
                     int? ic = null;
-                    if (this.GetRow(this.FocusedRowHandle) != null)
+                    if (this.GetFocusedRow() != null)
                     {
-                        ic = GetModelID(this.GetRow(this.FocusedRowHandle), anaMTipi.Name);
+                        ic = GetModelID(this.GetFocusedRow(), anaMTipi.Name);
                     }
                     // Ids that are null, zero or negative are left out, so a type missing from
                     // Tidler means no usable id.
@@ -533,7 +533,7 @@ namespace Velrevex.Base.Components
                         int ids = 0;
                         if (Tidler.TryGetValue(g.VeriTipi, out ids))
                         {
-                            IBaseModel icm = this.GetIBaseModel(this.GetRow(this.FocusedRowHandle),g.VeriTipi, ids);
+                            IBaseModel icm = this.GetIBaseModel(this.GetFocusedRow(),g.VeriTipi, ids);
                             g.Glink = g.LinkIGraph.Predi(icm);
                         }
                     }

@@ -130,9 +130,6 @@ namespace Velrevex.Base.Components
         {
             ((DXSubMenuItem)e.Menu).Items.Clear();
 
-            // This lookup's result is never used; the menu captions come from NodeKontrol alone.
-            string strKirilimTip = "";
-            KirilimTanimlari.TryGetValue(FocusedNode?.Level ?? 0, out strKirilimTip);
             // The items are rebuilt on each opening because the captions depend on the focused
             // node's level.
             var popupItems = NodeKontrol();

@@ -114,7 +114,6 @@ namespace Velrevex.Base.Forms
 
         private RepositoryItem repItem;
         private VelrevexRepositoryItemPopupGalleryEdit repGalery;
-        int? eRowHandle = null;
         int repVar = 0;
         #endregion 
 
@@ -278,8 +277,6 @@ namespace Velrevex.Base.Forms
             {
                 e.RepositoryItem = new PopUpContainerIconSet();
             }
-
-            eRowHandle = e.RowHandle;
         }
 
         private void RepLookSet(RepositoryItemLookUpEdit repLook, string displayName = "Adi", string valueMember = "Id")

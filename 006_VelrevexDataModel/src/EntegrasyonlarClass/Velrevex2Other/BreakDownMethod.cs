@@ -14,11 +14,6 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
   public static  class BreakDownMethod
     {
         /// <summary>
-        /// Shared static state between calls; it tells the tolerance step whether items were just
-        /// added, so concurrent calls can interfere.
-        /// </summary>
-        static bool yenikayit;
-        /// <summary>
         /// Returns false when no currency is given, the breakdown parameter is off, or no breakdown
         /// applies.
         /// </summary>
@@ -150,11 +145,9 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                                     item2.Silinmis = false;
                                 }
                             }
-                            yenikayit = false;
                         }
                         else
                         {
-                            yenikayit = true;
                             hrk.BreakdownDagilimlar.Add(breakDagilim);
                         }
                     }
@@ -180,7 +173,6 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                                 item2.Silinmis = false;
                             }
                         }
-                        yenikayit = false;
                     }
                     else
                     {
@@ -191,7 +183,6 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                             SirketId = OnburoParams.Sid,
                             Silinmis = false
                         });
-                        yenikayit = true;
                     }
                 }
                 return true;

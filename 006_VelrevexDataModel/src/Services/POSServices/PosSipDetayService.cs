@@ -25,7 +25,6 @@ namespace Velrevex.Data.Model.Services.POSServices
         /// of the most recently constructed service.
         /// </summary>
         static IRenvivelDBContext _renvivelDBContext;
-        IRenvivelDBContext _instanceDBContext;
 
         private PosOperationServices _PosOperationServices = null;
         private PosOperationServices PosOperationServices
@@ -46,7 +45,6 @@ namespace Velrevex.Data.Model.Services.POSServices
         public PosSipDetayService(IRenvivelDBContext velrevexContext) : base(velrevexContext)
         {
             _renvivelDBContext = velrevexContext;
-            _instanceDBContext = velrevexContext;
             baseRepository = new Repository<PosSipDetay>(velrevexContext as DbContext);
             dbSet = baseRepository._dbContext.Set<PosSipDetay>();
 
@@ -77,7 +75,7 @@ namespace Velrevex.Data.Model.Services.POSServices
 
                 foreach (var item in posSipDetayServices)
                 {
-                    (_instanceDBContext as DbContext).Entry(item.PosSatKod).Collection("PosSatKodFiyatlar").Load();
+                    GetContext.Entry(item.PosSatKod).Collection("PosSatKodFiyatlar").Load();
 
                     // Only price levels 1 to 4 are handled. Any other value leaves the line
                     // unchanged and still reports success.
@@ -348,9 +346,9 @@ namespace Velrevex.Data.Model.Services.POSServices
             var result = IUrunSilRunable(posSipDetay, renvivelParam);
             if (result.OperationResultStatus)
             {
-                var state = ((_instanceDBContext as DbContext).Entry(posSipDetay).State);
-                (_instanceDBContext as DbContext).Entry(posSipDetay).State = EntityState.Detached;
-                var state2 = ((_instanceDBContext as DbContext).Entry(posSipDetay).State);
+                var state = (GetContext.Entry(posSipDetay).State);
+                GetContext.Entry(posSipDetay).State = EntityState.Detached;
+                var state2 = (GetContext.Entry(posSipDetay).State);
                 return new OperationResult(true, false, posSipDetay);
             }
             else
@@ -443,7 +441,7 @@ namespace Velrevex.Data.Model.Services.POSServices
                         // from the tracked line. It keeps the stored values except the fields set
                         // below. It needs the line to exist in the database; if it does not, the
                         // null access is caught below.
-                        var DuplicatePosSipDetay = (_instanceDBContext as DbContext).Set<PosSipDetay>().AsNoTracking().Where(x => x.Id == posSipDetay.Id).FirstOrDefault();
+                        var DuplicatePosSipDetay = GetContext.Set<PosSipDetay>().AsNoTracking().Where(x => x.Id == posSipDetay.Id).FirstOrDefault();
 
                         // The tracked line keeps the remaining quantity, and the copy carries the
                         // cancelled part. For example, cancelling 2 of 5 leaves 3 active and 2
@@ -463,7 +461,7 @@ namespace Velrevex.Data.Model.Services.POSServices
                         // with the order, and its sales code is loaded for display.
                         posSipDetay.PosSipAna.PosSipDetaylar.Add(DuplicatePosSipDetay);
 
-                        (_instanceDBContext as DbContext).Entry(DuplicatePosSipDetay).Reference("PosSatKod").Load();
+                        GetContext.Entry(DuplicatePosSipDetay).Reference("PosSatKod").Load();
 
 
                         // The cancelled copy comes first in the result list, followed by the
@@ -681,7 +679,7 @@ namespace Velrevex.Data.Model.Services.POSServices
         /// </summary>
         public void RollBackByObjects(Object o)
         {
-            var item = (_instanceDBContext as DbContext).Entry(o);
+            var item = GetContext.Entry(o);
             switch (item.State)
             {
                 case EntityState.Modified:
@@ -703,7 +701,7 @@ namespace Velrevex.Data.Model.Services.POSServices
         }
         public int SaveChanges()
         {
-            return (_instanceDBContext as DbContext).SaveChanges();
+            return GetContext.SaveChanges();
         }
     }
 }

@@ -1215,28 +1215,14 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
 
         public Velrevex.Data.Model.Stok.SipHrkTeklif CreateNewsipHrkTeklif(TeklifKaynak teklifKaynak, int SatKurumsalId, int SipHrkDetayId, double TeklifTutari, float Miktar, int? SatAnlasmaDetayId)
         {
-            Random random = new Random();
-            // NextDouble is in [0, 1), so randNum falls in [1.1, 10.5). It is not stored on the
-            // offer.
-            double randNum = random.NextDouble() * 9.4 + 1.1;
-
-
             Velrevex.Data.Model.Stok.SipHrkTeklif retModel = new Velrevex.Data.Model.Stok.SipHrkTeklif();
             retModel.SatKurumsalId = SatKurumsalId;
             retModel.SipHrkDetayId = SipHrkDetayId;
             retModel.Miktar = Miktar;
             retModel.SatAnlasmaDetayId = SatAnlasmaDetayId;
 
-            if (TeklifTutari == 0)
-            {
-                // A zero TeklifTutari is kept as zero, so the offer still needs a real price.
-                retModel.TeklifTutari = TeklifTutari;
-            }
-
-            else
-            {
-                retModel.TeklifTutari = TeklifTutari;
-            }
+            // A zero TeklifTutari is kept as zero, so the offer still needs a real price.
+            retModel.TeklifTutari = TeklifTutari;
 
 
             retModel.TeklifKaynak = teklifKaynak;

@@ -202,16 +202,9 @@ namespace Velrevex.Data.Model.Services.StokServices
 
                     var TempItem1 = item.GetType().GetProperty(TempPropertyNames[j]);
                     var value = TempItem1.GetValue(item);
-                    if ((Nullable.GetUnderlyingType(TempItem1.PropertyType) ?? TempItem1.PropertyType).IsEnum)
+                    if ((Nullable.GetUnderlyingType(TempItem1.PropertyType) ?? TempItem1.PropertyType).IsEnum && value != null)
                     {
-                        if (Nullable.GetUnderlyingType(TempItem1.PropertyType) != null)
-                        {
-                            value = value == null ? (int?)null : (int)value;
-                        }
-                        else
-                        {
-                            value = (int)value;
-                        }
+                        value = (int)value;
                     }
                     TempPropertyNames[j] = TempPropertyNames[j] + "=" + parametername;
 
@@ -309,18 +302,11 @@ namespace Velrevex.Data.Model.Services.StokServices
                     {
                         var TempItem1 = item.GetType().GetProperty(propertyname);
                         var value = TempItem1.GetValue(item);
-                        if ((Nullable.GetUnderlyingType(TempItem1.PropertyType) ?? TempItem1.PropertyType).IsEnum)
+                        if ((Nullable.GetUnderlyingType(TempItem1.PropertyType) ?? TempItem1.PropertyType).IsEnum && value != null)
                         {
                             // Enums are cast to int so they are written as integer values rather
                             // than as the enum type.
-                            if (Nullable.GetUnderlyingType(TempItem1.PropertyType) != null)
-                            {
-                                value = value == null ? (int?)null : (int)value;
-                            }
-                            else
-                            {
-                                value = (int)value;
-                            }
+                            value = (int)value;
                         }
 
                         if (value == null)
@@ -401,16 +387,9 @@ namespace Velrevex.Data.Model.Services.StokServices
 
                     var TempItem1 = item.GetType().GetProperty(propertyname);
                     var value = TempItem1.GetValue(item);
-                    if ((Nullable.GetUnderlyingType(TempItem1.PropertyType) ?? TempItem1.PropertyType).IsEnum)
+                    if ((Nullable.GetUnderlyingType(TempItem1.PropertyType) ?? TempItem1.PropertyType).IsEnum && value != null)
                     {
-                        if (Nullable.GetUnderlyingType(TempItem1.PropertyType) != null)
-                        {
-                            value = value == null ? (int?)null : (int)value;
-                        }
-                        else
-                        {
-                            value = (int)value;
-                        }
+                        value = (int)value;
                     }
 
                     TempNpgsqlParameter.Add(new NpgsqlParameter(parametername, value == null ? DBNull.Value : value));

@@ -209,7 +209,6 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl
                 {
                     // No country is left out of the list; the discount type id does not apply to
                     // countries.
-                    paketidm = rl.Paket.PaketindirimTipiId;
                     Velrevex.Base.Components.UserContol.FiyatUserControl.PaketListesi.PaketUsercontrol pm = new Velrevex.Base.Components.UserContol.FiyatUserControl.PaketListesi.PaketUsercontrol(rl.Paket.PaketUlkeler, 0);
 
                     XtraDialogArgs z = new XtraDialogArgs(null, pm, "Ulkeler", new DialogResult[] { DialogResult.OK, DialogResult.Cancel }, 0);
@@ -245,7 +244,6 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl
                 RatePaket rp = (RatePaket)cardView1.GetFocusedRow();
                 if (rp.Paket != null)
                 {
-                    paketidm = rp.Paket.PaketindirimTipiId;
                     Velrevex.Base.Components.UserContol.FiyatUserControl.PaketListesi.PaketUsercontrol pm = new Velrevex.Base.Components.UserContol.FiyatUserControl.PaketListesi.PaketUsercontrol(rp.Paket.PaketUlkeler, 0);
 
                     XtraDialogArgs z = new XtraDialogArgs(null, pm, "Ulkeler", new DialogResult[] { DialogResult.OK, DialogResult.Cancel }, 0);
