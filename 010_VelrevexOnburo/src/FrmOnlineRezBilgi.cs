@@ -60,24 +60,28 @@ namespace Velrevex.Onburo
                     {
                         // The browser executable is started with the URL as its argument instead
                         // of relying on the shell's URL association.
-                        if (Uri.TryCreate(rezEntegrasyonbilgi.VoucherUrl, UriKind.Absolute, out var voucherUri) &&
-                            (voucherUri.Scheme == Uri.UriSchemeHttp || voucherUri.Scheme == Uri.UriSchemeHttps))
-                        {
-                            Process.Start(new ProcessStartInfo(browserName, "\"" + voucherUri.AbsoluteUri + "\"" ) );
-                        }
+                        TarayicidaAc(browserName, rezEntegrasyonbilgi.VoucherUrl);
                     }
                     else if (rezEntegrasyonbilgi.VoucherUrl != null && rezEntegrasyonbilgi.VoucherUrl.Length >= 12)
                     {
                         // When Logid or KeyField is empty, the first 12 characters are dropped; a
                         // 20-character VoucherUrl opens as its last 8 characters.
-                        if (Uri.TryCreate(rezEntegrasyonbilgi.VoucherUrl.Substring(12,rezEntegrasyonbilgi.VoucherUrl.Length-12), UriKind.Absolute, out var kisaUri) &&
-                            (kisaUri.Scheme == Uri.UriSchemeHttp || kisaUri.Scheme == Uri.UriSchemeHttps))
-                        {
-                            Process.Start(new ProcessStartInfo(browserName, "\"" + kisaUri.AbsoluteUri + "\"" ) );
-                        }
+                        TarayicidaAc(browserName, rezEntegrasyonbilgi.VoucherUrl.Substring(12,rezEntegrasyonbilgi.VoucherUrl.Length-12));
                     }
                 }
                 
+            }
+        }
+
+        /// <summary>
+        /// Only an absolute http or https address is opened, quoted as one argument.
+        /// </summary>
+        private static void TarayicidaAc(string browserName, string adres)
+        {
+            if (Uri.TryCreate(adres, UriKind.Absolute, out var uri) &&
+                (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
+            {
+                Process.Start(new ProcessStartInfo(browserName, "\"" + uri.AbsoluteUri + "\"" ) );
             }
         }
         

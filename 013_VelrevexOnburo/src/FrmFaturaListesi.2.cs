@@ -32,7 +32,8 @@ namespace Velrevex.Onburo
     {
         public OperationResult BavelCsvOlustur(List<KrediFaturaSira> gelen_liste, string baslangictagname)
         {
-            var kdv_liste = Data.ReadRam<Kdv>(x => !x.Silinmis);
+            // Deleted rates too: a VAT rate deleted since the line was posted is still read.
+            var kdv_liste = Data.ReadRam<Kdv>();
             System.Globalization.CultureInfo provider = new System.Globalization.CultureInfo("tr-TR");
             // The culture is tr-TR with its separators swapped, so N2 gives a dot decimal and a
             // comma group mark. Every amount later strips the commas, so 1234.5 becomes "1,234.50"
@@ -113,7 +114,7 @@ namespace Velrevex.Onburo
                     yenifatno = tekeleman.faturano;
 
                 }
-                int kdvoran = (kdv_liste.FirstOrDefault(x => x.Id == tekeleman.kdvid) ?? Data.ReadRam<Kdv>(x => x.Id == tekeleman.kdvid).FirstOrDefault()).Oran.Value;
+                int kdvoran = kdv_liste.FirstOrDefault(x => x.Id == tekeleman.kdvid).Oran.Value;
                 if (tekeleman.kvOran > 0)
                 {
                     // Convert.ToInt32 rounds the extra rate to a whole number before it is added.
@@ -193,7 +194,8 @@ namespace Velrevex.Onburo
                 return new OperationResult(false, false, null, new List<string>() { "Seçim YApılmayan Fatura" });
             }
             AcenteBavelEk acentebavel = Data.ReadSrv<AcenteBavelEk>(gelen_liste.FirstOrDefault().AcenId);
-            var kdv_liste = Data.ReadRam<Kdv>(x => !x.Silinmis);
+            // Deleted rates too: a VAT rate deleted since the line was posted is still read.
+            var kdv_liste = Data.ReadRam<Kdv>();
             if (acentebavel == null)
             {
                 return new OperationResult(false, false, null, new List<string>() { "acentebaveek datası boş olamaz" });
@@ -341,7 +343,7 @@ namespace Velrevex.Onburo
                 BavelxmlElemanYaz(xmlwriter, "Description", "Accomodation");
                 BavelxmlElemanYaz(xmlwriter, "SupplierBookingRef", tekeleman.RezNo.ToString());
                 BavelxmlElemanYaz(xmlwriter, "ClientBookingRef", tekeleman.voucher);
-                int kdvoran = (kdv_liste.FirstOrDefault(x => x.Id == tekeleman.kdvid) ?? Data.ReadRam<Kdv>(x => x.Id == tekeleman.kdvid).FirstOrDefault()).Oran.Value;
+                int kdvoran = kdv_liste.FirstOrDefault(x => x.Id == tekeleman.kdvid).Oran.Value;
                 // Prices are tax-inclusive, so the taxable base is backed out of the gross. For
                 // example, 1180 at 18 gives 1180 / 1.18 = 1000.00.
                 Tax1 = Math.Round(BasilanFinal / ((100 + Convert.ToDouble(kdvoran)) / 100), 2, MidpointRounding.AwayFromZero);

@@ -35,7 +35,8 @@ namespace Velrevex.Onburo
             {
                 return new OperationResult(false, false, null, new List<String> { "acentebavelek boş olamaz"}, null);
             }
-            List<Kdv> kdvlar = Data.ReadRam<Kdv>(x => !x.Silinmis);
+            // Deleted rates too: a VAT rate deleted since the line was posted is still read.
+            List<Kdv> kdvlar = Data.ReadRam<Kdv>();
 
             // The number format is set to "." for decimals and "," for grouping. Each amount is
             // then formatted with N2 and its commas are stripped. For example, 1234.5 becomes
@@ -93,8 +94,7 @@ namespace Velrevex.Onburo
                 {
                     faturano = tekeleman.faturano;
                 }
-                // A VAT rate deleted since the line was posted is still read from the cache.
-                int aliciikdvorani = (kdvlar.FirstOrDefault(x => x.Id == tekeleman.kdvid) ?? Data.ReadRam<Kdv>(x => x.Id == tekeleman.kdvid).FirstOrDefault()).Oran.Value;
+                int aliciikdvorani = kdvlar.FirstOrDefault(x => x.Id == tekeleman.kdvid).Oran.Value;
                 if (tekeleman.kvOran > 0)
                 {
                     aliciikdvorani = aliciikdvorani + Convert.ToInt32(tekeleman.kvOran);
@@ -158,7 +158,8 @@ namespace Velrevex.Onburo
                 return new OperationResult(false, false, null, new List<String>() { "Seçim YApılmayan Fatura" }, null);
             }
             AcenteBavelEk acenteBavelEk = Data.ReadSrv<AcenteBavelEk>(gelen_liste.FirstOrDefault().AcenId);
-            List<Kdv> kdvlar = Data.ReadRam<Kdv>(x => !x.Silinmis);
+            // Deleted rates too: a VAT rate deleted since the line was posted is still read.
+            List<Kdv> kdvlar = Data.ReadRam<Kdv>();
             if (acenteBavelEk == null)
             {
                 return new OperationResult(false, false, null, new List<String> { "acentebaveek datası boş olamaz" }, null);
@@ -279,7 +280,7 @@ namespace Velrevex.Onburo
                 BavelxmlElemanYaz(writer, "Description", "Accomodation", true);
                 BavelxmlElemanYaz(writer, "SupplierBookingRef", tekeleman.RezNo.ToString(), true);
                 BavelxmlElemanYaz(writer, "ClientBookingRef", tekeleman.voucher, true);
-                int aliciikdvorani = (kdvlar.FirstOrDefault(x => x.Id == tekeleman.kdvid) ?? Data.ReadRam<Kdv>(x => x.Id == tekeleman.kdvid).FirstOrDefault()).Oran.Value;
+                int aliciikdvorani = kdvlar.FirstOrDefault(x => x.Id == tekeleman.kdvid).Oran.Value;
                 // This splits the tax-included line amount into its taxable base. For example,
                 // 110.00 at a 10 rate gives 110 / 1.10 = 100.00. The base is rounded half away
                 // from zero to two decimals.

@@ -178,20 +178,19 @@ namespace Velrevex.Base.Components.UserContol
         RepositoryItemSearchLookUpEdit search = new RepositoryItemSearchLookUpEdit();
 
         /// <summary>
-        /// Pairs of grid row Heskod and the latest copy built from it by an edit.
+        /// Each grid row Heskod and the latest copy built from it by an edit (keys compare by
+        /// reference: Heskod does not override Equals).
         /// </summary>
-        private readonly List<Heskod[]> kopyalar = new List<Heskod[]>();
+        private readonly Dictionary<Heskod, Heskod> kopyalar = new Dictionary<Heskod, Heskod>();
 
-        private bool Kopyasi(Heskod satir, Heskod bagli)
+        /// <summary>
+        /// A link belongs to the row when it holds the row's saved Id, the row object itself or
+        /// the latest copy built from it.
+        /// </summary>
+        private bool Bagli(Heskod satir, int? heskodId, Heskod bagli)
         {
-            var onceki = kopyalar.FirstOrDefault(k => ReferenceEquals(k[0], satir));
-            return ReferenceEquals(bagli, satir) || (onceki != null && ReferenceEquals(bagli, onceki[1]));
-        }
-
-        private void KopyaKaydet(Heskod satir, Heskod yeni)
-        {
-            var onceki = kopyalar.FirstOrDefault(k => ReferenceEquals(k[0], satir));
-            if (onceki != null) onceki[1] = yeni; else kopyalar.Add(new[] { satir, yeni });
+            return (satir.Id > 0 && heskodId == satir.Id) || ReferenceEquals(bagli, satir)
+                || (kopyalar.TryGetValue(satir, out var kopya) && ReferenceEquals(bagli, kopya));
         }
 
         /// <summary>
@@ -218,7 +217,7 @@ namespace Velrevex.Base.Components.UserContol
                 {
                     foreach (DepkodHeskod item in depkod.DepkodHeskodlar.Where(x => x.Silinmis == false))
                     {
-                        if ((hesk.Id > 0 && item.HeskodId == hesk.Id) || Kopyasi(hesk, item.Heskod))
+                        if (Bagli(hesk, item.HeskodId, item.Heskod))
                         {
                             item.Silinmis = true;
                         }
@@ -228,7 +227,7 @@ namespace Velrevex.Base.Components.UserContol
                 {
                     foreach (AcenteHeskod item in acenta.AcenteHeskodlar.Where(x => x.Silinmis == false))
                     {
-                        if ((hesk.Id > 0 && item.HeskodId == hesk.Id) || Kopyasi(hesk, item.Heskod))
+                        if (Bagli(hesk, item.HeskodId, item.Heskod))
                         {
                             item.Silinmis = true;
                         }
@@ -238,7 +237,7 @@ namespace Velrevex.Base.Components.UserContol
                 {
                     foreach (DovizHeskod item in doviz.DovizHeskodlar.Where(x => x.Silinmis == false))
                     {
-                        if ((hesk.Id > 0 && item.HeskodId == hesk.Id) || Kopyasi(hesk, item.Heskod))
+                        if (Bagli(hesk, item.HeskodId, item.Heskod))
                         {
                             item.Silinmis = true;
                         }
@@ -330,7 +329,7 @@ namespace Velrevex.Base.Components.UserContol
                 {
                     foreach (var item in depkod.DepkodHeskodlar)
                     {
-                        if ((ac.Id > 0 && item.HeskodId == ac.Id) || Kopyasi(ac, item.Heskod))
+                        if (Bagli(ac, item.HeskodId, item.Heskod))
                         {
                             item.Silinmis = true;
                         }
@@ -365,7 +364,7 @@ namespace Velrevex.Base.Components.UserContol
                 else
                 {
                     depkod.DepkodHeskodlar.Add(dp);
-                    KopyaKaydet(ac, dp.Heskod);
+                    kopyalar[ac] = dp.Heskod;
                 }
 
             }
@@ -375,7 +374,7 @@ namespace Velrevex.Base.Components.UserContol
                 {
                     foreach (var item in acenta.AcenteHeskodlar)
                     {
-                        if ((ac.Id > 0 && item.HeskodId == ac.Id) || Kopyasi(ac, item.Heskod))
+                        if (Bagli(ac, item.HeskodId, item.Heskod))
                         {
                             item.Silinmis = true;
                         }
@@ -408,7 +407,7 @@ namespace Velrevex.Base.Components.UserContol
                 else
                 {
                     acenta.AcenteHeskodlar.Add(dp);
-                    KopyaKaydet(ac, dp.Heskod);
+                    kopyalar[ac] = dp.Heskod;
                 }
 
             }
@@ -418,7 +417,7 @@ namespace Velrevex.Base.Components.UserContol
                 {
                     foreach (var item in doviz.DovizHeskodlar)
                     {
-                        if ((ac.Id > 0 && item.HeskodId == ac.Id) || Kopyasi(ac, item.Heskod))
+                        if (Bagli(ac, item.HeskodId, item.Heskod))
                         {
                             item.Silinmis = true;
                         }
@@ -451,7 +450,7 @@ namespace Velrevex.Base.Components.UserContol
                 {
 
                     doviz.DovizHeskodlar.Add(dp);
-                    KopyaKaydet(ac, dp.Heskod);
+                    kopyalar[ac] = dp.Heskod;
                 }
             }
 

@@ -589,7 +589,7 @@ namespace Velrevex.Base.Components.UserContol
         List<PuantajHakedis> bagliListe;
         void Action(List<PuantajHakedis> puantajHakedis)
         {
-            if (!ilkAction && ReferenceEquals(puantajHakedis, bagliListe)) return;
+            if (ReferenceEquals(puantajHakedis, bagliListe)) return;
             if (ilkAction && !IsInDesignMode)
                 DefaultYukle();
             

@@ -53,8 +53,8 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
         public List<GunFiyat> gunFiyatList;
 
         /// <summary>
-        /// Each board keeps its own cache (private, so the web API's answer does not carry it). The
-        /// constructor sets it to null, so the board builds it from its own secRefList on first use.
+        /// Each board keeps its own cache (private, so the web API's answer does not carry it). It
+        /// starts null, so the board builds it from its own secRefList on first use.
         /// </summary>
         private RefCashModel getRefCashModel;
 
@@ -66,9 +66,6 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 secRefList = new List<int>();
             else
                 secRefList = secRefListgelen;
-
-            // No cache yet: refCashle builds it from this reference selection.
-            getRefCashModel = null;
 
             hayaliDahil = hayaliDahilGelen;
 

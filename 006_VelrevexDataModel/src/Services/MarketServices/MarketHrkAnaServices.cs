@@ -194,12 +194,6 @@ namespace Velrevex.Data.Model.Services.MarketServices
                 {
                     marketHrkAna.Silinmis = true;
                 }
-                else
-                {
-                    // Saved payments are caught before the loop, so this branch leaves the flag unset.
-                    GenelStaticler.UserMessages.MesajVer("Ödemesi Alınmış Kayıtlar Silinmeten Satış Fişi Silineme");
-                    break;
-                }
             }
 
         }

@@ -106,7 +106,7 @@ namespace Velrevex.WebApis.Controllers.Onburo
 					TimeSpan gunfarki = sonTarih.Date - s.Date;
 					uf.Fiyat = new GunlukFiyat[gunfarki.Days];
 					uf.DovizCins = f.Anlasma?.Doviz;
-					uf.RateCarpan = f.Fiyat.FirstOrDefault<FiyatlarFiyat>() == null ? null : f.Fiyat[0].Rates.Where<FiyatlarFiyatRate>(x => x.Rate_Kodu == "02").FirstOrDefault<FiyatlarFiyatRate>()?.Rate_Carpan.ToString();
+					uf.RateCarpan = f.Fiyat.FirstOrDefault<FiyatlarFiyat>()?.Rates.Where<FiyatlarFiyatRate>(x => x.Rate_Kodu == "02").FirstOrDefault<FiyatlarFiyatRate>()?.Rate_Carpan.ToString();
 					for (int i = 0; i < gunfarki.Days; ++i)
 					{
 						FiyatlarFiyat enUcuzKonumGunde = f.Fiyat.Where<FiyatlarFiyat>(x => x.GunlukFiyatlar[i].Toplam_Tutar > 9.0).OrderBy<FiyatlarFiyat, double>(x => x.GunlukFiyatlar[i].Toplam_Tutar).ToList<FiyatlarFiyat>().FirstOrDefault<FiyatlarFiyat>();

@@ -392,30 +392,24 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl {
 				}
 				discountrow[fiyatkonum.Adi] = DBNull.Value;
 			}
+			IEnumerable<RatePeriyotKonumHamFiyat> fiyatlar;
 			if (kategori == null) {
 				discountrow["Kategori"] = "0-PpTutar";
-				foreach (var rateperiyotfiyat in rateperiyotkonumHamFiyat.Where(c => c.KonumHamFiyat.KategoriId == null && !c.Silinmis)) {
-					if (rateperiyotfiyat.KonumHamFiyat.FiyatKonum.Pasif)
-						continue;
-					if (b != null) {
-						if (b != rateperiyotfiyat.KonumHamFiyat.FiyatKonum.OnbReferansId)
-							continue;
-					}
-					discountrow[rateperiyotfiyat.KonumHamFiyat.FiyatKonum.Adi] = rateperiyotfiyat.KonumHamFiyat.Tutar;
-				}
+				fiyatlar = rateperiyotkonumHamFiyat.Where(c => c.KonumHamFiyat.KategoriId == null && !c.Silinmis);
 			} else {
 				discountrow["Kategori"] = kategori.Pax + "+" + kategori.Child;
-				foreach (var rateperiyotfiyat in rateperiyotkonumHamFiyat.Where(c => c.KonumHamFiyat.Kategori?.Pax == kategori.Pax
-				&& c.KonumHamFiyat.Kategori?.Child == kategori.Child && !c.Silinmis)) {
-					// Prices for hidden locations are skipped because their columns do not exist.
-					if (rateperiyotfiyat.KonumHamFiyat.FiyatKonum.Pasif)
+				fiyatlar = rateperiyotkonumHamFiyat.Where(c => c.KonumHamFiyat.Kategori?.Pax == kategori.Pax
+				&& c.KonumHamFiyat.Kategori?.Child == kategori.Child && !c.Silinmis);
+			}
+			foreach (var rateperiyotfiyat in fiyatlar) {
+				// Prices for hidden locations are skipped because their columns do not exist.
+				if (rateperiyotfiyat.KonumHamFiyat.FiyatKonum.Pasif)
+					continue;
+				if (b != null) {
+					if (b != rateperiyotfiyat.KonumHamFiyat.FiyatKonum.OnbReferansId)
 						continue;
-					if (b != null) {
-						if (b != rateperiyotfiyat.KonumHamFiyat.FiyatKonum.OnbReferansId)
-							continue;
-					}
-					discountrow[rateperiyotfiyat.KonumHamFiyat.FiyatKonum.Adi] = rateperiyotfiyat.KonumHamFiyat.Tutar;
 				}
+				discountrow[rateperiyotfiyat.KonumHamFiyat.FiyatKonum.Adi] = rateperiyotfiyat.KonumHamFiyat.Tutar;
 			}
 			dataTable.Rows.Add(discountrow);
 		}
