@@ -80,6 +80,7 @@ namespace Velrevex.Extensions
             foreach (T item in gelen_liste)
             {
                 IXmlGonderilebilir xr = item as IXmlGonderilebilir;
+                int acikEleman = 0;
                 foreach (PropertyInfo prop in tumProptyInfos)
                 {
                     // Properties with no matching propname entry are skipped; with duplicate
@@ -91,10 +92,11 @@ namespace Velrevex.Extensions
                         if (propXmlParam.attibvarmi)
                         {
                             // An attribute can only follow an open start tag. This element is
-                            // opened here, but no end element is written for it before XmlBitir.
+                            // opened here and closed once the item's properties are written.
                             if (propXmlParam.attilktagname != null)
                             {
                                 XmlWriteStartElement(writer, propXmlParam.attilktagname);
+                                acikEleman++;
                             }
                             xmlElemanYazAtt(writer, propXmlParam, deger);
                         }
@@ -103,6 +105,10 @@ namespace Velrevex.Extensions
                             xmlElemanYaz(writer, propXmlParam, deger);
                         }
                     }
+                }
+                for (; acikEleman > 0; acikEleman--)
+                {
+                    XmlWriteEndElement(writer);
                 }
             }
             // Closes just the root element opened above, then ends the document and closes the
