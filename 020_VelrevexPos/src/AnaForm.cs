@@ -79,9 +79,9 @@ namespace Velrevex.Pos
                     Application.DoEvents();
                 }));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                XtraMessageBox.Show(ex.Message);
 
             }
 
@@ -95,11 +95,12 @@ namespace Velrevex.Pos
                 {
                     // The dates are read again from the cache here instead of from OnburoParams,
                     // because the assignments above may not have run.
-                    var posParam = DateTime.Parse(Interface.Data.ReadRam<OnbParam>(x => (int)x.Parametre == 237).FirstOrDefault()?.Deger);
-                    var onbParam = DateTime.Parse(Interface.Data.ReadRam<OnbParam>(x => (int)x.Parametre == 1).FirstOrDefault()?.Deger);
+                    DateTime posParam, onbParam;
+                    var tarihlerOk = DateTime.TryParse(Interface.Data.ReadRam<OnbParam>(x => (int)x.Parametre == 237).FirstOrDefault()?.Deger, out posParam);
+                    tarihlerOk &= DateTime.TryParse(Interface.Data.ReadRam<OnbParam>(x => (int)x.Parametre == 1).FirstOrDefault()?.Deger, out onbParam);
                     // A POS date later than the front-office date runs end-of-day and then closes
                     // the form. An earlier POS date only warns.
-                    if (posParam > onbParam)
+                    if (tarihlerOk && posParam > onbParam)
                     {
                         var frmGun = new FrmGunSonu(true);
                         frmGun.ShowDialog();
@@ -109,7 +110,7 @@ namespace Velrevex.Pos
                         GenelStaticler.FastTerminate = true;
                         Close();
                     }
-                    else if (onbParam > posParam)
+                    else if (tarihlerOk && onbParam > posParam)
                     {
                         ShowMessageBox("ONBURO ÇALIŞMA TARİHİ İLE POS ÇALIŞMA TARİHİ BİRBİRİYLE UYUMSUZDUR. LÜTFEN KONTROL EDİNİZ. SADECE FİŞ İPTAL YAPABİLİRSİNİZ");
                     }
