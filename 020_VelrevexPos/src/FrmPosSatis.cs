@@ -609,6 +609,8 @@ namespace Velrevex.Pos
                         CalismaTarihiDegisi();
                     }));
                 }
+                else
+                    CalismaTarihiDegisi();
             }
             if (PosParamUpdateEdilecek != null)
             {
@@ -619,6 +621,8 @@ namespace Velrevex.Pos
                         PosCalismaTarihDegistir();
                     }));
                 }
+                else
+                    PosCalismaTarihDegistir();
             }
             // Both fields are cleared after every batch, so each date change is announced once. A
             // batch with no date parameters leaves them null and shows nothing.
