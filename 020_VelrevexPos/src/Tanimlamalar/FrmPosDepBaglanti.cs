@@ -84,7 +84,7 @@ namespace Velrevex.Pos.Tanimlamalar
         }
         public override void baseentityoku(LinkIViewModel entity)
         {
-            baseentityoku2<PosDep>(entity);
+            baseentityoku2<PosDepBaglanti>(entity);
         }
         public override void BasedenView()
         {
