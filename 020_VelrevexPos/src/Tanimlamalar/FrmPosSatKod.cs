@@ -98,9 +98,9 @@ namespace Velrevex.Pos.Tanimlamalar
 
         private void RatingTextEdit_EditValueChanged(object sender, EventArgs e)
         {
-            // An empty rating leaves the last preview in place. Any other value must be integer
-            // text, because Convert.ToInt32 parses it.
-            if (string.IsNullOrEmpty(Convert.ToString(ratingTextEdit.EditValue)))
+            // An empty rating, or one that is not integer text, leaves the last preview in place.
+            int rating;
+            if (string.IsNullOrEmpty(Convert.ToString(ratingTextEdit.EditValue)) || !int.TryParse(Convert.ToString(ratingTextEdit.EditValue), out rating))
                 return;
 
 
@@ -260,7 +260,7 @@ namespace Velrevex.Pos.Tanimlamalar
         }
         public override void baseentityoku(LinkIViewModel entity)
         {
-            baseentityoku2<PosDep>(entity);
+            baseentityoku2<PosSatKod>(entity);
         }
         public override void BasedenView()
         {
