@@ -269,7 +269,7 @@ namespace Velrevex.Admin
             this.ItemForPasif.Location = new System.Drawing.Point(0, 185);
             this.ItemForPasif.Name = "ItemForPasif";
             this.ItemForPasif.Size = new System.Drawing.Size(415, 22);
-            this.ItemForPasif.Text = "Aktif Şirket : ";
+            this.ItemForPasif.Text = "Pasif Şirket : ";
             this.ItemForPasif.TextSize = new System.Drawing.Size(62, 13);
             // 
             // PasifToggleSwitch
