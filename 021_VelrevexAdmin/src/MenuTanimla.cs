@@ -65,6 +65,13 @@ namespace Velrevex.Admin
 			// Rebuilds the main menu so that saved changes show after this screen closes.
 			FormClosed += (OnSender, OnEventArgs) =>
 			{
+				Agac.PostEditor();
+				if (Degisti && Agac.FocusedNode != null)
+				{
+					_baseRepository.Update(Agac.GetDataRecordByNode(Agac.FocusedNode) as AnaMenu);
+					_baseRepository.Save();
+					Degisti = false;
+				}
 				GC.Collect();
 				GenelStaticler.RForm.MenuYenidenAc();
 			};
@@ -495,6 +502,11 @@ namespace Velrevex.Admin
 			System.Drawing.Point pt = tree.PointToClient(new System.Drawing.Point(e.X, e.Y));
 			var dataNode = e.Data.GetData(typeof(DevExpress.XtraTreeList.Nodes.TreeListNode)) as DevExpress.XtraTreeList.Nodes.TreeListNode;
 			var hNode = tree.CalcHitInfo(pt).Node;
+			if (hNode == null)
+			{
+				e.Effect = DragDropEffects.None;
+				return;
+			}
 			AktifDugum = dataNode;
 
 			// This flag stays true when no davranis pair matches the target level and the dragged
@@ -542,7 +554,7 @@ namespace Velrevex.Admin
 							case MenuTip.Kategori:
 								AtaN.UstMenuId = HedefN.Id;
 								AtaN.SiraNo = 1;
-								EsitSayilsn = (dataNode) as DevExpress.XtraTreeList.Nodes.TreeListNode;
+								if (hNode.HasChildren) EsitSayilsn = (hNode.Nodes[0]) as DevExpress.XtraTreeList.Nodes.TreeListNode;
 								Calisti = true;
 								break;
 							default:
@@ -596,6 +608,7 @@ namespace Velrevex.Admin
 			e.Effect = DragDropEffects.None;
 			_baseRepository.Update(AtaN);
 			SiraNumaralandir(EsitSayilsn, AtaN.SiraNo.Value);
+			_baseRepository.Save();
 			Agac.RefreshDataSource();
 			Agac.Columns["Adi"].BestFit();
 			
