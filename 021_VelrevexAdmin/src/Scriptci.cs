@@ -18,7 +18,7 @@ namespace Velrevex.Admin
         public int Calis()
         {
             // Throws if no arguments were given; the command name is matched case-insensitively.
-            if ((param[0].ToUpper() == "VERSIONUP") && (param.Count()>1))
+            if ((param[0].ToUpperInvariant() == "VERSIONUP") && (param.Count()>1))
                 return VersionUp(param[1]);
             else
             {
