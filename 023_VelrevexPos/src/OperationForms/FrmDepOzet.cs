@@ -445,10 +445,11 @@ namespace Velrevex.Pos.OperationForms
                 itemOdemeikram.GroupKey = "ODENMEZ + IKRAM";
                 itemOdemeikram.Adi = "ODENMEZ + IKRAM";
 
-                // This row adds the Iskonto and Ikram movements of food lines only. With the
+                // This row adds the Iskonto and Ikram movements of food and drink lines. With the
                 // example above it gives 20 + 10 = 30.
                 itemOdemeikram.Tutar = itemPosDep.posSipDetayList
-                    .Where(x => x.PosSatKod.PosAltKategoriler.PosKategoriTip == PosKategoriTip.Yiyecek)
+                    .Where(x => x.PosSatKod.PosAltKategoriler.PosKategoriTip == PosKategoriTip.Yiyecek
+                    || x.PosSatKod.PosAltKategoriler.PosKategoriTip == PosKategoriTip.Icecek)
                     .SelectMany(x => x.PosOdemeBazHareket)
                     .Where(x => (x.PosOdemeler.PosOdemeTipi.PosOdemeTipiEnum == PosOdemeTipiEnum.YiyecekIcecekIskonto
                      || x.PosOdemeler.PosOdemeTipi.PosOdemeTipiEnum == PosOdemeTipiEnum.YiyecekIcecekIkram)).Sum(x => x.Tutar);
