@@ -175,8 +175,8 @@ namespace Velrevex.Pos.Tanimlamalar
         }
 
         /// <summary>
-        /// An empty rating clears nothing and asks for no preview; any other value is converted
-        /// with Convert.ToInt32 and sent with the current Id.
+        /// An empty rating clears nothing and asks for no preview; a value that is not a whole
+        /// number asks for no preview either; any other value is sent with the current Id.
         /// </summary>
         private void RatingTextEdit_EditValueChanged(object sender, EventArgs e)
         {
@@ -185,12 +185,18 @@ namespace Velrevex.Pos.Tanimlamalar
             }
             else
             {
+                int derece;
+                if (!int.TryParse(Convert.ToString(ratingTextEdit.EditValue), out derece))
+                {
+                    return;
+                }
+
                 PosSipDetayService _PosSipDetayService = new PosSipDetayService(datastatic._dbContextyeni as IRenvivelDBContext);
 
                 var sonuc =
                     _PosSatKodOperationService
                     .PrepareProductRatingPreview(AnaModel.Id
-                    , Convert.ToInt32(ratingTextEdit.EditValue))
+                    , derece)
                     .GetData();
 
                 velrevexEditableGridviewInheritance1.DataSource = sonuc;
@@ -414,9 +420,6 @@ namespace Velrevex.Pos.Tanimlamalar
             else
             {
                 UserMessages.MesajVer("Kayıt İşlemi Başarısız" + Environment.NewLine + result.ContextCommitResultMessage);
-                Terminate = true;
-                Close();
-                DialogResult = DialogResult.OK;
             }
         }
 
