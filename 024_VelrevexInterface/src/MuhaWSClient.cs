@@ -73,13 +73,15 @@ namespace Velrevex.Interface
 				var buffer = System.Text.Encoding.UTF8.GetBytes(json);
 				var byteContent = new ByteArrayContent(buffer);
 				byteContent.Headers.ContentType = new MediaTypeHeaderValue("application/json");
-				// Returns with Hata still true even after a successful post, and the response body
-				// is not stored.
+				// On success the body is read as a ServisDonus and stored in Response, and Hata is
+				// cleared.
 				var response = await Client.PostAsync(servis  ,byteContent).ConfigureAwait(false);
 				response.EnsureSuccessStatusCode();
 				if(response.IsSuccessStatusCode)
 				{
 					var resp = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+					Donus.Response = JsonConvert.DeserializeObject<ServisDonus>(resp);
+					Donus.Hata = false;
 				}
 				else
 				{
