@@ -150,7 +150,7 @@ namespace Velrevex.Interface
         /// </summary>
         [Display(Description = "Bellek Gün Sayısı(Eksi(-) Değer Giriniz)")]
         [DefaultValue(typeof(double), "-20")]
-        [Range(-20, -360, ErrorMessage = "Minumum -20 Olabilir")]
+        [Range(-360, -20, ErrorMessage = "Minumum -20 Olabilir")]
         BELLEK_GUN_SAYISI,
         /// <summary>
         /// The number jumps to 401 here. This member and the next three sit in a separate 401–404
@@ -309,7 +309,7 @@ namespace Velrevex.Interface
         [DefaultValue(typeof(bool), "false")]
         GUNSONU_OTOPUPGRADE_GONDER = 75,
         [Display(Description = "POS Print PC Adi")]
-        [DefaultValue(typeof(bool), "false")]
+        [DefaultValue(typeof(string), null)]
         POS_PRINT_PC_ADI = 76,
         [Display(Description = "Eb Virman Mahsubu Aktif")]
         [DefaultValue(typeof(bool), "false")]
