@@ -77,7 +77,7 @@ namespace Velrevex.Interface
         /// <returns>Aybaşı + 1 Ayı - 1 Gun</returns>
         public static int getAyinSonGunu(DateTime dt)
         {
-            DateTime t = dt.AddMonths(1);
+            DateTime t = new DateTime(dt.Year, dt.Month, 1).AddMonths(1);
             t = t.AddDays(-1);
             return t.Day;
         }
