@@ -373,14 +373,26 @@ namespace Velrevex.Interface
                         }
 
                         // Blocks this worker thread until every loading task of the group has
-                        // finished; a faulted task throws here and the group stays unprocessed, so
-                        // it is picked again on the next pass.
-                        Task.WaitAll(baglantitasklari);
+                        // finished; a faulted task is reported and the group's updates are still
+                        // applied, so it does not hold back later groups.
+                        try
+                        {
+                            Task.WaitAll(baglantitasklari);
+                        }
+                        catch (AggregateException ex)
+                        {
+                            GenelStaticler.RForm?.BasitAlert("UPDATE YENILECEK", $"{BitirilecekIslem.xmin?.ToString()} xmşn verisi updatinde {ex.Message}");
+                        }
 
-                        // Read without the lock, so updates added after this point are not applied
-                        // now; DinlenecekTaskaRamupdatelistEkle resets islendi, which puts the
-                        // group back in the queue.
-                        List<ICachetableUpdateleri> updatebekliosnlarlist = BitirilecekIslem.Ramteklistelistesi.Where(s => s.Fullupdate == false).ToList();
+                        // Read under the lock; updates added after this point are not applied now
+                        // and leave the group pending, which puts it back in the queue.
+                        List<ICachetableUpdateleri> updatebekliosnlarlist;
+                        int islenenadet;
+                        lock (lockobject)
+                        {
+                            updatebekliosnlarlist = BitirilecekIslem.Ramteklistelistesi.Where(s => s.Fullupdate == false).ToList();
+                            islenenadet = BitirilecekIslem.Ramteklistelistesi.Count;
+                        }
                         {
 
                             foreach (var item in updatebekliosnlarlist)
@@ -395,7 +407,7 @@ namespace Velrevex.Interface
                         {
                             // Marked done only after all cache updates ran; an exception above
                             // leaves it pending.
-                            BitirilecekIslem.islendi = true;
+                            BitirilecekIslem.islendi = BitirilecekIslem.Ramteklistelistesi.Count == islenenadet;
 
 
 
