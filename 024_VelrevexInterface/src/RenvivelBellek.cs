@@ -489,8 +489,7 @@ namespace Velrevex.Interface
             return _dbContext.Database.ExecuteSqlCommand(query, parameters);
         }
         /// <summary>
-        /// Also disposes the context when it is the shared static one, which breaks every other
-        /// repository still using it.
+        /// Leaves the shared static context open, since other repositories still use it.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
@@ -498,7 +497,8 @@ namespace Velrevex.Interface
             {
                 if (disposing)
                 {
-                    _dbContext.Dispose();
+                    if (!ReferenceEquals(_dbContext, datastatic._dbContext))
+                        _dbContext.Dispose();
                     _NotContext?.Dispose();
                 }
             }
