@@ -18,10 +18,10 @@ namespace Velrevex.Interface
         siparisyonetimi = 3,
 
         [Display(Name = "Faturalandirma")]
-        faturalandirma = 3,
+        faturalandirma = 5,
 
         /// <summary>
-        /// kontrolasamasi is 4, the highest value in this enum.
+        /// kontrolasamasi is 4; faturalandirma is 5, the highest value in this enum.
         /// </summary>
         [Display(Name = "Kontrol Aşaması")]
         kontrolasamasi = 4
