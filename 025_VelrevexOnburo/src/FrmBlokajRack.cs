@@ -148,7 +148,7 @@ namespace Velrevex.Onburo
                 {
                     // When the conflict check fails, nothing is saved, the clipboard is kept and
                     // no message is shown; only the wait form is closed.
-                    if (frmBlokajRackDbManager.ConflictControl(start, end, targetResouceId, hedefOdaKonum.Id, clipboardAppointment.Reservation().Id))
+                    if (frmBlokajRackDbManager.ConflictControl(clipboardAppointment.Start, clipboardAppointment.End, targetResouceId, hedefOdaKonum.Id, clipboardAppointment.Reservation().Id))
                     {
                         Rez rez = RezAyarla(targetResouceId, (clipboardAppointment.StatusKey as Rez).Id, hedefOdaKonum);
                         var bl = OrtakKaydet(rez);
