@@ -180,8 +180,8 @@ namespace Velrevex.Onburo
                  }
                 // A checkout is blocked only when the checkout date differs from the front-office
                 // date; a cancelled stay is always blocked. When the warning parameter turns
-                // warnings off, no checkout message is shown and the flow continues, even for a
-                // cancelled stay after its message.
+                // warnings off, no checkout message is shown and the flow continues for a
+                // checked-out stay.
                 if (tekRez.Status == TipRezStatus.CheckedOut
                     && tekRez.CoutTarih != OnburoParams.OnburoTarihi
                     || tekRez.Status == TipRezStatus.Iptal)
@@ -200,7 +200,7 @@ namespace Velrevex.Onburo
                             GenelStaticler.UserMessages.MesajVer("Iptal Rezervasyon." +
                                                                  "\nİşleme Devam Edilemiyor!",
                                 RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Error);
-                            break;
+                            return;
                     }
 
                     if (UyariGoster)
