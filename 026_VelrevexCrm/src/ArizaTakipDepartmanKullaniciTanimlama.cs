@@ -128,8 +128,8 @@ namespace Velrevex.Crm
             if (lkpGrup.EditValue != null)
             {
                 // The member grid and its search box are cleared before the checks below. If the
-                // placeholder (Id 0) is picked, the grid stays empty and _grupId keeps its
-                // previous value.
+                // placeholder (Id 0) is picked, the grid stays empty and _grupId is reset to
+                // 0.
                 ResetGrid();
                 textEditRenvivel2.EditValue = null;
                 if (lkpGrup.EditValue == null)
@@ -140,6 +140,7 @@ namespace Velrevex.Crm
                 var gruId = (int)lkpGrup.EditValue;
                 if (gruId == 0)
                 {
+                    _grupId = 0;
                     UserMessages.MesajVer("Veri Kaynağı Bulunamadı");
                     return;
                 }
