@@ -73,7 +73,7 @@ namespace Velrevex.Crm
             if (!string.IsNullOrEmpty(varsayilanDilKodu))
             {
                 Dil dil = Velrevex.Interface.Data.ReadRam<Dil>(x => x.Kodu == varsayilanDilKodu.ToString()).FirstOrDefault();
-                return dil.Id;
+                return dil?.Id ?? 0;
             }
             else
             {
@@ -209,7 +209,7 @@ namespace Velrevex.Crm
 
                 // The four closing subtotal rows follow the last answer set only, because between
                 // sets they are added when a group starts.
-                if (item.Id == cevapKumeleri.LastOrDefault().Id)
+                if (item.Id == cevapKumeleri.OrderBy(x => x.IstatistikRapSira).LastOrDefault().Id)
                 {
                     DataRow toplamrow = dataTable.NewRow();
                     toplamrow[0] = "***Toplam***";
