@@ -405,7 +405,7 @@ namespace Velrevex.Crm
 
             var suAnTarihSaat = DateTime.Now;
             var kacGunSonrasi = suAnTarihSaat.AddDays(rezGun);
-            TimeSpan fark = kacGunSonrasi - DateTime.Now;
+            TimeSpan fark = kacGunSonrasi - suAnTarihSaat;
 
             var kacGun = fark.Days;
 
