@@ -18,9 +18,12 @@ namespace Velrevex.Crm
             if (duzenleme.Properties.TreeList.FindNodeByKeyID(valueEditValue) != null)
             {
                 TreeListNode tln = duzenleme.Properties.TreeList.FindNodeByKeyID(valueEditValue);
-                // Assumes the found node has a parent; a level-0 node would throw here, which
-                // NodeControl prevents by blocking focus on roots.
-                if (tln.ParentNode.ParentNode != null)
+                // A level-0 node has no parent, so it shows only its own text.
+                if (tln.ParentNode == null)
+                {
+                    deger = e.DisplayText;
+                }
+                else if (tln.ParentNode.ParentNode != null)
                 {
                     // Shows at most two ancestors, e.g. "A -> B -> C"; deeper levels still show
                     // only grandparent and parent.
