@@ -191,7 +191,7 @@ namespace Velrevex.Crm.Saglik
 
         private void LkpEditOda_CloseUp(object sender, DevExpress.XtraEditors.Controls.CloseUpEventArgs e)
         {            
-            OdaLookUpDoldur((int) e.Value);
+            if (e.Value != null) OdaLookUpDoldur((int) e.Value);
         }
 
         void OdaLookUpDoldur(int id,int? musid = null,int? rezid = null) 
@@ -279,7 +279,7 @@ namespace Velrevex.Crm.Saglik
                             var mus = Velrevex.Interface.Data.ReadSrv<Musteri>(x => x.Id == msId).FirstOrDefault();
                             // Every entry takes its reservation id and check-in and check-out
                             // dates from the single reservation loaded above.
-                            Liste.Add(new HistoryMusteriView() { Adsoyad = mus.Adsoyad, RezId= rez.Id, CinTarih= rez.CinTarih,CoutTarih= rez.CoutTarih, MusteriId = msId });
+                            if (rez != null) Liste.Add(new HistoryMusteriView() { Adsoyad = mus.Adsoyad, RezId= rez.Id, CinTarih= rez.CinTarih,CoutTarih= rez.CoutTarih, MusteriId = msId });
                         }
                         lkpEditMusteri.Properties.DataSource = Liste;
                         lkpEditMusteri.Properties.ForceInitialize();
@@ -289,7 +289,7 @@ namespace Velrevex.Crm.Saglik
 
                         lkpEditMusteri.EditValue = gelenMusteri;
                         (crmSaglikBindingSource.DataSource as CrmSaglik).RezId = gelenData.RezId;
-                        UCDoldur((int)gelenMusteri.MusteriId);
+                        if (gelenMusteri != null) UCDoldur((int)gelenMusteri.MusteriId);
 
                     }
                     else lkpEditMusteri.EditValue = (lkpEditMusteri.Properties.DataSource as List<HistoryMusteriView>).Where(x => x.MusteriId == gelenData.MusteriId && x.RezId == gelenData.RezId).FirstOrDefault();
@@ -388,7 +388,8 @@ namespace Velrevex.Crm.Saglik
                 // In embedded mode, deleting only marks the matching record in the guest's
                 // collection as Silinmis. Persisting that change is left to whoever owns the guest
                 // record.
-                mu.MusteriSagliklar.Where(x => x.Id == AnaModel.Id).FirstOrDefault().Silinmis = true;
+                var silinecek = mu.MusteriSagliklar.Where(x => AnaModel.Id == 0 ? ReferenceEquals(x, AnaModel) : x.Id == AnaModel.Id).FirstOrDefault();
+                if (silinecek != null) silinecek.Silinmis = true;
                 this.DialogResult = DialogResult.OK;
             }
             else
