@@ -97,7 +97,7 @@ namespace Velrevex.Onburo
                 await Task.WhenAll(GenelStaticler.DataArray);
 
                 // Needs the OnbParam cache loaded above. A missing OnburoTarihi row or an
-                // unparsable value throws, and the empty catch then skips the caching and SQL
+                // unparsable value throws, and the catch then skips the caching and SQL
                 // setup below.
                 OnburoParams.OnburoTarihi = Convert.ToDateTime((Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi)).FirstOrDefault().Deger);
 
@@ -115,12 +115,15 @@ namespace Velrevex.Onburo
                 RenvivelSqller.staticpreler = RenvivelSqller.CreateprelerOnburo();
             }
 
-            catch (Exception)
+            catch (Exception ex)
             {
+                GenelStaticler.UserMessages.MesajVer("AnaForm yüklenemedi !" + ex.Message, RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Error);
+                TextLog.WriteToIslemLog("AnaForm", "Kid" + OnburoParams.KullaniciId.ToString() + "\nAnaForm_Load\n" + ex.Message);
+                return;
             }
 
-            // Runs even when the steps above failed, so updates are accepted whatever the load
-            // outcome.
+            // Runs only when the steps above succeeded, so updates are accepted only after a
+            // complete load.
             lock (GenelStaticler.Lockobject)
             {
                 GenelStaticler.UpdateKabulet = true;
