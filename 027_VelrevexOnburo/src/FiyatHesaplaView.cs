@@ -13,7 +13,7 @@ namespace Velrevex.Onburo
             this.Rez = rez;
             this.DefGeceleme = geceleme;
             this.MevcutFiyat = _MevcutFiyat;
-
+            this.MevcutSabitFiyat = MevcutSabitFiyat;
         }
 
         public Rez Rez { get; set; }
