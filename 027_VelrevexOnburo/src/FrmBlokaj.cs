@@ -203,7 +203,7 @@ namespace Velrevex.Onburo
                 GridHitInfo hi = GridOdaList.gvListe.CalcHitInfo((e as MouseEventArgs).Location);
                 // Group rows are ignored. A reservation with No 0, such as the empty Rez set after
                 // the last row, is also ignored.
-                if (!hi.InGroupRow && secRez != null && secRez.No > 0)
+                if (!hi.InGroupRow && secRez != null && secRez.No > 0 && GridOdaList.gvListe.GetFocusedRowCellValue("Id") != null)
                 {
                     var seciliOdaId = (int)GridOdaList.gvListe.GetFocusedRowCellValue("Id");
                     // The row is stored as SonSecilenOda and may be null if the focused row is not
