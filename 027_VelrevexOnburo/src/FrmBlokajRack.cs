@@ -213,8 +213,8 @@ namespace Velrevex.Onburo
                     object renkId = e.Node.GetValue("odaRenk");
                     e.Appearance.ForeColor = Color.Black;
                     // A non-empty odaRenk is read as an ARGB integer. The AntiqueWhite fallback is
-                    // taken only when the value is the literal empty string.
-                    e.Appearance.BackColor = (renkId != "") ? Color.FromArgb(Convert.ToInt32(renkId)) : Color.AntiqueWhite;
+                    // taken when the value is empty or missing.
+                    e.Appearance.BackColor = !string.IsNullOrEmpty(Convert.ToString(renkId)) ? Color.FromArgb(Convert.ToInt32(renkId)) : Color.AntiqueWhite;
                     e.Appearance.FontStyleDelta = FontStyle.Bold;
                 }
             }
