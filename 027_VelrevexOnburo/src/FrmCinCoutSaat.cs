@@ -39,6 +39,7 @@ namespace Velrevex.Onburo
         IRenvivelParam renvivelParam = new BasitParams();
         VelrevexGridControl velrevexGridControl1 = new VelrevexGridControl();
         bool updateEdilecek = false;
+        object listeTipi = null;
         Task DataUptadeTask = null;
         List<SqlRezList> kontrolList = null;
         private System.ComponentModel.IContainer components = null;
@@ -80,12 +81,11 @@ namespace Velrevex.Onburo
         }
 
         /// <summary>
-        /// Which time is saved follows the list type chosen now. So it should match the type used
-        /// when the list was last built.
+        /// Which time is saved follows the list type used when the list was last built.
         /// </summary>
         private void BtnKaydet_Click(object sender, EventArgs e)
         {
-            switch (rezTipiComboBox.EditValue)
+            switch (listeTipi)
             {
                 case "InHouse":
                     CoutSaatIslemler();
@@ -228,6 +228,7 @@ namespace Velrevex.Onburo
         /// </summary>
         private void listeWherele()
         {
+            listeTipi = rezTipiComboBox.EditValue;
             switch (rezTipiComboBox.EditValue)
             {
 
@@ -359,7 +360,7 @@ namespace Velrevex.Onburo
             }).ToList();
         }
 
-        IEnumerable<SqlRezList> bindRezList = null;
+        IEnumerable<SqlRezList> bindRezList = new List<SqlRezList>();
         BindingList<SqlRezList> anarezList = new BindingList<SqlRezList>();
         /// <summary>
         /// Replaces bindRezList and kontrolList with a fresh query result. The method has no await,
@@ -478,9 +479,9 @@ namespace Velrevex.Onburo
             _Grid.gvListe.Columns["rezdetayek_coutsaat"].Caption = "Cout Saat";
             _Grid.gvListe.Columns["rez_voucher"].Caption = "Voucher";
             _Grid.gvListe.Columns["geceleme_pax"].Caption = "Pax";
-            _Grid.gvListe.Columns["geceleme_beb"].Caption = "Chi";
+            _Grid.gvListe.Columns["geceleme_beb"].Caption = "Beb";
             _Grid.gvListe.Columns["geceleme_fre"].Caption = "Fre";
-            _Grid.gvListe.Columns["geceleme_chi"].Caption = "Beb";
+            _Grid.gvListe.Columns["geceleme_chi"].Caption = "Chi";
             _Grid.gvListe.Columns["odakonum_adi"].Caption = "Oda Konum";
             _Grid.gvListe.Columns["fiyatkonum_adi"].Caption = "Fiyat Konum";
             _Grid.gvListe.Columns["pansiyon_adi"].Caption = "Pansiyon";
@@ -519,16 +520,21 @@ namespace Velrevex.Onburo
         }
 
         private string sqlKolonText = null;
+        private string sqlKolonTarih = null;
         /// <summary>
-        /// Builds the list query. The column text is built once and cached in sqlKolonText. The
+        /// Builds the list query. The column text is cached in sqlKolonText and rebuilt when the
+        /// date changes. The
         /// date filter in the WHERE clause is rebuilt on every call, so it always uses the current
         /// date box value.
         /// </summary>
         public string sqlHazirla()
         {
 
-            if (sqlKolonText == null)
+            var kolonTarih = getDateSql(Convert.ToDateTime(tarihComboBox.EditValue));
+            if (sqlKolonText == null || sqlKolonTarih != kolonTarih)
             {
+                sqlKolonText = null;
+                sqlKolonTarih = kolonTarih;
                 var mgt = @"\ ";
                 var sqlKolon = new ArrayList();
                 var gg = '"';
@@ -659,9 +665,9 @@ namespace Velrevex.Onburo
 
             if (updateEdilecek)
             {
-                // ConfigureAwait(false) moves the rest of this method off the UI thread, so the
-                // SQL reload below does not block the form.
-                await Task.Delay(1).ConfigureAwait(false);
+                // The rest of this method stays on the UI thread, because the reload below reads
+                // the date editor and may show messages.
+                await Task.Delay(1);
 
 
                 // Waits for any reload still running from an earlier tick, so two reloads never
