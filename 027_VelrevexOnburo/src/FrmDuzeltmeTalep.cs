@@ -135,7 +135,7 @@ namespace Velrevex.Onburo
             if (oda != null)
                 odaKodu = oda.Kodu;
             var rezGirenAD = mus.Adsoyad;
-            var acenta = aceneta.Adi;
+            var acenta = aceneta != null ? aceneta.Adi : "";
             var cid = folio.Rez.CinTarih.ToShortDateString();
             var cod = folio.Rez.CoutTarih.ToShortDateString();
             var folionumber = folio.No.ToString();
