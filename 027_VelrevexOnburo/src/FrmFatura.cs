@@ -923,7 +923,7 @@ namespace Velrevex.Onburo {
 			return true;
 		}
 		/// <summary>
-		/// Totals are rebuilt from zero over all rows, deleted ones included, each time.
+		/// Totals are rebuilt from zero over all non-deleted rows each time.
 		/// TevkifatToplam is reset but not summed or shown.
 		/// </summary>
 		private void SagEkranBas() {
@@ -933,7 +933,7 @@ namespace Velrevex.Onburo {
 			KdvToplam = 0;
 			TevkifatToplam = 0;
 			GenelToplam = 0;
-			foreach (FaturaSira item in ((Fatura)(object)baseentity).FaturaSiralar) {
+			foreach (FaturaSira item in ((Fatura)(object)baseentity).FaturaSiralar.Where(s => s.Silinmis == false)) {
 				NetToplam += item.NetToplam;
 				KvTutar += Convert.ToDouble(item.KVTutar);
 				MatrahToplam += item.Matrah;
@@ -987,7 +987,9 @@ namespace Velrevex.Onburo {
 		}
 
 		public bool SonFaturaSeriKontroller() {
-			Elektronik = ((Fatura)(object)baseentity).Tarih >= EfaturaGecisTarihi ? true : false;
+			bool yeniElektronik = ((Fatura)(object)baseentity).Tarih >= EfaturaGecisTarihi ? true : false;
+			if (Elektronik != yeniElektronik)
+				Elektronik = yeniElektronik;
 
 			// The series check applies to paper invoices and to e-archive invoices that will be
 			// printed; e-invoices and unprinted e-archive invoices skip it.
