@@ -184,7 +184,7 @@ namespace Velrevex.Onburo
             //  varsayılan oarak getirecek.
 
 
-            if (BaglantiVarsayilanId != null && BaglantiVarsayilanId > 0)
+            if (BaglantiVarsayilanId != null && BaglantiVarsayilanId > 0 && ozellik.Any(s => s.Id == BaglantiVarsayilanId))
                 lookupbaglanti.EditValue = BaglantiVarsayilanId;
             else
                 lookupbaglanti.EditValue = ozellik.OrderBy(s => s.Id).Select(s => s.Id).FirstOrDefault();
