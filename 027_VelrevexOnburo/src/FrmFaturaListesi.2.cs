@@ -272,10 +272,10 @@ namespace Velrevex.Onburo
         }
         private void BavelSend()
         {
-            // Groups every line with an invoice number, not only selected ones, unlike the count
-            // in the click handler; one file per invoice number.
+            // Groups selected lines with an invoice number, like the count in the click handler;
+            // one file per invoice number.
             var gropufaturano = faturadatasirala()
-                                .Where(c => c.faturano != null).GroupBy(c => c.faturano).ToList();
+                                .Where(c => c.Secim && c.faturano != null).GroupBy(c => c.faturano).ToList();
             pb.Properties.Maximum = gropufaturano.Count;
             List<OperationResult> BavelEfaturaList = new List<OperationResult>();
             foreach (var item in gropufaturano)
@@ -340,9 +340,9 @@ namespace Velrevex.Onburo
 
 
             var acentalar = Data.ReadRam<Acenta>(x=>x.Silinmis==false);
-            // Casts the reference lookup value to int, so a reference must be selected before this
-            // runs.
-            var sirket = Data.ReadRam<SirketBilgi>(x => x.OnbReferansId == (int)lkpref.EditValue).FirstOrDefault();
+            // With no reference picked, the first company record is used, as BavelSend does.
+            var refId = lkpref.EditValue as int?;
+            var sirket = Data.ReadRam<SirketBilgi>(x => refId == null || x.OnbReferansId == refId).FirstOrDefault();
             if (sirket==null)
             {
                 GenelStaticler.UserMessages.MesajVer("Şirket Bilgileri Tanımalaması Bulunamadı");
@@ -402,6 +402,7 @@ namespace Velrevex.Onburo
                 satir.Add(item.Sum(x => x.Gun).ToString());
                 satir.Add(tekEleman.Pax.ToString());
                 satir.Add("1");
+                satir.Add("");
                 // With dot as decimal and comma as group separator, N2 gives e.g. 12345.6 ->
                 // "12,345.60", and removing commas leaves "12345.60" so the amount never splits
                 // across columns.
