@@ -45,7 +45,7 @@ namespace Velrevex.Onburo
             }
             if (cbgiriscikisayir.Checked == false && cbebayir.Checked == false)
             {
-                return krediFaturaSiras.OrderBy(c => c.Durum).ThenBy(c => c.Acenta).ThenBy(c => c.Pansiyon).ThenBy(c => c.dovizid).ThenBy(c => c.grupmasterfolioid).ToList();
+                return krediFaturaSiras.OrderBy(c => c.Durum).ThenBy(c => c.Acenta).ThenBy(c => c.voucher).ThenBy(c => c.Pansiyon).ThenBy(c => c.dovizid).ThenBy(c => c.grupmasterfolioid).ToList();
 
             }
             return null;
@@ -125,7 +125,7 @@ namespace Velrevex.Onburo
                     // that line starts number 2.
                     voucheradet = voucheradet + 1;
 
-                    if (voucheradet == Velrevex.Interface.OnburoParams.FaturaSiraAdet)
+                    if (voucheradet >= Velrevex.Interface.OnburoParams.FaturaSiraAdet)
                     {
                         sira = sira + 1;
                         voucheradet = 0;
