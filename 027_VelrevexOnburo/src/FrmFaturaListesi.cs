@@ -186,10 +186,10 @@ namespace Velrevex.Onburo
                 dtbit.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 
 
-                // With the second option and the first list type, invoicing stays disabled.
+                // With the second option and the first or second list type, invoicing stays disabled.
                 // Listetip_EditValueChanged applies the same rule from the other side, so both
                 // handlers must agree.
-                if (listetip.SelectedIndex == 0)
+                if (listetip.SelectedIndex == 0 || listetip.SelectedIndex == 1)
                 {
                     btnfaturakes.Enabled = false;
                 }
