@@ -117,8 +117,8 @@ namespace Velrevex.Onburo
                     })
                     .ToList();
             }
-            // This Max has no DefaultIfEmpty and throws when the chosen outlist grouping is empty.
-            var maxGrOut = (grafilverisi.filtrevar ? groutdatatek : groutdata).Max(d => d.TopOda);
+            // DefaultIfEmpty makes an empty outlist grouping give 0 instead of throwing from Max.
+            var maxGrOut = (grafilverisi.filtrevar ? groutdatatek : groutdata).Select(d => d.TopOda).DefaultIfEmpty().Max();
             // DefaultIfEmpty makes an empty list give 0 instead of throwing from Max.
             var maxGr = (grafilverisi.filtrevar ? grdatatek[i] : grdata[i]).Select(k => new[] { k.Doluluk, k.DolulukKesit }.Max()).DefaultIfEmpty().Max();
 
@@ -143,8 +143,8 @@ namespace Velrevex.Onburo
             // ppmin, ppmax and maxdoluluk only widen across calls, so the axis ranges cover every
             // i charted so far.
             if (minfiyat < ppmin) ppmin = minfiyat;
-            // The test uses a 30% headroom value, but the stored value is maxfiyat itself.
-            if ((maxfiyat * 130 / 100) > ppmax) ppmax = (maxfiyat * 100 / 100);
+            // The test and the stored value both use maxfiyat itself.
+            if ((maxfiyat * 100 / 100) > ppmax) ppmax = (maxfiyat * 100 / 100);
             if (maxdoluluk < maxGrOut) maxdoluluk = maxGrOut;
             if (maxdoluluk < maxGr) maxdoluluk = maxGr;
 
