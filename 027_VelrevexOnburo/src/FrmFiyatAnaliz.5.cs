@@ -173,7 +173,12 @@ namespace Velrevex.Onburo
             // This name appears in the legend and as {S} in crosshair labels.
             this.seriesout.Name = "TopOda";
             ((DevExpress.XtraCharts.SeriesBase)(this.seriesout)).ValueDataMembersSerializable = "TopOda";
-            ((DevExpress.XtraCharts.SeriesBase)(this.seriesout)).View = this.lineSeriesView1;
+            DevExpress.XtraCharts.LineSeriesView lineSeriesViewout = new DevExpress.XtraCharts.LineSeriesView();
+            lineSeriesViewout.Color = System.Drawing.Color.Red;
+            lineSeriesViewout.LineMarkerOptions.Size = 2;
+            lineSeriesViewout.MarkerVisibility = DevExpress.Utils.DefaultBoolean.True;
+            lineSeriesViewout.LineStyle.Thickness = 4;
+            ((DevExpress.XtraCharts.SeriesBase)(this.seriesout)).View = lineSeriesViewout;
             ((DevExpress.XtraCharts.SeriesBase)(this.seriesout)).ArgumentScaleType = DevExpress.XtraCharts.ScaleType.DateTime;
             // 
             // series2
