@@ -89,15 +89,15 @@ namespace Velrevex.Onburo
         /// </summary>
         int[] yillar = new int[] { 2023, 2022, 2021, 2020, 2019, 2018, 2017 };
         /// <summary>
-        /// ilkgun## and songun## are placeholders in the text. The end bound uses "&lt;", so the
-        /// last day named in the query is left out, while outsql uses "between", which includes
+        /// ilkgun## and songun## are placeholders in the text. The end bound uses "&lt;=", so the
+        /// last day named in the query is included, as in outsql, which uses "between" and includes
         /// both bounds.
         /// </summary>
         string anasql = @"select geceleme_gun as gun , rez_satistarih as sattar, rez_cintarih cintar,
                         geceleme_odasayisi as odasay, acenta_id as acentaid, odakonum_id as okonumid ,
                         fiyatkonum_id as fkonumid, ulke_id ulkeid, pazar_id as pazarid , odeme_id as odemeid
                         from viewcastlist
-                        where cast_dahil = true and geceleme_gun >= 'ilkgun##-01-01'  and  geceleme_gun < 'songun##-12-31'";
+                        where cast_dahil = true and geceleme_gun >= 'ilkgun##-01-01'  and  geceleme_gun <= 'songun##-12-31'";
 
 
         string outsql = @"select tarih as gun , konumid, hayaliharic as haziroda from satisahaziroda where tarih between 'ilkgun##-01-01' and 'songun##-12-31'";
@@ -347,6 +347,7 @@ namespace Velrevex.Onburo
                 {
                     durdurtask = AnimationTask;
                     durdurct = ct;
+                    durduruldu = sender == simpleButton2;
                 }
             }
             Ekranİslem(() =>
