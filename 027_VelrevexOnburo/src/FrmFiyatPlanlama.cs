@@ -73,7 +73,7 @@ namespace Velrevex.Onburo
             if (fiyatPlan.Geceleme.Gun <= OnburoParams.OnburoTarihi)
             {
                 var oldvalue = view.ActiveEditor.OldEditValue;
-                view.SetRowCellValue(e.RowHandle, e.Column, oldvalue);
+                view.ActiveEditor.EditValue = oldvalue;
             }
         }
 
@@ -81,8 +81,9 @@ namespace Velrevex.Onburo
         {
             FiyatPlan fiyatPlan = (FiyatPlan)velrevexGridControl1.gvListe.GetRow(e.RowHandle);
             // Every accepted edit reapplies the reservation's price plan from this row.
-            // SetRowCellValue raises CellValueChanged, so the write-back on a locked night also
-            // reaches this handler.
+            // Locked nights are skipped here, so a value posted on them does not reapply the plan.
+            if (fiyatPlan.Geceleme.Gun <= OnburoParams.OnburoTarihi)
+                return;
             rez.FiyatPlanlamaYap(fiyatPlan, null, 0d);
         }
 
@@ -125,7 +126,7 @@ namespace Velrevex.Onburo
                     {
                         Geceleme = gece,
                         Tutar = (gece.Gun >= OnburoParams.OnburoTarihi) ? (double)gece.Hesayrler?.Where(s => s.Silinmis == false).Sum(s => s.Tutar) : rez.Foliolar.Where(x => x.Tipi == FolioTipi.Konaklama || x.Tipi == FolioTipi.AileBilgileri)
-                        .SelectMany(x => x.KaynakHareketler).FirstOrDefault(x => x.Tarih == gece.Gun && x.Silinmis == false && x.DepkodId == Data.Model.GetParam.GetPostingDep(gece.Gun)).TutarDv
+                        .SelectMany(x => x.KaynakHareketler).FirstOrDefault(x => x.Tarih == gece.Gun && x.Silinmis == false && x.DepkodId == Data.Model.GetParam.GetPostingDep(gece.Gun))?.TutarDv ?? 0
                     });
                 }
 
