@@ -42,7 +42,7 @@ namespace Velrevex.Onburo
                 // the current posting date in the resident folio. Without one, nothing is
                 // cancelled.
                 var tmpHrk = Rez.Foliolar.Where(s => s.Tipi == FolioTipi.Yatan).FirstOrDefault()
-                    .KaynakHareketler.Where(s => s.Tarih >= postingDate && s.IslemKaynakTipi == IslemKaynakTipi.GeceRun && s.IslemTipi == IslemTipi.Borc).FirstOrDefault();
+                    ?.KaynakHareketler.Where(s => s.Tarih >= postingDate && s.IslemKaynakTipi == IslemKaynakTipi.GeceRun && s.IslemTipi == IslemTipi.Borc).FirstOrDefault();
 
                 if (tmpHrk == null)
                 {
