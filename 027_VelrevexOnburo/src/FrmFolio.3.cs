@@ -377,7 +377,8 @@ namespace Velrevex.Onburo
         /// </summary>
         private void FpanelOrta_Resize(object sender, EventArgs e)
         {
-            Folio getFolio = FpanelOrta.Tag as Folio;
+            Panel panelOrta = (Panel)sender;
+            Folio getFolio = panelOrta.Tag as Folio;
             if (getFolio == null) return;
             bool _isTransferPanel = false;
             // Matches controls of this folio whose type is either TransferPanel or
@@ -390,7 +391,7 @@ namespace Velrevex.Onburo
                     if (panel.Visible)
                     {
                         _isTransferPanel = true;
-                        panel.Width = FpanelOrta.Width / 2;
+                        panel.Width = panelOrta.Width / 2;
                     }
                 }
             }
@@ -399,12 +400,12 @@ namespace Velrevex.Onburo
             foreach (var item in EkranKont.Where(s => s.FolioId == getFolio.Id && s.KontrolTipi == KontrolTipi.FolioGrid))
             {
                 VelrevexGridControl gridControl = item.Kontrol as VelrevexGridControl;
-                gridControl.Width = FpanelOrta.Width / 2;
+                gridControl.Width = panelOrta.Width / 2;
             }
             foreach (var item in EkranKont.Where(s => s.FolioId == getFolio.Id && s.KontrolTipi == KontrolTipi.PanelUstTransfer))
             {
                 Panel panel = item.Kontrol as Panel;
-                panel.Width = FpanelOrta.Width / 2;
+                panel.Width = panelOrta.Width / 2;
             }
         }
 
