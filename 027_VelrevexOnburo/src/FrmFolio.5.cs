@@ -107,8 +107,8 @@ namespace Velrevex.Onburo
                 // Builds one lookup of the source folio for every entry. Each row holds the room
                 // code plus the guest's name and surname. Only the geceleme row with the fixed gun
                 // value and guests with columnorder up to 1 are joined.
-                var hrkFolIdList = _listHrk.Select(s => s.KaynakFolioId.Value).ToList();
-                var ds = Context.baglanti.staticbag.DataSetAl("select folio.id as folio_id, " +
+                var hrkFolIdList = _listHrk.Where(s => s.KaynakFolioId.HasValue).Select(s => s.KaynakFolioId.Value).ToList();
+                DataSet ds = hrkFolIdList.Count == 0 ? new DataSet() : Context.baglanti.staticbag.DataSetAl("select folio.id as folio_id, " +
                     "oda.kodu || '-' || mus.ad || ' ' || mus.soyadi as aciklama " +
                    " from folio " +
                    " inner join geceleme gece on gece.rezid = folio.rezid and gece.gun = '1900-01-01' " +
