@@ -200,10 +200,10 @@ namespace Velrevex.Onburo
             {
                 VelrevexGridControl grid = item.Kontrol as VelrevexGridControl;
                 Folio _folioGrid = grid.gvListe.Tag as Folio;
-                // _folioGrid is not null-checked, so a registered FolioGrid control whose view Tag
-                // is not a Folio throws here once _folio is set. When several entries match, the
-                // last one wins, because each match overwrites FocusedRowHandle.
-                if (_folio != null && _folioGrid.Id == _folio.Id)
+                // A registered FolioGrid control whose view Tag is not a Folio is skipped. When
+                // several entries match, the last one wins, because each match overwrites
+                // FocusedRowHandle.
+                if (_folio != null && _folioGrid != null && _folioGrid.Id == _folio.Id)
                     _FolioGrid.gvListe.FocusedRowHandle = item.Handle;
             }
         }
