@@ -489,9 +489,9 @@ namespace Velrevex.Onburo
                     int dovizId = Convert.ToInt32(Hrk.getRateDovizId(RezFolioViewer.Rez));
                     var anaCari = RezFolioViewer.Rez.Foliolar.Where(s => s.Tipi == FolioTipi.Ana_Cari).FirstOrDefault();
                     var cekgir = anaCari?.KaynakHareketler.Where(s => !s.Silinmis && s.IslemKaynakTipi == IslemKaynakTipi.Cekgir).ToList();
-                    // When the reservation has no main account folio, cekgir is null and Sum
-                    // throws here.
-                    var tutar = cekgir.Sum(s => s.TutarDv);
+                    // When the reservation has no main account folio, cekgir is null and the
+                    // total is taken as zero.
+                    var tutar = cekgir?.Sum(s => s.TutarDv) ?? 0;
 
                     FrmDovizCevrim frm = new FrmDovizCevrim(dovizId, tutar);
                     frm.ShowDialog();
