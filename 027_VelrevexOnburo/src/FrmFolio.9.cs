@@ -299,7 +299,11 @@ namespace Velrevex.Onburo
             _grid2.gvListe.OptionsBehavior.Editable = false;
             _grid2.gvListe.OptionsBehavior.EditorShowMode = EditorShowMode.Click;
 
-            if (BehaviorManager != null) BehaviorManager.Dispose();
+            if (BehaviorManager != null)
+            {
+                BehaviorManager.Dispose();
+                BehaviorManager = null;
+            }
 
             if (BehaviorManager == null)
             {
@@ -338,7 +342,7 @@ namespace Velrevex.Onburo
         {
             if (e.Source == null || e.Target == null) return;
             GridView gw1 = (GridView)e.Target;
-            GridView gw2 = (GridView)e.Target;
+            GridView gw2 = (GridView)e.Source;
             if (gw1.Tag != gw2.Tag)
             {
                 GenelStaticler.UserMessages.MesajVer("Uygun olmayan transfer işlemi!" + "\nFolio ekranı içindeki listeler arası kısmından transfer yapabilirsiniz.");
