@@ -420,14 +420,14 @@ namespace Velrevex.Onburo
             Folio getFolio = (Folio)gv.Tag;
             EkranKontGetir(getFolio);
 
-            // The hit test reads the double-click position from FolioGrid's main view, whatever
-            // view raised the event; the cast assumes the event args carry a mouse location.
-            GridHitInfo info = FolioGrid.gvListe.CalcHitInfo(((MouseEventArgs)e).Location);
+            // The hit test reads the double-click position from the view that raised the event;
+            // the cast assumes the event args carry a mouse location.
+            GridHitInfo info = gv.CalcHitInfo(((MouseEventArgs)e).Location);
             if (!info.InGroupRow && info.Column?.FieldName == "KaynakBilgi")
             {
                 // A row with no HrkId has no movement behind it, so the folio bound to the clicked
                 // view is used as the source itself.
-                object HrkId = FolioGrid.gvListe.GetFocusedRowCellValue("HrkId");
+                object HrkId = gv.GetFocusedRowCellValue("HrkId");
                 Folio getKaynakFolio = null;
                 if (HrkId == null)
                 {
