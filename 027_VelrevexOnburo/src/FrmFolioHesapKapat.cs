@@ -510,11 +510,11 @@ namespace Velrevex.Onburo
                 bakiyeyiKapat.FolioId = getFolioId();
                 bakiyeyiKapat.DepkodId = null;
                 bakiyeyiKapat.DovizId = hesapBakiye.DovizId;
-                // The payment is filled with the remaining amount of the chosen currency. That
-                // amount is still positive, as it was taken from the balance. The row is added
+                // The payment is filled with the remaining amount of the chosen currency, with
+                // its sign reversed, as payments are stored negative. The row is added
                 // without passing row validation.
-                bakiyeyiKapat.TutarDv = hesapBakiye.KalanTutarDv;
-                bakiyeyiKapat.Tutar = hesapBakiye.KalanTutar;
+                bakiyeyiKapat.TutarDv = hesapBakiye.KalanTutarDv * -1;
+                bakiyeyiKapat.Tutar = hesapBakiye.KalanTutar * -1;
                 bakiyeyiKapat.OtoKapat = true;
                 hesapTahsilatList.Add(bakiyeyiKapat);
                 gridBakiyeGuncelle();
@@ -805,7 +805,7 @@ namespace Velrevex.Onburo
                     // refresh is deferred until the batched update arrives.
                     if (yid == getFolioId()) HrkUpdateEdilecek = ytek;
                     yid = etek?.FolioId;
-                    if (yid == getFolioId()) HrkUpdateEdilecek = ytek;
+                    if (yid == getFolioId()) HrkUpdateEdilecek = etek;
                     break;
                 case "Folio":
                     Folio yfotek = tek.Yeniobj as Folio;
