@@ -573,12 +573,18 @@ namespace Velrevex.Onburo
 
         /// <summary>
         /// Runs the reload on the UI thread with Invoke, since it rebinds grids. It re-queries
-        /// first and then refilters every tab with sinyal true. The flag is cleared after the
-        /// reload, not under the lock.
+        /// first and then refilters every tab with sinyal true. The flag is not cleared after the
+        /// reload, and is read and cleared under the lock before the reload starts.
         /// </summary>
         public void RamTopluUpdateEt()
         {
-            if (ListeRamUpdate)
+            bool calistir;
+            lock (ListeRamUpdateLock)
+            {
+                calistir = ListeRamUpdate;
+                ListeRamUpdate = false;
+            }
+            if (calistir)
             {
                 Invoke(new MethodInvoker(() =>
                 {
@@ -590,7 +596,6 @@ namespace Velrevex.Onburo
                     DataGuncelle(FolioListTip.CashFolioList, true);
                     DataGuncelle(FolioListTip.GrupFolioList, true);
                 }));
-                ListeRamUpdate = false;
             }
         }
         private void GrupChckBox_CheckedChanged(object sender, EventArgs e)
