@@ -153,7 +153,8 @@ namespace Velrevex.Onburo
                                     renvivelParam = new BasitParams();
                                     renvivelParam.PutParam("transferIslem", true);
 
-                                    hrkBilgi.IKaydetRun(ref renvivelParam);
+                                    if (!hrkBilgi.IKaydetRun(ref renvivelParam))
+                                        continue;
                                     // The transaction must be saved first so that it has an Id to
                                     // link back to the charge row.
                                     post.HrkId = hrkBilgi.Id;
@@ -183,7 +184,7 @@ namespace Velrevex.Onburo
         public void listguncelle()
         {
             // The grid and the action buttons stay hidden from load until the first fetch.
-            if (layoutControlGroup3.Visibility == LayoutVisibility.Never)
+            if (layoutControlGroup3.Visibility == LayoutVisibility.Never && departmanLookUp.EditValue != null)
             {
                 layoutControlGroup3.Visibility = LayoutVisibility.Always;
                 layoutControlItem5.Visibility = LayoutVisibility.Always;
