@@ -1101,7 +1101,7 @@ end  $$";
 			{
 				Kontrol getKontrol = (Kontrol)gdView.GetRow(info.RowHandle);
 				// Rows without link text (Kisayol) have nothing to open.
-				if (getKontrol.Kisayol == null)
+				if (getKontrol?.Kisayol == null)
 					return;
 				FrmGunSonuList gunSonuList = new FrmGunSonuList(getKontrol);
 				gunSonuList.ShowDialog();
@@ -1708,7 +1708,7 @@ end  $$";
 						// For each duplicate group, only the oldest movement by update time is
 						// soft-deleted, leaving the others. A group of three therefore keeps two
 						// after one run.
-						object idDeger = bag.ObjectScalar($"select id from hrk where folioid  = {folioid} and tarih  = '{tarih.ToString("yyyy-MM-dd")}' order by guncellemetarihi limit 1");
+						object idDeger = bag.ObjectScalar($"select id from hrk where folioid  = {folioid} and tarih  = '{tarih.ToString("yyyy-MM-dd")}' and folioid = kaynakfolioid and silinmis = false and islemkaynaktipi = 2 order by guncellemetarihi limit 1");
 						if (idDeger != null)
 						{
 							int.TryParse(idDeger.ToString(), out hrkid);
