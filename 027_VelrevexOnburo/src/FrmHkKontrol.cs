@@ -175,10 +175,9 @@ namespace Velrevex.Onburo
 
             cts = new System.Threading.CancellationTokenSource();
 
-            // ConfigureAwait(false) lets the rest of this handler, including KaydetIslem, continue
-            // on a thread-pool thread rather than the UI thread. That is why later UI updates go
-            // through BeginInvoke and why the constructor turns off cross-thread call checks.
-            await System.Threading.Tasks.Task.Delay(1).ConfigureAwait(false);
+            // The short delay yields once; the rest of this handler, including KaydetIslem, then
+            // continues on the UI thread.
+            await System.Threading.Tasks.Task.Delay(1);
             try
             {
                 // The running task is kept in BeklenenCogaltmalar so that a second click returns
@@ -196,10 +195,14 @@ namespace Velrevex.Onburo
             catch (Exception ex)
             {
                 this.BeklenenCogaltmalar = null;
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
 
                 this.BeginInvoke(new MethodInvoker(() =>
                 {
                     cts = null;
+                    this.btnliste.Enabled = true;
+                    this.btnyazdir.Enabled = true;
+                    this.btntumuydur.Enabled = true;
                     GenelStaticler.UserMessages.MesajVer(ex.Message);
                 }));
             }
@@ -737,10 +740,10 @@ namespace Velrevex.Onburo
                         donus.katadi = tumkat.Where(s => s.Id == item.Oda.KatId).FirstOrDefault()?.Adi;
                         donus.Odatemizid = item.Oda.OdaTemizId.Value;
                         donus.odatemizadi = item.OdaTemiz?.Adi;
-                        // Rooms missing from the snapshot borrow the Tarih and Zaman of its first
-                        // record. This requires the snapshot to hold at least one record.
-                        donus.Tarih = gelen_gecmis_liste[0].Tarih;
-                        donus.Zaman = gelen_gecmis_liste[0].Zaman;
+                        // Rooms missing from the snapshot take the selected Tarih and Zaman, which
+                        // every record of the snapshot shares.
+                        donus.Tarih = tarih;
+                        donus.Zaman = zaman;
                         donus.HkAciklama = "";
 
                         var cc = odaozellik.Where(c => c.OdaId == item.Oda.Id);
