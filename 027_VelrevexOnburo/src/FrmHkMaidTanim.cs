@@ -53,7 +53,7 @@ namespace Velrevex.Onburo
                 // The key is handled before the grid moves focus, so the row about to gain focus
                 // is the current handle plus one. The rooms are reloaded for that attendant.
                 int row = view.FocusedRowHandle + 1;
-                if (row >= 0)
+                if (row >= 0 && view.GetRow(row) != null)
                 {
                     this._maid = (Maid)view.GetRow(row);
                     gridleryukleniyor(_maid);
@@ -99,6 +99,7 @@ namespace Velrevex.Onburo
                 mogrd.gvListe.OptionsBehavior.Editable = false;
                 mogrd.gvListe.OptionsBehavior.EditorShowMode = EditorShowMode.Click;
                 if (this.BehaviorManager != null) this.BehaviorManager.Dispose();
+                this.BehaviorManager = new BehaviorManager();
                 this.BehaviorManager.Attach<DevExpress.Utils.DragDrop.DragDropBehavior>(this.mogrd.gvListe, behavior =>
                 {
                     behavior.Properties.AllowDrop = true;
@@ -201,12 +202,12 @@ namespace Velrevex.Onburo
                 return;
             }
 
-            // source and target are both read from e.Target, so the Tag check below compares a
-            // grid with itself.
-            GridView source = (GridView)e.Target;
+            // source is the view the rows come from and target the view they are dropped on; a
+            // drop back onto the same view is rejected.
+            GridView source = (GridView)e.Source;
             GridView target = (GridView)e.Target;
 
-            if (((BindingList<MaidListesi>)source.Tag != (BindingList<MaidListesi>)target.Tag))
+            if (source == target)
             {
                 MessageBox.Show("Uygun olmayan transfer işlemi!");
                 return;
