@@ -263,7 +263,7 @@ namespace Velrevex.Onburo
                 if (rezid == 0) return false;
                 KanalAcente kanalAcente = ReadKanalAcenta(kanalgiris, rez);
                 KanalEsitleme kanalEsitleme = ReadKanalEsitleme(kanalgiris, rez, kanalAcente);
-                int acentaid = (int)kanalEsitleme.AcentaId;
+                int acentaid = (int)(kanalEsitleme?.AcentaId ?? 0);
                 if (acentaid == 0)
                 {
                     acentaid = (int)kanalAcente.AcentaId;
@@ -289,7 +289,7 @@ namespace Velrevex.Onburo
         {
             KanalAcente kanalAcente = ReadKanalAcenta(kanalgiris, _rez);
             KanalEsitleme kanalEsitleme = ReadKanalEsitleme(kanalgiris, _rez, kanalAcente);
-            int acentaid = (int)kanalEsitleme.AcentaId;
+            int acentaid = (int)(kanalEsitleme?.AcentaId ?? 0);
             if (acentaid == 0)
             {
                 acentaid = (int)kanalAcente.AcentaId;
@@ -506,14 +506,14 @@ namespace Velrevex.Onburo
                 }
                 txtdurum.Text = "Acenta Adı : " + _kanalacenta.Adi + "-Acenta Kodu : " + _kanalacenta.Kodu;
                 txtdurum.Refresh();
-                // With pasted JSON, the same single reservation is returned for every agency that
+                // With pasted JSON, the single reservation is read only for the first agency that
                 // passes the filters.
                 RezervasyonListesi rezervasyonListesi = jsonpaket == "" ? ListeCek(kanalgiris, _kanalacenta) : ListeCek(jsonpaket);
                 foreach (var _rez in rezervasyonListesi.Data)
                 {
                     // Rows without an agency code cannot be mapped and are left out of the grid.
                     if (_rez.AgencyId == null) continue;
-                    int? acenid = kanalAcentes.FirstOrDefault(s => s.Kodu == _rez.AgencyId && s.OnbReferansId == kanalgiris.OnbReferansId).Id;
+                    int? acenid = kanalAcentes.FirstOrDefault(s => s.Kodu == _rez.AgencyId && s.OnbReferansId == kanalgiris.OnbReferansId)?.Id;
                     _rez.VelrevexError = "";
                     _rez.hatavar = false;
                     if (_rez.TourOpCode != null && _rez.TourOpCode != "")
@@ -522,7 +522,7 @@ namespace Velrevex.Onburo
                         // local agency. The user can fill in the local agency later.
                         var tkanalesitleme = kanalEsitlemes.Where(x => !x.Silinmis && x.OnbReferansId == kanalgiris.OnbReferansId && x.KanalEsitlemeTipi == KanalEsitlemeTipi.Acente && x.KanalAcenteId == acenid);
                         KanalEsitleme takanalesitleme = tkanalesitleme.Where(x => x.Kodu == _rez.TourOpCode).FirstOrDefault();
-                        if (takanalesitleme == null)
+                        if (takanalesitleme == null && acenid != null)
                         {
                             var takanalacenta = kanalAcentes.Where(c => !c.Silinmis && c.SirketId == OnburoParams.Sid && c.Kodu == _rez.AgencyId && c.OnbReferansId == kanalgiris.OnbReferansId).FirstOrDefault();
                             KanalEsitleme addtakanalesitleme = new KanalEsitleme
@@ -555,7 +555,7 @@ namespace Velrevex.Onburo
                         // found.
                         _rez.VelrevexError = "Operatör Karşılık Kodu Tanimsiz...";
                         var ref2 = kanalAcentes.FirstOrDefault(s => s.Kodu == _rez.AgencyId && s.OnbReferansId == kanalgiris.OnbReferansId);
-                        acenta = ref2.AcentaId;
+                        acenta = ref2?.AcentaId;
                         if (acenta == null)
                         {
                             _rez.VelrevexError = "Acenta Karşılık Kodu Tanimsiz...";
@@ -653,6 +653,7 @@ namespace Velrevex.Onburo
                     }
                     rezler.Add(_rez);
                 }
+                if (jsonpaket != "") break;
             }
             txtdurum.Text = "Rezervasyon Listeleme Bitti";
             if (rezler.Count > 0)
