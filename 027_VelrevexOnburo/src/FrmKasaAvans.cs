@@ -57,9 +57,11 @@ namespace Velrevex.Onburo
             if (model.Id == 0)
             {
                 model.Tarih = EnumValues.GetParam<DateTime>(OnbParamTip.CalismaTarihi);
-                // Requires a non-deleted currency whose trimmed code is "TL"; FirstOrDefault
-                // returns null when none exists.
-                model.DovizId = Data.ReadRam<Doviz>(s => s.Silinmis == false && s.MbKodu.Trim() == "TL").FirstOrDefault().Id;
+                // Defaults to the non-deleted currency whose trimmed code is "TL", when one
+                // exists.
+                var tlDoviz = Data.ReadRam<Doviz>(s => s.Silinmis == false && s.MbKodu.Trim() == "TL").FirstOrDefault();
+                if (tlDoviz != null)
+                    model.DovizId = tlDoviz.Id;
             }
             ViewModel = model;
 
