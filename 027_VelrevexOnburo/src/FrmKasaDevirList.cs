@@ -358,11 +358,11 @@ namespace Velrevex.Onburo
 
 
             // Batch updates can arrive off the UI thread, so the grid reload is marshalled through
-            // Invoke. Only the summary grid is reloaded here; the detail tab keeps the rows it
-            // loaded at construction.
+            // Invoke. Both the summary grid and the detail grid are reloaded here.
             Invoke(new MethodInvoker(() =>
             {
                 KasaGridGuncelle(GdKasaRap);
+                KasaDetayGuncelle(GdKasaRapDetay);
             }));
 
             // The flag is cleared after the reload. Any change flagged while the reload runs is
