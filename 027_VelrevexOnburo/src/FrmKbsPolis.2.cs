@@ -160,11 +160,12 @@ namespace Velrevex.Onburo
 
                 Sonuc gidenSonuc = client.CheckOut(MusteriView);
                 // On a foreign-guest checkout failure, the guest is retried as a citizen using the
-                // identity number. With no identity number, the foreign failure is final and the
+                // identity number. With no usable identity number, the foreign failure is final and the
                 // loop moves on to the next guest.
                 if (!gidenSonuc.Basarili)
                 {
-                    if (string.IsNullOrEmpty(item.KimlikNumber))
+                    long kimlikNo;
+                    if (string.IsNullOrEmpty(item.KimlikNumber) || !long.TryParse(item.KimlikNumber, out kimlikNo))
                     {
                         ReadWriteMusteriKonaklamaEk(false, item.MusteriId, TipRezStatus.MsOnlineCikti);
                         if (!difList)
@@ -174,7 +175,7 @@ namespace Velrevex.Onburo
                     }
 
                     MusteriKimlikNoCikisTalep MusteriView2 = new MusteriKimlikNoCikisTalep();
-                    MusteriView2.KIMLIKNO = long.Parse(item.KimlikNumber);
+                    MusteriView2.KIMLIKNO = kimlikNo;
                     MusteriView2.CKSTIP = snfEnumKonaklayanCikisTurleri.SHSNORMAL;
                     MusteriView2.CKSTRH = DateTime.Parse(DateTime.Now.ToShortDateString());
                     Sonuc gidenSonuc2 = clientCitizen.CheckOut(MusteriView2);
@@ -203,6 +204,13 @@ namespace Velrevex.Onburo
                             coutList.Remove(coutList.Where(x => x.MusteriId == item.MusteriId)
                                 .FirstOrDefault()); //başarılı ise listeden çıkar
                         }
+                    }
+                    else
+                    {
+                        ReadWriteMusteriKonaklamaEk(false, item.MusteriId, TipRezStatus.MsOnlineCikti);
+                        if (!difList)
+                            coutList.Where(x => x.MusteriId == item.MusteriId).FirstOrDefault().Sonuc =
+                                gidenSonuc2.Mesaj.ToString();
                     }
                 }
                 else if (gidenSonuc.HataKodu == SrvShsYtkTmlKodlar.Tamam)
