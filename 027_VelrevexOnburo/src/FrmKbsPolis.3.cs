@@ -449,6 +449,8 @@ namespace Velrevex.Onburo
         public void CinProcess(string GeneratedKey)
         {
             Process p = SetProcessDetails(GeneratedKey);
+            // Exited is raised on the form's UI thread.
+            p.SynchronizingObject = this;
             // The handler is attached before Start so an early exit is not missed.
             p.Exited += (s, e) =>
             {
