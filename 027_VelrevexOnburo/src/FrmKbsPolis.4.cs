@@ -56,11 +56,11 @@ namespace Velrevex.Onburo
                      // The response is read as an HTML table. The first tr holds the column names
                      // and every later tr is one reported guest. SelectNodes returns null when the
                      // file contains no table rows.
-                     var tables = doc.DocumentNode.SelectNodes("//table/tr");
+                     IEnumerable<HtmlNode> tables = doc.DocumentNode.SelectNodes("//table/tr") ?? Enumerable.Empty<HtmlNode>();
                      //Response File
                      var dtUsers = new DataTable("MyTable");
 
-                     var headers = tables.ElementAt(0).Elements("td").Select(th => th.InnerText.Trim());
+                     var headers = tables.Take(1).SelectMany(tr => tr.Elements("td")).Select(th => th.InnerText.Trim());
 
                      foreach (var headerText in headers)
                      {
@@ -190,12 +190,16 @@ namespace Velrevex.Onburo
 
                         customer.KbsCoutBildirimDurumu = KbsBildirimDurumu.Tamam;
                         var result = customer.IKaydetRun(ref iRenvivelParam);
-                        coutList.Remove(coutList.Where(x => x.MusteriId == customer.Id).FirstOrDefault());
-                        // Besides saving the status and dropping the guest from the check-out
-                        // list, a guest checked out from the report view is also removed from the
-                        // report list.
-                        this.inhouseListForReport.RemoveAll(x=> x.MusteriId == customer.Id);
-                        velrevexGridControl2.RefreshDataSource();
+                        this.BeginInvoke(new MethodInvoker(() =>
+                        {
+                            coutList.Remove(coutList.Where(x => x.MusteriId == customer.Id).FirstOrDefault());
+                            // Besides saving the status and dropping the guest from the check-out
+                            // list, a guest checked out from the report view is also removed from the
+                            // report list.
+                            this.inhouseListForReport.RemoveAll(x=> x.MusteriId == customer.Id);
+                            velrevexGridControl2.RefreshDataSource();
+                            gridControl1.RefreshDataSource();
+                        }));
                     }
                     else
                     {
@@ -236,8 +240,11 @@ namespace Velrevex.Onburo
 
                         customer.KbsCoutBildirimDurumu = KbsBildirimDurumu.Tamam;
                         var result = customer.IKaydetRun(ref iRenvivelParam);
-                        coutList.Remove(coutList.Where(x => x.MusteriId == customer.Id).FirstOrDefault());
-                        velrevexGridControl2.RefreshDataSource();
+                        this.BeginInvoke(new MethodInvoker(() =>
+                        {
+                            coutList.Remove(coutList.Where(x => x.MusteriId == customer.Id).FirstOrDefault());
+                            velrevexGridControl2.RefreshDataSource();
+                        }));
                     }
                     else if (splittedData[21] == "1")
                     {
@@ -253,14 +260,17 @@ namespace Velrevex.Onburo
                     }
                     else if (splittedData[21] == "3")
                     {
-                        var musteri = cinList.Where(x => x.MusteriId == System.Convert.ToInt32(splittedData[23])).FirstOrDefault();
+                        var musteri = coutList.Where(x => x.MusteriId == System.Convert.ToInt32(splittedData[23])).FirstOrDefault();
                         if (musteri != null)
                         {
                             var customer = Velrevex.Interface.Data.ReadWrite<MusteriKonaklamaEk>(Convert.ToInt32(splittedData[23])).Data;
                             customer.KbsCoutBildirimDurumu = KbsBildirimDurumu.HataVar;
                             customer.IKaydetRun(ref iRenvivelParam);
-                            musteri.Sonuc = "Bağlantı Denemeleri Başarısız Oldu. Tekrar Deneyiniz.";
-                            velrevexGridControl1.RefreshDataSource();
+                            this.BeginInvoke(new MethodInvoker(() =>
+                            {
+                                musteri.Sonuc = "Bağlantı Denemeleri Başarısız Oldu. Tekrar Deneyiniz.";
+                                velrevexGridControl2.RefreshDataSource();
+                            }));
                         }
                     }
 
