@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.IO;
+using System.Threading;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model.EntegrasyonlarClass.PolisKbs;
 using Velrevex.Data.Model.Ortak;
@@ -70,18 +71,37 @@ namespace Velrevex.Onburo
         private void ReadFile(string generatedKey)
         {
             var responseFolderPath = TxtPath() + @"\Responses";
-            // The watcher is held only by this local and by its handler. It is never disposed, so
-            // every send adds another active watcher on the same folder.
+            Directory.CreateDirectory(responseFolderPath);
+            // The watcher is held only by this local and by its handler. It is disposed once this
+            // batch's response has been read.
             FileSystemWatcher watcher = new FileSystemWatcher(responseFolderPath);
+            watcher.IncludeSubdirectories = true;
             watcher.EnableRaisingEvents = true;
-            // Created is raised on a thread-pool thread, so the grid refreshes below run off the
-            // UI thread.
-            watcher.Created += (s, e) =>
+            int handled = 0;
+            // Events are raised on a thread-pool thread, so the grid updates below are marshalled
+            // to the UI thread.
+            FileSystemEventHandler onResponse = null;
+            onResponse = (s, e) =>
             {
                 // The watcher fires for any file or folder created under Responses, but this
-                // always reads this batch's own Response.txt. It throws if that file does not
-                // exist yet.
-                string[] lines = File.ReadAllLines(TxtPathResponse(generatedKey));
+                // always reads this batch's own Response.txt. It waits for a later event if that
+                // file does not exist yet or cannot be read.
+                string[] lines;
+                try
+                {
+                    lines = File.ReadAllLines(TxtPathResponse(generatedKey));
+                }
+                catch (IOException)
+                {
+                    return;
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    return;
+                }
+                if (Interlocked.Exchange(ref handled, 1) == 1)
+                    return;
+                watcher.Dispose();
 
                 IRenvivelParam parameter = new BasitParams();
                 foreach (string line in lines)
@@ -106,8 +126,11 @@ namespace Velrevex.Onburo
                                 // The entry is looked up in coutList but removed from
                                 // inhouseListForReport. Remove only succeeds if both lists hold
                                 // the same object.
-                                inhouseListForReport.Remove(coutList.Where(x => x.MusteriId == musteri.Id).FirstOrDefault());
-                                gridControl1.RefreshDataSource();
+                                BeginInvoke((Action)(() =>
+                                {
+                                    inhouseListForReport.Remove(coutList.Where(x => x.MusteriId == musteri.Id).FirstOrDefault());
+                                    gridControl1.RefreshDataSource();
+                                }));
                             }
                         }
                     }
@@ -121,13 +144,18 @@ namespace Velrevex.Onburo
                             var musteri = Velrevex.Interface.Data.ReadWrite<MusteriKonaklamaEk>(Convert.ToInt32(splittedData[23])).Data;
                             musteri.KbsCoutBildirimDurumu = KbsBildirimDurumu.Basarisiz;
                             musteri.IKaydetRun(ref parameter);
-                            inhouse.Sonuc = "Bağlantı Denemeleri Başarısız Oldu. Tekrar Deneyiniz.";
-                            velrevexGridControl1.RefreshDataSource();
+                            BeginInvoke((Action)(() =>
+                            {
+                                inhouse.Sonuc = "Bağlantı Denemeleri Başarısız Oldu. Tekrar Deneyiniz.";
+                                velrevexGridControl1.RefreshDataSource();
+                            }));
                         }
                     }
                    
                 }
             };
+            watcher.Created += onResponse;
+            watcher.Changed += onResponse;
         }
     }
 }
