@@ -184,7 +184,7 @@ namespace Velrevex.Onburo
                 var newIdNumber = DevExpress.XtraEditors.XtraInputBox.Show("KBS Bildirim T.C Numarası Güncelleme", "KBS Bildirim Ayarları", param.Deger);
                 // An empty answer leaves the stored number unchanged. Any other text is saved as
                 // typed.
-                if (newIdNumber != "")
+                if (!string.IsNullOrEmpty(newIdNumber))
                 {
                     param.Deger = newIdNumber;
                     db.SaveChanges();
