@@ -82,7 +82,8 @@ namespace Velrevex.Onburo
             // place when the save happens.
             var od = akilliyonetici._dbContext.Set<Oda>()
                 .FirstOrDefault(x => x.Id == odamodel.OdaId);
-            od.GuncellemeTarihi = DateTime.Now;
+            if (od != null)
+                od.GuncellemeTarihi = DateTime.Now;
 
             base.OnKaydet(sender, e);
             // The form closes after the save and after a delete.
