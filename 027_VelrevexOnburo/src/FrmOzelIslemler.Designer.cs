@@ -131,25 +131,37 @@ namespace Velrevex.Onburo
 
         private void BackWorker_DoWorkPosting(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            var SeciliTarih = otoProformaDateEditRenvivel.EditValue;
+            object SeciliTarih = null;
+            Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other.OtoProformaServisi otoProforma = null;
+            bool acentaSecili = false;
+            this.Invoke(new System.Action(() =>
+            {
+                SeciliTarih = otoProformaDateEditRenvivel.EditValue;
+                if (SeciliTarih == null)
+                {
+                    Velrevex.Interface.GenelStaticler.UserMessages.MesajVer("Gönderim İçin Tarih Seçilmesi Zorunludur");
+                    return;
+                }
+                otoProformaBtn.Enabled = false;
+                otoProforma = new Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other.OtoProformaServisi();
+                if (chckTest.Checked == true)
+                {
+                    otoProforma.testMail = txtTestMail.Text;
+                }
+                DateTime myDate = System.DateTime.Now;
+                memoUyari.Text = "Proforma Gönderim İşlemi Yapılmaktadır.\nLütfen İşlem Bitene Kadar Çalışma Ekranı Kapatmayınız."+ myDate.ToLongTimeString() ;
+                memoUyari.Refresh();
+                var listAcenta = popAcenta.Properties.SeciliListeIdList();
+                if (listAcenta.Count > 0)
+                {
+                    acentaSecili = true;
+                    otoProforma.secAcenta = listAcenta;
+                }
+            }));
             if (SeciliTarih == null)
-            {
-                Velrevex.Interface.GenelStaticler.UserMessages.MesajVer("Gönderim İçin Tarih Seçilmesi Zorunludur");
                 return;
-            }
-            otoProformaBtn.Enabled = false;
-            Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other.OtoProformaServisi otoProforma = new Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other.OtoProformaServisi();
-            if (chckTest.Checked == true)
+            if (acentaSecili)
             {
-                otoProforma.testMail = txtTestMail.Text;
-            }
-            DateTime myDate = System.DateTime.Now;
-            memoUyari.Text = "Proforma Gönderim İşlemi Yapılmaktadır.\nLütfen İşlem Bitene Kadar Çalışma Ekranı Kapatmayınız."+ myDate.ToLongTimeString() ;
-            memoUyari.Refresh();
-            var listAcenta = popAcenta.Properties.SeciliListeIdList();
-            if (listAcenta.Count > 0)
-            {
-                otoProforma.secAcenta = listAcenta;
                 otoProforma.ProformaGonder(new DateTime?(Convert.ToDateTime(SeciliTarih)));
             }
             else
@@ -159,6 +171,12 @@ namespace Velrevex.Onburo
         private void BackWorker_RunWorkerCompletedPosting(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             otoProformaBtn.Enabled = true;
+            if (e.Error != null)
+            {
+                memoUyari.Text = "İşlem Tamamlanamadı..." + System.DateTime.Now.ToLongTimeString() + "\r\n" + e.Error.Message;
+                memoUyari.Refresh();
+                return;
+            }
             System.Threading.Thread.Sleep(1000);
             DateTime myDate = System.DateTime.Now;
             memoUyari.Text = "İşlem Tamamlandı..." + myDate.ToLongTimeString() +"\r\n"+ mesaj;
