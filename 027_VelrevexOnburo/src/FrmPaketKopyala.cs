@@ -163,7 +163,8 @@ namespace Velrevex.Onburo
 
         private void AcentaListeYukle()
         {
-            // The agency list depends on the rates field, which the constructor loads first.
+            // The agency list depends on the rates field, which is loaded here if the constructor did not load it.
+            if (rates == null) rates = Interface.Data.ReadRam<Data.Model.Onburo.Rate>(x => !x.Silinmis && x.RezId == null);
             var acens = Interface.Data.ReadRam<Acenta>(x => !x.Silinmis);
             var lists = Interface.Data.ReadRam<RateAcenta>(x => !x.Silinmis);
             var liste = lists.Select(_listem => new RateCheck
@@ -323,9 +324,9 @@ namespace Velrevex.Onburo
                                         var rates = Interface.Data.ReadWrite<Rate>(rateperiyot.FirstOrDefault().RateId.GetValueOrDefault(), inc).Data;
 
                                         var result1 = rates.RatePeriyotlar.FirstOrDefault(x =>
-                                            x.Periyot.Baslangic == bastar.DateTime);
+                                            !x.Silinmis && x.Periyot.Baslangic == bastar.DateTime);
                                         var result2 = rates.RatePeriyotlar.FirstOrDefault(x =>
-                                            x.Periyot.Bitis == bittar.DateTime);
+                                            !x.Silinmis && x.Periyot.Bitis == bittar.DateTime);
 
                                         // Rejects only when both the start date and the end date
                                         // already belong to live periods of this rate. A match on
