@@ -122,6 +122,7 @@ namespace Velrevex.Onburo
             {
                 OnbDate = Convert.ToDateTime(onbParamList.Deger);
             }
+            sqlKolonText = null;
 
             var onbRef = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.RefNereden).FirstOrDefault();
             if (onbRef != null)
@@ -403,9 +404,8 @@ namespace Velrevex.Onburo
         }
         public string sqlHazirla()
         {
-            // The column list is built once and cached in sqlKolonText, so the onburo_durumu
-            // subquery keeps the working date read on the first call; a later change of OnbDate
-            // only reaches the outer WHERE clause.
+            // The column list is cached in sqlKolonText and rebuilt after onbParamOku re-reads the
+            // working date, so the onburo_durumu subquery uses the current OnbDate.
             if (sqlKolonText == null)
             {
                 string linqAyar = "\\ ";
@@ -461,8 +461,7 @@ namespace Velrevex.Onburo
                 kolonlar.Add("rez_guncellemetarihi");
                 kolonlar.Add("oda_guncellemetarihi");
                 // The reference column is chosen from onbRefNereden at build time and cached with
-                // the rest of the list, so a later change of that parameter does not change the
-                // query.
+                // the rest of the list until onbParamOku runs again.
                 kolonlar.Add(onbRefNereden == ReferansNereden.Oda ? "odadanref_id as onbreferans_id" : "odaref_id as onbreferans_id");
 
                 kolonlar.Add("gecgiris");
@@ -634,7 +633,7 @@ namespace Velrevex.Onburo
         public void RamUpdateEt<T>(RamTekUpdate<T> tek) where T : EnBaseModel
         {
             lock (ListeRamUpdateLock)
-                if (!ListeRamUpdate)
+                if (!ListeRamUpdate || typeof(T) == typeof(OnbParam))
                 {
                     switch (typeof(T).Name)
                     {
@@ -881,7 +880,20 @@ namespace Velrevex.Onburo
                 if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown)
                 {
                     // Targets the row the key will move to, since focus has not moved yet; PageUp
-                    // and PageDown leave the target at 0, the first row.
+                    // and PageDown read the focused row after the grid has processed the key.
+                    if (e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown)
+                    {
+                        getGrid.BeginInvoke((MethodInvoker)delegate
+                        {
+                            int? sayfaId = (getView.GetFocusedRow() as SqlRezList)?.RezId;
+                            if (sayfaId != null)
+                            {
+                                userQuickRez.Clear();
+                                userQuickRez.RezId = Convert.ToInt32(sayfaId);
+                            }
+                        });
+                        return;
+                    }
                     int getRwHndl = 0;
                     if (e.KeyCode == Keys.Down)
                         getRwHndl = getView.FocusedRowHandle + 1;
@@ -889,9 +901,9 @@ namespace Velrevex.Onburo
                         getRwHndl = getView.FocusedRowHandle - 1;
                     if (getRwHndl >= 0)
                     {
-                        // GetFocusedRow is null on an empty grid, so this line needs at least one
-                        // row.
-                        if (getView.GetFocusedRow().GetType() == typeof(SqlRezList))
+                        // GetFocusedRow is null on an empty grid or a group row, so nothing is
+                        // loaded then.
+                        if (getView.GetFocusedRow()?.GetType() == typeof(SqlRezList))
                         {
                             int? getIds = ((SqlRezList)getView.GetRow(getRwHndl))?.RezId;
                             if (getIds != null)
