@@ -164,7 +164,7 @@ namespace Velrevex.Onburo
             this.ListeDockPanel.ImageOptions.Image = (Image)Velrevex.Base.Properties.Resources.ResourceManager.GetObject(_Image);
             this.documentManager1.GetDocument(this.ListeDockPanel).Image = (Image)Velrevex.Base.Properties.Resources.ResourceManager.GetObject(_Image);
 
-            _Grid = new VelrevexGridControl();
+            _Grid = _Grid ?? new VelrevexGridControl();
 
             Panel pnlKapsayici = new Panel();
             pnlKapsayici.Dock = DockStyle.Fill;
@@ -257,7 +257,7 @@ namespace Velrevex.Onburo
                 // Up on the first row gives -1, and the detail panel is then left as it was.
                 if (activeIndex >= 0)
                 {
-                    if (gridView.GetFocusedRow().GetType() == typeof(OdaViewPredicate))
+                    if (gridView.GetFocusedRow()?.GetType() == typeof(OdaViewPredicate))
                     {
                         Rez gelrez = (gridView.GetRow(activeIndex) as OdaViewPredicate)?.Rez;
                         if (gelrez != null)
@@ -379,8 +379,9 @@ namespace Velrevex.Onburo
                         }
                         else
                         {
-                            Oda rezoda1 = (view.GetFocusedRow() as OdaViewPredicate).Oda;
-                            userQuickRez.OdaId = rezoda1.Id;
+                            Oda rezoda1 = (view.GetFocusedRow() as OdaViewPredicate)?.Oda;
+                            if (rezoda1 != null)
+                                userQuickRez.OdaId = rezoda1.Id;
                         }
                     }
                 }
