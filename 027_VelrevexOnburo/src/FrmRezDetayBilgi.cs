@@ -36,7 +36,7 @@ namespace Velrevex.Onburo
         {
             // Only entries whose RezId equals the passed reservation's Id are loaded.
             List<RezDetayBilgi> _detaylar = Interface.Data.ReadWrite<RezDetayBilgi>(x => x.RezId == gelenrez.Id).DataList;
-            velrevexGridControl1.DataSource = _detaylar.OrderByDescending(x => x.GuncellemeTarihi);
+            velrevexGridControl1.DataSource = _detaylar.OrderByDescending(x => x.GuncellemeTarihi).ToList();
             // PopulateColumns builds one column per field of the new data source. It must run
             // after DataSource is set and before the loop below, or the loop sees no columns or
             // stale ones.
