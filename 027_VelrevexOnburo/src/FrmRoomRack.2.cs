@@ -78,10 +78,16 @@ namespace Velrevex.Onburo
                         getListeRez.ArizaOda = getYeniRez.ArizaOda;
                         getListeRez.OutOda = getYeniRez.OutOda;
                         getListeRez.Planlama = getYeniRez.Planlama;
-                        // Odeme is created on demand so the Id copy below has a target. This
-                        // assumes the new row always carries an Odeme.
-                        if (getListeRez.Odeme == null) getListeRez.Odeme = new Odeme();
-                        getListeRez.Odeme.Id = getYeniRez.Odeme.Id;
+                        getListeRez.Musteri = getYeniRez.Musteri;
+                        getListeRez.Maid = getYeniRez.Maid;
+                        // Odeme is created on demand so the Id copy below has a target. A new row
+                        // without an Odeme clears it.
+                        if (getYeniRez.Odeme == null) getListeRez.Odeme = null;
+                        else
+                        {
+                            if (getListeRez.Odeme == null) getListeRez.Odeme = new Odeme();
+                            getListeRez.Odeme.Id = getYeniRez.Odeme.Id;
+                        }
                         if (getYeniRez.Rez != null)
                         {
                             // A room that just received a reservation gets an empty Rez to fill.
