@@ -195,10 +195,9 @@ namespace Velrevex.Onburo
                 switch (rowview.Rez.Status)
                 {
                     case TipRezStatus.CekIn:
-                        // Only OdaTemiz is dereferenced here without a null check; a checked-in
-                        // room whose cleaning state is missing would throw. Cleaning states not
-                        // listed keep whatever colour was set earlier.
-                        switch (rowview.OdaTemiz.Temiz)
+                        // A checked-in room whose cleaning state is missing matches no case.
+                        // Cleaning states not listed keep whatever colour was set earlier.
+                        switch (rowview.OdaTemiz?.Temiz)
                         {
                             case TipOdaTemiz.Dirty:// Checkin ise ve oda kirli ise yeşil
                                 e.Item.AppearanceItem.Normal.BackColor = Color.FromArgb(0, 255, 0);
@@ -236,7 +235,7 @@ namespace Velrevex.Onburo
                         break;
                     case TipRezStatus.DayUse:// Dayuse ise
                         e.Item.AppearanceItem.Normal.BackColor = Color.FromArgb(255, 219, 88);
-                        switch (rowview.OdaTemiz.Temiz)
+                        switch (rowview.OdaTemiz?.Temiz)
                         {
                             case TipOdaTemiz.Dirty: //KIRLI ise siyah
                                 e.Item["Oda.Kodu"].Appearance.Normal.ForeColor = Color.Black;
