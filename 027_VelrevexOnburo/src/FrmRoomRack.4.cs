@@ -76,7 +76,7 @@ namespace Velrevex.Onburo
             dateTime + "' then 'PREREZ' " +
             " end as durum," +
             " vrez.rez_couttarih, vrez.rez_cintarih, vrez.rez_guncellemetarihi, vrez.tummus, " +
-            "case when vrez.rezdetayek_rezrenk is null then 0 else vrez.rezdetayek_rezrenk end " +
+            "case when vrez.rezdetayek_rezrenk is null then 0 else vrez.rezdetayek_rezrenk end as rezdetayek_rezrenk " +
             ", " +
             " tekoda.odaid as arizaoda,  " +
             "m.adi as maid_adi, m.kodu as maid_kodu, " +
@@ -85,7 +85,7 @@ namespace Velrevex.Onburo
             " left join geceleme gece on gece.rezid = rez.id and gece.gun >= " +
             " '" + dateTime + "' and gece.silinmis = false " +
             " left join geceleme defgece on defgece.rezid = rez.id and defgece.gun = '1900-01-01' " +
-            " and gece.silinmis = false " +
+            " and defgece.silinmis = false " +
             " where rez.id = vrez.rez_id and gece.odaid != defgece.odaid group by rez.id),0 ) " +
             "as planlama , " +
             "coalesce((select gd.odemeid from rez " +
@@ -99,7 +99,7 @@ namespace Velrevex.Onburo
             " ') as tummus,acenta_adi ,rez_status,oda_id,rez_cintarih,rez_couttarih," +
             "rez_guncellemetarihi,rezdetayek_rezrenk from viewrezlist where rez_turu = 1 and " +
                         "(rez_status = " + (int)(TipRezStatus.Checkedin) +
-                        " or rez_status = " + (int)(TipRezStatus.PreReservation) + " or (rez_status = " +
+                        " or (rez_status = " + (int)(TipRezStatus.PreReservation) + " and rez_cintarih = '" + dateTime + "') or (rez_status = " +
                         (int)(TipRezStatus.Onaylandı) + " and rez_cintarih = '" + dateTime + "') ) " +
             " and oda_id is not null and gecelememusteri_columnorder <=1 " +
                         "and rez_tipi != " + (int)TipEkleTakip.EklentiSonu + ") as vrez on vrez.oda_id = voda.oda_id " +
@@ -113,7 +113,7 @@ namespace Velrevex.Onburo
             "where o.silinmis = false " + temizdurumu + " and " +
             "osira.tarih = '" + dateTime + "' group by odaid) outoda on outoda.odaid = voda.oda_id ").Tables[0];
 
-            // Keeps every column name of the result, including the unnamed rezrenk expression, for
+            // Keeps every column name of the result, including the rezrenk expression, for
             // use elsewhere in the form.
             columns = dsr.Columns.Cast<DataColumn>().ToList().Select(x => x.ColumnName).ToArray();
             foreach (DataRow item in dsr.Rows)
