@@ -609,7 +609,10 @@ namespace Velrevex.Onburo
             }
             catch { }
 
-            base.OnFormClosed(e);
+            GenelStaticler.RForm.Invoke((MethodInvoker)delegate
+            {
+                base.OnFormClosed(e);
+            });
         }
 
         private bool GuestSearched = false;
