@@ -65,8 +65,10 @@ namespace Velrevex.Onburo
                 // DataSourceAt then hands to the binding source.
                 DataSourceAt();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.Close();
             }
         }
         public override void DataSourceAt()
