@@ -32,11 +32,13 @@ namespace Velrevex.Onburo
         private void velrevexSimpleButton1_Click(object sender, EventArgs e)
         {
 
-            // Updates are refused while counting. If a count throws, UpdateKabulet stays false.
+            // Updates are refused while counting. If a count throws, UpdateKabulet is set back to true.
             lock (GenelStaticler.Lockobject)
             {
                 GenelStaticler.UpdateKabulet = false;
             }
+            try
+            {
             List<IVelrevexCacheTable> tables = VelrevexDbManager.CacheTables.UpdateEdilecekler();
 
             foreach (var item in tables)
@@ -62,6 +64,15 @@ namespace Velrevex.Onburo
             {
                 GenelStaticler.IlkYukleme = false;
                 GenelStaticler.UpdateKabulet = true;
+            }
+            }
+            catch
+            {
+                lock (GenelStaticler.Lockobject)
+                {
+                    GenelStaticler.UpdateKabulet = true;
+                }
+                throw;
             }
         }
 
