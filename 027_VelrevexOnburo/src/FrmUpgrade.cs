@@ -47,10 +47,10 @@ namespace Velrevex.Onburo
                             var mbbanka = Velrevex.Interface.Data.ReadRam<Banka>(x => x.Silinmis == false && x.Kodu == "01").FirstOrDefault();
                             if (mbbanka != null)
                             {
-                                tl_dovid = Convert.ToInt32(onbparamdolardovid.Deger);
                                 var doviz = Velrevex.Interface.Data.ReadRam<Doviz>(x => x.Silinmis == false && x.MbKodu == "EUR" && x.BankaId == mbbanka.Id).FirstOrDefault();
                                 if (doviz != null)
                                 {
+                                    tl_dovid = Convert.ToInt32(onbparamdolardovid.Deger);
                                     _TLUpgradeOdaFiyat = this.UpgradeOdaFiyat;
                                     this.UpgradeOdaFiyat = Velrevex.Interface.Data.ReadRam<UpgradeOdaFiyat>(x => x.Silinmis == false && x.SirketId == OnburoParams.Sid && x.EskiOdaKonumId == this.UpgradeOdaFiyat.EskiOdaKonumId && x.YeniOdaKonumId == this.UpgradeOdaFiyat.YeniOdaKonumId && x.BasTar == this.UpgradeOdaFiyat.BasTar && x.BitTar == this.UpgradeOdaFiyat.BitTar && x.DovizId == doviz.Id).FirstOrDefault();
                                 }
