@@ -349,11 +349,12 @@ namespace Velrevex.Onburo
                 if (item.dortyetiskinad != null && item.dortyetiskinad != "") { misafirlistem.Add(new adlar { ad = item.dortyetiskinad, soyad = item.dortyetiskinsoyad }); };
 
                 
-                // When the front-office date is on or after the group's check-out date this only
-                // shows a message; the loop still goes on and saves the reservation for this row.
+                // When the front-office date is on or after the group's check-out date this shows
+                // a message and stops without saving.
                 if (OnburoParams.OnburoTarihi >= ((Rez)this.AnaModel).CoutTarih)
                 {
                     UserMessages.MesajVer("Gecmis Tarihe Rezervasyon Oluşturlamaz");
+                    return;
                 }
                 var newRez = new Rez();
                 newRez.GrupRezDfaultlariyükle(((Rez)this.AnaModel).Id, misafirlistem);
@@ -520,27 +521,28 @@ namespace Velrevex.Onburo
         #endregion
 
         /// <summary>
-        /// These items are added every time the group is shown and are not cleared first, so
-        /// repeated showing adds duplicates. Their values 0-2 run the Inhouse and expected-arrival
-        /// filters instead of the meanings in their captions.
+        /// These items are added when the group is shown, but only when no item with the same
+        /// value is present yet. Their values match the filters named in their captions.
         /// </summary>
         private void LayoutControlGroup6_Showing(object sender, EventArgs e)
         {
             var item = new RadioGroupItem();
             item.Description = "Gelmesi Beklenen";
-            item.Value = 0;
+            item.Value = 1;
 
             var item2 = new RadioGroupItem();
             item2.Description = "Gitmesi Beklenen";
-            item2.Value = 1;
+            item2.Value = 2;
 
             var item3 = new RadioGroupItem();
             item3.Description = "İptal/Silinmiş Rezervasyon";
-            item3.Value = 2;
+            item3.Value = 5;
 
-            listTipRadio.Properties.Items.Add(item);
-            listTipRadio.Properties.Items.Add(item2);
-            listTipRadio.Properties.Items.Add(item3);
+            foreach (var eleman in new[] { item, item2, item3 })
+            {
+                if (!listTipRadio.Properties.Items.Cast<RadioGroupItem>().Any(x => Equals(x.Value, eleman.Value)))
+                    listTipRadio.Properties.Items.Add(eleman);
+            }
         }
 
         public IFiyatUserControl RateControl { get;  set; }
