@@ -476,9 +476,11 @@ namespace Velrevex.Onburo
 		{
 			try
 			{
+				base.OnFormClosing(e);
+				if (e.Cancel)
+					return;
 				RamTimer.Stop();
 				Kapaniyor = true;
-				base.OnFormClosing(e);
 
 			}
 			catch (Exception ex)
