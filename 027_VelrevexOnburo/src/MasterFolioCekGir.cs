@@ -91,13 +91,20 @@ namespace Velrevex.Onburo
             if(UserMessages.SoruSor(selectedRez.No.ToString()+" Numaralı "+SelectedRez+" Müşterisine Bağlamak İstediğinize Eminmisiniz ?"))
             {
                 // Points the charge at the reservation's Genel folio. If that reservation has no
-                // Genel folio, this throws before anything else on the charge is changed.
-                gelenHrks.KaynakFolioId = selectedRez.Foliolar.Where(a=>a.Tipi==FolioTipi.Genel).FirstOrDefault().Id;
+                // Genel folio, or no rate is dated on its arrival date, nothing on the charge is changed.
+                var genelFolio = selectedRez.Foliolar.Where(a=>a.Tipi==FolioTipi.Genel).FirstOrDefault();
+                var kur = Data.ReadSrv<Kur>(s => s.DovizId == gelenHrks.DovizId && s.Tarih == selectedRez.CinTarih).FirstOrDefault();
+                if (genelFolio == null || kur == null)
+                {
+                    UserMessages.MesajVer("Rezervasyonun genel foliosu veya giriş tarihine ait kur bulunamadı.");
+                    return;
+                }
+                gelenHrks.KaynakFolioId = genelFolio.Id;
                 gelenHrks.KurTipi = HrkKurTipi.DovizKuru;
                 // Tutar is the foreign amount times the rate dated exactly on the arrival date,
                 // rounded to two decimals through a formatted string. Example: 100 × 35.4567 =
-                // 3545.67. If no rate has that exact date, FirstOrDefault is null and this throws.
-                gelenHrks.Tutar =Convert.ToDouble( (gelenHrks.TutarDv * (double)Data.ReadSrv<Kur>(s => s.DovizId == gelenHrks.DovizId && s.Tarih == selectedRez.CinTarih).FirstOrDefault().KurTutar).ToString("N2"));
+                // 3545.67.
+                gelenHrks.Tutar =Convert.ToDouble( (gelenHrks.TutarDv * (double)kur.KurTutar).ToString("N2"));
                 this.Close();
             }
         }
