@@ -376,6 +376,7 @@ namespace Velrevex.Onburo {
             // Read before the base save, because a new record may already have an Id once the save
             // has run; new means Id 0 at the moment Save is pressed.
             var yenimi = (this.AnaModel.Id == 0);
+            var gecilecek = false;
 
             (sender as Control).Tag = new BasitParams();
             base.OnKaydet(sender, e);
@@ -436,9 +437,8 @@ namespace Velrevex.Onburo {
                             }
                            
                             // After a successful save, a new record opens a fresh form, while an
-                            // edit moves on to the next record.
-                            if (yenimi) OpenNewForm();
-                            else NextOrPreviousData(true);
+                            // edit moves on to the next record, once the TV check below has run.
+                            gecilecek = true;
                         }
                     }
                 }
@@ -490,13 +490,24 @@ namespace Velrevex.Onburo {
                 TextLog.WriteToIslemLog("Televes", "Kid" + OnburoParams.KullaniciId.ToString() + "\n" + exp.Message);
             }
 
-
+            try
+            {
+                if (gecilecek)
+                {
+                    if (yenimi) OpenNewForm();
+                    else NextOrPreviousData(true);
+                }
+            }
+            catch
+            {
+            }
         }
 
         public async Task Televesler()
         {
             // The delay finishes asynchronously and ConfigureAwait(false) is used, so everything
             // after this line runs off the UI thread. The caller gets control back at once.
+            var rez = RezView.rez;
             await Task.Delay(1).ConfigureAwait(false);
             try
             {
@@ -506,8 +517,8 @@ namespace Velrevex.Onburo {
                 // registers it again with the current guest data. If the manager or its
                 // integration is null, the null-conditional yields a null task, and awaiting it
                 // throws; the catch below logs that.
-                await GenelStaticler.EntegrasyonManager?._entegrasyon?.CoutSend(new CoutRegister() { Rez = RezView.rez });
-                await GenelStaticler.EntegrasyonManager?._entegrasyon?.CinSend(new CinRegister() { Rez = RezView.rez });
+                await GenelStaticler.EntegrasyonManager?._entegrasyon?.CoutSend(new CoutRegister() { Rez = rez });
+                await GenelStaticler.EntegrasyonManager?._entegrasyon?.CinSend(new CinRegister() { Rez = rez });
             }
             catch(Exception exp)
             {
