@@ -91,6 +91,8 @@ namespace Velrevex.Onburo
 
         private static void Application_ThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
         {
+            Trace.TraceError(e.Exception.ToString());
+            MessageBox.Show(e.Exception.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
     }
