@@ -371,7 +371,7 @@ namespace Velrevex.Onburo {
     /// With SaveAfterChoosing, the Delete key cancels the block, like the clear button does.
     /// </summary>
     private void textEdit_KeyDown(object sender, KeyEventArgs e) {
-      if (SaveAfterChoosing) {
+      if (SaveAfterChoosing && !this.ReadOnly) {
         if (e.KeyCode == Keys.Delete) {
           CancelRoom();
         }
