@@ -125,7 +125,7 @@ namespace Velrevex.Onburo.Tanimlamalar
                 case nameof(Teknik):
                     // Records for other rooms are ignored, so a change elsewhere never reloads
                     // this room's list.
-                    if ((tek.Yeniobj as Teknik).OdaId == _oda.Id)
+                    if (_oda != null && (tek.Yeniobj as Teknik).OdaId == _oda.Id)
                     {
                         // The list is rebuilt from memory rather than patched, keeping only
                         // unresolved, undeleted records of this screen's kind for the room.
