@@ -117,7 +117,7 @@ namespace Velrevex.Onburo.Tanimlamalar
                 case nameof(Velrevex.Data.Model.Onburo.ExtraHrk):
                     // Changes to extra items of other folios are ignored here. Only an item whose
                     // FolioId matches this folio triggers a reload.
-                    if ((tek.Yeniobj as Velrevex.Data.Model.Onburo.ExtraHrk).FolioId == _folio.Id)
+                    if (_folio != null && (tek.Yeniobj as Velrevex.Data.Model.Onburo.ExtraHrk).FolioId == _folio.Id)
                     {
                         if (extraHrkListUC1.InvokeRequired)
                         {
