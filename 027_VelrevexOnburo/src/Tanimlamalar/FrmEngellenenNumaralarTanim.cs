@@ -42,8 +42,8 @@ namespace Velrevex.Onburo.Tanimlamalar {
             this.InitializeComponent();
             // ViewModel must be set here, before DataSourceAt reads it.
             this.BasedenView();
-            // Runs after InitializeComponent so the view model replaces the designer's typed
-            // BindingSource as the layout's data source.
+            // Runs after InitializeComponent so the view model replaces the designer's type
+            // as the data source of the layout's BindingSource.
             this.DataSourceAt();
         }
 
@@ -52,7 +52,7 @@ namespace Velrevex.Onburo.Tanimlamalar {
         }
 
         public override void DataSourceAt() {
-            this.velrevexDataLayoutControl1.DataSource = base.ViewModel;
+            this.engellenenNumaralarBindingSource.DataSource = base.ViewModel;
         }
 
         public override void BasedenView() {
