@@ -16,7 +16,7 @@ namespace Velrevex.Onburo.Tanimlamalar
         }
         public override void baseentityoku(LinkIViewModel entity)
         {
-            baseentityoku2<Maid>(entity);
+            baseentityoku2<MaidSef>(entity);
         }
         public override void DataSourceAt()
         {
