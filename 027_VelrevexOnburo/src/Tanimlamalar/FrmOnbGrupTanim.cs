@@ -21,7 +21,7 @@ namespace Velrevex.Onburo.Tanimlamalar
 
         public override void baseentityoku(LinkIViewModel entity)
         {
-            base.baseentityoku2<MerkezAcenta>(entity);
+            base.baseentityoku2<OnbGrup>(entity);
         }
 
         public override void DataSourceAt()
