@@ -134,7 +134,7 @@ namespace Velrevex.Pos.Tanimlamalar
 
         public override void baseentityoku(Velrevex.Interface.LinkIViewModel entity)
         {
-            base.baseentityoku2<PosDep>(entity);
+            base.baseentityoku2<Velrevex.Data.Model.Pos.PosYaziciDizayn>(entity);
         }
 
         public override void BasedenView()
