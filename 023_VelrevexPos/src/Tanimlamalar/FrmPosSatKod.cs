@@ -373,7 +373,7 @@ namespace Velrevex.Pos.Tanimlamalar
 
         public override void baseentityoku(LinkIViewModel entity)
         {
-            baseentityoku2<PosDep>(entity);
+            baseentityoku2<PosSatKod>(entity);
         }
 
         public override void BasedenView()
