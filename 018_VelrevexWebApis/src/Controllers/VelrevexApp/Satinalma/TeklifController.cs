@@ -74,7 +74,7 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp.Satinalma
 
             int sonuc = _context.SaveChanges();
 
-            return null;
+            return new ApiHelper().GetStruct(true, sonuc, "");
 
         }
     }
