@@ -31,13 +31,16 @@ namespace Velrevex.Tests.Extensions
             Directory.SetCurrentDirectory(klasor);
             try
             {
-                var liste = new List<Satir> { new Satir { No = "F1", Kod = "A", Gizli = "x" } };
+                var liste = new List<Satir> { new Satir { No = "F1", Kod = "A", Gizli = "x" }, new Satir { No = "F2", Kod = "B" } };
                 Assert.True(liste.XmlOlustur("Invoices"));
                 string dosya = Directory.GetFiles(klasor, "bavx_*.xml").Single();
                 XElement kok = XDocument.Load(dosya).Root;
                 Assert.Equal("Invoices", kok.Name.LocalName);
                 Assert.Equal("F1", (string)kok.Element("InvoiceNo"));
                 Assert.Equal("A", (string)kok.Element("Line").Attribute("code"));
+                // each item's attribute element is closed: the second item does not nest in the first
+                Assert.Equal(new[] { "F1", "F2" }, kok.Elements("InvoiceNo").Select(e => e.Value));
+                Assert.Equal(new[] { "A", "B" }, kok.Elements("Line").Select(e => (string)e.Attribute("code")));
                 Assert.DoesNotContain("Gizli", File.ReadAllText(dosya));
             }
             finally { Directory.SetCurrentDirectory(eski); }
