@@ -76,8 +76,9 @@ namespace Velrevex.Crm.Tanimlamalar.Anket
                 }
                 else if (selectedRow != null && selectedRow.Id == 0)
                 {
-                    // A row never saved is detached from the context rather than flagged, so it is
-                    // not inserted on save.
+                    // A row never saved is removed from the theme and detached from the context
+                    // rather than flagged, so it is not inserted on save.
+                    GetModelAsType.AnketTemaDepartmanlar.Remove(selectedRow);
                     GetContext.Entry(selectedRow).State = EntityState.Detached;
                 }
                 AnketTemaDepartmanlarGridControl.RefreshDataSource();
@@ -152,6 +153,11 @@ namespace Velrevex.Crm.Tanimlamalar.Anket
             {
                 Dil dil = ReadRam<Dil>(x => x.Silinmis == false
                                                                         && x.Kodu == defLanguage).FirstOrDefault();
+                if (dil == null)
+                {
+                    UserMessages.MesajVer("Varsayılan Anket Dili Tanımlı Değil.");
+                    return;
+                }
 
                 // Only survey questions in the default language are offered for adding.
                 var Uygun = ReadRam<AnketSoru>(x => x.Silinmis == false
