@@ -375,6 +375,8 @@ namespace Velrevex.Onburo
         Rez rezGetir(int rezId)
         {
             var rez = datastatic._dbContextyeni.TamOku(typeof(Velrevex.Data.Model.Onburo.Rez), rezId) as Velrevex.Data.Model.Onburo.Rez;
+            if (rez == null)
+                return null;
             // An error receiver is attached only when none is set, and the default night's
             // receiver is set to the reservation itself.
             if (rez.HataAlici == null)
