@@ -139,10 +139,6 @@ namespace Velrevex.Onburo
             {
                 xtab.TabPages.Remove(tabs);
             }
-            if (grafikyetki)
-            {
-                xtab.TabPages[1].PageEnabled = false;
-            }
 
             // Filter values must be read before the report SQL is produced, since the SQL is built
             // from them.
@@ -199,6 +195,10 @@ namespace Velrevex.Onburo
             // Runs the framework's report flow. Its generated SQL (ListRpSql) and pivot tab are
             // what the rest of this method reads.
             raporFrame.btn_rapor(this, new EventArgs());
+            if (grafikyetki)
+            {
+                xtab.TabPages[1].PageEnabled = false;
+            }
 
             raporFrame.SqlCevirSalih(null);
             var pivotGrid = (raporFrame.Gxtab.TabPages[1]).Controls[0] as PivotGridControl;
@@ -785,7 +785,7 @@ namespace Velrevex.Onburo
         private List<ChartModel> CubukData(string cubuktipi)
         {
             var loadDataAge = dataTable.AsEnumerable()
-                      .GroupBy(x => new { t = x.Field<DateTime>("hrk_tarih"), pazar = x.Field<string>(cubuktipi) })
+                      .GroupBy(x => new { t = x.Field<DateTime?>("hrk_tarih") ?? x.Field<DateTime>("tarih"), pazar = x.Field<string>(cubuktipi) })
                       .OrderBy(x => x.Key.t)
                       .Select(t => new Velrevex.Base.DevTools.ChartManagerFolder.ChartModel(t.Key.pazar, t.Key.t.ToShortDateString(), Convert.ToDouble(t.ToList().Sum(x => x.Field<decimal?>("geceleme_odasayisi").GetValueOrDefault()) - 0), Int32.MaxValue)).ToList();
             return loadDataAge;
@@ -1242,8 +1242,8 @@ namespace Velrevex.Onburo
 
                 chartControl.SeriesTemplate.View = new DevExpress.XtraCharts.PieSeriesView();
 
-                // Series[0] exists only after the bind above has created series from the template.
-                DevExpress.XtraCharts.Series series = chartControl.Series[0];
+                // Series created from the template by the bind above take these settings from it.
+                DevExpress.XtraCharts.SeriesBase series = chartControl.SeriesTemplate;
 
                 series.Label.TextPattern = pattern;
 
