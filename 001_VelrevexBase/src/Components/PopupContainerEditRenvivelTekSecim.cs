@@ -376,7 +376,7 @@ namespace Velrevex.Base.Components
                 
                 // Double clicks on group rows are ignored; only a data row with a reservation
                 // chosen sets the room.
-                if ((!gridHit.InGroupRow) & (secRez != null))
+                if ((!gridHit.InGroupRow) & (secRez != null) && GridOdaList.gvListe.GetFocusedRowCellValue("Id") != null)
                 {
 
                     VacantRooms rez = GridOdaList.gvListe.GetRow(GridOdaList.gvListe.FocusedRowHandle) as VacantRooms;
