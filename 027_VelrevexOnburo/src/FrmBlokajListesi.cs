@@ -38,8 +38,8 @@ namespace Velrevex.Onburo {
       blokajListesi1.blokajFiltre.chkBlokajBoz.Checked = true;
 
       blokajListesi1.GridDoubleClick = (e, secRez, GridOdaList, Pop) => {
-        // OdaId is read only for the cast, so a focused row without an int Id throws here before
-        // the result is set.
+        // An empty grid or a focused row without an Id picks nothing.
+        if (GridOdaList.gvListe.GetFocusedRowCellValue("Id") == null) return false;
         var OdaId = (int)GridOdaList.gvListe.GetFocusedRowCellValue("Id");
         Data.Model.Onburo.Rez.VacantRooms dataObject = GridOdaList.gvListe.GetRow(GridOdaList.gvListe.FocusedRowHandle) as Data.Model.Onburo.Rez.VacantRooms;
         VacantRoomsReturn = dataObject;
