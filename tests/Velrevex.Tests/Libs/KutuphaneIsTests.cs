@@ -245,6 +245,34 @@ namespace Velrevex.Tests.Libs
         }
 
         /// <summary>
+        /// ArizaTakipDepartmanKullaniciTanimlama: the group (db/27 3300) chosen, then the list's
+        /// placeholder ("İzin Verilecek Grubu Seçin"): a double-click on a user puts the user in no group.
+        /// </summary>
+        [Fact]
+        public void ArizaTakip_GrupSecimiGeriAlininKullaniciEklenmez()
+        {
+            Ortamda(mesajlar =>
+            {
+                Veritabani.BaskaBaglantidan("update atkpdepklnc set silinmis = true where atkpgrupizinid = 3300 and kullaniciid = @p0", OnburoParams.KullaniciId);
+                using (var form = new Velrevex.Crm.ArizaTakipDepartmanKullaniciTanimlama())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    var grup = (LookUpEditRenvivel)form.Controls.Find("lkpGrup", true).Single();
+                    grup.EditValue = 3300;
+                    grup.EditValue = 0;
+                    var tumu = (DevExpress.XtraGrid.GridControl)form.Controls.Find("grdKullanicilar", true).Single();
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)tumu.MainView;
+                    view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).First(h => (view.GetRow(h) as Velrevex.Data.Model.Ortak.Kullanici)?.Kodu == "ADMIN");
+                    typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { EventArgs.Empty });
+                    Application.DoEvents();
+                    form.Close();
+                }
+                Assert.Equal(0L, Deger("select count(*) from atkpdepklnc where atkpgrupizinid = 3300 and kullaniciid = @p0 and not silinmis", OnburoParams.KullaniciId));
+            });
+        }
+
+        /// <summary>
         /// CRM → FrmCrmSaglik (db/21 2068, the health records' list), Ekle: the editor's search
         /// (MusteriAraCinCout) finds the in-house guest of room 101 (db/28 rez 3401, staying since
         /// yesterday) by a typed part of the name, "Seçim" takes the row; the guest is chosen from the
