@@ -448,7 +448,7 @@ namespace Velrevex.Onburo {
 				foreach (LookUpColumnInfo item in lookupbaglanti.Properties.Columns)
 					if (item.Caption != nameof(Ozellik.Kodu) && item.Caption != nameof(Ozellik.Adi)) item.Visible = false;
 				// When no valid user default exists, the link with the lowest Id is chosen.
-				if (BaglantiVarsayilanId.HasValue && BaglantiVarsayilanId > 0) lookupbaglanti.EditValue = BaglantiVarsayilanId;
+				if (BaglantiVarsayilanId.HasValue && BaglantiVarsayilanId > 0 && ozellik.Any(s => s.Id == BaglantiVarsayilanId)) lookupbaglanti.EditValue = BaglantiVarsayilanId;
 				else
 					lookupbaglanti.EditValue = ozellik?.OrderBy(s => s.Id).Select(s => s.Id).FirstOrDefault();
 				if (BaglantiDegistirebilir == false) {
