@@ -242,7 +242,7 @@ namespace Velrevex.Onburo {
 
                 // The user's own default wins when it is above zero. Otherwise the lowest Id is
                 // used, and an empty list gives 0.
-                if (BaglantiVarsayilanId > 0) lookupbaglanti.EditValue = BaglantiVarsayilanId;
+                if (BaglantiVarsayilanId > 0 && ozellik.Any(s => s.Id == BaglantiVarsayilanId)) lookupbaglanti.EditValue = BaglantiVarsayilanId;
                 else lookupbaglanti.EditValue = ozellik.OrderBy(s => s.Id).Select(s => s.Id).FirstOrDefault();
 
                 // ReadOnly rather than Enabled = false, so the chosen connection stays visible but
