@@ -264,9 +264,9 @@ namespace Velrevex.Onburo {
                 dtbas.Text = "Başlangıç Tarihi";
                 dateEditRenvivel1.EditValue = OnburoParams.OnburoTarihi;
                 dtbit.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                // In range mode the issue button stays off for list type 0.
+                // In range mode the issue button stays off for list types 0 and 1.
                 // Listetip_EditValueChanged applies the same rule from the other side.
-                if (listetip.SelectedIndex == 0) {
+                if (listetip.SelectedIndex == 0 || listetip.SelectedIndex == 1) {
                     btnfaturakes.Enabled = false;
                 }
             }
