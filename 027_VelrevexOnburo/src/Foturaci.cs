@@ -179,7 +179,7 @@ namespace Velrevex.Onburo
                         FaturaRec rec = new FaturaRec()
                         {
                             Tutar                = Kdvdahil,
-                            KonaklamaVergiTip   = rezdetayek.KonaklamaVergiTip
+                            KonaklamaVergiTip   = rezdetayek?.KonaklamaVergiTip
                         };
                         KVHesapla(Gelen.GelenFaturalar[i], _foturasira, rec, KdvOran, Convert.ToDouble(_foturasira.KVOran));
                     }
@@ -645,7 +645,7 @@ namespace Velrevex.Onburo
                         .SelectMany(a => getKonaklamaVergisi.Where(s => a.Secili.Tarih >= s.IlkTarih && a.Secili.Tarih <= s.SonTarih && a.Secili.Depkod.KonaklamaVergisi == true).DefaultIfEmpty().Take(1),
                                 (a, konakvergi) => new { a, konakvergi }
                                 )
-                    .GroupBy(a => new { a.a.Secili.KdvId, a.a.c.Adi, a.a.c.Id, a.a.Secili.DovizId, a.a.Secili.Depkod.KonaklamaVergisi, a.a.Secili.KaynakFolio.Rez.RezDetayEk.KonaklamaVergiTip, a.konakvergi?.Oran, a.a.Secili.Depkod.KonaklamaVergisiDepartmani},
+                    .GroupBy(a => new { a.a.Secili.KdvId, a.a.c.Adi, a.a.c.Id, a.a.Secili.DovizId, a.a.Secili.Depkod.KonaklamaVergisi, a.a.Secili.KaynakFolio.Rez.RezDetayEk?.KonaklamaVergiTip, a.konakvergi?.Oran, a.a.Secili.Depkod.KonaklamaVergisiDepartmani},
                                 (a) => new { a.a.Secili, a.a.c, a.konakvergi})
                       .Select(GruplananBilgi => new FaturaRec
                       {
@@ -660,7 +660,7 @@ namespace Velrevex.Onburo
 
                           KonaklamVergisi = GruplananBilgi.Select(s => s.konakvergi).First() == null ? false : true,
                           KonaklamVergisiOran = Convert.ToDouble(GruplananBilgi.Select(s => s.konakvergi).First()?.Oran),
-                          KonaklamaVergiTip = GruplananBilgi.Select(z => z.Secili.KaynakFolio.Rez.RezDetayEk.KonaklamaVergiTip).First(),
+                          KonaklamaVergiTip = GruplananBilgi.Select(z => z.Secili.KaynakFolio.Rez.RezDetayEk?.KonaklamaVergiTip).First(),
                           KonaklamVergisiDep = Convert.ToBoolean(GruplananBilgi.Select(t => t.c.KonaklamaVergisiDepartmani).First())
                       }).ToList();
                     }
@@ -698,7 +698,7 @@ namespace Velrevex.Onburo
                 if (FaturaPb == 0)
                     continue;
                 kacinciSatir++;
-                KDVOran = KdvList.Where(s => s.Id == item.KdvId.Value).FirstOrDefault().Oran.Value;
+                KDVOran = item.KdvId.HasValue ? KdvList.Where(s => s.Id == item.KdvId.Value).FirstOrDefault().Oran.Value : 0;
                 // The line's account code comes from the sales-type account mapping of the
                 // department; when several match, the last one found wins, and with none the code
                 // stays empty.
