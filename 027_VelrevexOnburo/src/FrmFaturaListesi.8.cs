@@ -496,7 +496,8 @@ namespace Velrevex.Onburo
                          Dovizid = _grphrk.Key.DovizId,
                          DepartmanId=_grphrk.Key.DepkodId,
                          TutarTL = _grphrk.Sum(x => x.Tutar),
-                         TutarDV = _grphrk.Sum(x => x.TutarDv)
+                         TutarDV = _grphrk.Sum(x => x.TutarDv),
+                         Adet = _grphrk.Count()
                      })
                       .ToList();
                 int spr238 = 0;
@@ -518,19 +519,19 @@ namespace Velrevex.Onburo
                             // to 5 decimals. The night price is the currency total divided by the
                             // number of postings. Example: 3 postings, 300.00 in currency and
                             // 9000.00 local give a rate of 30.00000 and 100.00 per night. The
-                            // count covers all postings, not just this group's.
+                            // count covers only this group's postings.
                             SatirBilgiEkle(rez, folio, false, gece, fiyatkonum24, CinCoutBirlestir(rez, rezDetayEk), acenta, mmm, heshes, kurum, mus,
                           odkom, okunanoda, okunanpans, 1, giseb, new Periyot { depid=Convert.ToInt32(oz.DepartmanId), dovizadi = anlikdvz.Adi, dovizid = anlikdvz.Id, eb = false, extradvtut = 0, gece = 1, hamtutar = 1, nettutar = 1, OdaExtra = OdaExtra.Oda, per = spr238, periyotindirim = null,kvOran=onbkonvergtabl.Oran },
-                          hrkzn.Count, Math.Round(oz.TutarTL / oz.TutarDV, 5, MidpointRounding.AwayFromZero), oz.TutarDV,
-                          OdaExtra.Oda, Math.Round(oz.TutarDV / hrkzn.Count, 2, MidpointRounding.AwayFromZero), oz.TutarTL,
+                          oz.Adet, Math.Round(oz.TutarTL / oz.TutarDV, 5, MidpointRounding.AwayFromZero), oz.TutarDV,
+                          OdaExtra.Oda, Math.Round(oz.TutarDV / oz.Adet, 2, MidpointRounding.AwayFromZero), oz.TutarTL,
                           rezDetayEk, efaturaDurumListesis, folio.Id);
                         }
                         else
                         {
                             SatirBilgiEkle(rez, folio, false, gece, fiyatkonum24, CinCoutBirlestir(rez, rezDetayEk), acenta, mmm, heshes, kurum, mus,
                          odkom, okunanoda, okunanpans, 1, giseb, new Periyot { depid = Convert.ToInt32(oz.DepartmanId), dovizadi = anlikdvz.Adi, dovizid = anlikdvz.Id, eb = false, extradvtut = 0, gece = 1, hamtutar = 1, nettutar = 1, OdaExtra = OdaExtra.Oda, per = spr238, periyotindirim = null },
-                         hrkzn.Count, Math.Round(oz.TutarTL / oz.TutarDV, 5, MidpointRounding.AwayFromZero), oz.TutarDV,
-                         OdaExtra.Oda, Math.Round(oz.TutarDV / hrkzn.Count, 2, MidpointRounding.AwayFromZero), oz.TutarTL,
+                         oz.Adet, Math.Round(oz.TutarTL / oz.TutarDV, 5, MidpointRounding.AwayFromZero), oz.TutarDV,
+                         OdaExtra.Oda, Math.Round(oz.TutarDV / oz.Adet, 2, MidpointRounding.AwayFromZero), oz.TutarTL,
                          rezDetayEk, efaturaDurumListesis,folio.Id);
                         }
                         
@@ -539,8 +540,8 @@ namespace Velrevex.Onburo
                     {
                         SatirBilgiEkle(rez, folio, false, gece, fiyatkonum24, CinCoutBirlestir(rez, rezDetayEk), acenta, mmm, heshes, kurum, mus,
                        odkom, okunanoda, okunanpans, 1, giseb, new Periyot { depid = Convert.ToInt32(oz.DepartmanId), dovizadi = anlikdvz.Adi, dovizid = anlikdvz.Id, eb = false, extradvtut = 0, gece = 1, hamtutar = 1, nettutar = 1, OdaExtra = OdaExtra.Oda, per = spr238, periyotindirim = null },
-                       hrkzn.Count, Math.Round(oz.TutarTL / oz.TutarDV, 5, MidpointRounding.AwayFromZero), oz.TutarDV,
-                       OdaExtra.Oda, Math.Round(oz.TutarDV / hrkzn.Count, 2, MidpointRounding.AwayFromZero), oz.TutarTL,
+                       oz.Adet, Math.Round(oz.TutarTL / oz.TutarDV, 5, MidpointRounding.AwayFromZero), oz.TutarDV,
+                       OdaExtra.Oda, Math.Round(oz.TutarDV / oz.Adet, 2, MidpointRounding.AwayFromZero), oz.TutarTL,
                        rezDetayEk, efaturaDurumListesis, folio.Id);
                     }
                 }
@@ -642,9 +643,9 @@ namespace Velrevex.Onburo
 
                     if (Math.Round(fytvar, 2, MidpointRounding.AwayFromZero) != guncellemevarks)
                     {
-                        var son = krediFaturaSiras.Where(x => x.Folio.Id == folio.Id).LastOrDefault().Basilan;
-                        son += fytvar;
-                        son = Math.Round(son, 2, MidpointRounding.AwayFromZero);
+                        var son = krediFaturaSiras.Where(x => x.Folio.Id == folio.Id).LastOrDefault();
+                        son.Basilan -= (guncellemevarks - fytvar);
+                        son.Basilan = Math.Round(son.Basilan, 2, MidpointRounding.AwayFromZero);
                     }
 
 
