@@ -831,7 +831,7 @@ from
       gecelemeid
   ) hesayrden on hesayrden.gecelemeid = geceleme_id 
 where 
-geceleme_gun >= 'ilkgun##-01-01'  and  geceleme_gun < 'songun##-12-31'
+geceleme_gun >= 'ilkgun##-01-01'  and  geceleme_gun <= 'songun##-12-31'
   
   and case when odeme_odemetip is not null then odeme_odemetip IS NOT NULL else true end 
   --and cast_cikis = 1 then false else true end 
