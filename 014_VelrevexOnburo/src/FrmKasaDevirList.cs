@@ -331,11 +331,11 @@ namespace Velrevex.Onburo
             // Without a qualifying save since the last refresh, nothing is queried.
             if (!updateVar) return;
             // Invoke runs the reload on the form's UI thread, which the grid controls require.
-            // Only the summary tab is reloaded. The detail tab keeps the rows it loaded when the
-            // form opened.
+            // Both the summary tab and the detail tab are reloaded.
             Invoke((MethodInvoker)(() =>
             {
                 KasaGridGuncelle(GdKasaRap);
+                KasaDetayGuncelle(GdKasaRapDetay);
             }));
             updateVar = false;
         }
