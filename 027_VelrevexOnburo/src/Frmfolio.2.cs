@@ -30,10 +30,9 @@ namespace Velrevex.Onburo
             FolioBaslikYukleGeceleme(RezFolioViewer.Geceleme);
 
             // Group reservations show no guest name. Other reservations take the guest whose
-            // ColumnOrder is 1, and that guest must exist because FirstOrDefault is dereferenced
-            // directly.
-            txtAd.Text = RezFolioViewer.Rez.Tipi == TipRezTipi.Grup ? "" : RezFolioViewer.Geceleme.GecelemeMusteriler.Where(s => s.ColumnOrder == 1).FirstOrDefault().Musteri.Ad;
-            txtSoyad.Text = RezFolioViewer.Rez.Tipi == TipRezTipi.Grup ? "" : RezFolioViewer.Geceleme.GecelemeMusteriler.Where(s => s.ColumnOrder == 1).FirstOrDefault().Musteri.Soyadi; ;
+            // ColumnOrder is 1, and show an empty name when no such guest exists.
+            txtAd.Text = RezFolioViewer.Rez.Tipi == TipRezTipi.Grup ? "" : RezFolioViewer.Geceleme.GecelemeMusteriler.Where(s => s.ColumnOrder == 1).FirstOrDefault()?.Musteri.Ad;
+            txtSoyad.Text = RezFolioViewer.Rez.Tipi == TipRezTipi.Grup ? "" : RezFolioViewer.Geceleme.GecelemeMusteriler.Where(s => s.ColumnOrder == 1).FirstOrDefault()?.Musteri.Soyadi; ;
 
             // For a group linked to a TumBilbord record, both name boxes are overwritten with its
             // code and name, replacing the blanks set above.
