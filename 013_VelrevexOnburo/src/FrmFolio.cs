@@ -24,8 +24,8 @@ namespace Velrevex.Onburo
             FolioBaslikYukleRez(RezFolioViewer.Rez, false);
             FolioBaslikYukleGeceleme(RezFolioViewer.Geceleme);
             // Block reservations show no guest name; others show the guest in column order 1.
-            txtAd.Text = RezFolioViewer.Rez.Tipi == TipRezTipi.BlokRez ? "" : RezFolioViewer.Geceleme.GecelemeMusteriler.Where(s => s.ColumnOrder == 1).FirstOrDefault().Musteri.Ad;
-            txtSoyad.Text = RezFolioViewer.Rez.Tipi == TipRezTipi.BlokRez ? "" : RezFolioViewer.Geceleme.GecelemeMusteriler.Where(s => s.ColumnOrder == 1).FirstOrDefault().Musteri.Soyadi;
+            txtAd.Text = RezFolioViewer.Rez.Tipi == TipRezTipi.BlokRez ? "" : RezFolioViewer.Geceleme.GecelemeMusteriler.Where(s => s.ColumnOrder == 1).FirstOrDefault()?.Musteri.Ad;
+            txtSoyad.Text = RezFolioViewer.Rez.Tipi == TipRezTipi.BlokRez ? "" : RezFolioViewer.Geceleme.GecelemeMusteriler.Where(s => s.ColumnOrder == 1).FirstOrDefault()?.Musteri.Soyadi;
             // A block reservation with a linked record shows its code and name in both name
             // fields, replacing the blanks set above.
             if (RezFolioViewer.Rez.TumBilbordId > 0 && RezFolioViewer.Rez.Tipi == TipRezTipi.BlokRez)
