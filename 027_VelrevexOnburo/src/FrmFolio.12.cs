@@ -158,8 +158,8 @@ namespace Velrevex.Onburo
             if (Rez != null)
             {
                 // When FolioAciliyorModalKaldirilsin is true, a past-dated checked-out reservation
-                // is neither warned about nor blocked. A cancelled one still shows its message,
-                // but the folio is then opened anyway.
+                // is neither warned about nor blocked. A cancelled one is always blocked after its
+                // message.
                 bool Ekle = true;
                 var InsertRez = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.FolioAciliyorModalKaldirilsin)?.FirstOrDefault();
                 if (InsertRez != null && Convert.ToBoolean(InsertRez.Deger))
@@ -172,7 +172,7 @@ namespace Velrevex.Onburo
                     switch (Rez.Status)
                     {
                         case TipRezStatus.CheckedOut: if (Ekle) GenelStaticler.UserMessages.MesajVer("Çıkış Günü Geçmiş C/Out Rezervasyon.\nİşleme Devam Edilemiyor!", RenvivelMessageBoxButtons.Ok, RenvivelMessageBoxIcon.Error); break;
-                        case TipRezStatus.Iptal: GenelStaticler.UserMessages.MesajVer("Iptal Rezervasyon.\nİşleme Devam Edilemiyor!", RenvivelMessageBoxButtons.Ok, RenvivelMessageBoxIcon.Error); break;
+                        case TipRezStatus.Iptal: GenelStaticler.UserMessages.MesajVer("Iptal Rezervasyon.\nİşleme Devam Edilemiyor!", RenvivelMessageBoxButtons.Ok, RenvivelMessageBoxIcon.Error); return;
                         default: break;
                     }
                     if (Ekle)
