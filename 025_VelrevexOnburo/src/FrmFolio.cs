@@ -38,10 +38,9 @@ namespace Velrevex.Onburo
                DialogResultRenvivel.No) return;
 
             var postingDate = EnumValues.GetParam<DateTime>(OnbParamTip.OnburoTarihi);
-            // Assumes the stay always has a room folio; FirstOrDefault returning null here would
-            // throw before the check below.
+            // A stay without a room folio has no posting, so the check below warns.
             var postingvar = tekRez.Foliolar.Where(s => s.Tipi == FolioTipi.Oda)
-                .FirstOrDefault().KaynakHareketler
+                .FirstOrDefault()?.KaynakHareketler
                 .Where(s => s.Tarih >= postingDate && s.IslemKaynakTipi == IslemKaynakTipi.Posting
                                                    && s.IslemTipi == IslemTipi.Borc)
                 .FirstOrDefault();
