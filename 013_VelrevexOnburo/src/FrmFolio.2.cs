@@ -447,7 +447,8 @@ namespace Velrevex.Onburo
         private void FpanelOrta_Resize(object sender, EventArgs e)
         {
             // Panels without a folio Tag are left alone.
-            var getFolio = FpanelOrta.Tag as Folio;
+            var panelOrta = (Panel)sender;
+            var getFolio = panelOrta.Tag as Folio;
             if (getFolio == null)
                 return;
 
@@ -462,7 +463,7 @@ namespace Velrevex.Onburo
                 if (control != null && control.Visible == true)
                 {
                     status = true;
-                    control.Width = FpanelOrta.Width / 2;
+                    control.Width = panelOrta.Width / 2;
                 }
                
             }
@@ -476,13 +477,13 @@ namespace Velrevex.Onburo
             foreach (var item in EkranKont.Where(s => s.FolioId == getFolio.Id && s.KontrolTipi == KontrolTipi.FolioGrid))
             {
                 var control = item.Kontrol as Base.Components.VelrevexGridControl;
-                control.Width = FpanelOrta.Width / 2;
+                control.Width = panelOrta.Width / 2;
             }
 
             foreach (var item in EkranKont.Where(s => s.FolioId == getFolio.Id && s.KontrolTipi == KontrolTipi.PanelUstTransfer))
             {
                 var control = item.Kontrol as Panel;
-                control.Width = FpanelOrta.Width / 2;
+                control.Width = panelOrta.Width / 2;
             }
         }
          
