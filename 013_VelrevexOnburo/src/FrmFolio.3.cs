@@ -34,11 +34,11 @@ namespace Velrevex.Onburo
             var dataFolio = new BindingList<FolioList>();
             if (_listHrk.Count > 0)
             {
-                // Every entry must have a KaynakFolioId here, because .Value throws on null.
-                var hrkFolioList = _listHrk.Select(s=>s.KaynakFolioId.Value).ToList();
+                // Entries without a KaynakFolioId have no source folio to look up.
+                var hrkFolioList = _listHrk.Where(s => s.KaynakFolioId.HasValue).Select(s=>s.KaynakFolioId.Value).ToList();
                 // The ids come from ints, so the IN list holds only numbers. The query joins only
                 // guest rows with columnorder <= 1, and the label reads "room code-name surname".
-                var hrkFolBilgiDs = Context.baglanti.staticbag.DataSetAl($@"select folio.id as folio_id, oda.kodu || '-' || mus.ad || ' ' || mus.soyadi as aciklama 
+                var hrkFolBilgiDs = hrkFolioList.Count == 0 ? new DataSet() : Context.baglanti.staticbag.DataSetAl($@"select folio.id as folio_id, oda.kodu || '-' || mus.ad || ' ' || mus.soyadi as aciklama 
  from folio 
  inner join geceleme gece on gece.rezid = folio.rezid and gece.gun = '1900-01-01' 
  inner join gecelememusteri gmus on gmus.gecelemeid = gece.id and gmus.columnorder <= 1
