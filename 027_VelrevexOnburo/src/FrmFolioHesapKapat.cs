@@ -532,8 +532,8 @@ namespace Velrevex.Onburo
             bakiyeyiKapat.FolioId = getFolioId();
             bakiyeyiKapat.DepkodId = null;
             bakiyeyiKapat.DovizId = OtoKapatDovizId;
-            bakiyeyiKapat.TutarDv = OtoKapatTutarDv;
-            bakiyeyiKapat.Tutar = OtoKapatTutar;
+            bakiyeyiKapat.TutarDv = OtoKapatTutarDv * -1;
+            bakiyeyiKapat.Tutar = OtoKapatTutar * -1;
             bakiyeyiKapat.OtoKapat = true;
             hesapTahsilatList.Add(bakiyeyiKapat);
             gridBakiyeGuncelle();
