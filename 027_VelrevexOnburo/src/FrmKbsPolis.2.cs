@@ -95,13 +95,12 @@ namespace Velrevex.Onburo
                 }
                 else if (!String.IsNullOrEmpty(item.KimlikNumber) && !item.KimlikNumber.Contains(".") &&
                          (item.KimlikBelgeTuru == KimlikBelgeTuru.Kimlik ||
-                          item.KimlikBelgeTuru == KimlikBelgeTuru.TcKimlikKuzey))
+                          item.KimlikBelgeTuru == KimlikBelgeTuru.TcKimlikKuzey) &&
+                         long.TryParse(item.KimlikNumber, out long kimlikNo))
                 {
                     MusteriKimlikNoGirisTalep MusteriView = new MusteriKimlikNoGirisTalep();
                     MusteriView.ODANO = item.OdaAdi;
-                    // long.Parse throws on any non-digit other than the dot already rejected
-                    // above, which stops the whole batch.
-                    MusteriView.KIMLIKNO = long.Parse(item.KimlikNumber);
+                    MusteriView.KIMLIKNO = kimlikNo;
                     MusteriView.GRSTRH = item.RezCintarih;
                     MusteriView.PLKNO = "";
                     MusteriView.TELNO = "";
