@@ -155,6 +155,66 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
+        /// Check-out reporting (FrmKbsPolis, "Jandarma"): a checked-out guest (a copy of db/28's stay
+        /// 3401, checked out) whose identity number holds a dot, which the foreign check-out refuses,
+        /// is marked not reported with the service's answer, and the batch ends with its message.
+        /// </summary>
+        [Fact]
+        public void KbsPolis_NoktaliKimlikNoluCikisBildirilmediOlarakKalir()
+        {
+            string Kopya(string tablo, int id, string degisen)
+            {
+                var kolonlar = (string)Yardimci.Deger("select string_agg(quote_ident(attname), ', ') from pg_attribute where attrelid = @p0::regclass and attnum > 0 and not attisdropped and attgenerated = ''", tablo);
+                return "insert into " + tablo + " (" + kolonlar + ") select " + kolonlar + " from (select (jsonb_populate_record(null::" + tablo + ", to_jsonb(t) || " + degisen + ")).* from " + tablo + " t where id = " + id + ") x;";
+            }
+            Veritabani.BaskaBaglantidan(
+                Kopya("rez", 3401, "jsonb_build_object('id', 3690, 'no', 3690, 'voucher', 'T3690', 'status', 8)") +
+                Kopya("geceleme", 3401, "jsonb_build_object('id', 3690, 'rezid', 3690)") +
+                Kopya("musteri", 3401, "jsonb_build_object('id', 3690)") +
+                Kopya("gecelememusteri", 3401, "jsonb_build_object('id', 3690, 'gecelemeid', 3690, 'musteriid', 3690)") +
+                Kopya("musterikonaklamaek", 3401, "jsonb_build_object('id', 3690, 'tcno', '1000000014.6')"));
+            OnburoParams.OnburoTarihi = Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).First().Deger);
+            var mesajlar = new TanimFormTests.KayitliMesajlar();
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = mesajlar;
+            try
+            {
+                EkrandaCalistir(kutular =>
+                {
+                    using (var servis = Baslat("KbsServis", 18081, "http://127.0.0.1:18081/"))
+                    using (var form = new FrmKbsPolis())
+                    try
+                    {
+                        form.Show();
+                        Application.DoEvents();
+                        Bul<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Bul<DevExpress.XtraTab.XtraTabPage>(form, "checkOutTab");
+                        Application.DoEvents();
+                        var cikanlar = Bul<VelrevexGridControl>(form, "velrevexGridControl2");
+                        int satir = Satir(cikanlar, 3690);
+                        Assert.True(satir >= 0, string.Join(" | ", mesajlar.Mesajlar));
+
+                        Bul<VelrevexSimpleButton>(form, "coutBtn").PerformClick();
+                        Application.DoEvents();
+
+                        Assert.Contains("Bildirim İşlemi Tamamlandı. Sonuçları Kontrol Ediniz.", mesajlar.Mesajlar);
+                        Assert.False(string.IsNullOrEmpty(((MusteriView)cikanlar.gvListe.GetRow(Satir(cikanlar, 3690))).Sonuc));
+                        Assert.Equal((int)KbsBildirimDurumu.Gonderilmedi, Convert.ToInt32(Yardimci.Deger("select kbscoutbildirimdurumu from musterikonaklamaek where id = 3690")));
+                    }
+                    finally
+                    {
+                        form.Close();
+                        if (!servis.HasExited) servis.Kill();
+                    }
+                });
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                Veritabani.BaskaBaglantidan("delete from musterikonaklamaek where id = 3690; delete from gecelememusteri where id = 3690; delete from musteri where id = 3690; delete from geceleme where id = 3690; delete from rez where id = 3690");
+            }
+        }
+
+        /// <summary>
         /// Folio correction request (FrmDuzeltmeTalep, from the folio's "Düzeltme" button): opening it
         /// mails a code (MailSend, db/36's server, sending account and manager) to the manager; the
         /// mail server (stubs/PostaSunucu) receives it; a wrong code is refused (its message, and the
