@@ -22,22 +22,24 @@ namespace Velrevex.Onburo
     {
         private void LayoutControlGroup6_Showing(object sender, EventArgs e)
         {
-            // The radio values are 0, 1 and 2 for expected arrivals, expected departures and
-            // cancelled or deleted reservations.
+            // The radio values 1, 2 and 5 run the expected-arrival, expected-departure and
+            // cancelled-or-deleted filters; an item whose value is already present is not added again.
             RadioGroupItem Nonshow = new RadioGroupItem();
             Nonshow.Description = "Gelmesi Beklenen";
-            Nonshow.Value = 0;
+            Nonshow.Value = 1;
 
             RadioGroupItem Addus = new RadioGroupItem();
             Addus.Description = "Gitmesi Beklenen";
-            Addus.Value = 1;
+            Addus.Value = 2;
 
             RadioGroupItem NoSHowOver = new RadioGroupItem();
             NoSHowOver.Description = "İptal/Silinmiş Rezervasyon";
-            NoSHowOver.Value = 2;
-            listTipRadio.Properties.Items.Add(Nonshow);
-            listTipRadio.Properties.Items.Add(Addus);
-            listTipRadio.Properties.Items.Add(NoSHowOver);
+            NoSHowOver.Value = 5;
+            foreach (var eleman in new[] { Nonshow, Addus, NoSHowOver })
+            {
+                if (!listTipRadio.Properties.Items.Cast<RadioGroupItem>().Any(x => Equals(x.Value, eleman.Value)))
+                    listTipRadio.Properties.Items.Add(eleman);
+            }
         }
 
         public IFiyatUserControl RateControl { get; set; }
