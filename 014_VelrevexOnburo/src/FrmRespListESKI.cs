@@ -172,7 +172,7 @@ namespace Velrevex.Onburo
             ListeDockPanel.ImageOptions.Image = Resources.ResourceManager.GetObject(_Image) as System.Drawing.Image;
             documentManager1.GetDocument(ListeDockPanel).Image = Resources.ResourceManager.GetObject(_Image) as System.Drawing.Image;
 
-            _Grid = new Velrevex.Base.Components.VelrevexGridControl();
+            _Grid = _Grid ?? new Velrevex.Base.Components.VelrevexGridControl();
             var controlDock = new Panel() { Dock = DockStyle.Fill };
             var panelDock = new Panel() { Dock = DockStyle.Fill };
             controlDock.Controls.Add(panelDock);
