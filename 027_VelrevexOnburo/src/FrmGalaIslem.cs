@@ -462,7 +462,8 @@ namespace Velrevex.Onburo
                                     // The posted transaction is soft-deleted, and HrkId is cleared
                                     // so the charge can be edited or posted again.
                                     hrk.Silinmis = true;
-                                    hrk.IKaydetRun(ref renvivelParam);
+                                    if (!hrk.IKaydetRun(ref renvivelParam))
+                                        continue;
                                     post.HrkId = null;
                                     // A fresh parameter set is used, so the transferIslem flag
                                     // from posting is not carried over to this save.
