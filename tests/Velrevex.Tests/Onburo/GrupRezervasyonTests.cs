@@ -22,7 +22,8 @@ namespace Velrevex.Tests.Onburo
         /// (onbparam 411):
         /// typed and saved, the group is listed in FrmGrupRezList, whose row's double click opens it
         /// again in GrupRezForm; there, on "Yeni Rezervasyon Oluşturma", two rooms typed with their
-        /// guests and "Rezervasyon Oluştur" save two reservations of the group, each with its own number.
+        /// guests and "Rezervasyon Oluştur" save two reservations of the group, each with its own number
+        /// (none while the working date is at the group's check-out).
         /// </summary>
         [Fact]
         public void GrupRezervasyonu_IkiOdasiylaKaydedilir()
@@ -85,6 +86,13 @@ namespace Velrevex.Tests.Onburo
                     odalar.gvListe.SetRowCellValue(oda.Item1, "biryetiskinad", oda.Item2);
                     odalar.gvListe.SetRowCellValue(oda.Item1, "biryetiskinsoyad", "Grupcu");
                 }
+                // On a working date at the group's check-out, "Rezervasyon Oluştur" says a past
+                // date takes no reservation and saves none.
+                OnburoParams.OnburoTarihi = yarin.AddDays(2);
+                ((Button)grup.Controls.Find("btnrezolustur", true).Single()).PerformClick();
+                CalismaTarihi();
+                Assert.Contains("Gecmis Tarihe Rezervasyon Oluşturlamaz", mesajlar.Mesajlar);
+                Assert.Equal("0", Deger("select count(*)::text from rez where gruprezid = @p0", grupId));
                 ((Button)grup.Controls.Find("btnrezolustur", true).Single()).PerformClick();
             }
             finally
