@@ -32,10 +32,14 @@ namespace Velrevex.Tests.Onburo
             var kok = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", ".."));
             var servis = Process.Start(new ProcessStartInfo("dotnet", "\"" + Path.Combine(kok, "stubs", proje, "bin", "Debug", "net10.0", proje + ".dll") + "\" " + arguman)
             { UseShellExecute = false, RedirectStandardOutput = true });
-            servis.OutputDataReceived += (s, e) => { };
+            // the port is tried only once the service has written its first line: .NET's HttpListener.Start
+            // fails (ArgumentNullException in its accept) when a connection comes in while it starts
+            bool yazdi = false;
+            servis.OutputDataReceived += (s, e) => { yazdi = true; };
             servis.BeginOutputReadLine();
             Assert.True(Veritabani.Bekle(() =>
             {
+                if (!yazdi) return false;
                 try { using (new TcpClient("127.0.0.1", port)) return true; }
                 catch (SocketException) { return false; }
             }), proje + " did not start");
