@@ -216,40 +216,11 @@ namespace Velrevex.Tests.Libs
 
         /// <summary>
         /// CRM → ArizaTakipDepartmanKullaniciTanimlama (db/21 2070): with the fault-tracking group
-        /// (db/27 3300) chosen, a double-click on a user of the full list puts the user in the group.
+        /// (db/27 3300) chosen, a double-click on a user of the full list puts the user in the group;
+        /// with the group chosen and then the list's placeholder ("İzin Verilecek Grubu Seçin"), in none.
         /// </summary>
         [Fact]
         public void ArizaTakip_KullaniciGrubaAtanir()
-        {
-            Ortamda(mesajlar =>
-            {
-                using (var form = new Velrevex.Crm.ArizaTakipDepartmanKullaniciTanimlama())
-                {
-                    form.Show();
-                    Application.DoEvents();
-                    var grup = (LookUpEditRenvivel)form.Controls.Find("lkpGrup", true).Single();
-                    grup.EditValue = 3300;
-                    var tumu = (DevExpress.XtraGrid.GridControl)form.Controls.Find("grdKullanicilar", true).Single();
-                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)tumu.MainView;
-                    view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).First(h => (view.GetRow(h) as Velrevex.Data.Model.Ortak.Kullanici)?.Kodu == "ADMIN");
-                    // A double-click on the focused row (the grid's view raises it).
-                    typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { EventArgs.Empty });
-                    Application.DoEvents();
-
-                    var gruptakiler = (DevExpress.XtraGrid.GridControl)form.Controls.Find("grdGruptakiKullanicilar", true).Single();
-                    Assert.Contains(((System.Collections.IEnumerable)gruptakiler.DataSource).Cast<Velrevex.Data.Model.Ortak.Kullanici>(), k => k.Kodu == "ADMIN");
-                    form.Close();
-                }
-                Assert.Equal(1L, Deger("select count(*) from atkpdepklnc where atkpgrupizinid = 3300 and kullaniciid = @p0 and not silinmis", OnburoParams.KullaniciId));
-            });
-        }
-
-        /// <summary>
-        /// ArizaTakipDepartmanKullaniciTanimlama: the group (db/27 3300) chosen, then the list's
-        /// placeholder ("İzin Verilecek Grubu Seçin"): a double-click on a user puts the user in no group.
-        /// </summary>
-        [Fact]
-        public void ArizaTakip_GrupSecimiGeriAlininKullaniciEklenmez()
         {
             Ortamda(mesajlar =>
             {
@@ -259,16 +230,27 @@ namespace Velrevex.Tests.Libs
                     form.Show();
                     Application.DoEvents();
                     var grup = (LookUpEditRenvivel)form.Controls.Find("lkpGrup", true).Single();
-                    grup.EditValue = 3300;
-                    grup.EditValue = 0;
                     var tumu = (DevExpress.XtraGrid.GridControl)form.Controls.Find("grdKullanicilar", true).Single();
                     var view = (DevExpress.XtraGrid.Views.Grid.GridView)tumu.MainView;
-                    view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).First(h => (view.GetRow(h) as Velrevex.Data.Model.Ortak.Kullanici)?.Kodu == "ADMIN");
-                    typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { EventArgs.Empty });
-                    Application.DoEvents();
+                    Action adminCiftTikla = () =>
+                    {
+                        view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).First(h => (view.GetRow(h) as Velrevex.Data.Model.Ortak.Kullanici)?.Kodu == "ADMIN");
+                        // A double-click on the focused row (the grid's view raises it).
+                        typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { EventArgs.Empty });
+                        Application.DoEvents();
+                    };
+                    grup.EditValue = 3300;
+                    grup.EditValue = 0;
+                    adminCiftTikla();
+                    Assert.Equal(0L, Deger("select count(*) from atkpdepklnc where atkpgrupizinid = 3300 and kullaniciid = @p0 and not silinmis", OnburoParams.KullaniciId));
+
+                    grup.EditValue = 3300;
+                    adminCiftTikla();
+                    var gruptakiler = (DevExpress.XtraGrid.GridControl)form.Controls.Find("grdGruptakiKullanicilar", true).Single();
+                    Assert.Contains(((System.Collections.IEnumerable)gruptakiler.DataSource).Cast<Velrevex.Data.Model.Ortak.Kullanici>(), k => k.Kodu == "ADMIN");
                     form.Close();
                 }
-                Assert.Equal(0L, Deger("select count(*) from atkpdepklnc where atkpgrupizinid = 3300 and kullaniciid = @p0 and not silinmis", OnburoParams.KullaniciId));
+                Assert.Equal(1L, Deger("select count(*) from atkpdepklnc where atkpgrupizinid = 3300 and kullaniciid = @p0 and not silinmis", OnburoParams.KullaniciId));
             });
         }
 
