@@ -90,7 +90,8 @@ namespace Velrevex.Crm
         /// </summary>
         public void AnketGridSiraHesapla(DataTable dataTable, DataTable data, List<Cevap> cevapKumeleri, GridControl gridControl1, int bosKolonSayisi, int kolonBaslangic, bool gecenDonemDetay, int rowBaslangic, int buDonemCevapKolon, int gecenDonemCevapKolon, bool cevapsizSorulariDahilEt, bool katsayiliHesapla = true)
         {
-            foreach (var item in cevapKumeleri.OrderBy(x => x.IstatistikRapSira).ToList())
+            var siraliKumeler = cevapKumeleri.OrderBy(x => x.IstatistikRapSira).ToList();
+            foreach (var item in siraliKumeler)
             {
                 DataTable dtable = new DataTable();
                 dtable.Columns.Add("dataver");
@@ -209,7 +210,7 @@ namespace Velrevex.Crm
 
                 // The four closing subtotal rows follow the last answer set only, because between
                 // sets they are added when a group starts.
-                if (item.Id == cevapKumeleri.OrderBy(x => x.IstatistikRapSira).LastOrDefault().Id)
+                if (item.Id == siraliKumeler.LastOrDefault().Id)
                 {
                     DataRow toplamrow = dataTable.NewRow();
                     toplamrow[0] = "***Toplam***";

@@ -144,7 +144,7 @@ namespace Velrevex.Onburo
             // i charted so far.
             if (minfiyat < ppmin) ppmin = minfiyat;
             // The test and the stored value both use maxfiyat itself.
-            if ((maxfiyat * 100 / 100) > ppmax) ppmax = (maxfiyat * 100 / 100);
+            if (maxfiyat > ppmax) ppmax = (maxfiyat * 100 / 100);
             if (maxdoluluk < maxGrOut) maxdoluluk = maxGrOut;
             if (maxdoluluk < maxGr) maxdoluluk = maxGr;
 

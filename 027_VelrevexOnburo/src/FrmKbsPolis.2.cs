@@ -163,8 +163,7 @@ namespace Velrevex.Onburo
                 // loop moves on to the next guest.
                 if (!gidenSonuc.Basarili)
                 {
-                    long kimlikNo;
-                    if (string.IsNullOrEmpty(item.KimlikNumber) || !long.TryParse(item.KimlikNumber, out kimlikNo))
+                    if (!long.TryParse(item.KimlikNumber, out long kimlikNo))
                     {
                         ReadWriteMusteriKonaklamaEk(false, item.MusteriId, TipRezStatus.MsOnlineCikti);
                         if (!difList)

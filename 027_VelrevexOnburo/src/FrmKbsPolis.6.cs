@@ -80,8 +80,7 @@ namespace Velrevex.Onburo
             int handled = 0;
             // Events are raised on a thread-pool thread, so the grid updates below are marshalled
             // to the UI thread.
-            FileSystemEventHandler onResponse = null;
-            onResponse = (s, e) =>
+            FileSystemEventHandler onResponse = (s, e) =>
             {
                 // The watcher fires for any file or folder created under Responses, but this
                 // always reads this batch's own Response.txt. It waits for a later event if that

@@ -133,7 +133,6 @@ namespace Velrevex.Onburo
         {
             object SeciliTarih = null;
             Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other.OtoProformaServisi otoProforma = null;
-            bool acentaSecili = false;
             this.Invoke(new System.Action(() =>
             {
                 SeciliTarih = otoProformaDateEditRenvivel.EditValue;
@@ -154,18 +153,12 @@ namespace Velrevex.Onburo
                 var listAcenta = popAcenta.Properties.SeciliListeIdList();
                 if (listAcenta.Count > 0)
                 {
-                    acentaSecili = true;
                     otoProforma.secAcenta = listAcenta;
                 }
             }));
             if (SeciliTarih == null)
                 return;
-            if (acentaSecili)
-            {
-                otoProforma.ProformaGonder(new DateTime?(Convert.ToDateTime(SeciliTarih)));
-            }
-            else
-                otoProforma.ProformaGonder(new DateTime?(Convert.ToDateTime(SeciliTarih)));
+            otoProforma.ProformaGonder(new DateTime?(Convert.ToDateTime(SeciliTarih)));
             mesaj = otoProforma.sendMailMesaj;
         }
         private void BackWorker_RunWorkerCompletedPosting(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)

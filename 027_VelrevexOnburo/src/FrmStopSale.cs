@@ -67,7 +67,7 @@ namespace Velrevex.Onburo
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                GenelStaticler.UserMessages.MesajVer(ex.Message, this.Text, RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Error);
                 this.Close();
             }
         }
