@@ -201,7 +201,7 @@ namespace Velrevex.Interface
         /// FuncButon), the others list entries; the button and image name are the interface name
         /// without its leading I. The caption (IslemAdi) is that name in words; a row action
         /// (IListeIslem) names the record it runs on first (#Kayit#, "101 adli Oda Durumu Deg"), as
-        /// the room rack reads its room's captions (FrmRoomRack.3.cs: the text before "adli", and
+        /// the room rack reads its room's captions (FrmRoomRack.Tile.cs: the text before "adli", and
         /// "Operasyon Takip" for the one it leaves out).
         /// </summary>
         static Dictionary<Type, InterfaceBilgiBase> InterfaceListeAdiOlustur()

@@ -1062,7 +1062,7 @@ namespace Velrevex.Interface
 
   public enum TipRezTipi
   {
-    // The group reservation form names a group so too (GrupRezForm.3). Declared first, so that Mono's
+    // The group reservation form names a group so too (GrupRezForm.RezView). Declared first, so that Mono's
     // Enum.ToString, which finds a value's name by a binary search over the names sorted by value, still
     // prints Grup (the group form's type box, the lists).
     RezervasyonRezisi = Grup,

@@ -108,7 +108,7 @@ namespace Velrevex.Tests.Libs
                         tile.ClearSelection();
                         tile.SelectRow(tile.FocusedRowHandle);
                         var buton = grid.CustomMenuItems.OfType<RenvivelBarButtonItem>().Single(b => b.mtype == typeof(IOperasyonTakipAriza));
-                        // A right-click on the room's row shows the room's menu (FrmRoomRack.3's check of its captions), with the fault action.
+                        // A right-click on the room's row shows the room's menu (FrmRoomRack.Tile's check of its captions), with the fault action.
                         var tablo = Kontroller(grid).OfType<DataGridView>().Single();
                         var hucre = tablo.GetCellDisplayRectangle(0, tile.FocusedRowHandle, false);
                         typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
