@@ -803,7 +803,7 @@ namespace Velrevex.Base.Forms
                         break;
                     case CrmParamTip.CRM_KYP_ATESTE_HANGI_BOLUM_GIDSIN:
                         look.DataSource = Velrevex.Interface.Data.ReadRam<BolumYer>(x => x.Silinmis == false
-                        && ((int)x.BolumYerOda == 3 || (int)x.BolumYerOda == 2)).ToList();
+                        && (x.BolumYerOda == BolumYerOda.Oda || x.BolumYerOda == BolumYerOda.Yer)).ToList();
                         RepLookSet(look);
                         break;
                     case CrmParamTip.CRM_KYP_CEVAP_DEFAULT_SORU:
