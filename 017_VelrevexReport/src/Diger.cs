@@ -593,11 +593,11 @@ namespace Velrevex.Report
                 ToolTip = Diger.FiltreScriptAdi(Gelen.Id, Gelen.AlanAdi, Diger.FiltreIsimTipi.Tooltip, true, true)
             };
             // A date filter should have no table name. In that case, the first control starts from
-            // the OnbParam value whose Parametre is 1. When a table name is given, a warning is
+            // the working date (OnbParam CALISMA_TARIHI). When a table name is given, a warning is
             // shown and the control is left empty.
             if (Gelen.TabloAdi == null || Gelen.TabloAdi.Trim().Length == 0)
             {
-                var tariha = Velrevex.Interface.Data.ReadRam<OnbParam>(s => (int)s.Parametre == 1).FirstOrDefault();
+                var tariha = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == Velrevex.Interface.OnbParamTip.CALISMA_TARIHI).FirstOrDefault();
                 ilkKontrol.EditValue = Convert.ToDateTime(tariha.Deger);
             }
             else MessageBox.Show(Gelen.FiltreAdi + " tarih filtresi için tablo adi verdiniz !!!");

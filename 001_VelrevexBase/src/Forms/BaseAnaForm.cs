@@ -438,7 +438,7 @@ namespace Velrevex.Base.Forms
 
             OnburoParams.KacGunGeri = -20;
 
-            var row = Velrevex.Interface.Data.ReadSrv<OnbParam>(s => (int)s.Parametre == 41).FirstOrDefault();
+            var row = Velrevex.Interface.Data.ReadSrv<OnbParam>(s => s.Parametre == OnbParamTip.BELLEK_GUN_SAYISI).FirstOrDefault();
             if (row != null)
             {
                 double dnm = Convert.ToDouble(row.Deger);

@@ -35,8 +35,8 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl {
 			// Data access is skipped in the designer so the control can render without the
 			// in-memory store.
 			if (!IsInDesignMode) {
-				// Parameter 2 decides whether RefOku limits the columns to one reference id.
-				var onbParam = Interface.Data.ReadRam<Data.Model.Ortak.OnbParam>(s => (int)s.Parametre == 2).FirstOrDefault();
+				// The REFERANSLI parameter decides whether RefOku limits the columns to one reference id.
+				var onbParam = Interface.Data.ReadRam<Data.Model.Ortak.OnbParam>(s => s.Parametre == Interface.OnbParamTip.REFERANSLI).FirstOrDefault();
 				refvar = Convert.ToBoolean(onbParam.Deger);
 			}
 		}
