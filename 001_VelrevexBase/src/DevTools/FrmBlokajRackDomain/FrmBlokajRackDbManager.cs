@@ -45,15 +45,16 @@ namespace Velrevex.Base.DevTools.FrmBlokajRackDomain
         }
 
         /// <summary>
-        /// One row per room and NullDay-night pair whose reservation is active. Status 8 and 9 are
-        /// left out and Turu must be 1. The GroupJoin with DefaultIfEmpty keeps rows that have no
+        /// One row per room and NullDay-night pair whose reservation is active. Checked-out (Cout)
+        /// and cancelled (Iptal) ones are left out, and only room reservations (RezTuru.Oda) count.
+        /// The GroupJoin with DefaultIfEmpty keeps rows that have no
         /// guest (Musteri stays null), and yields one row per guest when there are several.
         /// </summary>
         public IEnumerable<OdaViewPredicate> RezRamListeTamOku()
         {
             var geceler = Data.ReadRam<Geceleme>(g => g.Gun == GenelStaticler.NullDay && g.Silinmis == false && g.OdaId != null && g.SirketId == OnburoParams.Sid);
             var odalist = Data.ReadRam<Oda>(c => c.Silinmis == false && c.SirketId == OnburoParams.Sid);
-            var rezler = Data.ReadRam<Rez>(r => r.Silinmis == false && r.SirketId == OnburoParams.Sid && (int)r.Status != 9 && (int)r.Status != 8 && (int)r.Turu == 1);
+            var rezler = Data.ReadRam<Rez>(r => r.Silinmis == false && r.SirketId == OnburoParams.Sid && r.Status != TipRezStatus.Iptal && r.Status != TipRezStatus.Cout && r.Turu == RezTuru.Oda);
             // ColumnOrder below 2 limits each night to its first guest slots.
             var gecemusteriler = Data.ReadRam<GecelemeMusteri>(gm => gm.ColumnOrder < 2 && gm.Silinmis == false);
             var musteri = Data.ReadRam<Musteri>(x => x.Silinmis == false);
