@@ -40,8 +40,7 @@ namespace Velrevex.Base.DevTools.FrmBlokajRackDomain
         /// </summary>
         public IList<int?> PlanlamalariGetir(IList<Geceleme> geceleme)
         {
-            var distinctOdaId = geceleme.Select(x => x.OdaId).Distinct().ToList();
-            return distinctOdaId;
+            return geceleme.Select(x => x.OdaId).Distinct().ToList();
         }
 
         /// <summary>
@@ -95,8 +94,7 @@ namespace Velrevex.Base.DevTools.FrmBlokajRackDomain
         {
 
             // Only real dated nights with a room; the NullDay summary nights are left out.
-            var gecelemeler = Data.ReadRam<Geceleme>(g => g.Silinmis == false && g.OdaId != null && g.SirketId == OnburoParams.Sid && g.Gun != GenelStaticler.NullDay);
-            return gecelemeler;
+            return Data.ReadRam<Geceleme>(g => g.Silinmis == false && g.OdaId != null && g.SirketId == OnburoParams.Sid && g.Gun != GenelStaticler.NullDay);
         }
 
         /// <summary>
@@ -117,8 +115,7 @@ namespace Velrevex.Base.DevTools.FrmBlokajRackDomain
             var odakonumvarmi = odavarmi != null ? Data.ReadRam<OdaKonum>(odavarmi.OdaKonumId) : new OdaKonum();
             var acentavarmi = Data.ReadRam<Acenta>(vargece.FirstOrDefault().AcentaId);
             var rezvarmi = Data.ReadRam<Rez>(rezId);
-            var predicate = new OdaViewPredicate() { Rez = rezvarmi, Oda = odavarmi, OdaKonum = odakonumvarmi, OdaTemiz = odatemizvarmi, FiyatKonum = fiyatkonumvarmi, Pansiyon = pansiyonvarmi, Musteri = musteri, Acenta = acentavarmi };
-            return predicate;
+            return new OdaViewPredicate() { Rez = rezvarmi, Oda = odavarmi, OdaKonum = odakonumvarmi, OdaTemiz = odatemizvarmi, FiyatKonum = fiyatkonumvarmi, Pansiyon = pansiyonvarmi, Musteri = musteri, Acenta = acentavarmi };
         }
 
         public System.Data.DataSet GecelemelerSql(int rezId)
@@ -127,16 +124,14 @@ namespace Velrevex.Base.DevTools.FrmBlokajRackDomain
             // 1900-01-01 filter drops the NullDay row, and ordering by gun returns nights in date
             // order.
             string sqlsorgu = "select * from geceleme where silinmis=false AND gun!='1900-01-01' AND rezid=" + rezId.ToString() + " Order By gun Asc";
-            System.Data.DataSet ds = Velrevex.Data.Context.baglanti.staticbag.DataSetAl(sqlsorgu);
-            return ds;
+            return Velrevex.Data.Context.baglanti.staticbag.DataSetAl(sqlsorgu);
         }
 
         public OdaKonum OdaKonumIdGetir(int yeniOdaId)
         {
             Oda yeniOdaData = Data.ReadRam<Oda>(x => x.Id == yeniOdaId).FirstOrDefault();
             // Throws if no room has yeniOdaId. Returns null if the room's location is missing.
-            OdaKonum okdata = Data.ReadRam<OdaKonum>(x => x.Id == yeniOdaData.OdaKonumId).FirstOrDefault();
-            return okdata;
+            return Data.ReadRam<OdaKonum>(x => x.Id == yeniOdaData.OdaKonumId).FirstOrDefault();
         }
 
         /// <summary>
