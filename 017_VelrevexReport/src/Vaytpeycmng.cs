@@ -119,7 +119,7 @@ namespace Velrevex.Report
                     // that call.
                     ayar.RaporId = defWhitePage.Id;
                     if (ayar.RaporSqlDizayn != null && ayar.RaporSqlDizayn.WhitePageDizaynId != null)
-                        defWhitePageDizayn = Data.ReadSrv<WhitePageDizayn>(s => (int)s.Id == (int)ayar.RaporSqlDizayn.WhitePageDizaynId).FirstOrDefault();
+                        defWhitePageDizayn = Data.ReadSrv<WhitePageDizayn>(s => s.Id == (int)ayar.RaporSqlDizayn.WhitePageDizaynId).FirstOrDefault();
                     // This path needs ayar.RaporSqlDizayn to be set, because its Id names the
                     // design. For example Id 12 gives "DataTableRaporSql-12".
                     if (defWhitePageDizayn == null)
@@ -166,7 +166,7 @@ namespace Velrevex.Report
                     string raporAnah = "RaporDizayn-" + r?.Kodu;
                     if (r == null)
                         raporAnah = "GenelDizaynlar";
-                    defWhitePage = Data.ReadSrv<WhitePage>(s => (string)s.Modeller == raporAnah).FirstOrDefault();
+                    defWhitePage = Data.ReadSrv<WhitePage>(s => s.Modeller == raporAnah).FirstOrDefault();
                     if (defWhitePage == null)
                     {
                         defWhitePage = new WhitePage();
@@ -196,7 +196,7 @@ namespace Velrevex.Report
                     {
                         Vaytpeyc o = new Vaytpeyc();
                         // FirstOrDefault yields null for an empty group, so DizaynId becomes null.
-                        ayar.DizaynId = Data.ReadSrv<WhitePageDizayn>(s => (int)s.WhitePageId == (int)ayar.RaporId).FirstOrDefault()?.Id;
+                        ayar.DizaynId = Data.ReadSrv<WhitePageDizayn>(s => s.WhitePageId == ayar.RaporId).FirstOrDefault()?.Id;
                         o.XtraReportExport(ayar);
                     }
 
@@ -450,7 +450,7 @@ namespace Velrevex.Report
             string tip = GetModel(ayar);
             if (Ozeltip != null) tip = Ozeltip;
 
-            var raporlar = Data.ReadSrv<WhitePage>(s => (int)s.Id == (int)ayar.RaporId || (string)s.Modeller == (string)tip).ToList();
+            var raporlar = Data.ReadSrv<WhitePage>(s => s.Id == ayar.RaporId || s.Modeller == tip).ToList();
             raporedit.Properties.ValueMember = "Id";
             raporedit.Properties.DisplayMember = "Adi";
             raporedit.Properties.DataSource = raporlar;
@@ -498,7 +498,7 @@ namespace Velrevex.Report
         /// </summary>
         private void LoadDizaynCombo()
         {
-            var melzemeler = Data.ReadSrv<WhitePageDizayn>(s => (int)s.WhitePageId == (int)ayar.RaporId);
+            var melzemeler = Data.ReadSrv<WhitePageDizayn>(s => s.WhitePageId == ayar.RaporId);
             LookUpDizayn.Properties.ValueMember = "Id";
             LookUpDizayn.Properties.DisplayMember = "Adi";
             LookUpDizayn.Properties.DataSource = melzemeler;
