@@ -498,10 +498,10 @@ namespace Velrevex.Report
         /// </summary>
         private void LoadDizaynCombo()
         {
-            var melzemeler = Data.ReadSrv<WhitePageDizayn>(s => s.WhitePageId == ayar.RaporId);
+            var dizaynlar = Data.ReadSrv<WhitePageDizayn>(s => s.WhitePageId == ayar.RaporId);
             LookUpDizayn.Properties.ValueMember = "Id";
             LookUpDizayn.Properties.DisplayMember = "Adi";
-            LookUpDizayn.Properties.DataSource = melzemeler;
+            LookUpDizayn.Properties.DataSource = dizaynlar;
             LookUpDizayn.ForceInitialize();
             LookUpDizayn.Properties.PopulateViewColumns();
             foreach (DevExpress.XtraGrid.Columns.GridColumn item in LookUpDizayn.Properties.View.Columns)
@@ -511,7 +511,7 @@ namespace Velrevex.Report
             LookUpDizayn.Properties.View.Columns["Adi"].Visible = true;
             LookUpDizayn.EditValueChanged += LookUpDizayn_EditValueChanged;
             if (ayar.DizaynId == null || ayar.DizaynId < 1)
-                ayar.DizaynId = melzemeler.Count() > 0 ? melzemeler.FirstOrDefault().Id : 0;
+                ayar.DizaynId = dizaynlar.Count() > 0 ? dizaynlar.FirstOrDefault().Id : 0;
             LookUpDizayn.EditValue = (int)ayar.DizaynId;
         }
 
