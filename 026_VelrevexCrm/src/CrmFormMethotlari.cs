@@ -49,7 +49,7 @@ namespace Velrevex.Crm
 
         public static void AnketDilParamTanimlimi(Velrevex.Base.Components.VelrevexSimpleButton buton)
         {
-            string varsayilanDilKodu = (string)CrmParam.GetParam(Velrevex.Interface.CrmParamTip.Anket_VarsayilanDil);
+            string varsayilanDilKodu = CrmParam.GetParam(Velrevex.Interface.CrmParamTip.Anket_VarsayilanDil);
             if (!string.IsNullOrEmpty(varsayilanDilKodu))
             {
                 Dil dil = Velrevex.Interface.Data.ReadRam<Dil>(x => x.Kodu == varsayilanDilKodu.ToString()).FirstOrDefault();
@@ -69,7 +69,7 @@ namespace Velrevex.Crm
         /// </summary>
         public static int AnketDilIdVer()
         {
-            string varsayilanDilKodu = (string)CrmParam.GetParam(Velrevex.Interface.CrmParamTip.Anket_VarsayilanDil);
+            string varsayilanDilKodu = CrmParam.GetParam(Velrevex.Interface.CrmParamTip.Anket_VarsayilanDil);
             if (!string.IsNullOrEmpty(varsayilanDilKodu))
             {
                 Dil dil = Velrevex.Interface.Data.ReadRam<Dil>(x => x.Kodu == varsayilanDilKodu.ToString()).FirstOrDefault();
