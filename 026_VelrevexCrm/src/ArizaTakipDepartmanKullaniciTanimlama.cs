@@ -224,7 +224,7 @@ namespace Velrevex.Crm
                 UserMessages.MesajVer("Veri Kaynağı Bulunamadı");
                 return;
             }
-            var result = UserMessages.MesajVer("Kişiyi Gruptan Çıkartmak İstediğinize Emin Misiniz ?", (RenvivelMessageBoxButtons)RenvivelMessageBoxButtons.YesNo, (RenvivelMessageBoxIcon)RenvivelMessageBoxIcon.Question);
+            var result = UserMessages.MesajVer("Kişiyi Gruptan Çıkartmak İstediğinize Emin Misiniz ?", RenvivelMessageBoxButtons.YesNo, RenvivelMessageBoxIcon.Question);
             if (result == DialogResultRenvivel.Yes)
             {
 
