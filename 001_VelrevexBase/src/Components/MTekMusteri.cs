@@ -515,7 +515,7 @@ namespace Velrevex.Base.Components
                                     {
                                         if (kalis + 1  >  Convert.ToInt32(otoGRMin.Deger))
                                         {
-                                            AnaFormFrez.RezDetayEk.VipId = ((Vip)Velrevex.Interface.Data.ReadSrv<Vip>(s => s.Kodu == "G").FirstOrDefault()).Id;
+                                            AnaFormFrez.RezDetayEk.VipId = Velrevex.Interface.Data.ReadSrv<Vip>(s => s.Kodu == "G").FirstOrDefault().Id;
                                         }
                                     }
                                 }
