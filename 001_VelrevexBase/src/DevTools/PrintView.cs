@@ -334,9 +334,9 @@ namespace Velrevex.Base.DevTools
                         // A Sira of 0 or less leaves VisibleIndex as copied. A Uzunluk of 0 or
                         // less keeps the current width.
                         if (getTaslakKolon.Sira>0)
-                            getKolon.VisibleIndex = (int)getTaslakKolon.Sira;
+                            getKolon.VisibleIndex = getTaslakKolon.Sira;
                         if (getTaslakKolon.Uzunluk>0)
-                            getKolon.Width = (int)getTaslakKolon.Uzunluk;
+                            getKolon.Width = getTaslakKolon.Uzunluk;
                         getKolon.AppearanceCell.Font = ciktiTaslak.FontValue;
                         getKolon.AppearanceHeader.Font = ciktiTaslak.FontValue;
 
