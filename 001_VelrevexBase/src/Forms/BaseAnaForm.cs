@@ -2360,10 +2360,10 @@ namespace Velrevex.Base.Forms
 
             // The Dll names are matched against the runtime assembly names, not the namespaces, so
             // renaming an assembly changes which entry is picked.
-            var asm = new Version(liste.Where(s => s.Dll == velrevexdatamodel_name).FirstOrDefault().VerString);
-            var asd = new Version(liste.Where(s => s.Dll == velrevexdata_name).FirstOrDefault().VerString);
+            var gelenDataModelVersiyon = new Version(liste.Where(s => s.Dll == velrevexdatamodel_name).FirstOrDefault().VerString);
+            var gelenDataVersiyon = new Version(liste.Where(s => s.Dll == velrevexdata_name).FirstOrDefault().VerString);
 
-            if (GenelStaticler.VelrevexDataModelVersiyon < asm || GenelStaticler.VelrevexDataVersiyon < asd)
+            if (GenelStaticler.VelrevexDataModelVersiyon < gelenDataModelVersiyon || GenelStaticler.VelrevexDataVersiyon < gelenDataVersiyon)
                 return true;
 
             return false;
