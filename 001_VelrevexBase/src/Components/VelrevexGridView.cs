@@ -300,10 +300,10 @@ namespace Velrevex.Base.Components
             switch ((GridControl as VelrevexGridControl).DataSourceTip)
             {
                 case DataSourceEnum.BindingList:
-                    var kk = ModelAdi + "Id";
+                    var idOzellikAdi = ModelAdi + "Id";
                     // A VacantRooms row with a non-empty BlojajBozulacakRezlerString gives the
                     // first BlojajBozulacakRezler id instead of its own RezId.
-                    if (kk == "RezId" && RowData.GetType().Name== "VacantRooms")
+                    if (idOzellikAdi == "RezId" && RowData.GetType().Name== "VacantRooms")
                     {
                         if ((RowData.GetType().GetProperty("BlojajBozulacakRezlerString").GetValue(RowData, null) as string)?.Length > 0)
                         {
@@ -314,8 +314,8 @@ namespace Velrevex.Base.Components
                     
                     // Looks for a property named "<ModelAdi>Id" first (e.g. "Rez" gives "RezId").
                     // Otherwise it uses the Id of the first property whose type name is ModelAdi.
-                    if (RowData.GetType().GetProperty(kk)!=null)
-                        return (RowData.GetType().GetProperty(kk).GetValue(RowData, null)) as int?;
+                    if (RowData.GetType().GetProperty(idOzellikAdi)!=null)
+                        return (RowData.GetType().GetProperty(idOzellikAdi).GetValue(RowData, null)) as int?;
                     else
                     {
                         var sonuc = (BaseModel)RowData.GetType().GetProperties().FirstOrDefault(d => d.PropertyType.Name == (ModelAdi))
