@@ -95,16 +95,16 @@ namespace Velrevex.Base.Components
         {
             // Reflection supplies the run-time type in tip as the generic argument; tip must be
             // set through DataSource first or this throws.
-            typeof(VelrevexDbManager).GetMethod("SetAction").MakeGenericMethod(this.tip).Invoke((object)VelrevexDbManager.Instance, new object[1]
+            typeof(VelrevexDbManager).GetMethod("SetAction").MakeGenericMethod(this.tip).Invoke(VelrevexDbManager.Instance, new object[1]
             {
-        (object) this
+        this
             });
         }
         public void UpdateCikar()
         {
-            typeof(VelrevexDbManager).GetMethod("UnSetAction").MakeGenericMethod(this.tip).Invoke((object)VelrevexDbManager.Instance, new object[1]
+            typeof(VelrevexDbManager).GetMethod("UnSetAction").MakeGenericMethod(this.tip).Invoke(VelrevexDbManager.Instance, new object[1]
             {
-        (object) this
+        this
             });
         }
 

@@ -96,16 +96,16 @@ namespace Velrevex.Base.Components
             // Reflection is used because the generic argument is only known at run time from tip;
             // tip must be set through DataSource first, or MakeGenericMethod receives null and
             // throws.
-            typeof(VelrevexDbManager).GetMethod("SetAction").MakeGenericMethod(this.tip).Invoke((object)VelrevexDbManager.Instance, new object[1]
+            typeof(VelrevexDbManager).GetMethod("SetAction").MakeGenericMethod(this.tip).Invoke(VelrevexDbManager.Instance, new object[1]
             {
-        (object) this
+        this
             });
         }
         public void UpdateCikar()
         {
-            typeof(VelrevexDbManager).GetMethod("UnSetAction").MakeGenericMethod(this.tip).Invoke((object)VelrevexDbManager.Instance, new object[1]
+            typeof(VelrevexDbManager).GetMethod("UnSetAction").MakeGenericMethod(this.tip).Invoke(VelrevexDbManager.Instance, new object[1]
             {
-        (object) this
+        this
             });
         }
 
