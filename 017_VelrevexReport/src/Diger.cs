@@ -57,7 +57,7 @@ namespace Velrevex.Report
             IQueryable<T> src = gelen.QueryableSource as IQueryable<T>;
 
             // A new source is returned, keyed on "Id", and gelen is left unchanged.
-            var result = (LinqServerModeSource) new LinqServerModeSource
+            var result = new LinqServerModeSource
             {
                 ElementType = typeof(T),
                 KeyExpression = "Id",
