@@ -30,7 +30,7 @@ namespace Velrevex.Base.Forms
         /// <summary>The form's view of its model: the model itself, unless a form has a view of its own.</summary>
         public override void BasedenView()
         {
-            ViewModel = AnaModel as IViewModel;
+            ViewModel = AnaModel;
         }
 
         /// <summary>Binds ViewModel to the form's binding source.</summary>
