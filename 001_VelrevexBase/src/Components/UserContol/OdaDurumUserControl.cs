@@ -56,7 +56,7 @@ namespace Velrevex.Base.Components.UserContol
         {
             var model = (OdaDurumModel)((Control)sender).Tag;
             var args = new LabelEventArgs { OdaDurumModel = model };
-            args.RoomIdList.AddRange(model.OdaViewPredicateDataList.Select(s => (int?)s.Oda?.Id));
+            args.RoomIdList.AddRange(model.OdaViewPredicateDataList.Select(s => s.Oda?.Id));
             OnLabelClick?.Invoke(this, args);
         }
     }
