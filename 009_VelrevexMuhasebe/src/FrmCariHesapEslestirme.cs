@@ -183,7 +183,7 @@ namespace Velrevex.Muhasebe
 
         public override void BasedenView()
         {
-            ViewModel = (IViewModel)AnaModel;
+            ViewModel = AnaModel;
         }
 
         #endregion

@@ -41,7 +41,7 @@ namespace Velrevex.Muhasebe
                 baseentity =
                     (Velrevex.Data.Model.Muhasebe.EFaturaHesapKurumsal)GenelStaticler.RenvivelData.CreateModel(
                         entity.ViewType, entity);
-                AnaModel = (IBaseModel)baseentity;
+                AnaModel = baseentity;
 
                 this.simpleButton1.Click += new System.EventHandler(this.SimpleButton1_Click);
                 this.Shown += new System.EventHandler(this.FrmFaturaUrunEslestirme_Shown);

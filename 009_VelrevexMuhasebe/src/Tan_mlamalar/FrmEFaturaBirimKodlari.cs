@@ -35,7 +35,7 @@ namespace Velrevex.Muhasebe.Tanımlamalar
         {
             // The cast throws if the created model is not an EFaturaBirimKodlari.
             baseentity = (EFaturaBirimKodlari)GenelStaticler.RenvivelData.CreateModel(entity.ViewType, entity);
-            AnaModel = (IBaseModel)baseentity;
+            AnaModel = baseentity;
             Init();
             // ViewModel is set here from AnaModel and bound in DataSourceAt, so this order
             // matters. Init must run before both because it creates the binding source.
@@ -59,7 +59,7 @@ namespace Velrevex.Muhasebe.Tanımlamalar
 
         public override void BasedenView()
         {
-            ViewModel = (IViewModel)AnaModel;
+            ViewModel = AnaModel;
         }
 
         protected override void Dispose(bool disposing)

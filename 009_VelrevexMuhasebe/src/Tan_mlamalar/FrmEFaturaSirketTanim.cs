@@ -60,7 +60,7 @@ namespace Velrevex.Muhasebe.Tanımlamalar
             baseentity.SetContext(_MuhasebeUOW.GetContext);
             // AnaModel must be set before BasedenView copies it into ViewModel, and DataSourceAt
             // binds that ViewModel.
-            AnaModel = (IBaseModel)baseentity;
+            AnaModel = baseentity;
             BasedenView();
             DataSourceAt();
         }

@@ -46,7 +46,7 @@ namespace Velrevex.Muhasebe.Tanımlamalar
             // Throws InvalidCastException if CreateModel returns anything other than a VergiKodu.
             baseentity =
                 (VergiKodu)(object)GenelStaticler.RenvivelData.CreateModel(entity.ViewType, entity);
-            AnaModel = (IBaseModel)baseentity;
+            AnaModel = baseentity;
             Init();
             BasedenView();
             DataSourceAt();
@@ -69,7 +69,7 @@ namespace Velrevex.Muhasebe.Tanımlamalar
 
         public override void BasedenView()
         {
-            ViewModel = (IViewModel)AnaModel;
+            ViewModel = AnaModel;
         }
 
 

@@ -37,7 +37,7 @@ namespace Velrevex.Muhasebe.Tanımlamalar
             // Throws InvalidCastException if CreateModel returns anything other than a
             // VergiTevkifatIstisna.
             this.baseentity = (VergiTevkifatIstisna)GenelStaticler.RenvivelData.CreateModel(entity.ViewType, entity);
-            this.AnaModel = (IBaseModel)baseentity;
+            this.AnaModel = baseentity;
             // Init must run before DataSourceAt, because the binding source only exists after
             // InitializeComponent. BasedenView must run before it too, or a null ViewModel gets
             // bound.
@@ -64,7 +64,7 @@ namespace Velrevex.Muhasebe.Tanımlamalar
         public override void BasedenView()
         {
             // Requires AnaModel to implement IViewModel, otherwise the cast throws.
-            this.ViewModel = (IViewModel)AnaModel;
+            this.ViewModel = AnaModel;
         }
 
         protected override void Dispose(bool disposing)
