@@ -33,7 +33,7 @@ namespace Velrevex.Data.Model
             else
             {
                 if (getParamPosting == null)
-                    getParamPosting = Interface.Data.ReadRam<OnbParam>(s => (int)s.Parametre == 13).FirstOrDefault();
+                    getParamPosting = Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.POSTING_DEP_ID).FirstOrDefault();
                 return Convert.ToInt32(getParamPosting.Deger);
             }
         }

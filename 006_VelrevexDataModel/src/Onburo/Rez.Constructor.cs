@@ -363,12 +363,12 @@ namespace Velrevex.Data.Model.Onburo
                     g.Beb = Convert.ToInt32(kolayrez.bebek);
                 }
 
-                // New partner bookings take their processing and option dates from the parameter
-                // stored under id 1. Its value must be parseable by DateTime.Parse, or this
+                // New partner bookings take their processing and option dates from the working date
+                // (CALISMA_TARIHI). Its value must be parseable by DateTime.Parse, or this
                 // throws.
                 if(kolayrez.status == "New")
                 {
-                    OnbParam onbParam = Interface.Data.ReadRam<OnbParam>(x => (int)x.Parametre == 1).FirstOrDefault();
+                    OnbParam onbParam = Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.CALISMA_TARIHI).FirstOrDefault();
                     if (onbParam != null)
                     {
                         RezDetayEk.IslenmeTarih = DateTime.Parse(onbParam.Deger);

@@ -411,7 +411,7 @@ namespace Velrevex.Data.Model.Onburo
 		}
         /// <summary>
         /// Undo is allowed only for cancelled reservations whose check-in is not before the
-        /// front-office date. If check-out is also not after that date, parameter 18 decides.
+        /// front-office date. If check-out is also not after that date, GECMIS_SILINEN_GERI_ALINABILSIN decides.
         /// </summary>
         public bool ISilRezGeriAlRunable(ref IRenvivelParam parametreler)
         {
@@ -427,8 +427,8 @@ namespace Velrevex.Data.Model.Onburo
                 }
                 else
                 {
-                    // This throws if parameter 18 is not present.
-                    bool eskivalue = Convert.ToBoolean(Velrevex.Interface.Data.ReadRam<OnbParam>(o => (int)o.Parametre == 18).FirstOrDefault().Deger);
+                    // This throws if the GECMIS_SILINEN_GERI_ALINABILSIN row is not present.
+                    bool eskivalue = Convert.ToBoolean(Velrevex.Interface.Data.ReadRam<OnbParam>(o => o.Parametre == OnbParamTip.GECMIS_SILINEN_GERI_ALINABILSIN).FirstOrDefault().Deger);
                     if (eskivalue == true)
                         return true;
                     else return false;

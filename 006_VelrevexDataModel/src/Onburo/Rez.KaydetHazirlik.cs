@@ -104,11 +104,11 @@ namespace Velrevex.Data.Model.Onburo
                         }
                     }
 
-                    // The currency comes from the rate first. Parameter 59 is the fallback, and 0
+                    // The currency comes from the rate first. RAPOR_DOVIZ_KODU is the fallback, and 0
                     // stays if neither is present.
                     if (dkId == 0)
                     {
-                        var dd = Velrevex.Interface.Data.ReadRam<Ortak.OnbParam>(x => (int)x.Parametre == 59).FirstOrDefault();
+                        var dd = Velrevex.Interface.Data.ReadRam<Ortak.OnbParam>(x => x.Parametre == OnbParamTip.RAPOR_DOVIZ_KODU).FirstOrDefault();
                         if (dd != null)
                         {
                             dkId = Convert.ToInt32(dd.Deger);

@@ -229,7 +229,7 @@ namespace Velrevex.Data.Model.Ortak
         /// </summary>
         public void onbParamOku()
         {
-            var getOnbDate = Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && (int)x.Parametre == 1).FirstOrDefault();
+            var getOnbDate = Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParamTip.CALISMA_TARIHI).FirstOrDefault();
             if (getOnbDate == null)
                 OnbDate = new DateTime(1900, 1, 1);
             else

@@ -107,7 +107,7 @@ namespace Velrevex.Data.Model.Pos
         /// </summary>
         public void GetDefaultPosSipAna(int tableId)
         {
-            var posTarih = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.OnbParam>(x => (int)x.Parametre == 237).FirstOrDefault()?.Deger;
+            var posTarih = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.OnbParam>(x => x.Parametre == OnbParamTip.POSCALISMATARIHI).FirstOrDefault()?.Deger;
             Tarih = DateTime.TryParse(posTarih, out DateTime t) ? t : OnburoParams.OnburoTarihi;
             Acilistarihi = DateTime.Now;
             Saat = new TimeSpan(DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);

@@ -24,10 +24,10 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
         /// hksm.getirParamVarsaBool(28)=true ise Konsept parametresi gibi durumlarda..</param>
         public static List<Mahsup> BalansHazirla(DateTime Tarih, MahsupParam MahParam = null)
         {
-            // Parameter 29 selects where references come from. Only "Oda" and "Konum" change
+            // REFERANS_NEREDEN selects where references come from. Only "Oda" and "Konum" change
             // onbRefNereden; any other value, or a missing parameter, leaves the field as it
             // already was.
-            OnbParam refNereden = Data.ReadRam<OnbParam>(s => (int)s.Parametre == 29).FirstOrDefault();
+            OnbParam refNereden = Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.REFERANS_NEREDEN).FirstOrDefault();
             if (refNereden != null)
             {
                 switch (refNereden.Deger)

@@ -227,7 +227,7 @@ namespace Velrevex.Data.Model.Services.POSServices
         {
             // The date parameter is read from the read-write store here, while the other methods
             // read it from the in-memory store.
-            var DateString = Data.ReadWrite<OnbParam>(x => (int)x.Parametre == 237).DataList.FirstOrDefault().Deger;
+            var DateString = Data.ReadWrite<OnbParam>(x => x.Parametre == OnbParamTip.POSCALISMATARIHI).DataList.FirstOrDefault().Deger;
 
             var posTarih = DateTime.Parse(DateString);
 
@@ -300,8 +300,8 @@ namespace Velrevex.Data.Model.Services.POSServices
 
         public PosSipAna CreatePosSipAna(int tableId, int posDepId, string receiptNo, double fixedDiscount, int numberOfPerson = 1)
         {
-            var DateString = Data.ReadRam<OnbParam>(x => (int)x.Parametre == 237).FirstOrDefault()?.Deger;
-            var dateOnb = Data.ReadRam<OnbParam>(x => (int)x.Parametre == 1).FirstOrDefault()?.Deger;
+            var DateString = Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.POSCALISMATARIHI).FirstOrDefault()?.Deger;
+            var dateOnb = Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.CALISMA_TARIHI).FirstOrDefault()?.Deger;
 
             var date = DateTime.Parse(DateString);
             var date2 = DateTime.Parse(dateOnb);
@@ -835,8 +835,8 @@ namespace Velrevex.Data.Model.Services.POSServices
 
          public OperationResult CheckDate()
         {
-            var DateString = Data.ReadRam<OnbParam>(x => (int)x.Parametre == 237).FirstOrDefault()?.Deger;
-            var OnbDateString = Data.ReadRam<OnbParam>(x => (int)x.Parametre == 1).FirstOrDefault()?.Deger;
+            var DateString = Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.POSCALISMATARIHI).FirstOrDefault()?.Deger;
+            var OnbDateString = Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.CALISMA_TARIHI).FirstOrDefault()?.Deger;
 
             var date = DateTime.Parse(DateString);
             var date2 = DateTime.Parse(OnbDateString);
