@@ -116,11 +116,11 @@ namespace Velrevex.Data
             // Unlike iceridekirez, this filter has no Turu condition, so confirmed reservations of
             // every kind are listed, each with its folio id and number.
             lstpredictables.Add("iceridekifoliorez", new RenvivelPredicate<Rez, RezViewPredicate>(s => s.Silinmis == false && s.Status == TipRezStatus.Onaylanmis && s.Tipi != TipRezTipi.Grup, GenerateRezView, RamKolInfo.CreKolInfoList(new string[] { "Rez.Id", "Rez.No", "Rez.CinTarih", "Rez.CoutTarih", "Rez.SatisTarih", "Acenta.Adi", "Geceleme.Id", "Geceleme.Pax", "Geceleme.Chi", "Geceleme.Fre", "Geceleme.Beb", "Oda.Id", "Oda.Kodu", "OdaKonum.Adi", "FiyatKonum.Adi", "Rez.Voucher", "Pansiyon.Adi", "RezDetayEk.Aciklama", "RezDetayEk.IslenmeTarih", "RezDetayEk.OpsiyonTarih", "Ulke.Adi", "Vip.Adi", "Odeme.Adi", "Pazar.Adi", "Musteri.Ad", "Musteri.Soyadi", "Folio.Id", "Folio.No","RezDetayEk.OdemeDurumu" }), DisabledTotalRow: false));//İÇERİDEKİ FOLİO LİSTESİ
-            // This needs an OnbParam row with Parametre equal to OnbParamTip.LastOnb. If no such row
+            // This needs an OnbParam row with Parametre equal to OnbParamTip.CALISMA_TARIHI. If no such row
             // exists, FirstOrDefault returns null and reading Deger throws NullReferenceException.
             // A Deger that Convert.ToDateTime cannot parse throws FormatException. Either way, no
             // definitions are returned.
-            onbDate = Convert.ToDateTime(Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.LastOnb).FirstOrDefault().Deger);
+            onbDate = Convert.ToDateTime(Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.CALISMA_TARIHI).FirstOrDefault().Deger);
             // Confirmed room reservations that are not Tipi 3, with no date condition. Every guest
             // currently in house appears, whatever the arrival date.
             lstpredictables.Add("iceridekirez", new RenvivelPredicate<Rez, RezViewPredicate>(s => s.Silinmis == false && s.Status == TipRezStatus.Onaylanmis &&  s.Turu == RezTuru.Oda && s.Tipi != TipRezTipi.Grup, GetRezListesi, RamKolInfo.CreKolInfoList(new string[] { "Oda.Id", "Rez.No", "Oda.Kodu", "OdaTemiz.Temiz", "Musteri.Ad", "Musteri.Soyadi", "TumMisafirler", "Rez.Id", "Acenta.Adi", "RezDetayEk.CinSaat", "Rez.CinTarih", "Rez.CoutTarih", "RezDetayEk.CoutSaat", "Rez.Voucher", "Geceleme.Id", "Geceleme.Pax", "Geceleme.Chi", "Geceleme.Fre", "Geceleme.Beb", "OdaKonum.Adi", "FiyatKonum.Adi", "Pansiyon.Adi", "RezDetayEk.Aciklama", "Rez.SatisTarih", "RezDetayEk.IslenmeTarih", "RezDetayEk.OpsiyonTarih", "Ulke.Adi", "Musteri.Kalis", "Vip.Adi", "Odeme.Adi", "Pazar.Adi", "RezDetayEk.OdemeDurumu" }), DisabledTotalRow: false));

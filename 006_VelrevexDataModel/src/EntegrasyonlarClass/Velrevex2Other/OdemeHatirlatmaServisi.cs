@@ -26,7 +26,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
             if (tarih != null) gun = Convert.ToDateTime(tarih).Date;
             else
             {
-                var onbParam = Interface.Data.ReadRam<Ortak.OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.OnbTarihi).FirstOrDefault();
+                var onbParam = Interface.Data.ReadRam<Ortak.OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.CALISMA_TARIHI).FirstOrDefault();
                 if (onbParam == null) return false;
                 gun = Convert.ToDateTime(onbParam.Deger).Date;
             }

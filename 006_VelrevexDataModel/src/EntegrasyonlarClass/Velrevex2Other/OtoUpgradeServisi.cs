@@ -28,7 +28,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
             {
                 // With no date given, the report date comes from the front-office date parameter,
                 // read from the in-memory cache.
-                var onbParam = Interface.Data.ReadRam<Ortak.OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.OnbTarihi).FirstOrDefault();
+                var onbParam = Interface.Data.ReadRam<Ortak.OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.CALISMA_TARIHI).FirstOrDefault();
                 if (onbParam == null) return false;
                 OnbDate = Convert.ToDateTime(onbParam.Deger);
             }
