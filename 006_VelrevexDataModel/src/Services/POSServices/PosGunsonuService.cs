@@ -11,8 +11,8 @@ using Velrevex.Data.Model.Pos;
 namespace Velrevex.Data.Model.Services.POSServices
 {
     /// <summary>
-    /// End-of-day checks compare two stored dates: the alternative automatic date and the POS date.
-    /// Confirm moves the alternative date one day forward, and Cancel moves it one day back.
+    /// End-of-day checks compare two stored dates: the POS date and the front-office working date.
+    /// Confirm moves the POS date one day forward, and Cancel moves it one day back.
     /// </summary>
     public class PosGunsonuService
     {
@@ -25,8 +25,8 @@ namespace Velrevex.Data.Model.Services.POSServices
         public ServiceOperationResult<List<PosDepRegisterView>> CanBeEndOfDay()
         {
             // A missing parameter makes Deger null, and DateTime.Parse then throws.
-            var a = DateTime.Parse(Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.ONB_POS_ALTERNATIF_OTO_TARIH).FirstOrDefault()?.Deger);
-            var b = DateTime.Parse(Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.ONB_POS_TARIHI).FirstOrDefault()?.Deger);
+            var a = DateTime.Parse(Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.POSCALISMATARIHI).FirstOrDefault()?.Deger);
+            var b = DateTime.Parse(Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.CALISMA_TARIHI).FirstOrDefault()?.Deger);
             double dateDifference = (a - b).TotalDays;
             // A one-day gap means the date was already moved forward and not yet cancelled, so a
             // second end of day is refused.
@@ -36,7 +36,7 @@ namespace Velrevex.Data.Model.Services.POSServices
             }
             else
             {
-                // Only orders on the alternative date itself are checked; departments with no
+                // Only orders on the POS date itself are checked; departments with no
                 // orders that day are not in the list.
                 List<PosDepRegisterView> isPosRegisteredControlView  = _PosCommonWorks.PosDepService.GetPosDepViewForRegister(a, a, null);
                 // Any department that cannot be registered blocks the end of day, and each one is
@@ -64,11 +64,11 @@ namespace Velrevex.Data.Model.Services.POSServices
         }
         public bool CanBeCancelEndOfDay()
         {
-            var a = DateTime.Parse(Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.ONB_POS_ALTERNATIF_OTO_TARIH).FirstOrDefault()?.Deger);
-            var b = DateTime.Parse(Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.ONB_POS_TARIHI).FirstOrDefault()?.Deger);
+            var a = DateTime.Parse(Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.POSCALISMATARIHI).FirstOrDefault()?.Deger);
+            var b = DateTime.Parse(Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.CALISMA_TARIHI).FirstOrDefault()?.Deger);
             double dateDifference = (a - b).TotalDays;
-            // Cancelling is allowed only in the state Confirm leaves behind: the alternative date
-            // exactly one day after the POS date.
+            // Cancelling is allowed only in the state Confirm leaves behind: the POS date
+            // exactly one day after the front-office date.
             if (a > b && dateDifference == 1)
             {
                 // The result is not used, and true is returned whatever it holds.
@@ -84,7 +84,7 @@ namespace Velrevex.Data.Model.Services.POSServices
         {
             // Read through the shared context so Complete saves the change; a missing row makes
             // the Deger access below throw.
-            var globalSetOnbParam = _PosCommonWorks.GetContext.Set<OnbParam>().Where(x => x.Parametre == OnbParamTip.ONB_POS_ALTERNATIF_OTO_TARIH).FirstOrDefault();
+            var globalSetOnbParam = _PosCommonWorks.GetContext.Set<OnbParam>().Where(x => x.Parametre == OnbParamTip.POSCALISMATARIHI).FirstOrDefault();
 
             DateTime tarih = DateTime.Parse(globalSetOnbParam.Deger);
             // Stored as yyyy-MM-dd, the same form the Parse calls read back.
@@ -102,7 +102,7 @@ namespace Velrevex.Data.Model.Services.POSServices
         }
         public bool CancelEndOfDay()
         {
-            var globalSetOnbParam = _PosCommonWorks.GetContext.Set<OnbParam>().Where(x => x.Parametre == OnbParamTip.ONB_POS_ALTERNATIF_OTO_TARIH).FirstOrDefault();
+            var globalSetOnbParam = _PosCommonWorks.GetContext.Set<OnbParam>().Where(x => x.Parametre == OnbParamTip.POSCALISMATARIHI).FirstOrDefault();
 
             DateTime tarih = DateTime.Parse(globalSetOnbParam.Deger);
             globalSetOnbParam.Deger = tarih.AddDays(-1).ToString("yyyy-MM-dd");
