@@ -33,7 +33,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.JandarmaKbs.Inhouse
                 // When the group-account parameter is true, the user name is resolved per
                 // reference; otherwise, or when no parameter row exists, the shared user name is
                 // used.
-                var satir = Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && (int)x.Parametre == (int)OnbParamTip.GrupHesapJandarmaKbsKimlikleri).FirstOrDefault();
+                var satir = Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.GrupHesapJandarmaKbsKimlikleri).FirstOrDefault();
                 if (satir != null)
                 {
                     // Convert.ToBoolean throws on a value other than "True" or "False", which the

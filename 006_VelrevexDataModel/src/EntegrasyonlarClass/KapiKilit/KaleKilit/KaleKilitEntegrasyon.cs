@@ -281,7 +281,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.KapiKilit.KaleKilit
             byte[] regCode = new byte[16];
             string regCodeV = "";
             short Kontrol;
-            var satir = Interface.Data.ReadRam<OnbParam>(x => (int)x.Parametre == (int)OnbParamTip.KaleKilitInitialize).FirstOrDefault();
+            var satir = Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.KaleKilitInitialize).FirstOrDefault();
             if (satir != null)
             {
                 if (satir.Deger.Length != 0)
