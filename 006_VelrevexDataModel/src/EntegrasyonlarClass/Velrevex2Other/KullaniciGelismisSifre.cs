@@ -17,7 +17,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
         private bool parametre0 = false;
         private bool GelismisSifreleme()
         {
-            OnbParam param = Interface.Data.ReadSrv<OnbParam>(s => (int)s.Parametre == 146).FirstOrDefault();
+            OnbParam param = Interface.Data.ReadSrv<OnbParam>(s => s.Parametre == OnbParamTip.BuyukKucukSifre).FirstOrDefault();
             if (param != null)
             {
                 bool.TryParse(param.Deger, out bool activeSystem);
