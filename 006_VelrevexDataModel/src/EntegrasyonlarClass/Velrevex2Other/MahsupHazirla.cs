@@ -46,7 +46,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
             // The first non-deleted voucher source is used for every voucher built below, so at
             // least one must exist; with none, reading Id fails.
             int folkonkay = Data.ReadWrite <MahsupKaynak>(s => s.Silinmis == false ).DataList.FirstOrDefault().Id;
-            var hrkm = Data.ReadRam<Hrk>(x => x.Silinmis == false && (int)x.IslemTipi != 10
+            var hrkm = Data.ReadRam<Hrk>(x => x.Silinmis == false && x.IslemTipi != IslemTipi.HayaliPosting
                                               && x.Tarih == Tarih);
             getRefCashModel = null;
             // The read above already matches Tarih exactly. This narrows the rows again to the
@@ -56,7 +56,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
             var kdvs = Data.ReadRam<Kdv>(x => x.Silinmis == false && x.SirketId == OnburoParams.Sid);
             var depkodheskods = Data.ReadRam<DepkodHeskod>(x => x.Silinmis == false && x.SirketId == OnburoParams.Sid);
             var heskods1 = Data.ReadRam<Heskod>(x => x.Silinmis == false && x.SirketId == OnburoParams.Sid
-                                                     && (int)x.MahsupTipi == 1);
+                                                     && x.MahsupTipi == OnburoMahsupTipi.Tahakkuk);
             var hesaplar = Data.ReadRam<Hesap>(x => x.Silinmis == false && x.SirketId == OnburoParams.Sid);
             var getKonaklamaVergisi = Data.ReadRam<Onburo.KonaklamaVergisi>(x => x.Silinmis == false && x.SirketId == OnburoParams.Sid);
             var rezekler = Data.ReadRam<Onburo.RezDetayEk>(x => x.Silinmis == false);

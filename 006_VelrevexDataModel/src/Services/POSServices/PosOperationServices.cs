@@ -42,7 +42,7 @@ namespace Velrevex.Data.Model.Services.POSServices
         {
             // Only the open order (status 1) of the table is looked for. Returns null when the
             // table has none.
-            var Value = dbSet.AsNoTracking().FirstOrDefault(x => (int)x.PosSipAnaMasaDurum == 1 && x.PosMasaId == TableId);
+            var Value = dbSet.AsNoTracking().FirstOrDefault(x => x.PosSipAnaMasaDurum == PosSipAnaDurum.Acik && x.PosMasaId == TableId);
             return Value == null ? (int?)null : Value.Id;
         }
         public List<PosSipAnaView> CreateModel(System.Linq.Expressions.Expression<Func<PosSipAna, bool>> expression)
@@ -234,7 +234,7 @@ namespace Velrevex.Data.Model.Services.POSServices
 
             //CurrentDate
             var PosSipAnaList = dbSet.
-                Where(x => (int)x.PosSipAnaMasaDurum == 2 && x.Silinmis == false && x.PosMasa.PosDepId == departmentId && x.Tarih == posTarih).ToList();
+                Where(x => x.PosSipAnaMasaDurum == PosSipAnaDurum.Kapali && x.Silinmis == false && x.PosMasa.PosDepId == departmentId && x.Tarih == posTarih).ToList();
 
             var data = CreateModel(PosSipAnaList.Select(x => x.Id).ToList()).ToList();
             return data.Select(x => x.PosSipAna).ToList();
@@ -245,7 +245,7 @@ namespace Velrevex.Data.Model.Services.POSServices
             {
                 // The tracked path reloads the order through CreateModel, which may detach deleted
                 // lines from this context.
-                var Value = BaseQuery(x => x.PosMasaId == tableId && (int)x.PosSipAnaMasaDurum == 1).FirstOrDefault();
+                var Value = BaseQuery(x => x.PosMasaId == tableId && x.PosSipAnaMasaDurum == PosSipAnaDurum.Acik).FirstOrDefault();
                 if (Value != null)
                 {
                     return CreateModel(Value.Id);
@@ -261,7 +261,7 @@ namespace Velrevex.Data.Model.Services.POSServices
                 // The untracked path builds the model through a second service on a separate
                 // context, so the entities it returns are not tracked by this service's context.
                 PosOperationServices posServices = new PosOperationServices(datastatic._dbContextyeni as IRenvivelDBContext);
-                var Value = BaseQuery(x => x.PosMasaId == tableId && (int)x.PosSipAnaMasaDurum == 1).AsNoTracking().FirstOrDefault();
+                var Value = BaseQuery(x => x.PosMasaId == tableId && x.PosSipAnaMasaDurum == PosSipAnaDurum.Acik).AsNoTracking().FirstOrDefault();
                 if (Value == null)
                 {
                     return null;
@@ -276,7 +276,7 @@ namespace Velrevex.Data.Model.Services.POSServices
         {
             // Loaded without tracking, so changes to the result are not saved through this
             // context.
-            var Value = dbSet.Where(x => x.PosMasaId == tableId && (int)x.PosSipAnaMasaDurum == 1).AsNoTracking().Include("Folio").Include("PosSipDetaylar").Include("PosSipDetaylar.PosSatKod").Include("PosSipDetaylar.PosSipDetayIndirimler").Include("PosSipDetaylar.PosSipDetayCondimentler").Include("PosSipDetaylar.PosSipDetayCondimentler.PosSatKodCondimentlerTanim.PosSatKodCondiment").FirstOrDefault();
+            var Value = dbSet.Where(x => x.PosMasaId == tableId && x.PosSipAnaMasaDurum == PosSipAnaDurum.Acik).AsNoTracking().Include("Folio").Include("PosSipDetaylar").Include("PosSipDetaylar.PosSatKod").Include("PosSipDetaylar.PosSipDetayIndirimler").Include("PosSipDetaylar.PosSipDetayCondimentler").Include("PosSipDetaylar.PosSipDetayCondimentler.PosSatKodCondimentlerTanim.PosSatKodCondiment").FirstOrDefault();
             return Value;
         }
 
@@ -284,7 +284,7 @@ namespace Velrevex.Data.Model.Services.POSServices
         {
             // Tracked and without includes, so related collections load only if the context allows
             // lazy loading.
-            var Value = dbSet.Where(x => x.PosMasaId == tableId && (int)x.PosSipAnaMasaDurum == 1).FirstOrDefault();
+            var Value = dbSet.Where(x => x.PosMasaId == tableId && x.PosSipAnaMasaDurum == PosSipAnaDurum.Acik).FirstOrDefault();
             return Value;
         }
         public List<PosSipAna> GetLight(System.Linq.Expressions.Expression<Func<PosSipAna, bool>> expression)
