@@ -408,7 +408,7 @@ namespace Velrevex.Data.Model.Onburo
             RezDetayBilgiler = new List<RezDetayBilgi>();
             Paketler = new List<Paket>();
             Rateler = new List<Rate>();
-            Status = (TipRezStatus)3;
+            Status = TipRezStatus.Confirmed;
             Tipi = (TipRezTipi)1;
             RezOdaKilitler = new List<RezOdaKilit>();
             UpgradeHrkler = new List<UpgradeHrk>();
@@ -417,7 +417,7 @@ namespace Velrevex.Data.Model.Onburo
             CoutTarih = OnburoParams.OnburoTarihi;
             SirketId = OnburoParams.Sid;            
             FolioRouteRezler = new List<FolioRouteRez>();
-            Turu = (RezTuru)1;
+            Turu = RezTuru.Oda;
         }
 
         #endregion
