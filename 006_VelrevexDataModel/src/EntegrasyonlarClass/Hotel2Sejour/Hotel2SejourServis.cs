@@ -7,8 +7,8 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Hotel2Sejour
 {
     /// <summary>
     /// Client of the Hotel2Sejour channel manager (agency list, agency matching, reservation
-    /// list, confirmation and rejection), at the address the setting ASYAHOTEL2SEJOURURL gives (its
-    /// stand-in, stubs/Hotel2Sejour, on this machine). Without that setting the service is not
+    /// list, confirmation and rejection), at the address the setting ASYAHOTEL2SEJOURURL gives (a
+    /// local stand-in, stubs/Hotel2Sejour). Without that setting the service is not
     /// connected: every call answers unsuccessful with that message and changes nothing.
     /// </summary>
     public class Hotel2SejourServis

@@ -119,7 +119,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.HotelRunner.Api
         private void HotelRunnerUrls()
         {
             // The channel manager's address: the setting ASYAHOTELRUNNERURL points it elsewhere
-            // (its stand-in, stubs/HotelRunner, on this machine).
+            // (a local stand-in, stubs/HotelRunner).
             string adres = Environment.GetEnvironmentVariable("ASYAHOTELRUNNERURL") ?? "https://app.hotelrunner.com";
             _Urls.Add(new UrlModel()
             {
