@@ -61,14 +61,14 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
             var getKonaklamaVergisi = Data.ReadRam<Onburo.KonaklamaVergisi>(x => x.Silinmis == false && x.SirketId == OnburoParams.Sid);
             var rezekler = Data.ReadRam<Onburo.RezDetayEk>(x => x.Silinmis == false);
             var folios = Data.ReadRam<Folio>(x => x.Silinmis == false);
-            var heskodstip6 = Data.ReadRam<Heskod>(x => x.Silinmis == false
+            var heskodstip10 = Data.ReadRam<Heskod>(x => x.Silinmis == false
                                                         && (int)x.MahsupTipi == 10);
 
             // Departments linked to a type-10 account code. KvHesapKodu stays null when that code
             // has no matching base account, so a department can be in this list yet get no
             // accommodation tax line.
             var kvHeskodlar = from depheskod in depkodheskods
-                              join heskodum in heskodstip6 on depheskod.HeskodId equals heskodum.Id
+                              join heskodum in heskodstip10 on depheskod.HeskodId equals heskodum.Id
                               join hestoplamkodum in hesaplar on heskodum.MatrahHesapId equals hestoplamkodum.Id into hestoplam
                               from hestoplamkodum in hestoplam.DefaultIfEmpty()
                               select new
