@@ -235,18 +235,18 @@ namespace Velrevex.Data.Model.Services.OrtakServices
 
             // URL HANGİSİ SEĞER
 
-            var param_42 = Data.ReadRam<OnbParam>(x => x.Silinmis == false && (int)x.Parametre == 126).FirstOrDefault();
+            var param_126 = Data.ReadRam<OnbParam>(x => x.Silinmis == false && (int)x.Parametre == 126).FirstOrDefault();
             var OnbaroParamAPIManager = OnbParam.GetParam(OnbParamTip.UrlDys).ToString();
 
-            if (param_42 is not null)
+            if (param_126 is not null)
             {
                 // SAnallaştırma AYarı
-                if (Convert.ToBoolean(param_42.Deger) is true)
+                if (Convert.ToBoolean(param_126.Deger) is true)
                 {
-                    var param_43 = Data.ReadRam<OnbParam>(x => x.Silinmis == false && (int)x.Parametre == 127).FirstOrDefault();
-                    if (param_43 is not null)
+                    var param_127 = Data.ReadRam<OnbParam>(x => x.Silinmis == false && (int)x.Parametre == 127).FirstOrDefault();
+                    if (param_127 is not null)
                     {
-                        OnbaroParamAPIManager = param_43.Deger.ToString();/*Bizim Sanal ipli*/
+                        OnbaroParamAPIManager = param_127.Deger.ToString();/*Bizim Sanal ipli*/
                     }
                 }
             }
