@@ -46,12 +46,12 @@ namespace Velrevex.Onburo
 
             // When the ResimsizleriGizle parameter is true, the durumu = 1 condition is dropped
             // from the out-of-order join, so out-of-order rows match whatever their durumu value.
-            var param97 = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.ResimsizleriGizle)
+            var resimsizleriGizleParam = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.ResimsizleriGizle)
                 .FirstOrDefault();
             // The leading "and" is required, because this text is inserted between two other
             // conditions of the outoda subquery.
             string temizdurumu = "and  o.durumu = 1";
-            if (param97 != null && Convert.ToBoolean(param97.Deger))
+            if (resimsizleriGizleParam != null && Convert.ToBoolean(resimsizleriGizleParam.Deger))
             {
                 temizdurumu = "";
             }

@@ -225,17 +225,17 @@ namespace Velrevex.Onburo
             // On leaving the suggested-profiles panel, the guest may be marked VIP. This runs only
             // when DefaultVip is true and DefaultVip_Kac is above zero; otherwise the VIP field is
             // left as it was.
-            var param1119 = Velrevex.Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.DefaultVip).FirstOrDefault();
-            if (param1119 != null)
+            var defaultVipParam = Velrevex.Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.DefaultVip).FirstOrDefault();
+            if (defaultVipParam != null)
             {
                 // Convert.ToBoolean throws if Deger holds text other than a boolean form, so the
                 // parameter value must be stored as true or false.
-                if (Convert.ToBoolean(param1119.Deger))
+                if (Convert.ToBoolean(defaultVipParam.Deger))
                 {
-                    var param1120 = Velrevex.Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.DefaultVip_Kac).FirstOrDefault();
-                    if (param1120 != null)
+                    var defaultVipKacParam = Velrevex.Interface.Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.DefaultVip_Kac).FirstOrDefault();
+                    if (defaultVipKacParam != null)
                     {
-                        if (Convert.ToInt32(param1120.Deger) > 0)
+                        if (Convert.ToInt32(defaultVipKacParam.Deger) > 0)
                         {
 
                             baglanti b = baglanti.staticbag;
@@ -261,7 +261,7 @@ namespace Velrevex.Onburo
                                     // the column is null, kalis stays null and the comparison
                                     // below is false.
                                     int? kalis = dr.Field<int?>("kalis") + 1;
-                                    int kactane = Convert.ToInt32(param1120.Deger);
+                                    int kactane = Convert.ToInt32(defaultVipKacParam.Deger);
                                     // Strictly greater: a guest whose stays including this one
                                     // only equal the threshold is not marked.
                                     if (kalis > kactane)
@@ -472,10 +472,10 @@ namespace Velrevex.Onburo
             {
                 return;
             }
-            var param1119 = Velrevex.Interface.Data.ReadRam<OnbParam>(s => !s.Silinmis && s.Parametre == OnbParamTip.FirmaliDefaultPlasman).FirstOrDefault();
-            if (param1119 != null)
+            var firmaliPlasmanParam = Velrevex.Interface.Data.ReadRam<OnbParam>(s => !s.Silinmis && s.Parametre == OnbParamTip.FirmaliDefaultPlasman).FirstOrDefault();
+            if (firmaliPlasmanParam != null)
             {
-                if (Convert.ToBoolean(param1119.Deger))
+                if (Convert.ToBoolean(firmaliPlasmanParam.Deger))
                 {
                     // The default filter "[id] > 0" lets every price row through; an agency with a
                     // positive reference narrows it to rows with the same onbreferansid.
