@@ -743,7 +743,7 @@ namespace Velrevex.Onburo {
 			// The accounting company folder comes from the yearly setting for the invoice year,
 			// falling back to the front-office SQL data source parameter.
 			string MuhasebeSirketKlasor = YillikParam.MuhasebeSirketiRamDen(((Fatura)baseentity).Tarih.Year)
-							?? Data.ReadRam<OnbParam>(s => (OnbParamTip)s.Parametre == OnbParamTip.OnburoSqlDataSource).FirstOrDefault()?.Deger;
+							?? Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoSqlDataSource).FirstOrDefault()?.Deger;
 			if (BaglantiCoklu) {
 				var donus_str = BaglantiStr();
 				if (string.IsNullOrEmpty(donus_str)) return false;
@@ -753,8 +753,8 @@ namespace Velrevex.Onburo {
 			}
 			else {
 
-				MuhasebeServerIp = Data.ReadRam<OnbParam>(s => (OnbParamTip)s.Parametre == OnbParamTip.OnburoXbisMuhasebeServerIp).FirstOrDefault()?.Deger;
-				MuhasebeWSPort = Data.ReadRam<OnbParam>(s => (OnbParamTip)s.Parametre == OnbParamTip.OnburoXbisMuhasebeWsPort).FirstOrDefault()?.Deger;
+				MuhasebeServerIp = Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoXbisMuhasebeServerIp).FirstOrDefault()?.Deger;
+				MuhasebeWSPort = Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoXbisMuhasebeWsPort).FirstOrDefault()?.Deger;
 			}
 
 			var WS_Adres = "http://" + MuhasebeServerIp + ":" + MuhasebeWSPort + "/";

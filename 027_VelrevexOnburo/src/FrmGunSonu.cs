@@ -140,7 +140,7 @@ namespace Velrevex.Onburo
 			bool ExtPostingKullan = false;
 			// When extra posting is enabled, this soft-deletes the working date's debit movements
 			// (islemtipi 1) on departments linked to extras taken on that date.
-			var param = Data.ReadRam<OnbParam>(x => !x.Silinmis && (OnbParamTip)x.Parametre == OnbParamTip.ExtraPosting).FirstOrDefault();
+			var param = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.ExtraPosting).FirstOrDefault();
 			if (param != null)
 				ExtPostingKullan = Convert.ToBoolean(param.Deger);
 
@@ -166,12 +166,12 @@ namespace Velrevex.Onburo
 		{
 			var onbtarih = EnumValues.GetParam<DateTime>(OnbParamTip.OnbDate);
 			bool ExtPostingKullan = false;
-			var param = Data.ReadRam<OnbParam>(x => !x.Silinmis && (OnbParamTip)x.Parametre == OnbParamTip.ExtraPosting).FirstOrDefault();
+			var param = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.ExtraPosting).FirstOrDefault();
 			if (param != null)
 				ExtPostingKullan = Convert.ToBoolean(param.Deger);
 
 			bool ExtPostingSonrasiTarih = false;
-			var p1 = Data.ReadRam<OnbParam>(x => !x.Silinmis && (OnbParamTip)x.Parametre == OnbParamTip.ExtraPostingSonrasiTarihinIlkGunu).FirstOrDefault();
+			var p1 = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.ExtraPostingSonrasiTarihinIlkGunu).FirstOrDefault();
 			if (p1 != null)
 				ExtPostingSonrasiTarih = Convert.ToBoolean(p1.Deger);
 
@@ -244,31 +244,31 @@ namespace Velrevex.Onburo
 
 		public void OnIslemler()
 		{
-			var p3 = Data.ReadRam<OnbParam>(x => !x.Silinmis && (OnbParamTip)x.Parametre == OnbParamTip.GunSonuCashFolioKontrol).FirstOrDefault();
+			var p3 = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.GunSonuCashFolioKontrol).FirstOrDefault();
 			if (p3 != null)
 				castFolioKontrol = Convert.ToBoolean(p3.Deger);
 
-			var p9 = Data.ReadRam<OnbParam>(x => !x.Silinmis && (OnbParamTip)x.Parametre == OnbParamTip.FiyatsizOdadaPostingeDevamOl).FirstOrDefault();
+			var p9 = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.FiyatsizOdadaPostingeDevamOl).FirstOrDefault();
 			if (p9 != null)
 				fiyatsizOdaDevamEtme = Convert.ToBoolean(p9.Deger);
 
-			var p15 = Data.ReadRam<OnbParam>(x => !x.Silinmis && (OnbParamTip)x.Parametre == OnbParamTip.OtoProformaGonderme).FirstOrDefault();
+			var p15 = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.OtoProformaGonderme).FirstOrDefault();
 			if (p15 != null)
 				otoProforma = Convert.ToBoolean(p15.Deger);
 
-			var p14 = Data.ReadRam<OnbParam>(x => !x.Silinmis && (OnbParamTip)x.Parametre == OnbParamTip.OtoOdemeHatirlatmaGonder).FirstOrDefault();
+			var p14 = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.OtoOdemeHatirlatmaGonder).FirstOrDefault();
 			if (p14 != null)
 				otoOdemeMail = Convert.ToBoolean(p14.Deger);
 
-			var p16 = Data.ReadRam<OnbParam>(x => !x.Silinmis && (OnbParamTip)x.Parametre == OnbParamTip.OdtoUpgradeMail).FirstOrDefault();
+			var p16 = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.OdtoUpgradeMail).FirstOrDefault();
 			if (p16 != null)
 				otoUpgradeMail = Convert.ToBoolean(p16.Deger);
 
-			var p17 = Data.ReadRam<OnbParam>(x => !x.Silinmis && (OnbParamTip)x.Parametre == OnbParamTip.GunSonuCityKontrol).FirstOrDefault();
+			var p17 = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.GunSonuCityKontrol).FirstOrDefault();
 			if (p17 != null)
 				gunCityKontrol = Convert.ToBoolean(p17.Deger);
 
-			var p18 = Data.ReadRam<OnbParam>(x => !x.Silinmis && (OnbParamTip)x.Parametre == OnbParamTip.FirmaKrediKartiParaBirimi).FirstOrDefault();
+			var p18 = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.FirmaKrediKartiParaBirimi).FirstOrDefault();
 			if (p18 != null)
 				krediDepId = Convert.ToInt32(p18.Deger);
 		}
@@ -762,7 +762,7 @@ end  $$";
 			bag.Exec(kdvguncelle);
 			// The date parameter is read again here, so this check sees the date as saved by the
 			// close.
-			var kdvdate = Convert.ToDateTime(Data.ReadRam<OnbParam>(s => (OnbParamTip)s.Parametre == OnbParamTip.OnbDate).FirstOrDefault().Deger);
+			var kdvdate = Convert.ToDateTime(Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnbDate).FirstOrDefault().Deger);
 			if (kdvdate == GenelStaticler.kdvGecis)
 			{
 				// Success is judged only by the presence and text of the first "depfix" log row. A
@@ -842,7 +842,7 @@ end  $$";
 			var getKontrol = ListeKont.Where(s => s.KontrolTipi == KontrolTipi.GunSonuIslemi).FirstOrDefault();
 			// The working date is stored as a "yyyy-MM-dd" string in the OnbDate parameter. This
 			// method is used both to move forward and to move back one day.
-			var p = Data.ReadWrite<OnbParam>(s => (OnbParamTip)s.Parametre == OnbParamTip.OnbDate).DataList.FirstOrDefault();
+			var p = Data.ReadWrite<OnbParam>(s => s.Parametre == OnbParamTip.OnbDate).DataList.FirstOrDefault();
 			p.Deger = gunSonuTarih.ToString("yyyy-MM-dd");
 			IRenvivelParam ap = new BasitParams();
 			if (p.IKaydetRun(ref ap))
@@ -876,12 +876,12 @@ end  $$";
 		{
 			// The cash folio is opened only when GunSonuCashFolio is true and the folio room type
 			// (GunSonuCashOdaTipi) is positive. It also needs GunSonuCashFolioAc to name a room.
-			var p1 = Data.ReadRam<OnbParam>(x => !x.Silinmis && (OnbParamTip)x.Parametre == OnbParamTip.GunSonuCashFolio).FirstOrDefault();
+			var p1 = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.GunSonuCashFolio).FirstOrDefault();
 			if (p1 != null)
 			{
 				OnbParam p2 = null;
 				if (Convert.ToBoolean(p1.Deger))
-					p2 = Data.ReadRam<OnbParam>(x => !x.Silinmis && (OnbParamTip)x.Parametre == OnbParamTip.GunSonuCashOdaTipi).FirstOrDefault();
+					p2 = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.GunSonuCashOdaTipi).FirstOrDefault();
 				if (p2 != null)
 				{
 					KontrolEkle(KontrolTipi.CashFolio, "Cash Folio Açılıyor", resimVer("Info_16x16"), "Yapılıyor...");
@@ -898,7 +898,7 @@ end  $$";
 					});
 					if (Convert.ToInt32(p2.Deger) > 0)
 					{
-						var onbParam = Data.ReadRam<OnbParam>(x => !x.Silinmis && (OnbParamTip)x.Parametre == OnbParamTip.GunSonuCashFolioAc).FirstOrDefault();
+						var onbParam = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.GunSonuCashFolioAc).FirstOrDefault();
 						if (onbParam != null)
 						{
 							Oda depodda = Data.ReadRam<Oda>(Convert.ToInt32(onbParam.Deger));
@@ -1908,7 +1908,7 @@ end  $$";
 		#region Inhouse Doluya Alma
 		public void InhouseOdaDoluYap()
 		{
-			var pdolu = Data.ReadRam<OnbParam>(x => !x.Silinmis && (OnbParamTip)x.Parametre == OnbParamTip.ResPostSonrasiOdaDoldur).FirstOrDefault();
+			var pdolu = Data.ReadRam<OnbParam>(x => !x.Silinmis && x.Parametre == OnbParamTip.ResPostSonrasiOdaDoldur).FirstOrDefault();
 			if (pdolu == null)
 				return;
 			// A value of 0 or no parameter turns the step off. Otherwise the value is compared
