@@ -56,8 +56,8 @@ namespace Velrevex.Pos
                 // Waits for every task in DataTasklari so the cached settings exist before the two
                 // date parameters are read from RAM below.
                 await Task.WhenAll(GenelStaticler.DataTasklari.Values.ToArray());
-                OnburoParams.OnburoTarihi = Convert.ToDateTime(Interface.Data.ReadRam<OnbParam>(s => (int)s.Parametre == 1).FirstOrDefault().Deger);
-                OnburoParams.PosTarihi = Convert.ToDateTime(Interface.Data.ReadRam<OnbParam>(s => (int)s.Parametre == 237).FirstOrDefault().Deger);
+                OnburoParams.OnburoTarihi = Convert.ToDateTime(Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).FirstOrDefault().Deger);
+                OnburoParams.PosTarihi = Convert.ToDateTime(Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.POSCALISMATARIHI).FirstOrDefault().Deger);
 
                 var ap=new zamanla("APO");
                 var Cachle = CacheleAsync(MenuModul.Rzvrsyn);
@@ -96,8 +96,8 @@ namespace Velrevex.Pos
                     // The dates are read again from the cache here instead of from OnburoParams,
                     // because the assignments above may not have run.
                     DateTime posParam, onbParam;
-                    var tarihlerOk = DateTime.TryParse(Interface.Data.ReadRam<OnbParam>(x => (int)x.Parametre == 237).FirstOrDefault()?.Deger, out posParam);
-                    tarihlerOk &= DateTime.TryParse(Interface.Data.ReadRam<OnbParam>(x => (int)x.Parametre == 1).FirstOrDefault()?.Deger, out onbParam);
+                    var tarihlerOk = DateTime.TryParse(Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.POSCALISMATARIHI).FirstOrDefault()?.Deger, out posParam);
+                    tarihlerOk &= DateTime.TryParse(Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.OnburoTarihi).FirstOrDefault()?.Deger, out onbParam);
                     // A POS date later than the front-office date runs end-of-day and then closes
                     // the form. An earlier POS date only warns.
                     if (tarihlerOk && posParam > onbParam)

@@ -278,7 +278,7 @@ namespace Velrevex.Onburo
 
                 case "MiniBar İşle":
                     //tarihleri ilişkinlere göre doğru seçildiğine emin olmak lazım çünkü bundan sonrasında müdahale etmiyoruz
-                    DateTime hesaDate = DateTime.Parse(Data.ReadRam<OnbParam>(x => (int)x.Parametre == 237).FirstOrDefault()?.Deger);
+                    DateTime hesaDate = DateTime.Parse(Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.POSCALISMATARIHI).FirstOrDefault()?.Deger);
 
                     DateTime onbDate =
                         DateTime.Parse(Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.IsDate).FirstOrDefault()?.Deger);

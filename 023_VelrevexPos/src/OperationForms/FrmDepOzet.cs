@@ -120,7 +120,7 @@ namespace Velrevex.Pos.OperationForms
             // The default date for both pickers comes from the OnbParam row whose Parametre is
             // 237, parsed with DateTime.Parse. If no such row exists, FirstOrDefault returns null
             // and this line throws. If Deger is not a parsable date string, Parse throws.
-            DateTime Tarih = DateTime.Parse(Velrevex.Interface.Data.ReadWrite<OnbParam>(x => (int)x.Parametre == 237).DataList.FirstOrDefault().Deger);
+            DateTime Tarih = DateTime.Parse(Velrevex.Interface.Data.ReadWrite<OnbParam>(x => x.Parametre == OnbParamTip.POSCALISMATARIHI).DataList.FirstOrDefault().Deger);
             dateEditRenvivel1.DoubleClick += DateEdit1_DoubleClick;
             dateEditRenvivel2.DoubleClick += DateEdit1_DoubleClick;
 
