@@ -58,7 +58,7 @@ namespace Velrevex.Onburo
                 if (string.IsNullOrEmpty(_acentadtm.SchauinslandKodu)) return;
             }
 
-            var fiyatkonum24 = fiyatKonums.FirstOrDefault(x => x.Id == gece.FiyatKonumId);
+            var fiyatKonum = fiyatKonums.FirstOrDefault(x => x.Id == gece.FiyatKonumId);
 
             // The reference filter compares the selected lookup value with the room's reference or
             // the price location's reference, depending on onbRefNereden. A null selection lets
@@ -77,7 +77,7 @@ namespace Velrevex.Onburo
                 }
                 else
                 {
-                    if (lkpref.EditValue != null && (int)lkpref.EditValue != fiyatkonum24.OnbReferansId)
+                    if (lkpref.EditValue != null && (int)lkpref.EditValue != fiyatKonum.OnbReferansId)
                     {
                         return;
                     }
@@ -371,13 +371,13 @@ namespace Velrevex.Onburo
                                 {
                                     if (bavelmi)
                                     {
-                                        var period11 =
+                                        var kbIndirim =
                                             rezindirims.FirstOrDefault(x =>
                                                 x.rezid == rez.Id && x.paketIndirimSekli == PaketIndirimSekli.Kb &&
                                                 x.periyot == periyot_sira);
-                                        if (period11 != null)
+                                        if (kbIndirim != null)
                                         {
-                                            period11.tutar += tutgx1;
+                                            kbIndirim.tutar += tutgx1;
                                         }
                                     }
                                 }
@@ -386,13 +386,13 @@ namespace Velrevex.Onburo
                                 {
                                     if (bavelmi)
                                     {
-                                        var period22 =
+                                        var kppIndirim =
                                             rezindirims.FirstOrDefault(x =>
                                                 x.rezid == rez.Id && x.paketIndirimSekli == PaketIndirimSekli.Kpp &&
                                                 x.periyot == periyot_sira);
-                                        if (period22 != null)
+                                        if (kppIndirim != null)
                                         {
-                                            period22.tutar += tutgx;
+                                            kppIndirim.tutar += tutgx;
                                         }
                                     }
                                 }
@@ -481,7 +481,7 @@ namespace Velrevex.Onburo
 
             foreach (var tekper in periyotlar.Where(x => x.OdaExtra == OdaExtra.Extra))
             {
-                SatirBilgiEkle(rez, folio, bavelmi, gece, fiyatkonum24, CinCoutBirlestir24, acenta, mmm, heshes, kurum, mus, odkom, okunanoda, okunanpans, tekper.per, giseb, tekper, tekper.gece, 1, tekper.nettutar, OdaExtra.Extra, 0, 0,
+                SatirBilgiEkle(rez, folio, bavelmi, gece, fiyatKonum, CinCoutBirlestir24, acenta, mmm, heshes, kurum, mus, odkom, okunanoda, okunanpans, tekper.per, giseb, tekper, tekper.gece, 1, tekper.nettutar, OdaExtra.Extra, 0, 0,
                    rezDetayEk, efaturaDurumListesis, 0);
             }
 
@@ -490,7 +490,7 @@ namespace Velrevex.Onburo
             if (periyotlar.Count == 0 && (rezDetayEk.SabitFiyat == true || paketindirimvar))
             {
                 var hrkzn = hrks.Where(x => x.FolioId == folio.Id && x.IslemTipi != IslemTipi.Cikis && x.DepkodId == Velrevex.Data.Model.GetParam.GetPostingDep(x.Tarih)).ToList();
-                var ozette24 = hrkzn.GroupBy(_hrk => new { _hrk.DovizId,_hrk.DepkodId })
+                var ozetler = hrkzn.GroupBy(_hrk => new { _hrk.DovizId,_hrk.DepkodId })
                      .Select(_grphrk => new
                      {
                          Dovizid = _grphrk.Key.DovizId,
@@ -500,15 +500,15 @@ namespace Velrevex.Onburo
                          Adet = _grphrk.Count()
                      })
                       .ToList();
-                int spr238 = 0;
-                foreach (var oz in ozette24)
+                int ozetSira = 0;
+                foreach (var oz in ozetler)
                 {
-                    spr238++;
+                    ozetSira++;
                     var anlikdvz = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.Doviz>(oz.Dovizid);
 
-                    var okname239 = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Onburo.Depkod>(oz.DepartmanId);
+                    var ozetDepkod = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Onburo.Depkod>(oz.DepartmanId);
 
-                    if (Convert.ToBoolean(okname239.KonaklamaVergisi)==true)
+                    if (Convert.ToBoolean(ozetDepkod.KonaklamaVergisi)==true)
                     {
                         // The accommodation tax rate comes from the table row valid on the
                         // front-office date. Without such a row the line gets no kvOran.
@@ -520,16 +520,16 @@ namespace Velrevex.Onburo
                             // number of postings. Example: 3 postings, 300.00 in currency and
                             // 9000.00 local give a rate of 30.00000 and 100.00 per night. The
                             // count covers only this group's postings.
-                            SatirBilgiEkle(rez, folio, false, gece, fiyatkonum24, CinCoutBirlestir(rez, rezDetayEk), acenta, mmm, heshes, kurum, mus,
-                          odkom, okunanoda, okunanpans, 1, giseb, new Periyot { depid=Convert.ToInt32(oz.DepartmanId), dovizadi = anlikdvz.Adi, dovizid = anlikdvz.Id, eb = false, extradvtut = 0, gece = 1, hamtutar = 1, nettutar = 1, OdaExtra = OdaExtra.Oda, per = spr238, periyotindirim = null,kvOran=onbkonvergtabl.Oran },
+                            SatirBilgiEkle(rez, folio, false, gece, fiyatKonum, CinCoutBirlestir(rez, rezDetayEk), acenta, mmm, heshes, kurum, mus,
+                          odkom, okunanoda, okunanpans, 1, giseb, new Periyot { depid=Convert.ToInt32(oz.DepartmanId), dovizadi = anlikdvz.Adi, dovizid = anlikdvz.Id, eb = false, extradvtut = 0, gece = 1, hamtutar = 1, nettutar = 1, OdaExtra = OdaExtra.Oda, per = ozetSira, periyotindirim = null,kvOran=onbkonvergtabl.Oran },
                           oz.Adet, Math.Round(oz.TutarTL / oz.TutarDV, 5, MidpointRounding.AwayFromZero), oz.TutarDV,
                           OdaExtra.Oda, Math.Round(oz.TutarDV / oz.Adet, 2, MidpointRounding.AwayFromZero), oz.TutarTL,
                           rezDetayEk, efaturaDurumListesis, folio.Id);
                         }
                         else
                         {
-                            SatirBilgiEkle(rez, folio, false, gece, fiyatkonum24, CinCoutBirlestir(rez, rezDetayEk), acenta, mmm, heshes, kurum, mus,
-                         odkom, okunanoda, okunanpans, 1, giseb, new Periyot { depid = Convert.ToInt32(oz.DepartmanId), dovizadi = anlikdvz.Adi, dovizid = anlikdvz.Id, eb = false, extradvtut = 0, gece = 1, hamtutar = 1, nettutar = 1, OdaExtra = OdaExtra.Oda, per = spr238, periyotindirim = null },
+                            SatirBilgiEkle(rez, folio, false, gece, fiyatKonum, CinCoutBirlestir(rez, rezDetayEk), acenta, mmm, heshes, kurum, mus,
+                         odkom, okunanoda, okunanpans, 1, giseb, new Periyot { depid = Convert.ToInt32(oz.DepartmanId), dovizadi = anlikdvz.Adi, dovizid = anlikdvz.Id, eb = false, extradvtut = 0, gece = 1, hamtutar = 1, nettutar = 1, OdaExtra = OdaExtra.Oda, per = ozetSira, periyotindirim = null },
                          oz.Adet, Math.Round(oz.TutarTL / oz.TutarDV, 5, MidpointRounding.AwayFromZero), oz.TutarDV,
                          OdaExtra.Oda, Math.Round(oz.TutarDV / oz.Adet, 2, MidpointRounding.AwayFromZero), oz.TutarTL,
                          rezDetayEk, efaturaDurumListesis,folio.Id);
@@ -538,8 +538,8 @@ namespace Velrevex.Onburo
                     }
                     else
                     {
-                        SatirBilgiEkle(rez, folio, false, gece, fiyatkonum24, CinCoutBirlestir(rez, rezDetayEk), acenta, mmm, heshes, kurum, mus,
-                       odkom, okunanoda, okunanpans, 1, giseb, new Periyot { depid = Convert.ToInt32(oz.DepartmanId), dovizadi = anlikdvz.Adi, dovizid = anlikdvz.Id, eb = false, extradvtut = 0, gece = 1, hamtutar = 1, nettutar = 1, OdaExtra = OdaExtra.Oda, per = spr238, periyotindirim = null },
+                        SatirBilgiEkle(rez, folio, false, gece, fiyatKonum, CinCoutBirlestir(rez, rezDetayEk), acenta, mmm, heshes, kurum, mus,
+                       odkom, okunanoda, okunanpans, 1, giseb, new Periyot { depid = Convert.ToInt32(oz.DepartmanId), dovizadi = anlikdvz.Adi, dovizid = anlikdvz.Id, eb = false, extradvtut = 0, gece = 1, hamtutar = 1, nettutar = 1, OdaExtra = OdaExtra.Oda, per = ozetSira, periyotindirim = null },
                        oz.Adet, Math.Round(oz.TutarTL / oz.TutarDV, 5, MidpointRounding.AwayFromZero), oz.TutarDV,
                        OdaExtra.Oda, Math.Round(oz.TutarDV / oz.Adet, 2, MidpointRounding.AwayFromZero), oz.TutarTL,
                        rezDetayEk, efaturaDurumListesis, folio.Id);
@@ -579,7 +579,7 @@ namespace Velrevex.Onburo
                     double katsay = Math.Round(tekper.nettutar * ilkgece,2, MidpointRounding.AwayFromZero);
                     double tlktsey = Math.Round(ktm * ilkgece,2, MidpointRounding.AwayFromZero);
 
-                    var os = SatirBilgiEkle(rez, folio, bavelmi, gece, fiyatkonum24, CinCoutBirlestir24, acenta, mmm, heshes, kurum, mus, odkom
+                    var os = SatirBilgiEkle(rez, folio, bavelmi, gece, fiyatKonum, CinCoutBirlestir24, acenta, mmm, heshes, kurum, mus, odkom
                     , okunanoda, okunanpans, per, giseb, tekper, ilkgece, cinkur, katsay, OdaExtra.Oda, tekper.nettutar, tlktsey,
                       rezDetayEk, efaturaDurumListesis, 0);
                 }
@@ -604,7 +604,7 @@ namespace Velrevex.Onburo
                     // correction below compares them with the folio totals.
                     guncellemedovzitoplamitl += tlktse;
                     guncellemedoviztoplami += nettutinxcr;
-                    var os = SatirBilgiEkle(rez, folio, bavelmi, gece, fiyatkonum24, CinCoutBirlestir24, acenta, mmm, heshes, kurum, mus, odkom
+                    var os = SatirBilgiEkle(rez, folio, bavelmi, gece, fiyatKonum, CinCoutBirlestir24, acenta, mmm, heshes, kurum, mus, odkom
                     , okunanoda, okunanpans, per, giseb, tekper, ilkgece, cinkur, nettutinxcr, OdaExtra.Oda, tekper.nettutar, tlktse,
                   rezDetayEk, efaturaDurumListesis, 0);
                 }
