@@ -418,10 +418,6 @@ namespace Velrevex.Pos
                 }
                 else
                 {
-                    IRenvivelParam param = new BasitParams();
-                    var backlink = new Dictionary<Type, int> { { typeof(PosSipAna), posSipAna.PosSipAna.Id } };
-
-                    var linkModel = new LinkIViewModel(typeof(PosSipAna), backlink, param);
                     var frm = new FrmOdeme(posSipAna.PosSipAna.Id);
                     SplashScreenManager.CloseForm(false);
                     frm.ShowDialog();

@@ -309,7 +309,6 @@ namespace Velrevex.Onburo
                             oncekihamtut = hamtut; //ilk kontrol amaçlı atanıyor.
                             decimal kahvekvg24val = Convert.ToDecimal(Velrevex.Data.Model.GetParam.GetKvGecisOranVer(fattarih.DateTime));
 
-                            var okname168 = depkod == null ? null : Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Onburo.Depkod>(depkod.Id);
                             bool kvvar = false;
                             if (kahvekvg24val > 0)
                                 kvvar = true;
