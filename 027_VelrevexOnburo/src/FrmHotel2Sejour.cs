@@ -263,7 +263,7 @@ namespace Velrevex.Onburo
                 if (rezid == 0) return false;
                 KanalAcente kanalAcente = ReadKanalAcenta(kanalgiris, rez);
                 KanalEsitleme kanalEsitleme = ReadKanalEsitleme(kanalgiris, rez, kanalAcente);
-                int acentaid = (int)(kanalEsitleme?.AcentaId ?? 0);
+                int acentaid = kanalEsitleme?.AcentaId ?? 0;
                 if (acentaid == 0)
                 {
                     acentaid = (int)kanalAcente.AcentaId;
@@ -289,7 +289,7 @@ namespace Velrevex.Onburo
         {
             KanalAcente kanalAcente = ReadKanalAcenta(kanalgiris, _rez);
             KanalEsitleme kanalEsitleme = ReadKanalEsitleme(kanalgiris, _rez, kanalAcente);
-            int acentaid = (int)(kanalEsitleme?.AcentaId ?? 0);
+            int acentaid = kanalEsitleme?.AcentaId ?? 0;
             if (acentaid == 0)
             {
                 acentaid = (int)kanalAcente.AcentaId;

@@ -243,7 +243,7 @@ namespace Velrevex.Onburo
                             string str2 = ")";
                             // Nothing runs if the first night (Gecelemeler) is missing or has no
                             // guest with ColumnOrder 1 and a linked Musteri.
-                            int? secilimusteriid = ((EnBaseModel)((GecelemeMusteri)((Velrevex.Data.Model.Onburo.Rez)AnaModel).Gecelemeler.FirstOrDefault()?.GecelemeMusteriler.Where(s => s.ColumnOrder == 1).FirstOrDefault())?.Musteri)?.Id;
+                            int? secilimusteriid = ((Velrevex.Data.Model.Onburo.Rez)AnaModel).Gecelemeler.FirstOrDefault()?.GecelemeMusteriler.Where(s => s.ColumnOrder == 1).FirstOrDefault()?.Musteri?.Id;
                             if (secilimusteriid == null)
                                 return;
                             // The guest id is joined straight into the SQL text; it is an int, so
@@ -267,8 +267,8 @@ namespace Velrevex.Onburo
                                     if (kalis > kactane)
                                     {
                                         // Throws if no Vip row has Kodu "G", because
-                                        // FirstOrDefault yields null before the cast and Id read.
-                                        rezRezDetayEkVipIdLookUpEditRenvivel.EditValue = ((EnBaseModel)Velrevex.Interface.Data.ReadSrv<Vip>(s => s.Kodu == "G", null).FirstOrDefault()).Id;
+                                        // FirstOrDefault yields null before the Id read.
+                                        rezRezDetayEkVipIdLookUpEditRenvivel.EditValue = Velrevex.Interface.Data.ReadSrv<Vip>(s => s.Kodu == "G", null).FirstOrDefault().Id;
                                     }
                                 }
                         }
