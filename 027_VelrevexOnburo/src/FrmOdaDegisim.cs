@@ -196,9 +196,9 @@ namespace Velrevex.Onburo
             RezView.geceleme.SetHataAlici(RezView.rez);
 
 
-            // Sets the room's OdaTemizId to the first non-deleted OdaTemiz whose Temiz value is 2,
+            // Sets the room's OdaTemizId to the first non-deleted OdaTemiz whose Temiz is Kirli,
             // or null if none matches.
-            RezView.geceleme.Oda.OdaTemizId = Interface.Data.ReadRam<OdaTemiz>(x => x.Silinmis == false && (int)x.Temiz == 2)?.FirstOrDefault()?.Id;
+            RezView.geceleme.Oda.OdaTemizId = Interface.Data.ReadRam<OdaTemiz>(x => x.Silinmis == false && x.Temiz == TipOdaTemiz.Kirli)?.FirstOrDefault()?.Id;
 
 
             // Reads the room by the current OdaId before it is cleared below; this read is not
