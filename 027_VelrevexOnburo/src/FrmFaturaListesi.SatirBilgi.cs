@@ -182,7 +182,7 @@ namespace Velrevex.Onburo
             satir.OdaExtra = odaExtra == OdaExtra.Oda ? "ODA" : "EXTRA";
 
             // The VAT id comes from the department of the period, read from the in-memory cache.
-            var depk = Data.ReadRam<Depkod>((int)tekper.depid);
+            var depk = Data.ReadRam<Depkod>(tekper.depid);
             satir.kdvid = (int)depk.KdvId;
             satir.kvOran = tekper.kvOran;
             satir.kvDep = tekper.kvDep;
