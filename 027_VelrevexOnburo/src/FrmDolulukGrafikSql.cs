@@ -80,7 +80,7 @@ namespace Velrevex.Onburo
             var r = Velrevex.Interface.Data.ReadRam<Rapor>(x => x.Kodu == "F004" && x.Silinmis == false)?.FirstOrDefault();
             if (r == null) { GenelStaticler.UserMessages.MesajVer("F004 Raporu Bulunamadı"); return; }
 
-            reportId = Convert.ToInt32(r.Id);
+            reportId = r.Id;
             this.Controls.Add(xtab);
             xtab.Width = 1000;
             xtab.Dock = DockStyle.Fill;

@@ -463,7 +463,7 @@ namespace Velrevex.Onburo
                 rezDetayUserControl1.Clear();
                 if (cr.Rez != null)
                 {
-                    this.rezDetayUserControl1.RezId = Convert.ToInt32(cr.Rez.Id);
+                    this.rezDetayUserControl1.RezId = cr.Rez.Id;
                     // Rez.Id is concatenated into the SQL text. Every note flagged rackuyari pops
                     // up as a message each time this row gains focus.
                     var notes = SQL2Model.readQueryToModel<Notlar>(@"select * from notlar nots  where nots.kaynaktabloid = (select id from tablo t where t.ad = 'Rez') and nots.kaynakid =" + cr.Rez.Id + " and nots.rackuyari = true and nots.silinmis = false").ToList();

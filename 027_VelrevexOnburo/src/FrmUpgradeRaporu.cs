@@ -64,7 +64,7 @@ namespace Velrevex.Onburo
                 return;
             }
 
-            reportId = Convert.ToInt32(rapor.Id);
+            reportId = rapor.Id;
 
             this.Controls.Add(xtab);
             xtab.Width = 1000;
