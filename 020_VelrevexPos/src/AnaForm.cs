@@ -95,12 +95,12 @@ namespace Velrevex.Pos
                 {
                     // The dates are read again from the cache here instead of from OnburoParams,
                     // because the assignments above may not have run.
-                    DateTime posParam, onbParam;
-                    var tarihlerOk = DateTime.TryParse(Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.POSCALISMATARIHI).FirstOrDefault()?.Deger, out posParam);
-                    tarihlerOk &= DateTime.TryParse(Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.OnburoTarihi).FirstOrDefault()?.Deger, out onbParam);
+                    DateTime posTarihi, onburoTarihi;
+                    var tarihlerOk = DateTime.TryParse(Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.POSCALISMATARIHI).FirstOrDefault()?.Deger, out posTarihi);
+                    tarihlerOk &= DateTime.TryParse(Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.OnburoTarihi).FirstOrDefault()?.Deger, out onburoTarihi);
                     // A POS date later than the front-office date runs end-of-day and then closes
                     // the form. An earlier POS date only warns.
-                    if (tarihlerOk && posParam > onbParam)
+                    if (tarihlerOk && posTarihi > onburoTarihi)
                     {
                         var frmGun = new FrmGunSonu(true);
                         frmGun.ShowDialog();
@@ -110,7 +110,7 @@ namespace Velrevex.Pos
                         GenelStaticler.FastTerminate = true;
                         Close();
                     }
-                    else if (tarihlerOk && onbParam > posParam)
+                    else if (tarihlerOk && onburoTarihi > posTarihi)
                     {
                         ShowMessageBox("ONBURO ÇALIŞMA TARİHİ İLE POS ÇALIŞMA TARİHİ BİRBİRİYLE UYUMSUZDUR. LÜTFEN KONTROL EDİNİZ. SADECE FİŞ İPTAL YAPABİLİRSİNİZ");
                     }
