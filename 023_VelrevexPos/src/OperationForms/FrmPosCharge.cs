@@ -104,8 +104,7 @@ namespace Velrevex.Pos.OperationForms
 
                 }
 
-                var ft = 0.00D;
-                ft = CalcChargeAmount();
+                var ft = CalcChargeAmount();
                     // The sale code's own price is replaced by the computed charge, with quantity
                     // 1 from the create call.
                     pd.GetData().BirimFiyat = ft;
