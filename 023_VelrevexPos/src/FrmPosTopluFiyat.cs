@@ -593,16 +593,16 @@ namespace Velrevex.Pos
                         if (relatedPriceInside == null)
                         {
                             // Gridden Bütün Departmanlarda Geçerli olan Fiyatı Buluyor.
-                            var relatedPriceInside2 = rowGroupList.Where(x => x.Field<int?>("possatkodfiyat_id") != null && x.Field<int?>("posdep_id") == null && x.Field<bool>("possatkodfiyat_silinmis") == false).Select(x => x).FirstOrDefault();
+                            var relatedPriceAllDepartments = rowGroupList.Where(x => x.Field<int?>("possatkodfiyat_id") != null && x.Field<int?>("posdep_id") == null && x.Field<bool>("possatkodfiyat_silinmis") == false).Select(x => x).FirstOrDefault();
 
-                            if (relatedPriceInside2 != null)
+                            if (relatedPriceAllDepartments != null)
                             {
                                 double price = 0;
 
-                                if (rateList == "1") price = relatedPriceInside2.Field<double>("possatkodfiyat_birincifiyat");
-                                if (rateList == "2") price = relatedPriceInside2.Field<double>("possatkodfiyat_ikincifiyat");
-                                if (rateList == "3") price = relatedPriceInside2.Field<double>("possatkodfiyat_ucuncufiyat");
-                                if (rateList == "4") price = relatedPriceInside2.Field<double>("possatkodfiyat_dorduncufiyat");
+                                if (rateList == "1") price = relatedPriceAllDepartments.Field<double>("possatkodfiyat_birincifiyat");
+                                if (rateList == "2") price = relatedPriceAllDepartments.Field<double>("possatkodfiyat_ikincifiyat");
+                                if (rateList == "3") price = relatedPriceAllDepartments.Field<double>("possatkodfiyat_ucuncufiyat");
+                                if (rateList == "4") price = relatedPriceAllDepartments.Field<double>("possatkodfiyat_dorduncufiyat");
 
 
                                 viewListRow.SetField<double?>(((EnBaseModel)posDepIteration).Id.ToString() + "_" + ((BaseModelTanim)posDepIteration).Kodu + "_" + rateList, price);
