@@ -1,4 +1,4 @@
--- Velrevex: a reservation's life at the front office (issue 20), over 24_onburo_veri.sql's master
+-- Velrevex: a reservation's life at the front office, over 24_onburo_veri.sql's master
 -- data and 28_onburo_rez.sql's reservations. Ids 31000-31099.
 -- pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
 

@@ -1,4 +1,4 @@
--- Velrevex: the outside services and devices of issue 25 (second half), reached on this machine
+-- Velrevex: the outside services and devices (exchange rates, PBX, document store), reached on this machine
 -- (README, "Outside services and devices"). Ids 37000-37099.
 -- pg_temp.ekle comes from 03_seed.sql (scripts/db.sh loads db/ in one session).
 

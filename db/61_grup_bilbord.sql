@@ -1,4 +1,4 @@
--- Velrevex: the hotel's default billboard (issue 29), over 24_onburo_veri.sql's master data. Ids 61000-61099.
+-- Velrevex: the hotel's default billboard, over 24_onburo_veri.sql's master data. Ids 61000-61099.
 -- A group reservation (GrupRezForm) copies it when it opens (onbparam 411, DefaultBilbord): one board for
 -- the Double room type (odakonum 3000) with its price type (fiyatkonum 3000). Without it the form asks
 -- for a billboard (TumBilbordTanim), whose grid adds none, and closes.

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Velrevex.Tests.Data
 {
-    /// <summary>Issue 7: the data layer as the programs start it, on the fresh database of db/.</summary>
+    /// <summary>The data layer as the programs start it, on the fresh database of db/.</summary>
     [Collection("Veritabani")]
     public class DataKatmaniBaslangicTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Velrevex.Tests.Data
 {
-    /// <summary>Issue 6: VelrevexContext over the provider on a real PostgreSQL.</summary>
+    /// <summary>VelrevexContext over the provider on a real PostgreSQL.</summary>
     [Collection("Veritabani")]
     public class VelrevexContextTests
     {

@@ -15,7 +15,7 @@ using static Velrevex.Tests.Libs.KutuphaneIsTests;
 namespace Velrevex.Tests.Onburo
 {
     /// <summary>
-    /// The front office's room and price screens (issue 30), each through the screens the program
+    /// The front office's room and price screens, each through the screens the program
     /// opens, over the seeded database and the logged-in ADMIN.
     /// </summary>
     [Collection("Veritabani")]

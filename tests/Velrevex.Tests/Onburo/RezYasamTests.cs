@@ -21,7 +21,7 @@ using static Velrevex.Tests.Yardimci;
 namespace Velrevex.Tests.Onburo
 {
     /// <summary>
-    /// A reservation's life through the screens the front office opens (issue 20), over db/31's rows:
+    /// A reservation's life through the screens the front office opens, over db/31's rows:
     /// rez 31000 in house in room 102 (31000) since yesterday, leaving tomorrow at a fixed 100 a night,
     /// with its folio; rez 31002 in room 104 since yesterday, leaving today; rez 31001 booked for
     /// tomorrow with no room; room 103; a cash department; the working date's exchange rates.
