@@ -15,8 +15,8 @@ namespace Velrevex.WebApis.Controllers.Ortak
         [HttpGet]
         public ServisDonus Islem([FromQuery] string TcknVkn, [FromQuery] string MuhasebeSirketi)
         {
-            string xbishost = Interface.Data.ReadRam<OnbParam>(s => (int)s.Parametre == (int)OnbParamTip.MUHASEBE_SERVER_IP_XBIS).FirstOrDefault().Deger;
-            string xbishostport = Interface.Data.ReadRam<OnbParam>(s => (int)s.Parametre == (int)OnbParamTip.MUHASEBE_WS_PORT_XBIS).FirstOrDefault().Deger;
+            string xbishost = Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.MUHASEBE_SERVER_IP_XBIS).FirstOrDefault().Deger;
+            string xbishostport = Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.MUHASEBE_WS_PORT_XBIS).FirstOrDefault().Deger;
             var VelreVex = new RenvivelCobol.AcuWsCall();
 
             return VelreVex.EKullaniciSorgula(TcknVkn, "http://" + xbishost + ":" + xbishostport + "/renvivel2web/asyav2toasya.srf", MuhasebeSirketi);

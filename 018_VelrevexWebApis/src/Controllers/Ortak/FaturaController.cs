@@ -74,8 +74,8 @@ namespace Velrevex.WebApis.Controllers.Ortak
         [HttpPost]
         public ServisDonus FaturaPOST(Fatura _gelen, string tipi, string MuhasebeSirketi)
         {
-            string xbishost = Interface.Data.ReadRam<OnbParam>(s => (int)s.Parametre == (int)OnbParamTip.MUHASEBE_SERVER_IP_XBIS).FirstOrDefault().Deger;
-            string xbishostport = Interface.Data.ReadRam<OnbParam>(s => (int)s.Parametre == (int)OnbParamTip.MUHASEBE_WS_PORT_XBIS).FirstOrDefault().Deger;
+            string xbishost = Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.MUHASEBE_SERVER_IP_XBIS).FirstOrDefault().Deger;
+            string xbishostport = Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.MUHASEBE_WS_PORT_XBIS).FirstOrDefault().Deger;
 
 
             var VelreVex = new RenvivelCobol.AcuWsCall();
