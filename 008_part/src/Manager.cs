@@ -371,7 +371,7 @@ public class Manager
         {
             // This requires onbparam parameter 1 to exist and hold a date string. FirstOrDefault()
             // returning null throws here.
-            OnburoParams.OnburoTarihi = Convert.ToDateTime(RenvivelData.ReadWrite<OnbParam>(s => (int)s.Parametre == 1).DataList.FirstOrDefault().Deger);
+            OnburoParams.OnburoTarihi = Convert.ToDateTime(RenvivelData.ReadWrite<OnbParam>(s => s.Parametre == OnbParamTip.CALISMA_TARIHI).DataList.FirstOrDefault().Deger);
 
 
             // ExportService servislerinin başlatılma işlemleri:

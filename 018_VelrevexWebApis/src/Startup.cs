@@ -146,7 +146,7 @@ namespace Velrevex.WebApis
 
             // Parametre 1 holds the front-office date; if no row exists, FirstOrDefault yields
             // null and this throws.
-            OnburoParams.OnburoTarihi = System.Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => (int) s.Parametre == 1).FirstOrDefault().Deger);
+            OnburoParams.OnburoTarihi = System.Convert.ToDateTime(Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.CALISMA_TARIHI).FirstOrDefault().Deger);
             GunAyarla();
             foreach (Type model in Modellist)
             {
@@ -218,7 +218,7 @@ namespace Velrevex.WebApis
             // Default is 20 days back; parameter 41 overrides it only when negative, so zero or
             // positive values are ignored.
             OnburoParams.KacGunGeri = -20.0;
-            OnbParam p = Velrevex.Interface.Data.ReadSrv<OnbParam>(s => (int)s.Parametre == 41).FirstOrDefault();
+            OnbParam p = Velrevex.Interface.Data.ReadSrv<OnbParam>(s => s.Parametre == OnbParamTip.BELLEK_GUN_SAYISI).FirstOrDefault();
             if (p != null)
             {
                 double gun = System.Convert.ToDouble(p.Deger);
