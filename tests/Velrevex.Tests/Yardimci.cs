@@ -33,7 +33,7 @@ namespace Velrevex.Tests
         /// <summary>
         /// Unloads a program's domain (the front office or POS a test started) once its database listeners have ended. The
         /// unload is waited for a minute at most: under Mono it at times waits for good on a thread of the domain it cannot
-        /// abort (a CI run was killed so in PosSatisTests' GunSonu); the run then goes on and says so.
+        /// abort; the run then goes on and says so.
         /// </summary>
         internal static void Kaldir(AppDomain alan)
         {
