@@ -184,7 +184,7 @@ namespace Velrevex.WebApis.Controllers.Helpers
                 {
                     ContentResult result = new ContentResult();
                     result.ContentType = "application/json; charset=utf-8";
-                    result.Content = JsonConvert.SerializeObject(new ReturnHelper(res, (object)null, msg), Formatting.Indented, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
+                    result.Content = JsonConvert.SerializeObject(new ReturnHelper(res, null, msg), Formatting.Indented, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
                     result.StatusCode = 400;
                     return result;
                 }

@@ -449,7 +449,7 @@ group by
                     Tarih = resultForecastF?.tarih ?? odaTutar.Tarih,
                     Konum = resultForecastF?.Konum,
                     ToplamOda = resultForecastF?.Toplam ?? 0,
-                    ToplamDoviz = Math.Round((double)(odaTutar.ToplamDoviz), 2)
+                    ToplamDoviz = Math.Round(odaTutar.ToplamDoviz, 2)
                 };
                 // ADR is left at 0 when there is no revenue or no room sold, which also prevents
                 // division by zero. For example, 1250.50 over 5 rooms gives 250.10.

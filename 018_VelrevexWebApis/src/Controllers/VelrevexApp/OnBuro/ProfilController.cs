@@ -196,7 +196,7 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp.OnBuro
             // The company code is read from the SystemDefaultCompany parameter. Whether the row is
             // missing or its value is null, the request fails with the same "not found" message
             // used for an unknown partner.
-            var otelkod = Interface.Data.ReadRam<Data.Model.Ortak.OnbParam>(s => (OnbParameters)s.Parametre == OnbParameters.SystemDefaultCompany).FirstOrDefault();
+            var otelkod = Interface.Data.ReadRam<Data.Model.Ortak.OnbParam>(s => s.Parametre == OnbParameters.SystemDefaultCompany).FirstOrDefault();
             if (otelkod != null)
             {
                 if (otelkod.Deger == null)
