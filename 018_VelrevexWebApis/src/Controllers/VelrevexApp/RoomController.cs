@@ -201,7 +201,7 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
             }
             else
             {
-                var s = VelrevexAppDbHelper.GetObjectByReadRam<Teknik>(0,completeDefectiveAndRequestView.TransactionId).FirstOrDefault();
+                var s = VelrevexAppDbHelper.GetObjectByReadRam<Teknik>(By.ById,completeDefectiveAndRequestView.TransactionId).FirstOrDefault();
                 var checkRoom = VelrevexAppDbHelper.GetObjectByReadRam<Oda>(completeDefectiveAndRequestView.BaseRoomView.By, completeDefectiveAndRequestView.BaseRoomView.RoomKey).FirstOrDefault();
                 if (checkRoom == null || s==null)
                 {
