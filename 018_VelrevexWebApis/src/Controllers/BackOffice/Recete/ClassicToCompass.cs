@@ -27,61 +27,61 @@ namespace Velrevex.WebApis.Controllers.BackOffice.Recete
             DbContext _dbContext = datastatic._dbContextyeni;
             // Rows are loaded with ToList before GroupBy, so grouping runs in memory. Both date
             // bounds are inclusive, and deleted rows and cancellation requests are left out.
-            var ahmettes = _dbContext.Set<Data.Model.Pos.PosOdemeBazHareket>().Include("PosSipDetay").Include("PosSipDetay.PosSatKod").Include("PosSipDetay.PosSipAna").Include("PosOdemeler").Include("PosOdemeler.PosOdenmezIkram")
+            var gruplar = _dbContext.Set<Data.Model.Pos.PosOdemeBazHareket>().Include("PosSipDetay").Include("PosSipDetay.PosSatKod").Include("PosSipDetay.PosSipAna").Include("PosOdemeler").Include("PosOdemeler.PosOdenmezIkram")
                 .Include("PosOdemeler.PosOdemeTipi").Where(x => x.Silinmis == false && x.PosSipDetay.PosSipDetayTip != PosSipDetayTip.Iptal
             && x.PosSipDetay.PosSipAna.Tarih >= StartDate && x.PosSipDetay.PosSipAna.Tarih <= EndDate
             && x.PosSipDetay.PosSipAna.PosMasa.PosDepId == Department && x.PosSipDetay.PosSipAna.Silinmis == false ).ToList().
                      GroupBy(x => new { x.PosSipDetay.PosSipAna.Tarih, x.PosSipDetay.PosSatKodId,
             x.PosOdemeler.PosOdemeTipi.PosOdemeTipiEnum }).ToList();
             List<salesSolditems> salesSolditems = new List<salesSolditems>();
-            foreach (var item in ahmettes)
+            foreach (var item in gruplar)
             {
-                  salesSolditems ahmet = new salesSolditems();
+                  salesSolditems satilan = new salesSolditems();
                 // Every row in a group shares these keys, so the first row supplies the shared
                 // fields and one detail id for the whole group.
-                ahmet.dealer = item.ToList().FirstOrDefault().PosSipDetay.PosSatKodId;
-                ahmet.date = item.Key.Tarih.ToString("dd.MM.yyyy");
-                ahmet.quantity =item.ToList().Sum(x => x.BazMiktar);
-                ahmet.desc = item.ToList().FirstOrDefault().PosSipDetay.PosSatKod.Adi;
-                ahmet.id = item.ToList().FirstOrDefault().PosSipDetayId;
-                ahmet.type = item.ToList().FirstOrDefault().PosOdemeler.PosOdemeTipi.PosOdemeTipiEnum.ToString();
+                satilan.dealer = item.ToList().FirstOrDefault().PosSipDetay.PosSatKodId;
+                satilan.date = item.Key.Tarih.ToString("dd.MM.yyyy");
+                satilan.quantity =item.ToList().Sum(x => x.BazMiktar);
+                satilan.desc = item.ToList().FirstOrDefault().PosSipDetay.PosSatKod.Adi;
+                satilan.id = item.ToList().FirstOrDefault().PosSipDetayId;
+                satilan.type = item.ToList().FirstOrDefault().PosOdemeler.PosOdemeTipi.PosOdemeTipiEnum.ToString();
                 // Complimentary and bill-charged payments report their complimentary reason; with
                 // no reason attached, typedesc is null and typeid is 0.
                 if (item.ToList().FirstOrDefault().PosOdemeler.PosOdemeTipi.PosOdemeTipiEnum == PosOdemeTipiEnum.Ikram || item.ToList().FirstOrDefault().PosOdemeler.PosOdemeTipi.PosOdemeTipiEnum == PosOdemeTipiEnum.FaturayaYansıt)
                 {
-                    ahmet.typedesc = item.ToList().FirstOrDefault().PosOdemeler.PosOdenmezIkram?.Adi;
-                    ahmet.typeid = item.ToList().FirstOrDefault().PosOdemeler.PosOdenmezIkram == null ? 0 : item.ToList().FirstOrDefault().PosOdemeler.PosOdenmezIkram.Id;
+                    satilan.typedesc = item.ToList().FirstOrDefault().PosOdemeler.PosOdenmezIkram?.Adi;
+                    satilan.typeid = item.ToList().FirstOrDefault().PosOdemeler.PosOdenmezIkram == null ? 0 : item.ToList().FirstOrDefault().PosOdemeler.PosOdenmezIkram.Id;
                 }
                 else
                 {
-                    ahmet.typedesc = item.ToList().FirstOrDefault().PosOdemeler.PosOdemeTipi.PosOdemeTipiEnum.ToString();
-                    ahmet.typeid = item.ToList().FirstOrDefault().PosOdemeler.PosOdemeTipiId;
+                    satilan.typedesc = item.ToList().FirstOrDefault().PosOdemeler.PosOdemeTipi.PosOdemeTipiEnum.ToString();
+                    satilan.typeid = item.ToList().FirstOrDefault().PosOdemeler.PosOdemeTipiId;
                 }
-                salesSolditems.Add(ahmet);
+                salesSolditems.Add(satilan);
             }
-            sales mehmet = new sales();
-            mehmet.startdate = StartDate.ToString("dd.MM.yyyy");
-            mehmet.enddate = EndDate.ToString("dd.MM.yyyy");
+            sales satislar = new sales();
+            satislar.startdate = StartDate.ToString("dd.MM.yyyy");
+            satislar.enddate = EndDate.ToString("dd.MM.yyyy");
             // This counts groups, so it always equals the number of solditems.
-            mehmet.count = ahmettes.Count().ToString();
-            mehmet.solditems = salesSolditems.ToArray();
-            string heyoo = "";
+            satislar.count = gruplar.Count().ToString();
+            satislar.solditems = salesSolditems.ToArray();
+            string xml = "";
             using (StringWriter textWriter = new StringWriter())
             {
                 using (XmlWriter xmlWriter = XmlWriter.Create(textWriter))
                 {
-                    xmlSerializer.Serialize(xmlWriter, mehmet);
+                    xmlSerializer.Serialize(xmlWriter, satislar);
                     // The writer is read after Serialize returns, while it is still open.
-                    heyoo = textWriter.ToString();
+                    xml = textWriter.ToString();
                 }
             }
-            ContentResult okunaklihey = new ContentResult()
+            ContentResult cevap = new ContentResult()
             {
                 StatusCode = 200,
-                Content = heyoo,
+                Content = xml,
                 ContentType = "application/xml"
             };
-            return okunaklihey;
+            return cevap;
         }
     }
 }
