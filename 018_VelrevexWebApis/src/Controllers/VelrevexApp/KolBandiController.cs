@@ -43,9 +43,8 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
         {
             if (string.IsNullOrEmpty(kolbandiNo) )
             {
-                KolBandiView deneme = new KolBandiView();
 
-                return new ApiHelper().GetObj<KolBandiView>(false, deneme);
+                return new ApiHelper().GetObj<KolBandiView>(false, new KolBandiView());
 
             }
             else
