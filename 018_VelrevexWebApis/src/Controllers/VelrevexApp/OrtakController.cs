@@ -72,12 +72,12 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
         [HttpGet("Referanslimi")]
         public IActionResult Referanslimi()
         {
-            bool ss = false;
+            bool referansli = false;
             if (OrtakMethod.CrmReferanslimi())
             {
-                ss = true;
+                referansli = true;
             }
-            var returnvv = new ApiHelper().GetStruct(true, ss);
+            var returnvv = new ApiHelper().GetStruct(true, referansli);
             return returnvv;
         }
 
