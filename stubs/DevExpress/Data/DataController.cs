@@ -26,7 +26,7 @@ namespace DevExpress.Data
         public VisibleIndexCollection VisibleIndexes { get; } = new VisibleIndexCollection();
         public CurrencyManager CurrencyManager => manager;
         public object DataSource => dataSource;
-        public IList List => manager?.List ?? (IList)new object[0];
+        public IList List => manager?.List ?? new object[0];
         public int ListSourceRowCount => manager?.Count ?? 0;
         public int VisibleCount => VisibleIndexes.Count;
         public virtual int GroupedColumnCount => 0;

@@ -171,7 +171,7 @@ namespace DevExpress.XtraEditors
             if (!e.Handled && e.KeyCode == Keys.Enter && EnterMoveNextControl)
             {
                 e.Handled = true;
-                (Parent ?? (Control)FindForm())?.SelectNextControl(this, !e.Shift, true, true, true);
+                (Parent ?? FindForm())?.SelectNextControl(this, !e.Shift, true, true, true);
             }
         }
         protected override void OnKeyUp(KeyEventArgs e) { base.OnKeyUp(e); Properties.RaiseKeyUp(e); }

@@ -68,7 +68,7 @@ namespace DevExpress.XtraGrid
                 if (renk != null && !renk.BackColor.IsEmpty) e.CellStyle.BackColor = renk.BackColor;
                 if (renk != null && !renk.ForeColor.IsEmpty) e.CellStyle.ForeColor = renk.ForeColor;
             };
-            display.MouseDown += (s, e) => { (mainView as BaseView)?.RaiseMouseDown(e); OnMouseDown(e); };
+            display.MouseDown += (s, e) => { mainView?.RaiseMouseDown(e); OnMouseDown(e); };
             display.MouseUp += (s, e) => { mainView?.RaiseMouseUp(e); OnMouseUp(e); };
             display.MouseMove += (s, e) => { mainView?.RaiseMouseMove(e); OnMouseMove(e); };
             // A right click's MouseClick comes after the row's PopupMenuShowing, as DevExpress raises that on the press (Mono's grid raises
