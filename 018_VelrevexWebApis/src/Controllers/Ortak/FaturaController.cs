@@ -91,12 +91,12 @@ namespace Velrevex.WebApis.Controllers.Ortak
         [HttpGet("InvoiceQuery")]
         public ContentResult InvoiceQuery([FromQuery] DateTime StartDate, [FromQuery] DateTime EndDate)
         {
-            var DpcardIssuers = Interface.Data.ReadWrite<Fatura>(x => x.Tarih >= StartDate && x.Tarih <= EndDate, new string[] { "FaturaSiralar","FaturaSeri"}).DataList;
+            var faturalar = Interface.Data.ReadWrite<Fatura>(x => x.Tarih >= StartDate && x.Tarih <= EndDate, new string[] { "FaturaSiralar","FaturaSeri"}).DataList;
 
-            if (DpcardIssuers.Count > 0)
+            if (faturalar.Count > 0)
             { 
 
-                var Result = DpcardIssuers.Select(s => new InvoiceQueryView
+                var Result = faturalar.Select(s => new InvoiceQueryView
                 {
                         Date = s.Tarih,
                         InvoiceNo = s.FaturaNo,
