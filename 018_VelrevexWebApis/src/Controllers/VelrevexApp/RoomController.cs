@@ -209,14 +209,14 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
                 }
                 else
                 {
-                    var room = Interface.Data.ReadWrite<Teknik>(x=>x.Id== completeDefectiveAndRequestView.TransactionId && x.OdaId==checkRoom.Id);
-                    if(room.DataList.Count <= 0)
+                    var ariza = Interface.Data.ReadWrite<Teknik>(x=>x.Id== completeDefectiveAndRequestView.TransactionId && x.OdaId==checkRoom.Id);
+                    if(ariza.DataList.Count <= 0)
                     {
                         return BadRequest(new { state = false, msg = "data not available" });
                     }
                     else
                     {
-                     var complete= room.DataList.FirstOrDefault();
+                     var complete= ariza.DataList.FirstOrDefault();
                         complete.ArizaGiderildi = true;
                         complete.ArizaGiderildiAciklama=completeDefectiveAndRequestView.Comment;
                         complete.ArizaGiderildiTarihi = DateTime.Now;
