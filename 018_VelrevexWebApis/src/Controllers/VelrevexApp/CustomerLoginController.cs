@@ -31,18 +31,18 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
 
             // OdaNo is compared as text against the room name. Gun == NullDay limits the match to
             // one record per stay, not each night.
-            var customerExit = Interface.Data.ReadSrv<GecelemeMusteri>(x=>x.Geceleme.Oda.Adi == loginView.OdaNo.ToString() &&  x.Geceleme.Rez.CinTarih == loginView.CheckInTarihi && x.MusteriId == loginView.MusteriId && x.Musteri.DogumTarihi == loginView.DogumTarihi && x.Geceleme.Gun == GenelStaticler.NullDay,new string[] { "Musteri" , "Geceleme" , "Geceleme.Rez"}).FirstOrDefault();
+            var misafir = Interface.Data.ReadSrv<GecelemeMusteri>(x=>x.Geceleme.Oda.Adi == loginView.OdaNo.ToString() &&  x.Geceleme.Rez.CinTarih == loginView.CheckInTarihi && x.MusteriId == loginView.MusteriId && x.Musteri.DogumTarihi == loginView.DogumTarihi && x.Geceleme.Gun == GenelStaticler.NullDay,new string[] { "Musteri" , "Geceleme" , "Geceleme.Rez"}).FirstOrDefault();
 
-            if (customerExit != null)
+            if (misafir != null)
             {
                 // The guest's name is passed as both arguments; a null token counts as a failed
                 // sign-in.
-                var token = _validateUser.ValidateUser(customerExit.Musteri.Ad, customerExit.Musteri.Ad);
+                var token = _validateUser.ValidateUser(misafir.Musteri.Ad, misafir.Musteri.Ad);
 
                 if (token == null)
                     return BadRequest("Kullanıcı Bilgileri Hatalı");
 
-                return Ok(new AuthenticationView() { Token = token, UserNameSurname = customerExit.Musteri.Adsoyad });
+                return Ok(new AuthenticationView() { Token = token, UserNameSurname = misafir.Musteri.Adsoyad });
             }
             else
             {
@@ -62,11 +62,11 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
             if (loginView == null)
                 return BadRequest();
 
-            var customerExit = Interface.Data.ReadSrv<GecelemeMusteri>(x => x.Geceleme.Oda.Adi == loginView.OdaNo.ToString() && x.Geceleme.Rez.CinTarih == loginView.CheckInTarihi && x.MusteriId == loginView.MusteriId && x.Musteri.DogumTarihi == loginView.DogumTarihi && x.Geceleme.Gun == GenelStaticler.NullDay, new string[] { "Musteri", "Geceleme", "Geceleme.Rez" }).FirstOrDefault();
+            var misafir = Interface.Data.ReadSrv<GecelemeMusteri>(x => x.Geceleme.Oda.Adi == loginView.OdaNo.ToString() && x.Geceleme.Rez.CinTarih == loginView.CheckInTarihi && x.MusteriId == loginView.MusteriId && x.Musteri.DogumTarihi == loginView.DogumTarihi && x.Geceleme.Gun == GenelStaticler.NullDay, new string[] { "Musteri", "Geceleme", "Geceleme.Rez" }).FirstOrDefault();
 
-            if (customerExit != null)
+            if (misafir != null)
             {
-                var token = _validateUser.ValidateUser(customerExit.Musteri.Adsoyad, customerExit.Musteri.Adsoyad);
+                var token = _validateUser.ValidateUser(misafir.Musteri.Adsoyad, misafir.Musteri.Adsoyad);
 
                 if (token == null) {
                     return BadRequest(new ReturnHelper<KullaniciWebAuthenticationView>(false, "Token Oluşturulamadı"));
@@ -84,15 +84,15 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
                         Expiration = token.Expiration,
                         RefreshToken = token.RefreshToken,
                     };
-                    KullaniciWebAuthenticationView.KullaniciId = customerExit.MusteriId;
-                    KullaniciWebAuthenticationView.UserNameSurname = customerExit.Musteri.Adsoyad;
+                    KullaniciWebAuthenticationView.KullaniciId = misafir.MusteriId;
+                    KullaniciWebAuthenticationView.UserNameSurname = misafir.Musteri.Adsoyad;
                     KullaniciWebAuthenticationView.Token = KullaniciToken;
                     KullaniciWebAuthenticationView.OtelLogo = "";
                     KullaniciWebAuthenticationView.OtelAdi = sirket != null ? sirket.Adi : "";
                     // The company id comes from OnburoParams, not from the company record found
                     // above.
                     KullaniciWebAuthenticationView.SirketId = OnburoParams.Sid;
-                    KullaniciWebAuthenticationView.RezId = customerExit.Geceleme.RezId;
+                    KullaniciWebAuthenticationView.RezId = misafir.Geceleme.RezId;
 
                     return Ok(new ReturnHelper<KullaniciWebAuthenticationView>(true, KullaniciWebAuthenticationView));
                 }
