@@ -10,7 +10,7 @@ bash scripts/db.sh start || { echo "0 passed, 1 failed"; exit 1; }
 export VELREVEX_TEST_DB="Host=127.0.0.1;Port=${VELREVEX_PGPORT:-55432};Username=postgres;Database=${VELREVEX_DB:-velrevex}"
 out=$(mktemp -d)
 # the web API reads its connection file: the same one, pointed at this run's port
-sed "s/\"Port\":\"55432\"/\"Port\":\"${VELREVEX_PGPORT:-55432}\"/" 018_VelrevexWebApis/asyaconnection.cfg > "$out/asyaconnection.cfg"
+sed "s/\"Port\":\"55432\"/\"Port\":\"${VELREVEX_PGPORT:-55432}\"/" Velrevex.WebApis/asyaconnection.cfg > "$out/asyaconnection.cfg"
 export ASYACONNECTIONCFG="$out/asyaconnection.cfg"
 # end of day's exchange rates are read from this machine (a test that wants rates starts stubs/KurDosyasi
 # and points this at it), never from the central bank's own address

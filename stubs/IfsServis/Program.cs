@@ -1,5 +1,5 @@
 // Stand-in for the IFS accounting service, an outside service, as IFSToRenvivel
-// (006/src/EntegrasyonlarClass/IFSMuhasebeEntegrasyon) calls it. Only those calls:
+// (Velrevex.Data.Model/EntegrasyonlarClass/IFSMuhasebeEntegrasyon) calls it. Only those calls:
 //   POST /token                      a client-credentials token (form fields grant_type, client_id,
 //                                    client_secret) for the client id and secret given at start;
 //                                    answers access_token, token_type, expires_in (3600 s); else 401.

@@ -1,5 +1,5 @@
 // Stand-in for the gendarmerie's guest-reporting web service (KBS, contract ISrvShsYtkTml), which
-// the front office's FrmKbsPolis reaches through SrvShsYtkTmlClient (006/src/VelrevexJandarmaWebService)
+// the front office's FrmKbsPolis reaches through SrvShsYtkTmlClient (Velrevex.Data.Model/VelrevexJandarmaWebService)
 // at the address of Velrevex.Onburo.exe.config. Only the operations the project calls: the
 // check-in and check-out of a citizen (by identity number) and of a foreigner (by document number),
 // and the two in-house lists. Each facility (TssKod) keeps its guests in house in memory while the

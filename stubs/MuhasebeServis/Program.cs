@@ -1,6 +1,6 @@
 // Stand-in for the accounting / e-invoice web service (SOAP, asyav2asya at
 // /renvivel2web/asyav2toasya.srf) that the web API's Fatura, EKullanici and EfaturaNoGuncelle
-// routes call (018/src/Controllers/RenvivelCobol/AcuWsCall.cs) at the address of onbparam 39/40.
+// routes call (Velrevex.WebApis/Controllers/RenvivelCobol/AcuWsCall.cs) at the address of onbparam 39/40.
 // Only the operations the project calls:
 //   asyav2toasya  takes an invoice (header and lines) into the books of the accounting company
 //                 (hotelcode), gives it the next e-invoice number of that company and year, and

@@ -1,5 +1,5 @@
 // Stand-in for the document scanner (a device): the Windows Image Acquisition automation types the
-// document form (Velrevex.Base's DysDokumanForm) and the WIA interfaces in 001/src/WIA name. This
+// document form (Velrevex.Base's DysDokumanForm) and the WIA interfaces in Velrevex.Base/WIA name. This
 // machine has no scanner: the device selection finds none and returns null, as a cancelled
 // selection does, and the form says that no scanner was chosen.
 namespace WIA

@@ -50,7 +50,7 @@ namespace Velrevex.Tests.Onburo
         internal static Process WebApiBaslat(int port, string baglantiDosyasi)
         {
             var bilgi = new ProcessStartInfo("dotnet", "Velrevex.WebApis.dll")
-            { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "018_VelrevexWebApis/bin/Debug/net10.0"), RedirectStandardOutput = true };
+            { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "Velrevex.WebApis/bin/Debug/net10.0"), RedirectStandardOutput = true };
             bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
             bilgi.EnvironmentVariables["ASYAWEBAPIBAGLANTIID"] = "local";
             bilgi.EnvironmentVariables["ASYAWEBAPIURLPORT"] = port.ToString();
@@ -67,7 +67,7 @@ namespace Velrevex.Tests.Onburo
         static Process EntegrasyonServisi(string mod, string baglantiDosyasi)
         {
             var bilgi = new ProcessStartInfo("mono", "RenvivelExportService.exe " + mod)
-            { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "008_part/bin/Debug/net48"), RedirectStandardOutput = true };
+            { UseShellExecute = false, WorkingDirectory = Path.Combine(Kok, "RenvivelExportService/bin/Debug/net48"), RedirectStandardOutput = true };
             bilgi.EnvironmentVariables["ASYACONNECTIONCFG"] = baglantiDosyasi;
             var servis = Process.Start(bilgi);
             servis.OutputDataReceived += (o, e) => { };
@@ -121,7 +121,7 @@ namespace Velrevex.Tests.Onburo
             string gun = Convert.ToDateTime(Deger("select deger from onbparam where parametre = 1")).ToString("yyyy-MM-dd");
             string tellog = Path.Combine(Path.GetTempPath(), "velrevex-tellog-" + Guid.NewGuid().ToString("N") + ".txt");
             string numara = "0532" + DateTime.Now.Ticks % 10000000;
-            string baglantiDosyasi = BaglantiDosyasi("008_part/asyaconnection.cfg");
+            string baglantiDosyasi = BaglantiDosyasi("RenvivelExportService/asyaconnection.cfg");
             Veritabani.BaskaBaglantidan("update santral set tellogadres = @p0 where id = 37000", tellog);
             void Yaz(string no)
             {
@@ -189,7 +189,7 @@ namespace Velrevex.Tests.Onburo
         public void Dokuman_RezervasyonaDosyadanSecilenBelgeyiEkler()
         {
             int port = BosPort();
-            string baglantiDosyasi = BaglantiDosyasi("018_VelrevexWebApis/asyaconnection.cfg");
+            string baglantiDosyasi = BaglantiDosyasi("Velrevex.WebApis/asyaconnection.cfg");
             string belge = Path.Combine(Path.GetTempPath(), "velrevex-belge-" + Guid.NewGuid().ToString("N") + ".txt");
             File.WriteAllText(belge, "Pasaport " + belge);
             Directory.CreateDirectory("/renvivel/ytl/dys/compass");
@@ -288,7 +288,7 @@ namespace Velrevex.Tests.Onburo
         public void HotelRunner_RezervasyonHatasizKaydedilirVeGeceleriFiyatlanir()
         {
             int apiPort = BosPort(), hrPort = BosPort();
-            string baglantiDosyasi = BaglantiDosyasi("018_VelrevexWebApis/asyaconnection.cfg"), servisBaglantisi = BaglantiDosyasi("008_part/asyaconnection.cfg");
+            string baglantiDosyasi = BaglantiDosyasi("Velrevex.WebApis/asyaconnection.cfg"), servisBaglantisi = BaglantiDosyasi("RenvivelExportService/asyaconnection.cfg");
             string klasor = Path.Combine(Path.GetTempPath(), "velrevex-hr-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(klasor);
             string hr = "HR" + DateTime.Now.Ticks % 100000000;
@@ -391,7 +391,7 @@ namespace Velrevex.Tests.Onburo
         public void Mira_RaporunJsonVeXmlDosyalariniYazar()
         {
             int port = BosPort();
-            string apiBaglantisi = BaglantiDosyasi("018_VelrevexWebApis/asyaconnection.cfg"), servisBaglantisi = BaglantiDosyasi("008_part/asyaconnection.cfg");
+            string apiBaglantisi = BaglantiDosyasi("Velrevex.WebApis/asyaconnection.cfg"), servisBaglantisi = BaglantiDosyasi("RenvivelExportService/asyaconnection.cfg");
             string klasor = Path.Combine(Path.GetTempPath(), "velrevex-mira-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(klasor);
             string json = Path.Combine(klasor, "odalar.json"), xml = Path.Combine(klasor, "odalar.xml");

@@ -97,7 +97,7 @@ namespace Velrevex.Tests.Onburo
         public void FoliodanFatura_MuhasebeyeGiderNumarasiFoliodaVeFaturaListesindeGorunur()
         {
             int port = CihazServisTests.BosPort(), muhasebePort = CihazServisTests.BosPort();
-            string baglanti = CihazServisTests.BaglantiDosyasi("018_VelrevexWebApis/asyaconnection.cfg");
+            string baglanti = CihazServisTests.BaglantiDosyasi("Velrevex.WebApis/asyaconnection.cfg");
             string kayitlar = Path.GetTempFileName();
             Process api = null, muhasebe = null;
             Func<string> portu = () => Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.OnburoXbisMuhasebeWsPort).First().Deger;

@@ -171,7 +171,7 @@ namespace Velrevex.Tests.Onburo
         [Fact]
         public void FiyatAktar_RateiSecilenOtelinWebApisineKaydeder()
         {
-            string baglantiDosyasi = CihazServisTests.BaglantiDosyasi("018_VelrevexWebApis/asyaconnection.cfg");
+            string baglantiDosyasi = CihazServisTests.BaglantiDosyasi("Velrevex.WebApis/asyaconnection.cfg");
             int port = BosPort();
             var mesajlar = new TanimFormTests.KayitliMesajlar();
             var oncekiMesajlar = GenelStaticler.UserMessages;

@@ -25,9 +25,9 @@ namespace Velrevex.Tests.WebApi
             if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("ASYACONNECTIONCFG")))
             {
                 string klasor = AppContext.BaseDirectory;
-                while (!Directory.Exists(Path.Combine(klasor, "018_VelrevexWebApis")))
+                while (!Directory.Exists(Path.Combine(klasor, "Velrevex.WebApis")))
                     klasor = Path.GetDirectoryName(klasor);
-                Environment.SetEnvironmentVariable("ASYACONNECTIONCFG", Path.Combine(klasor, "018_VelrevexWebApis", "asyaconnection.cfg"));
+                Environment.SetEnvironmentVariable("ASYACONNECTIONCFG", Path.Combine(klasor, "Velrevex.WebApis", "asyaconnection.cfg"));
             }
             Environment.SetEnvironmentVariable("ASYAWEBAPIBAGLANTIID", "local");
             Factory = new WebApplicationFactory<Velrevex.WebApis.Program>();

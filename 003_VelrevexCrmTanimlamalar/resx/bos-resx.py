@@ -1,1 +1,0 @@
-../../001_VelrevexBase/resx/bos-resx.py

@@ -1,0 +1,1 @@
+../../Velrevex.Base/resx/bos-resx.py
