@@ -56,7 +56,7 @@ namespace Velrevex.Pos
                 // Waits for every task in DataTasklari so the cached settings exist before the two
                 // date parameters are read from RAM below.
                 await Task.WhenAll(GenelStaticler.DataTasklari.Values.ToArray());
-                OnburoParams.OnburoTarihi = Convert.ToDateTime(Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OnburoTarihi).FirstOrDefault().Deger);
+                OnburoParams.OnburoTarihi = Convert.ToDateTime(Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.CALISMA_TARIHI).FirstOrDefault().Deger);
                 OnburoParams.PosTarihi = Convert.ToDateTime(Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.POSCALISMATARIHI).FirstOrDefault().Deger);
 
                 var ap=new zamanla("APO");
@@ -97,7 +97,7 @@ namespace Velrevex.Pos
                     // because the assignments above may not have run.
                     DateTime posTarihi, onburoTarihi;
                     var tarihlerOk = DateTime.TryParse(Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.POSCALISMATARIHI).FirstOrDefault()?.Deger, out posTarihi);
-                    tarihlerOk &= DateTime.TryParse(Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.OnburoTarihi).FirstOrDefault()?.Deger, out onburoTarihi);
+                    tarihlerOk &= DateTime.TryParse(Interface.Data.ReadRam<OnbParam>(x => x.Parametre == OnbParamTip.CALISMA_TARIHI).FirstOrDefault()?.Deger, out onburoTarihi);
                     // A POS date later than the front-office date runs end-of-day and then closes
                     // the form. An earlier POS date only warns.
                     if (tarihlerOk && posTarihi > onburoTarihi)

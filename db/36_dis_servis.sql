@@ -98,7 +98,7 @@ CALL pg_temp.ekle('hrk', jsonb_build_object(
     'id', 3610, 'no', 1, 'folioid', 3610, 'depkodid', 3610, 'dovizid', 3000, 'tutar', 110, 'tutardv', 110, 'tarih', current_date - 1,
     'borcalacak', 1, 'aciklama', 'Oda 105', 'sirketid', 1, 'silinmis', false, 'guncellemetarihi', now()));
 
--- Mail (006's MailSend) through the mail server on this machine (stubs/PostaSunucu): the server
+-- Mail (Velrevex.Data.Model's MailSend) through the mail server on this machine (stubs/PostaSunucu): the server
 -- (host, port, no SSL), the hotel's sending account, linked to the system's customer (musteri 1,
 -- whose accounts are the senders) and to the RENVIVEL user's (musteri 3, who sends when no user is
 -- named), and a manager's address that gets the folio correction requests' codes (mailislemtipi 14

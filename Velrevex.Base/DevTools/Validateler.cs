@@ -681,8 +681,8 @@ namespace Velrevex.Base.DevTools
                 int s = filecontent.IndexOf(ayirisecen) + ayirisecen.Length;
                 int e = filecontent.LastIndexOf(ayirisecen);
                 string scriptparca = filecontent.Substring(s, e - s);
-                string scriptMd5 = scriptparca.MD5();
-                ExeListValidate.Add(new Validate() { FullName = item, Table = _table, Modul = _modul, Script = filecontent, MD5 = scriptMd5 });
+                string scriptParcaMd5 = scriptparca.MD5();
+                ExeListValidate.Add(new Validate() { FullName = item, Table = _table, Modul = _modul, Script = filecontent, MD5 = scriptParcaMd5 });
             }
         }
 

@@ -63,7 +63,6 @@ namespace Velrevex.Muhasebe.Tanımlamalar
 
         public override void BasedenView()
         {
-            // Requires AnaModel to implement IViewModel, otherwise the cast throws.
             this.ViewModel = AnaModel;
         }
 

@@ -45,8 +45,8 @@ namespace Velrevex.Pos.Tanimlamalar
 
         public override void DataSourceAt()
         {
-            // Each editor binds in the form's context, so every editor, not only the first, shows and
-            // saves its field of the record.
+            // Each editor binds in the form's context: all but the first had none when the record came (under the
+            // layout stand-in), and Mono bound them to nothing, so they showed and saved nothing.
             foreach (var editor in editorler) editor.BindingContext = BindingContext;
             kaynak.DataSource = ViewModel;
         }

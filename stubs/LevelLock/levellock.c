@@ -1,5 +1,5 @@
 /*
- * Stand-in for the door-lock card encoder's library, LevelLock.dll (006's KaleKilitEntegrasyon
+ * Stand-in for the door-lock card encoder's library, LevelLock.dll (Velrevex.Data.Model's KaleKilitEntegrasyon
  * calls it through P/Invoke): this machine has no encoder, so the card lying on the encoder is a
  * file, its path in LEVELLOCK_KART (else /tmp/velrevex-kapikart). The file's first line is the
  * card's id (up to 8 characters); issuing a card writes what the encoder writes on it after that

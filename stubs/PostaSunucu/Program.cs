@@ -1,4 +1,4 @@
-// Stand-in for the hotel's mail server: the SMTP server the mail sender (006's MailSend, over
+// Stand-in for the hotel's mail server: the SMTP server the mail sender (Velrevex.Data.Model's MailSend, over
 // System.Net.Mail.SmtpClient) reaches at the host and port of its MailSunucu row (db/36: 127.0.0.1,
 // 18025, no SSL). It takes every message the jobs send (the folio correction request's code, the
 // reminders and reports of end of day, ...) and keeps it as it arrived, one .eml file a message,
