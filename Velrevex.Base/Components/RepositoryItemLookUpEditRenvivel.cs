@@ -142,13 +142,13 @@ namespace Velrevex.Base.Components
                 if(BindField == "TumBilbordId" || BindField == "KTumBilbordId" )
                 {
                     Type t= Assembly.Load(GenelStaticler.AssemblyIsmiDon("Velrevex.Onburo")).GetTypes().FirstOrDefault(c => c.Name == "TumBilbordTanim");
-                    object mm = ((BindingSource)Bind.DataSource).DataSource;
-                    if(mm is RezViewer)
+                    object veriKaynagi = ((BindingSource)Bind.DataSource).DataSource;
+                    if(veriKaynagi is RezViewer)
                     {
-                        mm = ((RezViewer)mm).rez;
+                        veriKaynagi = ((RezViewer)veriKaynagi).rez;
                     }
                     // The second constructor argument is true only for KTumBilbordId.
-                    IBaseForm tumFrm = Activator.CreateInstance(t,mm, BindField == "KTumBilbordId") as IBaseForm;
+                    IBaseForm tumFrm = Activator.CreateInstance(t,veriKaynagi, BindField == "KTumBilbordId") as IBaseForm;
                     tumFrm.Show(); return;
                 }
 
@@ -168,8 +168,8 @@ namespace Velrevex.Base.Components
             if (this.Bind != null && this.BindField != null){
                 if (BindField == "TumBilbordId") {
                     Type t = Assembly.Load(GenelStaticler.AssemblyIsmiDon("Velrevex.Onburo")).GetTypes().FirstOrDefault(c => c.Name == "TumBilbordTanim");
-                    object mm = ((BindingSource)Bind.DataSource).DataSource;
-                    IBaseForm tumFrm = Activator.CreateInstance(t, mm, false) as IBaseForm;
+                    object veriKaynagi = ((BindingSource)Bind.DataSource).DataSource;
+                    IBaseForm tumFrm = Activator.CreateInstance(t, veriKaynagi, false) as IBaseForm;
                     tumFrm.Show(); return;
                 }
             }
