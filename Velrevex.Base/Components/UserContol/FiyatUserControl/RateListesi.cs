@@ -399,11 +399,11 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl
                     // public parameterless MainRateRead. OpenForms is looked up by form Name.
                     if (FindForm().GetType().Name == "FrmFiyatGiris")
                     {
-                        var ss = Application.OpenForms["FrmFiyatGiris"];
+                        var fiyatGirisFormu = Application.OpenForms["FrmFiyatGiris"];
 
-                        var k = ss.GetType().GetMethod("MainRateRead");
+                        var k = fiyatGirisFormu.GetType().GetMethod("MainRateRead");
 
-                        var jj = k.Invoke(ss, new object[] { });
+                        var jj = k.Invoke(fiyatGirisFormu, new object[] { });
 
                     }
                     break;
@@ -424,11 +424,11 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl
 
                     if (FindForm().GetType().Name == "FrmFiyatGiris")
                     {
-                        var ss = Application.OpenForms["FrmFiyatGiris"];
+                        var fiyatGirisFormu = Application.OpenForms["FrmFiyatGiris"];
 
-                        var k = ss.GetType().GetMethod("MainRateRead");
+                        var k = fiyatGirisFormu.GetType().GetMethod("MainRateRead");
 
-                        var jj = k.Invoke(ss, new object[] { });
+                        var jj = k.Invoke(fiyatGirisFormu, new object[] { });
 
                     }
                     break;      
