@@ -403,7 +403,7 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl
 
                         var k = fiyatGirisFormu.GetType().GetMethod("MainRateRead");
 
-                        var jj = k.Invoke(fiyatGirisFormu, new object[] { });
+                        k.Invoke(fiyatGirisFormu, new object[] { });
 
                     }
                     break;
@@ -428,7 +428,7 @@ namespace Velrevex.Base.Components.UserContol.FiyatUserControl
 
                         var k = fiyatGirisFormu.GetType().GetMethod("MainRateRead");
 
-                        var jj = k.Invoke(fiyatGirisFormu, new object[] { });
+                        k.Invoke(fiyatGirisFormu, new object[] { });
 
                     }
                     break;      
