@@ -359,8 +359,8 @@ namespace Velrevex.Base.Components.UserContol
         private void GvListe_DoubleClick(object sender, EventArgs e)
         {
             GridView view = (GridView)sender;
-            DevExpress.Utils.DXMouseEventArgs ee = e as DevExpress.Utils.DXMouseEventArgs;
-            GridHitInfo info = view.CalcHitInfo(ee.Location);
+            DevExpress.Utils.DXMouseEventArgs mouseArgs = e as DevExpress.Utils.DXMouseEventArgs;
+            GridHitInfo info = view.CalcHitInfo(mouseArgs.Location);
             int rowHandle = view.FocusedRowHandle;
             GridColumn col = view.FocusedColumn;
 
