@@ -58,12 +58,12 @@ namespace Velrevex.Base.Components.UserContol
             {
                 // The text comes from the loaded tree. If no node matches the edit value, the
                 // editor's default text is kept.
-                TreeListNode mm = this.treeListLookUpEdit1TreeList.FindNodeByFieldValue("Id", treeListLookUpEdit1.EditValue);
-                if (mm != null)
+                TreeListNode node = this.treeListLookUpEdit1TreeList.FindNodeByFieldValue("Id", treeListLookUpEdit1.EditValue);
+                if (node != null)
                 {
                     // For example, reservation 1234 gives "1234 --> Adi Soyadi".
-                    string ss = (mm.GetValue("RezNo"))?.ToString() + " --> " + (mm.GetValue("Adi"))?.ToString() + " " + (mm.GetValue("Soyadi"))?.ToString();
-                    e.DisplayText = ss;
+                    string gorunenMetin = (node.GetValue("RezNo"))?.ToString() + " --> " + (node.GetValue("Adi"))?.ToString() + " " + (node.GetValue("Soyadi"))?.ToString();
+                    e.DisplayText = gorunenMetin;
                 }
             }
         }
