@@ -442,7 +442,7 @@ namespace Velrevex.Base.Components.UserContol.PersonelUc {
                 if (LayGroup == null) continue;
 
                 foreach (LayoutControlItem lygroitem in LayGroup.Items) {
-                    double aa = 0;
+                    double sifirTutar = 0;
                     TextEditRenvivel textedit = lygroitem.Control as TextEditRenvivel;
                     if (textedit == null) continue;
 
@@ -450,7 +450,7 @@ namespace Velrevex.Base.Components.UserContol.PersonelUc {
                     if (getHakSec == null) continue;
                     if (getHakSec.HakedisTipi != PerHakedisTipi.Kesinti || getHakSec.altToplam) continue;
                     // Every Kesinti field first shows "0.00" in the current culture.
-                    textedit.Text = aa.ToString("N2");
+                    textedit.Text = sifirTutar.ToString("N2");
 
                     var ekKesinti = secPuantaj.EkKesintiler.Where(s => s.HakedisId == getHakSec.Hakedis?.Id).FirstOrDefault();
                     if (ekKesinti == null || ekKesinti.Tutar == 0) continue;
