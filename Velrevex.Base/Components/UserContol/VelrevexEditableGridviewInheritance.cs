@@ -1710,10 +1710,10 @@ namespace Velrevex.Base.Components.UserContol
             ParamArry[0] = iasya;
             // The dialog type is found by name at run time, and the current layout is passed as
             // its only constructor argument. If it is missing, nothing happens.
-            var cc=Assembly.Load("Velrevex.Base").GetTypes().FirstOrDefault(x => x.Name == "FrmGridKolonAyar");
-            if (cc == null) return;
+            var kolonAyarFormTipi=Assembly.Load("Velrevex.Base").GetTypes().FirstOrDefault(x => x.Name == "FrmGridKolonAyar");
+            if (kolonAyarFormTipi == null) return;
             IBaseForm frm =
-                (IBaseForm)Activator.CreateInstance(cc,ParamArry);
+                (IBaseForm)Activator.CreateInstance(kolonAyarFormTipi,ParamArry);
             frm.ShowDialogRenvivel();
             if (((Form)frm).Tag != null)
             {
