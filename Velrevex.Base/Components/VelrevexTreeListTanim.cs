@@ -710,9 +710,8 @@ namespace Velrevex.Base.Components
                     if (!VisibleColumns.Contains(column.FieldName) || HiddenColumn.Contains(column.FieldName))
                         column.Visible = false;
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    string asd = ex.ToString();
                 }
             }
             foreach (var col in columnNames)
