@@ -282,9 +282,9 @@ namespace Velrevex.Base.DevTools
                      "o Tam Guncelleme icin Hayır \n\n" +
                      "o Guncellemeyi Durdurmak icin Iptal seciniz\n\n" +
                      "\nNOT---> Hizli Guncellemede Kullanicilar Sistemden Çıkarılmaz";
-            DialogResultRenvivel xx = GenelStaticler.UserMessages.MesajVer(baslix.Replace("xx", string.Format(doldu.ToString("D2"), Array.Empty<object>())),RenvivelMessageBoxButtons.YesNoCancel, RenvivelMessageBoxIcon.Question, RenvivelMessageBoxDefaultButton.Button3);
+            DialogResultRenvivel cevap = GenelStaticler.UserMessages.MesajVer(baslix.Replace("xx", string.Format(doldu.ToString("D2"), Array.Empty<object>())),RenvivelMessageBoxButtons.YesNoCancel, RenvivelMessageBoxIcon.Question, RenvivelMessageBoxDefaultButton.Button3);
             var donecek = Guncellemenasilolsun.hizliguncellemeiptal;
-            switch (xx)
+            switch (cevap)
             {
                 case DialogResultRenvivel.Yes:
                     UpdateVersiyonlamaTable(_dllverinsert);
@@ -318,8 +318,8 @@ namespace Velrevex.Base.DevTools
             }
             else
             {
-                var xx = GenelStaticler.UserMessages.MesajVer(baslik.Replace("xx", string.Format(doldu.ToString("D2"), Array.Empty<object>())),RenvivelMessageBoxButtons.OKCancel, RenvivelMessageBoxIcon.Question, RenvivelMessageBoxDefaultButton.Button2);
-                if (xx != DialogResultRenvivel.OK)
+                var cevap = GenelStaticler.UserMessages.MesajVer(baslik.Replace("xx", string.Format(doldu.ToString("D2"), Array.Empty<object>())),RenvivelMessageBoxButtons.OKCancel, RenvivelMessageBoxIcon.Question, RenvivelMessageBoxDefaultButton.Button2);
+                if (cevap != DialogResultRenvivel.OK)
                 {
                     nedecegiz = Guncellemenasilolsun.tamguncellemeiptal;
                 }
