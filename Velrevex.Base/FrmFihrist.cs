@@ -33,9 +33,9 @@ namespace Velrevex.Base
 
         private void GvListe_DoubleClick(object sender, EventArgs e)
         {
-            var sss = velrevexGridControl1.gvListe.GetFocusedRow();
+            var seciliSatir = velrevexGridControl1.gvListe.GetFocusedRow();
             // Yields null when no row is focused or the row is not a Kurumsal.
-            selectedData = sss as Kurumsal;
+            selectedData = seciliSatir as Kurumsal;
 
             // Closes the modal dialog and returns OK to ShowDialog.
             this.DialogResult = System.Windows.Forms.DialogResult.OK;

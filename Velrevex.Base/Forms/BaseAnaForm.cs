@@ -2046,11 +2046,11 @@ namespace Velrevex.Base.Forms
         {
             try
             {
-                var bb = rsbAnaSayfa.ItemLinks.FirstOrDefault(c => c.Item.Name == key);
-                if (bb == null)
+                var durumElemani = rsbAnaSayfa.ItemLinks.FirstOrDefault(c => c.Item.Name == key);
+                if (durumElemani == null)
                     BasitAlert("Set Edilemeyen durum cubugu elemanı :", value);
                 else
-                    bb.Caption = value;
+                    durumElemani.Caption = value;
 
             }
             catch

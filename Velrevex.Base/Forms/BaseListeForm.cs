@@ -287,16 +287,16 @@ namespace Velrevex.Base.Forms
                 uniqtext = ("BaseListeForm" + Tip);
                 this.Text = string.Format("{0} Listesi", Tip);
                 DataTable dt = null;
-                var ss = RenvivelSqller.GetRenvivelSql(Tip);
-                if (ss != null)
+                var listeSql = RenvivelSqller.GetRenvivelSql(Tip);
+                if (listeSql != null)
                 {
-                    EklenecekTip = ss.AnaTip;
-                    dt = ss.GetDataTable();
+                    EklenecekTip = listeSql.AnaTip;
+                    dt = listeSql.GetDataTable();
                 
                     if (dt != null)
                     {
-                        if (ss != null)
-                            MergeField = ss.MergeField;
+                        if (listeSql != null)
+                            MergeField = listeSql.MergeField;
                         // MergeField is assigned first because the DTable setter copies it.
                         DTable = dt;
                     }

@@ -1236,8 +1236,8 @@ namespace Velrevex.Base.Forms
             {
                 if (((Velrevex.Data.Model.Onburo.Rez)baseentity).yenirez)
                 {
-                    var dsa = Velrevex.Data.Context.baglanti.staticbag.DataSetAl("select r.no from rez r where r.id=" + ((EnBaseModel)baseentity).Id);
-                    GenelStaticler.UserMessages.MesajVer("Rezervasyon No : <b>" + dsa.Tables[0].Rows[0].ItemArray[0]?.ToString() + "</b>" + "\n" + "\n" + "İşlem Başarılı", RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Information);
+                    var rezNoVerisi = Velrevex.Data.Context.baglanti.staticbag.DataSetAl("select r.no from rez r where r.id=" + ((EnBaseModel)baseentity).Id);
+                    GenelStaticler.UserMessages.MesajVer("Rezervasyon No : <b>" + rezNoVerisi.Tables[0].Rows[0].ItemArray[0]?.ToString() + "</b>" + "\n" + "\n" + "İşlem Başarılı", RenvivelMessageBoxButtons.OK, RenvivelMessageBoxIcon.Information);
                 }
                 else
                 {
