@@ -333,7 +333,7 @@ namespace Velrevex.DesktopUtil
                                 iSIL.rez.IcValidate("");
                                 iSIL.rez.KaydetHazirlik(true,false);
                                 IRenvivelParam prm = new BasitParams();
-                                var rr = iSIL.rez.IKaydetRunable(ref prm);
+                                iSIL.rez.IKaydetRunable(ref prm);
                                 var foliolarr = iSIL.rez.Foliolar;
                             }
                         }
