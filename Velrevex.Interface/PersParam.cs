@@ -44,9 +44,9 @@ namespace Velrevex.Interface
             // Adds one month and then goes back one day: from 2024-02-01 this gives 2024-02-29.
             get
             {
-                var dd = DonemTarih.AddMonths(1);
-                dd = dd.AddDays(-1);
-                return dd;
+                var sonTarih = DonemTarih.AddMonths(1);
+                sonTarih = sonTarih.AddDays(-1);
+                return sonTarih;
             }
         }
 
