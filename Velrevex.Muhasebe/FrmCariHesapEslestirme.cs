@@ -142,9 +142,9 @@ namespace Velrevex.Muhasebe
                 // Unticking removes every stored link for this document type and sender tax number
                 // from the form context, not only the selected row's link, and detaches the sender
                 // from its link.
-                var bb = (formContext as System.Data.Entity.DbContext).Set<EFaturaHesapKurumsal>()
+                var eslestirmeler = (formContext as System.Data.Entity.DbContext).Set<EFaturaHesapKurumsal>()
                 .Where(x => x.EFaturaXMLBelgeTipi == _data.eFatura.BelgeTipi && x.KurumsalHesap.Kurumsal.TcknVkn == _data.eFatura.SaticiCari.VKN).ToList();
-                (formContext as System.Data.Entity.DbContext).Set<EFaturaHesapKurumsal>().RemoveRange(bb);
+                (formContext as System.Data.Entity.DbContext).Set<EFaturaHesapKurumsal>().RemoveRange(eslestirmeler);
                 _data.eFatura.SaticiCari.EFatHesapKurumsal = null;
 
             }
