@@ -25,11 +25,11 @@ namespace Velrevex.Muhasebe
 
             // Each call takes the Id of the first row returned by the call before it, so groups,
             // subgroups and inventory must load in this order.
-            var aa = _MuhasebeUOW.FaturaUrunEslestirmeService.GetUrunGrup();
-            if (aa.FirstOrDefault() == null) return;
-            var bb = _MuhasebeUOW.FaturaUrunEslestirmeService.GetUrunAltGrup(aa.FirstOrDefault().Id);
-            if (bb.FirstOrDefault() == null) return;
-            var cc = _MuhasebeUOW.FaturaUrunEslestirmeService.GetUrunEnvanter(bb.FirstOrDefault().Id);
+            var gruplar = _MuhasebeUOW.FaturaUrunEslestirmeService.GetUrunGrup();
+            if (gruplar.FirstOrDefault() == null) return;
+            var altGruplar = _MuhasebeUOW.FaturaUrunEslestirmeService.GetUrunAltGrup(gruplar.FirstOrDefault().Id);
+            if (altGruplar.FirstOrDefault() == null) return;
+            var cc = _MuhasebeUOW.FaturaUrunEslestirmeService.GetUrunEnvanter(altGruplar.FirstOrDefault().Id);
         }
 
       
