@@ -29,7 +29,7 @@ namespace Velrevex.Muhasebe
             if (gruplar.FirstOrDefault() == null) return;
             var altGruplar = _MuhasebeUOW.FaturaUrunEslestirmeService.GetUrunAltGrup(gruplar.FirstOrDefault().Id);
             if (altGruplar.FirstOrDefault() == null) return;
-            var cc = _MuhasebeUOW.FaturaUrunEslestirmeService.GetUrunEnvanter(altGruplar.FirstOrDefault().Id);
+            _MuhasebeUOW.FaturaUrunEslestirmeService.GetUrunEnvanter(altGruplar.FirstOrDefault().Id);
         }
 
       
