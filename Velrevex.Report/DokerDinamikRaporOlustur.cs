@@ -61,9 +61,9 @@ namespace Velrevex.Report
 
         private DetailBand DetailTaslakCiz(int raporbolum, float en)
         {
-            var dd = new DetailBand() { Name = "DetailBand" + raporbolum, HeightF = en };
+            var detailBand = new DetailBand() { Name = "DetailBand" + raporbolum, HeightF = en };
 
-            return dd;
+            return detailBand;
         }
 
         private void UstMarginTaslakCiz()
@@ -568,11 +568,11 @@ namespace Velrevex.Report
             var gb = GroupHeaderTaslakCiz(rdb.RaporBaslik, rdb.RaporBolumSira, level);
             drb.Bands.Add(gb);
 
-            var dd = DetailTaslakCiz(rdb.RaporBolumSira, 25);
-            DetailReportDetayYaz(dd, rdb.RaporBolumSira);
-            drb.Bands.Add(dd);
+            var detailBand = DetailTaslakCiz(rdb.RaporBolumSira, 25);
+            DetailReportDetayYaz(detailBand, rdb.RaporBolumSira);
+            drb.Bands.Add(detailBand);
             var gf = GroupFooterTaslakCiz(rdb.RaporBolumSira, level);
-            GroupFooterFormulCiz(dd, gf, rdb.RaporBolumSira);
+            GroupFooterFormulCiz(detailBand, gf, rdb.RaporBolumSira);
             drb.Bands.Add(gf);
             return drb;
         }

@@ -369,8 +369,8 @@ namespace Velrevex.Report
         /// <param name="e"></param>
         private void MainXtab_CloseButtonClick(object sender, EventArgs e)
         {
-            ClosePageButtonEventArgs ee = (ClosePageButtonEventArgs)e;
-            ee.Page.PageVisible = false;
+            ClosePageButtonEventArgs closeArgs = (ClosePageButtonEventArgs)e;
+            closeArgs.Page.PageVisible = false;
         }
 
         #endregion
