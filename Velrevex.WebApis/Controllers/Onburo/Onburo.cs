@@ -91,11 +91,11 @@ namespace Velrevex.WebApis.Controllers.Onburo
         public string SorguParametreleriniAyarla(string sorgu, Dictionary<string, string> Filtre)
         {
             if (Filtre == null) return sorgu;
-            string rr = "";
+            string yeniSorgu = "";
             foreach (var param in Filtre)
             {
-                rr = sorgu.Replace(param.Key, param.Value);
-                sorgu = rr;
+                yeniSorgu = sorgu.Replace(param.Key, param.Value);
+                sorgu = yeniSorgu;
             }
             Console.WriteLine("SorguParametreleriniAyarla :"+sorgu);
             return sorgu;

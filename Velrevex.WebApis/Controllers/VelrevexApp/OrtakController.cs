@@ -153,10 +153,10 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
             {
                 try
                 {
-                    string yy = cin[0].ToString() + cin[1].ToString() + cin[2].ToString() + cin[3].ToString();
-                    string mm = cin[4].ToString() + cin[5].ToString();
-                    string dd = cin[6].ToString() + cin[7].ToString();
-                    cinin = new DateTime(Convert.ToInt32(yy), Convert.ToInt32(mm), Convert.ToInt32(dd));
+                    string yil = cin[0].ToString() + cin[1].ToString() + cin[2].ToString() + cin[3].ToString();
+                    string ay = cin[4].ToString() + cin[5].ToString();
+                    string gun = cin[6].ToString() + cin[7].ToString();
+                    cinin = new DateTime(Convert.ToInt32(yil), Convert.ToInt32(ay), Convert.ToInt32(gun));
                 }
                 catch (Exception)
                 {
@@ -223,9 +223,9 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
                 .Where(a => a.gcm.MusteriId == id)
                 .Select(a => new { a.a.odalar.Id, a.a.odalar.Adi })
                 .Distinct();
-            var ccc = res.Where(x => x.Adi == odaadi).Count();
+            var eslesenOdaSayisi = res.Where(x => x.Adi == odaadi).Count();
             bool sonuc = false;
-            if (ccc > 0) sonuc = true;
+            if (eslesenOdaSayisi > 0) sonuc = true;
             else sonuc = false;
             var returnvv = new ApiHelper().GetStruct(true, sonuc);
             return returnvv;
