@@ -27,9 +27,9 @@ namespace Velrevex.Data.Model.Crm
         /// </summary>
         public override List<string> IEditGetSecenekler()
         {
-            var ss = base.IEditGetSecenekler();
-            ss.Add("FrmSaatTanim");
-            return ss;
+            var secenekler = base.IEditGetSecenekler();
+            secenekler.Add("FrmSaatTanim");
+            return secenekler;
         }
 
         public override bool GetRamde()

@@ -40,9 +40,9 @@ namespace Velrevex.Data.Model.Crm
         /// </summary>
         public override List<string> IEditGetSecenekler()
         {
-            var ss = base.IEditGetSecenekler();
-            ss.Add("FrmCrmBilOnemTuru");
-            return ss;
+            var secenekler = base.IEditGetSecenekler();
+            secenekler.Add("FrmCrmBilOnemTuru");
+            return secenekler;
         }
     }
 }

@@ -50,9 +50,9 @@ namespace Velrevex.Data.Model.Crm
         /// </summary>
         public override List<string> IEditGetSecenekler()
         {
-            var ss = base.IEditGetSecenekler();
-            ss.Add("FrmCrmBildirimTur");
-            return ss;
+            var secenekler = base.IEditGetSecenekler();
+            secenekler.Add("FrmCrmBildirimTur");
+            return secenekler;
         }
     }
 }

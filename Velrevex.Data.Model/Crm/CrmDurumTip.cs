@@ -27,9 +27,9 @@ namespace Velrevex.Data.Model.Crm
         /// </summary>
         public override List<string> IEditGetSecenekler()
         {
-            var ss = base.IEditGetSecenekler();
-            ss.Add("FrmCrmDurumTip");
-            return ss;
+            var secenekler = base.IEditGetSecenekler();
+            secenekler.Add("FrmCrmDurumTip");
+            return secenekler;
         }
         public override string modellisteadi()
         {

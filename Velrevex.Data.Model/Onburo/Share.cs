@@ -181,10 +181,10 @@ namespace Velrevex.Data.Model.Onburo
 
         public override List<string> IEditGetSecenekler()
         {
-            List<string> pp = base.IEditGetSecenekler();
-            pp.Add("ArizaTanimIc");
+            List<string> secenekler = base.IEditGetSecenekler();
+            secenekler.Add("ArizaTanimIc");
 
-            return pp;
+            return secenekler;
         }
 
         public override string DefEditor()
