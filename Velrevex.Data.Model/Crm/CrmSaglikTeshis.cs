@@ -94,8 +94,8 @@ namespace Velrevex.Data.Model.Crm
         /// </summary>
         public static object AltList()
         {
-            var ss = Velrevex.Interface.Data.ReadRam<CrmTeshis>(s => s.Silinmis == false);
-            return ss;
+            var teshisler = Velrevex.Interface.Data.ReadRam<CrmTeshis>(s => s.Silinmis == false);
+            return teshisler;
         }
         #endregion
     }

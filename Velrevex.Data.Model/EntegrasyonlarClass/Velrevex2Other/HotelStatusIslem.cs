@@ -600,8 +600,8 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
             BindingList<SonIslem> Liste = new BindingList<SonIslem>();
             // Joining through the 1900-01-01 night gives each posting its reservation's room name.
             // Transaction types 10, 11 and 12 are left out.
-            DataSet dsa = SQLRezIslemler.readQueryToDataset("select hrk.tutar as hrk_tutar,depkod.adi as depkod_adi, hrk.tutardv as hrk_tutardv ,hrk.silinmis as hrk_silinmis,hrk.guncellemetarihi as hrk_guncellemetarihi  ,oda.adi as oda_adi,doviz.adi as doviz_adi from hrk  inner join depkod on depkod.id = hrk.depkodid  inner join doviz on doviz.id = hrk.dovizid  inner join folio on folio.id = hrk.folioid  inner join rez on rez.id = folio.rezid  inner join geceleme on geceleme.rezid = rez.id   inner join oda on oda.id = geceleme.odaid  where geceleme.gun = '1900-01-01' and geceleme.silinmis = false and  hrk.tarih = '" + bugunDate.ToString("yyyy-MM-dd") + "' and hrk.islemtipi not in (10, 11, 12) order by hrk.guncellemetarihi desc limit 50");
-            foreach (DataRow item in dsa.Tables[0].Rows)
+            DataSet dsHareket = SQLRezIslemler.readQueryToDataset("select hrk.tutar as hrk_tutar,depkod.adi as depkod_adi, hrk.tutardv as hrk_tutardv ,hrk.silinmis as hrk_silinmis,hrk.guncellemetarihi as hrk_guncellemetarihi  ,oda.adi as oda_adi,doviz.adi as doviz_adi from hrk  inner join depkod on depkod.id = hrk.depkodid  inner join doviz on doviz.id = hrk.dovizid  inner join folio on folio.id = hrk.folioid  inner join rez on rez.id = folio.rezid  inner join geceleme on geceleme.rezid = rez.id   inner join oda on oda.id = geceleme.odaid  where geceleme.gun = '1900-01-01' and geceleme.silinmis = false and  hrk.tarih = '" + bugunDate.ToString("yyyy-MM-dd") + "' and hrk.islemtipi not in (10, 11, 12) order by hrk.guncellemetarihi desc limit 50");
+            foreach (DataRow item in dsHareket.Tables[0].Rows)
             {
                 Liste.Add(new SonIslem
                 {

@@ -83,10 +83,10 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                     {
                         StringBuilder sql = new StringBuilder();
                         sql.AppendLine($"SELECT * FROM kullanicisifresi s where s.kullaniciid = {kt.Id} order by guncellemetarihi desc limit 3");
-                        var dsa = staticbag.DataSetAl(sql.ToString());
-                        if (dsa.Tables[0].Rows.Count > 0)
+                        var dsSonSifreler = staticbag.DataSetAl(sql.ToString());
+                        if (dsSonSifreler.Tables[0].Rows.Count > 0)
                         {
-                            foreach (DataRow dr in dsa.Tables[0].Rows)
+                            foreach (DataRow dr in dsSonSifreler.Tables[0].Rows)
                             {
                                 if (dr["sifre"].ToString() == TuzlamaEncryptor(sifre))
                                 {
