@@ -626,15 +626,15 @@ namespace Velrevex.Data.Model.Onburo
         /// </summary>
         public List<INotHedef> OlasiHedefleriBul()
         {
-            List<INotHedef> qq = new List<INotHedef>();
+            List<INotHedef> hedefler = new List<INotHedef>();
             
-            qq.Add(new NotHedef() { HedefTabloId = TablId(typeof(Rez)), HedefInterfaceId = InterfaceId( typeof(IEdit)) });
-            qq.Add(new NotHedef() { HedefTabloId = TablId(typeof(Rez)), HedefInterfaceId = InterfaceId(typeof(ICin)) });
-            qq.Add(new NotHedef() { HedefTabloId = TablId(typeof(Rez)), HedefInterfaceId = InterfaceId(typeof(ICout)) });
+            hedefler.Add(new NotHedef() { HedefTabloId = TablId(typeof(Rez)), HedefInterfaceId = InterfaceId( typeof(IEdit)) });
+            hedefler.Add(new NotHedef() { HedefTabloId = TablId(typeof(Rez)), HedefInterfaceId = InterfaceId(typeof(ICin)) });
+            hedefler.Add(new NotHedef() { HedefTabloId = TablId(typeof(Rez)), HedefInterfaceId = InterfaceId(typeof(ICout)) });
 
-            qq.Add(new NotHedef() { HedefTabloId = TablId(GetType()), HedefInterfaceId = InterfaceId(typeof(IEdit)) });
+            hedefler.Add(new NotHedef() { HedefTabloId = TablId(GetType()), HedefInterfaceId = InterfaceId(typeof(IEdit)) });
 
-            return qq;                   
+            return hedefler;                   
         }
 
         /// <summary>

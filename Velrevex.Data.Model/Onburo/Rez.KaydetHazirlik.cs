@@ -108,10 +108,10 @@ namespace Velrevex.Data.Model.Onburo
                     // stays if neither is present.
                     if (dkId == 0)
                     {
-                        var dd = Velrevex.Interface.Data.ReadRam<Ortak.OnbParam>(x => x.Parametre == OnbParamTip.RAPOR_DOVIZ_KODU).FirstOrDefault();
-                        if (dd != null)
+                        var raporDovizParam = Velrevex.Interface.Data.ReadRam<Ortak.OnbParam>(x => x.Parametre == OnbParamTip.RAPOR_DOVIZ_KODU).FirstOrDefault();
+                        if (raporDovizParam != null)
                         {
-                            dkId = Convert.ToInt32(dd.Deger);
+                            dkId = Convert.ToInt32(raporDovizParam.Deger);
                         }
                     }
 
