@@ -737,7 +737,7 @@ namespace Velrevex.Data.Model.Onburo
 
                 // The form receives the Rez and the parameters together, in this order.
                 var objs = new object[] { rezim, parametreler };
-                var ff=EnBaseModel.IcFormAc("AcentaDefault", objs,ref parametreler) ;
+                EnBaseModel.IcFormAc("AcentaDefault", objs,ref parametreler) ;
             }
             return true;
            

@@ -638,7 +638,7 @@ namespace Velrevex.Data.Model.Services.StokServices
                 new List<int> { DepartmentId }, DateTime.Now.Date,
                 TransferDate).GetData().FirstOrDefault();
 
-            var asd = PrepareProductMovementSummaryInner(new List<KalanHes> { costResult }, false, ViewUnitId);
+            PrepareProductMovementSummaryInner(new List<KalanHes> { costResult }, false, ViewUnitId);
 
             return new ServiceOperationResult<List<CostQueryResultSql>>(true, false, costResult.CostQueryResultsSql.OrderRenvivel().ToList());
         }
