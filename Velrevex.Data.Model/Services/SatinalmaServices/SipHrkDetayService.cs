@@ -137,12 +137,12 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
                     FreshDataTarget.SilinmisDurumu = SilinmisDurumu.SilinenVeri;
                 }
 
-                ContextComplete cc = (_dbContextyeni as IRenvivelDBContext).SaveChangesDetailReturn();
+                ContextComplete saveResult = (_dbContextyeni as IRenvivelDBContext).SaveChangesDetailReturn();
                 var returner = new ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkDetay>(true, true, sipHrkDetay);
 
-                if (cc.ContextCommitResult == ContextCommitResult.Error)
+                if (saveResult.ContextCommitResult == ContextCommitResult.Error)
                 {
-                    returner = new ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkDetay>(false, true, sipHrkDetay, new List<string> { "İşlem Başarısız", Environment.NewLine, cc.ContextCommitResultMessage }, null);
+                    returner = new ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkDetay>(false, true, sipHrkDetay, new List<string> { "İşlem Başarısız", Environment.NewLine, saveResult.ContextCommitResultMessage }, null);
                 }
 
                 return returner;
@@ -194,12 +194,12 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
                 rowData.SipHrkOnay.OnaylananToplamTutar = rowData.SipHrkTeklif.TeklifToplamTutari;
                 rowData.SipHrkOnay.OnaylananTutar = rowData.SipHrkTeklif.TeklifTutari;
                 MapDataModel.Set<Velrevex.Data.Model.Stok.SipHrkOnay>().Add(rowData.SipHrkOnay);
-                var cc = (MapDataModel as IRenvivelDBContext).SaveChangesDetailReturn();
+                var saveResult = (MapDataModel as IRenvivelDBContext).SaveChangesDetailReturn();
 
-                if (cc.ContextCommitResult == ContextCommitResult.Error)
+                if (saveResult.ContextCommitResult == ContextCommitResult.Error)
                 {
                     // A failed save returns a false status together with the save messages.
-                    ServiceOperationResult<SipHrkTeklifOnayView> retModel = new ServiceOperationResult<SipHrkTeklifOnayView>(false, true, rowData, new List<string>() { "Ön Onay Kaydedilemedi. " + Environment.NewLine + cc.ContextCommitResultMessage });
+                    ServiceOperationResult<SipHrkTeklifOnayView> retModel = new ServiceOperationResult<SipHrkTeklifOnayView>(false, true, rowData, new List<string>() { "Ön Onay Kaydedilemedi. " + Environment.NewLine + saveResult.ContextCommitResultMessage });
                     return retModel;
                 }
                 else
@@ -275,8 +275,8 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
                         var ret = JoinToSipHrkDetaySurec(new List<Velrevex.Data.Model.Stok.SipHrkDetay> { FreshDataMain }, FreshDataTargetTemp);
                     }
 
-                    ContextComplete cc = (_dbContextyeni as IRenvivelDBContext).SaveChangesDetailReturn();
-                    if (cc.ContextCommitResult != ContextCommitResult.Error)
+                    ContextComplete saveResult = (_dbContextyeni as IRenvivelDBContext).SaveChangesDetailReturn();
+                    if (saveResult.ContextCommitResult != ContextCommitResult.Error)
                     {
                         ServiceOperationResult<SipHrkDetayView> ret = new ServiceOperationResult<SipHrkDetayView>(true, true, FreshDataTargetTemp);
                         return ret;
@@ -284,7 +284,7 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
 
                     else
                     {
-                        ServiceOperationResult<SipHrkDetayView> ret = new ServiceOperationResult<SipHrkDetayView>(false, true, FreshDataTargetTemp,new List<string> { "İşlem Başarısız", cc.ContextCommitResultMessage });
+                        ServiceOperationResult<SipHrkDetayView> ret = new ServiceOperationResult<SipHrkDetayView>(false, true, FreshDataTargetTemp,new List<string> { "İşlem Başarısız", saveResult.ContextCommitResultMessage });
                         return ret;
                     }
 
@@ -437,13 +437,13 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
 
             // This saves through the service's shared context, unlike most methods here that use a
             // fresh context.
-            ContextComplete cc = (GetContext as IRenvivelDBContext).SaveChangesDetailReturn();
+            ContextComplete saveResult = (GetContext as IRenvivelDBContext).SaveChangesDetailReturn();
 
 
 
 
 
-            if (cc.ContextCommitResult != ContextCommitResult.Error)
+            if (saveResult.ContextCommitResult != ContextCommitResult.Error)
             {
                 ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkDetay> retModel = new ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkDetay>(true, true, sipHrkDetay);
                 return retModel;
@@ -451,7 +451,7 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
 
             else
             {
-                ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkDetay> retModel = new ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkDetay>(false, true, sipHrkDetay, new List<string>() { "Talep Kaydedilemedi.", Environment.NewLine, cc.ContextCommitResultMessage });
+                ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkDetay> retModel = new ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkDetay>(false, true, sipHrkDetay, new List<string>() { "Talep Kaydedilemedi.", Environment.NewLine, saveResult.ContextCommitResultMessage });
                 return retModel;
             }
 
@@ -553,13 +553,13 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
                     descSipHrkTeklif.IndirimTutari = sipHrkTeklif.IndirimTutari;
                     descSipHrkTeklif.SevkiyatSekli = sipHrkTeklif.SevkiyatSekli;
                     descSipHrkTeklif.TeklifKaynak = sipHrkTeklif.TeklifKaynak;
-                    ContextComplete cc = (_dbContextyeni as IRenvivelDBContext).SaveChangesDetailReturn();
+                    ContextComplete saveResult = (_dbContextyeni as IRenvivelDBContext).SaveChangesDetailReturn();
 
 
 
                     ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkTeklif> returner;
 
-                    if (cc.ContextCommitResult != ContextCommitResult.Error)
+                    if (saveResult.ContextCommitResult != ContextCommitResult.Error)
                     {
                         // On success the returned data is null. On failure the unsaved entity is
                         // returned.
@@ -611,10 +611,10 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
 
                     descSipHrkDetay.ManuelGrupKodu = sipHrkDetay.ManuelGrupKodu;
 
-                    ContextComplete cc = (_dbContextyeni as IRenvivelDBContext).SaveChangesDetailReturn();
+                    ContextComplete saveResult = (_dbContextyeni as IRenvivelDBContext).SaveChangesDetailReturn();
                     ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkDetay> returner;
 
-                    if (cc.ContextCommitResult != ContextCommitResult.Error)
+                    if (saveResult.ContextCommitResult != ContextCommitResult.Error)
                     {
                         returner = new ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkDetay>(true, true, null);
                     }
@@ -725,9 +725,9 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
                     item.SipHrkAnaOnayTipi = SipHrkAnaOnayTipi.Onlandi;
                 }
 
-                ContextComplete cc = (db as IRenvivelDBContext).SaveChangesDetailReturn();
+                ContextComplete saveResult = (db as IRenvivelDBContext).SaveChangesDetailReturn();
 
-                if (cc.ContextCommitResult != ContextCommitResult.Error)
+                if (saveResult.ContextCommitResult != ContextCommitResult.Error)
                 {
                     ServiceOperationResult<List<Velrevex.Data.Model.Stok.SipHrkOnay>> returner = new ServiceOperationResult<List<Velrevex.Data.Model.Stok.SipHrkOnay>>(true, true, approvalList);
                     return returner;
@@ -736,7 +736,7 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
 
                 else
                 {
-                    ServiceOperationResult<List<Velrevex.Data.Model.Stok.SipHrkOnay>> returner = new ServiceOperationResult<List<Velrevex.Data.Model.Stok.SipHrkOnay>>(false, true, approvalList, new List<string> { "İşlem Başarısız." + Environment.NewLine + cc.ContextCommitResultMessage });
+                    ServiceOperationResult<List<Velrevex.Data.Model.Stok.SipHrkOnay>> returner = new ServiceOperationResult<List<Velrevex.Data.Model.Stok.SipHrkOnay>>(false, true, approvalList, new List<string> { "İşlem Başarısız." + Environment.NewLine + saveResult.ContextCommitResultMessage });
                     return returner;
                 }
 
@@ -818,9 +818,9 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
                     ModelItem.SipHrkOnayId = ApprovalModel.Id;
                 }
 
-                ContextComplete cc = (db as IRenvivelDBContext).SaveChangesDetailReturn();
+                ContextComplete saveResult = (db as IRenvivelDBContext).SaveChangesDetailReturn();
 
-                if (cc.ContextCommitResult != ContextCommitResult.Error)
+                if (saveResult.ContextCommitResult != ContextCommitResult.Error)
                 {
                     ServiceOperationResult<List<SipHrkTeklifOnayView>> returner = new ServiceOperationResult<List<SipHrkTeklifOnayView>>(true, true, SipHrkTeklifOnayView);
                     return returner;
@@ -828,7 +828,7 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
 
                 else
                 {
-                    ServiceOperationResult<List<SipHrkTeklifOnayView>> returner = new ServiceOperationResult<List<SipHrkTeklifOnayView>>(false, true, SipHrkTeklifOnayView, new List<string> { "İşlem Başarısız." + Environment.NewLine + cc.ContextCommitResultMessage });
+                    ServiceOperationResult<List<SipHrkTeklifOnayView>> returner = new ServiceOperationResult<List<SipHrkTeklifOnayView>>(false, true, SipHrkTeklifOnayView, new List<string> { "İşlem Başarısız." + Environment.NewLine + saveResult.ContextCommitResultMessage });
                     return returner;
                 }
 
@@ -876,9 +876,9 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
                 }
 
 
-                ContextComplete cc = (db as IRenvivelDBContext).SaveChangesDetailReturn();
+                ContextComplete saveResult = (db as IRenvivelDBContext).SaveChangesDetailReturn();
 
-                if (cc.ContextCommitResult != ContextCommitResult.Error)
+                if (saveResult.ContextCommitResult != ContextCommitResult.Error)
                 {
                     ServiceOperationResult<List<Velrevex.Data.Model.Stok.SipHrkDetay>> returner = new ServiceOperationResult<List<Velrevex.Data.Model.Stok.SipHrkDetay>>(true, true, sipHrkDetayList);
                     return returner;
@@ -887,7 +887,7 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
 
                 else
                 {
-                    ServiceOperationResult<List<Velrevex.Data.Model.Stok.SipHrkDetay>> returner = new ServiceOperationResult<List<Velrevex.Data.Model.Stok.SipHrkDetay>>(false, true, sipHrkDetayList, new List<string> { "Kaydedilemedi.", Environment.NewLine, cc.ContextCommitResultMessage });
+                    ServiceOperationResult<List<Velrevex.Data.Model.Stok.SipHrkDetay>> returner = new ServiceOperationResult<List<Velrevex.Data.Model.Stok.SipHrkDetay>>(false, true, sipHrkDetayList, new List<string> { "Kaydedilemedi.", Environment.NewLine, saveResult.ContextCommitResultMessage });
                     return returner;
                 }
 
@@ -960,9 +960,9 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
                     item.GuncellemeTarihi = DateTime.Now;
                 }
 
-                ContextComplete cc = (db as IRenvivelDBContext).SaveChangesDetailReturn();
+                ContextComplete saveResult = (db as IRenvivelDBContext).SaveChangesDetailReturn();
 
-                if (cc.ContextCommitResult != ContextCommitResult.Error)
+                if (saveResult.ContextCommitResult != ContextCommitResult.Error)
                 {
                     ServiceOperationResult<List<SipHrkDetayView>> returner = new ServiceOperationResult<List<SipHrkDetayView>>(true, true, SipHrkAnaService.PrepareSipHrkDetayDbView(DataModels));
                     return returner;
@@ -970,7 +970,7 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
 
                 else
                 {
-                    ServiceOperationResult<List<SipHrkDetayView>> returner = new ServiceOperationResult<List<SipHrkDetayView>>(false, true, SipHrkAnaService.PrepareSipHrkDetayDbView(DataModels), new List<string> { cc.ContextCommitResultMessage });
+                    ServiceOperationResult<List<SipHrkDetayView>> returner = new ServiceOperationResult<List<SipHrkDetayView>>(false, true, SipHrkAnaService.PrepareSipHrkDetayDbView(DataModels), new List<string> { saveResult.ContextCommitResultMessage });
                     return returner;
                 }
 
@@ -1346,7 +1346,7 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
                     }
                 }
 
-                ContextComplete cc = (db as IRenvivelDBContext).SaveChangesDetailReturn();
+                ContextComplete saveResult = (db as IRenvivelDBContext).SaveChangesDetailReturn();
 
 
 
@@ -1355,19 +1355,19 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
 
                 // NoDataChanged is reported apart from errors, for example when every row was
                 // refused above.
-                if (cc.ContextCommitResult == ContextCommitResult.Suceed)
+                if (saveResult.ContextCommitResult == ContextCommitResult.Suceed)
                 {
                     retModel = new ServiceOperationResult<OfferExcelImportView>(true, false, offerExcelImportViewList);
                 }
 
-                else if (cc.ContextCommitResult == ContextCommitResult.NoDataChanged)
+                else if (saveResult.ContextCommitResult == ContextCommitResult.NoDataChanged)
                 {
-                    retModel = new ServiceOperationResult<OfferExcelImportView>(false, false, offerExcelImportViewList, new List<string> { "Değiştirilecek Kayıt Bulunamadı", cc.ContextCommitResultMessage });
+                    retModel = new ServiceOperationResult<OfferExcelImportView>(false, false, offerExcelImportViewList, new List<string> { "Değiştirilecek Kayıt Bulunamadı", saveResult.ContextCommitResultMessage });
                 }
 
                 else
                 {
-                    retModel = new ServiceOperationResult<OfferExcelImportView>(false, false, offerExcelImportViewList, new List<string> { "Kaydetme İşlemi Başarısız", cc.ContextCommitResultMessage });
+                    retModel = new ServiceOperationResult<OfferExcelImportView>(false, false, offerExcelImportViewList, new List<string> { "Kaydetme İşlemi Başarısız", saveResult.ContextCommitResultMessage });
                 }
 
                 return retModel;
@@ -1962,8 +1962,8 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
                         cSipHrkDetay.SipHrkTeklifler.Add(sipHrkTeklif);
                     }
                 }
-                var ss = SipHrkAnaService.PrepareSipHrkDetayDbView(new List<Velrevex.Data.Model.Stok.SipHrkDetay>() { cSipHrkDetay }).FirstOrDefault();
-                retViewList.Add(ss);
+                var cSipHrkDetayView = SipHrkAnaService.PrepareSipHrkDetayDbView(new List<Velrevex.Data.Model.Stok.SipHrkDetay>() { cSipHrkDetay }).FirstOrDefault();
+                retViewList.Add(cSipHrkDetayView);
             }
 
 
@@ -2101,17 +2101,17 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
                     item.AmbarTalep.SipHrkDetay = item.SipHrkDetay;
                 }
 
-                ContextComplete cc = (GetContext as IRenvivelDBContext).SaveChangesDetailReturn();
+                ContextComplete saveResult = (GetContext as IRenvivelDBContext).SaveChangesDetailReturn();
                 ServiceOperationResult<List<WarehouseRequestToRequestReceiptInnerView>> retModel;
 
-                if (cc.ContextCommitResult != ContextCommitResult.Error)
+                if (saveResult.ContextCommitResult != ContextCommitResult.Error)
                 {
                     retModel = new ServiceOperationResult<List<WarehouseRequestToRequestReceiptInnerView>>(true, true, warehouseRequestToRequestReceiptInnerViewList);
                 }
 
                 else
                 {
-                    retModel = new ServiceOperationResult<List<WarehouseRequestToRequestReceiptInnerView>>(false, true, warehouseRequestToRequestReceiptInnerViewList, new List<string> { "İşlem Başarısız", Environment.NewLine, cc.ContextCommitResultMessage });
+                    retModel = new ServiceOperationResult<List<WarehouseRequestToRequestReceiptInnerView>>(false, true, warehouseRequestToRequestReceiptInnerViewList, new List<string> { "İşlem Başarısız", Environment.NewLine, saveResult.ContextCommitResultMessage });
                 }
 
                 return retModel;
