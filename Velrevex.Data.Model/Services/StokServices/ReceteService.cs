@@ -713,8 +713,8 @@ namespace Velrevex.Data.Model.Services.StokServices
 			}
 			// The code must be unique only when the recipe is new. The check counts soft-deleted
 			// recipes as well.
-			var deneme = dbSet.Count(x => x.Kodu == recete.Kodu);
-			if (deneme > 0 && recete.Id == 0)
+			var ayniKodluReceteSayisi = dbSet.Count(x => x.Kodu == recete.Kodu);
+			if (ayniKodluReceteSayisi > 0 && recete.Id == 0)
 			{
 				return new ServiceOperationResult<Recete>(false, false, null,
 					new List<string>{
