@@ -29,26 +29,26 @@ namespace Velrevex.Data
                     // Output order follows the order in which ReadRam returns the types. Entries
                     // whose type is deleted or not listed are not counted anywhere.
                     var lBildirimTur = Velrevex.Interface.Data.ReadRam<CrmBildirimTur>(x => x.Silinmis == false);
-                    string ss = "";
+                    string ozet = "";
                     foreach (var bildirim in lBildirimTur)
                     {
                         int Sayi = (from x in yorumSira where x.CrmBildirimTurId == bildirim.Id select x).Count();
 
                         if (Sayi != 0)
-                            ss = ss + bildirim.Adi.Trim() + " : " + Sayi.ToString() + " ,";
+                            ozet = ozet + bildirim.Adi.Trim() + " : " + Sayi.ToString() + " ,";
                     }
 
                     // On an empty string LastIndexOf returns -1 and Remove(-1, 1) would throw
                     // ArgumentOutOfRangeException, so this guard must stay ahead of the trim.
-                    if (ss != "")
+                    if (ozet != "")
                     {
                         // Only the last comma goes, so the space before it stays. Types A with 2
                         // entries and C with 1 give "A : 2 ,C : 1 ," and then "A : 2 ,C : 1 " with
                         // a trailing space.
-                        ss = ss.Remove(ss.LastIndexOf(','), 1);
+                        ozet = ozet.Remove(ozet.LastIndexOf(','), 1);
                     }
 
-                    return ss;
+                    return ozet;
                 }
             }
 
@@ -62,24 +62,24 @@ namespace Velrevex.Data
                 {
                     var yorumSira = Velrevex.Interface.Data.ReadRam<CrmYorumSira>(x => x.CrmYorumAnaId == CrmYorumAna.Id && x.Silinmis == false).ToList();
                     var lYorumKaynak = Velrevex.Interface.Data.ReadRam<CrmYorumKaynak>(x => x.Silinmis == false);
-                    string ss = "";
+                    string ozet = "";
                     foreach (var yorum in lYorumKaynak)
                     {
                         int Sayi = (from x in yorumSira where x.CrmYorumKaynakId == yorum.Id select x).Count();
 
                         if (Sayi != 0)
-                            ss = ss + yorum.Adi.Trim() + " : " + Sayi.ToString() + " ,";
+                            ozet = ozet + yorum.Adi.Trim() + " : " + Sayi.ToString() + " ,";
                     }
 
                     // Guards Remove against the -1 that LastIndexOf returns on an empty string.
-                    if (ss != "")
+                    if (ozet != "")
                     {
                         // Only the final comma is removed and the space before it stays, in the
                         // same way as BildirimTurleri.
-                        ss = ss.Remove(ss.LastIndexOf(','), 1);
+                        ozet = ozet.Remove(ozet.LastIndexOf(','), 1);
                     }
 
-                    return ss;
+                    return ozet;
                 }
             }
 

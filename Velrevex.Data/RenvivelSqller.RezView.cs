@@ -217,7 +217,7 @@ namespace Velrevex.Data
             // Joins run in memory over lists filled from the same reader rows, so each reservation
             // appears once per matching row, and its night stays, details, guests and folios can
             // repeat across rows.
-            var asd = from r in listerez
+            var rezViewler = from r in listerez
                       join gecelist in vargece on r.Id equals gecelist.RezId
                       join gecedetaylist in vargecedetay on gecelist.Id equals gecedetaylist.Id
                       join gecemusteri in vargecemusteri on gecelist.Id equals gecemusteri.GecelemeId into tekgecemusteri from gecemusteri in tekgecemusteri.DefaultIfEmpty()
@@ -248,7 +248,7 @@ namespace Velrevex.Data
 
             // ToList forces the query once, so later edits to the source lists do not change the
             // returned list.
-            return new BindingList<RezViewPredicate>(asd.ToList());
+            return new BindingList<RezViewPredicate>(rezViewler.ToList());
         }
     }
 }

@@ -191,7 +191,7 @@ namespace Velrevex.Data.Context
         public string GetConnectionString()
         {
 
-            int aa = 0;
+            int denemeSayisi = 0;
             try
             {
                 var strconn = _dbContext.Database.Connection.ConnectionString.Replace("nit", "ornekadgetconstr");
@@ -199,8 +199,8 @@ namespace Velrevex.Data.Context
             }
             catch (Exception ham)
             {
-                aa++;
-                if (aa > 5)
+                denemeSayisi++;
+                if (denemeSayisi > 5)
                 {
                     throw;
                 }
@@ -579,7 +579,7 @@ namespace Velrevex.Data.Context
 
         public T GetTableListTek<T>(int id) where T : EnBaseModel,new()
         {
-            int deneme = 0;
+            int denemeSayisi = 0;
             if (new T().GetRamde())
             {
                 var cacheTable = GetCacheTable<T>();
@@ -587,7 +587,7 @@ namespace Velrevex.Data.Context
                 {
                     string lastEx = "";
 
-                    while (deneme++ < 10)
+                    while (denemeSayisi++ < 10)
                     {
 
                         try
@@ -632,14 +632,14 @@ namespace Velrevex.Data.Context
         }
         public T GetTableListTeknullli<T>(int id) where T : EnBaseModel
         {
-            int deneme = 0;
+            int denemeSayisi = 0;
             if (Activator.CreateInstance<T>().GetRamde())
             {
                 var cacheTable = GetCacheTable<T>();
                 if (IsMainThread)
                 {
 
-                    while (deneme++ < 10)
+                    while (denemeSayisi++ < 10)
                     {
 
                         try
@@ -793,10 +793,10 @@ namespace Velrevex.Data.Context
         {
 
             List<T> deger;
-            int deneme = 0;
+            int denemeSayisi = 0;
             if (IsMainThread)
             {
-                while (deneme++ < 10)
+                while (denemeSayisi++ < 10)
                 {
                     try
                     {
