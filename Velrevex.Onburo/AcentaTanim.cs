@@ -69,8 +69,8 @@ namespace Velrevex.Onburo
                              VergiDaire = kurumsal.VergiDaire,
                              AdresText = adresim.AdresText
                          };
-                var mm = qqq.FirstOrDefault();
-                if (mm == null)
+                var cariBilgi = qqq.FirstOrDefault();
+                if (cariBilgi == null)
                 {
                     Velrevex.Interface.GenelStaticler.UserMessages.MesajVer("Kayıt Bulunamadı");
                     return;
@@ -90,8 +90,8 @@ namespace Velrevex.Onburo
             // birth date is fixed at 1900-01-01.
             acenta.Musteri = new Musteri()
             {
-                Ad = mm.Acentaadi,
-                Soyadi = mm.Acentaadi,
+                Ad = cariBilgi.Acentaadi,
+                Soyadi = cariBilgi.Acentaadi,
                 DogumTarihi = new DateTime(1900, 1, 1),
                 Silinmis = false
             };
@@ -100,7 +100,7 @@ namespace Velrevex.Onburo
                
                 Adres = new Adres()
                 {
-                    AdresText = mm.AdresText,
+                    AdresText = cariBilgi.AdresText,
                     Silinmis = false
                 }
             });
@@ -113,12 +113,12 @@ namespace Velrevex.Onburo
                 ColumnOrder = 1,
                 Kurumsal = new Kurumsal()
                 {
-                    Unvan = mm.Unvan,
-                    TcknVkn = mm.TcknVkn,
+                    Unvan = cariBilgi.Unvan,
+                    TcknVkn = cariBilgi.TcknVkn,
                     Adres = acenta.Musteri.MusteriAdres.FirstOrDefault().Adres,
-                    VergiDaire = mm.VergiDaire,
+                    VergiDaire = cariBilgi.VergiDaire,
                     Silinmis = false,
-                    VergiNoTipi = mm.TcknVkn.Trim().Replace(" ", string.Empty).Length > 10 ? VergiNoTipi.TCNo   : VergiNoTipi.VKNo
+                    VergiNoTipi = cariBilgi.TcknVkn.Trim().Replace(" ", string.Empty).Length > 10 ? VergiNoTipi.TCNo   : VergiNoTipi.VKNo
 
                 }
             });
