@@ -517,16 +517,16 @@ namespace Velrevex.Onburo
             #region Filter
 
             var s_AcentaIdlist = popAcentalar.Properties.SeciliListeIdList();
-            string asd = null;
+            string acentaFiltre = null;
             // The selected ids are joined with "or". For ids 3 and 7 the result is "[Acenta.Id] =
             // 3or [Acenta.Id] = 7". With no selection the value stays null and no agency filter is
             // added.
             foreach (int id in s_AcentaIdlist)
             {
-                if (asd != null)
-                    asd += "or [Acenta.Id] = " + id;
+                if (acentaFiltre != null)
+                    acentaFiltre += "or [Acenta.Id] = " + id;
                 else
-                    asd += "[Acenta.Id] = " + id;
+                    acentaFiltre += "[Acenta.Id] = " + id;
             }
             var s_VipIdlist = popVip.Properties.SeciliListeIdList();
             string SeVi = null;
@@ -570,12 +570,12 @@ namespace Velrevex.Onburo
 
             // Each part is wrapped in brackets and joined with "and". With agency 3 and the box
             // unchecked, the result is "([Acenta.Id] = 3)and ([Geceleme.OdaId] is null)".
-            if (asd != null)
+            if (acentaFiltre != null)
             {
                 if (filtrele != null)
-                    filtrele += "and (" + asd + ")";
+                    filtrele += "and (" + acentaFiltre + ")";
                 else
-                    filtrele += "(" + asd + ")";
+                    filtrele += "(" + acentaFiltre + ")";
             }
             if (SeVi != null)
             {
