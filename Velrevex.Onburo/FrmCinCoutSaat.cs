@@ -537,7 +537,7 @@ namespace Velrevex.Onburo
                 sqlKolonTarih = kolonTarih;
                 var mgt = @"\ ";
                 var sqlKolon = new ArrayList();
-                var gg = '"';
+                var tirnak = '"';
                 sqlKolon.Add("viewrezlistcincout.oda_id as \"OdaId\"");
                 sqlKolon.Add("viewrezlistcincout.rez_id as \"RezId\"");
                 sqlKolon.Add("viewrezlistcincout.rez_id");
@@ -553,7 +553,7 @@ namespace Velrevex.Onburo
                 // Turns the array text returned by getrezmusteriler into a plain list. It removes
                 // the opening and closing brace-and-quote pairs and swaps each quote-comma-quote
                 // between names for the separator.
-                sqlKolon.Add("REPLACE(REPLACE(REPLACE(getrezmusteriler(viewrezlistcincout.rez_id) ,'{" + gg + "',''),'" + gg + "}',''),'" + gg + "," + gg + "','" + mgt + " ') as \"TumMisafiler\"");
+                sqlKolon.Add("REPLACE(REPLACE(REPLACE(getrezmusteriler(viewrezlistcincout.rez_id) ,'{" + tirnak + "',''),'" + tirnak + "}',''),'" + tirnak + "," + tirnak + "','" + mgt + " ') as \"TumMisafiler\"");
                 sqlKolon.Add("tumbilbord_adi as grup_adi");
                 sqlKolon.Add("acenta_adi");
                 sqlKolon.Add("rezdetayek_cinsaat");
@@ -795,11 +795,11 @@ namespace Velrevex.Onburo
         /// </summary>
         public void onbParamOku()
         {
-            var vv = Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParamTip.OnbaslangicTarihi).FirstOrDefault();
-            if (vv == null)
+            var onbaslangicTarihi = Velrevex.Interface.Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParamTip.OnbaslangicTarihi).FirstOrDefault();
+            if (onbaslangicTarihi == null)
                 OnbDate = new DateTime(1900, 1, 1);
             else
-                OnbDate = Convert.ToDateTime(vv.Deger);
+                OnbDate = Convert.ToDateTime(onbaslangicTarihi.Deger);
 
             var referansNereden = Velrevex.Interface.Data.ReadRam<OnbParam>(s => s.Parametre == OnbParamTip.OdaKonumReferandi).FirstOrDefault();
             if (referansNereden != null)
