@@ -1052,94 +1052,94 @@ namespace Velrevex.Onburo
         /// </summary>
         private void ComboBoxEditRenvivel_SelectedValueChanged1(object sender, EventArgs e)
         {
-            var tt = (ComboBoxEditRenvivel)sender;
+            var degerCombo = (ComboBoxEditRenvivel)sender;
 
-            if (tt.SelectedItem.ToString() == "Oda")
+            if (degerCombo.SelectedItem.ToString() == "Oda")
             {
 
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Acenta")
                 {
-                    var yer = PastaDataHazirla("acenta_adi", tt.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
+                    var yer = PastaDataHazirla("acenta_adi", degerCombo.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
                     PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Ulke")
                 {
-                    var yer = PastaDataHazirla("ulke_adi", tt.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
+                    var yer = PastaDataHazirla("ulke_adi", degerCombo.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
                     PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
 
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Pazar")
                 {
-                    var yer = PastaDataHazirla("pazar_adi", tt.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
+                    var yer = PastaDataHazirla("pazar_adi", degerCombo.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
                     PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
 
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "OdaKonum")
                 {
-                    var yer = PastaDataHazirla("odakonum_adi", tt.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
+                    var yer = PastaDataHazirla("odakonum_adi", degerCombo.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
                     PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
 
                 }
             }
-            if (tt.SelectedItem.ToString() == "Pax")
+            if (degerCombo.SelectedItem.ToString() == "Pax")
             {
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Acenta")
                 {
-                    var yer = PastaDataHazirla("acenta_adi", tt.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
+                    var yer = PastaDataHazirla("acenta_adi", degerCombo.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
                     PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Ulke")
                 {
-                    var yer = PastaDataHazirla("ulke_adi", tt.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
+                    var yer = PastaDataHazirla("ulke_adi", degerCombo.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
                     PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
 
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Pazar")
                 {
-                    var yer = PastaDataHazirla("pazar_adi", tt.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
+                    var yer = PastaDataHazirla("pazar_adi", degerCombo.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
                     PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
 
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "OdaKonum")
                 {
-                    var yer = PastaDataHazirla("odakonum_adi", tt.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
+                    var yer = PastaDataHazirla("odakonum_adi", degerCombo.SelectedItem.ToString() == "Oda" ? "geceleme_odasayisi" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
                     PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl());
 
                 }
             }
-            if (tt.SelectedItem.ToString() == "Tutar")
+            if (degerCombo.SelectedItem.ToString() == "Tutar")
             {
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Acenta")
                 {
-                    var yer = PastaDataHazirla("acenta_adi", tt.SelectedItem.ToString() == "Tutar" ? "Çevrim Tutar" : "geceleme_pax");
+                    var yer = PastaDataHazirla("acenta_adi", degerCombo.SelectedItem.ToString() == "Tutar" ? "Çevrim Tutar" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
                     PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl(), true);
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Ulke")
                 {
-                    var yer = PastaDataHazirla("ulke_adi", tt.SelectedItem.ToString() == "Tutar" ? "Çevrim Tutar" : "geceleme_pax");
+                    var yer = PastaDataHazirla("ulke_adi", degerCombo.SelectedItem.ToString() == "Tutar" ? "Çevrim Tutar" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
                     PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl(), true);
 
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "Pazar")
                 {
-                    var yer = PastaDataHazirla("pazar_adi", tt.SelectedItem.ToString() == "Tutar" ? "Çevrim Tutar" : "geceleme_pax");
+                    var yer = PastaDataHazirla("pazar_adi", degerCombo.SelectedItem.ToString() == "Tutar" ? "Çevrim Tutar" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
                     PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag, yer, AdetAl(), true);
 
                 }
                 if (comboBoxEditRenvivel.SelectedItem.ToString() == "OdaKonum")
                 {
-                    var yer = PastaDataHazirla("odakonum_adi", tt.SelectedItem.ToString() == "Tutar" ? "Çevrim Tutar" : "geceleme_pax");
+                    var yer = PastaDataHazirla("odakonum_adi", degerCombo.SelectedItem.ToString() == "Tutar" ? "Çevrim Tutar" : "geceleme_pax");
                     ((ChartControl)comboBoxEditRenvivel.Tag).DataSource = yer;
                     PastaHazirla((ChartControl)comboBoxEditRenvivel.Tag,yer , AdetAl(), true);
 
@@ -1158,59 +1158,59 @@ namespace Velrevex.Onburo
             if (secilenText == "Tutar") { secilenGerceText = "Çevrim Tutar"; }
             else if (secilenText == "Oda") { secilenGerceText = "geceleme_odasayisi"; }
             else { secilenGerceText = "geceleme_pax"; }
-            var tt = (ComboBoxEditRenvivel)sender;
-            if (tt.SelectedItem.ToString() == "Acenta")
+            var gruplamaCombo = (ComboBoxEditRenvivel)sender;
+            if (gruplamaCombo.SelectedItem.ToString() == "Acenta")
             {
                 var yer = PastaDataHazirla("acenta_adi", secilenGerceText);
-                ((ChartControl)tt.Tag).DataSource = yer;
+                ((ChartControl)gruplamaCombo.Tag).DataSource = yer;
                 if (secilenGerceText == "Çevrim Tutar")
                 {
-                    PastaHazirla((ChartControl)tt.Tag, yer, AdetAl(), true);
+                    PastaHazirla((ChartControl)gruplamaCombo.Tag, yer, AdetAl(), true);
                 }
                 else
                 {
-                    PastaHazirla((ChartControl)tt.Tag, yer, AdetAl());
+                    PastaHazirla((ChartControl)gruplamaCombo.Tag, yer, AdetAl());
                 }
             }
-            if (tt.SelectedItem.ToString() == "Ulke")
+            if (gruplamaCombo.SelectedItem.ToString() == "Ulke")
             {
                 var yer = PastaDataHazirla("ulke_adi", secilenGerceText);
-                ((ChartControl)tt.Tag).DataSource = yer;
+                ((ChartControl)gruplamaCombo.Tag).DataSource = yer;
                 if (secilenGerceText == "Çevrim Tutar")
                 {
-                    PastaHazirla((ChartControl)tt.Tag, yer, AdetAl(), true);
+                    PastaHazirla((ChartControl)gruplamaCombo.Tag, yer, AdetAl(), true);
                 }
                 else
                 {
-                    PastaHazirla((ChartControl)tt.Tag, yer, AdetAl());
+                    PastaHazirla((ChartControl)gruplamaCombo.Tag, yer, AdetAl());
                 }
 
             }
-            if (tt.SelectedItem.ToString() == "Pazar")
+            if (gruplamaCombo.SelectedItem.ToString() == "Pazar")
             {
                 var yer = PastaDataHazirla("pazar_adi", secilenGerceText);
-                ((ChartControl)tt.Tag).DataSource = yer;
+                ((ChartControl)gruplamaCombo.Tag).DataSource = yer;
                 if (secilenGerceText == "Çevrim Tutar")
                 {
-                    PastaHazirla((ChartControl)tt.Tag, yer, AdetAl(), true);
+                    PastaHazirla((ChartControl)gruplamaCombo.Tag, yer, AdetAl(), true);
                 }
                 else
                 {
-                    PastaHazirla((ChartControl)tt.Tag, yer, AdetAl());
+                    PastaHazirla((ChartControl)gruplamaCombo.Tag, yer, AdetAl());
                 }
 
             }
-            if (tt.SelectedItem.ToString() == "OdaKonum")
+            if (gruplamaCombo.SelectedItem.ToString() == "OdaKonum")
             {
                 var yer = PastaDataHazirla("odakonum_adi", secilenGerceText);
-                ((ChartControl)tt.Tag).DataSource = yer;
+                ((ChartControl)gruplamaCombo.Tag).DataSource = yer;
                 if (secilenGerceText == "Çevrim Tutar")
                 {
-                    PastaHazirla((ChartControl)tt.Tag, yer, AdetAl(), true);
+                    PastaHazirla((ChartControl)gruplamaCombo.Tag, yer, AdetAl(), true);
                 }
                 else
                 {
-                    PastaHazirla((ChartControl)tt.Tag, yer, AdetAl());
+                    PastaHazirla((ChartControl)gruplamaCombo.Tag, yer, AdetAl());
                 }
 
             }
@@ -1466,13 +1466,13 @@ namespace Velrevex.Onburo
         /// </summary>
         public void FillGridControl(VelrevexGridControl velrevexGridControl, DateTime Date)
         {
-            var rr = Velrevex.Interface.Data.ReadRam<Rez>(x => x.Silinmis == false && x.Status != TipRezStatus.DepartedNoCharge && x.CoutTarih != Date && x.Status != TipRezStatus.NoShow && x.Status != TipRezStatus.Cancelled);
+            var rezler = Velrevex.Interface.Data.ReadRam<Rez>(x => x.Silinmis == false && x.Status != TipRezStatus.DepartedNoCharge && x.CoutTarih != Date && x.Status != TipRezStatus.NoShow && x.Status != TipRezStatus.Cancelled);
             var gr = Velrevex.Interface.Data.ReadRam<Geceleme>(x => x.Silinmis == false && x.Gun == Date);
             var grm = Velrevex.Interface.Data.ReadRam<GecelemeMusteri>(x => x.Silinmis == false);
             var m = Velrevex.Interface.Data.ReadRam<Musteri>(x => x.Silinmis == false);
             
-            var qq = (from gece in gr
-                      join subData in rr on gece.RezId equals (int?)subData.Id into gg
+            var detaylar = (from gece in gr
+                      join subData in rezler on gece.RezId equals (int?)subData.Id into gg
                       from _subData in gg
                       join geceMus in grm on new
                       {
@@ -1506,7 +1506,7 @@ namespace Velrevex.Onburo
                    ).ToList();
             velrevexGridControl.Glink = new LinkIlist
             {
-                DataSource = qq.ToList(),
+                DataSource = detaylar.ToList(),
                 defaultislem = new DIsl(typeof(IEdit)),
                 mergefield = null,
                 CiftClickGizle = true,
