@@ -615,10 +615,10 @@ namespace Velrevex.Onburo {
 
 			// Other company records of the customer that are newly added but already have an id
 			// are marked Unchanged, so saving the invoice does not insert them a second time.
-			var mm = fatura.Musteri.MusteriKurumsallar
+			var digerKurumsallar = fatura.Musteri.MusteriKurumsallar
 					.Where(x => x.KurumsalId != fatura.KurumsalId && x.Silinmis == false).ToList();
 
-			foreach (var item in mm) {
+			foreach (var item in digerKurumsallar) {
 
 				var tdayim = ((EnBaseModel)fatura).aktifrep._dbContext.Entry(item.Kurumsal).State;
 

@@ -21,10 +21,10 @@ namespace Velrevex.Onburo
             InitializeComponent();
             // The filter type is set after InitializeComponent, on the same model instance the
             // form later binds.
-            var ff = entity.parametreler.GetParam("Tip");
+            var filtreTipi = entity.parametreler.GetParam("Tip");
 
             ((FiyatFiltre)AnaModel)
-                .FiyatFiltresi = (FiyatFiltresi)ff;
+                .FiyatFiltresi = (FiyatFiltresi)filtreTipi;
             
             
             // ViewModel must be assigned before DataSourceAt, otherwise the binding source

@@ -361,11 +361,11 @@ namespace Velrevex.Onburo
 
                 // Groups the function's rows by night, so column 0 is r_tarih and column 1 is the
                 // night's total. The selection handler reads the columns by these positions.
-                var ss = "select r_tarih,SUM(r_tutar) as tutar from (select * from fiyathesapla('" + jsonretrunstr + "'::json))tbl1 group by r_tarih";
+                var fiyatSql = "select r_tarih,SUM(r_tutar) as tutar from (select * from fiyathesapla('" + jsonretrunstr + "'::json))tbl1 group by r_tarih";
 
-                var dd = datastatic.staticbag.DataSetAlExternalConnect(ss);
+                var geceFiyatlari = datastatic.staticbag.DataSetAlExternalConnect(fiyatSql);
 
-                jsonFiyat.Add(rezim.Id, dd.Tables[0]);
+                jsonFiyat.Add(rezim.Id, geceFiyatlari.Tables[0]);
 
                 StringBuilder hrk = new StringBuilder();
                 hrk.AppendLine("SELECT SUM(h.tutardv) as tutar FROM hrk h");
@@ -383,7 +383,7 @@ namespace Velrevex.Onburo
                 // When a reservation has no postings, the SUM is DBNull, whose text is empty.
                 // TryParse then fails and leaves the amount at 0. Worked example: nights
                 // contracted at 100, 100 and 120 give 320; with 300 posted, fark is 20.
-                decimal.TryParse(dd.Tables[0].Compute("SUM(tutar)","").ToString(), out ffiyat);
+                decimal.TryParse(geceFiyatlari.Tables[0].Compute("SUM(tutar)","").ToString(), out ffiyat);
                 decimal.TryParse(ddas.Tables[0].Rows[0][0].ToString(), out mfiyat);
 
                 fark = ffiyat - mfiyat;
