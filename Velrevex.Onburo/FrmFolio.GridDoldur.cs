@@ -211,7 +211,7 @@ namespace Velrevex.Onburo
             // The joins to Kdv and Depkod are left joins, so a line with no match is still kept.
             // The grouping uses only hr.KdvId, so the joined rows do not change the sums unless an
             // Id occurs more than once in a list, which would repeat lines.
-            var asd =
+            var kdvGruplari =
              from hr in hrks          // outer sequence
              join kdv in kdvle on hr.KdvId
              equals (kdv?.Id) into leftkdv
@@ -230,7 +230,7 @@ namespace Velrevex.Onburo
                  Kdv = Math.Round(gkdv.Sum(c => c.Tutar) - Math.Round(Convert.ToDouble(gkdv.Sum(c => c.Tutar)) / ((100 + Convert.ToDouble(Velrevex.Interface.Data.ReadRam<Kdv>(Convert.ToInt32(gkdv.Key))?.Oran)) / 100), 2, MidpointRounding.AwayFromZero), 2, MidpointRounding.AwayFromZero),
                  Matrah = Math.Round(Math.Round(Convert.ToDouble(gkdv.Sum(c => c.Tutar)) / ((100 + Convert.ToDouble(Velrevex.Interface.Data.ReadRam<Kdv>(Convert.ToInt32(gkdv.Key))?.Oran)) / 100), 2, MidpointRounding.AwayFromZero), 2, MidpointRounding.AwayFromZero)
              };
-            List<KdvList> kdvs = asd.ToList();
+            List<KdvList> kdvs = kdvGruplari.ToList();
             return kdvs;
 
         }

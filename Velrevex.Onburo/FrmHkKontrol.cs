@@ -616,21 +616,21 @@ namespace Velrevex.Onburo
                         i.Rezaciklama = teklist.RezDetayEk?.Aciklama;
                         i.Pansiyonadi = teklist.Pansiyon?.Kodu;
                         i.Acentaadi = teklist.Acenta?.Adi;
-                        var cc = odaozellik.Where(c => c.OdaId == teklist.Oda.Id);
+                        var odaOzellikleri = odaozellik.Where(c => c.OdaId == teklist.Oda.Id);
                         teksatir = string.Empty;
                         // Feature names are joined with a trailing separator. For example,
                         // features "Balkon" and "Deniz" give "Balkon | Deniz | ", and no features
                         // give an empty string.
-                        foreach (var item in cc)
+                        foreach (var item in odaOzellikleri)
                         {
                             teksatir = teksatir + item.Ozellik.Adi + " | ";
                         }
 
                         i.Odaozellik = teksatir;
 
-                        var bb = rezozellik.Where(c => c.RezId == teklist.Rez.Id);
+                        var rezOzellikleri = rezozellik.Where(c => c.RezId == teklist.Rez.Id);
                         teksatir = string.Empty;
-                        foreach (var item in bb)
+                        foreach (var item in rezOzellikleri)
                         {
                             teksatir = teksatir + item.Ozellik.Adi + " | ";
                         }
@@ -702,18 +702,18 @@ namespace Velrevex.Onburo
                             donus.Rezaciklama = hu.Rez.RezDetayEk.Aciklama;
                             donus.Pansiyonadi = hu.Geceleme.Pansiyon.Kodu;
                             donus.Acentaadi = hu.Geceleme.Acenta.Adi;
-                            var cc = odaozellik.Where(c => c.OdaId == hu.Oda.Id);
+                            var odaOzellikleri = odaozellik.Where(c => c.OdaId == hu.Oda.Id);
                             teksatir = string.Empty;
-                            foreach (var temoz in cc)
+                            foreach (var temoz in odaOzellikleri)
                             {
                                 teksatir = teksatir + temoz.Ozellik.Adi + " | ";
                             }
 
                             donus.Odaozellik = teksatir;
 
-                            var bb = rezozellik.Where(c => c.RezId == hu.Rez.Id);
+                            var rezOzellikleri = rezozellik.Where(c => c.RezId == hu.Rez.Id);
                             teksatir = string.Empty;
-                            foreach (var temrez in bb)
+                            foreach (var temrez in rezOzellikleri)
                             {
                                 teksatir = teksatir + temrez.Ozellik.Adi + " | ";
                             }
@@ -746,9 +746,9 @@ namespace Velrevex.Onburo
                         donus.Zaman = zaman;
                         donus.HkAciklama = "";
 
-                        var cc = odaozellik.Where(c => c.OdaId == item.Oda.Id);
+                        var odaOzellikleri = odaozellik.Where(c => c.OdaId == item.Oda.Id);
                         teksatir = string.Empty;
-                        foreach (var item3 in cc)
+                        foreach (var item3 in odaOzellikleri)
                         {
                             teksatir = teksatir + item3.Ozellik.Adi + " | ";
                         }
@@ -843,11 +843,11 @@ namespace Velrevex.Onburo
             }
 
             YetkiKontrolEt();
-            OnbParam dd = Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParamTip.Referans).FirstOrDefault();
+            OnbParam referansParam = Data.ReadRam<OnbParam>(x => x.Silinmis == false && x.Parametre == OnbParamTip.Referans).FirstOrDefault();
 
             // The reference filter is shown and filled only when this parameter holds a value that
             // converts to true.
-            if (dd != null && Convert.ToBoolean(dd.Deger))
+            if (referansParam != null && Convert.ToBoolean(referansParam.Deger))
             {
                 onbRefli = true;
                 popLayout.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -871,7 +871,7 @@ namespace Velrevex.Onburo
             var donus = Data.ReadSrv<HkKontrol>(c => c.Silinmis == false && c.Tarih == tarih)
                 .GroupBy(c => c.Zaman).ToList();
 
-            List<HkZamanList> deneme = new List<HkZamanList>();
+            List<HkZamanList> zamanlar = new List<HkZamanList>();
 
             foreach (var item in donus)
             {
@@ -887,14 +887,14 @@ namespace Velrevex.Onburo
                     refler = refler + " " + $"{hu.Key}";
                 }
 
-                deneme.Add(new HkZamanList
+                zamanlar.Add(new HkZamanList
                 {
                     zaman = item.Key,
                     refler = refler
                 });
             }
 
-            lesaatyeni.Properties.DataSource = deneme;
+            lesaatyeni.Properties.DataSource = zamanlar;
             lesaatyeni.Properties.ValueMember = "zaman";
             lesaatyeni.Properties.DisplayMember = "gosterilecek";
 
