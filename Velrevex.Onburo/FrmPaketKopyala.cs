@@ -268,8 +268,8 @@ namespace Velrevex.Onburo
             if (sayi > 0)
             {
 
-                var ss = UserMessages.SoruSor("Kopyalama İşlemi Başlayacaktır...\n\nEmin Misiniz.?", "Uyarı");
-                if (ss)
+                var cevap = UserMessages.SoruSor("Kopyalama İşlemi Başlayacaktır...\n\nEmin Misiniz.?", "Uyarı");
+                if (cevap)
                 {
                     try
                     {
