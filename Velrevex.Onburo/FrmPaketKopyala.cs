@@ -291,7 +291,7 @@ namespace Velrevex.Onburo
                                         // Each target rate gets a package built by YeniPaket from
                                         // the source package.
                                         c.RatePaketler.Add(new RatePaket() { Paket = rateService.YeniPaket(paketim) });
-                                        var asdg = c.IKaydetRun(ref renvivelParam);
+                                        c.IKaydetRun(ref renvivelParam);
 
                                     }
                                 }
@@ -432,7 +432,7 @@ namespace Velrevex.Onburo
                                         var c = Interface.Data.ReadWrite<RateAcenta>(((RateCheck)item).Id, inc).Data;
                                         c.RateAcentaPaketler.Add(new RateAcentaPaket
                                             { Paket = rateService.YeniPaket(paketim) });
-                                        var asdg = c.IKaydetRun(ref renvivelParam);
+                                        c.IKaydetRun(ref renvivelParam);
 
                                     }
                                 }
