@@ -147,8 +147,8 @@ namespace Velrevex.Onburo
             // Only rows with at least one nonzero hour or minute are saved. A row left at 00:00
             // for both calls is never written, and an existing record cannot be reset to all zeros
             // from this screen.
-            var xx = liste.Where(s => s.Saat > 0 || s.Saat2 > 0 || s.Dakika > 0 || s.Dakika2 > 0).ToList();
-            foreach (var item in xx)
+            var kaydedilecekler = liste.Where(s => s.Saat > 0 || s.Saat2 > 0 || s.Dakika > 0 || s.Dakika2 > 0).ToList();
+            foreach (var item in kaydedilecekler)
             {
                 var kayitlimi = Interface.Data.ReadWrite<Uyandirma>(x => x.OdaId == item.OdaId && x.RezId == item.RezId && x.Tarih == tarih).DataList.FirstOrDefault();
                 // Builds the call time from the grid cells; Saat 6 and Dakika 30 give 06:30. Hours

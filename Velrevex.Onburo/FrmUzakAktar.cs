@@ -163,8 +163,8 @@ namespace Velrevex.Onburo
                                     if (res.GetType() == typeof(Rez))
                                     {
                                         IRenvivelParam paramlar = new BasitParams();
-                                        var cc = ((Rez)res).IIptalRunBase(new List<Rez>(){(Rez)res},paramlar);
-                                        if (!cc)
+                                        var iptalEdildi = ((Rez)res).IIptalRunBase(new List<Rez>(){(Rez)res},paramlar);
+                                        if (!iptalEdildi)
                                         {
                                             GenelStaticler.UserMessages.MesajVer("Silme İşlemi Yapılamadı..",icon:RenvivelMessageBoxIcon.Info);
                                             

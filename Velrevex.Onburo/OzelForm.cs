@@ -156,13 +156,13 @@ namespace Velrevex.Onburo {
             }
 
             RezView.geceleme = RezView.rez.DefGeceleme();
-            var mm = entity.parametreler.GetParam("blokajrackyenirez");
-            if (mm != null)
+            var blokajParam = entity.parametreler.GetParam("blokajrackyenirez");
+            if (blokajParam != null)
             {
                 // The parameter is read as "cin#cout#odaId#odaKonumId". Indexes 0 to 3 are
                 // required; with fewer parts, or values that will not convert, this throws and the
                 // form does not open. The reservation is then marked as coming from blocking.
-                var splitmm = mm.ToString().Split('#');
+                var splitmm = blokajParam.ToString().Split('#');
                 RezView.rez.DefGeceleme().OdaId = Convert.ToInt32(splitmm[2]);
                 RezView.rez.DefGeceleme().OdaKonumId = Convert.ToInt32(splitmm[3]);
                 RezView.rez.CinTarih= Convert.ToDateTime(splitmm[0]);
