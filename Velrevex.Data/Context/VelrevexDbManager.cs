@@ -743,11 +743,11 @@ namespace Velrevex.Data.Context
             if (Activator.CreateInstance<T>().GetRamde())
             {
                 var cacheTable = GetCacheTable<T>();
-                int cost = 0;
+                int denemeSayisi = 0;
                 if (IsMainThread)
                 {
 
-                    while (cost++ < 10)
+                    while (denemeSayisi++ < 10)
                     {
                         try
                         {

@@ -560,7 +560,7 @@ namespace Velrevex.Data.Model.Services.StokServices
                 (StokhrkDetay stokhrkDetay, ValidationType validationType)
         {
             var KalanHesList = PrepareCostQueryResultSqlListForPreviewAndValidation(new List<StokhrkDetay> { stokhrkDetay }, validationType);
-            var templete = PrepareProductMovementSummaryInner(KalanHesList, true);
+            PrepareProductMovementSummaryInner(KalanHesList, true);
 
             return new ServiceOperationResult<List<KalanHes>>(true, false, KalanHesList);
         }
