@@ -94,6 +94,19 @@ namespace Velrevex.Data.Context
                     return Doldur(komut);
         }
 
+        /// <summary>
+        /// The same, with the values of the SQL's named parameters (@name).
+        /// </summary>
+        public DataSet DataSetAl(string sql, params NpgsqlParameter[] parametreler)
+        {
+            lock (this)
+                using (var komut = Komut(sql))
+                {
+                    komut.Parameters.AddRange(parametreler);
+                    return Doldur(komut);
+                }
+        }
+
         public int Exec(string sql)
         {
             lock (this)

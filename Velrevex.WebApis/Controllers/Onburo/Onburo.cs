@@ -15,6 +15,8 @@ using Microsoft.AspNetCore.Authorization;
 using Velrevex.WebApis.ViewClasses.Opex;
 using Velrevex.Data.Model.Services.ReviewPro;
 using Microsoft.AspNetCore.Hosting;
+using Npgsql;
+using NpgsqlTypes;
 
 namespace Velrevex.WebApis.Controllers.Onburo
 {        
@@ -67,7 +69,19 @@ namespace Velrevex.WebApis.Controllers.Onburo
                 }
                 var v = (string)dt.Rows.Cast<DataRow>().Select(dr => dr["sql"]).FirstOrDefault();
                 string qr = SorguParametreleriniAyarla(v, param);
-                result = baglanims.DataSetAl(qr).Tables[0];
+                // The values in the order SorguParametreleriniAyarla numbered their keys: a whole number as a number,
+                // anything else as a literal of the type its place takes (a value sent in quotes, as the SQL's tag
+                // names it without them, is that literal's text).
+                var parametreler = new List<NpgsqlParameter>();
+                foreach (var deger in param?.Values ?? Enumerable.Empty<string>())
+                {
+                    bool tirnakli = deger != null && deger.Length > 1 && deger.StartsWith("'") && deger.EndsWith("'");
+                    if (!tirnakli && int.TryParse(deger, System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out int sayi))
+                        parametreler.Add(new NpgsqlParameter("filtre" + parametreler.Count, NpgsqlDbType.Integer) { Value = sayi });
+                    else
+                        parametreler.Add(new NpgsqlParameter("filtre" + parametreler.Count, NpgsqlDbType.Unknown) { Value = tirnakli ? deger.Substring(1, deger.Length - 2).Replace("''", "'") : (object)deger ?? DBNull.Value });
+                }
+                result = baglanims.DataSetAl(qr, parametreler.ToArray()).Tables[0];
                 if (result.Rows.Count == 0)
                 {
                     baglanims.conn.Close();
@@ -92,9 +106,11 @@ namespace Velrevex.WebApis.Controllers.Onburo
         {
             if (Filtre == null) return sorgu;
             string yeniSorgu = "";
+            int sira = 0;
             foreach (var param in Filtre)
             {
-                yeniSorgu = sorgu.Replace(param.Key, param.Value);
+                // Each key becomes a parameter (@filtre0, @filtre1, ...) that GetSqlQuery gives its value.
+                yeniSorgu = sorgu.Replace(param.Key, "@filtre" + sira++);
                 sorgu = yeniSorgu;
             }
             Console.WriteLine("SorguParametreleriniAyarla :"+sorgu);
