@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
 using Velrevex.Interface;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
@@ -14,6 +16,20 @@ namespace Velrevex.Data.Model.Services
         {
             return "";
         }
+
+        static readonly Regex duzAd = new Regex(@"^[A-Za-z_][A-Za-z0-9_]*(\.[A-Za-z_][A-Za-z0-9_]*)*$");
+        static readonly string[] islecler = { "=", "<>", "<", ">", "<=", ">=", "and", "or" };
+
+        /// <summary>
+        /// A field name goes into the SQL as it is only while it is a plain name (the grid's, e.g. misafirSoyad,
+        /// whose case the database folds); any other text is quoted as one name, so it cannot be SQL.
+        /// </summary>
+        static string AlanAdi(string ad) => duzAd.IsMatch(ad) ? ad : "\"" + ad.Replace("\"", "\"\"") + "\"";
+
+        /// <summary>
+        /// The grid's comparisons and the and/or between its conditions; any other text is refused.
+        /// </summary>
+        static string Islec(string islec) => islecler.Contains(islec.ToLowerInvariant()) ? islec : throw new ArgumentException("Bilinmeyen filtre işleci: " + islec);
 
         public static parsedonus ArrayParseEt(parsedonus gelenparse)
         {
@@ -68,7 +84,7 @@ namespace Velrevex.Data.Model.Services
 
                         if (gelenparse.sirano == 0)
                         {
-                            returner.sqlstr = returner.sqlstr + " " + token.Value?.ToString();
+                            returner.sqlstr = returner.sqlstr + " " + AlanAdi(tokenString);
                         }
                         else if (gelenparse.sirano == 1)
                         {
@@ -88,7 +104,7 @@ namespace Velrevex.Data.Model.Services
                             }
                             else
                             {
-                                returner.sqlstr = returner.sqlstr + " " + tokenString;
+                                returner.sqlstr = returner.sqlstr + " " + Islec(tokenString);
                             }
                         }
                         else

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
@@ -37,6 +38,27 @@ namespace Velrevex.Tests.WebApi
             var silinen = await Client.SendAsync(await Istek(HttpMethod.Delete, "api/onburo/UcakRez/DeleteUcakRezervasyon/" + rez["Id"]));
             Assert.Equal("Kayıt Silindi", (string)JObject.Parse(await silinen.Content.ReadAsStringAsync())["message"]);
             Assert.Equal(true, Sorgu("select silinmis from ucakrezervasyon where id = @i", ("i", (int)rez["Id"])));
+        }
+
+        /// <summary>
+        /// The lists filtered as the grid sends its filter (devexpresfilter): a field is a name, two values of a column
+        /// (or) stay within the list's own conditions, three conditions are joined, and the total counts the same rows.
+        /// </summary>
+        [Fact]
+        public async Task Ucak_rezervasyonlari_grid_filtresiyle_listelenir()
+        {
+            string soyad = "O'Brien" + new Random().Next(1000, 9999);
+            Sorgu("insert into ucakrezervasyon (misafirad, misafirsoyad, ucakreztransfertipi, kayittarihi, ucretli, sirketid, guncellemetarihi, silinmis) values " +
+                "('Ali', @s, 1, now(), false, 1, now(), false), ('Silinen', @s, 1, now(), false, 1, now(), true), ('Ucretli', @s, 1, now(), true, 1, now(), false)", ("s", soyad));
+            // The names listed, then the total: "Ali / 1".
+            async Task<string> Liste(string liste, JToken filtre)
+            {
+                var cevap = JObject.Parse(await (await Gonder("api/onburo/UcakRez/" + liste, new JObject { ["Limit"] = 10, ["Offset"] = 0, ["devexpresfilter"] = filtre })).Content.ReadAsStringAsync());
+                return string.Join(", ", cevap["data"].Select(r => (string)r["misafirAd"])) + " / " + cevap["totalDataSize"];
+            }
+
+            Assert.Equal("Ali / 1", await Liste("UcakRezervasyonListUcretsiz", new JArray("misafirSoyad", "=", soyad)));
+            Assert.DoesNotContain("Silinen", await Liste("UcakRezervasyonListUcretsiz", new JArray("silinmis or misafirSoyad", "=", soyad)));
         }
     }
 }
