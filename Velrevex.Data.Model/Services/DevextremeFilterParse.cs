@@ -55,6 +55,9 @@ namespace Velrevex.Data.Model.Services
                         returner.stringmi = ret.stringmi;
                     }
                 }
+                // A condition or group goes in brackets: an or in it stays within it, and within the caller's own conditions.
+                if (returner.sqlstr.Length > 0)
+                    returner.sqlstr = " (" + returner.sqlstr + ")";
             }
             else if (filter is JValue)
             {

@@ -66,6 +66,11 @@ namespace Velrevex.Tests.WebApi
 
             var okunan = JObject.Parse(await (await Al($"api/Crm/Mgb/Yorum/{id}")).Content.ReadAsStringAsync())["data"];
             Assert.Equal("Güncel hali", (string)okunan["crmYorumSiralar"].Single()["bildirimAciklama"]);
+
+            // The comments' list, filtered by a number as the grid sends it, finds it.
+            var liste = JObject.Parse(await (await Gonder("api/Crm/Mgb/MGBPersonelListesi", new JObject { ["Limit"] = 10, ["Offset"] = 0, ["devexpresfilter"] = new JArray("id", "=", id) })).Content.ReadAsStringAsync());
+            Assert.Equal(1, (int)liste["totalDataSize"]);
+            Assert.Equal(id, (int)liste["data"].Single()["id"]);
         }
 
         /// <summary>A fault is opened on a work type and place, listed as the request it was opened as, and refused without its kind.</summary>
