@@ -89,7 +89,7 @@ namespace Velrevex.Data.Model.Services
                         {
                             returner.sqlstr = returner.sqlstr + " " + AlanAdi(tokenString);
                         }
-                        else if (gelenparse.sirano == 1)
+                        else if (gelenparse.sirano % 2 == 1) // a condition's operator, or the and/or between a group's conditions (1, 3, 5 ...)
                         {
                             if (tokenString == "contains" || tokenString == "notcontains" || tokenString == "startswith" || tokenString == "endswith")
                             {
