@@ -38,6 +38,7 @@ namespace Velrevex.Data.Model.Services.OnburoServices
 			var filterstr = filtre.sqlstr;
 			if (filterstr.Length > 0)
 				filterstr = "and" + filterstr;
+			filterstr = WhereFix(filterstr);
 
 			var result = SQLRezIslemler.readQueryToDataset(@"select count(id) from ucakrezervasyon c where c.ucretli = true and c.silinmis =false  " + filterstr);
 
@@ -61,6 +62,7 @@ namespace Velrevex.Data.Model.Services.OnburoServices
 			var filterstr = filtre.sqlstr;
 			if (filterstr.Length > 0)
 				filterstr = "and" + filterstr;
+			filterstr = WhereFix(filterstr);
 
 			var result = SQLRezIslemler.readQueryToDataset(@"select count(id) from ucakrezervasyon c where c.ucretli = false and c.silinmis = false  " + filterstr);
 

@@ -61,6 +61,7 @@ namespace Velrevex.Tests.WebApi
             Assert.DoesNotContain("Silinen", await Liste("UcakRezervasyonListUcretsiz", new JArray("silinmis or misafirSoyad", "=", soyad)));
             Assert.Equal("Ali / 1", await Liste("UcakRezervasyonListUcretsiz", new JArray(new JArray("misafirSoyad", "=", "-"), "or", new JArray("misafirSoyad", "=", soyad))));
             Assert.Equal("Ucretli / 1", await Liste("UcakRezervasyonListUcretli", new JArray(new JArray("misafirSoyad", "=", soyad), "and", new JArray("misafirAd", "contains", "Uc"), "and", new JArray("kayittarihi", "<", DateTime.Today.AddDays(1)))));
+            Assert.Equal("Ali / 1", await Liste("UcakRezervasyonListUcretsiz", new JArray(new JArray("misafirSoyad", "=", soyad), "and", new JArray("Gelis", "=", false))));
         }
     }
 }
