@@ -147,6 +147,15 @@ namespace Velrevex.WebApis.Controllers.Ortak
             KolayRezRet donus = new KolayRezRet();
             try
             {
+                // The partner's document link is fetched only from a public web address, never a host of
+                // the server's own network.
+                var adres = new Uri(gelen.url);
+                if ((adres.Scheme != Uri.UriSchemeHttp && adres.Scheme != Uri.UriSchemeHttps) || Dns.GetHostAddresses(adres.DnsSafeHost).Any(IcAdres))
+                {
+                    donus.result = false;
+                    donus.Message = "Döküman Eklenemedi HATA: Adrese erişilemez";
+                    return BadRequest(donus);
+                }
                 var client = new RestClient(gelen.url);
                 client.Timeout = 7000;
                 var request = new RestRequest(Method.GET);
@@ -198,6 +207,15 @@ namespace Velrevex.WebApis.Controllers.Ortak
                 donus.Message = "Döküman Eklenemedi HATA: " + ex.Message;
                 return BadRequest(donus);
             }
+        }
+        /// <summary>A loopback, private, link-local or unspecified address: one of the server's own network.</summary>
+        private static bool IcAdres(IPAddress ip)
+        {
+            if (ip.IsIPv4MappedToIPv6) ip = ip.MapToIPv4();
+            byte[] b = ip.GetAddressBytes();
+            return IPAddress.IsLoopback(ip) || ip.Equals(IPAddress.IPv6Any) || ip.IsIPv6LinkLocal || ip.IsIPv6SiteLocal || ip.IsIPv6UniqueLocal
+                || (ip.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork
+                    && (b[0] == 0 || b[0] == 10 || b[0] == 127 || (b[0] == 169 && b[1] == 254) || (b[0] == 172 && b[1] >= 16 && b[1] < 32) || (b[0] == 192 && b[1] == 168)));
         }
         [HttpGet("GetBase64/{DocumentIndex}")]
         public async Task<IActionResult> GetBase64WithDocumentIndex(string DocumentIndex)
