@@ -35,6 +35,10 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
             {
                 return BadRequest(new { Result = false, Message = "report code cannot be empty or null" });
             }
+            else if (Velrevex.Data.Model.Ortak.Kullanici.WebIzinListesi(reportExecuteView.KullaniciId).Where(x => x.Tip == Velrevex.Interface.WebIzinTipi.Goruntuleme && x.Act == reportExecuteView.ReportCode).Count() == 0)
+            {
+                return BadRequest(new { Result = false, Message = "Raporu Görüntüleme Yetkiniz Bulunmuyor." });
+            }
 
             List<MemFiltreler> LstFltrlr = new List<MemFiltreler>();
 
@@ -229,6 +233,10 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
                     Data = new ReportDetailsView(),
                     Message = "Rapor Kodu Boş Olamaz"
                 });
+            }
+            else if (Velrevex.Data.Model.Ortak.Kullanici.WebIzinListesi(reportExecuteView.KullaniciId).Where(x => x.Tip == Velrevex.Interface.WebIzinTipi.Goruntuleme && x.Act == reportExecuteView.ReportCode).Count() == 0)
+            {
+                return BadRequest(new ReturnHelper<ReportExecuteResponseView>(false, "Raporu Görüntüleme Yetkiniz Bulunmuyor."));
             }
 
             List<MemFiltreler> LstFltrlr = new List<MemFiltreler>();

@@ -2,6 +2,8 @@ using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
+using Velrevex.Data.Context;
+using Velrevex.Data.Model.Ortak;
 using Xunit;
 
 namespace Velrevex.Tests.WebApi
@@ -28,6 +30,42 @@ namespace Velrevex.Tests.WebApi
             var yeni = JObject.Parse(await (await Gonder("api/Report/ExecuteReportYeni", istek)).Content.ReadAsStringAsync())["data"];
             Assert.Equal(new[] { "adi", "kodu" }, yeni["columns"].Select(k => (string)k["adi"]).OrderBy(k => k));
             Assert.Equal(Sorgu("select count(*)::int from oda where not silinmis"), yeni["sqlResult"].Count());
+        }
+
+        /// <summary>
+        /// With ODALISTE's view permission given to ADMIN alone (an IslemYetki on WebIzin 3300, as the
+        /// permission screen saves it), GARSON (db/22) is refused the report: listed and run alike.
+        /// </summary>
+        [Fact]
+        public async Task Rapor_izni_olmayan_kullaniciya_calismaz()
+        {
+            Sorgu("insert into tablo (id, ad, guncellemetarihi, silinmis) values (33090, 'WebIzin', now(), false)");
+            Sorgu("insert into islemyetki (id, tabloid, islemid, sirketid, guncellemetarihi, silinmis) values (33090, 33090, 3300, 1, now(), false)");
+            Sorgu("insert into islemyetkikullanici (id, kullaniciid, islemyetkiid, guncellemetarihi, silinmis) values (33090, 1, 33090, now(), false)");
+            try
+            {
+                Yenile();
+                var istek = new JObject { ["ReportCode"] = "ODALISTE", ["KullaniciId"] = 2 };
+                Assert.Equal(HttpStatusCode.BadRequest, (await Gonder("api/Report/GetReport", istek)).StatusCode);
+                Assert.Equal(HttpStatusCode.BadRequest, (await Gonder("api/Report/ExecuteReport", istek)).StatusCode);
+                var yeni = await Gonder("api/Report/ExecuteReportYeni", istek);
+                Assert.Equal(HttpStatusCode.BadRequest, yeni.StatusCode);
+                Assert.Equal("Raporu Görüntüleme Yetkiniz Bulunmuyor.", (string)JObject.Parse(await yeni.Content.ReadAsStringAsync())["message"]);
+                Assert.Equal(HttpStatusCode.OK, (await Gonder("api/Report/ExecuteReportYeni", new JObject { ["ReportCode"] = "ODALISTE", ["KullaniciId"] = 1 })).StatusCode);
+            }
+            finally
+            {
+                Sorgu("delete from tablo where id = 33090");
+                Yenile();
+            }
+        }
+
+        /// <summary>The permission rows are only passed on by their notices, not applied: they are read again as the desktop's cache refresh does.</summary>
+        static void Yenile()
+        {
+            VelrevexDbManager.Instance.GetCacheTable<Tablo>().Init(false);
+            VelrevexDbManager.Instance.GetCacheTable<IslemYetki>().Init(false);
+            VelrevexDbManager.Instance.GetCacheTable<IslemYetkiKullanici>().Init(false);
         }
     }
 }
