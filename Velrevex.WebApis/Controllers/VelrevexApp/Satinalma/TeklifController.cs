@@ -4,6 +4,7 @@ using Velrevex.Data.Model.Stok;
 using Velrevex.Data.Model.Stok.Views;
 using Velrevex.Interface;
 using Velrevex.WebApis.Controllers.Helpers;
+using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Configuration;
 using System.Collections.Generic;
@@ -12,6 +13,7 @@ using System.Linq;
 namespace Velrevex.WebApis.Controllers.VelrevexApp.Satinalma
 {
     [Route("api/Satinalma/[controller]")]
+    [Authorize]
     public class TeklifController : ControllerBase
     {
         [HttpGet("AcikTeklifler/{id}")]
