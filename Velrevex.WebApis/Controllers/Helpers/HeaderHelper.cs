@@ -9,8 +9,14 @@ namespace Velrevex.WebApis.Controllers.Helpers
         {
             int kulid = 0;
             var req = context.Request;
-            if(req.Headers["UserId"].ToString() != "")
-                kulid = Convert.ToInt32(req.Headers["UserId"].ToString());
+            // A signed-in user is the one their token names (Name: the user code twice, as the logins
+            // write it), whatever the header says; the header is read only without such a token.
+            string ad = context.User?.Identity?.Name;
+            var girisYapan = ad == null ? null : Velrevex.Interface.Data.ReadWrite<Velrevex.Data.Model.Ortak.Kullanici>(x => x.Kodu + "-" + x.Kodu == ad && x.Silinmis == false).DataList.FirstOrDefault();
+            if (girisYapan != null)
+                kulid = girisYapan.Id;
+            else if(int.TryParse(req.Headers["UserId"].ToString(), out int baslikId))
+                kulid = baslikId;
             else
             {
                 var res = Velrevex.Interface.Data.ReadWrite<Velrevex.Data.Model.Ortak.Kullanici>(x => x.Kodu == "RENVIVEL").DataList.FirstOrDefault();
