@@ -694,6 +694,19 @@ namespace Velrevex.Pos
             gridView1.Columns["posaltkategoriler_id"].ColumnEdit = treelistLookup;
             gridView1.Columns["possatkod_pasif"].MaxWidth = 90;
             gridView1.Columns["possatkod_pasif"].MinWidth = 90;
+
+            // A reload rebuilds the columns editable, so the load's read-only rule for a user
+            // without the edit permission on prices is applied again here.
+            if (!BaseModel.IslemYetkiKontrol(BaseModel.TablId(typeof(PosSatKodFiyat)), BaseModel.InterfaceId(typeof(IEdit))))
+            {
+                foreach (DevExpress.XtraGrid.Columns.GridColumn item in gridView1.Columns)
+                {
+                    if (item.FieldName != "posaltkategoriler_id")
+                    {
+                        item.OptionsColumn.AllowEdit = false;
+                    }
+                }
+            }
         }
 
         private void simpleButton1_Click(object sender, EventArgs e)

@@ -50,6 +50,32 @@ namespace Velrevex.Tests.Pos
         }
 
         /// <summary>
+        /// POS setup: the bulk price screen (menu row 2236, FrmPosTopluFiyat) opened by a user
+        /// without the edit right on prices (an IslemYetki row for PosSatKodFiyat / IEdit that no
+        /// user holds; its tablo row named as the migration names it) keeps only the sub-category
+        /// column editable, after its "Listele / Yenile" as on load.
+        /// </summary>
+        [Fact]
+        public void TopluFiyat_YetkisizKullaniciYenileyinceFiyatlarDuzenlenemez()
+        {
+            int tablo = (int)Sql("insert into tablo (ad, guncellemetarihi, silinmis) values ('PosSatKodFiyat', now(), false) returning id");
+            Sql("insert into islemyetki (tabloid, islemid, guncellemetarihi, silinmis) values (@p0, @p1, now(), false)", tablo, Velrevex.Data.Model.BaseModel.InterfaceId(typeof(IEdit)));
+            try
+            {
+                var alan = PosBaslangicTests.Calistir("senaryo", nameof(TopluFiyatYenile));
+                var yuklenince = (string[])alan.GetData("yuklenince");
+                var yenileyince = (string[])alan.GetData("yenileyince");
+                Kaldir(alan);
+                Assert.Equal(new[] { "posaltkategoriler_id" }, yuklenince);
+                Assert.Equal(new[] { "posaltkategoriler_id" }, yenileyince);
+            }
+            finally
+            {
+                Sql("delete from tablo where id = @p0", tablo);
+            }
+        }
+
+        /// <summary>
         /// POS setup: a row of the tables' list (menu row 2242) opens the table's editor (FrmPosMasa)
         /// with its name and outlet shown; a name changed there is saved.
         /// </summary>
@@ -263,6 +289,18 @@ namespace Velrevex.Tests.Pos
             Assert.Equal(75d, ((PosSatKod)urun.baseentity).PosSatKodFiyatlar.Single(x => x.PosDepId == 1).BirinciFiyat);
             urun.OnKaydet(null, EventArgs.Empty);
             foreach (var x in Bekle(() => urun.IsDisposed, "FrmPosSatKod closed")) yield return x;
+        }
+
+        static IEnumerator TopluFiyatYenile(BaseAnaForm ana)
+        {
+            foreach (var x in MenudenAc<FrmPosTopluFiyat>(ana, 2236)) yield return x;
+            var fiyat = ana.MdiChildren.OfType<FrmPosTopluFiyat>().Last();
+            // The columns the grid lets a user edit (DevExpress opens no editor in a column whose AllowEdit is off).
+            var view = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(fiyat, "gridView1");
+            Func<string[]> duzenlenebilir = () => view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.OptionsColumn.AllowEdit).Select(c => c.FieldName).ToArray();
+            AppDomain.CurrentDomain.SetData("yuklenince", duzenlenebilir());
+            Alan<SimpleButton>(fiyat, "simpleButton1").PerformClick();
+            AppDomain.CurrentDomain.SetData("yenileyince", duzenlenebilir());
         }
 
         static IEnumerator MasaDuzenle(BaseAnaForm ana)
