@@ -135,8 +135,7 @@ namespace Velrevex.Base.Components
 
         protected override PopupBaseForm CreatePopupForm()
         {
-            // Returns null when no popup control is assigned, so no popup form is created.
-            if (Properties.PopupControl == null) return null;
+            // The checked list needs no popup control: the form builds its own list of items.
             return new CheckedComboBoxEditFiyatKonumPopupForm(this);
         }
 

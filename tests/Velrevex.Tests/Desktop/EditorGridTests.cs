@@ -40,6 +40,28 @@ namespace Velrevex.Tests.Desktop
         }
 
         /// <summary>
+        /// The price-type checked combo (CheckedComboBoxEditFiyatKonum), with no popup control
+        /// assigned as a checked combo has none: its drop-down lists its items to check.
+        /// </summary>
+        [Fact]
+        public void FiyatKonumSecimi_AcilanListeOgeleriGosterir()
+        {
+            using (var form = new XtraForm())
+            {
+                var secim = new CheckedComboBoxEditFiyatKonum();
+                secim.Properties.Items.Add(new DevExpress.XtraEditors.Controls.CheckedListBoxItem(1, "DBL"));
+                secim.Properties.Items.Add(new DevExpress.XtraEditors.Controls.CheckedListBoxItem(2, "SGL"));
+                form.Controls.Add(secim);
+                form.Show();
+                secim.ShowPopup();
+                Assert.NotNull(secim.PopupForm);
+                var liste = secim.PopupForm.Controls.OfType<CheckedListBox>().Single();
+                Assert.Equal(new[] { "DBL", "SGL" }, liste.Items.Cast<object>().Select(x => x.ToString()));
+                secim.ClosePopup();
+            }
+        }
+
+        /// <summary>
         /// CRM → FrmCrmHrk: a click on the "Sağlık" tab of its strip, the dates of db/27's health record
         /// and Ara list that record (guest, room) on the page a user sees, with the tab's print button.
         /// </summary>
