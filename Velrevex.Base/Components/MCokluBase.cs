@@ -340,8 +340,12 @@ namespace Velrevex.Base.Components
             }
             if (AAltModel == DBNull.Value || AAltModel == null)
             {
-                // Returns before EndInit and ResumeLayout are called, so the BeginInit and
-                // SuspendLayout calls made above are left unbalanced on this path.
+                // The BeginInit and SuspendLayout calls made above are balanced before returning.
+                ((ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+                ((ISupportInitialize)(this.layoutControl1)).EndInit();
+                this.layoutControl1.ResumeLayout(false);
+                this.ResumeLayout(false);
+                zaman.bitir();
                 return;
 
             }

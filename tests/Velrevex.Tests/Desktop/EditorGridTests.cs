@@ -62,6 +62,35 @@ namespace Velrevex.Tests.Desktop
         }
 
         /// <summary>
+        /// A stay's guests (MCokluMusteri) given an empty value (DBNull, as a binding gives when
+        /// there is no stay) and then two guests: both rows are laid out, one under the other.
+        /// </summary>
+        [Fact]
+        public void CokluMusteri_BosDegerdenSonraMisafirSatirlariDizilir()
+        {
+            Ortamda(mesajlar =>
+            {
+                using (var form = new XtraForm { Size = new Size(700, 300) })
+                {
+                    var coklu = new MCokluMusteri { Dock = DockStyle.Fill, TabIndex = 1 };
+                    form.Controls.Add(coklu);
+                    form.Controls.Add(new TextBox { TabIndex = 0 });   // takes the focus (the guests' Enter wants the reservation form's suggestion panel)
+                    form.Show();
+                    coklu.AAltModel = System.DBNull.Value;
+                    coklu.AAltModel = new List<GecelemeMusteri>
+                    {
+                        new GecelemeMusteri { ColumnOrder = 1, Musteri = new Musteri { Ad = "AYSE", Soyadi = "KAYA" } },
+                        new GecelemeMusteri { ColumnOrder = 2, Musteri = new Musteri { Ad = "ALI", Soyadi = "KAYA" } }
+                    };
+                    Application.DoEvents();
+                    var satirlar = coklu.TekController.Where(t => !t.bos).OrderBy(t => t.Sira).Select(t => t.Control).ToList();
+                    Assert.Equal(2, satirlar.Count);
+                    Assert.True(satirlar[1].Top >= satirlar[0].Bottom, satirlar[0].Bounds + " / " + satirlar[1].Bounds);
+                }
+            });
+        }
+
+        /// <summary>
         /// CRM → FrmCrmHrk: a click on the "Sağlık" tab of its strip, the dates of db/27's health record
         /// and Ara list that record (guest, room) on the page a user sees, with the tab's print button.
         /// </summary>
