@@ -54,8 +54,8 @@ namespace Velrevex.Base.Components
         /// the order of the chain decides the result. An int or int? field always gets
         /// LookUpEditRenvivel, and a DateTime or DateTime? field always gets PuantajDonemUC, even
         /// though later tests also check those types. Any generic type not matched earlier returns
-        /// PopupContainerEditRenvivel, including int? and nullable enums, List&lt;RezOzellik&gt; and
-        /// the permission collections tested after that point. Types that match no test fall
+        /// PopupContainerEditRenvivel, including nullable enums; List&lt;RezOzellik&gt; and the
+        /// permission collections are tested before that point. Types that match no test fall
         /// through to the base manager.
         /// </summary>
         public override System.Type GetSuggestedControl(Type dataType)
@@ -137,8 +137,6 @@ namespace Velrevex.Base.Components
             return typeof(PopupContainerAcentaSecim);
      else if (dataType == typeof(Int32) || dataType == typeof(Int32?))
         return typeof(RepositoryItemPopupContainerOrtakGrupAramaSecim.PopupContainerOrtakGrupAramaSecim);
-     else if (dataType.IsGenericType)
-  return typeof(PopupContainerEditRenvivel);
      else if (dataType == typeof(List<RezOzellik>))
   return typeof(OzCokRez);
      else if (dataType == typeof(List<IslemYetkiKullanici>))
@@ -151,6 +149,8 @@ namespace Velrevex.Base.Components
   return typeof(Velrevex.Base.Components.UserContol.YetkiTree);
      else if (dataType == typeof(List<KullaniciOzelYetki>) || dataType == typeof(ICollection<KullaniciOzelYetki>))
   return typeof(Velrevex.Base.Components.UserContol.OzelYetkiUC);
+     else if (dataType.IsGenericType)
+  return typeof(PopupContainerEditRenvivel);
      else if (dataType == typeof(DateTime) || dataType == typeof(DateTime?))
         return typeof(DateEditRenvivel);
      else if (dataType == typeof(DateTime) || dataType == typeof(DateTime?))

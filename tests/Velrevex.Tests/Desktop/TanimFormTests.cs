@@ -80,6 +80,21 @@ namespace Velrevex.Tests.Desktop
             }
         }
 
+        /// <summary>
+        /// The editor the definition forms' layout designer (VelrevexDataLayoutControl's
+        /// RenvivelControlsManager) makes for a field: a user's permission list gets the permission
+        /// tree, a reservation's feature list its feature editor, other lists the popup editor.
+        /// </summary>
+        [Fact]
+        public void TasarimciEditoru_YetkiVeOzellikListelerineKendiEditoru()
+        {
+            var yonetici = new RenvivelControlsManager();
+            Assert.Equal(typeof(Velrevex.Base.Components.UserContol.YetkiTree), yonetici.GetSuggestedControl(typeof(ICollection<IslemYetkiKullanici>)));
+            Assert.Equal(typeof(Velrevex.Base.Components.UserContol.OzelYetkiUC), yonetici.GetSuggestedControl(typeof(ICollection<KullaniciOzelYetki>)));
+            Assert.Equal(typeof(OzCokRez), yonetici.GetSuggestedControl(typeof(List<Velrevex.Data.Model.Onburo.RezOzellik>)));
+            Assert.Equal(typeof(PopupContainerEditRenvivel), yonetici.GetSuggestedControl(typeof(List<Doviz>)));
+        }
+
         [Fact]
         public void FrmMusteri_YeniMisafirKonaklamaBilgileriyleAcilir()
         {
