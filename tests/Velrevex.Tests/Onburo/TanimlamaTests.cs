@@ -123,6 +123,26 @@ namespace Velrevex.Tests.Onburo
             }
         }
 
+        /// <summary>
+        /// The users' list (the named list "Kullanici", which a menu row with Parametre Kullanici opens in
+        /// BaseListeForm) lists db/03's ADMIN by its code and name, with no column of its password.
+        /// </summary>
+        [Fact]
+        public void KullaniciListesi_SifreKolonuYok()
+        {
+            using (var anaForm = new Form { IsMdiContainer = true })
+            {
+                anaForm.Show();
+                var liste = new BaseListeForm("Kullanici") { MdiParent = anaForm };
+                liste.Show();
+                var gv = liste.gcListe.gvListe;
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Enumerable.Range(0, gv.RowCount).Any(h => (gv.GetRow(h) as RenvivelSqller.KullaniciViewPredicate)?.Kullanici.Kodu == "ADMIN"); }));
+                Assert.NotNull(gv.Columns["Kullanici.Kodu"]);
+                Assert.Null(gv.Columns["Kullanici.Sifre"]);
+                liste.Close();
+            }
+        }
+
         static void PlanlamaModu(string deger)
         {
             Veritabani.BaskaBaglantidan("update onbparam set deger = @p0 where parametre = 563", deger);
