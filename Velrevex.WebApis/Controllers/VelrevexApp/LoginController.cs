@@ -28,7 +28,7 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
         [HttpPost]
         public IActionResult Post(LoginView loginView)
         {
-            if (loginView == null || loginView.UserName == "" || loginView.Password == "")
+            if (loginView == null || loginView.UserName == "" || string.IsNullOrEmpty(loginView.Password))
                 return BadRequest();
             var data = Velrevex.Interface.Data.ReadWrite<Kullanici>(x =>
                 x.Kodu == loginView.UserName &&
@@ -71,7 +71,7 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
         [Route("LoginUser")]
         public IActionResult PostYeniApp(LoginView loginView)
         {
-            if (loginView == null || loginView.UserName == "" || loginView.Password == "")
+            if (loginView == null || loginView.UserName == "" || string.IsNullOrEmpty(loginView.Password))
                 return BadRequest( new ReturnHelper<KullaniciWebAuthenticationView>(false, new KullaniciWebAuthenticationView(), "Kullanıcı Adı veya Şifre Dolu Olmalıdır..."));
 
             using (var db = datastatic._dbContextyeni as IRenvivelDBContext)

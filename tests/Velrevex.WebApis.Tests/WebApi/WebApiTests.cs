@@ -79,6 +79,11 @@ namespace Velrevex.Tests.WebApi
             HttpResponseMessage giris = await Giris("ADMIN", "yanlis");
 
             Assert.Equal(HttpStatusCode.NoContent, giris.StatusCode);
+
+            // db/03's RENVIVEL has no password: a login that sends none is refused on both routes
+            Assert.NotEqual(HttpStatusCode.OK, (await Giris("RENVIVEL", null)).StatusCode);
+            Assert.NotEqual(HttpStatusCode.OK, (await client.PostAsync("api/Login/LoginUser", new StringContent(
+                new JObject { ["UserName"] = "RENVIVEL" }.ToString(), Encoding.UTF8, "application/json"))).StatusCode);
         }
 
         [Fact]
