@@ -84,6 +84,20 @@ namespace Velrevex.Tests.WebApi
             Assert.NotEqual(HttpStatusCode.OK, (await Giris("RENVIVEL", null)).StatusCode);
             Assert.NotEqual(HttpStatusCode.OK, (await client.PostAsync("api/Login/LoginUser", new StringContent(
                 new JObject { ["UserName"] = "RENVIVEL" }.ToString(), Encoding.UTF8, "application/json"))).StatusCode);
+
+            // as is the purchasing login of a supplier's e-login that has none (db/27's company 3300)
+            var satKurumsal = WebApiIstemci.Sorgu("insert into satkurumsal (kurumsalid, guncellenebilir, kodu, pasif, sirketid, guncellemetarihi, silinmis) values (3300, false, 'TDR', false, 1, now(), false) returning id");
+            WebApiIstemci.Sorgu("insert into satkurumsalelogin (satkurumsalid, sirano, kullaniciadi, efatura, guncellemetarihi, silinmis) values (@id, 1, 'TEDARIKCI', false, now(), false)", ("id", satKurumsal));
+            try
+            {
+                Assert.NotEqual(HttpStatusCode.OK, (await client.PostAsync("api/satinalma/Login", new StringContent(
+                    new JObject { ["UserName"] = "TEDARIKCI", ["VergiNo"] = "1234567890" }.ToString(), Encoding.UTF8, "application/json"))).StatusCode);
+            }
+            finally
+            {
+                WebApiIstemci.Sorgu("delete from satkurumsalelogin where satkurumsalid = @id", ("id", satKurumsal));
+                WebApiIstemci.Sorgu("delete from satkurumsal where id = @id", ("id", satKurumsal));
+            }
         }
 
         [Fact]

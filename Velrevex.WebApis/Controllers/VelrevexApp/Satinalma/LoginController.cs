@@ -23,7 +23,7 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp.Satinalma
         [AllowAnonymous]
         public IActionResult Post(ViewSatinalmaLogin loginView)
         {
-            if (loginView == null || loginView.UserName == "" || loginView.Password =="" || loginView.VergiNo=="")
+            if (loginView == null || loginView.UserName == "" || string.IsNullOrEmpty(loginView.Password) || loginView.VergiNo=="")
             {
           return BadRequest();
             }
