@@ -1,5 +1,6 @@
 using Velrevex.Data;
 using Velrevex.Data.Model.Pos;
+using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using Velrevex.Interface;
 using Velrevex.WebApis.Validation;
 
@@ -25,7 +26,7 @@ namespace Velrevex.WebApis.Controllers.POS
         [HttpPost]
         public IActionResult Post(LoginView loginView)
         {
-            if (loginView == null || loginView.UserName == "" || loginView.Password == "")
+            if (loginView == null || loginView.UserName == "" || string.IsNullOrEmpty(loginView.Password))
                 return BadRequest();
 
             var posGarson =
@@ -39,7 +40,7 @@ namespace Velrevex.WebApis.Controllers.POS
             if (posGarson == null)
                 return NoContent();
 
-            if (posGarson.Kullanici.Sifre == loginView.Password)
+            if (posGarson.Kullanici.Sifre == new KullaniciGelismisSifre().TuzlamaEncryptor(loginView.Password))
             {
                 var token = _validateUser.ValidateUser(loginView.UserName, loginView.UserName);
                 if (token is null)

@@ -1,7 +1,10 @@
 using System.Linq;
 using System.Net;
+using System.Net.Http;
+using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
+using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using Xunit;
 
 namespace Velrevex.Tests.WebApi
@@ -61,6 +64,39 @@ namespace Velrevex.Tests.WebApi
             {
                 Sorgu("delete from poskart where id = @id", ("id", kart));
                 Sorgu("update onbparam set deger = 'False' where parametre = 130");
+            }
+        }
+
+        /// <summary>
+        /// The waiter's login (api/PosLogin) reads db/22's GARSON's password as the desktop login does (KullaniciGelismisSifre):
+        /// with the advanced password option (onbparam 146) True, as stored encrypted. A login without a password is refused,
+        /// also for a waiter who has none.
+        /// </summary>
+        [Fact]
+        public async Task Garson_sifresiyle_girer()
+        {
+            Task<HttpResponseMessage> giris(string sifre) => Client.PostAsync("api/PosLogin", new StringContent(
+                new JObject { ["UserName"] = "GARSON", ["Password"] = sifre }.ToString(), Encoding.UTF8, "application/json"));
+            Assert.Equal(HttpStatusCode.OK, (await giris("1234")).StatusCode);
+            Sorgu("insert into onbparam (parametre, kodu, deger, silinmis, guncellemetarihi) values (146, 'BuyukKucukSifre', 'True', false, now())");
+            try
+            {
+                Sorgu("update kullanici set sifre = @s where kodu = 'GARSON'", ("s", new KullaniciGelismisSifre().TuzlamaEncryptor("1234")));
+                Assert.Equal(HttpStatusCode.OK, (await giris("1234")).StatusCode);
+            }
+            finally
+            {
+                Sorgu("delete from onbparam where parametre = 146");
+                Sorgu("update kullanici set sifre = '1234' where kodu = 'GARSON'");
+            }
+            Sorgu("update kullanici set sifre = null where kodu = 'GARSON'");
+            try
+            {
+                Assert.NotEqual(HttpStatusCode.OK, (await giris(null)).StatusCode);
+            }
+            finally
+            {
+                Sorgu("update kullanici set sifre = '1234' where kodu = 'GARSON'");
             }
         }
     }
