@@ -239,12 +239,15 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
         {
             if (parametre)
             {
+                // already on (a later save of the settings): the passwords are stored encrypted already
+                if (GelismisSifreleme())
+                    return;
                 parametre0 = parametre;
                 var kod = Interface.Data.ReadWrite<Kullanici>(s => s.Silinmis == false);
                 List<Kullanici> kt = kod.DataList.ToList();
                 foreach (Kullanici kullanici in kt)
                 {
-                    kullanici.Sifre = TuzlamaEncryptor(kullanici.Sifre);
+                    kullanici.Sifre = kullanici.Sifre == null ? null : TuzlamaEncryptor(kullanici.Sifre);
                     kullanici.SonSifreTarihi = DateTime.Now;
                     kullanici.KalanSifreHakki = 3;
                 }
@@ -274,7 +277,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                 List<Kullanici> kt = kod.DataList.ToList();
                 foreach (Kullanici kullanici in kt)
                 {
-                    kullanici.Sifre = TuzlamaDecryptor(kullanici.Sifre);
+                    kullanici.Sifre = kullanici.Sifre == null ? null : TuzlamaDecryptor(kullanici.Sifre);
                 }
                 kod.Context.SaveChanges();
             }

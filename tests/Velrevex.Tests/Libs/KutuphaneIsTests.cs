@@ -430,6 +430,40 @@ namespace Velrevex.Tests.Libs
         }
 
         /// <summary>
+        /// The advanced password option (onbparam 146), as FrmParametre's save handles its row: each save with True runs
+        /// KullaniciGelismisSifre.TuzlamaAktifPasif(true) (before the row is stored, and again at every later save while
+        /// it is on), one with False TuzlamaAktifPasif(false). Over db/03's users (RENVIVEL has no password) it turns on,
+        /// ADMIN's password is 1234 encrypted once (what the login compares) after a second save, and turning it off gives back the plain password.
+        /// </summary>
+        [Fact]
+        public void GelismisSifre_IkinciKayittaBirKezSifreliKalirVeKapanir()
+        {
+            // as in the front office, whose reads of the option are untracked (a desktop session's messages)
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
+            try
+            {
+                new Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other.KullaniciGelismisSifre().TuzlamaAktifPasif(true);
+                // the row FrmParametre's distribution made, if an earlier run did, or a new one
+                Veritabani.BaskaBaglantidan("update onbparam set deger = 'True' where parametre = 146; " +
+                    "insert into onbparam (parametre, kodu, deger, silinmis, guncellemetarihi) select 146, 'BuyukKucukSifre', 'True', false, now() where not exists (select 1 from onbparam where parametre = 146)");
+                new Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other.KullaniciGelismisSifre().TuzlamaAktifPasif(true);
+                // what the login compares (BaseGirisForm.KullaniciBul): 1234 encrypted once
+                Assert.Equal(new Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other.KullaniciGelismisSifre().TuzlamaEncryptor("1234"), Deger("select sifre from kullanici where kodu = 'ADMIN'"));
+
+                new Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other.KullaniciGelismisSifre().TuzlamaAktifPasif(false);
+                Veritabani.BaskaBaglantidan("update onbparam set deger = 'False' where parametre = 146");
+                Assert.Equal("1234", Deger("select sifre from kullanici where kodu = 'ADMIN'"));
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                Veritabani.BaskaBaglantidan("update onbparam set deger = 'False' where parametre = 146; delete from sifrekurallari; " +
+                    "update kullanici set sifre = '1234' where kodu in ('ADMIN', 'GARSON'); update kullanici set sifre = null where kodu in ('RENVIVEL', 'MSTR')");
+            }
+        }
+
+        /// <summary>
         /// Yönetim → Parametreler → FrmIFSParametre (db/35 3505), once FrmParametre has distributed its rows: the
         /// service's fields typed, "CLIENT ID AL" lists the IFS service's companies (stubs/IfsServis, as the README
         /// starts it), one chosen, "KAYDET" writes the settings to onbparam, and the screen shows them again.
