@@ -23,6 +23,9 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
     [Authorize]
     public class ReportController : ControllerBase
     {
+        /// <summary>The user's view permission on the report, as GetReport lists the reports a user may see.</summary>
+        private static bool GoruntulemeYetkisiVar(int kullaniciId, string raporKodu) =>
+            Velrevex.Data.Model.Ortak.Kullanici.WebIzinListesi(kullaniciId).Any(x => x.Tip == Velrevex.Interface.WebIzinTipi.Goruntuleme && x.Act == raporKodu);
 
         [HttpPost("ExecuteReport")]
         public IActionResult ExecuteReport(ReportExecuteRequestView reportExecuteView)
@@ -35,7 +38,7 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
             {
                 return BadRequest(new { Result = false, Message = "report code cannot be empty or null" });
             }
-            else if (Velrevex.Data.Model.Ortak.Kullanici.WebIzinListesi(reportExecuteView.KullaniciId).Where(x => x.Tip == Velrevex.Interface.WebIzinTipi.Goruntuleme && x.Act == reportExecuteView.ReportCode).Count() == 0)
+            else if (!GoruntulemeYetkisiVar(reportExecuteView.KullaniciId, reportExecuteView.ReportCode))
             {
                 return BadRequest(new { Result = false, Message = "Raporu Görüntüleme Yetkiniz Bulunmuyor." });
             }
@@ -234,7 +237,7 @@ namespace Velrevex.WebApis.Controllers.VelrevexApp
                     Message = "Rapor Kodu Boş Olamaz"
                 });
             }
-            else if (Velrevex.Data.Model.Ortak.Kullanici.WebIzinListesi(reportExecuteView.KullaniciId).Where(x => x.Tip == Velrevex.Interface.WebIzinTipi.Goruntuleme && x.Act == reportExecuteView.ReportCode).Count() == 0)
+            else if (!GoruntulemeYetkisiVar(reportExecuteView.KullaniciId, reportExecuteView.ReportCode))
             {
                 return BadRequest(new ReturnHelper<ReportExecuteResponseView>(false, "Raporu Görüntüleme Yetkiniz Bulunmuyor."));
             }
