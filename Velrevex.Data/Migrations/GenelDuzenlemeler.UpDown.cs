@@ -259,22 +259,22 @@ namespace Velrevex.Data.Migrations
             AddColumn("public.posodenmezikram", "odenmezikramtip", c => c.Int(nullable: false));
             AddColumn("public.possipdetay", "posmutfakdurum", c => c.Int(nullable: false));
             AddColumn("public.possipana", "possipanamasadurum", c => c.Int(nullable: false));
-            // folioid is non-nullable and later gets a foreign key to public.folio. Every existing
-            // possipana row must end up with a valid folio id.
-            AddColumn("public.possipana", "folioid", c => c.Int(nullable: false));
+            // folioid is nullable, as in the model, and later gets a foreign key to public.folio.
+            // Existing possipana rows get null.
+            AddColumn("public.possipana", "folioid", c => c.Int());
             AddColumn("public.posodemetipi", "depkodid", c => c.Int());
             AddColumn("public.posodemeler", "hrkkey", c => c.String());
             AddColumn("public.posodemebazhareket", "tutar", c => c.Double(nullable: false));
             AddColumn("public.bolumsaat", "rezervasyonsaati", c => c.DateTime());
-            // bolumsaatid is non-nullable and gets a foreign key to public.bolumsaat. Existing
-            // table definitions must match a bolumsaat row.
-            AddColumn("public.restoranbolummasatanim", "bolumsaatid", c => c.Int(nullable: false));
+            // bolumsaatid is nullable, as in the model, and gets a foreign key to public.bolumsaat.
+            // Existing table definitions get null.
+            AddColumn("public.restoranbolummasatanim", "bolumsaatid", c => c.Int());
             AddColumn("public.paketindirimtipi", "raporsira", c => c.Int(nullable: false));
-            // These three non-nullable address columns each get a foreign key below, so every
-            // existing adres row must hold an id that exists in the matching table.
-            AddColumn("public.adres", "ulkeid", c => c.Int(nullable: false));
-            AddColumn("public.adres", "ilceid", c => c.Int(nullable: false));
-            AddColumn("public.adres", "ilid", c => c.Int(nullable: false));
+            // These three address columns are nullable, as in the model, and each gets a foreign
+            // key below. Existing adres rows get null, since the address tables start empty.
+            AddColumn("public.adres", "ulkeid", c => c.Int());
+            AddColumn("public.adres", "ilceid", c => c.Int());
+            AddColumn("public.adres", "ilid", c => c.Int());
             DropColumn("public.possipana", "possipdurum");
             DropColumn("public.possipana", "rezid");
             DropColumn("public.restoranbolummasatanim", "bolumsaat");

@@ -1,0 +1,47 @@
+using Velrevex.Data.Migrations;
+using Xunit;
+
+namespace Velrevex.Tests.Data
+{
+    public partial class MigrationTests
+    {
+        /// <summary>
+        /// Addresses, POS orders and table definitions already there get no country, province,
+        /// district, folio or hour (the model's ids are nullable), and keep their data.
+        /// </summary>
+        [Fact]
+        public void GenelDuzenlemeler_VarOlanAdresSiparisVeMasaKalir()
+        {
+            using (var conn = UpCalistir(new GenelDuzenlemeler(), @"
+                create table sirket (id serial primary key);
+                create table possatkod (id serial primary key);
+                create table posaltkategoriler (id serial primary key);
+                create table depkod (id serial primary key);
+                create table possipdetay (id serial primary key);
+                create table folio (id serial primary key);
+                create table bolumsaat (id serial primary key);
+                create table posodenmezikram (id serial primary key, sirketid int, kodu text, pasif bool);
+                create index ""posodenmezikram_SirketKod"" on posodenmezikram (sirketid);
+                create table rezervasyon (id serial primary key, sirketid int, sirketkod int, rezervasyontarih timestamp,
+                    gecelememusteriid int, restoranbolummasatanimid int, pasif bool);
+                create index ""rezervasyon_SirketKod"" on rezervasyon (sirketid);
+                create table possipana (id serial primary key, fisno int, possipdurum int, rezid int);
+                create table posodemetipi (id serial primary key);
+                create table posodemeler (id serial primary key);
+                create table posodemebazhareket (id serial primary key);
+                create table restoranbolummasatanim (id serial primary key, kodu text, bolumsaat text);
+                create table paketindirimtipi (id serial primary key);
+                create table adres (id serial primary key, adrestext text);
+                create table enumparalookup (id int);
+                create table poscondimentlertanim (id int);
+                insert into adres (adrestext) values ('Atatürk Cd. 5');
+                insert into possipana (fisno, possipdurum) values (17, 1);
+                insert into restoranbolummasatanim (kodu, bolumsaat) values ('M1', '19:00');"))
+            {
+                Assert.Equal("Atatürk Cd. 5", Oku(conn, "select adrestext from adres where ulkeid is null and ilid is null and ilceid is null"));
+                Assert.Equal(17, Oku(conn, "select fisno from possipana where folioid is null"));
+                Assert.Equal("M1", Oku(conn, "select kodu from restoranbolummasatanim where bolumsaatid is null"));
+            }
+        }
+    }
+}
