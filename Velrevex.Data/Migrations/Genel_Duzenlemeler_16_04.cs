@@ -7,9 +7,9 @@ namespace Velrevex.Data.Migrations
     {
         public override void Up()
         {
-            // Existing agency rows get 0, so the foreign key added below needs an onbreferans row
-            // with id 0.
-            AddColumn("public.acenta", "onbreferansid", c => c.Int(nullable: false));
+            // onbreferansid is nullable, as in the model, so existing agency rows get null and pass
+            // the foreign key added below.
+            AddColumn("public.acenta", "onbreferansid", c => c.Int());
             AddColumn("public.bavelbilgitanim", "unitno", c => c.String());
             // Both switchboard settings are non-nullable and start at 0 on existing rows.
             AddColumn("public.santral", "kontorsaniye", c => c.Int(nullable: false));

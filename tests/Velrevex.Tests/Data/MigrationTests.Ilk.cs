@@ -43,5 +43,19 @@ namespace Velrevex.Tests.Data
                 Assert.Equal("M1", Oku(conn, "select kodu from restoranbolummasatanim where bolumsaatid is null"));
             }
         }
+
+        /// <summary>An agency already there gets no reference (the model's id is nullable).</summary>
+        [Fact]
+        public void Genel_Duzenlemeler_16_04_VarOlanAcentaKalir()
+        {
+            using (var conn = UpCalistir(new Genel_Duzenlemeler_16_04(), @"
+                create table onbreferans (id serial primary key);
+                create table acenta (id serial primary key, kodu text);
+                create table bavelbilgitanim (id serial primary key);
+                create table santral (id serial primary key);
+                create table sirketbilgi (id serial primary key);
+                insert into acenta (kodu) values ('TUI');"))
+                Assert.Equal("TUI", Oku(conn, "select kodu from acenta where onbreferansid is null"));
+        }
     }
 }
