@@ -52,7 +52,7 @@ namespace Velrevex.Data.Migrations
             AddColumn("public.anket", "rezid", c => c.Int(nullable: false));
             AddColumn("public.crmyorumana", "crmpersonelid", c => c.Int(nullable: false));
             AddColumn("public.crmyorumana", "rezid", c => c.Int(nullable: false));
-            AddColumn("public.rezervasyon", "rezid", c => c.Int(nullable: false));
+            AddColumn("public.rezervasyon", "rezid", c => c.Int());
             CreateIndex("public.anket", "musteriid");
             CreateIndex("public.anket", "rezid");
             CreateIndex("public.crmyorumana", "crmpersonelid");

@@ -57,5 +57,26 @@ namespace Velrevex.Tests.Data
                 insert into acenta (kodu) values ('TUI');"))
                 Assert.Equal("TUI", Oku(conn, "select kodu from acenta where onbreferansid is null"));
         }
+
+        /// <summary>
+        /// A restaurant booking already there gets no stay (the model's rezid is nullable).
+        /// </summary>
+        [Fact]
+        public void Duzenlemeler_21_04_20_16_VarOlanMasaRezervasyonuKalir()
+        {
+            using (var conn = UpCalistir(new duzenlemeler_21_04_20_16(), @"
+                create table sirket (id serial primary key);
+                create table musteri (id serial primary key);
+                create table rez (id serial primary key);
+                create table gecelememusteri (id serial primary key);
+                create table anket (id serial primary key, gecelememusteriid int);
+                alter table anket add constraint ""FK_public.anket_public.gecelememusteri_gecelememusteriid""
+                    foreign key (gecelememusteriid) references gecelememusteri (id);
+                create index ""anket_IX_gecelememusteriid"" on anket (gecelememusteriid);
+                create table crmyorumana (id serial primary key);
+                create table rezervasyon (id serial primary key, no int);
+                insert into rezervasyon (no) values (4);"))
+                Assert.Equal(4, Oku(conn, "select no from rezervasyon where rezid is null"));
+        }
     }
 }
