@@ -15,9 +15,12 @@ namespace Velrevex.Data.Migrations
             DropIndex("public.ciktitaslak", "KullaniciId");
             DropIndex("public.ciktitaslak", "CiktiKodu");
             AddColumn("public.ciktitaslak", "taslakkodu", c => c.String());
-            AddColumn("public.ciktitaslak", "taslaktipi", c => c.Int(nullable: false));
+            AddColumn("public.ciktitaslak", "taslaktipi", c => c.Int());
             AddColumn("public.ciktitaslak", "gridciktisi", c => c.Binary());
             AddColumn("public.ciktitaslak", "sirketid", c => c.Int(nullable: false));
+            // Existing drafts go to company 1, the default company (OnburoParams.Sid), so the
+            // foreign key below finds their company.
+            Sql("update public.ciktitaslak set sirketid = 1");
             CreateIndex("public.ciktitaslak", new[] { "sirketid", "kullaniciid", "ciktikodu", "taslakkodu" }, unique: true, name: "SirketKod");
             AddForeignKey("public.ciktitaslak", "sirketid", "public.sirket", "id");
         }

@@ -78,5 +78,22 @@ namespace Velrevex.Tests.Data
                 insert into rezervasyon (no) values (4);"))
                 Assert.Equal(4, Oku(conn, "select no from rezervasyon where rezid is null"));
         }
+
+        /// <summary>
+        /// A print draft already there goes to the default company 1 and keeps no draft type, the
+        /// type PrintView looks a user's draft up by.
+        /// </summary>
+        [Fact]
+        public void Genel_Duzenleme_04_06_VarOlanTaslakSirket1eGider()
+        {
+            using (var conn = UpCalistir(new genel_duzenleme_04_06(), @"
+                create table sirket (id serial primary key);
+                insert into sirket (id) values (1);
+                create table ciktitaslak (id serial primary key, kullaniciid int, ciktikodu text);
+                create unique index ""ciktitaslak_KullaniciId"" on ciktitaslak (kullaniciid);
+                create unique index ""ciktitaslak_CiktiKodu"" on ciktitaslak (ciktikodu);
+                insert into ciktitaslak (kullaniciid, ciktikodu) values (1, 'RezListe');"))
+                Assert.Equal("RezListe", Oku(conn, "select ciktikodu from ciktitaslak where sirketid = 1 and taslaktipi is null"));
+        }
     }
 }
