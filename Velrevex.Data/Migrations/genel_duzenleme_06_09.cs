@@ -71,8 +71,8 @@ namespace Velrevex.Data.Migrations
                 .Index(t => t.guncellemetarihi);
             
             // Mail addresses of a sales mail group, one row per address, ordered by sirano. The
-            // address and order columns are dropped from saturungrupmail further down. Rows here
-            // are deleted together with their saturungrupmail parent.
+            // address and order columns are copied here and then dropped from saturungrupmail
+            // further down. Rows here are deleted together with their saturungrupmail parent.
             CreateTable(
                 "public.satmail",
                 c => new
@@ -124,7 +124,8 @@ namespace Velrevex.Data.Migrations
             AddColumn("public.departmanana", "referansid", c => c.Int());
             // These company columns are not nullable, so existing rows receive the column type's
             // default value when the column is added. The foreign keys to sirket are only added
-            // after this value is in place.
+            // after this value is in place; saturungrupkurumsal and saturungrupmail take their
+            // group's company before then.
             AddColumn("public.onayadimkullanici", "sirketid", c => c.Int(nullable: false));
             AddColumn("public.onayadimkullanici", "izciid", c => c.Int());
             AddColumn("public.satanlasmaana", "sirketid", c => c.Int(nullable: false));
@@ -159,7 +160,14 @@ namespace Velrevex.Data.Migrations
             CreateIndex("public.siphrkana", new[] { "sirketid", "siphrktarih", "no" }, unique: true, name: "SirketKod");
             CreateIndex("public.siphrkana", "saturungrupid");
             // Each sales group may now appear only once per company in the corporate and mail
-            // tables. The per-customer and per-address rows move to satkurumsal and satmail.
+            // tables. The per-customer and per-address rows move to satkurumsal and satmail, under
+            // the group's first row, which takes the group's company; the group's other rows go.
+            Sql("update public.saturungrupkurumsal k set sirketid = g.sirketid from public.saturungrup g where g.id = k.saturungrupid");
+            Sql("update public.saturungrupmail m set sirketid = g.sirketid from public.saturungrup g where g.id = m.saturungrupid");
+            Sql("insert into public.satkurumsal (kurumsalid, saturungrupkurumsalid, kodu, pasif, sirketid, guncellemetarihi, guncellenebilir) select k.kurumsalid, (select min(i.id) from public.saturungrupkurumsal i where i.saturungrupid = k.saturungrupid), k.id::text, false, k.sirketid, k.guncellemetarihi, false from public.saturungrupkurumsal k");
+            Sql("insert into public.satmail (saturungrupmailid, mailadresi, sirano, guncellemetarihi, guncellenebilir) select (select min(i.id) from public.saturungrupmail i where i.saturungrupid = m.saturungrupid), m.mailadresi, m.sirano, m.guncellemetarihi, false from public.saturungrupmail m");
+            Sql("delete from public.saturungrupkurumsal k where exists (select 1 from public.saturungrupkurumsal i where i.saturungrupid = k.saturungrupid and i.id < k.id)");
+            Sql("delete from public.saturungrupmail m where exists (select 1 from public.saturungrupmail i where i.saturungrupid = m.saturungrupid and i.id < m.id)");
             CreateIndex("public.saturungrupkurumsal", new[] { "sirketid", "saturungrupid" }, unique: true, name: "SirketKod");
             CreateIndex("public.saturungrupmail", new[] { "sirketid", "saturungrupid" }, unique: true, name: "SirketKod");
             CreateIndex("public.departmanana", "referansid");

@@ -95,5 +95,75 @@ namespace Velrevex.Tests.Data
                 insert into ciktitaslak (kullaniciid, ciktikodu) values (1, 'RezListe');"))
                 Assert.Equal("RezListe", Oku(conn, "select ciktikodu from ciktitaslak where sirketid = 1 and taslaktipi is null"));
         }
+
+        /// <summary>
+        /// A sales group's mail addresses and corporate customers, one row each before, move to
+        /// satmail and satkurumsal under one row of the group, which takes the group's company.
+        /// </summary>
+        [Fact]
+        public void Genel_Duzenleme_06_09_SatisGrubununAdresleriVeKurumsallariTasinir()
+        {
+            using (var conn = UpCalistir(new genel_duzenleme_06_09(), @"
+                create table sirket (id serial primary key);
+                insert into sirket (id) values (1), (2);
+                create table kullanici (id serial primary key);
+                create table kurumsal (id serial primary key);
+                insert into kurumsal (id) values (7), (8);
+                create table urunmarka (id serial primary key);
+                create table onayadim (id serial primary key);
+                create table onbreferans (id serial primary key);
+                create table saturungrup (id serial primary key, sirketid int);
+                insert into saturungrup (id, sirketid) values (3, 2);
+                create table saturungrupmail (id serial primary key, saturungrupid int, mailadresi text, sirano int, guncellemetarihi timestamp);
+                create index ""saturungrupmail_SirketKod"" on saturungrupmail (saturungrupid, sirano);
+                insert into saturungrupmail (saturungrupid, mailadresi, sirano, guncellemetarihi)
+                    values (3, 'satis@otel.com', 1, now()), (3, 'muhasebe@otel.com', 2, now());
+                create table saturungrupkurumsal (id serial primary key, saturungrupid int, kurumsalid int, guncellemetarihi timestamp);
+                create index ""saturungrupkurumsal_SirketKod"" on saturungrupkurumsal (saturungrupid, kurumsalid);
+                alter table saturungrupkurumsal add constraint ""FK_public.saturungrupkurumsal_public.kurumsal_kurumsalid""
+                    foreign key (kurumsalid) references kurumsal (id);
+                insert into saturungrupkurumsal (saturungrupid, kurumsalid, guncellemetarihi) values (3, 7, now()), (3, 8, now());
+                create table siphrkmiktar (id serial primary key);
+                create table siphrkteklif (id serial primary key, sirketid int, kodu text, adi text, pasif bool, sirano int,
+                    siphrkmiktarid int, kurumsalid int);
+                alter table siphrkteklif add constraint ""FK_public.siphrkteklif_public.sirket_sirketid"" foreign key (sirketid) references sirket (id);
+                create index ""siphrkteklif_SirketKod"" on siphrkteklif (sirketid);
+                create table satanlasmaana (id serial primary key, kodu text);
+                create index ""satanlasmaana_SirketKod"" on satanlasmaana (kodu);
+                create table satanlasmadetay (id serial primary key, satanlasmaanaid int, sirano int, urunmarkaid int not null);
+                alter table satanlasmadetay add constraint ""FK_public.satanlasmadetay_public.urunmarka_urunmarkaid""
+                    foreign key (urunmarkaid) references urunmarka (id);
+                create index ""satanlasmadetay_SirketKod"" on satanlasmadetay (sirano);
+                create index ""satanlasmadetay_IX_urunmarkaid"" on satanlasmadetay (urunmarkaid);
+                create table siphrkana (id serial primary key, siphrktarih timestamp, sirano int, saturungrupid int not null);
+                alter table siphrkana add constraint ""FK_public.siphrkana_public.saturungrup_saturungrupid""
+                    foreign key (saturungrupid) references saturungrup (id);
+                create index ""siphrkana_SirketKod"" on siphrkana (sirano);
+                create index ""siphrkana_IX_saturungrupid"" on siphrkana (saturungrupid);
+                create table siphrkdetay (id serial primary key, siphrkanaid int, sirano int, urunmarkaid int not null, onayadimid int not null);
+                alter table siphrkdetay add constraint ""FK_public.siphrkdetay_public.onayadim_onayadimid"" foreign key (onayadimid) references onayadim (id);
+                alter table siphrkdetay add constraint ""FK_public.siphrkdetay_public.urunmarka_urunmarkaid"" foreign key (urunmarkaid) references urunmarka (id);
+                create index ""siphrkdetay_SirketKod"" on siphrkdetay (sirano);
+                create index ""siphrkdetay_IX_siphrkanaid"" on siphrkdetay (siphrkanaid);
+                create index ""siphrkdetay_IX_urunmarkaid"" on siphrkdetay (urunmarkaid);
+                create index ""siphrkdetay_IX_onayadimid"" on siphrkdetay (onayadimid);
+                create table referans (id serial primary key, onbreferansid int not null);
+                alter table referans add constraint ""FK_public.referans_public.onbreferans_onbreferansid""
+                    foreign key (onbreferansid) references onbreferans (id);
+                create index ""referans_IX_onbreferansid"" on referans (onbreferansid);
+                create table posadisyon (id serial primary key, sirketid int, adisyonno int, posadisyonseriid int);
+                create index ""posadisyon_SirketKod"" on posadisyon (sirketid);
+                create index ""posadisyon_IX_posadisyonseriid"" on posadisyon (posadisyonseriid);
+                create table onayadimkullanici (id serial primary key, onayadimid int, kullaniciid int);
+                create index ""onayadimkullanici_SirketKod"" on onayadimkullanici (onayadimid);
+                create table musterikonaklamaek (id serial primary key);
+                create table departmanana (id serial primary key);"))
+            {
+                Assert.Equal("satis@otel.com,muhasebe@otel.com", Oku(conn, @"select string_agg(s.mailadresi, ',' order by s.sirano)
+                    from satmail s join saturungrupmail m on m.id = s.saturungrupmailid where m.saturungrupid = 3 and m.sirketid = 2"));
+                Assert.Equal("7,8", Oku(conn, @"select string_agg(s.kurumsalid::text, ',' order by s.kurumsalid)
+                    from satkurumsal s join saturungrupkurumsal k on k.id = s.saturungrupkurumsalid where k.saturungrupid = 3 and s.sirketid = 2"));
+            }
+        }
     }
 }
