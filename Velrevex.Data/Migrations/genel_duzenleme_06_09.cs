@@ -123,9 +123,9 @@ namespace Velrevex.Data.Migrations
             AddColumn("public.musterikonaklamaek", "iysgenelonay", c => c.Boolean());
             AddColumn("public.departmanana", "referansid", c => c.Int());
             // These company columns are not nullable, so existing rows receive the column type's
-            // default value when the column is added. The foreign keys to sirket are only added
-            // after this value is in place; saturungrupkurumsal and saturungrupmail take their
-            // group's company before then.
+            // default value, 0, when the column is added. The foreign keys to sirket are only added
+            // after each row has taken its company below: its sales group's or its header's, else
+            // company 1, the default company (OnburoParams.Sid).
             AddColumn("public.onayadimkullanici", "sirketid", c => c.Int(nullable: false));
             AddColumn("public.onayadimkullanici", "izciid", c => c.Int());
             AddColumn("public.satanlasmaana", "sirketid", c => c.Int(nullable: false));
@@ -144,6 +144,11 @@ namespace Velrevex.Data.Migrations
             AddColumn("public.siphrkdetay", "sirketid", c => c.Int(nullable: false));
             AddColumn("public.siphrkdetay", "izciid", c => c.Int());
             AddColumn("public.sipmik", "izciid", c => c.Int());
+            Sql("update public.onayadimkullanici set sirketid = 1");
+            Sql("update public.satanlasmaana set sirketid = 1");
+            Sql("update public.satanlasmadetay d set sirketid = coalesce((select a.sirketid from public.satanlasmaana a where a.id = d.satanlasmaanaid), 1)");
+            Sql("update public.siphrkana a set sirketid = coalesce((select g.sirketid from public.saturungrup g where g.id = a.saturungrupid), 1)");
+            Sql("update public.siphrkdetay d set sirketid = coalesce((select a.sirketid from public.siphrkana a where a.id = d.siphrkanaid), 1)");
             // Making these reference columns nullable lets rows exist without a brand, sales
             // group, approval step or referans link.
             AlterColumn("public.satanlasmadetay", "urunmarkaid", c => c.Int());

@@ -99,9 +99,10 @@ namespace Velrevex.Tests.Data
         /// <summary>
         /// A sales group's mail addresses and corporate customers, one row each before, move to
         /// satmail and satkurumsal under one row of the group, which takes the group's company.
+        /// Order headers and lines take their sales group's company, the other rows company 1.
         /// </summary>
         [Fact]
-        public void Genel_Duzenleme_06_09_SatisGrubununAdresleriVeKurumsallariTasinir()
+        public void Genel_Duzenleme_06_09_VarOlanSatinalmaKayitlariTasinir()
         {
             using (var conn = UpCalistir(new genel_duzenleme_06_09(), @"
                 create table sirket (id serial primary key);
@@ -157,12 +158,22 @@ namespace Velrevex.Tests.Data
                 create table onayadimkullanici (id serial primary key, onayadimid int, kullaniciid int);
                 create index ""onayadimkullanici_SirketKod"" on onayadimkullanici (onayadimid);
                 create table musterikonaklamaek (id serial primary key);
-                create table departmanana (id serial primary key);"))
+                create table departmanana (id serial primary key);
+                insert into urunmarka (id) values (1);
+                insert into onayadim (id) values (1);
+                insert into kullanici (id) values (1);
+                insert into onayadimkullanici (onayadimid, kullaniciid) values (1, 1);
+                insert into satanlasmaana (id, kodu) values (1, 'AN1');
+                insert into satanlasmadetay (satanlasmaanaid, sirano, urunmarkaid) values (1, 1, 1);
+                insert into siphrkana (id, siphrktarih, sirano, saturungrupid) values (1, '2021-09-01', 1, 3), (2, '2021-09-02', 2, 3);
+                insert into siphrkdetay (siphrkanaid, sirano, urunmarkaid, onayadimid) values (2, 1, 1, 1);"))
             {
                 Assert.Equal("satis@otel.com,muhasebe@otel.com", Oku(conn, @"select string_agg(s.mailadresi, ',' order by s.sirano)
                     from satmail s join saturungrupmail m on m.id = s.saturungrupmailid where m.saturungrupid = 3 and m.sirketid = 2"));
                 Assert.Equal("7,8", Oku(conn, @"select string_agg(s.kurumsalid::text, ',' order by s.kurumsalid)
                     from satkurumsal s join saturungrupkurumsal k on k.id = s.saturungrupkurumsalid where k.saturungrupid = 3 and s.sirketid = 2"));
+                Assert.Equal("1,1,1,2", Oku(conn, @"select (select sirketid from onayadimkullanici) || ',' || (select sirketid from satanlasmaana)
+                    || ',' || (select sirketid from satanlasmadetay) || ',' || (select sirketid from siphrkdetay)"));
             }
         }
     }
