@@ -136,9 +136,10 @@ namespace Velrevex.Data.Migrations
             AddColumn("public.saturungrupkurumsal", "izciid", c => c.Int());
             AddColumn("public.saturungrupmail", "sirketid", c => c.Int(nullable: false));
             AddColumn("public.saturungrupmail", "izciid", c => c.Int());
-            // no takes over from sirano, which is dropped further down. A header number must be
-            // unique only within a company and order date.
+            // no takes over from sirano, whose number is copied here before sirano is dropped
+            // further down. A header number must be unique only within a company and order date.
             AddColumn("public.siphrkana", "no", c => c.Int(nullable: false));
+            Sql("update public.siphrkana set no = sirano");
             AddColumn("public.siphrkana", "sirketid", c => c.Int(nullable: false));
             AddColumn("public.siphrkana", "izciid", c => c.Int());
             AddColumn("public.siphrkdetay", "sirketid", c => c.Int(nullable: false));

@@ -99,7 +99,8 @@ namespace Velrevex.Tests.Data
         /// <summary>
         /// A sales group's mail addresses and corporate customers, one row each before, move to
         /// satmail and satkurumsal under one row of the group, which takes the group's company.
-        /// Order headers and lines take their sales group's company, the other rows company 1.
+        /// Order headers and lines take their sales group's company, the other rows company 1,
+        /// and each header keeps its number.
         /// </summary>
         [Fact]
         public void Genel_Duzenleme_06_09_VarOlanSatinalmaKayitlariTasinir()
@@ -165,7 +166,7 @@ namespace Velrevex.Tests.Data
                 insert into onayadimkullanici (onayadimid, kullaniciid) values (1, 1);
                 insert into satanlasmaana (id, kodu) values (1, 'AN1');
                 insert into satanlasmadetay (satanlasmaanaid, sirano, urunmarkaid) values (1, 1, 1);
-                insert into siphrkana (id, siphrktarih, sirano, saturungrupid) values (1, '2021-09-01', 1, 3), (2, '2021-09-02', 2, 3);
+                insert into siphrkana (id, siphrktarih, sirano, saturungrupid) values (1, '2021-09-01', 1, 3), (2, '2021-09-01', 2, 3);
                 insert into siphrkdetay (siphrkanaid, sirano, urunmarkaid, onayadimid) values (2, 1, 1, 1);"))
             {
                 Assert.Equal("satis@otel.com,muhasebe@otel.com", Oku(conn, @"select string_agg(s.mailadresi, ',' order by s.sirano)
@@ -174,6 +175,7 @@ namespace Velrevex.Tests.Data
                     from satkurumsal s join saturungrupkurumsal k on k.id = s.saturungrupkurumsalid where k.saturungrupid = 3 and s.sirketid = 2"));
                 Assert.Equal("1,1,1,2", Oku(conn, @"select (select sirketid from onayadimkullanici) || ',' || (select sirketid from satanlasmaana)
                     || ',' || (select sirketid from satanlasmadetay) || ',' || (select sirketid from siphrkdetay)"));
+                Assert.Equal("1/2,2/2", Oku(conn, "select string_agg(no || '/' || sirketid, ',' order by id) from siphrkana"));
             }
         }
     }
