@@ -64,7 +64,7 @@ namespace Velrevex.Data.Migrations
         
         public override void Down()
         {
-            AddColumn("public.mgbsablon", "sirketid", c => c.Int(nullable: false));
+            AddColumn("public.mgbsablon", "sirketid", c => c.Int());
             // Foreign keys go first, then indexes, then tables, so nothing that is dropped is
             // still referenced.
             DropForeignKey("public.anket", "ankettemaid", "public.ankettema");

@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity.Migrations;
+using System.Data.Entity.Migrations.Model;
+using System.Reflection;
+using Npgsql;
+using Velrevex.Data.Context;
+using Velrevex.Data.Migrations;
+using Xunit;
+
+namespace Velrevex.Tests.Data
+{
+    public partial class MigrationTests
+    {
+        /// <summary>
+        /// UpCalistir, then the migration's Down from a fresh instance of it on the same database, as
+        /// DbMigrator rolls it back.
+        /// </summary>
+        internal static NpgsqlConnection DownCalistir(DbMigration goc, string onceki)
+        {
+            var conn = UpCalistir(goc, onceki);
+            var geri = (DbMigration)Activator.CreateInstance(goc.GetType());
+            geri.Down();
+            var islemler = (IEnumerable<MigrationOperation>)typeof(DbMigration)
+                .GetProperty("Operations", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(geri);
+            foreach (var komut in new VelrevexSqlGenerator().Generate(islemler, "9.5"))
+                Calistir(conn, komut.Sql);
+            return conn;
+        }
+
+        [Fact]
+        public void Rolling_back_the_survey_theme_migration_keeps_several_templates()
+        {
+            using (var conn = DownCalistir(new genel_duzenleme_08_07(),
+                "create table sirket (id serial primary key); insert into sirket values (1);" +
+                "create table mgbsablon (id serial primary key, konuadi text, sirketid int4);" +
+                "alter table mgbsablon add constraint \"FK_public.mgbsablon_public.sirket_sirketid\" foreign key (sirketid) references sirket (id);" +
+                "create unique index \"mgbsablon_SirketKod\" on mgbsablon (sirketid);" +
+                "insert into mgbsablon (konuadi, sirketid) values ('Karşılama', 1), ('Veda', null);" +
+                "create table anketsoru (id serial primary key); create table anket (id serial primary key);"))
+                Assert.Equal(2L, Oku(conn, "select count(*) from mgbsablon where konuadi in ('Karşılama', 'Veda')"));
+        }
+    }
+}
