@@ -28,7 +28,7 @@ namespace Velrevex.Data.Migrations
                 .Index(t => new { t.sirketid, t.kodu }, "SirketKod", unique: true)
                 .Index(t => t.guncellemetarihi);
             
-            AddColumn("public.kolbandiseri", "kolbanditipiid", c => c.Int(nullable: false));
+            AddColumn("public.kolbandiseri", "kolbanditipiid", c => c.Int());
             CreateIndex("public.kolbandiseri", "kolbanditipiid");
             // There is no cascade here, so a band type still referenced by a series cannot be
             // deleted.

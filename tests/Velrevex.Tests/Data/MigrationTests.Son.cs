@@ -40,5 +40,15 @@ namespace Velrevex.Tests.Data
                 "create table anketsoru (id serial primary key); create table anket (id serial primary key);"))
                 Assert.Equal(2L, Oku(conn, "select count(*) from mgbsablon where konuadi in ('Karşılama', 'Veda')"));
         }
+
+        [Fact]
+        public void The_band_type_migration_keeps_the_band_series_already_there()
+        {
+            using (var conn = UpCalistir(new genel_duzenlemeler_23102023(),
+                "create table sirket (id serial primary key); insert into sirket values (1);" +
+                "create table kolbandiseri (id serial primary key, baslangicno int4 not null, sirketid int4 not null);" +
+                "insert into kolbandiseri (baslangicno, sirketid) values (100, 1);"))
+                Assert.Equal(1L, Oku(conn, "select count(*) from kolbandiseri where baslangicno = 100 and kolbanditipiid is null"));
+        }
     }
 }
