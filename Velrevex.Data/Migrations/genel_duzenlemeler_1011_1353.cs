@@ -14,7 +14,8 @@ namespace Velrevex.Data.Migrations
             AddColumn("public.ucakrezervasyon", "cintnsfrsaat", c => c.Time(nullable: false, precision: 6));
             CreateIndex("public.kasaavans", "onbreferansid");
             AddForeignKey("public.kasaavans", "onbreferansid", "public.onbreferans", "id");
-            // The old transfer times are dropped, not copied. Existing rows lose those values.
+            // The old transfer times move into the new time columns before they are dropped.
+            Sql("update public.ucakrezervasyon set cintnsfrsaat = cintransfersaat::time, couttnsfrsaat = couttransfersaat::time");
             DropColumn("public.ucakrezervasyon", "cintransfersaat");
             DropColumn("public.ucakrezervasyon", "couttransfersaat");
         }

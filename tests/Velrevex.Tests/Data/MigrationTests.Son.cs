@@ -50,5 +50,15 @@ namespace Velrevex.Tests.Data
                 "insert into kolbandiseri (baslangicno, sirketid) values (100, 1);"))
                 Assert.Equal(1L, Oku(conn, "select count(*) from kolbandiseri where baslangicno = 100 and kolbanditipiid is null"));
         }
+
+        [Fact]
+        public void The_transfer_time_migration_keeps_the_flight_reservations_transfer_times()
+        {
+            using (var conn = UpCalistir(new genel_duzenlemeler_1011_1353(),
+                "create table onbreferans (id serial primary key); create table kasaavans (id serial primary key);" +
+                "create table ucakrezervasyon (id serial primary key, cintransfersaat timestamp not null, couttransfersaat timestamp not null);" +
+                "insert into ucakrezervasyon (cintransfersaat, couttransfersaat) values ('2022-11-05 14:30', '2022-11-09 10:15');"))
+                Assert.Equal("14:30:00 10:15:00", Oku(conn, "select cintnsfrsaat::time || ' ' || couttnsfrsaat::time from ucakrezervasyon"));
+        }
     }
 }
