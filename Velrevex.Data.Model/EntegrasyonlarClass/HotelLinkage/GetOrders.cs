@@ -196,10 +196,7 @@ public class GetOrders
         /// uint rejects negative ids.
         /// </summary>
         private uint idField;
-        /// <summary>
-        /// byte limits HotelId to 0–255. A larger id throws during deserialization.
-        /// </summary>
-        private byte hotelIdField;
+        private uint hotelIdField;
         /// <summary>
         /// ushort limits PartnerId to 0–65535.
         /// </summary>
@@ -254,7 +251,7 @@ public class GetOrders
             }
         }
 
-        public byte HotelId
+        public uint HotelId
         {
             get
             {

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Npgsql;
 using Velrevex.Base.Components;
+using Velrevex.Data.Model.EntegrasyonlarClass.HotelLinkage;
 using Velrevex.Data.Model.EntegrasyonlarClass.PolisKbs;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
@@ -216,6 +217,25 @@ namespace Velrevex.Tests.Onburo
                 GenelStaticler.UserMessages = oncekiMesajlar;
                 Veritabani.BaskaBaglantidan("delete from musterikonaklamaek where id = 3690; delete from gecelememusteri where id = 3690; delete from musteri where id = 3690; delete from geceleme where id = 3690; delete from rez where id = 3690");
             }
+        }
+
+        /// <summary>
+        /// HotelLinkage's order list, read as HotellinkageService.GetOrders reads the reply: an
+        /// order of a hotel whose id is above 255 is read with its hotel id.
+        /// </summary>
+        [Fact]
+        public void HotelLinkage_SiparisListesiOtelNumarasiylaOkunur()
+        {
+            string cevap = "<soap:Envelope xmlns:soap=\"http://www.w3.org/2003/05/soap-envelope\"><soap:Body>"
+                + "<GetOrdersResponse xmlns=\"XmlServices\"><GetOrdersResult><Orders><Order><Id>5001</Id><HotelId>1234</HotelId><PartnerId>7</PartnerId></Order></Orders>"
+                + "</GetOrdersResult></GetOrdersResponse></soap:Body></soap:Envelope>";
+            var okuyucu = new System.Xml.Serialization.XmlSerializer(typeof(GetOrders.Envelope));
+
+            var zarf = (GetOrders.Envelope)okuyucu.Deserialize(System.Xml.Linq.XDocument.Parse(cevap).Root.CreateReader());
+
+            var siparis = Assert.Single(zarf.Body.GetOrdersResponse.GetOrdersResult.Orders);
+            Assert.Equal(5001u, siparis.Id);
+            Assert.Equal(1234L, (long)siparis.HotelId);
         }
 
         /// <summary>
