@@ -125,6 +125,7 @@ namespace Velrevex.Data.Model.VelrevexJandarmaWebService
         KIRIBATI,
         KUZEY_KIBRIS_TURK_CUMHURIYETI,
         SAINT_KITTS_AND_NEVIS,
+        SOUTH_KOREA,
         NORTH_KOREA,
         KUWAIT,
         LAO_PEOPLES_DEMOCRATIC_REPUBLIC,

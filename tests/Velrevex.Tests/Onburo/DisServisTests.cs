@@ -9,9 +9,11 @@ using DevExpress.XtraEditors;
 using Npgsql;
 using Velrevex.Base.Components;
 using Velrevex.Data.Model.EntegrasyonlarClass.HotelLinkage;
+using Velrevex.Data.Model.EntegrasyonlarClass.JandarmaKbs.Enums;
 using Velrevex.Data.Model.EntegrasyonlarClass.PolisKbs;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
+using Velrevex.Data.Model.VelrevexJandarmaWebService;
 using Velrevex.Interface;
 using Velrevex.Onburo;
 using Velrevex.Tests.Data;
@@ -217,6 +219,17 @@ namespace Velrevex.Tests.Onburo
                 GenelStaticler.UserMessages = oncekiMesajlar;
                 Veritabani.BaskaBaglantidan("delete from musterikonaklamaek where id = 3690; delete from gecelememusteri where id = 3690; delete from musteri where id = 3690; delete from geceleme where id = 3690; delete from rez where id = 3690");
             }
+        }
+
+        /// <summary>
+        /// The gendarmerie's country of a guest's three-letter nationality code (NationEnum): South
+        /// Korea (KOR) and North Korea (PRK) are two countries.
+        /// </summary>
+        [Fact]
+        public void KbsJandarma_UlkeKoduServisinUlkesineCevrilir()
+        {
+            Assert.Equal(snfEnumUlkeler.SOUTH_KOREA, NationEnum.ReturnNationByName("KOR"));
+            Assert.Equal(snfEnumUlkeler.NORTH_KOREA, NationEnum.ReturnNationByName("PRK"));
         }
 
         /// <summary>

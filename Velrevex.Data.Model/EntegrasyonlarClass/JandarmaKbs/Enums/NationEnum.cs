@@ -510,7 +510,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.JandarmaKbs.Enums
 
                 case "KOR":
 
-                    return snfEnumUlkeler.NORTH_KOREA;
+                    return snfEnumUlkeler.SOUTH_KOREA;
 
                 case "KWT":
 
@@ -736,8 +736,6 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.JandarmaKbs.Enums
 
                     return snfEnumUlkeler.PUERTO_RICO;
 
-                // "KOR" also returns this member, so two different inputs produce the same service
-                // value.
                 case "PRK":
 
                     return snfEnumUlkeler.NORTH_KOREA;
