@@ -71,6 +71,33 @@ namespace Velrevex.Tests.Data
                                                                             .Single().Deger) == DateTime.Today));
         }
 
+        /// <summary>
+        /// A folio's posting description (MahsupHazirla.folioAciklamaVer) for a reservation with no
+        /// night record (a copy of db/28's stay 3401 without its nights): the agency is read from
+        /// the night record, so the accommodation tax line holds the stay's dates and no agency.
+        /// </summary>
+        [Fact]
+        public void A_folio_whose_stay_has_no_night_record_gets_its_description_without_an_agency()
+        {
+            string Kopya(string tablo, string degisen) =>
+                "insert into " + tablo + " select (jsonb_populate_record(null::" + tablo + ", to_jsonb(t) || " + degisen + ")).* from " + tablo + " t where id = 3401;";
+            Veritabani.BaskaBaglantidan(Kopya("rez", "jsonb_build_object('id', 3692, 'no', 3692, 'voucher', 'T3692')")
+                                        + Kopya("folio", "jsonb_build_object('id', 3692, 'rezid', 3692)"));
+            try
+            {
+                Assert.True(Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<Folio>(3692) != null && Velrevex.Interface.Data.ReadRam<Rez>(3692) != null));
+                var rez = Velrevex.Interface.Data.ReadRam<Rez>(3692);
+
+                Assert.Equal(rez.CinTarih.Day + "-" + rez.CinTarih.Month + "/" + rez.CoutTarih.Day + "-" + rez.CoutTarih.Month + "-",
+                             MahsupHazirla.folioAciklamaVer(3692, 3610, DepartmanTipi.KonaklamaVergisi));
+                Assert.Equal("Konaklama", MahsupHazirla.folioAciklamaVer(3692, 3610, DepartmanTipi.Oda));
+            }
+            finally
+            {
+                Veritabani.BaskaBaglantidan("delete from folio where id = 3692; delete from rez where id = 3692");
+            }
+        }
+
         [Fact]
         public void A_log_entry_made_with_new_is_inserted_by_its_own_save()
         {
