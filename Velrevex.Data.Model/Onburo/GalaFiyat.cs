@@ -59,12 +59,9 @@ namespace Velrevex.Data.Model.Onburo
             }
         }
 
-        /// <summary>
-        /// These are collections even though the entity holds single foreign key ids.
-        /// </summary>
-        public virtual ICollection<Depkod> Depkod { get; set; }
-        public virtual ICollection<Rez> Rez { get; set; }
-        public virtual ICollection<Hrk> Hrk { get; set; }
+        public virtual Depkod Depkod { get; set; }
+        public virtual Rez Rez { get; set; }
+        public virtual Hrk Hrk { get; set; }
 
         [Index("SirketKod", IsUnique = true, Order = 4)]
         public int DepkodId

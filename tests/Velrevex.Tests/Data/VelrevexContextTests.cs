@@ -102,5 +102,32 @@ namespace Velrevex.Tests.Data
             using (var ctx = new VelrevexContext())
                 Assert.False(ctx.Set<Kullanici>().Any(x => x.Kodu == "FK_YOK"));
         }
+
+        /// <summary>
+        /// A gala price (FrmGalaIslem's row of galafiyat) loads the reservation, department and
+        /// posting its ids name, and its reservation lists it.
+        /// </summary>
+        [Fact]
+        public void A_gala_price_loads_the_rows_its_ids_name()
+        {
+            int id = Convert.ToInt32(Yardimci.Deger("insert into galafiyat (rezid, tarih, depkodid, dovizid, tutar, hrkid, sirketid, guncellemetarihi, silinmis) "
+                                                    + "values (3401, current_date, 6601, 3000, 50, 6510, 1, now(), false) returning id"));
+            try
+            {
+                using (var ctx = new VelrevexContext())
+                {
+                    var gala = ctx.Set<Velrevex.Data.Model.Onburo.GalaFiyat>().Include(g => g.Rez).Include(g => g.Depkod).Include(g => g.Hrk).Single(g => g.Id == id);
+
+                    Assert.Equal(3401, gala.Rez.Id);
+                    Assert.Equal(6601, gala.Depkod.Id);
+                    Assert.Equal(6510, gala.Hrk.Id);
+                    Assert.Contains(gala, gala.Rez.GalaFiyat);
+                }
+            }
+            finally
+            {
+                Yardimci.Deger("delete from galafiyat where id = @p0", id);
+            }
+        }
     }
 }
