@@ -16,13 +16,13 @@ namespace Velrevex.Data.Model.Pos
         private int _PosSatKodCondimentId;
 
         /// <summary>
-        /// Every new link starts in company 1; it is the first column of the unique SirketKod index
-        /// this class shares with its two sales code ids.
+        /// A new link belongs to the company in use; it is the first column of the unique SirketKod
+        /// index this class shares with its two sales code ids.
         /// </summary>
         public PosCondTanim()
             : base()
         {
-            SirketId = 1;
+            SirketId = OnburoParams.Sid;
         }
 
         /// <summary>
