@@ -1,10 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Data.Entity.Migrations;
-using System.Data.Entity.Migrations.Model;
-using System.Reflection;
 using Npgsql;
-using Velrevex.Data.Context;
 using Velrevex.Data.Migrations;
 using Xunit;
 
@@ -21,15 +17,12 @@ namespace Velrevex.Tests.Data
             var conn = UpCalistir(goc, onceki);
             var geri = (DbMigration)Activator.CreateInstance(goc.GetType());
             geri.Down();
-            var islemler = (IEnumerable<MigrationOperation>)typeof(DbMigration)
-                .GetProperty("Operations", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(geri);
-            foreach (var komut in new VelrevexSqlGenerator().Generate(islemler, "9.5"))
-                Calistir(conn, komut.Sql);
+            IslemleriCalistir(conn, geri);
             return conn;
         }
 
         [Fact]
-        public void Rolling_back_the_survey_theme_migration_keeps_several_templates()
+        public void Genel_Duzenleme_08_07_GeriAlinincaBirdenFazlaSablonKalir()
         {
             using (var conn = DownCalistir(new genel_duzenleme_08_07(),
                 "create table sirket (id serial primary key); insert into sirket values (1);" +
@@ -42,7 +35,7 @@ namespace Velrevex.Tests.Data
         }
 
         [Fact]
-        public void The_band_type_migration_keeps_the_band_series_already_there()
+        public void Genel_Duzenlemeler_23102023_VarOlanBantSerileriKalir()
         {
             using (var conn = UpCalistir(new genel_duzenlemeler_23102023(),
                 "create table sirket (id serial primary key); insert into sirket values (1);" +
@@ -52,7 +45,7 @@ namespace Velrevex.Tests.Data
         }
 
         [Fact]
-        public void The_transfer_time_migration_keeps_the_flight_reservations_transfer_times()
+        public void Genel_Duzenlemeler_1011_1353_UcakRezervasyonununTransferSaatleriKalir()
         {
             using (var conn = UpCalistir(new genel_duzenlemeler_1011_1353(),
                 "create table onbreferans (id serial primary key); create table kasaavans (id serial primary key);" +

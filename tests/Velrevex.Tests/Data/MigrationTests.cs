@@ -34,11 +34,17 @@ namespace Velrevex.Tests.Data
             conn.Open();
             Calistir(conn, onceki);
             goc.Up();
+            IslemleriCalistir(conn, goc);
+            return conn;
+        }
+
+        /// <summary>The operations the migration's Up or Down has collected, as SQL run on conn.</summary>
+        static void IslemleriCalistir(NpgsqlConnection conn, DbMigration goc)
+        {
             var islemler = (IEnumerable<MigrationOperation>)typeof(DbMigration)
                 .GetProperty("Operations", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(goc);
             foreach (var komut in new VelrevexSqlGenerator().Generate(islemler, "9.5"))
                 Calistir(conn, komut.Sql);
-            return conn;
         }
 
         internal static object Oku(NpgsqlConnection conn, string sql)
