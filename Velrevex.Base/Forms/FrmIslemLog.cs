@@ -318,13 +318,13 @@ namespace Velrevex.Base.Forms
         {
 
 
-            List<IGrouping<object, DataRow>> Tablolar = ds.AsEnumerable().GroupBy(x => x[0]).ToList();
+            List<IGrouping<object, DataRow>> Tablolar = AlanGetir(Convert.ToInt32(((DataRowView)this.gridView1.GetRow(e.RowHandle)).Row[2])).AsEnumerable().GroupBy(x => x[0]).ToList();
 
 
             for (int i = 0; i < Tablolar.Count; i++)
             {
-                // Relation index i maps to the i-th group of ds, the same order used for the names
-                // and the count.
+                // Relation index i maps to the i-th table group of the row's own field rows, the
+                // same order used for the names and the count.
                 if (e.RelationIndex == i)
                 {
 
@@ -402,7 +402,7 @@ namespace Velrevex.Base.Forms
 
         private void GridView1_MasterRowGetRelationName(object sender, MasterRowGetRelationNameEventArgs e)
         {
-            List<IGrouping<object, DataRow>> Tablolar = ds.AsEnumerable().GroupBy(x => x[0]).ToList();
+            List<IGrouping<object, DataRow>> Tablolar = AlanGetir(Convert.ToInt32(((DataRowView)this.gridView1.GetRow(e.RowHandle)).Row[2])).AsEnumerable().GroupBy(x => x[0]).ToList();
             for (int i = 0; i < Tablolar.Count; i++)
             {
                 if (e.RelationIndex == i)
@@ -414,9 +414,8 @@ namespace Velrevex.Base.Forms
 
         private void GridView1_MasterRowGetRelationCount(object sender, MasterRowGetRelationCountEventArgs e)
         {
-            // Groups whatever ds holds when the grid asks: the change list before any detail is
-            // loaded, field rows afterwards.
-            List<IGrouping<object, DataRow>> Tablolar = ds.AsEnumerable().GroupBy(x => x[0]).ToList();
+            // One relation per table among the expanded row's own field rows.
+            List<IGrouping<object, DataRow>> Tablolar = AlanGetir(Convert.ToInt32(((DataRowView)this.gridView1.GetRow(e.RowHandle)).Row[2])).AsEnumerable().GroupBy(x => x[0]).ToList();
             e.RelationCount = Tablolar.Count;
         }
 

@@ -352,7 +352,8 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// A changed agency's "Log" (its editor's İşlemler) opens FrmIslemLog on its changes, newest
-        /// first; the change's Detay lists the field changed, its old and new value, where the user looks.
+        /// first; the change's Detay lists the field changed, its old and new value, where the user looks, and so does
+        /// its row expanded (the grid's master-detail events) before any Detay.
         /// </summary>
         [Fact]
         public void AcentaLogu_DetayDegisenAlaniGosterir()
@@ -361,6 +362,7 @@ namespace Velrevex.Tests.Onburo
             Ekle("update acenta set adi = 'Yeni Ad' where id = @p0 returning id", id);
             Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Onburo.Acenta>(id)?.Adi == "Yeni Ad"; }));
             var detay = new List<string>();
+            string iliski = null;
             bool gorunur = false;
             SatiriAc<Velrevex.Onburo.AcentaTanim>(1161, r => (r as AcentaViewPredicate)?.Acenta.Id == id, editor =>
             {
@@ -371,6 +373,17 @@ namespace Velrevex.Tests.Onburo
                     var log = Application.OpenForms.OfType<FrmIslemLog>().FirstOrDefault(f => f.Visible);
                     if (log == null) return;
                     zaman.Stop();
+                    // Its row expanded before any Detay: the grid asks for the change's own tables and fields.
+                    var ana = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)log.Controls.Find("gridControl1", true).Single()).MainView;
+                    T sor<T>(string olay, T a) where T : EventArgs
+                    {
+                        ((Delegate)typeof(DevExpress.XtraGrid.Views.Grid.GridView).GetField(olay, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(ana)).DynamicInvoke(ana, a);
+                        return a;
+                    }
+                    iliski = sor("MasterRowGetRelationCount", new DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationCountEventArgs(0)).RelationCount + " "
+                        + sor("MasterRowGetRelationName", new DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationNameEventArgs(0, 0)).RelationName + " "
+                        + string.Join(",", sor("MasterRowGetChildList", new DevExpress.XtraGrid.Views.Grid.MasterRowGetChildListEventArgs(0, 0)).ChildList?
+                            .Cast<FormView>().Select(v => v.kolonadi + ": " + v.eski + " > " + v.yeni) ?? new string[0]);
                     var degisiklikler = Kontroller(log.Controls.Find("gridControl1", true).Single()).OfType<DataGridView>().First();
                     int kolon = degisiklikler.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Detay").Index;
                     degisiklikler.CurrentCell = degisiklikler.Rows[0].Cells[kolon];
@@ -389,6 +402,7 @@ namespace Velrevex.Tests.Onburo
             });
             Assert.True(gorunur);
             Assert.Equal(new[] { "adi: Eski Ad > Yeni Ad" }, detay);
+            Assert.Equal("1 acenta adi: Eski Ad > Yeni Ad", iliski);
         }
 
         /// <summary>
