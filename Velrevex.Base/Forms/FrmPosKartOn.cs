@@ -273,7 +273,7 @@ namespace Velrevex.Base.Forms
                     var rezno = Velrevex.Interface.Data.ReadSrv<Rez>(x => x.Silinmis == false && x.Id == item.RezId).ToList();
                     
                     // Only an active card on this reservation takes the update path. If the user
-                    // declines, the loop moves on and the later steps still run.
+                    // declines, nothing is saved.
                     if(item.RezId == rezIdGelen && item.KartNo == AnaModelAsFormType.KartNo && !item.Silinmis)
                     {
                         if(GenelStaticler.UserMessages.SoruSor("Güncellenecektir. Emin misiniz ?"))
@@ -284,8 +284,8 @@ namespace Velrevex.Base.Forms
                             velrevexEditableGridviewInheritance1.RefreshDataSource();
 
                             GenelStaticler.UserMessages.MesajVer("Kayıt güncellendi.");
-                            return;
                         }
+                        return;
                     }
                     else
                     {

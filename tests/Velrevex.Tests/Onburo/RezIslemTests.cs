@@ -533,7 +533,8 @@ namespace Velrevex.Tests.Onburo
 
         /// <summary>
         /// Pos Kart Tanım on in-house 3600 opens the stay's card form (FrmPosKartOn, its room shown): a card saved there
-        /// is the stay's and listed when the form opens again; its number on another stay in house (6600) is refused.
+        /// is the stay's and listed when the form opens again; saved there again, the update question answered no, it
+        /// stays one card; its number on another stay in house (6600) is refused.
         /// </summary>
         [Fact]
         public void PosKartTanim_KonaklayaninKartiniKaydeder()
@@ -565,6 +566,20 @@ namespace Velrevex.Tests.Onburo
                     return listeli = kartlar?.Any(k => k.KartNo == kart) == true && RezYasamTests.Gorunur(grid, new System.Drawing.Point(5, 5));
                 }));
                 Assert.True(listeli);
+                // The same number saved again on this stay, its update question answered no, adds no second card.
+                int adim = 0;
+                bool kaydedildi = false;
+                SatirIslemi(3600, "IPosKartTanim", out _, f => KartFormu(f, g =>
+                {
+                    if (adim++ > 0) return kaydedildi;
+                    GenelStaticler.UserMessages = new GuncellemeyeHayir();
+                    RezYasamTests.Ayarla(g, "KartNoTextEditRenvivel", kart);
+                    g.ValidateChildren();
+                    g.BeginInvoke(new Action(() => { RezYasamTests.Kaydet(g); kaydedildi = true; }));
+                    return false;
+                }));
+                Assert.True(kaydedildi);
+                Assert.Equal(1L, Deger("select count(*) from poskart where kartno = @p0", kart));
                 Assert.True(SatirIslemi(6600, "IPosKartTanim", out var mesajlar, kaydet()));
                 Assert.Contains(kart + " Numaralı kart 3600 numaralı rezervasyona tanımlı.", mesajlar);
                 Assert.Equal(1L, Deger("select count(*) from poskart where kartno = @p0", kart));
@@ -573,6 +588,12 @@ namespace Velrevex.Tests.Onburo
             {
                 Deger("delete from poskart where kartno = @p0", kart);
             }
+        }
+
+        /// <summary>A user's answers: no to a card's update, yes to the other questions, the messages kept.</summary>
+        class GuncellemeyeHayir : TanimFormTests.KayitliMesajlar, IUserMessages
+        {
+            bool IUserMessages.SoruSor(string s) => !s.StartsWith("Güncellenecektir");
         }
 
         /// <summary>
