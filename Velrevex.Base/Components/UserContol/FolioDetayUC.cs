@@ -76,26 +76,26 @@ namespace Velrevex.Base.Components.UserContol {
     }
     private void Grd_DoubleClick(object sender, EventArgs e) {
       IRenvivelParam ps = new BasitParams();
-      // rez is loaded only after a non-zero RezId has been set.
-      rez.IFolioGitRun(ref ps, "FrmFolio");
+      // rez is loaded only after a non-zero RezId has been set; before that there is no folio to open.
+      rez?.IFolioGitRun(ref ps, "FrmFolio");
     }
     private void Init() {
       InitializeComponent();
     }
     private bool GridAcildi = false;
     /// <summary>
-    /// Columns are populated and filtered only on the first call. Every later call only rebinds the
-    /// folio list.
+    /// Columns are populated and filtered only on the first call with a reservation. Every later call
+    /// only rebinds the folio list.
     /// </summary>
     private void Action() {
       if (GridAcildi) {
         ActionUpdate();
       } else {
-        GridAcildi = true;
         // Only columns with these field names stay visible after PopulateColumns.
         string[] Gorunenleri = new string[] { "Tipi", "Durumu", "FolioBakiyeTutarRam" }; // sadece bu isimdekiler görünür olacak
 
         if (_RezId != 0) {
+          GridAcildi = true;
           rez = Interface.Data.ReadRam<Rez>(_RezId);
           grd.gvListe.OptionsView.ShowAutoFilterRow = false;
           // Only non-deleted folios of this reservation in the current company are listed.

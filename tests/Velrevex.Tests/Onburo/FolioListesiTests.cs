@@ -54,6 +54,33 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
+        /// The folio panel of a reservation (FolioDetayUC) given no reservation first (a double click on it
+        /// then opens nothing), then the in-house stay 3401: it lists 3401's folios under the type, state
+        /// and balance columns only, where the user sees them.
+        /// </summary>
+        [Fact]
+        public void FolioDetayi_RezervasyonsuzBasladiktanSonraRezervasyonunFoliolariniGosterir()
+        {
+            using (var form = new DevExpress.XtraEditors.XtraForm())   // as the program's forms (BaseForm) are
+            {
+                var detay = new Velrevex.Base.Components.UserContol.FolioDetayUC { Dock = DockStyle.Fill };
+                form.Controls.Add(detay);
+                form.Show();
+                var grid = Kontroller(detay).OfType<VelrevexGridControl>().Single();
+                detay.RezId = 0;
+                // A double click on the empty panel: no reservation, no folio to open.
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { System.EventArgs.Empty });
+                detay.RezId = 3401;
+                Application.DoEvents();
+                var foliolar = Enumerable.Range(0, grid.gvListe.DataRowCount).Select(h => (Velrevex.Data.Model.Onburo.Folio)grid.gvListe.GetRow(h)).ToList();
+                Assert.Contains(foliolar, f => f.Id == 3401);
+                Assert.All(foliolar, f => Assert.Equal(3401, f.RezId));
+                Assert.Equal(new[] { "Durumu", "FolioBakiyeTutarRam", "Tipi" }, grid.gvListe.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.Visible).Select(c => c.FieldName).OrderBy(x => x));
+                Assert.True(ListeTests.SatirGorunur(form, grid));
+            }
+        }
+
+        /// <summary>
         /// A right click on the in-house stay 3401's folio row shows its actions by their captions
         /// (GenelStaticler's registry, set by each item's Runable) and only those its own checks allow:
         /// not Check In, which a stay already in house refuses.
