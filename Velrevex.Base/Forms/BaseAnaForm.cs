@@ -3015,12 +3015,11 @@ namespace Velrevex.Base.Forms
             }
 
             /// <summary>
-            /// &amp;&amp; binds tighter than ||, so this reads the user's rows for the module plus
-            /// every row with ModulId 0, from any user.
+            /// Reads the user's rows for the module and the user's rows with ModulId 0.
             /// </summary>
             public static void Oku(BaseWidgetForm frm, MenuModul modul, int kulid)
             {
-                Widgetlar = Velrevex.Interface.Data.ReadWrite<Velrevex.Data.Model.Ortak.Widget>(s => s.Kulid == kulid && s.ModulId == (int)modul || s.ModulId == 0);
+                Widgetlar = Velrevex.Interface.Data.ReadWrite<Velrevex.Data.Model.Ortak.Widget>(s => s.Kulid == kulid && (s.ModulId == (int)modul || s.ModulId == 0));
             }
         }
     }

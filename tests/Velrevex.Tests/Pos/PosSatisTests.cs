@@ -233,6 +233,20 @@ namespace Velrevex.Tests.Pos
         }
 
         /// <summary>
+        /// "Widget Kaydet" on the main window's status bar saves the waiter's dashboard (no widget of
+        /// the POS shown): the waiter's own row of the POS's module goes, another user's general widget (modulid 0) stays.
+        /// </summary>
+        [Fact]
+        public void WidgetKaydet_BaskaKullanicininWidgetiniSilmez()
+        {
+            const string widget = "insert into widget (widgetid, kulid, modulid, columnindex, columnspan, rowindex, rowspan, sirketid, guncellemetarihi, silinmis) values (1, @p0, @p1, 0, 1, 0, 1, 1, now(), false) returning id";
+            int garsonun = (int)Sql(widget, 2, (int)MenuModul.Rzvrsyn), baskasinin = (int)Sql(widget, 1, 0);
+            Kaldir(PosBaslangicTests.Calistir("senaryo", nameof(WidgetKaydet)));
+            Assert.Equal(true, Sql("select silinmis from widget where id = @p0", garsonun));
+            Assert.Equal(false, Sql("select silinmis from widget where id = @p0", baskasinin));
+        }
+
+        /// <summary>
         /// Runs an end-of-day scenario in the POS, from the POS date equal to the front office's and no
         /// bill open, with "yarin" the day after; kontrol gets the POS's domain and that day. Then the
         /// dates are put back and the bills left open closed.
@@ -592,6 +606,17 @@ namespace Velrevex.Tests.Pos
             var ac = Application.OpenForms.OfType<FrmMasaAc>().Single();
             Alan<SimpleButton>(odeme, "processAccountBtn").PerformClick();
             return Bekle(() => ac.IsDisposed, "payment, order and table-opening windows closed");
+        }
+
+        /// <summary>The status bar's "Widget Kaydet", seen where the user sees it, pressed (its question answered yes).</summary>
+        static IEnumerator WidgetKaydet(BaseAnaForm ana)
+        {
+            var dugme = Alan<BarButtonItem>(ana, "btnwidgetkaydet");
+            var serit = ana.rsbAnaSayfa.Controls.OfType<StatusStrip>().Single();
+            var etiket = serit.Items.Cast<ToolStripItem>().Single(e => e.Tag == dugme);
+            Assert.True(Velrevex.Tests.Onburo.RezYasamTests.Gorunur(serit, new Point(etiket.Bounds.X + 2, etiket.Bounds.Y + 2)), "Widget Kaydet is not visible");
+            dugme.PerformClick();
+            yield break;
         }
 
         static void UrunEkle(FrmPosSipAna siparis, string grup, string urun)
