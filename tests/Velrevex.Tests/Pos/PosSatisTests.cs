@@ -241,9 +241,13 @@ namespace Velrevex.Tests.Pos
         {
             const string widget = "insert into widget (widgetid, kulid, modulid, columnindex, columnspan, rowindex, rowspan, sirketid, guncellemetarihi, silinmis) values (1, @p0, @p1, 0, 1, 0, 1, 1, now(), false) returning id";
             int garsonun = (int)Sql(widget, 2, (int)MenuModul.Rzvrsyn), baskasinin = (int)Sql(widget, 1, 0);
-            Kaldir(PosBaslangicTests.Calistir("senaryo", nameof(WidgetKaydet)));
-            Assert.Equal(true, Sql("select silinmis from widget where id = @p0", garsonun));
-            Assert.Equal(false, Sql("select silinmis from widget where id = @p0", baskasinin));
+            try
+            {
+                Kaldir(PosBaslangicTests.Calistir("senaryo", nameof(WidgetKaydet)));
+                Assert.Equal(true, Sql("select silinmis from widget where id = @p0", garsonun));
+                Assert.Equal(false, Sql("select silinmis from widget where id = @p0", baskasinin));
+            }
+            finally { Sql("delete from widget where id >= @p0", garsonun); }
         }
 
         /// <summary>
