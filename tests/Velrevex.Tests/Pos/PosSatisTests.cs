@@ -619,7 +619,7 @@ namespace Velrevex.Tests.Pos
             var serit = ana.rsbAnaSayfa.Controls.OfType<StatusStrip>().Single();
             var etiket = serit.Items.Cast<ToolStripItem>().Single(e => e.Tag == dugme);
             Assert.True(Velrevex.Tests.Onburo.RezYasamTests.Gorunur(serit, new Point(etiket.Bounds.X + 2, etiket.Bounds.Y + 2)), "Widget Kaydet is not visible");
-            dugme.PerformClick();
+            etiket.PerformClick();
             yield break;
         }
 

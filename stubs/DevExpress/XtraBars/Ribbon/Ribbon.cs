@@ -275,7 +275,10 @@ namespace DevExpress.XtraBars.Ribbon
             strip.Items.Clear();
             foreach (var link in ItemLinks)
             {
-                strip.Items.Add(new ToolStripStatusLabel(link.Item.Caption) { Tag = link.Item });
+                var item = link.Item;
+                var label = new ToolStripStatusLabel(item.Caption) { Tag = item };
+                label.Click += (s, e) => item.PerformClick();
+                strip.Items.Add(label);
                 link.Item.CaptionChanged -= RefreshCaptions;
                 link.Item.CaptionChanged += RefreshCaptions;
             }
