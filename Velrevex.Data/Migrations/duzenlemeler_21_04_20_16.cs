@@ -50,6 +50,8 @@ namespace Velrevex.Data.Migrations
             
             AddColumn("public.anket", "musteriid", c => c.Int(nullable: false));
             AddColumn("public.anket", "rezid", c => c.Int(nullable: false));
+            // A survey already there takes its guest and stay from the night guest it named.
+            Sql("update public.anket a set musteriid = gm.musteriid, rezid = g.rezid from public.gecelememusteri gm join public.geceleme g on g.id = gm.gecelemeid where gm.id = a.gecelememusteriid");
             AddColumn("public.crmyorumana", "crmpersonelid", c => c.Int(nullable: false));
             AddColumn("public.crmyorumana", "rezid", c => c.Int(nullable: false));
             AddColumn("public.rezervasyon", "rezid", c => c.Int());

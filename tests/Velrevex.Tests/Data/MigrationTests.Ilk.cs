@@ -59,24 +59,31 @@ namespace Velrevex.Tests.Data
         }
 
         /// <summary>
-        /// A restaurant booking already there gets no stay (the model's rezid is nullable).
+        /// A restaurant booking already there gets no stay (the model's rezid is nullable); a survey
+        /// takes its guest and stay from the night guest it named.
         /// </summary>
         [Fact]
-        public void Duzenlemeler_21_04_20_16_VarOlanMasaRezervasyonuKalir()
+        public void Duzenlemeler_21_04_20_16_VarOlanMasaRezervasyonuVeAnketKalir()
         {
             using (var conn = UpCalistir(new duzenlemeler_21_04_20_16(), @"
                 create table sirket (id serial primary key);
                 create table musteri (id serial primary key);
                 create table rez (id serial primary key);
-                create table gecelememusteri (id serial primary key);
+                create table geceleme (id serial primary key, rezid int);
+                create table gecelememusteri (id serial primary key, gecelemeid int, musteriid int);
                 create table anket (id serial primary key, gecelememusteriid int);
+                insert into musteri values (7); insert into rez values (8); insert into geceleme values (9, 8);
+                insert into gecelememusteri values (10, 9, 7); insert into anket (gecelememusteriid) values (10);
                 alter table anket add constraint ""FK_public.anket_public.gecelememusteri_gecelememusteriid""
                     foreign key (gecelememusteriid) references gecelememusteri (id);
                 create index ""anket_IX_gecelememusteriid"" on anket (gecelememusteriid);
                 create table crmyorumana (id serial primary key);
                 create table rezervasyon (id serial primary key, no int);
                 insert into rezervasyon (no) values (4);"))
+            {
                 Assert.Equal(4, Oku(conn, "select no from rezervasyon where rezid is null"));
+                Assert.Equal("7 8", Oku(conn, "select musteriid || ' ' || rezid from anket"));
+            }
         }
 
         /// <summary>
