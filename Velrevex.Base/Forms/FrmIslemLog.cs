@@ -311,14 +311,14 @@ namespace Velrevex.Base.Forms
         }
 
         /// <summary>
-        /// Supplies the detail rows for relation i: the field changes of the i-th table group in
-        /// ds, for the expanded master row's change.
+        /// Supplies the detail rows for relation i: the field changes of the i-th table group of
+        /// the expanded master row's change.
         /// </summary>
         private void GridView1_MasterRowGetChildList1(object sender, MasterRowGetChildListEventArgs e)
         {
 
 
-            List<IGrouping<object, DataRow>> Tablolar = AlanGetir(Convert.ToInt32(((DataRowView)this.gridView1.GetRow(e.RowHandle)).Row[2])).AsEnumerable().GroupBy(x => x[0]).ToList();
+            List<IGrouping<object, DataRow>> Tablolar = SatirinTablolari(e.RowHandle);
 
 
             for (int i = 0; i < Tablolar.Count; i++)
@@ -402,7 +402,7 @@ namespace Velrevex.Base.Forms
 
         private void GridView1_MasterRowGetRelationName(object sender, MasterRowGetRelationNameEventArgs e)
         {
-            List<IGrouping<object, DataRow>> Tablolar = AlanGetir(Convert.ToInt32(((DataRowView)this.gridView1.GetRow(e.RowHandle)).Row[2])).AsEnumerable().GroupBy(x => x[0]).ToList();
+            List<IGrouping<object, DataRow>> Tablolar = SatirinTablolari(e.RowHandle);
             for (int i = 0; i < Tablolar.Count; i++)
             {
                 if (e.RelationIndex == i)
@@ -415,7 +415,7 @@ namespace Velrevex.Base.Forms
         private void GridView1_MasterRowGetRelationCount(object sender, MasterRowGetRelationCountEventArgs e)
         {
             // One relation per table among the expanded row's own field rows.
-            List<IGrouping<object, DataRow>> Tablolar = AlanGetir(Convert.ToInt32(((DataRowView)this.gridView1.GetRow(e.RowHandle)).Row[2])).AsEnumerable().GroupBy(x => x[0]).ToList();
+            List<IGrouping<object, DataRow>> Tablolar = SatirinTablolari(e.RowHandle);
             e.RelationCount = Tablolar.Count;
         }
 
@@ -463,6 +463,15 @@ namespace Velrevex.Base.Forms
             else
                 return null;
 
+        }
+
+        /// <summary>
+        /// The field rows of a master row's change (column 2, asyatransactionid), grouped by table:
+        /// one relation each for the grid's master-detail events.
+        /// </summary>
+        private List<IGrouping<object, DataRow>> SatirinTablolari(int rowHandle)
+        {
+            return AlanGetir(Convert.ToInt32(((DataRowView)this.gridView1.GetRow(rowHandle)).Row[2])).AsEnumerable().GroupBy(x => x[0]).ToList();
         }
 
         /// <summary>
