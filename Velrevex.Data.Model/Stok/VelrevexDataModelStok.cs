@@ -79,12 +79,12 @@ namespace Velrevex.Data.Model.Stok
     }
 
     /// <summary>
-    /// Both members have the value 1, so they compare equal and parse to the same value.
+    /// Kept in memory only: SipHrkDetayBaglanti's property is NotMapped.
     /// </summary>
     public enum SipHrkDetayBaglantiTipi
     {
         UrunGrubunaGoreBirlestirme = 1,
-        FisIcerigiBirlestirme = 1
+        FisIcerigiBirlestirme = 2
     }
 
     /// <summary>

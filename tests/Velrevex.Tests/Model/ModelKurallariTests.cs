@@ -114,6 +114,15 @@ namespace Velrevex.Tests.Model
             Assert.Equal(FolioDurumu.Hesap_Kapandi, folio.Durumu);
             Assert.False(folio.IFolioKapatRunable(ref p)); // closed once
         }
+
+        [Fact]
+        public void A_row_link_made_by_receipt_content_merge_is_not_one_made_by_product_group_merge()
+        {
+            var tip = SipHrkDetayBaglantiTipi.FisIcerigiBirlestirme;
+
+            Assert.NotEqual(SipHrkDetayBaglantiTipi.UrunGrubunaGoreBirlestirme, tip);
+            Assert.Equal("FisIcerigiBirlestirme", tip.ToString());
+        }
     }
 }
 
