@@ -483,14 +483,14 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
         public ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkTeklif> CreateSipHrkTeklifValidation(Velrevex.Data.Model.Stok.SipHrkDetay sipHrkDetay, Velrevex.Data.Model.Stok.SipHrkTeklif sipHrkTeklif)
         {
             // A missing supplier is reported before the duplicate check. Both failures return
-            // without setting the second flag.
-            if (sipHrkTeklif.SatKurumsalId == null)
+            // without setting the second flag. A null offer (the list overload's) has neither to fail.
+            if (sipHrkTeklif != null && sipHrkTeklif.SatKurumsalId == null)
             {
                 ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkTeklif> retModel = new ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkTeklif>(false, false, sipHrkTeklif, new List<string>() { "Lütfen Satıcı Bilgisini Seçiniz. Satıcı Boş Geçilemez" });
                 return retModel;
             }
 
-            else if (sipHrkTeklif.Id == 0 && sipHrkTeklif != null &&
+            else if (sipHrkTeklif != null && sipHrkTeklif.Id == 0 &&
                 sipHrkDetay.SipHrkTeklifler.Any(x => !x.Silinmis && x.SatKurumsalId == sipHrkTeklif.SatKurumsalId && x != sipHrkTeklif))
             {
                 ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkTeklif> retModel = new ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkTeklif>(false, false, sipHrkTeklif, new List<string>() { "Aynı Satıcı Tekrar Eklenemez.Lütfen Başka Satıcı Seçiniz" });
@@ -648,8 +648,8 @@ namespace Velrevex.Data.Model.Services.SatinalmaServices
         {
             foreach (var item in sipHrkDetayViewList)
             {
-                // A null offer is passed. The first check in the validator reads its
-                // SatKurumsalId, so this call reaches that check with no offer.
+                // A null offer is passed, so the validator's offer checks are skipped and the
+                // row passes.
                 ServiceOperationResult<Velrevex.Data.Model.Stok.SipHrkTeklif> validation = CreateSipHrkTeklifValidation(item.SipHrkDetay, null);
 
                 if (validation.OperationResultStatus == true)

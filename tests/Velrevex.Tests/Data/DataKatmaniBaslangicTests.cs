@@ -4,6 +4,7 @@ using Velrevex.Data.Context;
 using Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
+using Velrevex.Data.Model.Services.SatinalmaServices;
 using Velrevex.Interface;
 using Xunit;
 
@@ -130,6 +131,23 @@ namespace Velrevex.Tests.Data
             var sonIslemler = new HotelStatusIslem(null, false).SonIslemler();
 
             Assert.Contains(sonIslemler, s => s.IslemTipi == "Uzatma" && s.Oda == oda.Kodu);
+        }
+
+        /// <summary>
+        /// The pricing rows' offer check (SipHrkDetayService.CreateSipHrkTeklifValidation over a
+        /// list) checks each row with no offer of its own: a row passes.
+        /// </summary>
+        [Fact]
+        public void The_pricing_rows_offer_check_passes_a_row_checked_without_an_offer()
+        {
+            var satir = new Velrevex.Data.Model.SipHrkDetayView { SipHrkDetay = new Velrevex.Data.Model.Stok.SipHrkDetay(), ViewOperationResult = new OperationResult() };
+            using (var ctx = new VelrevexContext())
+            {
+                var sonuc = new SipHrkDetayService(ctx).CreateSipHrkTeklifValidation(new System.Collections.Generic.List<Velrevex.Data.Model.SipHrkDetayView> { satir });
+
+                Assert.True(sonuc.OperationResultStatus);
+                Assert.True(satir.ViewOperationResult.OperationResultStatus);
+            }
         }
     }
 }
