@@ -348,5 +348,44 @@ namespace Velrevex.Tests.Onburo
                 }
             });
         }
+
+        /// <summary>
+        /// HotelLinkage's order confirmation (HotellinkageService.ConfirmOrders) against a local
+        /// stand-in of the channel manager's address: a confirmation it refuses in a successful HTTP
+        /// reply (Status Success false) is reported to the caller as a failed call.
+        /// </summary>
+        [Fact]
+        public void HotelLinkage_ReddedilenSiparisOnayiHataOlarakDoner()
+        {
+            string cevap = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><ConfirmOrdersResponse xmlns=\"XmlServices\">"
+                + "<ConfirmOrdersResult><Status><Success>false</Success><ErrorId>12</ErrorId></Status></ConfirmOrdersResult></ConfirmOrdersResponse></soap:Body></soap:Envelope>";
+            var bos = new TcpListener(System.Net.IPAddress.Loopback, 0);
+            bos.Start();
+            YieldPlanetYerine.Adres = "http://127.0.0.1:" + ((System.Net.IPEndPoint)bos.LocalEndpoint).Port + "/";
+            bos.Stop();
+            System.Net.WebRequest.RegisterPrefix("https://secure.yieldplanet.com/", new YieldPlanetYerine());
+            using (var sunucu = new System.Net.HttpListener())
+            {
+                sunucu.Prefixes.Add(YieldPlanetYerine.Adres);
+                sunucu.Start();
+                sunucu.BeginGetContext(s =>
+                {
+                    var istek = sunucu.EndGetContext(s);
+                    var govde = System.Text.Encoding.UTF8.GetBytes(cevap);
+                    istek.Response.ContentType = "text/xml; charset=utf-8";
+                    istek.Response.OutputStream.Write(govde, 0, govde.Length);
+                    istek.Response.Close();
+                }, null);
+
+                Assert.Throws<System.Net.WebException>(() => new HotellinkageService().ConfirmOrders(new KanalGiris { Adi = "otel", Sifre = "sifre", HotelKodu = "1234" }, 7, "R5001"));
+            }
+        }
+
+        /// <summary>Sends the channel manager's requests to the local stand-in at Adres.</summary>
+        class YieldPlanetYerine : System.Net.IWebRequestCreate
+        {
+            internal static string Adres;
+            public System.Net.WebRequest Create(Uri uri) => System.Net.WebRequest.CreateDefault(new Uri(Adres));
+        }
     }
 }
