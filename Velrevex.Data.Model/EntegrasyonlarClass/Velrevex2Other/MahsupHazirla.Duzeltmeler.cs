@@ -99,7 +99,9 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
             try
             {
 
-                NpgsqlConnection npgsqlConnection = staticbag.GetNpgsqlConnection();
+                // A copy of the shared connection (its settings, password included): the shared one is
+                // already open and serves the rest of the program, so it is not opened, closed or disposed here.
+                NpgsqlConnection npgsqlConnection = (NpgsqlConnection)((ICloneable)staticbag.GetNpgsqlConnection()).Clone();
                 NpgsqlDataAdapter npgsqlDataAdapter;
                 NpgsqlTransaction trn = null;
                 DataSet dset = new DataSet();
@@ -126,18 +128,20 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                     npgsqlConnection.Close();
 
                     // EbRezList is assigned only on success; if the query fails, it keeps its
-                    // previous value.
+                    // previous value and the failure goes on to the caller.
                     if (dset.Tables[0] != null)
                             EbRezList = dset.Tables[0].AsEnumerable().Select(row => row.Field<int>("rezid")).ToList();
                 }
                 catch
                 {
                     npgsqlConnection.Dispose();
+                    throw;
                 }
 
             }
             catch
             {
+                throw;
             }
 
         }

@@ -149,5 +149,28 @@ namespace Velrevex.Tests.Data
                 Assert.True(satir.ViewOperationResult.OperationResultStatus);
             }
         }
+
+        /// <summary>
+        /// The reservations booked with a discount-type-1 package (MahsupHazirla.EbRezListHazirla)
+        /// are read while the program's shared connection is open, and that connection still serves.
+        /// </summary>
+        [Fact]
+        public void The_reservations_with_a_discount_type_1_package_are_listed()
+        {
+            Veritabani.BaskaBaglantidan("insert into paketindirimtipi (id, indirimtipi, kodu, pasif, sirketid, guncellemetarihi, silinmis) values (3693, 1, 'EB3693', false, 1, now(), false);"
+                + "insert into paket (id, paketindirimtipiid, oran, tutar, guncellemetarihi, silinmis) values (3693, 3693, 10, 0, now(), false);"
+                + "insert into hesayr (id, paketid, gecelemeid, tutar, sirketid, guncellemetarihi, silinmis) values (3693, 3693, 3401, 10, 1, now(), false)");
+            try
+            {
+                MahsupHazirla.EbRezListHazirla();
+
+                Assert.Contains(3401, MahsupHazirla.EbRezList);
+                Assert.Equal(1, datastatic.staticbag.Scalar("select 1"));
+            }
+            finally
+            {
+                Veritabani.BaskaBaglantidan("delete from hesayr where id = 3693; delete from paket where id = 3693; delete from paketindirimtipi where id = 3693");
+            }
+        }
     }
 }
