@@ -479,10 +479,10 @@ namespace Velrevex.Data.Context
                                 right = System.Linq.Expressions.Expression.GreaterThanOrEqual(exp, System.Linq.Expressions.Expression.Constant(0));
                                 break;
                             case TipFiltreOperator.Esittir:
-                                right = System.Linq.Expressions.Expression.NotEqual(exp, System.Linq.Expressions.Expression.Constant(0));
+                                right = System.Linq.Expressions.Expression.Equal(exp, System.Linq.Expressions.Expression.Constant(0));
                                 break;
                             case TipFiltreOperator.Farklidir:
-                                right = System.Linq.Expressions.Expression.Equal(exp, System.Linq.Expressions.Expression.Constant(0));
+                                right = System.Linq.Expressions.Expression.NotEqual(exp, System.Linq.Expressions.Expression.Constant(0));
                                 break;
                         }
                         break;
@@ -503,10 +503,10 @@ namespace Velrevex.Data.Context
                                 right = System.Linq.Expressions.Expression.GreaterThanOrEqual(prop, constant);
                                 break;
                             case TipFiltreOperator.Esittir:
-                                right = System.Linq.Expressions.Expression.NotEqual(prop, constant);
+                                right = System.Linq.Expressions.Expression.Equal(prop, constant);
                                 break;
                             case TipFiltreOperator.Farklidir:
-                                right = System.Linq.Expressions.Expression.Equal(prop, constant);
+                                right = System.Linq.Expressions.Expression.NotEqual(prop, constant);
                                 break;
                         }
                         break;

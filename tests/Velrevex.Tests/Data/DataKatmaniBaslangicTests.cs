@@ -172,5 +172,18 @@ namespace Velrevex.Tests.Data
                 Veritabani.BaskaBaglantidan("delete from hesayr where id = 3693; delete from paket where id = 3693; delete from paketindirimtipi where id = 3693");
             }
         }
+
+        /// <summary>
+        /// A list opened on one field's value (BaseListeForm's "Type@Field=Value", through
+        /// VelrevexDbManager.GetTableKisitli with the equal operator) holds the rows with that value.
+        /// </summary>
+        [Fact]
+        public void A_list_filtered_on_a_field_value_holds_the_rows_with_that_value()
+        {
+            var filtre = new RaporFiltre { TabloAdi = "Kullanici" };
+            filtre.kisitlar.Add(new RaporFiltreKisitlar { Propname = "Id", KisitValue = "1", FiltreOperator = TipFiltreOperator.Esittir });
+
+            Assert.Equal(new[] { 1 }, VelrevexDbManager.Instance.GetTableKisitli<Kullanici>(filtre).Select(k => k.Id).ToArray());
+        }
     }
 }
