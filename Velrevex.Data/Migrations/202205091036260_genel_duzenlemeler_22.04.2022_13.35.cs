@@ -45,9 +45,8 @@ namespace Velrevex.Data.Migrations
         
         public override void Down()
         {
-	        // Column comes back as zero for every row, so the restored foreign key to posdep fails
-	        // unless those rows are filled first.
-	        AddColumn("public.possipdetay", "posdepid", c => c.Int(false));
+	        // Column comes back nullable, as it stood before Up; existing rows get null.
+	        AddColumn("public.possipdetay", "posdepid", c => c.Int());
 	        DropForeignKey("public.pospansiyonderece", "pansiyonid", "public.pansiyon");
 	        DropIndex("public.pospansiyonderece", new[] {"guncellemetarihi"});
 	        DropIndex("public.pospansiyonderece", new[] {"pansiyonid"});

@@ -53,5 +53,19 @@ namespace Velrevex.Tests.Data
                 "insert into ucakrezervasyon (cintransfersaat, couttransfersaat) values ('2022-11-05 14:30', '2022-11-09 10:15');"))
                 Assert.Equal("14:30:00 10:15:00", Oku(conn, "select cintnsfrsaat::time || ' ' || couttnsfrsaat::time from ucakrezervasyon"));
         }
+
+        [Fact]
+        public void Genel_Duzenlemeler_22042022_1335_GeriAlinincaSiparisSatirlariKalir()
+        {
+            using (var conn = DownCalistir(new genel_duzenlemeler_22042022_1335(),
+                "create table pansiyon (id serial primary key); create table possatkod (id serial primary key);" +
+                "create table possipdetayindirimler (id serial primary key);" +
+                "create table posdep (id serial primary key); insert into posdep values (1);" +
+                "create table possipdetay (id serial primary key, miktar int, posdepid int4);" +
+                "alter table possipdetay add constraint \"FK_public.possipdetay_public.posdep_posdepid\" foreign key (posdepid) references posdep (id);" +
+                "create index \"possipdetay_IX_posdepid\" on possipdetay (posdepid);" +
+                "insert into possipdetay (miktar, posdepid) values (2, 1);"))
+                Assert.Equal(2, Oku(conn, "select miktar from possipdetay where posdepid is null"));
+        }
     }
 }
