@@ -404,7 +404,7 @@ namespace Velrevex.Data.Migrations
             AddColumn("public.hakedis", "kisakod", c => c.String());
             AddColumn("public.hakedis", "icsira", c => c.Int());
             AddColumn("public.pshift", "Tipi_Id", c => c.Int());
-            AddColumn("public.pshifthrk", "pshifttipiid", c => c.Int(nullable: false));
+            AddColumn("public.pshifthrk", "pshifttipiid", c => c.Int());
             CreateIndex("public.hakedis", new[] { "sirketid", "hakedistipi", "icsira" }, unique: true, name: "SirketIcSira");
             CreateIndex("public.pshift", "Tipi_Id");
             CreateIndex("public.pshifthrk", "pshifttipiid");

@@ -67,5 +67,17 @@ namespace Velrevex.Tests.Data
                 "insert into possipdetay (miktar, posdepid) values (2, 1);"))
                 Assert.Equal(2, Oku(conn, "select miktar from possipdetay where posdepid is null"));
         }
+
+        [Fact]
+        public void Pos_Personel_Data_VarOlanVardiyaHareketiKalir()
+        {
+            using (var conn = UpCalistir(new Pos_Personel_Data(),
+                "create table sirket (id serial primary key); insert into sirket values (1);" +
+                "create table departmanana (id serial primary key);" +
+                "create table hakedis (id serial primary key, sirketid int4, hakedistipi int4);" +
+                "create table pshift (id serial primary key, tipi int4); insert into pshift (tipi) values (1);" +
+                "create table pshifthrk (id serial primary key, pshiftid int4); insert into pshifthrk (pshiftid) values (1);"))
+                Assert.Equal(1L, Oku(conn, "select count(*) from pshifthrk where pshiftid = 1 and pshifttipiid is null"));
+        }
     }
 }

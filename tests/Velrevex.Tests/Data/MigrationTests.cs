@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Data.Entity.Migrations;
 using System.Data.Entity.Migrations.Model;
 using System.Reflection;
@@ -38,11 +39,17 @@ namespace Velrevex.Tests.Data
             return conn;
         }
 
-        /// <summary>The operations the migration's Up or Down has collected, as SQL run on conn.</summary>
+        /// <summary>
+        /// The operations the migration's Up or Down has collected, as SQL run on conn; as DbMigrator
+        /// does, the foreign keys of the tables it creates go last.
+        /// </summary>
         static void IslemleriCalistir(NpgsqlConnection conn, DbMigration goc)
         {
             var islemler = (IEnumerable<MigrationOperation>)typeof(DbMigration)
                 .GetProperty("Operations", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(goc);
+            var sonaKalan = islemler.OfType<AddForeignKeyOperation>()
+                .Where(fk => islemler.OfType<CreateTableOperation>().Any(t => t.Name == fk.DependentTable)).ToList();
+            islemler = islemler.Except(sonaKalan).Concat(sonaKalan).ToList();
             foreach (var komut in new VelrevexSqlGenerator().Generate(islemler, "9.5"))
                 Calistir(conn, komut.Sql);
         }
