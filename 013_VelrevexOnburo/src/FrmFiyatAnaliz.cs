@@ -405,7 +405,8 @@ namespace Velrevex.Onburo
             lock (Lockobj)
             {
                 // No animation is running, so a new one starts with a fresh token. Otherwise the
-                // running task and its token are captured so they can be stopped outside the lock.
+                // running task and its token are captured so they can be stopped outside the lock,
+                // and durduruldu is set before the stop so BekleAnimation sees a pause as a pause.
                 if (AnimationTask == null)
                 {
                     durduruldu = false;
@@ -419,6 +420,7 @@ namespace Velrevex.Onburo
                 {
                     durdurtask = AnimationTask;
                     durdurct = ct;
+                    durduruldu = sender == simpleButton2;
                 }
             }
             Ekranİslem(() =>
