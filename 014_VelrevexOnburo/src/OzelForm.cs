@@ -322,8 +322,8 @@ namespace Velrevex.Onburo
 
         public override bool UpdateForm(LinkIViewModel entity, int pos)
         {
-            paramal();
             this.entity = entity;
+            paramal();
             AsenkronOku();
             // Stored so NextOrPreviousData can await it before stepping to another booking.
             ShownTask = BaseTanimFormOzel_ShownMAnuel(this, null);
