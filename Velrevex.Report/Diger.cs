@@ -356,8 +356,8 @@ namespace Velrevex.Report
                     {
                         // The manual list is read from a stored JSON record. Its Veri keys are the
                         // codes that go into comboIdList, and its values are the texts shown.
-                        var nesne = Diger.Obj2Deserialize<RaporManuelDeger>(Velrevex.Interface.Data.ReadRam<RaporManuelVeri>(s => s.Kodu == Gelen.RaporManuelVeriKodu).FirstOrDefault()?.Deger) as RaporManuelDeger;                        
-                        foreach (var item in nesne.Veri)
+                        var nesne = Diger.Obj2Deserialize<RaporManuelDeger>(Velrevex.Interface.Data.ReadRam<RaporManuelVeri>(s => s.Kodu == Gelen.RaporManuelVeriKodu).FirstOrDefault()?.Deger ?? "") as RaporManuelDeger;                        
+                        foreach (var item in nesne?.Veri ?? new Dictionary<string, object>())
                         {
                             ilkKontrol.Properties.Items.Add(item.Value);
                             comboIdList.Add(item.Key);
@@ -472,8 +472,8 @@ namespace Velrevex.Report
                     break;
                 case TipFiltreKaynak.Manual:
                     {
-                        var nesne = Diger.Obj2Deserialize<RaporManuelDeger>(Velrevex.Interface.Data.ReadRam<RaporManuelVeri>(s => s.Kodu == Gelen.RaporManuelVeriKodu).FirstOrDefault()?.Deger) as RaporManuelDeger;
-                        foreach (var item in nesne.Veri)
+                        var nesne = Diger.Obj2Deserialize<RaporManuelDeger>(Velrevex.Interface.Data.ReadRam<RaporManuelVeri>(s => s.Kodu == Gelen.RaporManuelVeriKodu).FirstOrDefault()?.Deger ?? "") as RaporManuelDeger;
+                        foreach (var item in nesne?.Veri ?? new Dictionary<string, object>())
                         {
                             ilkKontrol.Properties.Items.Add(item.Value);
                             comboIdList.Add(item.Key);                            

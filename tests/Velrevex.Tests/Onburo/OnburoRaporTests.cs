@@ -114,5 +114,14 @@ namespace Velrevex.Tests.Onburo
                 Assert.True(ListeTests.SatirGorunur(form, grid));
             });
         }
+
+        /// <summary>A combo filter of manual values whose list code has no stored list shows an empty list.</summary>
+        [Fact]
+        public void ManuelDegerFiltresi_KayitliListesiYoksaBosListeGosterir()
+        {
+            var filtre = new MemFiltreler { raporFiltre = new RaporFiltre { Id = 1, AlanAdi = "Durum", KontrolAdi = "ComboBox", Kaynak = TipFiltreKaynak.Manual, RaporManuelVeriKodu = "KAYITSIZ" } };
+            var combo = new Velrevex.Report.ReportComboBox(filtre);
+            Assert.Empty(combo.ilkKontrol.Properties.Items);
+        }
     }
 }
