@@ -52,7 +52,7 @@ namespace Velrevex.Base.Components
         /// <summary>
         /// Picks the single default editor for a field type. The first matching test returns, so
         /// the order of the chain decides the result. An int or int? field always gets
-        /// LookUpEditRenvivel, and a DateTime or DateTime? field always gets PuantajDonemUC, even
+        /// LookUpEditRenvivel, and a DateTime or DateTime? field always gets DateEditRenvivel, even
         /// though later tests also check those types. Any generic type not matched earlier returns
         /// PopupContainerEditRenvivel, including nullable enums; List&lt;RezOzellik&gt; and the
         /// permission collections are tested before that point. Types that match no test fall
@@ -130,6 +130,8 @@ namespace Velrevex.Base.Components
      else if (dataType == typeof(List<PuantajHakedis>) || dataType == typeof(HashSet<PuantajHakedis>) || dataType == typeof(ICollection<PuantajHakedis>))
   return typeof(Velrevex.Base.Components.UserContol.PersonelUc.PuantajHakedisUC);
      else if (dataType == typeof(DateTime) || dataType == typeof(DateTime?))
+        return typeof(DateEditRenvivel);
+     else if (dataType == typeof(DateTime) || dataType == typeof(DateTime?))
   return typeof(Velrevex.Base.Components.UserContol.PersonelUc.PuantajDonemUC);
      else if (dataType == typeof(Int32) || dataType == typeof(Int32?))
         return typeof(PopupContainerPersonelSirket);
@@ -151,8 +153,6 @@ namespace Velrevex.Base.Components
   return typeof(Velrevex.Base.Components.UserContol.OzelYetkiUC);
      else if (dataType.IsGenericType)
   return typeof(PopupContainerEditRenvivel);
-     else if (dataType == typeof(DateTime) || dataType == typeof(DateTime?))
-        return typeof(DateEditRenvivel);
      else if (dataType == typeof(DateTime) || dataType == typeof(DateTime?))
         return typeof(TimeEditRenvivel);
             // Reached only when no test above matched, so base decides for every type the chain

@@ -95,6 +95,15 @@ namespace Velrevex.Tests.Desktop
             Assert.Equal(typeof(PopupContainerEditRenvivel), yonetici.GetSuggestedControl(typeof(List<Doviz>)));
         }
 
+        /// <summary>The layout designer's editor for a date field is the date editor, not the payroll period's.</summary>
+        [Fact]
+        public void TasarimciEditoru_TarihAlaninaTarihEditoru()
+        {
+            var yonetici = new RenvivelControlsManager();
+            Assert.Equal(typeof(DateEditRenvivel), yonetici.GetSuggestedControl(typeof(DateTime)));
+            Assert.Equal(typeof(DateEditRenvivel), yonetici.GetSuggestedControl(typeof(DateTime?)));
+        }
+
         [Fact]
         public void FrmMusteri_YeniMisafirKonaklamaBilgileriyleAcilir()
         {
