@@ -502,10 +502,13 @@ namespace Velrevex.Base.Forms
 
         /// <summary>
         /// Saves the widgets currently on the dashboard for this user and module after
-        /// confirmation. It relies on frmWidget, which is created only for non-Genel modules.
+        /// confirmation. A main window without a dashboard (Genel, where frmWidget is not created,
+        /// or a program that never builds it with InitWidget) has nothing to save.
         /// </summary>
         private void Btnwidgetkaydet_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (frmWidget?.widgetView1 == null)
+                return;
             var ugt = GenelStaticler.UserMessages.SoruSor(frmWidget.widgetView1.Documents.Count.ToString() + " 'Adet Widget Kaydedilecektir." +
                                                           "EminMisiniz?", "Uyarı");
             if (ugt == false)

@@ -126,5 +126,36 @@ namespace Velrevex.Tests.Desktop
             }
             catch (Exception ex) { MenuEditoruTests.Hata(ex); }
         }
+
+        /// <summary>
+        /// "Widget Kaydet" on the front office's status bar (a main window that builds no dashboard, as the general
+        /// module's), clicked after ADMIN's login, fails nothing.
+        /// </summary>
+        [Fact]
+        public void AnaForm_PanosuzWidgetKaydetHataVermez()
+        {
+            var alan = MenuEditoruTests.Baslat();
+            alan.DoCallBack(WidgetKaydet);
+            var hata = (string)alan.GetData("hata");
+            Kaldir(alan);
+            if (hata != null) Assert.Fail(hata);
+        }
+
+        static void WidgetKaydet()
+        {
+            try
+            {
+                var ana = MenuEditoruTests.Gir();
+                MenuEditoruTests.UIda(ana, () =>
+                {
+                    var dugme = typeof(BaseAnaForm).GetField("btnwidgetkaydet", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(ana);
+                    var serit = ana.rsbAnaSayfa.Controls.OfType<StatusStrip>().Single();
+                    serit.Items.Cast<ToolStripItem>().Single(e => e.Tag == dugme).PerformClick();
+                    return true;
+                });
+                MenuEditoruTests.Kapat(ana);
+            }
+            catch (Exception ex) { MenuEditoruTests.Hata(ex); }
+        }
     }
 }
