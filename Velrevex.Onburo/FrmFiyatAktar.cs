@@ -309,9 +309,16 @@ namespace Velrevex.Onburo
                 if (islemkaynak)
                 {
                     // In "Rate" mode only the first rate is posted. Otherwise one POST is sent for
-                    // each agency rate, and each POST shows its own result message.
+                    // each agency rate (in the package modes, for the rate of each package), and
+                    // each POST shows its own result message.
                     if(nereden=="Rate")
                         ApiGonder(_rates.FirstOrDefault().Id);
+                    else if (nereden == "RatePaket")
+                        foreach (var item in _ratepaket)
+                            ApiGonder(Convert.ToInt32(item.RateId));
+                    else if (nereden == "RateAcentaPaket")
+                        foreach (var item in _rateacentapaket)
+                            ApiGonder(item.RateAcenta.RateId);
                     else
                     {
                         foreach (var item in _rateAcentas)
@@ -382,7 +389,7 @@ namespace Velrevex.Onburo
                 RateKodu = tumacenta.Checked ? "9999999":nereden=="Rate"?kodu +"-"+rate.Kodu:rate.Kodu,
                 RateAdi = tumacenta.Checked ? "9999999" : nereden == "Rate" ? kodu+"-"+rate.Adi:rate.Adi,
                 AcentaId = tumacenta.Checked ? "" : nereden=="Rate"?"":Data.ReadRam<Acenta>(Convert.ToInt32(acentasearch.EditValue))?.Kodu,
-                FiltreAcentaId = tumacenta.Checked ? 0 : nereden == "Rate" ? 0 : Convert.ToInt32(_rateAcentas.FirstOrDefault().AcentaId),
+                FiltreAcentaId = tumacenta.Checked ? 0 : nereden == "Rate" ? 0 : Convert.ToInt32(_rateAcentas?.FirstOrDefault().AcentaId),
                 Isyeri = null,
                 Nereden = nereden,
                 SecilenRateId = nereden == "RateAcenta" ? Convert.ToInt32(rlist.EditValue) : 0,

@@ -391,5 +391,28 @@ namespace Velrevex.Tests.Onburo
                 "join gecelememusteri gm on gm.gecelemeid = g1.id join musteri m on m.id = gm.musteriid where g1.rezid = r.id and m.soyadi = @p0)", soyad));
             Assert.Equal(true, Yardimci.Deger("select silinmis from rateacenta where rateid = 73000 and acentaid = 3000"));
         }
+
+        /// <summary>
+        /// A package's "Aktar" (PaketListesi hands FrmFiyatAktar the package row) to db/73's property: the transfer
+        /// posts the package's rate and reports the answer (here none: nothing listens on the property's port), the
+        /// button enabled again; it stopped on the agency-rate list, which the package modes leave empty.
+        /// </summary>
+        [Fact]
+        public void FiyatAktar_PaketinRatesiniGonderirSonucuBildirir()
+        {
+            var paket = new RatePaket { RateId = 73000, Paket = new Paket { Oran = 10, PaketindirimTipi = new PaketindirimTipi { Adi = "Erken" } } };
+            Yardimci.Ortamda(mesajlar =>
+            {
+                using (var aktar = new FrmFiyatAktar(new List<RatePaket> { paket }))
+                {
+                    aktar.Show();
+                    ((LookUpEditRenvivel)aktar.Controls.Find("leacenta", true).Single()).EditValue = 73000;
+                    var dugme = (VelrevexSimpleButton)aktar.Controls.Find("btnaktar", true).Single();
+                    dugme.PerformClick();
+                    Assert.StartsWith("Aktarım Yapılamadı...", mesajlar.Mesajlar.Last());
+                    Assert.True(dugme.Enabled);
+                }
+            });
+        }
     }
 }
