@@ -455,6 +455,9 @@ namespace Velrevex.Onburo
             List<int> testasd = new List<int>();
             foreach (var item in test)
             {
+                // Guncelle works on the focused row and the nights grid1 shows for it, so each
+                // selected row is focused first.
+                grid2.gvListe.FocusedRowHandle = item;
                 Guncelle(Convert.ToInt32(grid2.gvListe.GetRowCellValue(item, "Rezid")));
             }
             // Shown once, after every selected row has been processed.

@@ -228,5 +228,43 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal(9, sira.KdvTutar);
             Assert.Equal(99, sira.GenelToplam);
         }
+
+        /// <summary>
+        /// FrmFiyatHesaplaYeni's "Seçili Olanı Güncelle" with db/65's stay 6510 selected while another listed stay is
+        /// focused: 6510's short night is brought up to the contract (the focused stay was updated in its place).
+        /// </summary>
+        [Fact]
+        public void FiyatHesapla_SeciliOlaniGuncelleSecilenRezervasyonuGunceller()
+        {
+            object gece;
+            var oncekiMesajlar = GenelStaticler.UserMessages;
+            GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
+            try
+            {
+                using (var form = (FrmFiyatHesaplaYeni)MenuEkrani(1147))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Kontroller(form).OfType<Button>().Single(b => b.Text == "Listele").PerformClick();
+                    Application.DoEvents();
+                    var liste = (VelrevexGridControl)form.Controls.Find("grid2", true).Single();
+                    int satir = Enumerable.Range(0, liste.gvListe.DataRowCount).Single(h => Convert.ToString(liste.gvListe.GetRowCellValue(h, "Rezid")) == "6510");
+                    liste.gvListe.FocusedRowHandle = Enumerable.Range(0, liste.gvListe.DataRowCount).First(h => h != satir);
+                    liste.gvListe.ClearSelection();
+                    liste.gvListe.SelectRow(satir);
+                    Application.DoEvents();
+                    Kontroller(form).OfType<Button>().Single(b => b.Text == "Seçili Olanı Güncelle").PerformClick();
+                    gece = Deger("select round(tutardv)::text from hrk where id = 6511");
+                    form.Close();
+                }
+            }
+            finally
+            {
+                GenelStaticler.UserMessages = oncekiMesajlar;
+                Veritabani.BaskaBaglantidan("update hrk set tutar = 900, tutardv = 900, aciklama = 'Oda' where id = 6511");
+            }
+            for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+            Assert.Equal("1000", gece);
+        }
     }
 }
