@@ -67,10 +67,11 @@ namespace Velrevex.Onburo
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
-        /// DataSourceAt replaces this instance on every fetch. The export button added in the
-        /// constructor is bound to the first instance.
+        /// DataSourceAt replaces this instance on every fetch, and points the export bar added in
+        /// the constructor at the new one.
         /// </summary>
         VelrevexGridControl galagrid = new VelrevexGridControl();
+        RapButon rapButon = new RapButon();
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -92,8 +93,9 @@ namespace Velrevex.Onburo
             btnListeGetir.Click += BtnListeGetir_Click;
 
             RenvivelGridExportService = new RenvivelGridExportService(this);
-            // The export button is given the grid instance that exists at construction time.
-            Controls.Add((UserControl)RenvivelGridExportService.ListeButtonAc(galagrid, new RapButon()));
+            // The export bar is given the grid instance that exists at construction time;
+            // DataSourceAt hands it each list's grid.
+            Controls.Add((UserControl)RenvivelGridExportService.ListeButtonAc(galagrid, rapButon));
         }
 
         private void BtnGalaPosting_Click(object sender, EventArgs e)
@@ -235,6 +237,7 @@ namespace Velrevex.Onburo
         private void DataSourceAt(IEnumerable<GalaSqlClass> gelenlist)
         {
             galagrid = new VelrevexGridControl();
+            rapButon.dataGrid = galagrid;
             panelRenvivel1.Controls.Clear();
             panelRenvivel1.Controls.Add(galagrid);
             galagrid.Dock = DockStyle.Fill;

@@ -295,5 +295,25 @@ namespace Velrevex.Tests.Onburo
                 }
             });
         }
+
+        /// <summary>
+        /// FrmGalaIslem (db/20 1121): once a day's list is fetched, its export bar works on the grid shown, not on
+        /// the empty grid the screen was built with.
+        /// </summary>
+        [Fact]
+        public void GalaIslem_DisaAktarmaGosterilenListeyiAlir()
+        {
+            Pencerede((ana, mesajlar) =>
+            {
+                var form = MenuEkrani(1121);
+                form.MdiParent = ana;
+                form.Show();
+                ((LookUpEditRenvivel)form.Controls.Find("departmanLookUp", true).Single()).EditValue = 3400;
+                ((Button)form.Controls.Find("btnListeGetir", true).Single()).PerformClick();
+                var gosterilen = Kontroller(form.Controls.Find("panelRenvivel1", true).Single()).OfType<VelrevexGridControl>().Single();
+                Assert.Same(gosterilen, Kontroller(form).OfType<Velrevex.Base.Components.UserContol.RapButon>().Single().dataGrid);
+                form.Close();
+            });
+        }
     }
 }
