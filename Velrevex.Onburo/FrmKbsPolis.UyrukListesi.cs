@@ -263,7 +263,7 @@ namespace Velrevex.Onburo
         nationList.Add("WSM", "187");
         nationList.Add("YEM", "241");
         nationList.Add("ZAF", "200");
-        nationList.Add("ZMB", "228");
+        nationList.Add("ZMB", "242");
         }
         
         

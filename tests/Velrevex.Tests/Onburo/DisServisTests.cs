@@ -387,5 +387,19 @@ namespace Velrevex.Tests.Onburo
             internal static string Adres;
             public System.Net.WebRequest Create(Uri uri) => System.Net.WebRequest.CreateDefault(new Uri(Adres));
         }
+
+        /// <summary>
+        /// The police's country number of a guest's nationality (FrmKbsPolis, "Polis"): a Zambian
+        /// guest goes out with Zambia's number, not with Great Britain's.
+        /// </summary>
+        [Fact]
+        public void KbsPolis_ZambiyaUyrukluMisafirIngiltereOlarakGitmez()
+        {
+            using (var form = new FrmKbsPolis())
+            {
+                form.prepareNationList();
+                Assert.Equal("242", form.getNationCode("ZMB"));
+            }
+        }
     }
 }
