@@ -34,7 +34,7 @@ namespace Velrevex.Tests.Onburo
         /// show what was posted against the contract. Listele reads the credit-card department it
         /// leaves out (onbparam 531), the posting departments
         /// (13 and the postingtarih row of 2023-07-10 its SQL names) and the room department (532).
-        /// "Seçili Olanı Güncelle" then brings the short night up to the contract.
+        /// "Seçili Olanı Güncelle" then brings the selected stay's short night up to the contract, another stay focused.
         /// </summary>
         [Fact]
         public void FiyatHesapla_ListeleBasilanGeceleriAnlasmaylaGosterir()
@@ -58,7 +58,12 @@ namespace Velrevex.Tests.Onburo
                     h => string.Join("/", new[] { "basılan", "anlasma", "fark" }.Select(k => Convert.ToDecimal(geceler.gvListe.GetRowCellValue(h, k)).ToString("0"))));
                 Assert.Equal(new Dictionary<DateTime, string> { { gun.AddDays(-2), "1000/1000/0" }, { gun.AddDays(-1), "900/1000/100" } }, gorunen);
                 Assert.True(ListeTests.SatirGorunur(form, geceler));
-                // "Seçili Olanı Güncelle" posts the short night at the contract, in lira at the stay's check-in rate (it wrote 0).
+                // "Seçili Olanı Güncelle" posts the selected stay's short night at the contract, in lira at the stay's check-in
+                // rate (it wrote 0), while another listed stay has the focus (the focused one was updated in its place).
+                liste.gvListe.FocusedRowHandle = Enumerable.Range(0, liste.gvListe.DataRowCount).First(h => h != satir);
+                liste.gvListe.ClearSelection();
+                liste.gvListe.SelectRow(satir);
+                Application.DoEvents();
                 var oncekiMesajlar = GenelStaticler.UserMessages;
                 GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
                 object gece;
@@ -227,44 +232,6 @@ namespace Velrevex.Tests.Onburo
             Assert.Equal(90, sira.NetToplam);
             Assert.Equal(9, sira.KdvTutar);
             Assert.Equal(99, sira.GenelToplam);
-        }
-
-        /// <summary>
-        /// FrmFiyatHesaplaYeni's "Seçili Olanı Güncelle" with db/65's stay 6510 selected while another listed stay is
-        /// focused: 6510's short night is brought up to the contract (the focused stay was updated in its place).
-        /// </summary>
-        [Fact]
-        public void FiyatHesapla_SeciliOlaniGuncelleSecilenRezervasyonuGunceller()
-        {
-            object gece;
-            var oncekiMesajlar = GenelStaticler.UserMessages;
-            GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
-            try
-            {
-                using (var form = (FrmFiyatHesaplaYeni)MenuEkrani(1147))
-                {
-                    form.Show();
-                    Application.DoEvents();
-                    Kontroller(form).OfType<Button>().Single(b => b.Text == "Listele").PerformClick();
-                    Application.DoEvents();
-                    var liste = (VelrevexGridControl)form.Controls.Find("grid2", true).Single();
-                    int satir = Enumerable.Range(0, liste.gvListe.DataRowCount).Single(h => Convert.ToString(liste.gvListe.GetRowCellValue(h, "Rezid")) == "6510");
-                    liste.gvListe.FocusedRowHandle = Enumerable.Range(0, liste.gvListe.DataRowCount).First(h => h != satir);
-                    liste.gvListe.ClearSelection();
-                    liste.gvListe.SelectRow(satir);
-                    Application.DoEvents();
-                    Kontroller(form).OfType<Button>().Single(b => b.Text == "Seçili Olanı Güncelle").PerformClick();
-                    gece = Deger("select round(tutardv)::text from hrk where id = 6511");
-                    form.Close();
-                }
-            }
-            finally
-            {
-                GenelStaticler.UserMessages = oncekiMesajlar;
-                Veritabani.BaskaBaglantidan("update hrk set tutar = 900, tutardv = 900, aciklama = 'Oda' where id = 6511");
-            }
-            for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
-            Assert.Equal("1000", gece);
         }
     }
 }
