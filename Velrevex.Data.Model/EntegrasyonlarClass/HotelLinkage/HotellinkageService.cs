@@ -159,8 +159,8 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.HotelLinkage
 	  
 
 		/// <summary>
-		/// Confirms a single order for the given partner and returns null. A reply whose Status is not
-		/// a success (the order left unconfirmed) is thrown as a WebException, as an HTTP error is.
+		/// Confirms a single order for the given partner and returns null. A reply whose Status is a
+		/// refusal (Success false: the order left unconfirmed) is thrown as a WebException, as an HTTP error is.
 		/// </summary>
 		public GetOrders.Envelope ConfirmOrders(KanalGiris kanalGiris,int partnerid,string rezcode)
 		{
@@ -214,7 +214,7 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.HotelLinkage
 				StreamReader reader = new StreamReader(stream);
 				string okunanCevap = reader.ReadToEnd();
 				XDocument xDocument = XDocument.Parse(okunanCevap);
-				if ((bool?)xDocument.Descendants(XName.Get("Success", "XmlServices")).FirstOrDefault() != true)
+				if ((bool?)xDocument.Descendants(XName.Get("Success", "XmlServices")).FirstOrDefault() == false)
 					throw new WebException("HotelLinkage rezervasyon onayı başarısız: " + okunanCevap);
 			}
 			response.Close();

@@ -377,7 +377,8 @@ namespace Velrevex.Tests.Onburo
                     istek.Response.Close();
                 }, null);
 
-                Assert.Throws<System.Net.WebException>(() => new HotellinkageService().ConfirmOrders(new KanalGiris { Adi = "otel", Sifre = "sifre", HotelKodu = "1234" }, 7, "R5001"));
+                var hata = Assert.Throws<System.Net.WebException>(() => new HotellinkageService().ConfirmOrders(new KanalGiris { Adi = "otel", Sifre = "sifre", HotelKodu = "1234" }, 7, "R5001"));
+                Assert.Contains("<ErrorId>12</ErrorId>", hata.Message);
             }
         }
 
