@@ -15,11 +15,13 @@ namespace Velrevex.Data.Migrations
             DropIndex("public.kanalacente", "SirketKod");
             DropIndex("public.kanalesitleme", "SirketKod");
             AddColumn("public.onbreferans", "tesiskodu", c => c.String());
-            // Non-nullable with no default, so existing rows get 0; the foreign keys below fail
-            // unless onbreferans has an id of 0.
-            AddColumn("public.kanalacente", "onbreferansid", c => c.Int(nullable: false));
-            AddColumn("public.kanalesitleme", "onbreferansid", c => c.Int(nullable: false));
+            // A channel agency's and mapping's onbreferansid is nullable, as in the model, so
+            // existing ones get null. A channel login needs one: it takes its company's first
+            // onbreferans, else the first one, before the foreign keys below are added.
+            AddColumn("public.kanalacente", "onbreferansid", c => c.Int());
+            AddColumn("public.kanalesitleme", "onbreferansid", c => c.Int());
             AddColumn("public.kanalgiris", "onbreferansid", c => c.Int(nullable: false));
+            Sql("update public.kanalgiris g set onbreferansid = coalesce((select min(r.id) from public.onbreferans r where r.sirketid = g.sirketid), (select min(id) from public.onbreferans))");
             // Uniqueness is now per reference record, so the same company and code may repeat
             // under different onbreferansid values.
             CreateIndex("public.kanalacente", new[] { "sirketid", "kodu", "kanalgirisid", "onbreferansid" }, unique: true, name: "SirketKod");

@@ -44,6 +44,29 @@ namespace Velrevex.Tests.Data
             }
         }
 
+        /// <summary>
+        /// Channel logins already there take their company's property; their agencies and
+        /// mappings get none (the model's ids are nullable).
+        /// </summary>
+        [Fact]
+        public void Santral_Hotel2Sejour_Referans_VarOlanKanalGirisiTesiseBaglanir()
+        {
+            using (var conn = UpCalistir(new Santral_Hotel2Sejour_Referans(), @"
+                create table onbreferans (id serial primary key, sirketid int);
+                insert into onbreferans (id, sirketid) values (5, 2), (6, 1);
+                create table kanalgiris (id serial primary key, sirketid int, kodu text);
+                create table kanalacente (id serial primary key, sirketid int, kodu text, kanalgirisid int);
+                create index ""kanalacente_IX_kanalgirisid"" on kanalacente (kanalgirisid);
+                create index ""kanalacente_SirketKod"" on kanalacente (sirketid, kodu);
+                create table kanalesitleme (id serial primary key, sirketid int, kodu text, kanalacenteid int, kanalesitlemetipi int);
+                create index ""kanalesitleme_SirketKod"" on kanalesitleme (sirketid, kodu);
+                insert into kanalgiris (sirketid, kodu) values (1, 'HR');
+                insert into kanalacente (sirketid, kodu, kanalgirisid) values (1, 'booking', 1);
+                insert into kanalesitleme (sirketid, kodu, kanalacenteid, kanalesitlemetipi) values (1, 'DBL', 1, 1);"))
+                Assert.Equal("6,booking,DBL", Oku(conn, @"select (select onbreferansid from kanalgiris) || ','
+                    || (select kodu from kanalacente where onbreferansid is null) || ',' || (select kodu from kanalesitleme where onbreferansid is null)"));
+        }
+
         /// <summary>An agency already there gets no reference (the model's id is nullable).</summary>
         [Fact]
         public void Genel_Duzenlemeler_16_04_VarOlanAcentaKalir()
