@@ -272,7 +272,9 @@ namespace Velrevex.Data.Migrations
             AddColumn("public.whitepage", "deger", c => c.String(maxLength: 1024, fixedLength: true, unicode: false));
             AddColumn("public.paketindirimtipi", "web", c => c.Boolean());
             AddColumn("public.personelsirket", "pcikisnedenid", c => c.Int());
-            AddColumn("public.personelsirketek", "pcalgrupid", c => c.Int(nullable: false));
+            // Nullable, as the model's PcalgrupId, so existing rows get no working group (pcalgrup
+            // starts empty) and pass the foreign key added below.
+            AddColumn("public.personelsirketek", "pcalgrupid", c => c.Int());
             AddColumn("public.personelsirketek", "ucrethestipi", c => c.Int(nullable: false));
             AddColumn("public.personelsirketek", "pgorevid", c => c.Int());
             AddColumn("public.personelsirketek", "ppozisyonid", c => c.Int());

@@ -6,6 +6,49 @@ namespace Velrevex.Tests.Data
     public partial class MigrationTests
     {
         /// <summary>
+        /// A personnel's company details already there get no working group (the model's id is
+        /// nullable; the group table is new and empty).
+        /// </summary>
+        [Fact]
+        public void StokAlphaTest_VarOlanPersonelSirketBilgisiKalir()
+        {
+            using (var conn = UpCalistir(new StokAlphaTest(), @"
+                create table sirket (id serial primary key);
+                create table personel (id serial primary key);
+                create table pmeslek (id serial primary key);
+                create table ppozisyon (id serial primary key);
+                create table pcikisneden (id serial primary key);
+                create table paket (id serial primary key);
+                create table paketindirimtipi (id serial primary key);
+                create table rez (id serial primary key);
+                create table depkod (id serial primary key);
+                create table kdv (id serial primary key);
+                create table hesap (id serial primary key);
+                create table posdep (id serial primary key);
+                create table posodemetipi (id serial primary key);
+                create table possipana (id serial primary key);
+                create table possipdetay (id serial primary key);
+                create table departmanana (id serial primary key, departmanmiambarmi int);
+                create table personelsirket (id serial primary key);
+                create table personelsirketek (id int primary key, fazlamesaioran int);
+                create table whitepage (id serial primary key, sirketid int, kodu text);
+                create index ""whitepage_SirketKod"" on whitepage (sirketid, kodu);
+                create table gecelemefiyatpaket (id serial primary key, sirketid int, gecelemeid int, paketid int);
+                alter table gecelemefiyatpaket add constraint ""FK_public.gecelemefiyatpaket_public.sirket_sirketid""
+                    foreign key (sirketid) references sirket (id);
+                create index ""gecelemefiyatpaket_SirketKod"" on gecelemefiyatpaket (sirketid);
+                create table ozluk (id int primary key, guncellemetarihi timestamp);
+                alter table ozluk add constraint ""FK_public.ozluk_public.personel_id"" foreign key (id) references personel (id);
+                create index ""ozluk_IX_id"" on ozluk (id);
+                create index ""ozluk_IX_guncellemetarihi"" on ozluk (guncellemetarihi);
+                create table urunkdvhesap (id serial primary key, sirketid int, urunkdvbelgetipi int, urunkdvyil int, urunkdvid int,
+                    urunkdvay int, urunkdvgirishesap text, urunkdviadehesap text);
+                create index ""urunkdvhesap_SirketKod"" on urunkdvhesap (sirketid);
+                insert into personelsirketek (id, fazlamesaioran) values (4, 50);"))
+                Assert.Equal(50, Oku(conn, "select fazlamesaioran from personelsirketek where pcalgrupid is null"));
+        }
+
+        /// <summary>
         /// Addresses, POS orders and table definitions already there get no country, province,
         /// district, folio or hour (the model's ids are nullable), and keep their data.
         /// </summary>
