@@ -6,7 +6,8 @@ namespace Velrevex.Data.Migrations
     {
         public override void Up()
         {
-            AddColumn("public.hrk", "posodemelerid", c => c.Int(nullable: false));
+            // Nullable, as the model's PosOdemelerId, so existing postings get no POS payment.
+            AddColumn("public.hrk", "posodemelerid", c => c.Int());
             CreateIndex("public.hrk", "posodemelerid");
             // The foreign key is added last, after the column and its index exist.
             AddForeignKey("public.hrk", "posodemelerid", "public.posodemeler", "id");

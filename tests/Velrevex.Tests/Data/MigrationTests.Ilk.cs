@@ -251,5 +251,16 @@ namespace Velrevex.Tests.Data
                 Assert.Equal("1/2,2/2", Oku(conn, "select string_agg(no || '/' || sirketid, ',' order by id) from siphrkana"));
             }
         }
+
+        /// <summary>A posting already there gets no POS payment (the model's id is nullable).</summary>
+        [Fact]
+        public void Genel_Duzenlemeler_29_09_22_VarOlanHareketKalir()
+        {
+            using (var conn = UpCalistir(new genel_duzenlemeler_29_09_22(), @"
+                create table posodemeler (id serial primary key);
+                create table hrk (id serial primary key, tutar float8);
+                insert into hrk (tutar) values (150);"))
+                Assert.Equal(150.0, Oku(conn, "select tutar from hrk where posodemelerid is null"));
+        }
     }
 }
