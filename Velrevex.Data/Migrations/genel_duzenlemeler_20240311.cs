@@ -32,7 +32,7 @@ namespace Velrevex.Data.Migrations
                         nfcuuid = c.String(),
                         plakaokutma = c.String(),
                         plaka = c.String(),
-                        guncellemetarihi = c.String(),
+                        guncellemetarihi = c.DateTime(nullable: false),
                         aciklama = c.String(),
                         birimid = c.Int(),
                         birimadi = c.String(),

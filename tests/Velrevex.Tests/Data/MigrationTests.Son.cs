@@ -69,6 +69,17 @@ namespace Velrevex.Tests.Data
         }
 
         [Fact]
+        public void Genel_Duzenlemeler_20240311_GuncellemeTarihineGoreSuzer()
+        {
+            using (var conn = UpCalistir(new genel_duzenlemeler_20240311(), ""))
+            {
+                Calistir(conn, "insert into idscanner (siraid, okutmatarihi, dijitalkimlikuuidtarih, idokutmatarihi, otobuskayitid, guncellemetarihi)" +
+                    " values (1, now(), now(), now(), false, '2024-03-11 9:00'), (2, now(), now(), now(), false, '2024-03-11 11:00')");
+                Assert.Equal(1L, Oku(conn, "select count(*) from idscanner where guncellemetarihi > '2024-03-11 10:00'"));
+            }
+        }
+
+        [Fact]
         public void Pos_Personel_Data_VarOlanVardiyaHareketiKalir()
         {
             using (var conn = UpCalistir(new Pos_Personel_Data(),
