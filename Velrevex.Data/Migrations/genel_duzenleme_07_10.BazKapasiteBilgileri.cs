@@ -71,6 +71,23 @@ namespace Velrevex.Data.Migrations
             DropColumn("dbo.BazKapasiteBilgileri", "Disk");
             DropColumn("dbo.BazKapasiteBilgileri", "RAM");
             DropColumn("dbo.BazKapasiteBilgileri", "CPU");
+            AddColumn("dbo.BazKapasiteBilgileri", "KurulumTipi", c => c.Int(nullable: false));
+            AddColumn("dbo.BazKapasiteBilgileri", "TuketimTipi", c => c.Int(nullable: false));
+            AddColumn("dbo.BazKapasiteBilgileri", "Zaman", c => c.String(nullable: false));
+            AddColumn("dbo.BazKapasiteBilgileri", "Tuketim", c => c.Double(nullable: false));
+            AddColumn("dbo.BazKapasiteBilgileri", "Adres", c => c.String(nullable: false));
+            AddColumn("dbo.BazKapasiteBilgileri", "Ilce", c => c.String(nullable: false));
+            AddColumn("dbo.BazKapasiteBilgileri", "Il", c => c.String(nullable: false));
+            AddColumn("dbo.BazKapasiteBilgileri", "SirketUnvani", c => c.String(nullable: false));
+            AddColumn("dbo.BazKapasiteBilgileri", "KurumSicilNo", c => c.String(nullable: false));
+            AddColumn("dbo.BazKapasiteBilgileri", "NetworkKapasite", c => c.Double(nullable: false));
+            AddColumn("dbo.BazKapasiteBilgileri", "NetworkBandwith", c => c.Double(nullable: false));
+            AddColumn("dbo.BazKapasiteBilgileri", "BürociKapasite", c => c.Double(nullable: false));
+            AddColumn("dbo.BazKapasiteBilgileri", "Network", c => c.String(nullable: false));
+            AddColumn("dbo.BazKapasiteBilgileri", "İsletmeSistemi", c => c.String(nullable: false));
+            AddColumn("dbo.BazKapasiteBilgileri", "Disk", c => c.Double(nullable: false));
+            AddColumn("dbo.BazKapasiteBilgileri", "RAM", c => c.Double(nullable: false));
+            AddColumn("dbo.BazKapasiteBilgileri", "CPU", c => c.Double(nullable: false));
             DropColumn("entegrasyon.kurum_erp_sistem", "looker_prg_server_ip");
             DropColumn("entegrasyon.kurum_erp_sistem", "looker_erp_server_ip");
         }
