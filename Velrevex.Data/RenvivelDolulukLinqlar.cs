@@ -84,7 +84,7 @@ namespace Velrevex.Data
             {
                 // This query runs again for each matching contract. Unlike the other methods, it
                 // does not filter on reservation status.
-                var doluluk = (from geceleme in Data.ReadRam<Geceleme>(s => s.Gun >= OnburoParams.OnburoTarihi && s.Silinmis == false && s.Gun >= param.ilktar && s.Gun < param.sontar && bilbtek.bilfkonumlar.Exists(d => d.Id == s.FiyatKonumId))
+                var doluluk = (from geceleme in Data.ReadRam<Geceleme>(s => s.Gun >= OnburoParams.OnburoTarihi && s.Silinmis == false && s.Gun >= param.ilktar && s.Gun < param.sontar && bilbtek.bilfkonumlar.Exists(d => d.FiyatKonumId == s.FiyatKonumId))
                                let rez = Data.ReadRam<Rez>(geceleme.RezId)
                                where rez != null && rez.Silinmis == false && rez.CoutTarih != geceleme.Gun
                                group geceleme by geceleme.Gun into TarihGrup
