@@ -91,7 +91,7 @@ namespace Velrevex.Data
                                select new Doluluk
                                {
                                    Tarih = TarihGrup.Key,
-                                   OtelHazirOda = Data.ReadRam<Geceleme>(b => b.BilbordId == bilbtek.bilbord.Id).Count(),
+                                   OtelHazirOda = Data.ReadRam<Geceleme>(b => b.BilbordId == bilbtek.bilbord.Id && b.Gun == TarihGrup.Key && b.Silinmis == false).Sum(b => b.OdaSayisi),
                                    OtelDoluOda = TarihGrup.Sum(tar => tar.OdaSayisi),
                                }).ToList();
 

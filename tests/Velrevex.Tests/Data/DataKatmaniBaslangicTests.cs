@@ -174,6 +174,45 @@ namespace Velrevex.Tests.Data
         }
 
         /// <summary>
+        /// An agency's contract occupancy (RenvivelDolulukLinqlar.KontenjanDoluluk) over a contract
+        /// of one price type (copies of db/61's board): its quota nights hold 5 rooms tomorrow and 3
+        /// the day after, and a stay (db/28's 3401) books 2 rooms of that price type tomorrow.
+        /// </summary>
+        [Fact]
+        public void A_contract_occupancy_day_holds_its_booked_rooms_and_that_day_s_quota()
+        {
+            string Kopya(string tablo, int id, string degisen) =>
+                "insert into " + tablo + " select (jsonb_populate_record(null::" + tablo + ", to_jsonb(t) || " + degisen + ")).* from " + tablo + " t where id = " + id + ";";
+            string Gece(int id, string degisen) => Kopya("geceleme", 3402, "jsonb_build_object('id', " + id + ", 'fiyatkonumid', 3694, " + degisen + ")");
+            Veritabani.BaskaBaglantidan(Kopya("fiyatkonum", 3000, "jsonb_build_object('id', 3694, 'kodu', 'K3694')")
+                                        + Kopya("tumbilbord", 61000, "jsonb_build_object('id', 3694, 'kodu', 'K3694')")
+                                        + Kopya("bilbord", 61000, "jsonb_build_object('id', 3694, 'tumbilbordid', 3694)")
+                                        + Kopya("bilbordfiyatkonum", 61000, "jsonb_build_object('id', 3697, 'bilbordid', 3694, 'fiyatkonumid', 3694)")
+                                        + Kopya("acenta", 3000, "jsonb_build_object('id', 3694, 'kodu', 'K3694', 'tumbilbordid', 3694)")
+                                        + Gece(3694, "'rezid', null, 'bilbordid', 3694, 'gun', current_date + 1, 'odasayisi', 5")
+                                        + Gece(3695, "'rezid', null, 'bilbordid', 3694, 'gun', current_date + 2, 'odasayisi', 3")
+                                        + Gece(3696, "'gun', current_date + 1, 'odasayisi', 2"));
+            try
+            {
+                OnburoParams.OnburoTarihi = DateTime.Today;
+                Assert.True(Veritabani.Bekle(() => Velrevex.Interface.Data.ReadRam<Acenta>(3694) != null && Velrevex.Interface.Data.ReadRam<Bilbord>(3694) != null
+                                                   && new[] { 3694, 3695, 3696 }.All(id => Velrevex.Interface.Data.ReadRam<Geceleme>(id) != null)));
+
+                var kontrat = Velrevex.Data.RenvivelDolulukLinqlar.KontenjanDoluluk(new KontenjanParametre { ilktar = DateTime.Today, sontar = DateTime.Today.AddDays(3), fiyatkonumid = 3694, AcentaId = 3694 }).Single();
+
+                var gun = Assert.Single(kontrat.Doluluk);
+                Assert.Equal(DateTime.Today.AddDays(1), gun.Tarih);
+                Assert.Equal(2, gun.OtelDoluOda);
+                Assert.Equal(5, gun.OtelHazirOda);
+            }
+            finally
+            {
+                Veritabani.BaskaBaglantidan("delete from geceleme where id in (3694, 3695, 3696); delete from acenta where id = 3694; delete from bilbordfiyatkonum where id = 3697;"
+                                            + "delete from bilbord where id = 3694; delete from tumbilbord where id = 3694; delete from fiyatkonum where id = 3694");
+            }
+        }
+
+        /// <summary>
         /// A list opened on one field's value (BaseListeForm's "Type@Field=Value", through
         /// VelrevexDbManager.GetTableKisitli with the equal operator) holds the rows with that value.
         /// </summary>
