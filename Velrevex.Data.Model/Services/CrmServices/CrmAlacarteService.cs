@@ -137,8 +137,9 @@ namespace Velrevex.Data.Model.Services.CrmServices
 			var rezervasyonlar = Data.ReadSrv<Rezervasyon>(x => x.Silinmis == false && x.RezervasyonTarih == sorguTarihi && masaIdleri.Contains( x.RestoranBolumMasaTanimId), new string[] { "RezervasyonOda", "Musteri", "Musteri.MusteriKonaklamaEk", "Musteri.MusteriKonaklamaEk.Uyruk", "CrmOda", "RestoranBolumMasaTanim", "RestoranBolumMasaTanim.UstKirilim", "RestoranBolumMasaTanim.UstKirilim.BolumSaat", "CrmRezervasyonMenuler", "RezervasyonMusteriler" }).ToList().OrderBy(x=>x.BolumBilgisiProperty).ToList();
 			var userMusteri = Data.ReadSrv<Kullanici>(x => x.Silinmis == false && x.Id == OnburoParams.KullaniciId,new string[] { "Musteri" }).ToList().FirstOrDefault();
 			var raporViews = new List<RezervasyonRaporView>();
-			int? alerjenAnketTema = Convert.ToInt32( CrmParam.GetParam(CrmParamTip.AlerjenNotuAnketTemasi));
-			int? alerjenOlumluCevap = Convert.ToInt32(CrmParam.GetParam(CrmParamTip.OlumluCevapIcerikId));
+			// An empty setting (a value cleared in the CRM settings) matches no survey instead of failing to convert.
+			int? alerjenAnketTema = CrmParam.GetParam(CrmParamTip.AlerjenNotuAnketTemasi) != "" ? Convert.ToInt32(CrmParam.GetParam(CrmParamTip.AlerjenNotuAnketTemasi)) : (int?)null;
+			int? alerjenOlumluCevap = CrmParam.GetParam(CrmParamTip.OlumluCevapIcerikId) != "" ? Convert.ToInt32(CrmParam.GetParam(CrmParamTip.OlumluCevapIcerikId)) : (int?)null;
 
 			if (rezervasyonlar.Count() != 0)
             {

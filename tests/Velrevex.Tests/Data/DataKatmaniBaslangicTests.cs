@@ -213,6 +213,28 @@ namespace Velrevex.Tests.Data
         }
 
         /// <summary>
+        /// A restaurant's daily a-la-carte report (CrmAlacarteService.RestaurantGunlukRezervasyonRaporuOlustur)
+        /// on a day without bookings, with the allergy survey settings left empty (a cleared value in
+        /// the CRM settings): the report comes back, empty.
+        /// </summary>
+        [Fact]
+        public void The_daily_a_la_carte_report_is_made_with_the_allergy_settings_left_empty()
+        {
+            Veritabani.BaskaBaglantidan("delete from crmparam where parametre in (2, 55); insert into crmparam (parametre, kodu, deger, guncellemetarihi, silinmis) values "
+                                        + "(2, 'AlerjenNotuAnketTemasi', '', now(), false), (55, 'OlumluCevapIcerikId', '', now(), false)");
+            try
+            {
+                Assert.True(Veritabani.Bekle(() => CrmParam.GetParam(CrmParamTip.AlerjenNotuAnketTemasi) == "" && CrmParam.GetParam(CrmParamTip.OlumluCevapIcerikId) == ""));
+                using (var ctx = new VelrevexContext())
+                    Assert.Empty(new Velrevex.Data.Model.Services.CrmServices.CrmAlacarteService(ctx).RestaurantGunlukRezervasyonRaporuOlustur(4500, DateTime.Today.AddDays(-30)));
+            }
+            finally
+            {
+                Veritabani.BaskaBaglantidan("delete from crmparam where parametre in (2, 55)");
+            }
+        }
+
+        /// <summary>
         /// A list opened on one field's value (BaseListeForm's "Type@Field=Value", through
         /// VelrevexDbManager.GetTableKisitli with the equal operator) holds the rows with that value.
         /// </summary>
