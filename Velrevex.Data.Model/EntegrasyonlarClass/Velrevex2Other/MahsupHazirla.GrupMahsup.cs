@@ -168,12 +168,12 @@ namespace Velrevex.Data.Model.EntegrasyonlarClass.Velrevex2Other
                         Adet = toplam + 1
                     }
                 );
-                // This sum is taken after the row above has been added, so it includes that row.
+                // The second row takes the row above's credit negated (the sum now includes that row).
                 listMahsup.Add(
                     new ListeMahsup
                     {
                         BorcToplam = Convert.ToDecimal(0),
-                        AlacToplam = -(decimal) (listMahsup.Sum(x => x.BorcToplam - x.AlacToplam)).ToDoubleRound(),
+                        AlacToplam = -listMahsup.Last().AlacToplam,
                         HesapKodu = acentaikinci,
                         Adet = listMahsup.Select(x => x.Adet).DefaultIfEmpty().Max() + 1
                     }
