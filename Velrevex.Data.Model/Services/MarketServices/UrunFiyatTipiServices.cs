@@ -59,6 +59,10 @@ namespace Velrevex.Data.Model.Services.MarketServices
             // Urun, Urun.Envanter, Doviz and Kdv are always eager-loaded, so result rows carry
             // their currency and VAT data. Extra Includes are added on top.
             Liste = (renvivelDBContext as DbContext).Set<UrunFiyatTipi>().Include("Urun").Include("Urun.Envanter").Include("Doviz").Include("Kdv").Where(expression);
+            if (!IncludeDeleted)
+            {
+                Liste = Liste.Where(x => x.Silinmis != true);
+            }
 
             if (Includes != null)
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Stok;
@@ -122,6 +123,29 @@ namespace Velrevex.Tests.Model
 
             Assert.NotEqual(SipHrkDetayBaglantiTipi.UrunGrubunaGoreBirlestirme, tip);
             Assert.Equal("FisIcerigiBirlestirme", tip.ToString());
+        }
+    }
+}
+
+namespace Velrevex.Tests.Model
+{
+    /// <summary>The model's query services over the test database.</summary>
+    [Collection("Veritabani")]
+    public class ModelServisTests
+    {
+        [Fact]
+        public void A_price_type_query_leaves_out_deleted_price_types_unless_asked()
+        {
+            Velrevex.Tests.Data.Veritabani.BaskaBaglantidan(
+                "insert into urun (id, kdvid, kodu, adi, sirketid, guncellemetarihi, silinmis) values (72880, 32000, 'U88', 'U88', 1, now(), false);" +
+                "insert into urunfiyattipi (id, dovizid, urunsirketfiyat, aciklamafiyatta, gecerli, urunid, kdvid, tutar, markethizlisatis, marketurunfiyattipienum, sirketid, guncellemetarihi, silinmis) " +
+                "values (72880, 3000, false, 0, true, 72880, 32000, 10, 0, 0, 1, now(), false), (72881, 3000, false, 0, true, 72880, 32000, 20, 0, 0, 1, now(), true)");
+            using (var db = datastatic._dbContextyeni)
+            {
+                var servis = new Velrevex.Data.Model.Services.MarketServices.UrunFiyatTipiServices((IRenvivelDBContext)db);
+                Assert.Equal(new[] { 72880 }, servis.CreateModel(x => x.UrunId == 72880).Select(x => x.Id));
+                Assert.Equal(2, servis.CreateModel(x => x.UrunId == 72880, IncludeDeletedRows: true).Count);
+            }
         }
     }
 }
