@@ -55,7 +55,7 @@ namespace Velrevex.Onburo
                     break;
 
                 case 4:
-                    where = "rez_couttarih = '" + onbTar.ToString("yyyy-MM-dd") + "' and rez_status = 3";
+                    where = "rez_couttarih = '" + onbTar.ToString("yyyy-MM-dd") + "' and rez_status = 8";
                     break;
                 // The OR here is not in parentheses, so after the group filter's AND it applies to
                 // every group.

@@ -47,7 +47,7 @@ namespace Velrevex.Onburo
                     where = "rez_cintarih = '" + onbTar.ToString("yyyy-MM-dd") + "' and rez_status = 7";
                     break;
                 case 4:
-                    where = "rez_couttarih = '" + onbTar.ToString("yyyy-MM-dd") + "' and rez_status = 3";
+                    where = "rez_couttarih = '" + onbTar.ToString("yyyy-MM-dd") + "' and rez_status = 8";
                     break;
                 case 5:
                     where = "rez_status = 9 or rez_silinmis = true";

@@ -104,5 +104,43 @@ namespace Velrevex.Tests.Onburo
                 "join geceleme g on g.rezid = r.id and g.gun = '1900-01-01' join gecelememusteri gm on gm.gecelemeid = g.id join musteri m on m.id = gm.musteriid " +
                 "where r.gruprezid = @p0 and not r.silinmis and m.soyadi = 'Grupcu'", grupId));
         }
+
+        /// <summary>
+        /// The group's "Rezervasyon Listesi" on "Gerçekleşen Cout" (listTipRadio 4) lists its stays that checked out
+        /// on the working date (status 8, Cout): here one of db/73's group 73000 (a copy of db/28's stay 3401 with its
+        /// guest) that left today.
+        /// </summary>
+        [Fact]
+        public void GrupRezListesi_GerceklesenCoutBugunCikaniListeler()
+        {
+            int rezId = Convert.ToInt32(Deger(@"
+                with n as (select nextval('rez_id_seq')::int id),
+                r as (insert into rez select (jsonb_populate_record(null::rez, to_jsonb(x) || jsonb_build_object(
+                          'id', n.id, 'no', n.id, 'cintarih', @p0::date - 2, 'couttarih', @p0::date, 'status', 8, 'tumbilbordid', 73000))).* from rez x, n where x.id = 3401 returning id),
+                g as (insert into geceleme select (jsonb_populate_record(null::geceleme, to_jsonb(x) || jsonb_build_object(
+                          'id', nextval('geceleme_id_seq'), 'rezid', r.id))).* from geceleme x, r where x.id = 3401 returning id),
+                m as (insert into gecelememusteri select (jsonb_populate_record(null::gecelememusteri, to_jsonb(x) || jsonb_build_object(
+                          'id', nextval('gecelememusteri_id_seq'), 'gecelemeid', g.id))).* from gecelememusteri x, g where x.id = 3401)
+                select id from r", CalismaTarihi()));
+            Ortamda(mesajlar =>
+            {
+                IRenvivelParam p = new BasitParams();
+                new Rez { Id = 73000 }.IEditRun(ref p, "GrupRezForm");
+                var form = (GrupRezForm)p.GetParam("Form");
+                try
+                {
+                    form.Show();
+                    Pump(() => form.ViewModel is RezViewer rv && rv.rez == form.AnaModel);
+                    ((DevExpress.XtraEditors.RadioGroup)form.Controls.Find("listTipRadio", true).Single()).EditValue = 4;
+                    var liste = (VelrevexGridControl)form.Controls.Find("panelRenvivel1", true).Single().Controls[0];
+                    Assert.Contains(rezId, Enumerable.Range(0, liste.gvListe.DataRowCount).Select(h => Convert.ToInt32(liste.gvListe.GetRowCellValue(h, "RezId"))));
+                }
+                finally
+                {
+                    form.Dispose();
+                    Veritabani.BaskaBaglantidan("update rez set silinmis = true where id = @p0", rezId);
+                }
+            });
+        }
     }
 }
