@@ -70,99 +70,99 @@ namespace Velrevex.Onburo
         private void executeSql_Click(object sender, EventArgs e)
         {
             splashScreenManager1.ShowWaitForm();
-            // Links from the previous run are cleared before the grid is rebound to a new result.
-            velrevexGridControl1.puMenuGridControl.ClearLinks();
-
-            RenvivelSqlFilter sqlsorgu = new RenvivelSqlFilter("select  musteri_id,  musteri_ad  \"Ad\",  musteri_soyadi \"Soyad\",  musteri_adsoyad \"Ad Soyad\", muskalis.kalis \"Kalış\",  uyruk_adi  \"Uyruğu\",  musteri_dogumtarihi  \"Doğum Tarihi\",  musterikonaklamaek_dogumyeri  \"Doğum Yeri\",  cinsiyettext \"Cinsiyet\" ,  medenihaltext \"Medeni Hal\",  email_emailtext \"E-Mail\",  tel_telefon \"Telefon\",  plaka_plakano  \"Plaka\",  kimlikturutext  \"Kimlik Türü\",  musterikonaklamaek_kimlikserino  \"Kimlik Seri No\",  musterikonaklamaek_tcno  \"Tc Kimlik No\"  from viewmusterilist  left join getmusterikalis(musteri_id) as muskalis on true ");
-            // Only rows with profile type 1 are listed, whatever the other filters say.
-            sqlsorgu.SingleConditionAdd("musteri_profiltipi", 1, ConditionType.Equal, ConditionLogic.AND);
-            sqlsorgu.SingleConditionWithLike("plaka_plakano", plakaTextEdit.EditValue, LikeType.AllCharactor);
-            sqlsorgu.SingleConditionWithLike("tel_telefon", TelTextEdit.EditValue, LikeType.AllCharactor);
-            sqlsorgu.SingleConditionWithLike("email_emailtext", mailTextEdit.EditValue, LikeType.AllCharactor);
-            // The selected nationalities arrive as one comma-separated string, which is split into
-            // one value per id.
-            sqlsorgu.AnyArrayConditionAdd("uyruk_id", uyrukPopupContainer.Properties.SeciliListe().ToString().Split(','));
-            sqlsorgu.SingleConditionAdd("musterikonaklamaek_tcno", kimlikTextEdit.EditValue, ConditionType.Like, ConditionLogic.AND);
-            sqlsorgu.SingleConditionAdd("musterikonaklamaek_kimlikserino", seriNoTextEdit.EditValue, ConditionType.Like, ConditionLogic.AND);
-            string orderBy = null;
-            int maxSorguAdet = 0;
-            // An empty or non-numeric box leaves the cap at 0. A cap of 0 adds no LIMIT below, and
-            // 0 is still passed to the fuzzy search.
-            int.TryParse(txtMaxSorgu.Text, out maxSorguAdet);
-            // The fuzzy search runs only if at least one name box holds non-blank text.
-            // Whitespace-only input counts as empty.
-            if (Convert.ToString(adTextEdit.EditValue).Trim() != "" || Convert.ToString(soyadTextEdit.EditValue).Trim() != "" || Convert.ToString(adsoyadTextEdit.EditValue).Trim() != "")
-            {
-                string drm = Convert.ToString(adTextEdit.EditValue);
-                string soy = Convert.ToString(soyadTextEdit.EditValue);
-
-                // A filled full-name box overrides the separate first-name and surname boxes, and
-                // the surname argument is sent empty.
-                if (Convert.ToString(adsoyadTextEdit.EditValue).Trim() != "")
-                {
-                    drm = Convert.ToString(adsoyadTextEdit.EditValue);
-                    soy = "";
-                }
-
-                // Apostrophes are doubled so a name such as O'Brien stays inside its SQL literal.
-                // The row cap and the 0.4 argument are passed through unchanged.
-                var sorgusonuc = baglanti.staticbag.DataSetAlExternalConnect("Select * from FuzzySearchMusteri ('" + drm.Replace("'", "''") + "' , '" + soy.Replace("'", "''") + "', " + maxSorguAdet.ToString() + ", 0.4 )");
-                StringBuilder sbb = new StringBuilder();
-                foreach (DataRow item in sorgusonuc.Tables[0].Rows)
-                {
-                    var f = item.Field<int>("id");
-                    // A comma is placed only between ids, so three hits build "42,7,19" with no
-                    // leading or trailing comma.
-                    if (sbb.ToString().Length > 0)
-                    {
-                        sbb.Append(",");
-                    }
-                    sbb.Append(f);
-                }
-                if (sorgusonuc.Tables[0].Rows.Count > 0)
-                {
-                    sqlsorgu.queryCondition.Add("musteri_id in (" + sbb.ToString() + ")");
-                    // array_position keeps the fuzzy search's result order in the grid. For ids
-                    // "42,7,19", row 42 comes first, then 7, then 19, instead of the view's own
-                    // order.
-                    orderBy = "order by array_position(array[" + sbb.ToString() + "], musteri_id)";
-                }
-                else
-                {
-                    // When the fuzzy search returns nothing, this condition is added instead of
-                    // leaving the name filter off. Otherwise the query would list every profile
-                    // that matches the other filters.
-                    sqlsorgu.queryCondition.Add("musteri_id in (0)");
-                }
-            }
-
-            int kalisBas = 0;
-            int kalisBit = 0;
-            // A blank or unparsable box leaves its bound at 0, and 0 means no bound. A minimum of
-            // 3 and a maximum of 5 keep stays from 3 to 5 inclusive.
-            int.TryParse(txtKalisBas.Text, out kalisBas);
-            int.TryParse(txtKalisBit.Text, out kalisBit);
-
-            if (kalisBas > 0)
-            {
-                sqlsorgu.SingleConditionAdd("muskalis.kalis", kalisBas, ConditionType.Equal, ConditionLogic.EqBiggerThan);
-            }
-            if (kalisBit > 0)
-            {
-                sqlsorgu.SingleConditionAdd("muskalis.kalis", kalisBit, ConditionType.Equal, ConditionLogic.EqSmallerThan);
-            }
-
-
-            var sqlquery = sqlsorgu.getSqlQuery();
-            // ORDER BY must be appended before LIMIT, or the SQL is invalid and the cap would not
-            // apply to the ranked order.
-            if (orderBy != null)
-                sqlquery = sqlquery + " " + orderBy;
-            if (maxSorguAdet > 0)
-                sqlquery = sqlquery + " limit " + maxSorguAdet.ToString();
-            var sonuc = baglanti.staticbag.DataSetAl(sqlquery);
             try
             {
+                // Links from the previous run are cleared before the grid is rebound to a new result.
+                velrevexGridControl1.puMenuGridControl.ClearLinks();
+
+                RenvivelSqlFilter sqlsorgu = new RenvivelSqlFilter("select  musteri_id,  musteri_ad  \"Ad\",  musteri_soyadi \"Soyad\",  musteri_adsoyad \"Ad Soyad\", muskalis.kalis \"Kalış\",  uyruk_adi  \"Uyruğu\",  musteri_dogumtarihi  \"Doğum Tarihi\",  musterikonaklamaek_dogumyeri  \"Doğum Yeri\",  cinsiyettext \"Cinsiyet\" ,  medenihaltext \"Medeni Hal\",  email_emailtext \"E-Mail\",  tel_telefon \"Telefon\",  plaka_plakano  \"Plaka\",  kimlikturutext  \"Kimlik Türü\",  musterikonaklamaek_kimlikserino  \"Kimlik Seri No\",  musterikonaklamaek_tcno  \"Tc Kimlik No\"  from viewmusterilist  left join getmusterikalis(musteri_id) as muskalis on true ");
+                // Only rows with profile type 1 are listed, whatever the other filters say.
+                sqlsorgu.SingleConditionAdd("musteri_profiltipi", 1, ConditionType.Equal, ConditionLogic.AND);
+                sqlsorgu.SingleConditionWithLike("plaka_plakano", plakaTextEdit.EditValue, LikeType.AllCharactor);
+                sqlsorgu.SingleConditionWithLike("tel_telefon", TelTextEdit.EditValue, LikeType.AllCharactor);
+                sqlsorgu.SingleConditionWithLike("email_emailtext", mailTextEdit.EditValue, LikeType.AllCharactor);
+                // The selected nationalities arrive as one comma-separated string, which is split into
+                // one value per id.
+                sqlsorgu.AnyArrayConditionAdd("uyruk_id", uyrukPopupContainer.Properties.SeciliListe().ToString().Split(','));
+                sqlsorgu.SingleConditionAdd("musterikonaklamaek_tcno", kimlikTextEdit.EditValue, ConditionType.Like, ConditionLogic.AND);
+                sqlsorgu.SingleConditionAdd("musterikonaklamaek_kimlikserino", seriNoTextEdit.EditValue, ConditionType.Like, ConditionLogic.AND);
+                string orderBy = null;
+                int maxSorguAdet = 0;
+                // An empty or non-numeric box leaves the cap at 0. A cap of 0 adds no LIMIT below, and
+                // 0 is still passed to the fuzzy search.
+                int.TryParse(txtMaxSorgu.Text, out maxSorguAdet);
+                // The fuzzy search runs only if at least one name box holds non-blank text.
+                // Whitespace-only input counts as empty.
+                if (Convert.ToString(adTextEdit.EditValue).Trim() != "" || Convert.ToString(soyadTextEdit.EditValue).Trim() != "" || Convert.ToString(adsoyadTextEdit.EditValue).Trim() != "")
+                {
+                    string drm = Convert.ToString(adTextEdit.EditValue);
+                    string soy = Convert.ToString(soyadTextEdit.EditValue);
+
+                    // A filled full-name box overrides the separate first-name and surname boxes, and
+                    // the surname argument is sent empty.
+                    if (Convert.ToString(adsoyadTextEdit.EditValue).Trim() != "")
+                    {
+                        drm = Convert.ToString(adsoyadTextEdit.EditValue);
+                        soy = "";
+                    }
+
+                    // Apostrophes are doubled so a name such as O'Brien stays inside its SQL literal.
+                    // The row cap and the 0.4 argument are passed through unchanged.
+                    var sorgusonuc = baglanti.staticbag.DataSetAlExternalConnect("Select * from FuzzySearchMusteri ('" + drm.Replace("'", "''") + "' , '" + soy.Replace("'", "''") + "', " + maxSorguAdet.ToString() + ", 0.4 )");
+                    StringBuilder sbb = new StringBuilder();
+                    foreach (DataRow item in sorgusonuc.Tables[0].Rows)
+                    {
+                        var f = item.Field<int>("id");
+                        // A comma is placed only between ids, so three hits build "42,7,19" with no
+                        // leading or trailing comma.
+                        if (sbb.ToString().Length > 0)
+                        {
+                            sbb.Append(",");
+                        }
+                        sbb.Append(f);
+                    }
+                    if (sorgusonuc.Tables[0].Rows.Count > 0)
+                    {
+                        sqlsorgu.queryCondition.Add("musteri_id in (" + sbb.ToString() + ")");
+                        // array_position keeps the fuzzy search's result order in the grid. For ids
+                        // "42,7,19", row 42 comes first, then 7, then 19, instead of the view's own
+                        // order.
+                        orderBy = "order by array_position(array[" + sbb.ToString() + "], musteri_id)";
+                    }
+                    else
+                    {
+                        // When the fuzzy search returns nothing, this condition is added instead of
+                        // leaving the name filter off. Otherwise the query would list every profile
+                        // that matches the other filters.
+                        sqlsorgu.queryCondition.Add("musteri_id in (0)");
+                    }
+                }
+
+                int kalisBas = 0;
+                int kalisBit = 0;
+                // A blank or unparsable box leaves its bound at 0, and 0 means no bound. A minimum of
+                // 3 and a maximum of 5 keep stays from 3 to 5 inclusive.
+                int.TryParse(txtKalisBas.Text, out kalisBas);
+                int.TryParse(txtKalisBit.Text, out kalisBit);
+
+                if (kalisBas > 0)
+                {
+                    sqlsorgu.SingleConditionAdd("muskalis.kalis", kalisBas, ConditionType.Equal, ConditionLogic.EqBiggerThan);
+                }
+                if (kalisBit > 0)
+                {
+                    sqlsorgu.SingleConditionAdd("muskalis.kalis", kalisBit, ConditionType.Equal, ConditionLogic.EqSmallerThan);
+                }
+
+
+                var sqlquery = sqlsorgu.getSqlQuery();
+                // ORDER BY must be appended before LIMIT, or the SQL is invalid and the cap would not
+                // apply to the ranked order.
+                if (orderBy != null)
+                    sqlquery = sqlquery + " " + orderBy;
+                if (maxSorguAdet > 0)
+                    sqlquery = sqlquery + " limit " + maxSorguAdet.ToString();
+                var sonuc = baglanti.staticbag.DataSetAl(sqlquery);
                 if (sonuc != null)
                 {
                     velrevexGridControl1.Glink = new LinkIlist() { DataSource = sonuc.Tables[0], defaultislem = new DIsl(typeof(IEdit), null, null), mergefield = null };

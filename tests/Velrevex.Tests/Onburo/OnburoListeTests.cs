@@ -244,6 +244,28 @@ namespace Velrevex.Tests.Onburo
         }
 
         /// <summary>
+        /// Ön Büro > FrmProfilListesi (row 1159): a search the database refuses (a name with a row cap of -1, which the
+        /// fuzzy search's LIMIT refuses) says so, its wait form closed.
+        /// </summary>
+        [Fact]
+        public void ProfilListesi_SorguHatasiniSoylerBeklemeyiKapatir()
+        {
+            Pencerede((ana, mesajlar) =>
+            {
+                var profil = (FrmProfilListesi)MenuEkrani(1159);
+                profil.MdiParent = ana;
+                profil.Show();
+                Ayarla(profil, "adTextEdit", "Konaklayan");
+                Ayarla(profil, "txtMaxSorgu", "-1");
+                ((Button)profil.Controls.Find("executeSql", true).Single()).PerformClick();
+                Assert.StartsWith("Bir Hata Oluştu.", mesajlar.Mesajlar.Single());
+                var bekleme = (DevExpress.XtraSplashScreen.SplashScreenManager)typeof(FrmProfilListesi).GetField("splashScreenManager1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(profil);
+                Assert.False(bekleme.IsSplashFormVisible);
+                profil.Close();
+            });
+        }
+
+        /// <summary>
         /// Ön Büro > KolBandiKontrolTekNo (row 1138): a wristband that has had no movement yet (no kolbandihrk row) is
         /// found by its number and listed, as the query's left joins mean.
         /// </summary>
