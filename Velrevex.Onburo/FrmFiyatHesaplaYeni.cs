@@ -573,6 +573,11 @@ namespace Velrevex.Onburo
                         Sb.AppendLine("where tarih = '" + now.ToString("yyyy-MM-dd") + "' and islemtipi in (1,10)");
                         Sb.AppendLine($"and id = {ddas.Tables[0].Rows[0]["id"]}");
                         bag.Exec(Sb.ToString());
+                        // The night and the loaded posting now hold the contract, so a second
+                        // update, or the nights rebuilt on a later focus, add the difference no more.
+                        item.basılan = item.anlasma;
+                        item.fark = 0;
+                        _RezListDb.First(x => x.Id == rezid).Foliolar.SelectMany(x => x.Hareketler).First(x => x.Id == Convert.ToInt32(ddas.Tables[0].Rows[0]["id"])).TutarDv = Convert.ToDouble(Math.Round(tutardv + differentFark, 2));
                     }
                 }
 

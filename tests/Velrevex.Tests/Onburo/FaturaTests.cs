@@ -34,7 +34,8 @@ namespace Velrevex.Tests.Onburo
         /// show what was posted against the contract. Listele reads the credit-card department it
         /// leaves out (onbparam 531), the posting departments
         /// (13 and the postingtarih row of 2023-07-10 its SQL names) and the room department (532).
-        /// "Seçili Olanı Güncelle" then brings the selected stay's short night up to the contract, another stay focused.
+        /// "Seçili Olanı Güncelle" then brings the selected stay's short night up to the contract, another stay focused;
+        /// pressed again, it leaves the night there.
         /// </summary>
         [Fact]
         public void FiyatHesapla_ListeleBasilanGeceleriAnlasmaylaGosterir()
@@ -60,17 +61,28 @@ namespace Velrevex.Tests.Onburo
                 Assert.True(ListeTests.SatirGorunur(form, geceler));
                 // "Seçili Olanı Güncelle" posts the selected stay's short night at the contract, in lira at the stay's check-in
                 // rate (it wrote 0), while another listed stay has the focus (the focused one was updated in its place).
-                liste.gvListe.FocusedRowHandle = Enumerable.Range(0, liste.gvListe.DataRowCount).First(h => h != satir);
+                int baska = Enumerable.Range(0, liste.gvListe.DataRowCount).First(h => h != satir);
+                liste.gvListe.FocusedRowHandle = baska;
                 liste.gvListe.ClearSelection();
                 liste.gvListe.SelectRow(satir);
                 Application.DoEvents();
                 var oncekiMesajlar = GenelStaticler.UserMessages;
                 GenelStaticler.UserMessages = new TanimFormTests.KayitliMesajlar();
-                object gece;
+                object gece, tekrar;
                 try
                 {
-                    Kontroller(form).OfType<Button>().Single(b => b.Text == "Seçili Olanı Güncelle").PerformClick();
+                    var guncelle = Kontroller(form).OfType<Button>().Single(b => b.Text == "Seçili Olanı Güncelle");
+                    guncelle.PerformClick();
                     gece = Deger("select round(tutardv)::text || '/' || round(tutar)::text from hrk where id = 6511");
+                    // Pressed again, as it is and then with the other stay focused first (the stay still selected), it
+                    // finds the night at the contract (it added the difference again each time).
+                    guncelle.PerformClick();
+                    liste.gvListe.FocusedRowHandle = baska;
+                    liste.gvListe.ClearSelection();
+                    liste.gvListe.SelectRow(satir);
+                    Application.DoEvents();
+                    guncelle.PerformClick();
+                    tekrar = Deger("select round(tutardv)::text || '/' || round(tutar)::text from hrk where id = 6511");
                 }
                 finally
                 {
@@ -79,6 +91,7 @@ namespace Velrevex.Tests.Onburo
                 }
                 form.Close();
                 Assert.Equal("1000/1000", gece);
+                Assert.Equal("1000/1000", tekrar);
             }
             // What the closed screen left in the message queue runs now, as the program's loop runs it
             // (left there, it ran in the next screen's modal loop and ended that dialog).
