@@ -363,14 +363,13 @@ namespace Velrevex.Onburo
                                         {
                                             foreach (var ratePeriyot in rateperiyot)
                                             {
-                                                var result1 = rates.RatePeriyotlar.FirstOrDefault(x =>
-                                                    x.Periyot.Baslangic == ratePeriyot.Periyot.Baslangic);
+                                                var result1 = rates.RatePeriyotlar.FirstOrDefault(x => !x.Silinmis &&
+                                                    x.Periyot.Baslangic == ratePeriyot.Periyot.Baslangic && x.Periyot.Bitis == ratePeriyot.Periyot.Bitis);
                                                 var result2 = rates.RatePeriyotlar.FirstOrDefault(x =>
                                                     x.Periyot.Bitis == ratePeriyot.Periyot.Bitis);
-                                                // A target that already has periods with the same
-                                                // start and the same end is skipped, so repeating
-                                                // the copy adds no duplicate. The two matches may
-                                                // come from different periods.
+                                                // A target that already has a live period with the
+                                                // same start and the same end is skipped, so
+                                                // repeating the copy adds no duplicate.
                                                 if (result1 != null && result2 != null)
                                                 {
                                                     continue;
@@ -383,8 +382,8 @@ namespace Velrevex.Onburo
                                         }
                                         else
                                         {
-                                            var result1 = rates.RatePeriyotlar.FirstOrDefault(x =>
-                                                x.Periyot.Baslangic == rateperiyot.FirstOrDefault().Periyot.Baslangic);
+                                            var result1 = rates.RatePeriyotlar.FirstOrDefault(x => !x.Silinmis &&
+                                                x.Periyot.Baslangic == rateperiyot.FirstOrDefault().Periyot.Baslangic && x.Periyot.Bitis == rateperiyot.FirstOrDefault().Periyot.Bitis);
                                             var result2 = rates.RatePeriyotlar.FirstOrDefault(x =>
                                                 x.Periyot.Bitis == rateperiyot.FirstOrDefault().Periyot.Bitis);
                                             // Same skip rule as above, for the single-period case.

@@ -414,5 +414,52 @@ namespace Velrevex.Tests.Onburo
                 }
             });
         }
+
+        /// <summary>
+        /// A rate's two periods copied (the period list's "Kopyala" hands FrmPaketKopyala the periods) to a rate of the
+        /// test's own that has a period starting as the first, a deleted one ending as it, and the second already: the
+        /// first is added to it, the second not again.
+        /// </summary>
+        [Fact]
+        public void PaketKopyala_PeriyotlariAynisiOlmayanRateyeEkler()
+        {
+            var gun = DateTime.Today;
+            Func<string, DateTime[], int> rateEkle = (kodu, tarihler) =>
+            {
+                int id = Convert.ToInt32(Yardimci.Deger("insert into rate select (jsonb_populate_record(null::rate, to_jsonb(x) || jsonb_build_object(" +
+                    "'id', nextval('rate_id_seq'), 'kodu', @p0::text, 'adi', @p0::text, 'rezid', null))).* from rate x where x.id = 73000 returning id", kodu));
+                for (int i = 0; i < tarihler.Length; i += 2)
+                    Yardimci.Deger("with p as (insert into periyot (baslangic, bitis, guncellemetarihi, silinmis) values (@p1, @p2, now(), false) returning id) " +
+                        "insert into rateperiyot (rateid, periyotid, guncellemetarihi, silinmis) select @p0, id, now(), false from p", id, tarihler[i], tarihler[i + 1]);
+                return id;
+            };
+            string kodu = "K" + DateTime.Now.Ticks % 100000000;
+            int kaynak = rateEkle(kodu + "A", new[] { gun, gun.AddDays(9), gun.AddDays(10), gun.AddDays(19) });
+            int hedef = rateEkle(kodu + "B", new[] { gun, gun.AddDays(4), gun.AddDays(5), gun.AddDays(9), gun.AddDays(10), gun.AddDays(19) });
+            Veritabani.BaskaBaglantidan("update rateperiyot set silinmis = true where rateid = @p0 and periyotid = (select p.id from periyot p join rateperiyot rp on rp.periyotid = p.id where rp.rateid = @p0 and p.bitis = @p1)", hedef, gun.AddDays(9));
+            try
+            {
+                Assert.True(Veritabani.Bekle(() => { Application.DoEvents(); return Velrevex.Interface.Data.ReadRam<Rate>(hedef) != null; }));
+                var periyotlar = Velrevex.Interface.Data.ReadWrite<Rate>(kaynak, new[] { "RatePeriyotlar", "RatePeriyotlar.Periyot", "RatePeriyotlar.RatePeriyotKonumHamFiyatlar" }).Data.RatePeriyotlar;
+                Yardimci.Ortamda(mesajlar =>
+                {
+                    using (var kopya = new FrmPaketKopyala(new System.ComponentModel.BindingList<RatePeriyot>(periyotlar.OrderBy(x => x.Periyot.Baslangic).ToList())))
+                    {
+                        kopya.Show();
+                        var hedefler = (DevExpress.XtraEditors.CheckedListBoxControl)kopya.Controls.Find("checkedListBoxControl1", true).Single();
+                        hedefler.SetItemChecked(Enumerable.Range(0, hedefler.ItemCount).Single(i => ((FrmPaketKopyala.RateCheck)hedefler.GetItem(i)).Id == hedef), true);
+                        ((VelrevexSimpleButton)kopya.Controls.Find("btnkopya", true).Single()).PerformClick();
+                        Assert.Equal("İşlem Tamamlandı...", mesajlar.Mesajlar.Last());
+                    }
+                });
+                Assert.Equal($"{gun:yyyy-MM-dd}/{gun.AddDays(4):yyyy-MM-dd},{gun:yyyy-MM-dd}/{gun.AddDays(9):yyyy-MM-dd},{gun.AddDays(10):yyyy-MM-dd}/{gun.AddDays(19):yyyy-MM-dd}",
+                    Yardimci.Deger("select string_agg(p.baslangic::date || '/' || p.bitis::date, ',' order by p.baslangic, p.bitis) from rateperiyot rp " +
+                        "join periyot p on p.id = rp.periyotid where rp.rateid = @p0 and not rp.silinmis", hedef));
+            }
+            finally
+            {
+                Veritabani.BaskaBaglantidan("update rate set silinmis = true where id in (@p0, @p1)", kaynak, hedef);
+            }
+        }
     }
 }
