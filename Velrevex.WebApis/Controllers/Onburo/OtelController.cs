@@ -87,9 +87,8 @@ namespace Velrevex.WebApis.Controllers.Onburo
             if (rtrn.Count() == 0)
                 return BadRequest(new ReturnHelper<OtelKonaklamaReturnView>(false, new OtelKonaklamaReturnView(), "Sonuç Bulunamadı"));
 
-            // The query can return one row per reference group, but only the first row is sent
-            // back.
-            return Ok(new ReturnHelper<OtelKonaklamaReturnView>(true, rtrn.FirstOrDefault(), ""));
+            // The query returns one row per reference group, and every row is sent back.
+            return Ok(new ReturnHelper<List<OtelKonaklamaReturnView>>(true, rtrn, ""));
         }
 
         /// <summary>

@@ -36,5 +36,27 @@ namespace Velrevex.Tests.WebApi
             Assert.Equal(gelir, (double)satir["toplamDoviz"]);
             Assert.Equal(Math.Round(gelir / (double)satir["satilanOda"], 2), (double)satir["adr"]);
         }
+
+        /// <summary>One day's stays per reference group (OtelKonaklama): with rooms taking their own reference (onbparam 29 'Oda'),
+        /// room 105 put under a second property, the working date's four in-house stays of db/28 and on give a row for each group.</summary>
+        [Fact]
+        public async Task OtelKonaklama_gunun_konaklamalarini_her_referans_grubu_icin_verir()
+        {
+            Sorgu("insert into onbreferans (id, kodu, adi, pasif, sirketid, guncellemetarihi, silinmis) values (33190, 'EK', 'Ek Tesis', false, 1, now(), false)");
+            Sorgu("insert into onbparam (id, parametre, kodu, deger, silinmis, guncellemetarihi) values (33190, 29, 'REFERANS_NEREDEN', 'Oda', false, now())");
+            Sorgu("update oda set onbreferansid = 33190 where id = 3600");
+            try
+            {
+                var cevap = await Gonder("api/Otel/OtelKonaklama", new { Tarih = (DateTime)Sorgu("select calismatarihi()::timestamp"), Comp = true });
+                Assert.Equal(HttpStatusCode.OK, cevap.StatusCode);
+                var satirlar = JObject.Parse(await cevap.Content.ReadAsStringAsync())["data"];
+                Assert.Equal(3, (int)satirlar.Single(x => (string)x["adi"] == "Merkez Tesis")["pax"]);
+                Assert.Equal(1, (int)satirlar.Single(x => (string)x["adi"] == "Ek Tesis")["pax"]);
+            }
+            finally
+            {
+                Sorgu("update oda set onbreferansid = null where id = 3600; delete from onbparam where id = 33190; delete from onbreferans where id = 33190");
+            }
+        }
     }
 }
