@@ -310,7 +310,7 @@ namespace Velrevex.Interface
         GUNSONU_OTOPUPGRADE_GONDER = 75,
         [Display(Description = "POS Print PC Adi")]
         [DefaultValue(typeof(string), null)]
-        POS_PRINT_PC_ADI = 76,
+        POS_PRINT_PC_ADI = 570,
         [Display(Description = "Eb Virman Mahsubu Aktif")]
         [DefaultValue(typeof(bool), "false")]
         EB_VIRMAN_MAHSUBU_AKTIF = 76,

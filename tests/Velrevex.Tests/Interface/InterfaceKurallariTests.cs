@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Velrevex.Base.DevTools;
 using Velrevex.Interface;
 using Xunit;
 
@@ -94,6 +95,15 @@ namespace Velrevex.Tests.Interface
             await GenelStaticler.TumDataTasklariBekle();
             Assert.Equal(0, calisan);
             Assert.InRange(enCok, 1, 2);
+        }
+
+        /// <summary>A front-office setting is found by its key's number (onbparam.parametre): the transfer posting setting reads its own default
+        /// (what FrmParametre's ParametreDagit writes), and the POS print PC name is saved under its own name (OnbParam.PutParam's Kodu).</summary>
+        [Fact]
+        public void OnbParamTip_setting_is_found_by_its_own_number()
+        {
+            Assert.Equal("false", OnbParamTip.EB_VIRMAN_MAHSUBU_AKTIF.GetDefaultValue());
+            Assert.Equal("POS_PRINT_PC_ADI", OnbParamTip.POS_PRINT_PC_ADI.ToString());
         }
     }
 }
