@@ -139,19 +139,27 @@ namespace Velrevex.Pos
         {
             foreach (var posSatKodFiyat in priceList)
             {
+                // The department is read from the cache by its id, as the columns were built: a
+                // price just added for a department this context has not read has no PosDep yet.
+                // A price of no department, or of one with no column here (deleted, or added after
+                // the load), has no cell of its own and is skipped.
+                var posDep = Velrevex.Interface.Data.ReadRam<PosDep>(posSatKodFiyat.PosDepId);
+                var columnName = posDep == null ? null : ((EnBaseModel)posDep).Id.ToString() + "_" + ((BaseModelTanim)posDep).Kodu + "_" + priceType;
+                if (columnName == null || !dataRow.Row.Table.Columns.Contains(columnName)) continue;
+
                 switch (priceType)
                 {
                     case "1":
-                        dataRow[((EnBaseModel)posSatKodFiyat.PosDep).Id.ToString() + "_" + ((BaseModelTanim)posSatKodFiyat.PosDep).Kodu + "_" + priceType] = posSatKodFiyat.BirinciFiyat;
+                        dataRow[columnName] = posSatKodFiyat.BirinciFiyat;
                         break;
                     case "2":
-                        dataRow[((EnBaseModel)posSatKodFiyat.PosDep).Id.ToString() + "_" + ((BaseModelTanim)posSatKodFiyat.PosDep).Kodu + "_" + priceType] = posSatKodFiyat.IkinciFiyat;
+                        dataRow[columnName] = posSatKodFiyat.IkinciFiyat;
                         break;
                     case "3":
-                        dataRow[((EnBaseModel)posSatKodFiyat.PosDep).Id.ToString() + "_" + ((BaseModelTanim)posSatKodFiyat.PosDep).Kodu + "_" + priceType] = posSatKodFiyat.UcuncuFiyat;
+                        dataRow[columnName] = posSatKodFiyat.UcuncuFiyat;
                         break;
                     case "4":
-                        dataRow[((EnBaseModel)posSatKodFiyat.PosDep).Id.ToString() + "_" + ((BaseModelTanim)posSatKodFiyat.PosDep).Kodu + "_" + priceType] = posSatKodFiyat.DorduncuFiyat;
+                        dataRow[columnName] = posSatKodFiyat.DorduncuFiyat;
                         break;
 
                 }

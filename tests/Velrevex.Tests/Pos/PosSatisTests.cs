@@ -76,6 +76,36 @@ namespace Velrevex.Tests.Pos
         }
 
         /// <summary>
+        /// POS setup: on the bulk price screen (menu row 2236) a product's "Tüm Dep. Fiyat" first
+        /// price, set to 90, is saved for every department and shown in each one's cell: the product
+        /// priced at the restaurant, with no price at a second department, and with prices left of
+        /// a deleted department and of no department.
+        /// </summary>
+        [Fact]
+        public void TopluFiyat_TumDepartmanFiyatiHerDepartmanaKaydedilirVeGorunur()
+        {
+            const string dep = "insert into posdep (kodu, adi, durum, posdeptipi, pasif, sirketid, silinmis, guncellemetarihi) values (@p0, @p0, 1, 1, false, 1, @p1, now()) returning id";
+            int bar = (int)Sql(dep, "BAR", false), eski = (int)Sql(dep, "ESKI", true);
+            int urun = (int)Sql("insert into possatkod (kodu, adi, posaltkategorilerid, repid, pasif, sirketid, silinmis, guncellemetarihi) values ('TOPLU', 'Toplu Fiyat', 32000, 0, false, 1, false, now()) returning id");
+            Sql("insert into possatkodfiyat (possatkodid, posdepid, birincifiyat, ikincifiyat, ucuncufiyat, dorduncufiyat, poskdvtipiid, silinmis, guncellemetarihi) values (@p0, 1, 50, 0, 0, 0, 32000, false, now()), (@p0, @p1, 60, 0, 0, 0, 32000, false, now()), (@p0, null, 70, 0, 0, 0, 32000, false, now())", urun, eski);
+            try
+            {
+                var alan = PosBaslangicTests.Calistir("senaryo", nameof(TopluFiyatTumDepartman), "urun", urun);
+                var hucreler = (string[])alan.GetData("hucreler");
+                Kaldir(alan);
+                Assert.Equal(new[] { "1_RES_1=90", bar + "_BAR_1=90" }, hucreler);
+                Assert.Equal(90d, Sql("select birincifiyat from possatkodfiyat where possatkodid = @p0 and posdepid = 1", urun));
+                Assert.Equal(90d, Sql("select birincifiyat from possatkodfiyat where possatkodid = @p0 and posdepid = @p1", urun, bar));
+            }
+            finally
+            {
+                Sql("delete from possatkodfiyat where possatkodid = @p0", urun);
+                Sql("delete from possatkod where id = @p0", urun);
+                Sql("delete from posdep where id in (@p0, @p1)", bar, eski);
+            }
+        }
+
+        /// <summary>
         /// POS setup: a row of the tables' list (menu row 2242) opens the table's editor (FrmPosMasa)
         /// with its name and outlet shown; a name changed there is saved.
         /// </summary>
@@ -319,6 +349,16 @@ namespace Velrevex.Tests.Pos
             AppDomain.CurrentDomain.SetData("yuklenince", duzenlenebilir());
             Alan<SimpleButton>(fiyat, "simpleButton1").PerformClick();
             AppDomain.CurrentDomain.SetData("yenileyince", duzenlenebilir());
+        }
+
+        static IEnumerator TopluFiyatTumDepartman(BaseAnaForm ana)
+        {
+            foreach (var x in MenudenAc<FrmPosTopluFiyat>(ana, 2236)) yield return x;
+            var view = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(ana.MdiChildren.OfType<FrmPosTopluFiyat>().Last(), "gridView1");
+            int satir = Satir(view, x => (int)((System.Data.DataRowView)x)["possatkod_id"] == (int)AppDomain.CurrentDomain.GetData("urun"));
+            view.SetRowCellValue(satir, "tumdepfiyat_1", 90d);
+            AppDomain.CurrentDomain.SetData("hucreler", view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.FieldName.EndsWith("_1") && !c.FieldName.StartsWith("tumdep"))
+                .Select(c => c.FieldName + "=" + view.GetRowCellValue(satir, c)).ToArray());
         }
 
         static IEnumerator MasaDuzenle(BaseAnaForm ana)
