@@ -103,7 +103,7 @@ namespace Velrevex.Base.Components.UserContol
             }
             catch (Exception ex)
             {
-
+                GenelStaticler.UserMessages.MesajVer("Fiyat Detay Hatası! " + ex.Message, RenvivelMessageBoxButtons.Ok, RenvivelMessageBoxIcon.Error);
             }
         }
 

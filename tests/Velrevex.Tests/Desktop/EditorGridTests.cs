@@ -91,6 +91,29 @@ namespace Velrevex.Tests.Desktop
         }
 
         /// <summary>
+        /// The price breakdown grid (HesayrUC, the quick quote's "Fiyat Detay") given a stay while
+        /// the board contribution department (onbparam 512, Pansiyon_Depart_Katki) is not set: the
+        /// error that stops its calculation is shown.
+        /// </summary>
+        [Fact]
+        public void FiyatDetayGridi_HesaplanamayanKonaklamaHatasiniGosterir()
+        {
+            Deger("update onbparam set parametre = -512 where parametre = 512");
+            try
+            {
+                Ortamda(mesajlar =>
+                {
+                    using (var detay = new HesayrUC())
+                    {
+                        detay.Rez = new Rez();
+                        Assert.Contains(mesajlar.Mesajlar, m => m.StartsWith("Fiyat Detay Hatası!"));
+                    }
+                });
+            }
+            finally { Deger("update onbparam set parametre = 512 where parametre = -512"); }
+        }
+
+        /// <summary>
         /// CRM → FrmCrmHrk: a click on the "Sağlık" tab of its strip, the dates of db/27's health record
         /// and Ara list that record (guest, room) on the page a user sees, with the tab's print button.
         /// </summary>
