@@ -293,9 +293,12 @@ namespace Velrevex.Base.Forms
                 Tegecleme.FiyatKonumId = Anagecleme.FiyatKonumId;
                 Tegecleme.GecelemeDetayEk.OdemeId = Anagecleme.GecelemeDetayEk.OdemeId;
                 Tegecleme.GecelemeDetayEk.PazarId = Anagecleme.GecelemeDetayEk.PazarId;
-                // The reservation is saved before the mandatory flags. The form is closed with OK
-                // only after both saves have run.
+                // The reservation is saved before the mandatory flags. A failed save keeps the
+                // form open, as an editor's does, and the flags unsaved; otherwise the form is
+                // closed with OK after both saves have run.
                 var sefef = Grez.IKaydetRun(ref parametreler);
+                if (!sefef)
+                    return;
                 ZorunlulariKaydet();
                 this.DialogResult = DialogResult.OK;
                 this.Close();
