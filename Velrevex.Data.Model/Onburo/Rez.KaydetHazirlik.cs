@@ -46,55 +46,47 @@ namespace Velrevex.Data.Model.Onburo
                 {
                     WebServiceLog.LogYaz("RezMethod-KaydetHazirlik-2006-grup girdi", "");
 
-                    // A failing room pick is logged and leaves the group pricing below to run.
-                    try
+                    // A placeholder room is chosen only for a new reservation. An existing one
+                    // keeps its room.
+                    if (Id == 0)
                     {
-                        // A placeholder room is chosen only for a new reservation. An existing one
-                        // keeps its room.
-                        if (Id == 0)
-                        {
-                            List<int> hayaliodalar = Velrevex.Interface.Data.ReadRam<Oda>(s => !s.Silinmis && s.Hayali == true && (s.Prefix == null || s.Prefix.Trim() == "")).Select(s => s.Id).ToList();
-                            var gecelemeler = Velrevex.Interface.Data.ReadRam<Geceleme>(x => !x.Silinmis);
-                            var rezler = Velrevex.Interface.Data.ReadRam<Rez>(x => !x.Silinmis && x.Status != TipRezStatus.In && x.Status != TipRezStatus.Out);
-                            List<VacantRooms> odalar = getVacantRooms(getRezDefaultRoom(), false, false);
+                        List<int> hayaliodalar = Velrevex.Interface.Data.ReadRam<Oda>(s => !s.Silinmis && s.Hayali == true && (s.Prefix == null || s.Prefix.Trim() == "")).Select(s => s.Id).ToList();
+                        var gecelemeler = Velrevex.Interface.Data.ReadRam<Geceleme>(x => !x.Silinmis);
+                        var rezler = Velrevex.Interface.Data.ReadRam<Rez>(x => !x.Silinmis && x.Status != TipRezStatus.In && x.Status != TipRezStatus.Out);
+                        List<VacantRooms> odalar = getVacantRooms(getRezDefaultRoom(), false, false);
 
-                            int fikonid = DefGeceleme().FiyatKonumId.GetValueOrDefault();
-                            if (fikonid != 0)
+                        int fikonid = DefGeceleme().FiyatKonumId.GetValueOrDefault();
+                        if (fikonid != 0)
+                        {
+                            FiyatKonum referans = Velrevex.Interface.Data.ReadSrv<FiyatKonum>(s => s.Id == fikonid).FirstOrDefault();
+                            // When a price location is set, the room must be a vacant placeholder
+                            // whose location shares its OnbReferansId. Otherwise any vacant
+                            // placeholder is taken.
+                            DefGeceleme().OdaId = odalar.Where(s => hayaliodalar.Contains(s.OdaId) && s.Konum?.OnbReferansId == referans.OnbReferansId).Select(s => (int?)s.OdaId).ToList().FirstOrDefault();
+                        }
+                        else
+                        {
+                            DefGeceleme().OdaId = odalar.Where(s => hayaliodalar.Contains(s.OdaId)).Select(s => (int?)s.OdaId).ToList().FirstOrDefault();
+                        }
+                        // If no placeholder is vacant, the first placeholder room is used
+                        // regardless of occupancy. If there are none, OdaId stays null.
+                        if (DefGeceleme().OdaId == null) {
+                            DefGeceleme().OdaId = hayaliodalar.Select(s => (int?)s).FirstOrDefault();
+                        }
+                        if (DefGeceleme().OdaId != null)
+                        {
+                            var jff = Velrevex.Interface.Data.ReadRam<Oda>(DefGeceleme().OdaId);
+                            var onbodakonum = Velrevex.Interface.Data.ReadRam<OdaKonum>(x => !x.Silinmis);
+                            // A room without its own location falls back to the first non-deleted
+                            // room location.
+                            DefGeceleme().OdaKonumId = jff.OdaKonumId == null ? onbodakonum.FirstOrDefault().Id : Convert.ToInt32(jff.OdaKonumId);
+                            if (DefGeceleme().FiyatKonumId == null)
                             {
-                                FiyatKonum referans = Velrevex.Interface.Data.ReadSrv<FiyatKonum>(s => s.Id == fikonid).FirstOrDefault();
-                                // When a price location is set, the room must be a vacant placeholder
-                                // whose location shares its OnbReferansId. Otherwise any vacant
-                                // placeholder is taken.
-                                DefGeceleme().OdaId = odalar.Where(s => hayaliodalar.Contains(s.OdaId) && s.Konum?.OnbReferansId == referans.OnbReferansId).Select(s => (int?)s.OdaId).ToList().FirstOrDefault();
-                            }
-                            else
-                            {
-                                DefGeceleme().OdaId = odalar.Where(s => hayaliodalar.Contains(s.OdaId)).Select(s => (int?)s.OdaId).ToList().FirstOrDefault();
-                            }
-                            // If no placeholder is vacant, the first placeholder room is used
-                            // regardless of occupancy. If there are none, OdaId stays null.
-                            if (DefGeceleme().OdaId == null) {
-                                DefGeceleme().OdaId = hayaliodalar.Select(s => (int?)s).FirstOrDefault();
-                            }
-                            if (DefGeceleme().OdaId != null)
-                            {
-                                var jff = Velrevex.Interface.Data.ReadRam<Oda>(DefGeceleme().OdaId);
-                                var onbodakonum = Velrevex.Interface.Data.ReadRam<OdaKonum>(x => !x.Silinmis);
-                                // A room without its own location falls back to the first non-deleted
-                                // room location.
-                                DefGeceleme().OdaKonumId = jff.OdaKonumId == null ? onbodakonum.FirstOrDefault().Id : Convert.ToInt32(jff.OdaKonumId);
-                                if (DefGeceleme().FiyatKonumId == null)
-                                {
-                                    // The price location defaults to the room location only when none
-                                    // was given.
-                                    DefGeceleme().FiyatKonumId = DefGeceleme().OdaKonumId;
-                                }
+                                // The price location defaults to the room location only when none
+                                // was given.
+                                DefGeceleme().FiyatKonumId = DefGeceleme().OdaKonumId;
                             }
                         }
-                    }
-                    catch (Exception y)
-                    {
-                        TextLog.WriteToIslemLog("REZISLE", $"grupoda {(y.InnerException ?? y).ToString()}");
                     }
 
                     int dkId = 0;
