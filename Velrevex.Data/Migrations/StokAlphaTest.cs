@@ -291,6 +291,8 @@ namespace Velrevex.Data.Migrations
             AddColumn("public.possipdetay", "netfiyat", c => c.Double(nullable: false));
             AddColumn("public.possipdetay", "adisyonagonderildi", c => c.Boolean(nullable: false));
             AddColumn("public.urunkdvhesap", "kdvid", c => c.Int(nullable: false));
+            // kdvid takes urunkdvid's place (dropped below), and its value, before the index and foreign key.
+            Sql("update public.urunkdvhesap set kdvid = urunkdvid");
             AddColumn("public.urunkdvhesap", "girishesapid", c => c.Int());
             AddColumn("public.urunkdvhesap", "iadehesapid", c => c.Int());
             AlterColumn("public.departmanana", "departmanmiambarmi", c => c.Int(nullable: false));

@@ -7,7 +7,8 @@ namespace Velrevex.Tests.Data
     {
         /// <summary>
         /// A personnel's company details already there get no working group (the model's id is
-        /// nullable; the group table is new and empty).
+        /// nullable; the group table is new and empty), and a product tax account keeps its tax
+        /// under its new name.
         /// </summary>
         [Fact]
         public void StokAlphaTest_VarOlanPersonelSirketBilgisiKalir()
@@ -44,8 +45,13 @@ namespace Velrevex.Tests.Data
                 create table urunkdvhesap (id serial primary key, sirketid int, urunkdvbelgetipi int, urunkdvyil int, urunkdvid int,
                     urunkdvay int, urunkdvgirishesap text, urunkdviadehesap text);
                 create index ""urunkdvhesap_SirketKod"" on urunkdvhesap (sirketid);
-                insert into personelsirketek (id, fazlamesaioran) values (4, 50);"))
+                insert into personelsirketek (id, fazlamesaioran) values (4, 50);
+                insert into kdv default values;
+                insert into urunkdvhesap (sirketid, urunkdvid) values (1, 1);"))
+            {
                 Assert.Equal(50, Oku(conn, "select fazlamesaioran from personelsirketek where pcalgrupid is null"));
+                Assert.Equal(1, Oku(conn, "select kdvid from urunkdvhesap"));
+            }
         }
 
         /// <summary>
