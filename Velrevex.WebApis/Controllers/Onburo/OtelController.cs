@@ -74,7 +74,7 @@ namespace Velrevex.WebApis.Controllers.Onburo
              LEFT JOIN rezdetayek r2 ON r2.id = r.id
              LEFT JOIN vip v ON v.id = r2.vipid
              WHERE vcl.geceleme_gun = '{0}{1}{2}' AND vcl.rez_couttarih <> '{3}{4}{5}'--tarih parametresi
-             AND(CASE WHEN true = {6} THEN true ELSE od.odemetip <> 3 END)--comp parametresi
+             AND(CASE WHEN true = {6} THEN true ELSE od.odemetip IS DISTINCT FROM 3 END)--comp parametresi
              AND r.status IN(3, 6, 7)
              AND r.silinmis = FALSE) TBL1) TBL2
              LEFT JOIN onbreferans obr ON obr.id = referans

@@ -47,7 +47,7 @@ namespace Velrevex.Tests.WebApi
             Sorgu("update oda set onbreferansid = 33190 where id = 3600");
             try
             {
-                var cevap = await Gonder("api/Otel/OtelKonaklama", new { Tarih = (DateTime)Sorgu("select calismatarihi()::timestamp"), Comp = true });
+                var cevap = await Gonder("api/Otel/OtelKonaklama", new { Tarih = (DateTime)Sorgu("select calismatarihi()::timestamp"), Comp = false });
                 Assert.Equal(HttpStatusCode.OK, cevap.StatusCode);
                 var satirlar = JObject.Parse(await cevap.Content.ReadAsStringAsync())["data"];
                 Assert.Equal(3, (int)satirlar.Single(x => (string)x["adi"] == "Merkez Tesis")["pax"]);
