@@ -577,7 +577,9 @@ namespace Velrevex.Onburo
                         // update, or the nights rebuilt on a later focus, add the difference no more.
                         item.basılan = item.anlasma;
                         item.fark = 0;
-                        _RezListDb.First(x => x.Id == rezid).Foliolar.SelectMany(x => x.Hareketler).First(x => x.Id == Convert.ToInt32(ddas.Tables[0].Rows[0]["id"])).TutarDv = Convert.ToDouble(Math.Round(tutardv + differentFark, 2));
+                        var yuklenen = _RezListDb.First(x => x.Id == rezid).Foliolar.SelectMany(x => x.Hareketler).FirstOrDefault(x => x.Id == Convert.ToInt32(ddas.Tables[0].Rows[0]["id"]));
+                        if (yuklenen != null)
+                            yuklenen.TutarDv = Convert.ToDouble(Math.Round(tutardv + differentFark, 2));
                     }
                 }
 

@@ -140,11 +140,18 @@ namespace Velrevex.Tests.Model
                 "insert into urun (id, kdvid, kodu, adi, sirketid, guncellemetarihi, silinmis) values (72880, 32000, 'U88', 'U88', 1, now(), false);" +
                 "insert into urunfiyattipi (id, dovizid, urunsirketfiyat, aciklamafiyatta, gecerli, urunid, kdvid, tutar, markethizlisatis, marketurunfiyattipienum, sirketid, guncellemetarihi, silinmis) " +
                 "values (72880, 3000, false, 0, true, 72880, 32000, 10, 0, 0, 1, now(), false), (72881, 3000, false, 0, true, 72880, 32000, 20, 0, 0, 1, now(), true)");
-            using (var db = datastatic._dbContextyeni)
+            try
             {
-                var servis = new Velrevex.Data.Model.Services.MarketServices.UrunFiyatTipiServices((IRenvivelDBContext)db);
-                Assert.Equal(new[] { 72880 }, servis.CreateModel(x => x.UrunId == 72880).Select(x => x.Id));
-                Assert.Equal(2, servis.CreateModel(x => x.UrunId == 72880, IncludeDeletedRows: true).Count);
+                using (var db = datastatic._dbContextyeni)
+                {
+                    var servis = new Velrevex.Data.Model.Services.MarketServices.UrunFiyatTipiServices((IRenvivelDBContext)db);
+                    Assert.Equal(new[] { 72880 }, servis.CreateModel(x => x.UrunId == 72880).Select(x => x.Id));
+                    Assert.Equal(2, servis.CreateModel(x => x.UrunId == 72880, IncludeDeletedRows: true).Count);
+                }
+            }
+            finally
+            {
+                Velrevex.Tests.Data.Veritabani.BaskaBaglantidan("delete from urunfiyattipi where urunid = 72880; delete from urun where id = 72880");
             }
         }
     }
