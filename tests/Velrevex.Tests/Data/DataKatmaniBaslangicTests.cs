@@ -220,8 +220,9 @@ namespace Velrevex.Tests.Data
         [Fact]
         public void The_daily_a_la_carte_report_is_made_with_the_allergy_settings_left_empty()
         {
-            Veritabani.BaskaBaglantidan("delete from crmparam where parametre in (2, 55); insert into crmparam (parametre, kodu, deger, guncellemetarihi, silinmis) values "
-                                        + "(2, 'AlerjenNotuAnketTemasi', '', now(), false), (55, 'OlumluCevapIcerikId', '', now(), false)");
+            var eski = new[] { CrmParamTip.AlerjenNotuAnketTemasi, CrmParamTip.OlumluCevapIcerikId }.ToDictionary(t => t, CrmParam.GetParam);
+            foreach (var t in eski.Keys)
+                Assert.True(CrmParam.PutParam(t, ""));
             try
             {
                 Assert.True(Veritabani.Bekle(() => CrmParam.GetParam(CrmParamTip.AlerjenNotuAnketTemasi) == "" && CrmParam.GetParam(CrmParamTip.OlumluCevapIcerikId) == ""));
@@ -230,7 +231,8 @@ namespace Velrevex.Tests.Data
             }
             finally
             {
-                Veritabani.BaskaBaglantidan("delete from crmparam where parametre in (2, 55)");
+                foreach (var t in eski)
+                    CrmParam.PutParam(t.Key, t.Value ?? "");
             }
         }
 
