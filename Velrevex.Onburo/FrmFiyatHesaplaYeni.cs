@@ -577,9 +577,10 @@ namespace Velrevex.Onburo
                         // update, or the nights rebuilt on a later focus, add the difference no more.
                         item.basılan = item.anlasma;
                         item.fark = 0;
-                        var yuklenen = _RezListDb.First(x => x.Id == rezid).Foliolar.SelectMany(x => x.Hareketler).FirstOrDefault(x => x.Id == Convert.ToInt32(ddas.Tables[0].Rows[0]["id"]));
+                        var hrkId = Convert.ToInt32(ddas.Tables[0].Rows[0]["id"]);
+                        var yuklenen = _RezListDb.First(x => x.Id == rezid).Foliolar.SelectMany(x => x.Hareketler).FirstOrDefault(x => x.Id == hrkId);
                         if (yuklenen != null)
-                            yuklenen.TutarDv = Convert.ToDouble(Math.Round(tutardv + differentFark, 2));
+                            yuklenen.TutarDv = Convert.ToDouble(Math.Round(fark, 2));
                     }
                 }
 
