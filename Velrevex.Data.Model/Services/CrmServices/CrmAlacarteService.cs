@@ -138,8 +138,9 @@ namespace Velrevex.Data.Model.Services.CrmServices
 			var userMusteri = Data.ReadSrv<Kullanici>(x => x.Silinmis == false && x.Id == OnburoParams.KullaniciId,new string[] { "Musteri" }).ToList().FirstOrDefault();
 			var raporViews = new List<RezervasyonRaporView>();
 			// An empty setting (a value cleared in the CRM settings) matches no survey instead of failing to convert.
-			int? alerjenAnketTema = CrmParam.GetParam(CrmParamTip.AlerjenNotuAnketTemasi) != "" ? Convert.ToInt32(CrmParam.GetParam(CrmParamTip.AlerjenNotuAnketTemasi)) : (int?)null;
-			int? alerjenOlumluCevap = CrmParam.GetParam(CrmParamTip.OlumluCevapIcerikId) != "" ? Convert.ToInt32(CrmParam.GetParam(CrmParamTip.OlumluCevapIcerikId)) : (int?)null;
+			string anketTemaParam = CrmParam.GetParam(CrmParamTip.AlerjenNotuAnketTemasi), olumluCevapParam = CrmParam.GetParam(CrmParamTip.OlumluCevapIcerikId);
+			int? alerjenAnketTema = anketTemaParam != "" ? Convert.ToInt32(anketTemaParam) : (int?)null;
+			int? alerjenOlumluCevap = olumluCevapParam != "" ? Convert.ToInt32(olumluCevapParam) : (int?)null;
 
 			if (rezervasyonlar.Count() != 0)
             {
